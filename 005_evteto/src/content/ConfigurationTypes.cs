@@ -1,0 +1,18 @@
+using System.Net.Http;
+
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.structure;
+
+namespace evteto.content
+{
+    /// <summary>
+    /// This has no members, so nothing in this file has to stay in step with the configuration
+    /// definitions.
+    /// </summary>
+    public class ConfigurationTypes
+    {
+    }
+}

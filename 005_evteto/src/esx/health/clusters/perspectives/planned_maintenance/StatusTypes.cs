@@ -1,0 +1,16 @@
+namespace evteto.esx.health.clusters.perspectives.planned_maintenance {
+    using evteto.vapi.data;
+    using evteto.vapi.core;
+    using evteto.vapi.bindings;
+    using evteto.vapi.bindings.client;
+    using evteto.vapi.bindings.server;
+    
+    
+    /// <summary>
+    /// The <c>Status</c> class provides methods to check whether the overall status
+    /// of the given ESX cluster is ready for the provided perspective.
+    /// </summary>
+    public class StatusTypes {
+    }
+    
+}

@@ -1,0 +1,14 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+using evteto.vapi.protocol;
+
+namespace evteto.esx.health.hosts.perspectives.planned_maintenance {
+/// <summary>
+/// This class declares no members.
+/// </summary>
+public class StatusTypes {
+}
+}

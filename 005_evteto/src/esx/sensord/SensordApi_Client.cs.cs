@@ -1,0 +1,10 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.core;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
+
+namespace evteto.esx.sensord
+{
+}

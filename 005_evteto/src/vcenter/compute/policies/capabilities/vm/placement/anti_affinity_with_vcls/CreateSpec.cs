@@ -1,0 +1,264 @@
+using System;
+using evteto.vapi.bindings;
+using evteto.vapi.data;
+using evteto.vapi.bindings.type;
+using evteto.vcenter.compute.policies;
+using evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinity_with_vcls;
+
+namespace evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinity_with_vcls {
+    /// 
+    /// The <code>CreateSpec</code> class provides the create specification 
+    /// for the VM-Host anti-affinity with EvteTo vSphere Cluster Services 
+    /// (vCLS) DRS capability.
+    /// 
+    public sealed class  CreateSpec : IStaticStructure {
+
+        /// <summary>
+        /// Holds the three required values and the optional provider. Each Build call makes a new
+        /// spec from the current values, so one builder can produce several specs.
+        /// </summary>
+        public sealed class Builder {
+            string vmTag;
+            string name;
+            string description;
+            ManagedBy managedBy;
+            // optional fields can be set using setters
+            // required fields are set via constructor
+
+            public Builder( string vmTag, string name, string description) {
+                // None of the required values is checked for null here. Only managed_by is
+                // declared optional in the type definition, so the other three must be set before
+                // validation.
+                this.vmTag = vmTag;
+                this.name = name;
+                this.description = description;
+            }
+
+            /// 
+            /// Set the value for Service managedBy. 
+            /// Managed by the service provider. This optional field defines the 
+            /// service provider that can manage this VM-Host anti-affinity with 
+            /// vCLS capability.
+            /// 
+            public Builder SetManagedBy( ManagedBy managedBy) {
+                this.managedBy = managedBy;
+                return this;
+            }
+
+            /// 
+            /// Builds the structure from the values of this builder.
+            /// 
+            public CreateSpec Build() {
+                // The builder never sets the capability id, so every built spec keeps the class
+                // default for this capability.
+                var res = new CreateSpec();
+                res.SetVmTag(vmTag);
+                res.SetName(name);
+                res.SetDescription(description);
+                // Stays null when SetManagedBy was never called, which the optional managed_by
+                // member allows.
+                res.SetManagedBy(managedBy);
+                return res;
+            }
+        }
+
+        private String vmTag;
+        /// <summary>
+        /// Default capability id for this spec type. It is sent as the capability member, so
+        /// SetCapability changes which capability the spec names.
+        /// </summary>
+        private String capability = "com.evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinity_with_vcls";
+        private String name;
+        private String description;
+        private ManagedBy managedBy;
+
+        /// 
+        /// Default constructor. Initializes all fields to default values
+        /// 
+        public CreateSpec() : this(CreateEmptyStructValue()) { }
+
+
+        /// <summary>
+        /// Wire-side form of this spec. It holds field values only as of the last _GetDataValue
+        /// call.
+        /// </summary>
+        private readonly StructValue __origStructValue;
+
+        /// 
+        /// Constructor for internal use only. 
+        /// 
+        private  CreateSpec(StructValue origStructValue) {
+            // Both constructors end here, and every conversion method reads or writes this value,
+            // so a null is refused at construction.
+            if (origStructValue == null) {
+                throw new System.NullReferenceException();
+            }
+            __origStructValue = origStructValue;
+        }
+
+        /// 
+        /// The getter for <code>CreateSpec#getVmTag</code>.
+        /// 
+        public String GetVmTag() {
+            return vmTag;
+        }
+
+        /// 
+        /// The setter for <code>CreateSpec#setVmTag</code>.
+        /// 
+        public void SetVmTag(String vmTag) {
+            this.vmTag = vmTag;
+        }
+
+        /// 
+        /// The getter for <code>CreateSpec#getCapability</code>.
+        /// 
+        public String GetCapability() {
+            return capability;
+        }
+
+        /// 
+        /// The setter for <code>CreateSpec#setCapability</code>.
+        /// 
+        public void SetCapability(String capability) {
+            // Overrides the class default id. The builder gives no way to set this.
+            this.capability = capability;
+        }
+
+        /// 
+        /// The getter for <code>CreateSpec#getName</code>.
+        /// 
+        public String GetName() {
+            return name;
+        }
+
+        /// 
+        /// The setter for <code>CreateSpec#setName</code>.
+        /// 
+        public void SetName(String name) {
+            this.name = name;
+        }
+
+        /// 
+        /// The getter for <code>CreateSpec#getDescription</code>.
+        /// 
+        public String GetDescription() {
+            return description;
+        }
+
+        /// 
+        /// The setter for <code>CreateSpec#setDescription</code>.
+        /// 
+        public void SetDescription(String description) {
+            this.description = description;
+        }
+
+        /// 
+        /// The getter for <code>CreateSpec#getManagedBy</code>.
+        ///            * Nullable.
+        ///            * May or may not be set.
+        ///         
+        public ManagedBy GetManagedBy() {
+            return managedBy;
+        }
+
+        /// 
+        /// The setter for <code>CreateSpec#setManagedBy</code>.
+        ///            * Nullable.
+        ///            * May or may not be set.
+        ///         
+        public void SetManagedBy(ManagedBy managedBy) {
+            this.managedBy = managedBy;
+        }
+
+        /// 
+        /// Return the type of the structure.
+        /// The type of this structure. Concrete implementation of this method will
+        /// be generated for every structure generated by the framework.
+        /// 
+        public StructType _GetType() {
+            return StructDefinitions.createSpec.Value;
+        }
+
+        /// 
+        /// Return the data representation of the structure.
+        /// The value corresponding to this structure. Concrete implementation of 
+        /// the method will be generated for every structure generated by the 
+        /// framework.
+        /// 
+        public StructValue _GetDataValue() {
+            // Member names must match the keys registered in StructDefinitions.createSpec, because
+            // the field type is looked up by the same name.
+            __origStructValue.SetField("vm_tag", BindingsUtil.ToDataValue(vmTag, _GetType().GetField("vm_tag")));
+            __origStructValue.SetField("capability", BindingsUtil.ToDataValue(capability, _GetType().GetField("capability")));
+            __origStructValue.SetField("name", BindingsUtil.ToDataValue(name, _GetType().GetField("name")));
+            __origStructValue.SetField("description", BindingsUtil.ToDataValue(description, _GetType().GetField("description")));
+            __origStructValue.SetField("managed_by", BindingsUtil.ToDataValue(managedBy, _GetType().GetField("managed_by")));
+            // Returns the same held instance each time, not a copy, so a value kept from an
+            // earlier call changes when this runs again.
+            return __origStructValue;
+        }
+
+        /// 
+        /// Validates the structure with respect to the type definition. 
+        /// 
+        public void _Validate() {
+            // Refreshes the held value first, so validation sees the current setter values.
+            _GetType().Validate(_GetDataValue());
+        }
+
+        /// 
+        /// Return whether an instance of this structure can convert itself into the given structure class 
+        /// using the generated _ConvertTo() method. 
+        /// 
+        public bool _HasTypeNameOf<T>() where T : IStructure {
+            // Uses the held value without refreshing it first.
+            return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        }
+        /// 
+        /// Converts current structure instance to the target class type. 
+        ///
+        public T _ConvertTo<T>() where T : IStructure {
+            // Conversion starts from this object rather than the held value.
+            return BindingsUtil.ConvertTo<T>(this as IStructure);
+        }
+
+        /// 
+        /// Checks whether the given object is the same as current object or not. 
+        ///
+        public override bool Equals(Object obj) {
+            // Equality and GetHashCode both defer to the bindings helper, so they must be changed
+            // together.
+            return BindingsUtil.AreEqual(this, obj);
+        }
+
+        /// 
+        /// Returns hash code of the current object instance 
+        /// 
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+
+        /// 
+        /// Returns the string representation of current object instance 
+        /// 
+        public override String ToString() {
+            // The held value is passed without refreshing it, so setter changes made after the
+            // last _GetDataValue call may not appear.
+            return BindingsUtil.ConvertToString(this, __origStructValue);
+        }
+
+        /// 
+        /// Return an empty StructValue corresponding to this StructType. This method
+        /// will be used to create origStuctValue when default constructor is 
+        /// used to create structObject. 
+        /// 
+        private static StructValue CreateEmptyStructValue() {
+            // Reading Value builds the shared type definition on first use. The new value carries
+            // only the type name and no fields.
+            return new StructValue(StructDefinitions.createSpec.Value.Name);
+        }
+
+    }
+
+}

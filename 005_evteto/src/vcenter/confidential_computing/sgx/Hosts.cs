@@ -1,0 +1,23 @@
+using System;
+using Newtonsoft.Json;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.server;
+using evteto.vapi.bindings.stub;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.util;
+using evteto.vapi.core;
+using evteto.vapi.met;
+using evteto.vapi.protocol.client;
+using Stub_Execution_Context = evteto.vapi.bindings.stub.ExecutionContext;
+
+namespace evteto.vcenter.confidential_computing.sgx {
+    /// <summary>
+    /// Service contract for secure-enclave host registration. Registration exists only as a task
+    /// and returns a task identifier to poll, with no blocking or asynchronous forms.
+    /// </summary>
+    public interface Hosts : IService {
+        string Register_Task(HostsTypes.RegisterSpec spec);
+        string Register_Task(HostsTypes.RegisterSpec spec, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+    }
+}

@@ -1,0 +1,223 @@
+using System;
+
+
+namespace evteto.vcenter.deployment {
+    [System.Reflection.ObfuscationAttribute(Feature="renaming", ApplyToMembers=false)]
+    public sealed class DiskDimension : evteto.vapi.bindings.IStaticStructure {
+
+
+        /// <summary>
+        ///  
+        ///
+        /// This method will initialize all the fields to empty value.
+        /// </summary>
+        public DiskDimension() : this(CreateEmptyStructValue())
+        {
+        }
+
+
+        /// <summary>
+        /// Create a {@ DiskDimension} instance from the {@code
+        /// com.evteto.vapi.data.StructValue} object. To support open content structure,
+        /// extra fields in the input data will be stored into a separate {@code
+        /// com.evteto.vapi.data.StructValue} object.
+        /// </summary>
+        ///
+        /// <param name="origStructValue">
+        ///  mandatory data value of type {@code
+        /// com.evteto.vapi.data.StructValue}.
+        /// </param>
+        private DiskDimension(evteto.vapi.data.StructValue origStructValue) {
+            // Every instance must wrap a StructValue, so null is rejected here rather than at the
+            // first conversion.
+            if (origStructValue == null) {
+                throw new NullReferenceException();
+            }
+            // This StructValue is kept for the object's lifetime. Fields the binding does not
+            // declare stay in it and are sent back unchanged.
+            this.__origStructValue = origStructValue;
+        }
+
+        /// <summary>
+        /// The field has a trailing underscore, but its wire name is "value", as the conversion
+        /// below shows.
+        /// </summary>
+        private long value_;
+
+        /// <summary>
+        ///  
+        /// 
+        /// This method returns the value of the member variable
+        /// </summary>
+        public long GetValue() {
+            return value_;
+        }
+
+        /// <summary>
+        ///  
+        /// 
+        /// This method sets the value to the member variable
+        /// </summary>
+        public void SetValue(long value_) {
+            this.value_ = value_;
+            return;
+        }
+
+        /// <summary>
+        /// This is a reference to a unit enumeration instance. It is null until it is set, because
+        /// the empty constructor does not assign it.
+        /// </summary>
+        private BinaryDataDimensionUnit unit;
+
+        /// <summary>
+        ///  
+        /// 
+        /// This method returns the value of the member variable
+        /// </summary>
+        public BinaryDataDimensionUnit GetUnit() {
+            return unit;
+        }
+
+        /// <summary>
+        ///  
+        /// 
+        /// This method sets the value to the member variable
+        /// </summary>
+        public void SetUnit(BinaryDataDimensionUnit unit) {
+            this.unit = unit;
+            return;
+        }
+
+
+
+        /// <summary>
+        /// Return the {@link evteto.vapi.bindings.type.StructType} representation of the
+        /// binding type {@link com.evteto.vcenter.deployment.DiskDimension}. This method
+        /// will be removed in the release version.
+        /// </summary>
+        /// <returns>
+        /// {@link evteto.vapi.bindings.type.StructType} representation of the binding
+        /// type {@link com.evteto.vcenter.deployment.DiskDimension}
+        /// </returns>
+        public evteto.vapi.bindings.type.StructType _GetType() {
+            return StructDefinitions.diskDimension.Value;
+        }
+
+
+        /// <summary>
+        /// Return the value of type {@link evteto.vapi.data.StructValue} encapsulated by this
+        /// object.
+        /// </summary>
+        /// <returns>
+        /// value of type {@link evteto.vapi.data.StructValue} encapsulated by this
+        /// object.
+        /// </returns>
+        public evteto.vapi.data.StructValue _GetDataValue() { 
+            // This maps the field value_ to the wire field "value". The two names must stay paired
+            // if either one changes.
+            __origStructValue.SetField("value", evteto.vapi.bindings.BindingsUtil.ToDataValue(value_, _GetType().GetField("value"))); 
+            __origStructValue.SetField("unit", evteto.vapi.bindings.BindingsUtil.ToDataValue(unit, _GetType().GetField("unit"))); 
+            // The caller gets the internal StructValue itself, so changes to it show up in this
+            // object's later output.
+            return __origStructValue;
+        }
+
+        public void _Validate() {
+            // _GetDataValue runs first so that validation sees the current field values, not the
+            // ones from the last conversion.
+            _GetType().Validate(_GetDataValue());
+        }
+
+        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+            // This checks the type name recorded in the wrapped StructValue; it does not check the
+            // field values.
+            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+        }
+
+        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
+            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+        }
+
+        /// <summary>
+        /// Defines how the {@link com.evteto.vcenter.deployment.DiskDimension} structure
+        /// will be constructed.
+        /// This builder will initialize all the fields of input structure to default values.
+        /// </summary>
+        public sealed class Builder {
+            // Builder fields for each of the structure elements
+            private long value_;
+            private BinaryDataDimensionUnit unit;
+
+
+            /// <summary>
+            /// Initialize the fields of the Builder with the required values. This will
+            /// initialize the missing optional fields to its default value
+            /// </summary>
+            public Builder(long value_, BinaryDataDimensionUnit unit) {
+                this.value_ = value_;
+                this.unit = unit;
+            }
+
+
+            /// <summary>
+            /// Create a DiskDimension instance with the values set on the builder. This
+            /// method will construct the structure with the values initialized for optional
+            /// field values for which values are not set on the builder. The values for the
+            /// optional parameters are picked from the { OptionalDefault} annotation. If no value
+            /// (other than null) is explicitly set for the optional field in the { OptionalDefault}
+            /// annotation, then default value corresponding to its type will be used.
+            /// </summary>
+            public DiskDimension Build() {
+                // The public constructor gives each built object its own new empty StructValue.
+                DiskDimension newStruct = new DiskDimension();
+                newStruct.SetValue(value_);
+                newStruct.SetUnit(unit);
+                return newStruct;
+            }
+        }
+        private readonly evteto.vapi.data.StructValue __origStructValue;
+
+        /// <summary>
+        /// Return the string representation of
+        /// {@link evteto.vapi.bindings.IStructure} object.
+        /// </summary>
+        /// <returns>
+        /// String value of {@link evteto.vapi.bindings.IStructure} object
+        /// </returns>
+        public override string ToString() {
+            // Passing the wrapped value lets the text include fields the binding does not declare.
+            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+        }
+
+        /// <summary>
+        /// Returns the hash code value of this
+        /// {@link evteto.vapi.bindings.IStructure} object.
+        /// </summary>
+        /// <returns>
+        /// hash code of this {@link evteto.vapi.bindings.IStructure} object.
+        /// </returns>
+        public override int GetHashCode() {
+            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+        }
+
+        /// <summary>
+        /// Return true if the given object is equal to this one. If fields are unknown, then
+        /// only type is compared.
+        /// </summary>
+        /// <returns>
+        /// true if the given object is equal to this
+        /// {@link evteto.vapi.bindings.IStructure} instance. false otherwise.
+        /// </returns>
+        public override bool Equals(Object obj) {
+            // Equality is decided by BindingsUtil, not by reference. Keep GetHashCode consistent
+            // with it, so equal structures hash the same.
+            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+        }
+
+        private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
+            // The StructValue is named after the type definition, so _HasTypeNameOf matches it
+            // even before any field is set.
+            return new evteto.vapi.data.StructValue(StructDefinitions.diskDimension.Value.Name);
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace evteto.vcenter.identity {
+
+}

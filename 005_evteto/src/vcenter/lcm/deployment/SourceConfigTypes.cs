@@ -1,0 +1,3 @@
+namespace evteto.vcenter.lcm.deployment{
+
+}

@@ -1,0 +1,331 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.data;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.definition;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data.validator;
+
+namespace evteto.vcenter.namespace_management.supervisors.metrics {
+/**
+ * Remote http endpoint information for metrics remote write/read.
+ * 
+ * This class includes fields which are not
+ * defined according to the canonical IDL semantics. It can be either
+ * because of unsupported C# bindings generation, or because the class
+ * contains @{link java.util.OptionalInt} data.
+ *
+ */
+#pragma warning disable 1591
+public sealed class HttpRemoteEndpointInfo : 
+                                             IStaticStructure {
+#pragma warning restore 1591
+
+    /**
+     * Holds the HTTP or HTTPS url.
+     *
+     * @return string, this method doesn't return null.
+     */
+    private string url;
+
+    /**
+     * Return the HTTP or HTTPS url.
+     *
+     * @return string getter for the url.
+     */
+    public string GetUrl() {
+        // Returns null until set. The public constructor sets nothing.
+        return this.url;
+    }
+
+    /**
+     * Sets the HTTP or HTTPS url.
+     *
+     * @param url property member to set.
+     */
+    public void SetUrl(string url) {
+        // Only the C# field changes here. The StructValue is updated on the next _GetDataValue
+        // call.
+        this.url = url;
+    }
+
+    /**
+     * Holds TLS/SSL configuration in client to enable MTLS mode in HTTP connection.
+     * mTLS is used when connecting to TLS end point.
+     * 
+     * @return TlsClientConfigInfo, this method doesn't return null.
+     */
+    private TlsClientConfigInfo tlsClientConfig;
+
+    /**
+     * Return the TLS/SSL configuration in client to enable MTLS mode in HTTP connection.
+     * mTLS is used when connecting to TLS end point.
+     * 
+     * @return TlsClientConfigInfo getter for the tlsClientConfig.
+     */
+    public TlsClientConfigInfo GetTlsClientConfig() {
+        // May be null when no TLS settings are present. This holds the Info variant of the TLS
+        // type, not a create or update spec.
+        return this.tlsClientConfig;
+    }
+
+    /**
+     * Sets the TLS/SSL configuration in client to enable MTLS mode in HTTP connection.
+     * mTLS is used when connecting to TLS end point.
+     * 
+     * @param tlsClientConfig property member to set.
+     */
+    public void SetTlsClientConfig(TlsClientConfigInfo tlsClientConfig) {
+        this.tlsClientConfig = tlsClientConfig;
+    }
+
+    /**
+     * Holds HTTP headers for authentication purpose.
+     *
+     * @return List of HttpHeader, this method doesn't return null.
+     */
+    private List<HttpHeader> httpHeaders;
+
+    /**
+     * Return the HTTP headers for authentication purpose.
+     *
+     * @return List getter for the httpHeaders.
+     */
+    public List<HttpHeader> GetHttpHeaders() {
+        // Returns the stored list reference, or null when none was set.
+        return this.httpHeaders;
+    }
+
+    /**
+     * Sets the HTTP headers for authentication purpose.
+     *
+     * @param httpHeaders property member to set.
+     */
+    public void SetHttpHeaders(List<HttpHeader> httpHeaders) {
+        // The list is kept without copying, so the caller and this object share it.
+        this.httpHeaders = httpHeaders;
+    }
+
+    /// <summary>
+    /// Shared and overwritten by every _GetDataValue call on this instance.
+    /// </summary>
+    private readonly StructValue __origStructValue;
+
+    /**
+     * Creates a new instance instance of {@link HttpRemoteEndpointInfo} with all the
+     * required fields initialized to their default values.
+     */
+    public HttpRemoteEndpointInfo() : this(CreateEmptyStructValue()){
+    }
+
+    /**
+     * Creates a new instance instance of {@link HttpRemoteEndpointInfo} with all the
+     * required fields set by calling the corresponding setters.
+     */
+    private HttpRemoteEndpointInfo(StructValue origStructValue) {
+        // Reachable only if CreateEmptyStructValue returns null. The public path always passes a
+        // new value.
+        if (origStructValue == null) {
+            throw new System.NullReferenceException();
+        }
+        this.__origStructValue = origStructValue;
+    }
+
+    /**
+     * Builder class to construct {@link HttpRemoteEndpointInfo} objects.
+     *
+     */
+    public sealed class Builder {
+        private string url;
+        private TlsClientConfigInfo tlsClientConfig;
+        private List<HttpHeader> httpHeaders;
+        /**
+         * 
+         * @param url HTTP or HTTPS url.
+         */
+        public Builder(string url) {
+            // url is required by this constructor. The other fields remain null unless set.
+            this.url = url;
+        }
+
+        /**
+         * 
+         * @param tlsClientConfig TLS/SSL configuration in client to enable MTLS mode in HTTP connection.
+         * mTLS is used when connecting to TLS end point.
+        
+         * @return Builder
+         */  
+        public HttpRemoteEndpointInfo.Builder SetTlsClientConfig(TlsClientConfigInfo tlsClientConfig) {
+            // Returns this to allow chained calls.
+            this.tlsClientConfig = tlsClientConfig;
+            return this;
+        }
+
+      
+        /**
+         * 
+         * @param httpHeaders HTTP headers for authentication purpose.
+         * For example:
+         * name = Authorization, value = Custom sbasdfa=
+         * <ul> 
+         * <li>{@link List}&lt;{@link HttpHeader}&gt; If unset, HttpRemoteEndpointInfo.httpHeaders will be empty.</li>
+         * </ul>
+         * @return Builder
+         */  
+        public HttpRemoteEndpointInfo.Builder SetHttpHeaders(List<HttpHeader> httpHeaders) {
+            // Stored by reference. Changes the caller makes afterwards still reach the built
+            // object.
+            this.httpHeaders = httpHeaders;
+            return this;
+        }
+
+      
+        /**
+         * Builds an instance of {@link HttpRemoteEndpointInfo} from the fields that were set on
+         * this instance.
+         *
+         * @return instance of {@link HttpRemoteEndpointInfo} constructed from the fields that were
+         * set on this instance.
+         */
+        public HttpRemoteEndpointInfo Build() {
+            // A new empty StructValue is made per Build, while the referenced list and TLS objects
+            // are shared.
+            HttpRemoteEndpointInfo newStructValue = new HttpRemoteEndpointInfo();
+            newStructValue.SetUrl(this.url);
+            newStructValue.SetTlsClientConfig(this.tlsClientConfig);
+            newStructValue.SetHttpHeaders(this.httpHeaders);      
+            return newStructValue;
+        }
+    };
+
+    /**
+     * Returns the {@link vapi.bindings.Type} of this structure.
+     *
+     * @return {@link vapi.bindings.Type} of this structure.
+     * @see vapi.bindings.Type#getStructureType()
+     */
+    public StructType _GetType() {
+        return StructDefinitions.httpRemoteEndpointInfo.Value;
+    }
+
+    /**
+     * Returns a corresponding {@link StructValue} that can be de-serialized by the vAPI
+     * runtime to the vAPI structure {@link StructDefinitions.httpRemoteEndpointInfo.Value}. This method is
+     * called internally by the vAPI runtime when an operation that takes this structure as
+     * a parameter is invoked. The return value is governed by the vAPI structure
+     * definition associated with this container.
+     *
+     * @return {@link StructValue} representing an instance of the vAPI structure represented
+     * by this container.
+     */
+    public StructValue _GetDataValue() {
+        // The same StructValue is mutated and handed back on every call. Hold a copy if an earlier
+        // snapshot must survive.
+        StructValue structValue = this.__origStructValue;
+        
+        structValue.SetField("url", 
+            BindingsUtil.ToDataValue(this.url, _GetType().GetField("url")));
+          
+        // The wire field names must match the struct definition's snake_case names exactly.
+        structValue.SetField("tls_client_config", 
+            BindingsUtil.ToDataValue(this.tlsClientConfig, _GetType().GetField("tls_client_config")));
+          
+        structValue.SetField("http_headers", 
+            BindingsUtil.ToDataValue(this.httpHeaders, _GetType().GetField("http_headers")));
+      
+        return structValue;
+    }
+
+    /**
+     * Validates this object's field values against the validation constraints
+     * present in the IDL for the field.
+     */
+    public void _Validate() { 
+       // Pushes the current fields into the StructValue before validating, so the check never sees
+       // stale data.
+       _GetType().Validate(this._GetDataValue());
+    }
+
+    /**
+     * Checks if the given IDL structure corresponds to this instance.
+     *
+     * <p>
+     * This method returns <code>true</code> if and only if the IDL structure corresponding to the given
+     * type name is the same as the IDL structure corresponding to this instance.
+     *
+     * @param T the IDL structure to check against { @link IStructure}.
+     * @return true if the given IDL structure is the same as the IDL structure corresponding to this
+     * instance, <code>false</code> otherwise.
+     */
+    public bool _HasTypeNameOf<T>() where T : IStructure {
+        return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+    }
+
+    /**
+     * Return this structure instance as though it were an instance of its
+     * ancestor structure.
+     *
+     * <p>
+     * The returned instance has the same dynamic type as this instance;
+     * however, the declared type of the returned instance is determined by the
+     * type argument to this method, which must be the IDL structure
+     * corresponding to one of structures in this instance's hierarchy.
+     *
+     * @param T the structure to which this instance is to be converted. Must
+     * be an IDL structure which is an ancestor structure in this instance's
+     * structure hierarchy.
+     * @return this structure instance as though it were an instance of its
+     * ancestor structure type.
+     * @throws IllegalArgumentException if the given type argument isn't a 
+     * valid ancestor structure of this instance's structure hierarchy.
+     */
+    public T _ConvertTo<T>() where T : IStructure{
+        return BindingsUtil.ConvertTo<T>(this);
+    }
+
+    /**
+     * Compares the given object to this instance.
+     *
+     * <p>
+     * This method returns <code>true</code> if and only if the given object
+     * is non-null and represents the same {@link StructValue} as this instance.
+	 *
+     * @param obj the object to be compared to this instance.
+     * @return <code>true</code> if the given object is the same as this
+     * instance, <code>false</code> otherwise.
+     */	
+	public override bool Equals(System.Object obj) {
+		// Equality and hashing both go through BindingsUtil, which keeps them consistent.
+		return BindingsUtil.AreEqual(this, obj);
+	}
+	
+    /**
+     * Returns an integer that is unique for a particular value for this
+     * instance.
+     *
+     * @return A hash code value for this instance.
+     */
+	public override int GetHashCode() {
+		return BindingsUtil.ComputeHashCode(this);
+	}
+
+    /**
+     * Returns a string representation of this instance.
+     *
+     * @return a string representation of this instance.
+     */
+    public override string ToString() {
+        // Reflects the StructValue as of the last _GetDataValue call, so it may lag behind later
+        // setters.
+        return BindingsUtil.ConvertToString(this, this.__origStructValue);
+    }
+
+    private static StructValue CreateEmptyStructValue() {
+        // Holds only the struct name until _GetDataValue fills in the fields.
+        return new StructValue(StructDefinitions.httpRemoteEndpointInfo.Value.Name);
+    }
+};
+
+#pragma warning restore 1591
+}

@@ -1,0 +1,75 @@
+using System;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+using evteto.vapi.core;
+using evteto.vapi.bindings;
+using System.Threading.Tasks;
+
+namespace evteto.vcenter.stats.topn.host
+{
+    using TaskResultAlias = global::System.Threading.Tasks.Task<global::evteto.vcenter.stats.topn.host.TopResult>;
+
+    /// <summary>
+    /// Client for top-N hosts in a cluster; it differs from the child-resource by-cluster stub by
+    /// interface identifier and namespace.
+    /// </summary>
+    public class ByClusterStub : Stub, ByCluster, IService {
+        public ByClusterStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new InterfaceIdentifier(@"com.evteto.vcenter.stats.topn.host.by_cluster"), config)
+        { }
+
+        /// <summary>
+        /// Passes a null converter to the main constructor, leaving the choice of converter to the
+        /// base stub.
+        /// </summary>
+        public ByClusterStub(IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, null, config)
+        { }
+
+        /// <summary>
+        /// Sends no progress callback and no per-call invocation settings.
+        /// </summary>
+        public TopResult Get(string counter, long top, string cluster, long interval, DateTimeOffset start, DateTimeOffset? end, string verbosity) {
+            return Get(counter, top, cluster, interval, start, end, verbosity, null, null);
+        }
+
+        /// <summary>
+        /// Each key must match the input definition; the cluster argument is sent as an id string.
+        /// </summary>
+        public TopResult Get(string counter, long top, string cluster, long interval, DateTimeOffset start, DateTimeOffset? end, string verbosity, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+            StructValueBuilder builder = new StructValueBuilder(ByClusterDefinitions.get_Input.Value, converter);
+            builder.AddStructField("counter", counter);
+            builder.AddStructField("top", top);
+            builder.AddStructField("cluster", cluster);
+            builder.AddStructField("interval", interval);
+            builder.AddStructField("start", start);
+            // A null end is legal because the definition marks this field optional.
+            builder.AddStructField("end", end);
+            builder.AddStructField("verbosity", verbosity);
+            // Blocks until the server returns and yields the response converted to this
+            // namespace's TopResult.
+            return InvokeMethod<TopResult>(new MethodIdentifier(interfaceId, "get"), builder, ByClusterDefinitions.get_Input.Value, ByClusterDefinitions.get_Output.Value, null, _invocationConfig, _progress);
+        }
+
+        /// <summary>
+        /// Asynchronous form with no progress callback or invocation settings.
+        /// </summary>
+        public TaskResultAlias GetAsync(string counter, long top, string cluster, long interval, DateTimeOffset start, DateTimeOffset? end, string verbosity) {
+            return GetAsync(counter, top, cluster, interval, start, end, verbosity, null, null);
+        }
+
+        /// <summary>
+        /// Builds the same input as the synchronous Get, so the two field lists must stay aligned.
+        /// </summary>
+        public TaskResultAlias GetAsync(string counter, long top, string cluster, long interval, DateTimeOffset start, DateTimeOffset? end, string verbosity, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+            StructValueBuilder builder = new StructValueBuilder(ByClusterDefinitions.get_Input.Value, converter);
+            builder.AddStructField("counter", counter);
+            builder.AddStructField("top", top);
+            builder.AddStructField("cluster", cluster);
+            builder.AddStructField("interval", interval);
+            builder.AddStructField("start", start);
+            builder.AddStructField("end", end);
+            builder.AddStructField("verbosity", verbosity);
+            // Returns a task for the same call instead of blocking.
+            return InvokeMethodAsync<TopResult>(new MethodIdentifier(interfaceId, "get"), builder, ByClusterDefinitions.get_Input.Value, ByClusterDefinitions.get_Output.Value, null, _invocationConfig, _progress);
+        }
+    }
+}

@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+
+namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
+{
+}

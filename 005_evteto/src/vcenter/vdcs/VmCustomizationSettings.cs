@@ -1,0 +1,5 @@
+using evteto.vapi.std;
+using sys=System.Threading.Tasks;
+
+namespace evteto.vcenter.vdcs {
+}

@@ -1,0 +1,8 @@
+namespace evteto.vcenter.vdcs
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class VmStorageTypes {
+    }
+}

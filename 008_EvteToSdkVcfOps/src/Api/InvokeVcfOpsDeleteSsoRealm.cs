@@ -1,0 +1,75 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.Vcf.Ops.Types;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    /// <summary>
+    /// Deletes one SSO realm on each target server and writes the IamTaskDetails returned by the
+    /// API.
+    /// </summary>
+    [Cmdlet("Invoke", "VcfOpsDeleteSsoRealm", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(IamTaskDetails))]
+    public class InvokeVcfOpsDeleteSsoRealm : OpenApiInvokeCmdlet2<IAMAPIsApi>
+    {
+        /// <summary>
+        ///<para>
+            ///<para>VcfOpsServer[] Array of VcfOpsServer objects - The server objects authenticate user and base url </para>
+        ///</para>
+        /// </summary> 
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty()]
+        public VcfOpsServer[]   Server { get; set; }
+        /// <summary>
+        ///<para>
+            /// <para> SSO realm id.</para>
+        ///</para>
+        /// </summary> 
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.Guid   SsoRealmId { get; set; }
+        
+        /// <summary>
+        ///<para>
+            /// <para>If administrator sets force to true, he intends to delete the resource even if it's dependent entities are still present. Dependent entites are the ones which would not function properly without this entity.</para>
+        ///</para>
+        /// </summary> 
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean>   Force { get; set; }
+    
+        /// <summary>
+        /// Must match the operation id of the API description, since the base class keys the
+        /// request on this name.
+        /// </summary>
+        protected override string OpenAPIOperationId => "DeleteSsoRealm";
+        /// <summary>
+        /// The string comparison is always false, so the "|| true" makes this property always true
+        /// whatever the verb.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        /// <summary>
+        /// Used when Server is omitted; it names the session-wide connection list that the commands
+        /// run against.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+    
+        /// <summary>
+        /// The same client object fills both client arguments of the proxy.
+        /// </summary>
+        protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new IAMAPIsApi(client, client, configuration);
+        protected override System.Collections.IEnumerable CallApiProxy(IAMAPIsApi api)
+        {
+            // A null Force is passed as is, leaving the server default in place.
+            yield return api.DeleteSsoRealm( 
+                this.SsoRealmId,
+                this.Force
+            );
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using System.Security.Cryptography.X509Certificates;
+    using Newtonsoft.Json;
+    using EvteTo.Sdk.Vcf.Ops.Types;
+    using EvteTo.Sdk.OpenApi;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Bindings.Vcf.Ops.Api;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.Bindings.Vcf.Ops.Model;
+
+    /// <summary>
+    /// High impact makes PowerShell prompt before deleting unless -Confirm:$false is given, since
+    /// the default $ConfirmPreference is High.
+    /// </summary>
+    [Cmdlet("Invoke", "VcfOpsDeleteUserGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeVcfOpsDeleteUserGroups : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.AuthApi>
+    {
+        /// <summary>
+        /// <para type="description">Operational Management server to execute request</para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Vcf.Ops.Types.VcfOpsServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public EvteTo.Sdk.Vcf.Ops.Types.VcfOpsServer[] Server { get; set; }
+        /// <summary>
+        /// A list of group GUIDs that is sent in one request. Pipeline binding still runs one
+        /// request per bound list.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.Collections.Generic.List<System.Guid> Id { get; set; }
+        protected override string OpenAPIOperationId =>
+            "DeleteUserGroups";
+        protected override bool SuppressShouldProcess =>
+            "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+        protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
+             new AuthApi(client, client, configuration, null);
+        /// <summary>
+        /// Iterator method, so DeleteUserGroups runs only on enumeration. The whole list is passed
+        /// in a single call, and nothing is yielded.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.AuthApi api)
+        {
+            api.DeleteUserGroups(Id);
+            yield break;
+        }
+        /// <summary>
+        /// Connection variable name shared by all Ops cmdlets. Changing it here alone would split
+        /// them.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } =
+            "global:defaultOpsConnections";
+    }
+}

@@ -1,0 +1,88 @@
+#pragma warning disable 1591
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    #region Prefix Section
+
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using EvteTo.VimAutomation.Sdk.Util10;
+    using EvteTo.VimAutomation.Sdk.Interop.V1;
+    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
+    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
+    using EvteTo.Vcf.Sso.Types;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.Sdk.Vcf.Ops.Types;
+
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Bindings.Vcf.Ops.Api;
+
+    #endregion
+
+    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteVcfIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeVcfOpsDeleteVcfIntegration : OpenApiInvokeCmdlet2<IntegrationsApi>
+    {
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty]
+        public VcfOpsServer[] Server
+        {
+            get;
+            set;
+        }
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.Guid IntegrationId { get; set; }
+
+        /// <summary>
+        /// Mandatory, so callers always decide explicitly whether managed resources are removed as
+        /// well.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.Boolean DeleteResources { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.Boolean DeleteChildResources { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.Boolean? Force { get; set; }
+
+
+        /// <summary>
+        /// Gets the name of the operation as it is named in the OpenAPI JSON file.
+        /// </summary>
+        protected override string OpenAPIOperationId => "DeleteVcfIntegration";
+
+        /// <summary>
+        /// The "|| true" forces this to true, so the whole integration is deleted without a
+        /// confirmation prompt.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <inheritdoc />
+        protected override IntegrationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new IntegrationsApi(client, client, configuration, null); 
+        }
+
+        /// <inheritdoc />
+        protected override IEnumerable CallApiProxy(IntegrationsApi api)
+        {
+            // No result is emitted; yield break ends the sequence after the call returns.
+            api.DeleteVcfIntegration(IntegrationId, DeleteResources, DeleteChildResources, Force);
+            yield break;
+        }
+
+        /// <summary>
+        /// Connections in this global variable serve as the default when Server is omitted.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,67 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using Newtonsoft.Json;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets.Client;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+using EvteTo.Sdk.Vcf.Ops.Types;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    /// <summary>
+    /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true, so this
+    /// read-only query does not depend on ShouldProcess.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAuthSource", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(AuthSource))]
+    public class InvokeVcfOpsGetAuthSource : OpenApiInvokeCmdlet2<AuthApi>
+    {
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()] 
+        public VcfOpsServer[] Server { get; set; }
+
+        /// <summary>
+        /// Typed as Guid, so a piped or typed value that does not parse as a GUID is rejected
+        /// during parameter binding, before any request is sent.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.Guid SourceId { get; set; }
+
+
+        protected override string OpenAPIOperationId => "GetAuthSource";
+
+        /// <summary>
+        /// The "|| true" makes this always true, whatever the literal comparison yields.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true ;
+
+        /// <summary>
+        /// Generates the API proxy object.
+        /// </summary>
+        /// <param name="client">Pre-configured <see cref="Client.ApiClient"/> with the right endpoint, security, and baseUrl.</param>
+        /// <param name="configuration">Pre-configured <see cref="Client.IReadableConfiguration"/> with the right auth tokens.</param> 
+        /// <returns>Pre-configured proxy, ready to call the server</returns> 
+        protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new AuthApi(client, client, configuration);
+        }
+
+        protected override IEnumerable CallApiProxy(AuthApi api)
+        {
+            // An iterator: GetAuthSource runs only when the caller enumerates the result, not when
+            // this method is called.
+            yield return api.GetAuthSource(SourceId);
+        }
+
+        /// <summary>
+        /// Holds the name of a global-scope PowerShell variable, so it must keep the "global:"
+        /// prefix.
+        /// </summary>
+        protected override string DefaultConnectionsVarName => "global:defaultOpsConnections";
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using Newtonsoft.Json;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets.Client;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+using EvteTo.Sdk.Vcf.Ops.Types;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    /// <summary>
+    /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true for this
+    /// read-only query.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAuthSourceType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(AuthSourcetype))]
+    public class InvokeVcfOpsGetAuthSourceType : OpenApiInvokeCmdlet2<AuthApi>
+    {
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()] 
+        public VcfOpsServer[] Server { get; set; }
+
+        /// <summary>
+        /// This is a string, unlike the Guid SourceId of Invoke-VcfOpsGetAuthSource, so any text
+        /// binds here and is passed to the server unchanged.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SourceId { get; set; }
+
+
+        protected override string OpenAPIOperationId => "GetAuthSourceType";
+
+        /// <summary>
+        /// The "|| true" makes this always true, whatever the literal comparison yields.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true ;
+
+        /// <summary>
+        /// Generates the API proxy object.
+        /// </summary>
+        /// <param name="client">Pre-configured <see cref="Client.ApiClient"/> with the right endpoint, security, and baseUrl.</param>
+        /// <param name="configuration">Pre-configured <see cref="Client.IReadableConfiguration"/> with the right auth tokens.</param> 
+        /// <returns>Pre-configured proxy, ready to call the server</returns> 
+        protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new AuthApi(client, client, configuration);
+        }
+
+        protected override IEnumerable CallApiProxy(AuthApi api)
+        {
+            // An iterator: the request is sent only when the result is enumerated, and it yields
+            // exactly one response object.
+            yield return api.GetAuthSourceType(SourceId);
+        }
+
+        /// <summary>
+        /// Holds the name of a global-scope PowerShell variable, so it must keep the "global:"
+        /// prefix.
+        /// </summary>
+        protected override string DefaultConnectionsVarName => "global:defaultOpsConnections";
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using Newtonsoft.Json;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets.Client;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+using EvteTo.Sdk.Vcf.Ops.Types;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    /// <summary>
+    /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true for this
+    /// read-only query.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAvailablePrivileges", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(Privileges))]
+    public class InvokeVcfOpsGetAvailablePrivileges : OpenApiInvokeCmdlet2<AuthApi>
+    {
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()] 
+        public VcfOpsServer[] Server { get; set; }
+
+        /// <summary>
+        /// Key is optional, so it stays null when omitted. That null reaches GetAvailablePrivileges
+        /// unchanged, and any filtering by key is left to that call.
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipeline = true)]
+        public System.Collections.Generic.List<string> Key { get; set; }
+
+
+        /// <summary>
+        /// This must match the operation ID the base class looks up. Renaming it changes which
+        /// operation is reported or resolved.
+        /// </summary>
+        protected override string OpenAPIOperationId => "GetAvailablePrivileges";
+
+        /// <summary>
+        /// The "|| true" makes this always true, whatever the literal comparison yields.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true ;
+
+        /// <summary>
+        /// Generates the API proxy object.
+        /// </summary>
+        /// <param name="client">Pre-configured <see cref="Client.ApiClient"/> with the right endpoint, security, and baseUrl.</param>
+        /// <param name="configuration">Pre-configured <see cref="Client.IReadableConfiguration"/> with the right auth tokens.</param> 
+        /// <returns>Pre-configured proxy, ready to call the server</returns> 
+        protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new AuthApi(client, client, configuration);
+        }
+
+        protected override IEnumerable CallApiProxy(AuthApi api)
+        {
+            // Key is passed unmodified and duplicates are not removed here. The call is deferred
+            // until the result is enumerated.
+            yield return api.GetAvailablePrivileges(Key);
+        }
+
+        /// <summary>
+        /// Holds the name of a global-scope PowerShell variable, so it must keep the "global:"
+        /// prefix.
+        /// </summary>
+        protected override string DefaultConnectionsVarName => "global:defaultOpsConnections";
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Vcf.Ops.Types;
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    /// <summary>
+    /// Marked High impact even though it only reads data, so confirmation can be requested by
+    /// default.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetCredential", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(Credential))]
+    public class InvokeVcfOpsGetCredential : OpenApiInvokeCmdlet2<CredentialsApi>
+    {
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Vcf.Ops.Types.VcfOpsServer[] Server { get; set; }
+
+        /// <summary>
+        /// Guid of the credential to fetch. Each pipeline input is fetched separately.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public Guid Id { get; set; }
+
+        protected override string OpenAPIOperationId {get {return "GetCredential";}}
+        /// <summary>
+        /// Always true: the "|| true" makes the method comparison irrelevant.
+        /// </summary>
+        protected override bool SuppressShouldProcess {get {return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;}}
+
+        /// <summary>
+        /// Holds the default connections used when Server is not supplied.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+
+        protected override EvteTo.Bindings.Vcf.Ops.Api.CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
+            return new EvteTo.Bindings.Vcf.Ops.Api.CredentialsApi(client, client, configuration, null);
+        }
+
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.CredentialsApi api) {
+            // Yields one Credential per Id.
+            yield return api.GetCredential(Id);
+        }
+    }
+}

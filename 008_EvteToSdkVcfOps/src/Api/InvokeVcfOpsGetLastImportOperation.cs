@@ -1,0 +1,59 @@
+namespace EvteTo.Sdk.Vcf.Ops.Api {
+
+   using EvteTo.Bindings.Vcf.Ops.Api;
+   using EvteTo.Bindings.Vcf.Ops.Model;
+   using EvteTo.Binding.OpenApi.Client;
+   using EvteTo.VimAutomation.Sdk.Interop.V1.Cmdlets;
+   using EvteTo.Sdk.OpenApi.Cmdlets;
+   using EvteTo.Sdk.Vcf.Ops.Types;
+   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+   using System;
+   using System.Collections;
+   using System.Management.Automation;
+   using System.Collections.Generic;
+
+	/// <summary>
+	/// Cmdlet that reports the last content import operation on each target server, as one
+	/// OperationDetails per server.
+	/// </summary>
+	[Cmdlet("Invoke", "VcfOpsGetLastImportOperation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+	[OutputType(typeof(OperationDetails))]
+	public class InvokeVcfOpsGetLastImportOperation : OpenApiInvokeCmdlet2<ContentManagementApi> {
+		/// <summary>
+		/// An empty array is rejected; when omitted, the connections in DefaultConnectionsVarName
+		/// are used.
+		/// </summary>
+		[ServerByNameTransformation(typeof(VcfOpsServer))]
+		[Parameter(Mandatory = false)]
+		[ValidateNotNullOrEmpty()]
+		public VcfOpsServer[] Server { get; set; }
+
+      protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+
+      protected override string OpenAPIOperationId {
+         get {
+            return "GetLastImportOperation";
+         }
+      }
+
+      protected override bool SuppressShouldProcess {
+         get {
+            // Always true: the "|| true" decides the result whatever the string comparison gives.
+            return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+         }
+      }
+
+      protected override ContentManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+         return new ContentManagementApi(client, client, configuration);
+      }
+
+      /// <summary>
+      /// An iterator, so the request is sent only when the caller enumerates it; yields one result
+      /// per proxy.
+      /// </summary>
+      protected override IEnumerable CallApiProxy(ContentManagementApi api) {
+         yield return api.GetLastImportOperation();
+      }
+   }
+
+}

@@ -1,0 +1,119 @@
+namespace EvteTo.Sdk.Vcf.Ops.Api {
+  using static EvteTo.VimAutomation.Sdk.Util10.ValidateUtil;
+
+  using Newtonsoft.Json;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using System.Linq.Expressions;
+  using System.Management.Automation;
+  using System.Net.Http;
+  using Microsoft.CSharp.RuntimeBinder;
+  using EvteTo.Bindings.Vcf.Ops;
+  using EvteTo.Bindings.Vcf.Ops.Api;
+  using EvteTo.Bindings.Vcf.Ops.Client;
+  using EvteTo.Bindings.Vcf.Ops.Model;
+  using EvteTo.VimAutomation.Common.Types.V1;
+  using EvteTo.VimAutomation.Common.Util10.V1;
+  using EvteTo.VimAutomation.Sdk.Interop.V1;
+  using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+  using EvteTo.VimAutomation.Sdk.Util10;
+  using EvteTo.VimAutomation.Sdk.Util10Ps;
+  using EvteTo.Binding.OpenApi.Client;
+  using EvteTo.Sdk.OpenApi.Cmdlets;
+  using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+  using EvteTo.Sdk.Vcf.Ops.Types;
+  
+  
+  /// <summary>
+  /// Invoke cmdlet for the GetRelationship operation, which fetches one relationship type of a
+  /// single resource. Confirmation is always suppressed through SuppressShouldProcess.
+  /// </summary>
+  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetRelationship", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [OutputType(typeof(ResourceRelation))]
+  public class InvokeVcfOpsGetRelationship : OpenApiInvokeCmdlet2<ResourceApi> {
+    
+    /// <summary>
+    /// Server names are converted into VcfOpsServer objects. Empty or null input is rejected.
+    /// </summary>
+    [ServerByNameTransformation(typeof(VcfOpsServer))]
+    [Parameter()]
+    [ValidateNotNullOrEmpty()]
+    public VcfOpsServer[] Server {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// ResourceId whose specific relation is to be fetched
+    /// </summary>
+    [Parameter(Mandatory=true, ValueFromPipeline=true)]
+    public System.Guid Id {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// Relationship type of resource
+    /// </summary>
+    [Parameter(Mandatory=true)]
+    public string RelationshipType {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// The number of the page to be retrieved.
+    /// </summary>
+    [Parameter(Mandatory=false)]
+    public System.Nullable<int> Page {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// The size of the page to be retrieved.
+    /// </summary>
+    [Parameter(Mandatory=false)]
+    public System.Nullable<int> PageSize {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// Gets the ID of the OpenAPI operation
+    /// </summary>
+    protected override string OpenAPIOperationId {
+      get {
+        return "GetRelationship";
+      }
+    }
+    
+    /// <summary>
+    /// This must match the global connections variable used by the other Ops cmdlets.
+    /// </summary>
+    protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+    
+    /// <summary>
+    /// This always evaluates to true because of the trailing "|| true".
+    /// </summary>
+    protected override bool SuppressShouldProcess {
+      get {
+        return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) ||
+          true;
+      }
+    }
+    
+    protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+      return new ResourceApi(client, client, configuration, null);
+    }
+    
+    /// <summary>
+    /// This yields a single response object. Page and PageSize are passed as null when they are not
+    /// given.
+    /// </summary>
+    protected override System.Collections.IEnumerable CallApiProxy(ResourceApi api) {
+      yield return api.GetRelationship(Id, RelationshipType, Page, PageSize);
+    }
+  }
+}

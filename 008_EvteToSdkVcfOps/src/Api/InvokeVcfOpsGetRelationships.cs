@@ -1,0 +1,119 @@
+namespace EvteTo.Sdk.Vcf.Ops.Api {
+  using static EvteTo.VimAutomation.Sdk.Util10.ValidateUtil;
+
+  using Newtonsoft.Json;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using System.Linq.Expressions;
+  using System.Management.Automation;
+  using System.Net.Http;
+  using Microsoft.CSharp.RuntimeBinder;
+  using EvteTo.Bindings.Vcf.Ops;
+  using EvteTo.Bindings.Vcf.Ops.Api;
+  using EvteTo.Bindings.Vcf.Ops.Client;
+  using EvteTo.Bindings.Vcf.Ops.Model;
+  using EvteTo.VimAutomation.Common.Types.V1;
+  using EvteTo.VimAutomation.Common.Util10.V1;
+  using EvteTo.VimAutomation.Sdk.Interop.V1;
+  using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+  using EvteTo.VimAutomation.Sdk.Util10;
+  using EvteTo.VimAutomation.Sdk.Util10Ps;
+  using EvteTo.Binding.OpenApi.Client;
+  using EvteTo.Sdk.OpenApi.Cmdlets;
+  using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+  using EvteTo.Sdk.Vcf.Ops.Types;
+  
+  
+  /// <summary>
+  /// Invoke cmdlet for the GetRelationships operation, which fetches the relations of a resource.
+  /// It differs from GetRelationship in that every parameter except Id is optional.
+  /// </summary>
+  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetRelationships", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [OutputType(typeof(ResourceRelation))]
+  public class InvokeVcfOpsGetRelationships : OpenApiInvokeCmdlet2<ResourceApi> {
+    
+    /// <summary>
+    /// Server names are converted into VcfOpsServer objects. Empty or null input is rejected.
+    /// </summary>
+    [ServerByNameTransformation(typeof(VcfOpsServer))]
+    [Parameter()]
+    [ValidateNotNullOrEmpty()]
+    public VcfOpsServer[] Server {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// Id whose relations are to be fetched
+    /// </summary>
+    [Parameter(Mandatory=true, ValueFromPipeline=true)]
+    public System.Guid Id {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// Relationship type of resource
+    /// </summary>
+    [Parameter()]
+    public string RelationshipType {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// The number of the page to be retrieved.
+    /// </summary>
+    [Parameter()]
+    public System.Nullable<int> Page {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// The size of the page to be retrieved.
+    /// </summary>
+    [Parameter()]
+    public System.Nullable<int> PageSize {
+      get;
+      set;
+    }
+    
+    /// <summary>
+    /// Gets the ID of the OpenAPI operation
+    /// </summary>
+    protected override string OpenAPIOperationId {
+      get {
+        return "GetRelationships";
+      }
+    }
+    
+    /// <summary>
+    /// This must match the global connections variable shared by the Ops cmdlets.
+    /// </summary>
+    protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+    
+    /// <summary>
+    /// This always evaluates to true because of the trailing "|| true".
+    /// </summary>
+    protected override bool SuppressShouldProcess {
+      get {
+        return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) ||
+          true;
+      }
+    }
+    
+    protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+      return new ResourceApi(client, client, configuration, null);
+    }
+    
+    /// <summary>
+    /// This yields one response object. The argument order follows the proxy signature: Id, type,
+    /// page, size.
+    /// </summary>
+    protected override System.Collections.IEnumerable CallApiProxy(ResourceApi api) {
+      yield return api.GetRelationships(Id, RelationshipType, Page, PageSize);
+    }
+  }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.Vcf.Ops.Types;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.Ops.Model;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    /// <summary>
+    /// Get SuperMetric templates.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetSuperMetrics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(Supermetrics))]
+    public class InvokeVcfOpsGetSuperMetrics : OpenApiInvokeCmdlet2<SuperMetricsApi>
+    {
+
+        #region Common
+
+        /// <summary>
+        /// Destination VCF Operations(s) where this cmdlet will be executed
+        /// </summary>
+        [ServerByNameTransformationAttribute(typeof(VcfOpsServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public VcfOpsServer[] Server { get; set; }
+
+        #endregion
+
+        #region InvokeVcfOpsGetSuperMetrics
+
+        /// <summary>
+        /// List of unique identifiers (one or more).
+        /// </summary>
+        [Parameter(Mandatory = false,ValueFromPipeline = true)]
+        public System.Collections.Generic.List<System.Guid> Id{get;set;} 
+
+
+        /// <summary>
+        /// List of unique names (one or more).
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<System.String> Name{get;set;} 
+
+
+        /// <summary>
+        /// A zero-based position (around which the count is determined).
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Int32> Page{get;set;} 
+
+
+        /// <summary>
+        /// The number of output items desired.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Int32> PageSize{get;set;} 
+
+
+        #endregion
+        #region Constructor
+        /// <summary>InvokeVcfOpsGetSuperMetrics constructor.</summary>
+        public InvokeVcfOpsGetSuperMetrics():base() {
+
+        }
+        #endregion
+        #region Overrides
+        /// <summary>
+        /// Returns the operation id to be executed. operationId is case sensitive.
+        /// </summary>
+         protected override string OpenAPIOperationId { get { return "GetSuperMetrics"; } }
+        /// <summary>
+        /// If True(only for HTTP Put,Post,Delete Method) opearations will suppress deafult Powershell SupportsShouldProcess function .
+        /// </summary>
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } } 
+
+        /// <summary>
+        /// Generated code has an ApiClient in the Constructor that is used as Client and Configuration. When both are passed to CreateApiProxy they both are used autommaticaly.
+        /// </summary>
+        protected override SuperMetricsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration){return new SuperMetricsApi(client, client, configuration);}
+
+        /// <summary>
+        /// This method returns IEnumerable type using yield return. This is to add all the logic needed to support multiple server params within the cmdlet.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(SuperMetricsApi api){ yield return api.GetSuperMetrics(this.Id,this.Name,this.Page,this.PageSize);}
+        /// <summary>
+        /// Global Connection Variable used to store Default Connections. Overwriting this will lead to breaking changes.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+        #endregion
+    }
+}

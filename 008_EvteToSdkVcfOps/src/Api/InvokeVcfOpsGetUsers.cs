@@ -1,0 +1,80 @@
+using System;
+using System.Management.Automation;
+using System.Collections.Generic;
+using EvteTo.Sdk.Vcf.Ops;
+using EvteTo.Sdk.Vcf.Ops.Types;
+using EvteTo.Bindings.Vcf.Ops;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    /// <summary>
+    /// Declares ConfirmImpact High, yet SuppressShouldProcess below always returns true, so this
+    /// read never prompts.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetUsers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(UserList))]
+    public class InvokeVcfOpsGetUsers : OpenApiInvokeCmdlet2<AuthApi>
+    {
+
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+
+        ///<summary>
+        ///The target server(s) on which the operation is executed.
+        ///</summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public VcfOpsServer[] Server { get; set; }
+
+        /// <summary>
+        /// Optional Guid list from the pipeline; when unset, null goes to the call like the other
+        /// filters.
+        /// </summary>
+        [Parameter(
+                Mandatory = false,
+                ValueFromPipeline = true        )]
+        public List<Guid> Id { get; set; }
+
+        [Parameter(
+                Mandatory = false        )]
+        public List<string> RoleName { get; set; }
+
+        [Parameter(
+                Mandatory = false        )]
+        public List<string> Username { get; set; }
+
+        /// <summary>
+        /// Operation id and the global connections variable that supplies servers when Server is
+        /// omitted.
+        /// </summary>
+        protected override string OpenAPIOperationId => "GetUsers";
+        protected override string DefaultConnectionsVarName => "global:defaultOpsConnections";
+
+        /// <summary>
+        /// The trailing OR true makes this constant true regardless of the comparison.
+        /// </summary>
+        protected override bool SuppressShouldProcess =>
+            // Suppress if the operation is idempotent and HttpMethod is one of HEAD, OPTIONS, GET, TRACE.
+            // Suppress for any HttpMethod other than POST.
+            "get".Equals("GET", StringComparison.OrdinalIgnoreCase)
+            || true;
+
+        /// <summary>
+        /// The same client object fills both the first and second constructor arguments.
+        /// </summary>
+        protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
+            new AuthApi( client, client, configuration);
+
+        protected override System.Collections.IEnumerable CallApiProxy(AuthApi api)
+        {
+            // Arguments are positional as Id, RoleName, Username; reordering the parameters here
+            // would send filters to the wrong slots.
+            yield return api.GetUsers(Id, RoleName, Username);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Vcf.Ops.Types;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsTestAuthSource", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AuthSource))]
+    public class InvokeVcfOpsTestAuthSource : OpenApiInvokeCmdlet2<AuthApi>
+    {
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public VcfOpsServer[] Server { get; set; }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+
+        /// <summary>
+        /// This is bound from the pipeline, so each piped auth source sends its own test request.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.Vcf.Ops.Model.AuthSource), typeof(EvteTo.Bindings.Vcf.Ops.Model.AuthSourceJsonWrapper))]
+        public EvteTo.Bindings.Vcf.Ops.Model.AuthSource AuthSource { get; set; }
+
+        protected override string OpenAPIOperationId => "TestAuthSource";
+
+        protected override bool SuppressShouldProcess => string.Equals("POST", "get", StringComparison.OrdinalIgnoreCase) ? true : true;
+
+        protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client object is passed as both the synchronous and the asynchronous
+            // client, so it must implement both interfaces or the casts throw.
+            return new AuthApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+        }
+
+        /// <summary>
+        /// Because this is an iterator, the test request is sent only when the base class
+        /// enumerates the result. Its single item is the test response.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(AuthApi api)
+        {
+
+            yield return api.TestAuthSource(this.AuthSource);
+
+        }
+
+    }
+
+}

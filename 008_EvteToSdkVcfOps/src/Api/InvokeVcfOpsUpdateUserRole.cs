@@ -1,0 +1,54 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Bindings.Vcf.Ops.Api;
+using EvteTo.Bindings.Vcf.Ops.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Vcf.Ops.Types;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Sdk.Vcf.Ops.Api
+{
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateUserRole", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.UserRole))]
+    public class InvokeVcfOpsUpdateUserRole : OpenApiInvokeCmdlet2<AuthApi>
+    {
+        [ServerByNameTransformation(typeof(VcfOpsServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public VcfOpsServer[] Server { get; set; }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
+
+        /// <summary>
+        /// This is bound from the pipeline, so each piped role sends a separate update. The
+        /// transformation converts a JSON wrapper into a UserRole before binding.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.Vcf.Ops.Model.UserRole), typeof(EvteTo.Bindings.Vcf.Ops.Model.UserRoleJsonWrapper))]
+        public EvteTo.Bindings.Vcf.Ops.Model.UserRole UserRole { get; set; }
+
+        protected override string OpenAPIOperationId => "UpdateUserRole";
+
+        protected override bool SuppressShouldProcess => string.Equals("PUT", "get", StringComparison.OrdinalIgnoreCase) ? true : true;
+
+        protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new AuthApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+        }
+
+        /// <summary>
+        /// Because this is an iterator, the update request is sent only when the base class
+        /// enumerates the result. Its single item is the role the server returns.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(AuthApi api)
+        {
+
+            yield return api.UpdateUserRole(this.UserRole);
+
+        }
+
+    }
+
+}

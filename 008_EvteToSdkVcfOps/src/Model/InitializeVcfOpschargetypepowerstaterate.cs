@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Management.Automation;
+
+namespace EvteTo.Sdk.Vcf.Ops.Model
+{
+    /// <summary>
+    /// Builds a ChargeTypePowerStateRate. It follows the same BasicRate pattern as the
+    /// additional-rate cmdlet.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "VcfOpschargetypepowerstaterate", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(Bindings.Vcf.Ops.Model.ChargeTypePowerStateRate))]
+    public class InitializeVcfOpsChargeTypePowerStateRate: PSCmdlet
+    {
+
+        private Bindings.Vcf.Ops.Model.BasicRate.ChargePeriodEnum _ChargePeriod;
+        /// <summary>
+        /// An enum always has a value, so this flag is the only sign that ChargePeriod was really
+        /// given.
+        /// </summary>
+        private bool _ChargePeriodSpecified;
+
+        [Parameter()]
+        public Bindings.Vcf.Ops.Model.BasicRate.ChargePeriodEnum ChargePeriod
+        {
+            get { return _ChargePeriod; }
+            set 
+            {
+                _ChargePeriod = value;
+                _ChargePeriodSpecified = true;
+            }
+        }
+
+        private System.Double _Rate;
+        private bool _RateSpecified;
+
+        [Parameter()]
+        public System.Double Rate
+        {
+            get { return _Rate; }
+            set 
+            {
+                _Rate = value;
+                _RateSpecified = true;
+            }
+        }
+
+        private System.String _Type;
+        private bool _TypeSpecified;
+
+        [Parameter()]
+        public System.String Type
+        {
+            get { return _Type; }
+            set 
+            {
+                _Type = value;
+                _TypeSpecified = true;
+            }
+        }
+
+
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.Ops => EvteTo.Bindings.Vcf.Ops.Model.ChargeTypePowerStateRate");
+            var result = new Bindings.Vcf.Ops.Model.ChargeTypePowerStateRate();
+            // Casting to BasicRate binds each assignment to the base members, even if the derived
+            // type declares members with the same names.
+            if (_ChargePeriodSpecified)
+                ((Bindings.Vcf.Ops.Model.BasicRate)result).ChargePeriod = ChargePeriod; 
+            if (_RateSpecified)
+                ((Bindings.Vcf.Ops.Model.BasicRate)result).Rate = Rate; 
+            if (_TypeSpecified)
+                ((Bindings.Vcf.Ops.Model.BasicRate)result).Type = Type; 
+            // Only the BasicRate Validate is called, so checks that exist only on the derived type
+            // are not run here.
+            var validationResults = ((Bindings.Vcf.Ops.Model.BasicRate)result).Validate();
+            if (validationResults != null && validationResults.Any())
+            {
+                foreach (var validationResult in validationResults)
+                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                throw new System.ArgumentException();
+            }
+            WriteObject(result);
+        }
+    }
+}

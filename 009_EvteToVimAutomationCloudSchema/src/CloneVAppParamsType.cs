@@ -1,0 +1,14 @@
+namespace EvteTo.VimAutomation.Cloud.Schema
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    [System.Xml.Serialization.XmlRootAttribute("CloneVAppParams", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
+    public class CloneVAppParamsType : InstantiateVAppParamsType
+    {
+    }
+}

@@ -1,0 +1,28 @@
+namespace EvteTo.VimAutomation.Cloud.Schema
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.evteto.com/vcloud/v1.5")]
+    [System.Xml.Serialization.XmlRootAttribute("UndeployVAppParams", Namespace = "http://www.evteto.com/vcloud/v1.5", IsNullable = false)]
+    public class UndeployVAppParamsType : VCloudExtensibleType
+    {
+
+        private string undeployPowerActionField;
+
+        public string UndeployPowerAction
+        {
+            get
+            {
+                return this.undeployPowerActionField;
+            }
+            set
+            {
+                this.undeployPowerActionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Management.Automation;
+using System.Collections;
+using EvteTo.Bindings.Srm.Api;
+using EvteTo.Sdk.Srm.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Bindings.Srm.Model;
+
+namespace EvteTo.Sdk.Srm.Api {
+    /// <summary>
+    /// Cmdlet that sends a resource-mapping spec for one pairing and SRM id. High confirm impact
+    /// means the default preference asks the user first.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmCreateResourceMapping", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [OutputType(typeof(void))]
+    public class InvokeSrmCreateResourceMapping : OpenApiInvokeCmdlet2<InventoryMappingsApi> {
+        [Parameter]
+        [ValidateNotNullOrEmpty()]
+        [ServerByNameTransformation(typeof(SrmSdkServer))]
+        public SrmSdkServer[] Server { get; set; }
+        /// <summary>
+        /// Taking the pairing id from the pipeline lets one spec be applied to several pairings in
+        /// a single run.
+        /// </summary>
+        [Parameter( Mandatory = true, ValueFromPipeline = true)]
+        public string PairingId { get; set; }
+        [Parameter( Mandatory = true)]
+        public string SrmId { get; set; }
+        [Parameter( Mandatory = true)]
+        public EvteTo.Bindings.Srm.Model.ResourceMappingsSpec ResourceMappingsSpec { get; set; }
+
+        protected override string OpenAPIOperationId { get { return "CreateResourceMapping"; } }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
+
+        protected override bool SuppressShouldProcess {
+            get {
+                // Both branches yield true, so this returns true whatever the two strings compare
+                // to.
+                return "get".Equals("POST", StringComparison.OrdinalIgnoreCase) ? true : true;
+            }
+        }
+
+        protected override InventoryMappingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
+            return new InventoryMappingsApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// As an iterator, this body runs only when the caller enumerates the result; the call
+        /// sends the spec and writes nothing to the pipeline.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(InventoryMappingsApi api) {
+            api.CreateResourceMapping(PairingId, SrmId, ResourceMappingsSpec);
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using evteto.vapi.stdlib.client.message;
+using System;
+using System.Text.RegularExpressions;
+
+namespace evteto.vapi.bindings.convert.impl
+{
+    using StringValue = evteto.vapi.data.StringValue;
+    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
+    
+    /// <summary>
+    /// Converter for the native C# Uri class.
+    /// Map {@link System.Uri} as a vAPI String.
+    /// </summary>
+    public sealed class CSharpNetUriUriConverter
+        : IPrimitiveConverter<StringValue>
+    {
+        public object FromValue(StringValue value) 
+        {
+            String uri = value.Value;            
+            try
+            {
+                // For java wild card URIs such as http://*
+                if (Regex.IsMatch(uri, "://\\*"))
+                {
+                    return new Uri("http://localhost");
+                }
+                // Relative strings are accepted as well as absolute ones.
+                return new Uri(uri, UriKind.RelativeOrAbsolute);
+            }
+            catch (System.UriFormatException ex)
+            {
+                throw new ConverterException(MessageFactory.GetMessage(RuntimeMessages.VapiBindingsTypeconverterUriInvalidFormat, uri), ex);
+            }
+        }
+
+        public StringValue ToValue(object primitiveBinding)
+        {
+            // Uri.ToString gives the unescaped form, so the text sent can differ from the original
+            // string.
+            return new StringValue(ConvertUtil.NarrowType<Uri>(primitiveBinding).ToString());
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    /// <summary>
+    /// Wraps raw JSON text for AgentTaskStatuses; the typed list cannot be used.
+    /// </summary>
+    public class AgentTaskStatusesJsonWrapper : AgentTaskStatuses, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public AgentTaskStatusesJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        #region Properties
+
+        /// <summary>
+        /// Hidden only through this type; via an AgentTaskStatuses reference the base getter
+        /// returns null.
+        /// </summary>
+        public new List<AgentTaskStatus> TaskStatuses
+        {
+            get 
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            }
+        }
+
+        #endregion
+
+
+        #region Serialization Methods
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returned unchanged, with no parsing or reformatting.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        #endregion
+
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as AgentTaskStatuses);
+        }
+
+        /// <summary>
+        /// Returns true if AgentTaskStatuses instances are equal
+        /// </summary>
+        /// <param name="input">Instance of AgentTaskStatuses to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(AgentTaskStatuses input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text match against the other object's ToJson; a typed instance
+            // yields indented serializer output, so it matches only identically formatted text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Ordinal, case-sensitive hash while Equals ignores case; a null wrapped string throws
+            // here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using Newtonsoft.Json;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Attribute;
+using EvteTo.Binding.OpenApi.Constant;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json.Serialization;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    /// <summary>
+    /// Wraps raw JSON for a query. The model properties throw instead of holding values.
+    /// </summary>
+    public class AlertNotesQueryJsonWrapper : AlertNotesQuery, IJsonWrapper
+    {
+
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Unlike the other members, CompositeOperator is virtual in the base class and is
+        /// overridden here, so it throws even when reached through an AlertNotesQuery reference.
+        /// The base Equals, GetHashCode and ToString read this property, so calling them on a
+        /// wrapper throws.
+        /// </summary>
+        public override Nullable<CompositeOperatorEnum> CompositeOperator { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+
+        public AlertNotesQueryJsonWrapper (string jsonString) {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The remaining members are hidden with new. Access through the base type reaches the
+        /// unset base fields instead of throwing.
+        /// </summary>
+        public new AlertQuery AlertQuery { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new List<Guid> AlertNoteId { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new List<AlertNoteTypeEnum> AlertNoteType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new List<string> Content { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new TimeRange CreationTimeRange { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new List<string> UserName { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        public override string ToJson()
+        {
+            // Returns the text unchanged, so whatever shape the caller supplied is what gets sent.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// The method returns the json string set in Json wrapper object
+        /// </summary>
+        /// <returns>Json string</returns>
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">AlertNotesQueryJsonWraper input</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as AlertNotesQuery);
+        }
+
+        /// <summary>
+        /// Returns true if AlertNotesQueryJsonWraper instances are equal
+        /// </summary>
+        /// <param name="input">AlertNotesQueryJsonWraper input</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(AlertNotesQuery input)
+        {
+            if(input == null)
+            {
+                return false;
+            }
+            // The comparison is ordinal and ignores case, checked against the other object's
+            // ToJson. A normal query matches only if its indented serialization is identical to
+            // this text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException for a wrapper built from a null string. The hash is
+            // case-sensitive while Equals ignores case, so strings that are equal under Equals can
+            // hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result, which is always empty for JsonWrapper</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

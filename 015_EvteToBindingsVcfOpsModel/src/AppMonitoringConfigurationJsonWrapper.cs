@@ -1,0 +1,117 @@
+using System = global::System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Collections;
+using EvteTo.Binding.OpenApi.Http;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.OVal;
+using EvteTo.Binding.OpenApi.Runtime;
+using EvteTo.Binding.OpenApi.Security;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    ///<summary>
+    ///The Json wrapper class for AppMonitoringConfiguration
+    ///</summary>
+    public class AppMonitoringConfigurationJsonWrapper : AppMonitoringConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        
+        /// <summary>
+        /// The raw JSON text is kept exactly as passed in and is the only state this wrapper uses;
+        /// the inherited model fields stay unset.
+        /// </summary>
+        private readonly string _jsonString;
+        
+        ///<summary>
+        ///Initializes a new instance of the AppMonitoringConfigurationJsonWrapper class
+        ///</summary>
+        ///<param name="jsonString">Serialized json object for AppMonitoringConfiguration</param> 
+        public AppMonitoringConfigurationJsonWrapper(string jsonString)
+        {
+           _jsonString = jsonString;
+        }
+        
+        /// <summary>
+        /// Each schema property is hidden with new so any typed access through the wrapper fails
+        /// loudly instead of returning empty base values; access through a base-typed reference
+        /// still reaches the inherited, unset members.
+        /// </summary>
+        public new Certificate Certificate
+        {
+             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  } 
+             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+        }
+        public new System.Nullable<System.Guid> CredentialInstanceId
+        {
+             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  } 
+             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+        }
+        public new string Password
+        {
+             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  } 
+             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+        }
+        public new string Url
+        {
+             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  } 
+             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+        }
+        public new List<string> VCenterUrls
+        {
+             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  } 
+             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+        }
+        /// <summary>
+        /// Serializing returns the stored text as is, so whatever was passed in, including null or
+        /// invalid JSON, goes out unchanged.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Non-AppMonitoringConfiguration inputs become null through the cast and so compare
+        /// unequal.
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as AppMonitoringConfiguration);
+        }
+        public bool Equals(AppMonitoringConfiguration input)
+        {
+
+           if (input == null)
+           {
+               return false;
+           }
+           // Equality is a case-insensitive text comparison against the other side's ToJson, so
+           // whitespace or property order differences make otherwise equal objects unequal, and
+           // the result can differ depending on which side Equals is called on.
+           return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // Hashing the raw string throws if the wrapper was built with null, and it is
+            // case-sensitive while Equals is not, so two equal wrappers differing only in case can
+            // hash differently.
+            return this._jsonString.GetHashCode();  
+        }
+        /// <summary>
+        /// Nothing is validated because no typed properties are populated.
+        /// </summary>
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }                
+                   
+    }
+}

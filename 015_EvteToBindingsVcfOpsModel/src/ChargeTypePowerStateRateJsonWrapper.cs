@@ -1,0 +1,122 @@
+// *         AUTO GENERATED CODE. DO NOT MODIFY MANUALLY.          *
+
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model 
+{
+    ///<Summary>
+    /// This is a Json wrapper for ChargeTypePowerStateRate class.
+    /// This wrapper should be used when we are planning to use Json string approach instead
+    /// of model's subclass to satify which inheritance doesn't make sense.
+    /// Underline member _jsonString is where which will be host for Json string.
+    /// GetJson method is used to retrive the content of _jsonString.
+    ///</Summary>
+    public class ChargeTypePowerStateRateJsonWrapper : ChargeTypePowerStateRate, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON returned as-is by ToJson. It is never parsed or validated here.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The inherited setters and getters are blocked: this type carries only text, so touching
+        /// a typed field is a misuse.
+        /// </summary>
+        public override ChargeTypePowerStateRate.ChargeOnPowerStateEnum ChargeOnPowerState {
+             get {
+                 // Because the base ToJson and ToString read these properties, anything that calls
+                 // them on this instance throws as well.
+                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+            set {
+                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override ChargeTypePowerStateRate.ChargeTypeEnum ChargeType {
+             get {
+                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+            set {
+                 throw new NotSupportedException(@"This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <summary>
+        /// The constructor which sets _jsonString
+        /// </summary>
+        /// <param name="jsonString">A string object representation of the classes properties</param>
+        public ChargeTypePowerStateRateJsonWrapper(string jsonString) : base() {
+            // Null is accepted here; later GetHashCode then throws and ToJson returns null.
+            this._jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns the _jsonString
+        /// </summary>
+        /// <returns>_jsonString</returns>
+        public override string ToJson() {
+            // Serialization is bypassed entirely, and the string is emitted exactly as given.
+            return _jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns the _jsonString
+        /// </summary>
+        /// <returns>_jsonString</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            // Routes to the hiding typed overload declared below, not to the base one.
+            return this.Equals(input as ChargeTypePowerStateRate);
+        }
+
+        /// <summary>
+        /// Returns true if ChargeTypePowerStateRate instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChargeTypePowerStateRate to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(ChargeTypePowerStateRate input) {
+            // A null input is never equal.
+            if (input == null) {
+                return false; 
+            }
+
+            // The texts are compared ordinal and case-insensitive, so a difference only in letter
+            // case counts as equal while whitespace and key order still count. The other side's
+            // ToJson may be a serialized model.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // The hash is case-sensitive while Equals ignores case, so "A" and "a" compare equal
+            // but can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validation is skipped, since the content is opaque text.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

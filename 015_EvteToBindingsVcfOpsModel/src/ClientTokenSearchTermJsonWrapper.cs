@@ -1,0 +1,105 @@
+#pragma warning disable 1591
+
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Data.Provider;
+using EvteTo.Binding.OpenApi.Data.Serializers;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Validation.Errors;
+using EvteTo.Binding.OpenApi.Protocol;
+using EvteTo.Binding.OpenApi.Protocol.Client;
+using EvteTo.Binding.OpenApi.Runtime;
+using EvteTo.Binding.OpenApi.Runtime.Core;
+using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model {
+    /// <summary>
+    /// Wraps a JSON string so it can be passed where a ClientTokenSearchTerm is expected; the text
+    /// is never parsed, so every typed property throws instead of returning data.
+    /// </summary>
+    public class ClientTokenSearchTermJsonWrapper : ClientTokenSearchTerm, IJsonWrapper {
+        private readonly string _jsonString;
+
+        public override ClientTokenSearchTerm.FieldEnum Field {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override ClientTokenSearchTerm.OperatorEnum Operator {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public ClientTokenSearchTermJsonWrapper(string jsonString)  {
+            this._jsonString = jsonString;
+        }
+
+        public List<string> Terms {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged, so serialization emits exactly what was wrapped,
+        /// including any whitespace or field order.
+        /// </summary>
+        override public string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return this.Equals(input as ClientTokenSearchTerm);
+        }
+
+        public bool Equals(ClientTokenSearchTerm input) {
+            if (input == null) {
+                return false;
+            }
+            // Compares raw text ignoring case, so two semantically equal objects with different
+            // spacing or key order are unequal, and values differing only in letter case count as
+            // equal.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        }
+
+        public override int GetHashCode() {
+            // Hash is case-sensitive while Equals is not, so two wrappers equal by Equals can land
+            // in different hash buckets; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Nothing is checked because the wrapped text is opaque.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+    }
+
+}

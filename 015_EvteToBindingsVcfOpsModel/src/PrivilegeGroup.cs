@@ -1,0 +1,297 @@
+using System = global::System;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    using global::System.Linq;
+
+    using System.Text;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Data contract for a named group of privileges, with the same set-flag scheme as Privilege:
+    /// only fields whose setters ran are serialized.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContract(Name = "privilege-group")]
+    public class PrivilegeGroup : EvteTo.Binding.OpenApi.Model.IExtensionData, System.IEquatable<PrivilegeGroup>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    {
+
+        /// <summary>
+        /// Backing field for Description
+        /// </summary>
+        private string _Description;
+
+        /// <summary>
+        /// Backing variable for flag Description
+        /// </summary>
+        private bool _flagDescription;
+        /// <summary>
+        /// description
+        /// </summary>
+        /// <value>description</value>
+        [global::System.Runtime.Serialization.DataMember(Name = "description", EmitDefaultValue = true)]
+        public virtual string Description { get => _Description; set { _Description = value; _flagDescription = true; } }
+
+        /// <summary>
+        /// Checks if Description should be serialized
+        /// </summary>
+        /// <returns>true if Description should be serialized; otherwise, false.</returns>
+        public bool ShouldSerializeDescription()
+        {
+            // Newtonsoft.Json finds this method by name. Description is omitted until assigned,
+            // and an assigned null is written as null.
+            return _flagDescription;
+        }
+
+        /// <summary>
+        /// Backing field for Key
+        /// </summary>
+        private string _Key;
+
+        /// <summary>
+        /// Backing variable for flag Key
+        /// </summary>
+        private bool _flagKey;
+        /// <summary>
+        /// key
+        /// </summary>
+        /// <value>key</value>
+        [global::System.Runtime.Serialization.DataMember(Name = "key", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string Key { get => _Key; set { _Key = value; _flagKey = true; } }
+
+        /// <summary>
+        /// Checks if Key should be serialized
+        /// </summary>
+        /// <returns>true if Key should be serialized; otherwise, false.</returns>
+        public bool ShouldSerializeKey()
+        {
+            // Key is IsRequired in the contract, yet it is still skipped from the output until its
+            // setter runs.
+            return _flagKey;
+        }
+
+        /// <summary>
+        /// Backing field for Links
+        /// </summary>
+        private List<Link> _Links;
+
+        /// <summary>
+        /// Backing variable for flag Links
+        /// </summary>
+        private bool _flagLinks;
+        /// <summary>
+        /// Link to the entity
+        /// </summary>
+        /// <value>Link to the entity</value>
+        [global::System.Runtime.Serialization.DataMember(Name = "links", EmitDefaultValue = true)]
+        public virtual List<Link> Links { get => _Links; set { _Links = value; _flagLinks = true; } }
+
+        /// <summary>
+        /// Checks if Links should be serialized
+        /// </summary>
+        /// <returns>true if Links should be serialized; otherwise, false.</returns>
+        public bool ShouldSerializeLinks()
+        {
+            // Links is omitted until assigned. An empty list assigned to it is written as an empty
+            // array.
+            return _flagLinks;
+        }
+
+        /// <summary>
+        /// Backing field for Name
+        /// </summary>
+        private string _Name;
+
+        /// <summary>
+        /// Backing variable for flag Name
+        /// </summary>
+        private bool _flagName;
+        /// <summary>
+        /// name
+        /// </summary>
+        /// <value>name</value>
+        [global::System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = true)]
+        public virtual string Name { get => _Name; set { _Name = value; _flagName = true; } }
+
+        /// <summary>
+        /// Checks if Name should be serialized
+        /// </summary>
+        /// <returns>true if Name should be serialized; otherwise, false.</returns>
+        public bool ShouldSerializeName()
+        {
+            // Name is serialized only after its setter has run, from code or from deserialization.
+            return _flagName;
+        }
+
+        /// <summary>
+        /// Additional properties of API
+        /// </summary>
+        /// <value>Additional properties of API</value>
+        [Newtonsoft.Json.JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+
+        /// <summary>
+        /// Wrapper for extension data (serialized members not in schema)
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public System.Dynamic.ExpandoObject AdditionalProperties
+        { 
+            // Returns null when no unknown members were read.
+            get
+            {
+                // The first non-null conversion is cached. Later changes to _jsonExtensionData are
+                // not seen, and edits to the returned object are not serialized.
+                _jsonExtensionExpandoObject = _jsonExtensionExpandoObject ?? _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                return _jsonExtensionExpandoObject;
+            }   
+        }
+
+        /// <summary>
+        /// Cache for AdditionalProperties. It stays null until that getter is read with extension
+        /// data present.
+        /// </summary>
+        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PrivilegeGroup" /> class.
+        /// </summary>
+        [Newtonsoft.Json.JsonConstructor]
+        public PrivilegeGroup() { }
+
+        /// <summary>
+        /// Serialize to json
+        /// </summary>
+        public virtual string ToJson()
+        {
+            // Indented output. Unset fields are skipped, and unknown members are written back from
+            // _jsonExtensionData.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A non-PrivilegeGroup argument or null gives false.
+            return this.Equals(input as PrivilegeGroup);
+        }
+
+        /// <summary>
+        /// Returns true if PrivilegeGroup instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PrivilegeGroup to be compared.</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PrivilegeGroup input)
+        {
+            if (input == null)
+                return false;
+
+            // Strings compare by ordinal value, and Links compare element by element in order.
+            // AdditionalProperties compares by reference, so two instances that each hold
+            // extension data never compare equal. The set-flags are ignored.
+            return 
+                (
+                    this.Description == input.Description ||
+                    (this.Description != null &&
+                    this.Description.Equals(input.Description))
+                ) && 
+                (
+                    this.Key == input.Key ||
+                    (this.Key != null &&
+                    this.Key.Equals(input.Key))
+                ) && 
+                (
+                    this.Links == input.Links ||
+                    this.Links != null &&
+                    input.Links != null &&
+                    this.Links.SequenceEqual(input.Links)
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                    this.Name.Equals(input.Name))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Fold rule is hash * 59 + fieldHash from a seed of 41, skipping null fields. With
+            // only Name set, the result is 2419 + Name.GetHashCode().
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Description != null)
+                    hashCode = hashCode * 59 + this.Description.GetHashCode();
+                if (this.Key != null)
+                    hashCode = hashCode * 59 + this.Key.GetHashCode();
+                if (this.Links != null)
+                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To string
+        /// </summary>
+        /// <returns>String</returns>
+        public override string ToString()
+        {
+            // AdditionalProperties is left out of this text.
+            var sb = new StringBuilder();
+            sb.Append("Description: ").Append(Description).Append(", ");
+            sb.Append("Key: ").Append(Key).Append(", ");
+            sb.Append("Links: ").Append(Links).Append(", ");
+            sb.Append("Name: ").Append(Name);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate() 
+        {
+            // No checks are made, so the result is always empty.
+            yield break;
+        }
+
+        private object __extensionData;
+        private bool _extensionDataSet;
+        /// <summary>
+        /// Gets extension data
+        /// </summary>
+        public object GetExtensionData() { return __extensionData; }
+
+        /// <summary>
+        /// Sets extension data. Only deserializer should call this method.
+        /// </summary>
+        public void SetExtensionData(object extensionData) 
+        {
+            // This setter accepts exactly one call. Any later call throws, even after storing
+            // null.
+            if (_extensionDataSet) {
+                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;     
+        }
+    }
+}

@@ -1,0 +1,288 @@
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    using System;
+    using System.Linq;
+    using System.Text;
+    using System.Collections;
+    using System.Collections.Generic;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using Newtonsoft.Json.Converters;
+    using System.Dynamic;
+    using System.Runtime.Serialization;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Model;
+
+    /// <summary>
+    /// resource-property
+    /// </summary>
+    [DataContract(Name = "resource-property")]
+    public class ResourceProperty :  IExtensionData, IEquatable<ResourceProperty>, IValidatableObject
+    {
+        [DataMember(Name = "property", EmitDefaultValue = true)]
+        public virtual List<NameValue> Property
+        {
+            get { return _Property; }
+            set { _Property = value;
+                _flagProperty = true;
+            }
+        }
+		
+        private List<NameValue> _Property;
+        private bool _flagProperty;
+        public bool ShouldSerializeProperty()
+        {
+            return _flagProperty;
+        }
+
+        /// <summary>
+        /// Gets or Sets ResourceId
+        /// </summary>
+        [DataMember(Name = "resourceId", EmitDefaultValue = true)]
+        public virtual System.Guid? ResourceId
+        {
+            get { return _ResourceId; }
+            set { _ResourceId = value;
+                _flagResourceId = true;
+            }
+        }
+		
+        private System.Guid? _ResourceId;
+        private bool _flagResourceId;
+        public bool ShouldSerializeResourceId()
+        {
+            return _flagResourceId;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ResourceProperty" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ResourceProperty()
+        {
+        }
+
+        /// <summary>
+        /// For serialization and deserialization of Any Object for Any Json Content [Do not edit this field]
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        
+        /// <summary>
+        /// This property returns the Any type as ExpandoObject instead of JObject.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                if (_jsonExtensionExpandoObject == null) {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+             }
+        }
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+
+        /// <summary>
+        /// Creates a json string for the object
+        /// </summary>
+        /// <returns>json string for the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To check for equality with the input objet
+        /// </summary>
+        /// <param name="input"></param>
+        /// <returns>true if both objects are same</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ResourceProperty);
+        }
+
+        /// <summary>
+        /// To check for equality with the input object
+        /// </summary>
+        /// <param name="input"></param>
+        /// <returns>true if both objects are same</returns>
+        public bool Equals(ResourceProperty input)
+        {
+            if (input == null)
+                return false;
+            return 
+                (
+                    this.Property == input.Property ||
+                    (this.Property != null &&
+                    input.Property != null &&
+                    this.Property.SequenceEqual(input.Property))
+                ) && 
+                (
+                    this.ResourceId == input.ResourceId ||
+                    (this.ResourceId != null &&
+                    input.ResourceId != null &&
+                    this.ResourceId.Equals(input.ResourceId))
+                ) && 
+                    (this.AdditionalProperties == input.AdditionalProperties ||
+                     (this.AdditionalProperties != null &&
+                      input.AdditionalProperties != null &&
+                      this.AdditionalProperties == input.AdditionalProperties)
+                    );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked {
+                int hashCode = 41;
+                if (this.Property != null)
+                    hashCode = hashCode * 59 + this.Property.GetHashCode();
+                hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
+                if (this.AdditionalProperties != null)
+					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>string presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("Property: " + Property?.ToString() + ", ");
+            sb.Append("ResourceId: " + ResourceId.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        
+        public object GetExtensionData() {
+            return __extensionData;
+        }
+        
+        public void SetExtensionData(object extensionData) {
+            if (_extensionDataSet) {
+                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+        
+        /// <summary>
+        /// For internal use by the deserializer only [Do not edit this field]
+        /// </summary>
+        private object __extensionData;
+        /// <summary>
+        /// For internal use by the deserializer only [Do not edit this field]
+        /// </summary>
+        private bool _extensionDataSet;
+    }
+
+
+    /// <summary>
+    /// A JSON wrapper for ResourceProperty
+    /// </summary>
+    public class  ResourcePropertyJsonWrapper : ResourceProperty, IJsonWrapper
+    {
+        private readonly String _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ResourcePropertyJsonWrapper"/> class
+        /// </summary>
+        /// <param name="jsonString">jsonString.</param>
+        public ResourcePropertyJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public new List<NameValue> Property
+        {
+            get { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new System.Guid? ResourceId
+        {
+            get { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Creates a json string for the object
+        /// </summary>
+        /// <returns>json string for the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the json string of the wrapped object
+        /// </summary>
+        /// <returns>Returns the json string of the wrapped object</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// To check for equality with the input objet
+        /// </summary>
+        /// <param name="input"></param>
+        /// <returns>true if both objects are same</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ResourceProperty);
+        }
+
+        /// <summary>
+        /// To check for equality with the input object
+        /// </summary>
+        /// <param name="input"></param>
+        /// <returns>true if both objects are same</returns>
+        public bool Equals(ResourceProperty input)
+        {
+            if (input == null)
+                return false;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>hash code</returns>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,192 @@
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using System.Dynamic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    
+    /// <summary>
+    /// RoleSyncComponentJsonWrapper Class Doc Comment
+    /// </summary>
+    public class RoleSyncComponentJsonWrapper : RoleSyncComponent, IJsonWrapper
+    {
+        #region Properties
+
+        /// <summary>
+        /// Json string with all serializable properties
+        /// </summary>
+        private readonly string _jsonString;
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Creates new instance of this class using Json string.
+        /// </summary>
+        /// <param name="jsonString">Json string to deserialize into this object.</param>
+        public RoleSyncComponentJsonWrapper(string jsonString)
+        {
+            // Kept unparsed, so the base class fields and their set flags stay at their defaults.
+            _jsonString = jsonString;
+        }
+
+        #endregion
+
+        #region Accessors
+        #pragma warning disable 1591
+
+        /// <summary>
+        /// Override of the virtual property, so a read through a RoleSyncComponent reference also
+        /// throws.
+        /// </summary>
+        public override EligibilityStatusEnum? EligibilityStatus
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Hides the base property without overriding it, so a read through the base type returns
+        /// null instead of throwing.
+        /// </summary>
+        public List<string> Reasons
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Hides the base property as well, so it throws only when called through the wrapper type.
+        /// </summary>
+        public Guid? VcfComponentId
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public Guid? VcfComponentResourceId
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public Guid? VcfInstanceId
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        #pragma warning restore 1591
+        #endregion
+
+        #region Instance Methods
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, so whatever is serialized is exactly what the
+            // constructor received.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        #endregion
+
+        #region Object Methods
+
+        /// <summary>
+        /// The return true if the parameter equals to this instance.
+        /// </summary>
+        /// <param name="input">Object to compare</param>
+        /// <returns>true if the parameter equals to this instance.</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a RoleSyncComponent becomes null here, so the comparison
+            // returns false.
+            return this.Equals(input as RoleSyncComponent);
+        }
+
+        /// <summary>
+        /// The return true if the parameter equals to this instance.
+        /// </summary>
+        /// <param name="input">Payload to compare</param>
+        /// <returns>true if the parameter is the same as this instance.</returns>
+        public bool Equals(RoleSyncComponent input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares the stored text with the other object's ToJson ignoring case. A difference
+            // in whitespace or key order makes the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Get hashcode of the JSON sting as a hash code for this instance.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode()
+        {
+
+            // A null string makes this throw, and the hash is case-sensitive while Equals ignores
+            // case.
+            return _jsonString.GetHashCode();
+
+        }
+
+        /// <summary>
+        /// No validation.
+        /// </summary>
+        /// <returns>No validation result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // RoleSyncComponentJsonWrapper does not require validation
+            yield break;
+        }
+
+        #endregion
+    }
+    
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Diagnostics.CodeAnalysis;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+  /// <summary>  
+  /// A wrapper class that extend from corresponding Model class and implements 
+  /// IJsonWrapper interface to provide returning underlying json string 
+  /// upon request. 
+  /// </summary>
+  public class SamlMetadataValidationResponseJsonWrapper : SamlMetadataValidationResponse, IJsonWrapper
+  {
+    private readonly string _jsonString;
+    /// <summary>
+    /// Initializes a new instance of the <see cref="SamlMetadataValidationResponseJsonWrapper" /> class.
+    /// </summary>
+    public SamlMetadataValidationResponseJsonWrapper(string jsonString)
+    {
+      _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Gets or Sets NameIdFormatAttributeMappings
+    /// </summary>
+    public new System.Collections.Generic.List<EvteTo.Bindings.Vcf.Ops.Model.NameIdFormatAttributeMapping> NameIdFormatAttributeMappings
+    {
+      get
+      {
+        // The hiding property throws on both get and set, so the wrapped JSON string stays the
+        // only data the object carries.
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    /// <summary>
+    /// Gets or Sets PreferredBinding
+    /// </summary>
+    public new string PreferredBinding
+    {
+      get
+      {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    /// <summary>
+    /// To get the underlying json string.
+    /// </summary>
+    /// <return>The underlying json string.</return>
+    public override string ToJson()
+    {
+      // Returns the stored text exactly as given, without reformatting it, rather than serializing
+      // the properties.
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// To retrieve underlying json string. This method is used by internal serializer/deserializer.
+    /// It can also be used by app developer to get underlying json string when this object is to 
+    /// be used as a wrapper.
+    /// </summary>
+    /// <return>Underlying json string</return>
+    public string GetJson()
+    {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    /// <param name="input">Object to be compared</param>
+    /// <returns>Boolean</returns>
+    public override bool Equals(object input)
+    {
+      return this.Equals(input as SamlMetadataValidationResponse);
+    }
+
+    /// <summary>
+    /// Returns true if SamlMetadataValidationResponse instances are equal
+    /// </summary>
+    /// <param name="input">Instance of SamlMetadataValidationResponse to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(SamlMetadataValidationResponse input)
+    {
+      if (input == null)
+        return false;
+
+      // The other side is serialized with ToJson, and the text is compared ordinally with case
+      // ignored, so values that differ only in letter case count as equal.
+      return string.Compare(this._jsonString, input.ToJson(),
+                            StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode()
+    {
+      // Hashes the text case-sensitively, so two wrappers that Equals calls equal because they
+      // differ only in case can give different hash codes. Throws when the wrapper was built with
+      // null.
+      return _jsonString.GetHashCode();
+    }
+
+    /// <summary>
+    /// To validate all properties of the instance
+    /// </summary>
+    /// <returns>Validation messages</returns>
+    public override IEnumerable<IValidationResult> Validate()
+    {
+      // Contents are never checked, because the wrapper carries the JSON text exactly as received.
+      yield break;
+    }
+  }
+}

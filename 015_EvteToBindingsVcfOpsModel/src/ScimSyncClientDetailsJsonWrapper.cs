@@ -1,0 +1,127 @@
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Serialization;
+    using Newtonsoft.Json.Linq;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System;
+    using System.Dynamic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using JsonSubTypes;
+    
+    /// <summary>
+    /// It is a pojo which embedds Json response **AS Is** by wrapping the Json-string. This is required for the content-type unknown response object as well as the content-type JSON response object methods which contains a response object composed using Discriminator.
+    /// </summary>
+    /// <value>.</value>
+    public class ScimSyncClientDetailsJsonWrapper : ScimSyncClientDetails, IJsonWrapper
+    {
+        /// <summary>
+        /// Kept exactly as received and never parsed. It is the sole state of the wrapper.
+        /// </summary>
+        private readonly  string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ScimSyncClientDetailsJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString">Raw JSON string of array.</param>
+        /// <value>Raw JSON string</value>
+        public ScimSyncClientDetailsJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Gets or Sets AccessTokenDetails
+        /// </summary>
+        public new AccessTokenDetails AccessTokenDetails
+        {
+            // These members hide the base members with 'new' rather than override them. Code that
+            // holds the object as ScimSyncClientDetails reaches the base property and reads null
+            // without throwing.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Gets or Sets ScimClientDetails
+        /// </summary>
+        public new ScimClientDetails ScimClientDetails
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Converts the object to JSON string
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the raw text unchanged, so a wrapper nested in another model is not what
+            // this method serves.
+            return _jsonString;
+        }
+        /// <summary>
+        /// Converts the object to JSON string
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ScimSyncClientDetails);
+        }
+        
+        /// <summary>
+        /// Returns true if ScimSyncClientDetails instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ScimSyncClientDetails to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(ScimSyncClientDetails input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares the raw text against the other object's JSON text, ignoring case.
+            // Whitespace and member order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes the exact raw text, so two strings that differ only in case or whitespace get
+            // different hashes.
+            return _jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

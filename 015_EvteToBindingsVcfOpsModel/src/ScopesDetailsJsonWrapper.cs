@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Client.Exception;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Internal;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model {
+	/// <summary>
+	/// Stands in for a ScopesDetails whose JSON is kept verbatim. Serialization returns the stored
+	/// text instead of building it from properties.
+	/// </summary>
+	public class ScopesDetailsJsonWrapper : ScopesDetails, IJsonWrapper {
+		private readonly string _jsonString;
+
+		/// <summary>
+		/// No check is made on the text. A null value makes GetHashCode throw.
+		/// </summary>
+		public ScopesDetailsJsonWrapper(string jsonString) {
+			_jsonString = jsonString;
+		}
+
+		/// <summary>
+		/// This throws only when accessed through a wrapper-typed reference. Through a
+		/// ScopesDetails reference, the hidden base property is used.
+		/// </summary>
+		public new System.Collections.Generic.List<ScopeDetails> _ScopesDetails { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+		/// <summary>
+		/// Returns ScopesDetails as a JSON string
+		/// </summary>
+		/// <returns>ScopesDetails as a JSON string.</returns>
+		public override string ToJson() {
+			return _jsonString;
+		}
+
+		public string GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input) {
+			return this.Equals(input as ScopesDetails);
+		}
+
+		/// <summary>
+		/// Returns true if ScopesDetails instances are equal
+		/// </summary>
+		/// <param name="input">Instance of ScopesDetails to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(ScopesDetails input) {
+			if (input == null) {
+				return false;
+			}
+			// The comparison is textual and case-insensitive against the other object's ToJson.
+			// For a plain model, that is its indented Newtonsoft output, so formatting must match
+			// too.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode() {
+			// Uses the case-sensitive string hash of the stored text.
+			return _jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// To validate all properties of the instance
+		/// </summary>
+		/// <returns>Validation Result</returns>
+		public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+			yield break;
+		}
+	}
+}

@@ -1,0 +1,150 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    /// <summary>
+    /// Stands in for a condition whose JSON is already known: ToJson returns the stored text as is,
+    /// and the typed properties cannot be used.
+    /// </summary>
+    public class StatOrPropertyConditionJsonWrapper : StatOrPropertyCondition, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Gets or Sets Operator
+        /// </summary>
+        public override OperatorEnum  Operator
+        {
+            // Operator is overridden, so the throw also fires when the base class reads Operator
+            // through the virtual property, including during serialization or in base Equals and
+            // GetHashCode.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public StatOrPropertyConditionJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets DoubleValue
+        /// </summary>
+        public new double?  DoubleValue
+        {
+            // DoubleValue, Key and StringValue are hidden with new, not overridden, so code
+            // holding the object as StatOrPropertyCondition reaches the base properties and sees
+            // their unset values instead of this throw.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Gets or Sets Key
+        /// </summary>
+        public new string  Key
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Gets or Sets StringValue
+        /// </summary>
+        public new string  StringValue
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as StatOrPropertyCondition);
+        }
+
+        /// <summary>
+        /// Returns true if StatOrPropertyCondition instances are equal
+        /// </summary>
+        /// <param name="input">Instance of StatOrPropertyCondition to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(StatOrPropertyCondition input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality is a case-insensitive text comparison against the other object's ToJson
+            // output, so it depends on formatting and property order; a plain condition compared
+            // against a wrapper serializes through its own ToJson.
+            return string.Compare(_jsonString, input.ToJson(),
+                    StringComparison.OrdinalIgnoreCase) == 0;
+            }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
+            // only in letter case compare equal yet may hash differently.
+            return _jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,250 @@
+using System;
+using System.Net.Http;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    /// <summary>
+    /// Stands in for the model when only the raw JSON text is available: the text is kept verbatim
+    /// and ToJson, GetJson, Equals and GetHashCode work on it instead of on typed fields.
+    /// </summary>
+    public class VcfPasswordAccountResponseJsonWrapper : VcfPasswordAccountResponse, IJsonWrapper
+    {
+        readonly string _jsonString;
+
+        #region Properties
+
+        /// <summary>
+        /// Overrides the virtual property, so reads and writes through a base-class reference also
+        /// throw here.
+        /// </summary>
+        public override ApplianceEnum? Appliance
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// The string is stored as given, without parsing; invalid JSON is accepted here, and a
+        /// null string is kept and makes GetHashCode throw.
+        /// </summary>
+        public VcfPasswordAccountResponseJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This property hides the base property instead of overriding it, so it throws only when
+        /// called through the wrapper type; through a VcfPasswordAccountResponse reference the base
+        /// member runs and returns its own unset value.
+        /// </summary>
+        public string AccountType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string ApplianceFqdn
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string ApplianceOpsResourceId
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string CredentialType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string DisplayApplianceType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public long? ExpiryDate
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string PasswordAccountKey
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string PasswordAlias
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string Status
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string UserName
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string VcfDomainId
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the wrapped text unchanged instead of serializing the typed members, so no
+            // ShouldSerialize* flags apply.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">object.</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any VcfPasswordAccountResponse is accepted, not only another wrapper, and is
+            // compared by its JSON text.
+            return this.Equals(input as VcfPasswordAccountResponse);
+        }
+
+        /// <summary>
+        /// Returns true if VcfPasswordAccountResponseJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcfPasswordAccountResponseJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcfPasswordAccountResponse input)
+        {
+            if (input == null)
+                return false;
+            
+            // Ordinal case-insensitive comparison of the full text: whitespace, member order and
+            // indentation must match exactly, while letter case anywhere, values included, is
+            // ignored. A plain model instance is serialized indented with only its set members, so
+            // it matches only if the wrapped text has that exact layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Uses the case-sensitive string hash, so two wrappers that differ only in letter case
+            // compare equal through Equals but usually hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        
+    }
+}

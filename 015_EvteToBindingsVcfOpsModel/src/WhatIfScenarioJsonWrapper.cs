@@ -1,0 +1,102 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    /// <summary>
+    /// This subclass carries a finished JSON document as text and returns it verbatim, instead of
+    /// building JSON from the members.
+    /// </summary>
+    public class WhatIfScenarioJsonWrapper : WhatIfScenario, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The overriding members throw on both get and set. Any base-class code that reads them
+        /// through a WhatIfScenario reference, such as ToString, throws NotSupportedException for
+        /// this type.
+        /// </summary>
+        public override WhatIfScenarioActionType ActionType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override WhatIfScenarioContentType ContentType { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override WhatIfScenarioState? State { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override WhatIfScenarioStatus WhatIfScenarioStatus { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// The text is stored exactly as given. It is not parsed or checked here, so malformed or
+        /// null text is accepted.
+        /// </summary>
+        public WhatIfScenarioJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// These members are not overrides. They only throw when accessed through a
+        /// WhatIfScenarioJsonWrapper-typed reference.
+        /// </summary>
+        public long? CreationDate { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public long? EndDate { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public Guid? Id { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public string Name { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public WhatIfScenarioPrivateCloudMigrationDetails PrivateCloudMigrationDetails { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public WhatIfScenarioPublicCloudMigrationDetails PublicCloudMigrationDetails { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public WhatIfScenarioContent ScenarioContent { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public WhatIfScenarioServerDetail ServerDetail { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public long? StartDate { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public WhatIfScenarioWorkloadCapacityLocation WorkloadCapacityLocation { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// The stored text is returned unchanged, so formatting, key order and casing are whatever
+        /// the caller supplied.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as WhatIfScenario);
+        }
+
+        /// <summary>
+        /// Equality is an ordinal, case-insensitive comparison between the stored text and the
+        /// other object's ToJson. A plain WhatIfScenario matches only if its indented serialization
+        /// has the same characters, ignoring case. Whitespace or key-order differences make them
+        /// unequal.
+        /// </summary>
+        public bool Equals(WhatIfScenario input)
+        {
+            if (input == null)
+                return false;
+
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is taken from the stored text alone, so two wrappers holding identical text
+            // hash alike.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validation is empty here as well, so the wrapped text is never checked against the
+        /// model's rules.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

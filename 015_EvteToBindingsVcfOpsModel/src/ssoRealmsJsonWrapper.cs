@@ -1,0 +1,89 @@
+using JsonSubTypes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.Ops.Model
+{
+    /// <summary>
+    /// The model for the Sso Realms information.
+    /// </summary>
+    public class SsoRealmsJsonWrapper : SsoRealms, IJsonWrapper
+    {
+
+        /// <summary>
+        /// Kept exactly as given and returned unchanged by ToJson and GetJson; it is never parsed.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public SsoRealmsJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// This hides the base property only for callers typed as the wrapper; through a SsoRealms
+        /// reference the virtual base property is used and does not throw.
+        /// </summary>
+        public new List<SsoRealm> _SsoRealms
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean.</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as SsoRealms);
+        }
+
+        public new bool Equals(SsoRealms input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality is a case-insensitive ordinal text match against the other object's JSON,
+            // so formatting or property order differences make objects unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
+            // yet hash differently; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance.
+        /// </summary>
+        /// <returns>Validation Result.</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

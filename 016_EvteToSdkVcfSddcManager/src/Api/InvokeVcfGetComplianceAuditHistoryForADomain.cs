@@ -1,0 +1,77 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using System.Security;
+using EvteTo.Bindings.Vcf.SddcManager.Api;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Vcf.SddcManager.Types;
+
+namespace EvteTo.Sdk.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// Gets compliance audit history for a given Sddc Manager Domain
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetComplianceAuditHistoryForADomain",
+        SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(PageOfComplianceAudit))]
+    public class InvokeVcfGetComplianceAuditHistoryForADomain : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi>
+    {
+        /// <summary>
+        /// <para type="description">Servers</para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(VcfSddcManagerServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public VcfSddcManagerServer[] Server {get; set;}
+
+        /// <summary>
+        /// <para type="description">Sddc manager Domain Id</para>
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Id {get; set;}
+
+
+        /// <summary>
+        /// <para type="description">The name of the Open API Operation that this cmdlet invokes</para>
+        /// </summary>
+        protected override string OpenAPIOperationId => "GetComplianceAuditHistoryForADomain";
+
+        /// <summary>
+        /// TRUE to suppress confirmation
+        /// </summary>
+        protected override bool SuppressShouldProcess => string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <summary>
+        /// Create an API Proxy
+        /// </summary>
+        /// <param name="client">The API Client to use for synchronous and asynchronous operations</param>
+        /// <param name="configuration">A configuration object to use for the proxy</param>
+        /// <returns>Api object.</returns>
+        protected override EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // As in the other compliance cmdlets, the single client fills both client parameters
+            // of the proxy constructor.
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// Use the API proxy to invoke the API operation.
+        /// </summary>
+        /// <param name="api">The API proxy to use for invoking the operation.</param>
+        /// <returns>Enumerable object from the return value for the operation.</returns>
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi api)
+        {
+                // This yields one PageOfComplianceAudit per piped domain Id, and the page is not
+                // unrolled. Piping several domain Ids produces several pages, one per Id for each
+                // server, rather than one merged list.
+                yield return api.GetComplianceAuditHistoryForADomain(Id);
+        }
+
+        /// <summary>
+        /// <para type="description">The variable in which default connections are stored.</para>
+        /// </summary>
+        protected override string DefaultConnectionsVarName {get; } = "global:defaultSddcManagerConnections";
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Collections;
+using System.Diagnostics.CodeAnalysis;
+using System.Management.Automation;
+using EvteTo.Bindings.Vcf.SddcManager.Api;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.PowerShell.Common;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.Sdk.Vcf.SddcManager.Types;
+
+namespace EvteTo.Sdk.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// Reads one subtask of a credential-change task. Both identifiers are required.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCredentialsSubTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.CredentialsTask))]
+    public class InvokeVcfGetCredentialsSubTask : OpenApiInvokeCmdlet2<CredentialsApi>
+    {
+        [ServerByNameTransformation(typeof(VcfSddcManagerServer))]
+        [Parameter] [ValidateNotNullOrEmpty]
+        public VcfSddcManagerServer[] Server { get; set; }
+        /// <summary>
+        /// (required parameter)
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Id { get; set; }
+        /// <summary>
+        /// (required parameter)
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string SubtaskId { get; set; }
+        
+        protected override string OpenAPIOperationId { get { return "GetCredentialsSubTask"; } }
+        /// <summary>
+        /// Always true, so the High impact never prompts for this read.
+        /// </summary>
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
+
+        /// <inheritdoc/>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
+
+        /// <inheritdoc/>
+        protected override CredentialsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new CredentialsApi(client, client, configuration, null);
+        }
+
+        /// <inheritdoc/>
+        protected override IEnumerable CallApiProxy(CredentialsApi api)
+        {
+            // The task Id comes first and the subtask Id second; both are strings, so swapping
+            // them would still compile.
+            yield return api.GetCredentialsSubTask(this.Id, this.SubtaskId);
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.SddcManager.Api;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Vcf.SddcManager.Types;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+                    
+namespace EvteTo.Sdk.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// 
+    ///  <para> Uploads a compatibility matrix for the specified source.</para> 
+    /// </summary> 
+    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateCompatibilityMatrix", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeVcfUpdateCompatibilityMatrix : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
+    {
+        /// <summary>
+        /// Optional target servers; names are resolved to server objects, and an empty array or
+        /// null entry is rejected.
+        /// </summary>
+        [ServerByNameTransformation(typeof(VcfSddcManagerServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty()]
+        public VcfSddcManagerServer[] Server { get; set;}
+        
+        /// <summary>
+        /// Compatibility matrix source.
+        /// </summary>    
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]      
+        public System.String CompatibilityMatrixSource { get; set;}
+        
+        /// <summary>
+        /// Compatibility matrix file.
+        /// </summary>    
+        [Parameter(Mandatory = true)]      
+        public EvteTo.Binding.OpenApi.Client.FileParameter CompatibilityMatrixContent { get; set;}
+        
+        /// <summary>
+        /// Global variable read for default connections when Server is omitted.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
+
+        /// <summary>
+        /// Operation id tying this cmdlet to the API description; keep in step with it.
+        /// </summary>
+        protected override string OpenAPIOperationId => "UpdateCompatibilityMatrix";
+
+        /// <summary>
+        /// Always true because of the trailing "|| true", even though the method string is "PUT".
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <summary>
+        /// The client serves as both of the first two constructor arguments.
+        /// </summary>
+        protected override CompatibilityMatrixApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CompatibilityMatrixApi(client, client, configuration);
+
+        protected override IEnumerable CallApiProxy(CompatibilityMatrixApi api)
+        {
+            // The same file parameter is sent for every piped source, so piping several sources
+            // uploads one file to each.
+            api.UpdateCompatibilityMatrix(this.CompatibilityMatrixSource, this.CompatibilityMatrixContent);
+            // Nothing is written to the pipeline, in line with the void output type; the call
+            // above still runs when the sequence is enumerated.
+            yield break;
+        }
+    }
+}

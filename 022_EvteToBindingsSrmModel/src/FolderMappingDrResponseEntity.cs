@@ -1,0 +1,154 @@
+/*---------------------------------------------------------------------------*
+ * This file was auto generated from the API metamodel.                      *
+ * Warning: DO NOT EDIT                                                      *
+ *---------------------------------------------------------------------------*/
+
+namespace EvteTo.Bindings.Srm.Model {
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Dynamic;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using System.Text;
+    using System.Linq.Expressions;
+    using Newtonsoft.Json.Linq;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+    [DataContract(Name = "FolderMappingDrResponseEntity")]
+    public class FolderMappingDrResponseEntity : FolderMapping, IExtensionData, IEquatable<FolderMappingDrResponseEntity>, IValidatableObject {
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FolderMappingDrResponseEntity" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public FolderMappingDrResponseEntity() {
+        }
+
+        /// <summary>
+        /// Metadata of the result.
+        /// </summary>
+        /// <value>Metadata of the result.</value>
+        [DataMember(Name = "_meta", EmitDefaultValue = true)]
+        public Metadata Meta { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                if (_jsonExtensionExpandoObject == null) {
+                    _jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <return>JSON string presentation of the object</return>
+        public override string ToJson() {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return Equals(input as FolderMappingDrResponseEntity);
+        }
+
+        /// <summary>
+        /// Returns true if FolderMappingDrResponseEntity instances are equal
+        /// </summary>
+        /// <param name="input">Instance of FolderMappingDrResponseEntity to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(FolderMappingDrResponseEntity input) {
+            if (input == null) {
+                return false;
+            }
+            return 
+                base.Equals(input) && 
+                (
+                    this.Meta == input.Meta ||
+                    (this.Meta != null &&
+                    this.Meta.Equals(input.Meta))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                if (this.Meta != null) {
+                    hashCode = hashCode * 59 + this.Meta.GetHashCode();
+                }
+                if (this.AdditionalProperties != null) {
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To string (JSON format)
+        /// </summary>
+        /// <returns>String (JSON format) object.</returns>
+        public override string ToString() {
+            var sb = new StringBuilder();
+            sb.Append("Meta: " + this.Meta?.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Processes the validation check for the provided instance.
+        /// </summary>
+        /// <returns>The results of the validation.</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            foreach (var x in base.Validate()) {
+                yield return x;
+            }
+            yield break;
+        }
+
+        private object __extensionData;
+        private bool _extensionDataSet = false;
+
+        /// <summary>
+        /// Gets extension data read from the incoming JSON.
+        /// </summary>
+        /// <returns>Extension Data</returns>
+        public object GetExtensionData() {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Sets extension data that should appear in the resulting JSON.
+        /// </summary>
+        /// <param name="extensionData">Extension Data</param>
+        public void SetExtensionData(object extensionData) {
+            if (_extensionDataSet) {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+    }
+}

@@ -1,0 +1,166 @@
+/*---------------------------------------------------------------------------*
+ * This file was auto generated from the API metamodel.                      *
+ * Warning: DO NOT EDIT                                                      *
+ *---------------------------------------------------------------------------*/
+
+namespace EvteTo.Bindings.Srm.Model {
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Dynamic;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using System.Text;
+    using System.Linq.Expressions;
+    using Newtonsoft.Json.Linq;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+    [DataContract(Name = "FolderMappingsSpec")]
+    public class FolderMappingsSpec : IExtensionData, IEquatable<FolderMappingsSpec>, IValidatableObject {
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FolderMappingsSpec" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public FolderMappingsSpec() {
+        }
+
+        /// <summary>
+        /// Primary site folder
+        /// </summary>
+        /// <value>Primary site folder</value>
+        [DataMember(Name = "mapping_source_object", IsRequired = true, EmitDefaultValue = true)]
+        public string MappingSourceObject { get; set; }
+
+        /// <summary>
+        /// Secondary site folder
+        /// </summary>
+        /// <value>Secondary site folder</value>
+        [DataMember(Name = "mapping_target_object", IsRequired = true, EmitDefaultValue = true)]
+        public string MappingTargetObject { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                if (_jsonExtensionExpandoObject == null) {
+                    _jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <return>JSON string presentation of the object</return>
+        public virtual string ToJson() {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return Equals(input as FolderMappingsSpec);
+        }
+
+        /// <summary>
+        /// Returns true if FolderMappingsSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of FolderMappingsSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(FolderMappingsSpec input) {
+            if (input == null) {
+                return false;
+            }
+            return 
+                (
+                    this.MappingSourceObject == input.MappingSourceObject ||
+                    (this.MappingSourceObject != null &&
+                    this.MappingSourceObject.Equals(input.MappingSourceObject))
+                ) && 
+                (
+                    this.MappingTargetObject == input.MappingTargetObject ||
+                    (this.MappingTargetObject != null &&
+                    this.MappingTargetObject.Equals(input.MappingTargetObject))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.MappingSourceObject != null) {
+                    hashCode = hashCode * 59 + this.MappingSourceObject.GetHashCode();
+                }
+                if (this.MappingTargetObject != null) {
+                    hashCode = hashCode * 59 + this.MappingTargetObject.GetHashCode();
+                }
+                if (this.AdditionalProperties != null) {
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To string (JSON format)
+        /// </summary>
+        /// <returns>String (JSON format) object.</returns>
+        public override string ToString() {
+            var sb = new StringBuilder();
+            sb.Append("MappingSourceObject: " + this.MappingSourceObject + ", ");
+            sb.Append("MappingTargetObject: " + this.MappingTargetObject);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Processes the validation check for the provided instance.
+        /// </summary>
+        /// <returns>The results of the validation.</returns>
+        public virtual IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+        private object __extensionData;
+        private bool _extensionDataSet = false;
+
+        /// <summary>
+        /// Gets extension data read from the incoming JSON.
+        /// </summary>
+        /// <returns>Extension Data</returns>
+        public object GetExtensionData() {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Sets extension data that should appear in the resulting JSON.
+        /// </summary>
+        /// <param name="extensionData">Extension Data</param>
+        public void SetExtensionData(object extensionData) {
+            if (_extensionDataSet) {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+    }
+}

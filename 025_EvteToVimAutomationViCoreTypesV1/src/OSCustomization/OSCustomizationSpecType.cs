@@ -1,0 +1,8 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization
+{
+    public enum OSCustomizationSpecType
+    {
+        NonPersistent,
+        Persistent
+    }
+}

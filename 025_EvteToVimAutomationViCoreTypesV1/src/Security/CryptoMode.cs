@@ -1,0 +1,10 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Security
+{
+    using Sdk = EvteTo.VimAutomation.Sdk.Types.V1;
+
+    public enum CryptoMode
+    {
+        OnDemand,
+        ForceEnable
+    }
+}

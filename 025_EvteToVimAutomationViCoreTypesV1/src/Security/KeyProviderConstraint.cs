@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Security
+{
+    using Sdk = EvteTo.VimAutomation.Sdk.Types.V1;
+
+    public interface KeyProviderConstraint
+    {
+        bool TpmRequired { get; }
+    }
+}

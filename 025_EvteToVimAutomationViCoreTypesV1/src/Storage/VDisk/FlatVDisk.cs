@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Storage.VDisk
+{
+    using Sdk = EvteTo.VimAutomation.Sdk.Types.V1;
+
+    public interface FlatVDisk : VDisk
+    {
+        VDiskStorageFormat StorageFormat { get; }
+    }
+}

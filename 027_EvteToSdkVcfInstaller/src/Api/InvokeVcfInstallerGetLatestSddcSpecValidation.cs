@@ -1,0 +1,64 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Sdk.Vcf.Installer.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Bindings.Vcf.Installer.Api;
+using EvteTo.Bindings.Vcf.Installer.Model;
+namespace EvteTo.Sdk.Vcf.Installer.Api
+{
+
+    /// <summary>
+    /// <para type="synopsis">
+    /// Get validation for latest SDDC spec.
+    /// </para>
+    /// <para type="description">
+    /// Get validation for latest SDDC spec.
+    /// </para>
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfInstallerGetLatestSddcSpecValidation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(Validation))]
+    public class InvokeVcfInstallerGetLatestSddcSpecValidation : OpenApiInvokeCmdlet2<VCFInstallerApi> {
+
+        /// <summary>
+        /// <para type="description"> Specifies the server to connect. </para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(VcfInstallerServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty]
+        public VcfInstallerServer[] Server { get; set; }
+
+
+
+        /// <summary>
+        /// Must equal the GetLatestSddcSpecValidation operation identifier, because the value names
+        /// the installer operation this command stands for.
+        /// </summary>
+        protected override string OpenAPIOperationId => "GetLatestSddcSpecValidation";
+
+        /// <summary>
+        /// The same global connection variable as the sibling installer commands.
+        /// </summary>
+        protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
+        /// <summary>
+        /// True on both sides here: the GET comparison matches and "|| true" would force true
+        /// anyway.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <summary>
+        /// The same client fills both client arguments of the proxy constructor.
+        /// </summary>
+        protected override VCFInstallerApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
+            return new VCFInstallerApi(client, client, configuration);
+        }
+        /// <summary>
+        /// Takes no arguments, so only the server choice affects the result. Yields a single
+        /// Validation.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(VCFInstallerApi api) {
+            yield return api.GetLatestSddcSpecValidation();
+        }
+    }
+}

@@ -1,0 +1,304 @@
+using System;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using JsonSubTypes;
+using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
+
+namespace EvteTo.Bindings.vSphere.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public class ApplianceHealthSwapApi : IDisposable, IApplianceHealthSwapApi
+    {
+        /// <summary>
+        /// The default factory returns null, so no response becomes an exception until a
+        /// constructor sets a real factory.
+        /// </summary>
+        private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ApplianceHealthSwapApi"/> class
+        /// using HttpClient
+        /// </summary>
+        [Obsolete("Use public ApplianceHealthSwapApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
+        public ApplianceHealthSwapApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ApplianceHealthSwapApi"/> class
+        /// using HttpClient
+        /// </summary>
+        [Obsolete("Use public ApplianceHealthSwapApi(HttpMessageInvoker client, string basePath) instead. handler parameter is ignored.")]
+        public ApplianceHealthSwapApi(HttpMessageInvoker client, string basePath, HttpClientHandler handler)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+
+            // A null basePath keeps the base path from the global configuration after merging.
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
+                new EvteTo.Binding.OpenApi.Client.Configuration { BasePath = basePath }
+            );
+            // The base path is fixed into the ApiClient at construction; later configuration edits
+            // do not change it.
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ApplianceHealthSwapApi"/> class
+        /// using HttpClient
+        /// </summary>
+        [Obsolete("Use public ApplianceHealthSwapApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.")]
+        public ApplianceHealthSwapApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration, HttpClientHandler handler)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(client, this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ApplianceHealthSwapApi"/> class
+        /// using IHttpApiAccessor implementation to derive HttpClient
+        /// </summary>
+        public ApplianceHealthSwapApi(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
+        {
+            if (accessor == null) throw new ArgumentNullException(nameof(accessor));
+            if (accessor.Configuration == null) throw new ArgumentNullException(nameof(accessor.Configuration));
+            if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException(nameof(accessor.HttpMessageInvoker));
+
+
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
+                accessor.Configuration
+            );
+            this.ApiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            // A null accessor factory falls back to the default, so the factory is never null
+            // after this constructor.
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ApplianceHealthSwapApi"/> class
+        /// using Configuration and IApiClient objects.
+        /// </summary>
+        public ApplianceHealthSwapApi(EvteTo.Binding.OpenApi.Client.ISynchronousClient client, EvteTo.Binding.OpenApi.Client.IAsynchronousClient asyncClient, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration, EvteTo.Binding.OpenApi.Client.ExceptionFactory exceptionFactory)
+        {
+            if (client == null) throw new ArgumentNullException(nameof(client));
+            if (asyncClient == null) throw new ArgumentNullException(nameof(asyncClient));
+            if (configuration == null) throw new ArgumentNullException(nameof(configuration));
+
+            // No ApiClient is created, so Dispose leaves these caller-owned clients undisposed.
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            // Only an ApiClient this instance built is disposed.
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Holds the ApiClient if created
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiClient ApiClient { get; set; } = null;
+
+        /// <summary>
+        /// The client for accessing this underlying API asynchronously.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client for accessing this underlying API synchronously.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                // A multicast delegate would return only the last factory's result and drop
+                // earlier exceptions, so the getter rejects it.
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+
+        /// <summary>
+        /// Get the health of swap configured in Appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        public string ApplianceHealthSwapGet()
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = ApplianceHealthSwapGetWithHttpInfo();
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Get the health of swap configured in Appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<string> ApplianceHealthSwapGetWithHttpInfo()
+        {
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // apikey authentication
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
+            {
+                // The session header is added only for a non-empty configured key with its prefix.
+                localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = this.Client.Get<string>("/appliance/health/swap", localVarRequestOptions, this.Configuration);
+
+            // The getter throws here for a multicast factory; a null factory lets every response
+            // through unchecked.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApplianceHealthSwapGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Get the health of swap configured in Appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        public async System.Threading.Tasks.Task<string> ApplianceHealthSwapGetAsync(System.Threading.CancellationToken cancellationToken = default)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = await ApplianceHealthSwapGetWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+
+        }
+
+        /// <summary>
+        /// Get the health of swap configured in Appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> ApplianceHealthSwapGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default)
+        {
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // apikey authentication
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = await this.AsynchronousClient.GetAsync<string>("/appliance/health/swap", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApplianceHealthSwapGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+        /// <summary>
+        /// The BSTR is zeroed and freed in finally; the returned managed string stays in memory
+        /// uncleared.
+        /// </summary>
+        private static string ConvertSecureStringToString(System.Security.SecureString secureString)
+        {
+            IntPtr valuePtr = IntPtr.Zero;
+            try
+            {
+                valuePtr = System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
+                return System.Runtime.InteropServices.Marshal.PtrToStringBSTR(valuePtr);
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(valuePtr);
+            }
+        }
+    }
+}

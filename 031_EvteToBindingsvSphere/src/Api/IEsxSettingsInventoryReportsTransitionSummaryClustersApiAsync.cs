@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Client;
+using System.Threading.Tasks;
+using System.Threading;
+using EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Api
+{
+    /// <summary>
+    /// Represents a collection of methods to interact with the API endpoints.
+    /// </summary>
+    public interface IEsxSettingsInventoryReportsTransitionSummaryClustersApiAsync : IApiAccessor
+    {
+		/// <summary>
+		/// <p>Retrieves the transition summary of clusters which support the required capability. </p>
+		/// </summary>
+		/// <param name="spec">Optional parameters which affect transition summary generation and filters the list of clusters. (required).</param>
+		/// <param name="clusters">[Optional] The clusters to be summarized.</param>
+		/// <param name="folders">[Optional] The folders to be returned.</param>
+		/// <param name="datacenters">[Optional] The datacenters to be returned.</param>
+		/// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+		/// <returns>EsxSettingsInventoryReportsTransitionSummaryClustersInfo</returns>
+		Task<EsxSettingsInventoryReportsTransitionSummaryClustersInfo> EsxSettingsInventoryReportsTransitionSummaryClustersGetAsync(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams spec, List<string> clusters = null, List<string> folders = null, List<string> datacenters = null, CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>
+		/// <p>Retrieves the transition summary of clusters which support the required capability. </p>
+		/// </summary>
+		/// <param name="spec">Optional parameters which affect transition summary generation and filters the list of clusters. (required).</param>
+		/// <param name="clusters">[Optional] The clusters to be summarized.</param>
+		/// <param name="folders">[Optional] The folders to be returned.</param>
+		/// <param name="datacenters">[Optional] The datacenters to be returned.</param>
+		/// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+		/// <returns>ApiResponse of EsxSettingsInventoryReportsTransitionSummaryClustersInfo</returns>
+		Task<ApiResponse<EsxSettingsInventoryReportsTransitionSummaryClustersInfo>> EsxSettingsInventoryReportsTransitionSummaryClustersGetWithHttpInfoAsync(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams spec, List<string> clusters = null, List<string> folders = null, List<string> datacenters = null, CancellationToken cancellationToken = default(CancellationToken));
+    }
+}

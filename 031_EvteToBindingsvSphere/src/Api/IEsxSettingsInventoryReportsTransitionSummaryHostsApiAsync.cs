@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Client;
+using System.Threading.Tasks;
+using System.Threading;
+using EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Api
+{
+    /// <summary>
+    /// Represents a collection of methods to interact with the API endpoints.
+    /// </summary>
+    public interface IEsxSettingsInventoryReportsTransitionSummaryHostsApiAsync : IApiAccessor
+    {
+		/// <summary>
+		/// <p>Retrieves the transition summary of hosts which support the required capability. </p>
+		/// </summary>
+		/// <param name="spec">Optional parameters which affect transition summary generation and filters the list of hosts. (required).</param>
+		/// <param name="hosts">[Optional] The hosts to be summarized.</param>
+		/// <param name="folders">[Optional] The folders to be returned.</param>
+		/// <param name="datacenters">[Optional] The datacenters to be returned.</param>
+		/// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+		/// <returns>EsxSettingsInventoryReportsTransitionSummaryHostsInfo</returns>
+		Task<EsxSettingsInventoryReportsTransitionSummaryHostsInfo> EsxSettingsInventoryReportsTransitionSummaryHostsGetAsync(EsxSettingsInventoryReportsTransitionSummaryHostsGetParams spec, List<string> hosts = null, List<string> folders = null, List<string> datacenters = null, CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>
+		/// <p>Retrieves the transition summary of hosts which support the required capability. </p>
+		/// </summary>
+		/// <param name="spec">Optional parameters which affect transition summary generation and filters the list of hosts. (required).</param>
+		/// <param name="hosts">[Optional] The hosts to be summarized.</param>
+		/// <param name="folders">[Optional] The folders to be returned.</param>
+		/// <param name="datacenters">[Optional] The datacenters to be returned.</param>
+		/// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+		/// <returns>ApiResponse of EsxSettingsInventoryReportsTransitionSummaryHostsInfo</returns>
+		Task<ApiResponse<EsxSettingsInventoryReportsTransitionSummaryHostsInfo>> EsxSettingsInventoryReportsTransitionSummaryHostsGetWithHttpInfoAsync(EsxSettingsInventoryReportsTransitionSummaryHostsGetParams spec, List<string> hosts = null, List<string> folders = null, List<string> datacenters = null, CancellationToken cancellationToken = default(CancellationToken));
+    }
+}

@@ -1,0 +1,386 @@
+using System;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public class VcenterNamespaceManagementClustersTopologyApi : IDisposable, IVcenterNamespaceManagementClustersTopologyApi, IVcenterNamespaceManagementClustersTopologyApiSync, IApiAccessor, IVcenterNamespaceManagementClustersTopologyApiAsync
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespaceManagementClustersTopologyApi"/> class
+        /// using Configuration object.
+        /// </summary>
+        /// <param name="client"> An instance of HttpMessageInvoker (optional)</param>
+        /// <param name="handler">An instance of HttpClientHandler to configure an HttpClient(optional).
+        ///                       This parameter is ignored when client is specified.
+        /// </param>
+        /// <returns></returns>
+        [Obsolete("Use public VcenterNamespaceManagementClustersTopologyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
+        public VcenterNamespaceManagementClustersTopologyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler): this(client, (string) null, (System.Net.Http.HttpClientHandler) null)
+        {
+        }
+
+        /// <summary>
+        /// Until a constructor replaces it, this factory returns null for every response, so a
+        /// failed call would hand back its response without raising an error.
+        /// </summary>
+        private ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespaceManagementClustersTopologyApi"/> class
+        /// using Configuration object.
+        /// </summary>
+        /// <param name="client"> An instance of HttpMessageInvoker (optional)</param>
+        /// <param name="basePath">The base path for the server to call (optional)</param>
+        /// <param name="handler">An instance of HttpClientHandler to configure an HttpClient(optional).
+        ///                       This parameter is ignored when client is specified.
+        /// </param>
+        /// <returns></returns>
+        [Obsolete("Use public VcenterNamespaceManagementClustersTopologyApi(HttpMessageInvoker client, string basePath) instead. handler parameter is ignored.")]
+        public VcenterNamespaceManagementClustersTopologyApi(System.Net.Http.HttpMessageInvoker client, String basePath, System.Net.Http.HttpClientHandler handler)
+        {
+            // Only the client is checked here; a null basePath is passed into the merged
+            // configuration as it stands.
+            if (client == null) throw new ArgumentNullException("client");
+
+            // The per-instance settings are merged over GlobalConfiguration.Instance, so values
+            // set globally apply unless this instance overrides them.
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                new Configuration { BasePath = basePath }
+            );
+            // The ApiClient is built from the merged base path, so the address must be settled
+            // before this line runs.
+            ApiClient = new ApiClient(client, Configuration.BasePath);
+            // One ApiClient serves as both the blocking and the asynchronous client, so both forms
+            // of each call share one transport and one base path.
+            this.Client = ApiClient;
+            AsynchronousClient = ApiClient;
+            // The default factory is installed only after the clients exist, so the failure check
+            // is always in place once construction finishes.
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespaceManagementClustersTopologyApi"/> class
+        /// using Configuration object.
+        /// </summary>
+        /// <param name="client"> An instance of HttpMessageInvoker (optional)</param>
+        /// <param name="configuration">An instance of Configuration </param>
+        /// <param name="handler">An instance of HttpClientHandler to configure an HttpClient(optional).
+        ///                       This parameter is ignored when client is specified.
+        /// </param>
+        /// <returns></returns>
+        [Obsolete("Use public VcenterNamespaceManagementClustersTopologyApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.")]
+        public VcenterNamespaceManagementClustersTopologyApi(System.Net.Http.HttpMessageInvoker client, Configuration configuration, System.Net.Http.HttpClientHandler handler)
+        {
+            // The configuration is checked before the client, so when both are null the error
+            // names configuration.
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                configuration
+            );
+            ApiClient = new ApiClient(client, Configuration.BasePath);
+            this.Client = ApiClient;
+            AsynchronousClient = ApiClient;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespaceManagementClustersTopologyApi" /> class using IHttpApiAccessor.
+        /// </summary>
+        /// <param name="accessor">Http API accessor.</param>
+        public VcenterNamespaceManagementClustersTopologyApi(IHttpApiAccessor accessor) {
+            if (accessor == null) throw new ArgumentNullException("accessor");
+            // The accessor must carry both a configuration and an invoker; either being null stops
+            // construction before anything is assigned.
+            if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
+            if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
+
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                accessor.Configuration
+            );
+            // The invoker comes from the accessor, but this instance wraps it in its own
+            // ApiClient, which Dispose will release.
+            ApiClient = new ApiClient(accessor.HttpMessageInvoker, Configuration.BasePath);
+            this.Client = ApiClient;
+            AsynchronousClient = ApiClient;
+            // A factory supplied by the accessor wins; only a null one falls back to the default.
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespaceManagementClustersTopologyApi"/> class
+        /// using System.Net.Http.HttpClient to make HTTP requests.
+        /// </summary>
+        /// <param name="client"> An instance of System.Net.Http.Client.ISynchronousClient.</param>
+        /// <param name="asyncClient"> An instance of System.Net.Http.Client.IAsynchronousClient.</param>
+        /// <param name="configuration">An instance of Configuration.</param>
+        /// <param name="exceptionFactory">A delegate for creating exceptions for non-success status codes.</param>
+        /// <returns></returns>
+        public VcenterNamespaceManagementClustersTopologyApi(ISynchronousClient client, IAsynchronousClient asyncClient, IReadableConfiguration configuration, ExceptionFactory exceptionFactory)
+        {
+            // With this constructor the caller owns the clients, so ApiClient stays null and
+            // Dispose releases nothing.
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            // The caller's configuration is still merged over the global instance, so global
+            // values fill any gap it leaves.
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                configuration
+            );
+            // Passing null here keeps the default error reporting in place rather than switching
+            // it off.
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            // Only an ApiClient this instance created is disposed; clients injected through the
+            // interface constructor are left to their owner.
+            ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Holds the ApiClient if created
+        /// </summary>
+        public ApiClient ApiClient { get; set; }
+
+        /// <summary>
+        /// Gets or sets the AsynchronousClient 
+        /// </summary>
+        /// <value>An instance of the IAsynchronousClient</value>
+        public IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// Gets or sets the Client 
+        /// </summary>
+        /// <value>An instance of the ISynchronousClient</value>
+        public ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            // This reads the merged configuration, so it can return a global base path rather than
+            // the one passed in.
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public IReadableConfiguration Configuration { get; set;}
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                // A combined delegate would run every factory but keep only the last exception, so
+                // more than one target is refused when the factory is read.
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    // This is thrown on every call that reads the property, not when the delegate
+                    // is assigned.
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Get namespace management cluster topology information<br/>
+        /// <br/>
+        /// Required privileges:<br/>
+        /// - Namespaces.Global Configuration<br/>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier for the Supervisor cluster.</param>
+        /// <returns>string</returns>
+        public string VcenterNamespaceManagementClustersTopologyGet(string cluster)
+        {
+            // Only the body is returned; status code and headers are reachable through the
+            // WithHttpInfo form.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = VcenterNamespaceManagementClustersTopologyGetWithHttpInfo(cluster);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Get namespace management cluster topology information<br/>
+        /// <br/>
+        /// Required privileges:<br/>
+        /// - Namespaces.Global Configuration<br/>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier for the Supervisor cluster.</param>
+        /// <returns>ApiResponse of string</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterNamespaceManagementClustersTopologyGetWithHttpInfo(string cluster)
+        {
+            // verify the required parameter 'cluster' is set
+            if (cluster == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'cluster' when calling VcenterNamespaceManagementClustersTopologyApi->VcenterNamespaceManagementClustersTopologyGet");
+
+            // A new options object is built for each call, so headers and parameters never leak
+            // from one request to the next.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The list is empty because a GET sends no body, so a Content-Type header is added
+            // only if the helper still returns one.
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"            };
+
+            // to determine the Accept header
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // The cluster identifier fills the {cluster} placeholder in the route rather than
+            // going into the query string.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false ));
+            // The session header is sent only when a key is configured; without one the request
+            // goes out unauthenticated.
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
+            }
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = this.Client.Get<string>("/vcenter/namespace-management/clusters/{cluster}/topology", localVarRequestOptions, this.Configuration);
+            // Failure is decided by the factory after the response arrives, not by the client, so
+            // a null factory would return failed responses as if they had succeeded.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("VcenterNamespaceManagementClustersTopologyGet", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The whole response is returned so callers can inspect status and headers as well as
+            // the body.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Get namespace management cluster topology information<br/>
+        /// <br/>
+        /// Required privileges:<br/>
+        /// - Namespaces.Global Configuration<br/>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier for the Supervisor cluster.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        public async System.Threading.Tasks.Task<string> VcenterNamespaceManagementClustersTopologyGetAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // ConfigureAwait(false) avoids resuming on the caller's context, so blocking on this
+            // task from a UI thread does not deadlock here.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = await VcenterNamespaceManagementClustersTopologyGetWithHttpInfoAsync(cluster, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+
+        }
+
+        /// <summary>
+        /// Get namespace management cluster topology information<br/>
+        /// <br/>
+        /// Required privileges:<br/>
+        /// - Namespaces.Global Configuration<br/>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier for the Supervisor cluster.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterNamespaceManagementClustersTopologyGetWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'cluster' is set
+            if (cluster == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'cluster' when calling VcenterNamespaceManagementClustersTopologyApi->VcenterNamespaceManagementClustersTopologyGet");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"            };
+
+            // to determine the Accept header
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // Like the blocking form, the cluster goes into the path; the two forms must build the
+            // same request.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("cluster", cluster, false, false ));
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
+            }
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = await this.AsynchronousClient.GetAsync<string>("/vcenter/namespace-management/clusters/{cluster}/topology", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            // The same factory check as in the blocking form, so a failed call raises the same
+            // error either way.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("VcenterNamespaceManagementClustersTopologyGet", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Convert SecureString value as string. NOTE: The use of  SecureString ensures that security critical information is not in memory any longer than the lifetime of the SecureString object.
+        /// </summary>
+        /// <param name="secureString">Secure String instance.</param>
+        /// <returns>string</returns>
+        private static string ConvertSecureStringToString(System.Security.SecureString secureString)
+        {
+            // The secure string is copied into unmanaged memory so it can be read as a managed
+            // string.
+            IntPtr valuePtr = System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
+            try
+            {
+                return System.Runtime.InteropServices.Marshal.PtrToStringBSTR(valuePtr);
+            }
+            finally
+            {
+                // The unmanaged copy is zeroed and freed even if reading it throws, though the
+                // managed string returned still holds the value.
+                System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(valuePtr);
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// The JSON text is lower case, so members keep lower-case names to match it. The numbers
+    /// follow no severity order: green is 3 and red is 4, so never compare levels numerically.
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum ApplianceHealthDatabasestorageHealthLevel
+    {
+        /// <summary>
+        /// Enum Orange for value: orange
+        /// </summary>
+        [EnumMember(Value = "orange")]
+        orange = 1,
+
+        /// <summary>
+        /// Enum Gray for value: gray
+        /// </summary>
+        [EnumMember(Value = "gray")]
+        gray = 2,
+
+        /// <summary>
+        /// Enum Green for value: green
+        /// </summary>
+        [EnumMember(Value = "green")]
+        green = 3,
+
+        /// <summary>
+        /// Enum Red for value: red
+        /// </summary>
+        [EnumMember(Value = "red")]
+        red = 4,
+
+        /// <summary>
+        /// Enum Yellow for value: yellow
+        /// </summary>
+        [EnumMember(Value = "yellow")]
+        yellow = 5
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Lower-case members match the JSON text. The numbers are not ranked by severity (green 3 sits
+    /// between gray 2 and red 4), so never order levels numerically; default 0 names no level.
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum ApplianceHealthMemHealthLevel
+    {
+        /// <summary>
+        /// Enum Orange for value: orange
+        /// </summary>
+        [EnumMember(Value = "orange")]
+        orange = 1,
+
+        /// <summary>
+        /// Enum Gray for value: gray
+        /// </summary>
+        [EnumMember(Value = "gray")]
+        gray = 2,
+
+        /// <summary>
+        /// Enum Green for value: green
+        /// </summary>
+        [EnumMember(Value = "green")]
+        green = 3,
+
+        /// <summary>
+        /// Enum Red for value: red
+        /// </summary>
+        [EnumMember(Value = "red")]
+        red = 4,
+
+        /// <summary>
+        /// Enum Yellow for value: yellow
+        /// </summary>
+        [EnumMember(Value = "yellow")]
+        yellow = 5
+    }
+}

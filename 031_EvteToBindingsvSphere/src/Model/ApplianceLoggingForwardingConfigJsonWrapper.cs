@@ -1,0 +1,132 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Formatter.RuntimeJson;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// Represents __Wrapper__ object to wrap around Json string.
+	/// </summary>
+	public class ApplianceLoggingForwardingConfigJsonWrapper : ApplianceLoggingForwardingConfig, IJsonWrapper
+	{
+		/// <summary>
+		/// The wrapped text is kept exactly as given and is never parsed, so malformed or null JSON
+		/// is accepted here and only surfaces where the text is consumed.
+		/// </summary>
+		private readonly string _jsonString;
+
+		public ApplianceLoggingForwardingConfigJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+
+		/// <summary>
+		/// Every typed property throws on get and set, so code that reads fields from a wrapper
+		/// fails at run time rather than seeing default values.
+		/// </summary>
+		public override long Port
+		{
+			get
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+		public override string Hostname
+		{
+			get
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+		public override string Protocol
+		{
+			get
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+		/// <summary>
+		/// Json form of the object
+		/// </summary>
+		/// <returns>Json representation of the object</returns>
+		public override string ToJson()
+		{
+			// The stored string is returned unchanged, with no indentation or reformatting, unlike
+			// the base class which serializes its fields.
+			return _jsonString;
+		}
+
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// To check whether the objects are Equal
+		/// </summary>
+		/// <param name="input">object to compare</param>
+		public override bool Equals(object input)
+		{
+			return this.Equals(input as ApplianceLoggingForwardingConfig);
+		}
+
+		/// <summary>
+		/// To check whether the objects are Equal
+		/// </summary>
+		/// <param name="input">object to compare</param>
+		public bool Equals(ApplianceLoggingForwardingConfig input)
+		{
+			if (input == null)
+			{
+				return false;
+			}
+			// Comparison is ordinal and ignores case, so JSON that differs only in letter case
+			// counts as equal, while any change in whitespace or key order does not.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// The equals followed by ToJSON hash to ensure UNIQUENESS of hash code
+		/// </summary>
+		/// <returns>hash code</returns>
+		public override int GetHashCode()
+		{
+			// A null wrapped string makes this throw, and the hash is case sensitive although
+			// Equals is not, so two wrappers that are equal may still hash differently.
+			return _jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// Check the validity of the object
+		/// </summary>
+		/// <returns>Enumeration for Validation results. If the object is valid then empty enumeration returned</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			// Nothing is checked because the content is opaque; an empty result here does not mean
+			// the JSON is well formed.
+			yield break;
+		}
+	}
+
+}

@@ -1,0 +1,84 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Core;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.BindingType;
+using EvteTo.Binding.OpenApi.Model.Option;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Runtime;
+
+#pragma warning disable 108 // Hiding inherited member.
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Json wrapper for ApplianceMonitoringMonitoredItemDataRequest
+    /// </summary>    
+    
+    public class ApplianceMonitoringMonitoredItemDataRequestJsonWrapper : ApplianceMonitoringMonitoredItemDataRequest, IJsonWrapper {    
+        
+        /// <summary>
+        /// The raw JSON text is kept unchanged and is the only state this wrapper uses; every model
+        /// property below throws instead.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ApplianceMonitoringMonitoredItemDataRequestJsonWrapper (string jsonString) {
+            this._jsonString = jsonString;
+        }
+        
+        /// <summary>
+        /// Every overridden property throws NotSupportedException on get and set, so callers must
+        /// read the JSON through ToJson or GetJson.
+        /// </summary>
+        public override string Function {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Interval {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override System.DateTime EndTime {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override System.DateTime StartTime {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Returns the stored text as given, so formatting and member order match what was wrapped,
+        /// not what the base class would serialize.
+        /// </summary>
+        public override string ToJson() => _jsonString;
+        
+        public string GetJson() => _jsonString;
+
+        public override bool Equals(object input) => this.Equals(input as ApplianceMonitoringMonitoredItemDataRequest);
+
+        public bool Equals(ApplianceMonitoringMonitoredItemDataRequest input) {
+            if (input == null) return false;
+            // Compares ordinally, ignoring case, so values that differ only in letter case count
+            // as equal, and differences in whitespace or member order make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // A null wrapped string makes this throw.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

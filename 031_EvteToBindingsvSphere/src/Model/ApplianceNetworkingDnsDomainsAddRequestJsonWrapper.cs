@@ -1,0 +1,92 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Holds a raw JSON body in place of a typed Domain. Only ToJson, GetJson, Equals and
+    /// GetHashCode work.
+    /// </summary>
+    public class ApplianceNetworkingDnsDomainsAddRequestJsonWrapper : ApplianceNetworkingDnsDomainsAddRequest, IJsonWrapper {
+
+        private readonly string _jsonString;
+
+        public ApplianceNetworkingDnsDomainsAddRequestJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        
+                
+        /// <summary>
+        /// Both accessors throw, so code that reads Domain, such as the base ToString or Equals,
+        /// fails for a wrapper.
+        /// </summary>
+        public override string Domain {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object.
+        /// </summary>
+        /// <returns>JSON string presentation of the object.</returns>
+        public override string ToJson() {
+          return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean value indicating whether the input object is equal to the current object.</returns>
+        public override bool Equals(Object input){
+            return this.Equals(input as ApplianceNetworkingDnsDomainsAddRequest);
+        }
+
+        /// <summary>
+        /// Returns true if ApplianceNetworkingDnsDomainsAddRequest instances are equal.
+        /// </summary>
+        /// <param name="input">Instance of ApplianceNetworkingDnsDomainsAddRequest to be compared.</param>
+        /// <returns>Boolean value indicating whether the input instance is equal to the current object.</returns>
+        public bool Equals(ApplianceNetworkingDnsDomainsAddRequest input) {
+            if (input == null) {
+                return false;
+            }
+            // Compares text and ignores case, so different formatting of the same content counts
+            // as unequal. A non-wrapper input is compared using its indented typed serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode(){
+             // This hash is case-sensitive while Equals is not, so equal wrappers can hash
+             // differently. A null JSON string throws here.
+             return  _jsonString.GetHashCode();  
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance.
+        /// </summary>
+        /// <returns>Validation result.</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+    }
+
+}

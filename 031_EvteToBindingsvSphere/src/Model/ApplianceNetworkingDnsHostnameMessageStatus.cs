@@ -1,0 +1,28 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Lower-case members match the lower-case JSON text. Default 0 is neither failure nor success,
+    /// so an unset value must not be read as success.
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum ApplianceNetworkingDnsHostnameMessageStatus
+    {
+        /// <summary>
+        /// Enum Failure for value: failure
+        /// </summary>
+        [EnumMember(Value = "failure")]
+        failure = 1,
+
+        /// <summary>
+        /// Enum Success for value: success
+        /// </summary>
+        [EnumMember(Value = "success")]
+        success = 2
+    }
+}

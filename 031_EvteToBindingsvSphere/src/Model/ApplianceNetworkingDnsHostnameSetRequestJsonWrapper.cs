@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// A wrapper class wrapping JSON string to help validation and serialization.
+    /// </summary>
+    public class ApplianceNetworkingDnsHostnameSetRequestJsonWrapper : ApplianceNetworkingDnsHostnameSetRequest, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON kept verbatim and returned by ToJson and GetJson.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ApplianceNetworkingDnsHostnameSetRequestJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Name throws on get and set, so base members that read it cannot be used on this type.
+        /// </summary>
+        public override string Name
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Convert to JSON string
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as ApplianceNetworkingDnsHostnameSetRequest);
+        }
+
+        /// <summary>
+        /// Returns true if ApplianceNetworkingDnsHostnameSetRequest instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ApplianceNetworkingDnsHostnameSetRequest to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ApplianceNetworkingDnsHostnameSetRequest input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Text comparison, not a structural one: whitespace and key order matter, letter case
+            // does not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hash is case-sensitive while Equals is not; a null jsonString throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validate the object
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

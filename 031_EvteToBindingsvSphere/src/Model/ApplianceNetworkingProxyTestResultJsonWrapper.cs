@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// This class exists only to wrap the Json string
+	/// </summary>
+	public class ApplianceNetworkingProxyTestResultJsonWrapper : ApplianceNetworkingProxyTestResult, IJsonWrapper
+	{
+		#region Declarations
+		/// <summary>
+		/// Held as given; it is not parsed or checked, so malformed JSON is only discovered by
+		/// whoever consumes it.
+		/// </summary>
+		private readonly string _jsonString;
+
+		#endregion
+
+		#region Constructor
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ApplianceNetworkingProxyTestResultJsonWrapper" /> class.
+		/// </summary>
+		/// <param name="jsonString">A string for this wrapper object will hold.</param>
+		public ApplianceNetworkingProxyTestResultJsonWrapper(string jsonString)
+		{
+			this._jsonString = jsonString;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// JSON Wrapper disables setting and getting members of this class
+		/// </summary>
+		public override string Status
+		{
+			get
+			{
+				// Every accessor throws, so any base-class code reading Status or Message on a
+				// wrapper fails; only ToJson, Equals and GetHashCode avoid the properties.
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// JSON Wrapper disables setting and getting members of this class
+		/// </summary>
+		public override VapiStdLocalizableMessage Message
+		{
+			get
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Returns the JSON string represetation of the Object 
+		/// </summary>
+		/// <returns>String in JSON format</returns>
+		public override string ToJson()
+		{
+			return this._jsonString;
+		}
+
+		/// <summary>
+		/// Returns the JSON string in which the Object is wrapped in.
+		/// </summary>
+		/// <returns>String in JSON format</returns>
+		public string GetJson()
+		{
+			return this._jsonString;
+		}
+		/// <summary>
+		/// Returns true if Json Wrapper is equal to the input. Comparison against all the object members are avoided to ensure string is not 
+		/// deserialized against the wrapped object.
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+			// A non-ApplianceNetworkingProxyTestResult argument becomes null here and yields
+			// false.
+			return this.Equals(input as ApplianceNetworkingProxyTestResult);
+		}
+
+		/// <summary>
+		/// Returns true if ApplianceNetworkingProxyTestResultJsonWrapper instances are equal. Does not use reflection.
+		/// </summary>
+		/// <param name="input">Object to be compared.</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(ApplianceNetworkingProxyTestResult input)
+		{
+			if (input == null)
+			{
+				return false;
+			}
+			// Compares against the other side's ToJson text ignoring case, so formatting or
+			// whitespace differences make two equivalent payloads unequal, and a typed instance
+			// compares by its indented serialization.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Returns the hashcode of hashed json string
+		/// </summary>
+		/// <returns>Int value of hashcode</returns>
+		public override int GetHashCode()
+		{
+			// Throws NullReferenceException when the wrapper was built with a null string; Equals
+			// with such a wrapper never matches a non-null ToJson result.
+			return this._jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// JSON Wrapper class does not hold any wrapped object members
+		/// </summary>
+		/// <returns>Empty implementation</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			// Nothing to check because the typed fields are never populated.
+			yield break;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// This class exists only to wrap the Json string
+	/// </summary>
+	public class ApplianceNotificationJsonWrapper : ApplianceNotification, IJsonWrapper
+	{
+		#region Declarations
+		private readonly string _jsonString;
+
+		#endregion
+
+		#region Constructor
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ApplianceNotificationJsonWrapper" /> class.
+		/// </summary>
+		/// <param name="jsonString">A string for this wrapper object will hold.</param>
+		public ApplianceNotificationJsonWrapper(string jsonString)
+		{
+			this._jsonString = jsonString;
+		}
+		#endregion
+
+		#region Properties
+		/// <summary>
+		/// JSON Wrapper disables setting and getting members of this class
+		/// </summary>
+		public override VapiStdLocalizableMessage Message
+		{
+			get
+			{
+				// All four properties throw on get and set, so inherited members that touch them
+				// (ToString, typed Equals, hashing) cannot run on a wrapper.
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// JSON Wrapper disables setting and getting members of this class
+		/// </summary>
+		public override VapiStdLocalizableMessage Resolution
+		{
+			get
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// JSON Wrapper disables setting and getting members of this class
+		/// </summary>
+		public override DateTime? Time
+		{
+			get
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// JSON Wrapper disables setting and getting members of this class
+		/// </summary>
+		public override string Id
+		{
+			get
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		#endregion
+
+		#region Methods
+
+		/// <summary>
+		/// Returns the JSON string represetation of the Object 
+		/// </summary>
+		/// <returns>String in JSON format</returns>
+		public override string ToJson()
+		{
+			return this._jsonString;
+		}
+
+		/// <summary>
+		/// Returns the JSON string in which the Object is wrapped in.
+		/// </summary>
+		/// <returns>String in JSON format</returns>
+		public string GetJson()
+		{
+			return this._jsonString;
+		}
+		/// <summary>
+		/// Returns true if Json Wrapper is equal to the input. Comparison against all the object members are avoided to ensure string is not 
+		/// deserialized against the wrapped object.
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+			// Anything that is not an ApplianceNotification becomes null and compares false.
+			return this.Equals(input as ApplianceNotification);
+		}
+
+		/// <summary>
+		/// Returns true if ApplianceNotificationJsonWrapper instances are equal. Does not use reflection.
+		/// </summary>
+		/// <param name="input">Object to be compared.</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(ApplianceNotification input)
+		{
+			if (input == null)
+			{
+				return false;
+			}
+			// Text comparison ignoring case; semantically equal JSON with different spacing, key
+			// order or date formatting compares unequal.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Returns the hashcode of hashed json string
+		/// </summary>
+		/// <returns>Int value of hashcode</returns>
+		public override int GetHashCode()
+		{
+			// Case-sensitive hash paired with case-insensitive Equals, so equal wrappers can land
+			// in different hash buckets; a null string throws here.
+			return this._jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// JSON Wrapper class does not hold any wrapped object members
+		/// </summary>
+		/// <returns>Empty implementation</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			// Nothing to validate because no typed field ever holds data.
+			yield break;
+		}
+
+		#endregion
+	}
+}

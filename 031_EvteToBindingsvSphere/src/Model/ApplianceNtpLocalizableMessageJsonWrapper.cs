@@ -1,0 +1,134 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Net.Http;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for an ApplianceNtpLocalizableMessage whose content is only the raw JSON text.
+    /// Every typed property throws, so callers must go through ToJson or GetJson.
+    /// </summary>
+    public class ApplianceNtpLocalizableMessageJsonWrapper : ApplianceNtpLocalizableMessage, IJsonWrapper
+    {
+        readonly string _jsonString;
+
+        public ApplianceNtpLocalizableMessageJsonWrapper(string jsonString)
+        {
+            // A null string is stored as given. GetHashCode then throws NullReferenceException.
+            _jsonString = jsonString;
+        }
+        
+        #region Properties
+        /// <summary>
+        /// Base-class members that read these properties, such as ToString, throw
+        /// NotSupportedException on a wrapper.
+        /// </summary>
+        override public List<string> Args
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        
+        override public string DefaultMessage
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        
+        override public string Id
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Gets the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        override public string ToJson()
+        {
+            // Returns the text exactly as passed to the constructor, with no reformatting.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Checks equality of this instance with another
+        /// </summary>
+        /// <returns>true if equal false otherwise</returns>
+        /// <param name="input">instance of another object</param>
+        override public bool Equals(Object input)
+        {
+            return Equals(input as ApplianceNtpLocalizableMessage);
+        }
+
+        /// <summary>
+        /// Checks equality of this instance with another ApplianceNtpLocalizableMessage
+        /// </summary>
+        /// <returns>true if equal false otherwise</returns>
+        /// <param name="input">ApplianceNtpLocalizableMessage instance to compare with</param>
+        public bool Equals(ApplianceNtpLocalizableMessage input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The other side's ToJson is used, so comparing against a typed instance means
+            // matching its indented serialization. The comparison is ordinal and ignores case, so
+            // JSON differing only in letter case, including inside string values, counts as equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        override public int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case. Strings differing only in case
+            // compare equal but can hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validator
+        /// </summary>
+        /// <returns>Validatation results</returns>
+        override public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

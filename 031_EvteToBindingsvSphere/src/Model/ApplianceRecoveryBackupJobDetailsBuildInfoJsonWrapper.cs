@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// A class that wraps the json string provided and exposes it as the model.
+    /// </summary>
+    public class ApplianceRecoveryBackupJobDetailsBuildInfoJsonWrapper : ApplianceRecoveryBackupJobDetailsBuildInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON this wrapper stands for; it must be non-null for GetHashCode to work.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ApplianceRecoveryBackupJobDetailsBuildInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string VersionName
+        {
+            get
+            {
+                // The typed fields are unusable on a wrapper: any read or write throws, so callers
+                // must use ToJson or GetJson.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string BuildNumber
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Version
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the original text rather than serializing, because serializing would call the
+        /// throwing property getters.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as ApplianceRecoveryBackupJobDetailsBuildInfo);
+        }
+
+        public bool Equals(ApplianceRecoveryBackupJobDetailsBuildInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Ignores case and compares the whole text, so whitespace or key order differences
+            // make instances unequal even when their content matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashing is case-sensitive while Equals ignores case, so equal instances may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

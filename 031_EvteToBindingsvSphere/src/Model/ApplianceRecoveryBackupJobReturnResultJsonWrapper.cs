@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Binding.OpenApi.Client.HttpNetCore;
+using EvteTo.Binding.OpenApi.Model;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using JsonSubTypes;
+using Task = System.Threading.Tasks.Task;
+
+// This file is auto generated, changes in this file will be overwritten
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// A JSON string only wrapper class for ApplianceRecoveryBackupJobReturnResult
+	/// </summary>
+    public class ApplianceRecoveryBackupJobReturnResultJsonWrapper : ApplianceRecoveryBackupJobReturnResult, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON text kept as given; it is never parsed into Status or Messages.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ApplianceRecoveryBackupJobReturnResultJsonWrapper(string jsonString) 
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string Status
+        {
+            get
+            {
+                // Status and Messages both throw on get and set, so callers must read this object
+                // through GetJson or ToJson.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override List<ApplianceRecoveryBackupJobLocalizableMessage> Messages
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged, including null.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as ApplianceRecoveryBackupJobReturnResult);
+        }
+        public bool Equals(ApplianceRecoveryBackupJobReturnResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text comparison against the other side's ToJson. Typed results
+            // serialize indented, so differing whitespace or field order makes equivalent content
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash, unlike Equals, and it throws when the stored text is null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Validation.Annotation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Extension of <see cref="ApplianceRecoveryRestoreJobRestoreJobStatus"/> class that will be used when deserializing a JSON string to be current implementation of an inheritance subtype 
+    /// </summary>
+    public class ApplianceRecoveryRestoreJobRestoreJobStatusJsonWrapper : ApplianceRecoveryRestoreJobRestoreJobStatus, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public ApplianceRecoveryRestoreJobRestoreJobStatusJsonWrapper(string jsonString)
+        {
+            // The string is stored as given; a null string makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Messages describing failure cause (may exist only in some failure cases). 
+        /// </summary>
+        /// <value>Messages describing failure cause (may exist only in some failure cases). </value>
+        public override List<ApplianceRecoveryRestoreJobLocalizableMessage> Messages
+        {
+            // Every property throws on both get and set, so callers must use ToJson or GetJson.
+            // Base-class members that read properties, such as ToString, also throw on this type.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        /// <summary>
+        /// Progress of the operation. 
+        /// </summary>
+        /// <value>Progress of the operation. </value>
+        public override long Progress
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        /// <summary>
+        /// State of the operation. 
+        /// </summary>
+        /// <value>State of the operation. </value>
+        public override string State
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        /// <summary>
+        /// Detailed information about the operation state. If state &#x3D;&#x3D; SUCCEEDED - names of backed up parts.  
+        /// </summary>
+        /// <value>Detailed information about the operation state. If state &#x3D;&#x3D; SUCCEEDED - names of backed up parts.  </value>
+        public override List<string> Parts
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged instead of re-serializing it, so formatting and
+            // member order are kept.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ApplianceRecoveryRestoreJobRestoreJobStatus);
+        }
+
+        /// <summary>
+        /// Returns true if ApplianceRecoveryRestoreJobRestoreJobStatus instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ApplianceRecoveryRestoreJobRestoreJobStatus to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ApplianceRecoveryRestoreJobRestoreJobStatus input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares raw text ignoring case. JSON that is equal in meaning but differs in
+            // whitespace or member order compares unequal, and values that differ only in case
+            // compare equal. If the input is a plain instance, its ToJson output is indented, so a
+            // compact wrapped string will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
+            // equal can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

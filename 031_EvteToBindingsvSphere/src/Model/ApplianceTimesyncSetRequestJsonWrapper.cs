@@ -1,0 +1,81 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.vSphere.Executor.Common;
+using EvteTo.Bindings.vSphere.Executor;
+using EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wraps raw JSON text for a time-sync request so it can stand in for
+    /// ApplianceTimesyncSetRequest without being parsed.
+    /// </summary>
+    public class ApplianceTimesyncSetRequestJsonWrapper : ApplianceTimesyncSetRequest, IJsonWrapper
+    {
+        private readonly String _jsonString;
+
+        public ApplianceTimesyncSetRequestJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Mode throws on both get and set, so the base ToString, Equals and GetHashCode must not
+        /// be reached through this wrapper; they are overridden below apart from ToString.
+        /// </summary>
+        public override string Mode
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ApplianceTimesyncSetRequest);
+        }
+
+        public bool Equals(ApplianceTimesyncSetRequest input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality is a case-insensitive comparison of the text against the other object's
+            // ToJson, so formatting differences make equal data compare unequal.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash over the raw text, unlike the case-insensitive Equals; a null
+            // string throws here.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    [DataContract(Name = "Appliance.Tls.ManualParameters.Global.ProtocolVersionInfo")]
+    public partial class ApplianceTlsManualParametersGlobalProtocolVersionInfo : IExtensionData, IEquatable<ApplianceTlsManualParametersGlobalProtocolVersionInfo>, IValidatableObject {
+        /// <summary>
+        /// Newtonsoft.Json puts every JSON member with no matching property here during
+        /// deserialization, and writes it back out on serialization.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        /// <summary>
+        /// Built from the extension data on first read and then kept, so later changes to the
+        /// extension data are not seen here.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Additional properties that are not specified in the API.
+        /// Note: Additional properties set via this property should not conflict with any API-specified properties.
+        /// 
+        /// Note: This property should not be set by API users.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                // If nothing unknown was deserialized, the extension data is null and this
+                // property stays null.
+                if (_jsonExtensionExpandoObject == null) {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ApplianceTlsManualParametersGlobalProtocolVersionInfo" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public ApplianceTlsManualParametersGlobalProtocolVersionInfo() {
+        }
+        /// <summary>
+        /// Gets or Sets Ciphers
+        /// </summary>
+        [DataMember(Name = "ciphers", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<string> Ciphers {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Gets or Sets Version
+        /// </summary>
+        [DataMember(Name = "version", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string Version {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Returns a JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as ApplianceTlsManualParametersGlobalProtocolVersionInfo);
+        }
+
+        /// <summary>
+        /// Returns true if ApplianceTlsManualParametersGlobalProtocolVersionInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ApplianceTlsManualParametersGlobalProtocolVersionInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ApplianceTlsManualParametersGlobalProtocolVersionInfo input) {
+            // A null input is never equal, even when this instance has null members.
+            if (input == null)
+                return false;
+            // The cipher lists must match element by element in order, so the same ciphers in a
+            // different order are not equal.
+            return 
+                (
+                    this.Ciphers == input.Ciphers ||
+                    this.Ciphers != null &&
+                    input.Ciphers != null &&
+                    this.Ciphers.SequenceEqual(input.Ciphers)
+                ) && 
+                (
+                    this.Version == input.Version ||
+                    this.Version != null &&
+                    this.Version.Equals(input.Version)
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // The hash uses the list's own hash, which is by reference, so equal cipher lists held
+            // in separate instances can hash differently.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Ciphers != null)
+                    hashCode = hashCode * 59 + this.Ciphers.GetHashCode();
+                if (this.Version != null)
+                    hashCode = hashCode * 59 + this.Version.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString() {
+            var sb = new StringBuilder();
+            // Appending a list writes its type name, not its elements.
+            sb.Append("Ciphers: ").Append(Ciphers).Append(", ");
+            sb.Append("Version: ").Append(Version);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+        /**
+         * For additional property support
+         */
+        public object GetExtensionData() {
+            // This field is separate from the JSON extension data, and SetExtensionData is the
+            // only thing that fills it.
+            return __extensionData;
+        }
+
+        public void SetExtensionData(object extensionData) {
+            // The value can be set only once; a second call throws even if the first call passed
+            // null.
+            if (_extensionDataSet) {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+        /// <summary>
+        /// To hold additional properties. Is not serialized.
+        /// </summary>
+        private object __extensionData;
+
+        /// <summary>
+        /// Stores flag indicating whether or not extension data has been set
+        /// </summary>
+        private bool _extensionDataSet;
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries a ready-made JSON string for a set request and returns it unchanged from ToJson, so
+    /// the typed properties are never read or written.
+    /// </summary>
+    public class ApplianceTlsManualParametersGlobalSetSpecJsonWrapper : ApplianceTlsManualParametersGlobalSetSpec, IJsonWrapper 
+	{
+		/// <summary>
+		/// json string to be wrapped. This can be serialized/de-serialized.
+		/// </summary>
+        private readonly string _jsonString;
+
+		/// <summary>
+		/// Wrap json string.
+		/// </summary>
+		/// <param name="jsonString">json string to be wrapped.</param>
+        public ApplianceTlsManualParametersGlobalSetSpecJsonWrapper(string jsonString) 
+		{
+            // The string is not parsed or checked, and a null is accepted here but makes
+            // GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+		/// <summary>
+		/// Throws NotSupportedException
+		/// </summary>
+        /// <value>throws NotSupportedException</value>
+        public override List<string> Curves {
+            get {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				
+            }
+            set {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				
+            }
+        }
+
+		/// <summary>
+		/// Throws NotSupportedException
+		/// </summary>
+        /// <value>throws NotSupportedException</value>
+        public override List<ApplianceTlsManualParametersGlobalProtocolVersionInfo> ProtocolVersions {
+            get {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				
+            }
+            set {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				
+            }
+        }
+
+		/// <summary>
+		/// Throws NotSupportedException
+		/// </summary>
+        /// <value>throws NotSupportedException</value>
+        public override bool FipsEnforced {
+            // The serializer, the base Equals, GetHashCode and ToString all read this flag, so
+            // each of them throws on a wrapper.
+            get {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				
+            }
+            set {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				
+            }
+        }
+
+		/// <summary>
+		/// Returns serialized json string.
+		/// </summary>
+        /// <returns>wrapped json string</returns>
+        public override string ToJson() {
+            // Returns the wrapped text exactly as given; the indented serialization of the base
+            // class is skipped.
+            return _jsonString;
+        }
+
+		/// <summary>
+		/// Returns serialized json string.
+		/// </summary>
+        /// <returns>wrapped json string</returns>
+        public string GetJson(){
+            return this.ToJson();
+        }
+
+		/// <summary>
+        /// Returns true if ApplianceTlsManualParametersGlobalSetSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ApplianceTlsManualParametersGlobalSetSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as ApplianceTlsManualParametersGlobalSetSpec);
+        }
+
+        /// <summary>
+        /// Returns true if ApplianceTlsManualParametersGlobalSetSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ApplianceTlsManualParametersGlobalSetSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ApplianceTlsManualParametersGlobalSetSpec input) {
+            if (input == null)
+                return false;
+
+            // The input's JSON is compared with the wrapped text ignoring case, so a typed spec
+            // equals a wrapper only if its indented serialization matches letter for letter apart
+            // from case.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        }
+
+		/// <summary>
+        /// Returns the hash code for the wrapped json string
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
+            // only in case are equal but can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Standard validation method for the classes. If you do override Validate method in the 
+		/// parent class, you could use yield return ValidationResult(...); The same function returns an empty Enumerable.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+    }
+}

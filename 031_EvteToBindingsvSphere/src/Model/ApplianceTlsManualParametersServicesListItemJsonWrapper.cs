@@ -1,0 +1,111 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using IJsonSerializable = EvteTo.Binding.OpenApi.Model.IJsonSerializable;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
+using IValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
+using JsonSerializer = System.Text.Json.JsonSerializer;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Validation.Result;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// * IJsonWrapper is used to track Any and OneOf object match.
+    /// * For Float and Long derived datatype, double and int64 are used to track those model
+    /// * current implementaiton is to (un)marshall string in due course of tracking object
+    /// * this implementation is to avoid the struct validation error in hardty
+    /// </summary>
+    public class ApplianceTlsManualParametersServicesListItemJsonWrapper : ApplianceTlsManualParametersServicesListItem, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON given to the constructor. ToJson, GetJson, Equals and GetHashCode all
+        /// work from this text, not from any parsed value.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructor takes a json string input and wraps the json object into InnerModelJsonWrapper object
+        /// </summary>
+        /// <param name="jsonString"></param>
+        public ApplianceTlsManualParametersServicesListItemJsonWrapper(string jsonString)
+        {
+            // The text is stored as given, with no parsing or check. A null here makes GetHashCode
+            // throw and makes ToJson return null.
+            this._jsonString = jsonString;
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
+        public override string Service
+        {
+            // Every property accessor throws, so code that reads Service or Info from this type
+            // fails at runtime. Callers must use GetJson instead.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
+        public override ApplianceTlsManualParametersServicesInfo Info
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, so serializing this object gives back exactly
+            // what was wrapped.
+            return _jsonString;
+        }
+        /// <inheritdoc  cref="IJsonWrapper" />
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
+        public override bool Equals(object input)
+        {
+            return Equals(input as ApplianceTlsManualParametersServicesListItem);
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
+        public bool Equals(ApplianceTlsManualParametersServicesListItem input)
+        {
+            if (input == null)
+                return false;
+            // Compares the raw text ignoring case, against the other object's ToJson. Whitespace
+            // or key order differences make two otherwise equal payloads unequal. A case-only
+            // difference in a value still counts as equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case. Two texts differing only in
+            // case compare equal but can hash apart.
+            return _jsonString.GetHashCode();
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Yields no results, since the wrapped text is never parsed.
+            yield break;
+        }
+    }
+}

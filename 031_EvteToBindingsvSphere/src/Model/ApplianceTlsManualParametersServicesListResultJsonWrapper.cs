@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using IJsonSerializable = EvteTo.Binding.OpenApi.Model.IJsonSerializable;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
+using IValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
+using JsonSerializer = System.Text.Json.JsonSerializer;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Validation.Result;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// * IJsonWrapper is used to track Any and OneOf object match.
+    /// * For Float and Long derived datatype, double and int64 are used to track those model
+    /// * current implementaiton is to (un)marshall string in due course of tracking object
+    /// * this implementation is to avoid the struct validation error in hardty
+    /// </summary>
+    public class ApplianceTlsManualParametersServicesListResultJsonWrapper : ApplianceTlsManualParametersServicesListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON. Every override below works on this text alone.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructor takes a json string input and wraps the json object into InnerModelJsonWrapper object
+        /// </summary>
+        /// <param name="jsonString"></param>
+        public ApplianceTlsManualParametersServicesListResultJsonWrapper(string jsonString)
+        {
+            // Stored without parsing. A null makes GetHashCode throw and ToJson return null.
+            this._jsonString = jsonString;
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
+        public override List<ApplianceTlsManualParametersServicesListItem> Services
+        {
+            // Reads and writes of Services both throw, so inherited members that touch Services
+            // fail on this type. ToString and the base hash code are examples.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        /// <inheritdoc  cref="IJsonWrapper" />
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
+        public override bool Equals(object input)
+        {
+            return Equals(input as ApplianceTlsManualParametersServicesListResult);
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
+        public bool Equals(ApplianceTlsManualParametersServicesListResult input)
+        {
+            if (input == null)
+                return false;
+            // Ordinal comparison ignoring case, against the other object's ToJson. Formatting
+            // differences in the JSON make two equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash, unlike the case-insensitive Equals. Texts differing only in
+            // case can be equal yet hash differently.
+            return _jsonString.GetHashCode();
+        }
+        /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // No validation, since nothing is parsed.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Request that carries a caller-supplied JSON string in place of a typed Spec. ToJson returns
+    /// the string unchanged.
+    /// </summary>
+    public class ApplianceTlsManualParametersServicesSetTaskRequestJsonWrapper : ApplianceTlsManualParametersServicesSetTaskRequest, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public ApplianceTlsManualParametersServicesSetTaskRequestJsonWrapper(string jsonString)
+         : base()
+        {
+            this._jsonString = jsonString;
+        }
+        public override ApplianceTlsManualParametersServicesSetSpec Spec
+        {
+            // Spec throws on both get and set, so the inherited ToString, and any code reading
+            // Spec, throws for this type.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ApplianceTlsManualParametersServicesSetTaskRequest);
+        }
+        /// <summary>
+        /// Returns true if Appliance_Tls_ManualParameters_Services_set_Task_request instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Appliance_Tls_ManualParameters_Services_set_Task_request to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ApplianceTlsManualParametersServicesSetTaskRequest input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The comparison ignores case and is textual, so formatting differences make otherwise
+            // identical requests unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash against a case-insensitive Equals. A null string throws here.
+            return this._jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,157 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Response model for the global TLS profile. It holds the profile name plus any unrecognised
+    /// JSON members kept through extension data.
+    /// </summary>
+    [DataContract(Name = "Appliance.Tls.Profiles.Global.Info")]
+    public class ApplianceTlsProfilesGlobalInfo : IExtensionData, IEquatable<ApplianceTlsProfilesGlobalInfo>, IValidatableObject
+    {
+        /// <summary>
+        /// Filled by Newtonsoft.Json with members that have no matching property, and written back
+        /// on serialization.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        // <summary>
+        // Reserved for future use. This attribute should not be set in current release.
+        // </summary>
+        private object __extensionData;
+        // <summary>
+        // Reserved for future use. This attribute should not be set in current release.
+        // </summary>
+        private bool _extensionDataSet;
+        [JsonConstructorAttribute]
+        public ApplianceTlsProfilesGlobalInfo()
+        {
+        }
+        /// <summary>
+        /// Gets or sets the Profile
+        /// </summary>
+        [DataMember(Name = "profile", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string Profile { get; set; }
+        /// <summary>
+        /// The ExpandoObject is created once from the extension data and cached. It stays null if
+        /// nothing unknown was read.
+        /// </summary>
+        [JsonIgnoreAttribute]
+        public System.Dynamic.ExpandoObject AdditionalProperties { get { return this._jsonExtensionExpandoObject ?? (this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>()); } }
+        /// <summary>
+        /// Serializes the properties of the ApplianceTlsProfilesGlobalInfo instance to json, including the properties of the base class
+        /// </summary>
+        /// <returns>
+        /// String that represents the Json serialized ApplianceTlsProfilesGlobalInfo instance
+        /// </returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ApplianceTlsProfilesGlobalInfo);
+        }
+        /// <summary>
+        /// Returns true if Appliance_Tls_Profiles_Global_Info instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Appliance_Tls_Profiles_Global_Info to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ApplianceTlsProfilesGlobalInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Profile is compared ordinally and is case-sensitive, and two nulls count as equal.
+            // AdditionalProperties is compared by reference, so instances that both carry unknown
+            // members are equal only when they share the same object.
+            return
+                (
+                    this.Profile == input.Profile ||
+                    (this.Profile != null && this.Profile.Equals(input.Profile))
+                ) &&
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash starts at 41 and each non-null part is folded in as hash * 59 + part,
+            // wrapping on overflow. With a null Profile and no extras the result is 41.
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Profile != null)
+                {
+                    hashCode = (hashCode * 59) + this.Profile.GetHashCode();
+                }
+                if (this.AdditionalProperties != null)
+                {
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            System.Text.StringBuilder output = new System.Text.StringBuilder();
+            // A null Profile yields "Profile: " with nothing after it.
+            output.Append("Profile: " + Profile);
+            return output.ToString();
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        /// <summary>
+        /// Reserved for future use. This method should not be used by the client. It is used by the serialization only.
+        /// </summary>
+        /// <returns>
+        /// Returns the <see cref="object"/>
+        /// </returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+        /// <summary>
+        /// Reserved for future use. This method should not be used by the client or overridden in the extending classes. It is used by the serialization only.
+        /// </summary>
+        /// <param name="extensionData">The extensionData<see cref="object"/></param>
+        public void SetExtensionData(object extensionData)
+        {
+            // A second call throws, so the value can be assigned only once per instance.
+            if (this._extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+    }
+
+}

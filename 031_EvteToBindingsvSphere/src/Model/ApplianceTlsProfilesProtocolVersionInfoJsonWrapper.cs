@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Net.Http;
+using Range = EvteTo.Binding.OpenApi.Model.Range;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds raw JSON text in place of field values. Serialization, equality and hashing all go
+    /// through that text, and both typed properties throw.
+    /// </summary>
+    public class ApplianceTlsProfilesProtocolVersionInfoJsonWrapper : ApplianceTlsProfilesProtocolVersionInfo, IJsonWrapper
+    {
+
+        private readonly String _jsonString;
+
+        public ApplianceTlsProfilesProtocolVersionInfoJsonWrapper(String jsonString)
+        {
+            // The text is stored exactly as given. A null here makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// JsonIgnore keeps the serializer from calling the throwing accessors when this object is
+        /// written out.
+        /// </summary>
+        [JsonIgnore]
+        public override List<string> Ciphers {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        [JsonIgnore]
+        public override string Version {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ApplianceTlsProfilesProtocolVersionInfo);
+        }
+
+        /// <summary>
+        /// Returns true if ApplianceTlsProfilesProtocolVersionInfoJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ApplianceTlsProfilesProtocolVersionInfoJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ApplianceTlsProfilesProtocolVersionInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality is a case-insensitive comparison with the other side's ToJson. A typed
+            // instance matches only if its indented serialization is this exact text apart from
+            // case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so objects that are equal may
+            // hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The typed members are unreadable here, so there is nothing to check.
+            yield break; // no members to validate
+        }
+
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    public class ApplianceUpdatePendingPrecheckRequestJsonWrapper : ApplianceUpdatePendingPrecheckRequest, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public ApplianceUpdatePendingPrecheckRequestJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string Component
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the supplied text verbatim as the request body.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as ApplianceUpdatePendingPrecheckRequest);
+        }
+
+        public bool Equals(ApplianceUpdatePendingPrecheckRequest input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text comparison with the other side's ToJson, so formatting
+            // differences make them unequal. It also does not agree with the base class's Equals
+            // when that is called from the typed side.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive although equality ignores case, and it throws on a null
+            // string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

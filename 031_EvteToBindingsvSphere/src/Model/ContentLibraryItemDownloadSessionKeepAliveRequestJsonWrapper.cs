@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries raw JSON text unchanged. The typed Progress property throws on this type.
+    /// </summary>
+    public class ContentLibraryItemDownloadSessionKeepAliveRequestJsonWrapper : ContentLibraryItemDownloadSessionKeepAliveRequest, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+
+        public ContentLibraryItemDownloadSessionKeepAliveRequestJsonWrapper(string jsonString)
+        {
+            // The text is stored as given. A null makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Both accessors throw, so the base Equals, GetHashCode and ToString, which read Progress,
+        /// fail on a wrapper.
+        /// </summary>
+        public override long? Progress
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Another instance is compared through its ToJson output.
+            return this.Equals(input as ContentLibraryItemDownloadSessionKeepAliveRequest);
+        }
+
+        /// <summary>
+        /// Returns true if ContentLibraryItemDownloadSession_keepAliveRequest instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ContentLibraryItemDownloadSession_keepAliveRequest to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ContentLibraryItemDownloadSessionKeepAliveRequest input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison is case-insensitive and textual, so formatting or key order
+            // differences make the texts unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This is case-sensitive while Equals ignores case, so equal objects can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+        
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() 
+        { 
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a keep-alive request when the JSON text is already built; the text is sent
+    /// exactly as given.
+    /// </summary>
+    public class ContentLibraryItemUpdateSessionKeepAliveRequestJsonWrapper : ContentLibraryItemUpdateSessionKeepAliveRequest, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON used for ToJson, GetJson, equality and hashing.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ContentLibraryItemUpdateSessionKeepAliveRequestJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throws on get and set, so no caller can mistake a wrapper for a typed request with no
+        /// progress.
+        /// </summary>
+        public override long? ClientProgress
+        {
+            get 
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged instead of serializing, so undeclared fields and
+        /// formatting are kept.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as ContentLibraryItemUpdateSessionKeepAliveRequest);
+        }
+
+        /// <summary>
+        /// Returns true if ContentLibraryItemUpdateSessionKeepAliveRequest instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ContentLibraryItemUpdateSessionKeepAliveRequest to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ContentLibraryItemUpdateSessionKeepAliveRequest input)
+        {
+            if (input == null)
+                return false;
+            // Compares text ignoring case; the same progress written with different spacing does
+            // not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hash of the exact text, which is case-sensitive.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // No typed values, so nothing is checked.
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,89 @@
+namespace EvteTo.Bindings.vSphere.Model {
+  using System;
+  using EvteTo.Binding.OpenApi.Model;
+  using System.Collections.Generic;
+  using EvteTo.Binding.OpenApi.Model.Validation;
+
+  /// <summary>
+  /// Stands in for a preview info whose content is kept only as raw JSON text, so typed access is
+  /// refused and the text is passed through unchanged.
+  /// </summary>
+  public class ContentLibraryItemUpdatesessionPreviewInfoJsonWrapper:ContentLibraryItemUpdatesessionPreviewInfo , IJsonWrapper {
+    private readonly string _jsonString;
+    
+    public ContentLibraryItemUpdatesessionPreviewInfoJsonWrapper(string jsonString) {
+      _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Every typed property throws, so code that reads fields must first check for IJsonWrapper and
+    /// use GetJson instead.
+    /// </summary>
+    public override string State {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+    }
+
+    
+    public override System.Collections.Generic.List<string> CertChain {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+    }
+
+    
+    public override System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.ContentLibraryItemUpdatesessionPreviewWarningInfo> Warnings {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+    }
+
+    
+    public override EvteTo.Bindings.vSphere.Model.ContentLibraryItemUpdatesessionCertificateInfo CertificateInfo {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+    }
+
+
+    /// <summary>
+    /// Returns the stored text exactly as given, not re-serialized, so its formatting is whatever
+    /// the caller supplied.
+    /// </summary>
+    public override string ToJson() {
+      return _jsonString;
+    }
+
+    
+    public string GetJson() {
+      return _jsonString;
+    }
+    
+    
+    public override bool Equals(Object input) {
+      return this.Equals(input as ContentLibraryItemUpdatesessionPreviewInfo);
+    }
+
+    
+    public bool Equals(ContentLibraryItemUpdatesessionPreviewInfo input) {
+      if (input == null)
+        return false;
+      // Compares text ignoring case, so JSON differing only in letter case or in whitespace layout
+      // is judged different from or equal to a typed object's indented output accordingly.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    
+    /// <summary>
+    /// Case-sensitive hashing while Equals ignores case can give equal objects different hash
+    /// codes.
+    /// </summary>
+    public override int GetHashCode() {
+      return _jsonString.GetHashCode();
+    }
+
+    /// <summary>
+    /// Nothing to check because no typed fields are held.
+    /// </summary>
+    public override IEnumerable<IValidationResult> Validate() {
+      yield break;
+    }
+  }
+}

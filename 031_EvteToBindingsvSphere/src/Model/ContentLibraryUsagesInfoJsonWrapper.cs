@@ -1,0 +1,108 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using VMwarevSphereModel = EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    // Wrapper that wraps Json string.
+    public class ContentLibraryUsagesInfoJsonWrapper : ContentLibraryUsagesInfo, IJsonWrapper {
+
+        /// <summary>
+        /// Holds the raw JSON as given, unparsed and unchecked.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ContentLibraryUsagesInfoJsonWrapper(string jsonString) : base() {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets AdditionTime. Methods are not supported.
+        /// </summary>
+        public override System.DateTime AdditionTime {
+            // Any code that reads typed members, including the base ToString and base equality,
+            // fails on this wrapper.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets Usage. Methods are not supported.
+        /// </summary>
+        public override string Usage {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets ResourceUrn. Methods are not supported.
+        /// </summary>
+        public override string ResourceUrn {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns  the stored JSON string representation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the stored JSON string representation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as ContentLibraryUsagesInfo);
+        }
+
+        /// <summary>
+        /// Returns true if ContentLibraryUsagesInfo instances are equal.
+        /// Only String is compared because it just wraps the same JSON string.
+        /// </summary>
+        /// <param name="input">Instance of ContentLibraryUsagesInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ContentLibraryUsagesInfo input) {
+            if (input == null)
+                return false;
+
+            // Comparison ignores case over the whole text, so a difference only in the case of a
+            // usage name or timestamp text still counts as equal. Spacing and key order do matter.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
+            // not, so two values that are equal in Equals can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Checks whether the instance is valid.
+        /// No checks are performed on the wrapped string.
+        /// </summary>
+        /// <returns>List of Validation results</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+    }
+}

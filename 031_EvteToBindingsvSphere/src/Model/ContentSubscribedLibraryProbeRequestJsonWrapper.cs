@@ -1,0 +1,96 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Content.SubscribedLibrary.probe_request
+    /// </summary>
+    public class ContentSubscribedLibraryProbeRequestJsonWrapper : ContentSubscribedLibraryProbeRequest, IJsonWrapper {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initialize an instance that contains the wrapped JSON string.
+        /// </summary>
+        /// <param name="jsonString">String which is considered to contain JSON object.</param>
+        public ContentSubscribedLibraryProbeRequestJsonWrapper(string jsonString) {
+            // Kept as given; no parsing or null check.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throws on get and set, so the inherited ToString and the base field-by-field Equals
+        /// throw on a wrapper.
+        /// </summary>
+        public override ContentLibrarySubscriptionInfo SubscriptionInfo {
+            get {
+                throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// To serialize object to JSON string.
+        /// </summary>
+        /// <returns>Serialized JSON string.</returns>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the json string.
+        /// </summary>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Checks equality by comparing JSON strings.
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        public override bool Equals(object input) {
+            // Always routes to the JSON comparison below.
+            return Equals(input as ContentSubscribedLibraryProbeRequest);
+        }
+
+        /// <summary>
+        /// Checks equality by comparing JSON strings.
+        /// </summary>
+        /// <param name="input">Instance of ContentSubscribedLibraryProbeRequest to be compared</param>
+        public bool Equals(ContentSubscribedLibraryProbeRequest input) {
+            if (input == null)
+                return false;
+            // Compared without regard to case against the other side's ToJson, which is indented
+            // unless it is also a wrapper.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code using JSON string.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
+            // differently; throws if the wrapped string is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds a raw JSON string in place of a parsed list result; every typed property throws, so
+    /// callers must go through ToJson or GetJson.
+    /// </summary>
+    public class ContentTrustedCertificatesListResultJsonWrapper : ContentTrustedCertificatesListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// String containing the actual Json
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Create a new instance. The input parameter is the Json string
+        /// for the instance
+        /// </summary>
+        /// <param name="jsonString">The Json string</param>
+        public ContentTrustedCertificatesListResultJsonWrapper(string jsonString)
+        {
+            // Stored as given with no parsing or null check, so malformed or null JSON is only
+            // noticed later, for example when GetHashCode runs on a null string.
+            _jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Gets or Sets Certificates
+        /// </summary>
+        public override List<Model.ContentTrustedCertificatesSummary> Certificates
+        {
+            get
+            {
+                // Reading or writing Certificates always throws, including from serializers or
+                // equality code in the base class that touch the property.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object 
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a ContentTrustedCertificatesListResult becomes null here and
+            // so compares unequal.
+            return this.Equals(input as ContentTrustedCertificatesListResult);
+        }
+
+        /// <summary>
+        /// Returns true if JsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ContentTrustedCertificatesListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ContentTrustedCertificatesListResult input)
+        {
+            if (input == null)
+                return false;
+            // Compares the wrapped text with the other instance's ToJson output ignoring case, so
+            // the two are equal only if their JSON matches character for character apart from
+            // case; any difference in whitespace or key order makes them unequal.
+            return string.Compare(this._jsonString, input.ToJson(),
+                StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash is taken from the exact, case-sensitive text, while Equals ignores case, so
+            // two wrappers that are equal but differ in letter case can hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+
+            yield break; // No validation is being performed for JsonWrapper instances
+        }
+    }
+
+}

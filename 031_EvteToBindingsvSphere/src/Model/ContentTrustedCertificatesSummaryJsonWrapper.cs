@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds raw JSON for a certificate summary; CertText and Certificate both throw, so only the
+    /// JSON text can be used.
+    /// </summary>
+    public class ContentTrustedCertificatesSummaryJsonWrapper : ContentTrustedCertificatesSummary, IJsonWrapper
+    {
+        /// <summary>
+        /// String containing the actual Json
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Create a new instance. The input parameter is the Json string
+        /// for the instance
+        /// </summary>
+        /// <param name="jsonString">The Json string</param>
+        public ContentTrustedCertificatesSummaryJsonWrapper(string jsonString)
+        {
+            // Kept exactly as passed in, with no validation, so a null string makes GetHashCode
+            // throw.
+            _jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Gets or Sets CertText
+        /// </summary>
+        public override string CertText
+        {
+            get
+            {
+                // This also throws whenever base-class Equals, GetHashCode or ToString reads the
+                // property, because those all call it.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or Sets Certificate
+        /// </summary>
+        public override string Certificate
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object 
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A non-summary object becomes null under the cast and returns false.
+            return this.Equals(input as ContentTrustedCertificatesSummary);
+        }
+
+        /// <summary>
+        /// Returns true if JsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ContentTrustedCertificatesSummary to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ContentTrustedCertificatesSummary input)
+        {
+            if (input == null)
+                return false;
+            // Equal when the other instance's ToJson text matches this text apart from case; a
+            // plain summary is serialized indented, so it matches only if the wrapped text uses
+            // that exact layout.
+            return string.Compare(this._jsonString, input.ToJson(),
+                StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash paired with case-insensitive Equals, so equal instances may not
+            // produce the same hash.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+
+            yield break; // No validation is being performed for JsonWrapper instances
+        }
+    }
+
+}

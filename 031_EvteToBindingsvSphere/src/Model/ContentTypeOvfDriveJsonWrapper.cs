@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Runtime.CompilerServices;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Web;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Annotation;
+using EvteTo.Binding.OpenApi.Model.Enum;
+using EvteTo.Binding.OpenApi.Model.Json;
+using EvteTo.Binding.OpenApi.Model.Json.Converter;
+using EvteTo.Binding.OpenApi.Model.Json.Fallback;
+using EvteTo.Binding.OpenApi.Model.Json.Serializer;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a drive whose JSON is carried as a raw string. Type, Name and SubType throw on
+    /// both get and set.
+    /// </summary>
+    public class ContentTypeOvfDriveJsonWrapper : ContentTypeOvfDrive, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public ContentTypeOvfDriveJsonWrapper(string jsonString)
+        {
+            // A null string is accepted here but makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This will throw as Type will not be set for json wrappers
+        /// </summary>
+        public override string Type
+        {
+            get
+            {
+                // The base ToString and Equals read this property, so calling them on a wrapper
+                // also throws.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This will throw as Name will not be set for json wrappers
+        /// </summary>
+        public override string Name
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This will throw as SubType will not be set for json wrappers
+        /// </summary>
+        public override string SubType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns json string
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns json string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any ContentTypeOvfDrive is accepted, and typed instances are compared through their
+            // indented ToJson output.
+            return this.Equals(input as ContentTypeOvfDrive);
+        }
+
+        /// <summary>
+        /// Returns true if ContentTypeOvfDriveJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ContentTypeOvfDriveJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ContentTypeOvfDrive input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison is ordinal and ignores case across the whole text, including values.
+            // Differences in whitespace or key order still make the objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive, unlike Equals. Objects equal only up to case may
+            // produce different hashes.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates the current instance
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is validated because the JSON is never parsed.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Runtime.CompilerServices;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Web;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Annotation;
+using EvteTo.Binding.OpenApi.Model.Enum;
+using EvteTo.Binding.OpenApi.Model.Json;
+using EvteTo.Binding.OpenApi.Model.Json.Converter;
+using EvteTo.Binding.OpenApi.Model.Json.Fallback;
+using EvteTo.Binding.OpenApi.Model.Json.Serializer;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a floppy device whose JSON is carried as a raw string. Type, Connected and
+    /// Name throw on both get and set.
+    /// </summary>
+    public class ContentTypeOvfFloppyJsonWrapper : ContentTypeOvfFloppy, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public ContentTypeOvfFloppyJsonWrapper(string jsonString)
+        {
+            // A null string is stored as is, and GetHashCode then throws.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This will throw as Type will not be set for json wrappers
+        /// </summary>
+        public override string Type
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This will throw as Connected will not be set for json wrappers
+        /// </summary>
+        public override bool? Connected
+        {
+            get
+            {
+                // Connected throws like the other properties, so the base ToString, GetHashCode
+                // and typed Equals cannot be used on a wrapper.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This will throw as Name will not be set for json wrappers
+        /// </summary>
+        public override string Name
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns json string
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns json string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any ContentTypeOvfFloppy is accepted, and typed instances are compared through their
+            // indented ToJson output.
+            return this.Equals(input as ContentTypeOvfFloppy);
+        }
+
+        /// <summary>
+        /// Returns true if ContentTypeOvfFloppyJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ContentTypeOvfFloppyJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ContentTypeOvfFloppy input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison is ordinal and ignores case, so JSON differing only in case is equal.
+            // Formatting and key order are not normalized.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals is not, so case-only variants may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates the current instance
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is validated because the JSON is never parsed.
+            yield break;
+        }
+    }
+
+}

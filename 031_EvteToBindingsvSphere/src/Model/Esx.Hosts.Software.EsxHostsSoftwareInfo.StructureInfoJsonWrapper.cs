@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using JsonSubTypes;
+using System.Runtime.CompilerServices;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Only use this class to wrap the jsonString only. There is no actual structure behind this class.
+    /// </summary>
+    public class EsxHostsSoftwareInfoJsonWrapper : EsxHostsSoftwareInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON. Equals, GetHashCode, ToJson and GetJson rely on it alone.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public EsxHostsSoftwareInfoJsonWrapper(string jsonString) : base()
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets SoftwareInfo
+        /// </summary>
+        public override EsxHostsSoftwareInfo SoftwareInfo 
+        {
+            get
+            {
+                // Both typed properties throw, so the base ToString, which reads SoftwareInfo,
+                // throws on this type as well.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or Sets Notifications
+        /// </summary>
+        public override EsxHostsNotifications Notifications 
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object.
+        /// </summary>
+        /// <returns>JSON string presentation of the object.</returns>
+        public override string ToJson()
+        {
+            // This override keeps the base serializer from touching the throwing getters.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the json representation of the object
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A typed EsxHostsSoftwareInfo can be passed in. It is compared through its ToJson,
+            // which produces indented output, so it will not match compact JSON text.
+            return Equals(input as EsxHostsSoftwareInfo);
+        }
+
+        /// <summary>
+        /// Returns true if EsxHostsSoftwareInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxHostsSoftwareInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public  bool Equals(EsxHostsSoftwareInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // This is a case-insensitive ordinal comparison of the whole text, so whitespace and
+            // key order matter but letter case does not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, so equal objects may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation result for all properties of the instance</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, because the JSON is never parsed.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using JsonSubTypes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This model serves only to make JSON deserialization easier. AVOID USING THIS MODEL AS MUCH AS POSSIBLE.
+    /// </summary>
+    public class EsxHclHostsCompatibilityReportDeviceConstraintJsonWrapper : EsxHclHostsCompatibilityReportDeviceConstraint, IJsonWrapper
+    {
+        /// <summary>
+        /// Fixed at construction, since it is the only input to JSON output, Equals and the hash.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public EsxHclHostsCompatibilityReportDeviceConstraintJsonWrapper(string jsonString)
+        {
+            // Kept exactly as given. A null value is not rejected, but GetHashCode would then
+            // throw.
+            _jsonString = jsonString;
+        }
+
+        public override List<VapiStdLocalizableMessage> Notes 
+        {
+            get
+            {
+                // All three typed properties throw on get and set. Base-class members that read
+                // them, such as the base Equals, hash and ToString, cannot be used on this
+                // wrapper.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override EsxHclDriver Driver 
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override EsxHclFirmware Firmware 
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the original text rather than re-serializing, so property overrides never run
+        /// during output.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxHclHostsCompatibilityReportDeviceConstraint);
+        }
+
+        // This will mean that the underlying raw string gets compared rather than the serialized object of this wrapper class
+        public bool Equals(EsxHclHostsCompatibilityReportDeviceConstraint input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Matches another instance by its ToJson text, ignoring letter case. A typed instance
+            // must produce identical indented text to be equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped text is never inspected, so validation is always empty.
+            yield break;
+        }
+    }
+}

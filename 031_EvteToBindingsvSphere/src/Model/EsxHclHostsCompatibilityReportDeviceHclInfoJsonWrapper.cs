@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This class is a wrapper that can be passed in constructor instead of actual model.
+    /// </summary>
+    public class EsxHclHostsCompatibilityReportDeviceHclInfoJsonWrapper : EsxHclHostsCompatibilityReportDeviceHclInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// When JSON string is passed, it can be passed as a parameter. This parameter will be used for overriding the ToJson implementation.
+        /// </summary>
+        /// <param name="jsonString">Input json string.</param>
+        public EsxHclHostsCompatibilityReportDeviceHclInfoJsonWrapper(string jsonString)
+        {
+            // Stored exactly as given, without parsing or a null check. Nothing here checks that
+            // the string is valid JSON for this model.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or sets  DeviceConstraints.
+        /// [ *Optional field.* ]  Device compatibility constraints.
+        /// </summary>
+        public override List<EsxHclHostsCompatibilityReportDeviceConstraint> DeviceConstraints
+        {
+            get
+            {
+                // Every field accessor on this wrapper throws on both get and set. Code that may
+                // receive a wrapper must use ToJson or GetJson instead of reading properties.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets  VcgLink.
+        /// [ *Optional field.* ]  Link to the device compatibility info in the EvteTo Compatibility Guide.
+        /// </summary>
+        public override string VcgLink
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets  SupportedReleases.
+        /// [ *Optional field.* ]  List of ESX releases that the device is supported on. Note that this list best matches the HCL database and NOT the EvteTo Compatibility Guide, which is the authoritative source of hardware compatibility.
+        /// </summary>
+        public override List<string> SupportedReleases
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets  Compatibility.
+        /// Device compatibility status based on the additional device-specific constraints.
+        /// </summary>
+        public override string Compatibility
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets  Notes.
+        /// [ *Optional field.* ]  List of notes about the device compatibility status in case of not `COMPATIBLE` device compatibility status.
+        /// </summary>
+        public override List<VapiStdLocalizableMessage> Notes
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets  Device.
+        /// The device to which the HCL info refers to.
+        /// </summary>
+        public override EsxHclPCIDevice Device
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object.
+        /// </summary>
+        /// <returns>JSON string presentation of the object.</returns>
+        public override string ToJson()
+        {
+            // Returns the raw string unchanged, with no re-serialization or indentation. A null
+            // input comes back as null.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON string assosicated with this wrapper.
+        /// </summary>
+        /// <returns>json string.</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean value indicating the objects are equal.</returns>
+        public override bool Equals(object input)
+        {
+            // Casting to the base model type lets a wrapper compare against a plain model instance
+            // as well as another wrapper.
+            return this.Equals(input as EsxHclHostsCompatibilityReportDeviceHclInfo);
+        }
+
+        /// <summary>
+        /// Returns true if EsxHclHostsCompatibilityReportDeviceHclInfo instances are equal.
+        /// </summary>
+        /// <param name="input">Instance of EsxHclHostsCompatibilityReportDeviceHclInfo to be compared.</param>
+        /// <returns>Boolean value of the comparison result.</returns>
+        public bool Equals(EsxHclHostsCompatibilityReportDeviceHclInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares this raw string with the other side's ToJson by ordinal comparison,
+            // ignoring case. A plain model serializes indented, so the same data with different
+            // whitespace or key order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode()
+        {
+            // Hashes the exact string, so this is case-sensitive while Equals ignores case. A null
+            // string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance.
+        /// </summary>
+        /// <returns>Validation messages for all properties of the instance.</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped string is never parsed, so there is nothing to check and the result is
+            // always empty.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,136 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Serialization helper
+    /// </summary>
+    public class EsxHostsHostHardwareInfoJsonWrapper : EsxHostsHostHardwareInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON kept as given. Every read of the object goes through this text, never through
+        /// the typed members.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EsxHostsHostHardwareInfoJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString">Json String.</param>
+        public EsxHostsHostHardwareInfoJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets OemStrings
+        /// </summary>
+        public override List<string> OemStrings
+        {
+            // The typed members always throw here. Any code that reads them, including the
+            // inherited ToString and the base Equals, fails on a wrapper.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets Models
+        /// </summary>
+        public override List<string> Models
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets Families
+        /// </summary>
+        public override List<string> Families
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets Vendor
+        /// </summary>
+        public override String Vendor
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override String ToJson()
+        {
+            // The stored text is returned unchanged, with no reformatting or validation, so it may
+            // differ from what the base class would produce.
+            return this._jsonString;
+        }
+
+        public String GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Another wrapper, or a plain instance, both pass this cast. For a plain instance, its
+            // serialized JSON is used.
+            return this.Equals(input as EsxHostsHostHardwareInfo);
+        }
+
+        /// <summary>
+        /// Returns true if EsxHostsHostHardwareInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxHostsHostHardwareInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxHostsHostHardwareInfo input)
+        {
+            if (input == null)
+                return false;
+
+            // Ignoring case, this text is compared with the other side's JSON. A plain instance
+            // yields indented output, so it matches only text formatted exactly that way,
+            // including whitespace.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built with null. This hash is
+            // case-sensitive while Equals ignores case, so two equal wrappers can hash
+            // differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

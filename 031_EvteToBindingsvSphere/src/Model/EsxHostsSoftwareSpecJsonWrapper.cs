@@ -1,0 +1,172 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries a prebuilt JSON document in place of typed data; only ToJson, GetJson, equality and
+    /// hashing work, and every typed property throws.
+    /// </summary>
+    public class EsxHostsSoftwareSpecJsonWrapper : EsxHostsSoftwareSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// Represents the software specification for the target cluster/hosts.
+        /// </summary>
+
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is kept as given and never parsed, so invalid or null JSON is not caught
+        /// here.
+        /// </summary>
+        public EsxHostsSoftwareSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every override throws in both directions, so any code that reads members, including the
+        /// base Equals, GetHashCode and ToString, fails on a wrapper.
+        /// </summary>
+        public override List<string> RemovedComponents {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override Dictionary<string, EsxHostsSolutionSpec> Solutions {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override EsxHostsBaseImageSpec BaseImage {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override EsxHostsHardwareSupportSpec HardwareSupport {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override EsxHostsAddOnSpec AddOn {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override Dictionary<string, string> Components {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override Dictionary<string, EsxHostsAlternativeImageSpec> AlternativeImages {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text verbatim, so its formatting may differ from what the base
+            // ToJson would produce for equal data.
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any EsxHostsSoftwareSpec can be compared, not just another wrapper, because the
+            // other side is reduced to its ToJson text.
+            return Equals(input as EsxHostsSoftwareSpec);
+        }
+
+        /// <summary>
+        /// Returns true if EsxHostsSoftwareSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxHostsSoftwareSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxHostsSoftwareSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares JSON text ignoring case, so differences only in letter case or only in
+            // whitespace and formatting change the result in opposite ways: case is ignored,
+            // layout is not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case, so "A" and "a" compare equal yet may
+            // hash apart; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, as the JSON is never parsed.
+            yield break;
+        }
+    }
+}

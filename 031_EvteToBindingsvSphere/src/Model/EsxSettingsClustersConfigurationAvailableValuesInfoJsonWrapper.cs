@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// A Json wrapper class for the model class. Usage: This class has constructor with string parameter which should contain culturally neutral json that can be serialized as EsxSettingsClustersConfigurationAvailableValuesInfo. The Json wrapper class can be used as adapter for a Json type model class when the corresponding VAPI operation expects a model class type. Sample Usage: if Json string {\&quot;value\&quot;:{\&quot;foo\&quot;:\&quot;xyz\&quot;}} can be deserialized as EsxSettingsClustersConfigurationAvailableValuesInfo &#x60;input&#x60; for VAPI &#x60;operation(EsxSettingsClustersConfigurationAvailableValuesInfo input)&#x60; , We can call operation(new EsxSettingsClustersConfigurationAvailableValuesInfoJsonWrapper(&#x27;{\&quot;value\&quot;:{\&quot;foo\&quot;:\&quot;xyz\&quot;}}\&quot;)).
+    /// </summary>
+    public class EsxSettingsClustersConfigurationAvailableValuesInfoJsonWrapper : EsxSettingsClustersConfigurationAvailableValuesInfo, IJsonWrapper
+    {
+      /// <summary>
+      /// The raw JSON text held in place of model fields; it is returned unchanged and never parsed
+      /// here.
+      /// </summary>
+      private readonly string _jsonString;
+      public EsxSettingsClustersConfigurationAvailableValuesInfoJsonWrapper(string jsonString)
+      {
+        // A null string is stored as given, so GetHashCode would then throw.
+        _jsonString = jsonString;
+      }
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public override Dictionary<string, EsxSettingsClustersConfigurationAvailableValuesPathInfo> Results
+      {
+          // Every model property throws, so code that reads the fields of a wrapped instance
+          // fails; only ToJson and GetJson give the data.
+          get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+          set{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+      }
+
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public override Dictionary<string, EsxSettingsHostInfo> Hosts
+      {
+          get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+          set{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+      }
+
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public override Dictionary<string, string> BiosUuidToHostIdMap
+      {
+          get{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+          set{ throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+      }
+
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public override string ToJson()
+      {
+        return _jsonString;
+      }
+  
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public string GetJson()
+      {
+        return _jsonString;
+      }
+  
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public override Boolean Equals(System.Object input)
+      {
+        // Any other type, including null, turns into null through the cast and so compares
+        // unequal.
+        return this.Equals(input as EsxSettingsClustersConfigurationAvailableValuesInfo);
+      }
+  
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public bool Equals(EsxSettingsClustersConfigurationAvailableValuesInfo input)
+      {
+        if (input == null)
+          return false;
+  
+        // Compares the raw text with the other side's JSON, ignoring case; the same data with
+        // other whitespace or key order compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      }
+  
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public override int GetHashCode()
+      {
+        // Hash of the exact text, so two wrappers that Equals calls equal but that differ only in
+        // letter case can hash differently.
+        return _jsonString.GetHashCode();
+      }
+
+      /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
+      public override IEnumerable<IValidationResult> Validate()
+      {
+        // Nothing is checked; malformed JSON is passed on as is.
+        yield break;
+      }
+    }
+}

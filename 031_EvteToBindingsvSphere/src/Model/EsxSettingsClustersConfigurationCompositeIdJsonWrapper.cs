@@ -1,0 +1,71 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries a raw composite-id JSON string. Identifiers throws on access, so the content is
+    /// reachable only through ToJson or GetJson.
+    /// </summary>
+    public class EsxSettingsClustersConfigurationCompositeIdJsonWrapper: EsxSettingsClustersConfigurationCompositeId, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public EsxSettingsClustersConfigurationCompositeIdJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        #region Property
+        public override Dictionary<string, string> Identifiers
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        #endregion
+        #region Others
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersConfigurationCompositeId);
+        }
+        public bool Equals(EsxSettingsClustersConfigurationCompositeId input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The comparison ignores case and is done on the whole text. Against a plain model,
+            // that model's indented serialization is what gets compared.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive, unlike Equals, and it throws if the wrapped string is
+            // null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,281 @@
+/*---------------------------------------------------------------------------*
+ |              CONTENTS OF THIS FILE ARE GENERATED                          |
+ |                                                                           |
+ |  -*- WARNING: THIS IS AN AUTO-GENERATED FILE. DO NOT EDIT. -*-            |
+ |                                                                           |
+ |     - THIS FILE IS NOT GUARANTEED TO WORK WITHOUT ANY MODIFICATIONS.      |
+ |       EDIT AT YOUR OWN RISK.                                              |
+ |                                                                           |
+ *---------------------------------------------------------------------------*/
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using System.Text;
+    using EvteTo.Binding.OpenApi.Common.Path;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Bindings.vSphere;
+
+
+    [DataContract(Name = "Esx.Settings.Clusters.Configuration.ImportSpec")]
+    public class EsxSettingsClustersConfigurationImportSpec : IExtensionData, IEquatable<EsxSettingsClustersConfigurationImportSpec>, IValidatableObject
+    {
+        /// <summary>
+        /// This will be used to hold the additional undefined properties returned by the server in the JSON
+        /// </summary>
+        [JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+
+        /// <summary>
+        /// This will be used to store the converted + populated ExpandoObject from 'jsonExtensionData' variable
+        /// This gives flexibility to access the unmapped properties in a dynamic way
+        /// </summary>
+        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// This will be used to store the value from serializer, later this will be returned from GetExtensionData() method
+        ///</summary>
+        private dynamic __extensionData;
+
+        /// <summary>
+        /// This will be used to check whether SetExtensionData() was called and data was set earlier.
+        /// If someone trying to call SetExtensionData() method more than one time an exception will be thrown
+        ///</summary>
+        private bool _extensionDataSet = false;
+
+        [JsonConstructorAttribute]
+        public EsxSettingsClustersConfigurationImportSpec()
+        {
+        }
+                 
+        [DataMember(Name = "config", IsRequired = true, EmitDefaultValue = true)]
+        public virtual  String Config { get; set; }
+
+        [DataMember(Name = "description", EmitDefaultValue = true)]
+        public virtual  String Description { get; set; }
+
+        /// <summary>
+        /// This will be used to get the additional undefined properties returned by the server in the payload in a dynamic way.
+        /// </summary>
+        [JsonIgnore]
+        public System.Dynamic.ExpandoObject AdditionalProperties
+        {
+            get 
+            {
+                if(_jsonExtensionExpandoObject == null)
+                {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// The return value should not be assumed to be formatted or not formatted (e.g. prettified).
+        /// </summary>
+        /// <returns>JSON representation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersConfigurationImportSpec);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsClustersConfigurationImportSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersConfigurationImportSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersConfigurationImportSpec input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Config == input.Config ||
+                    (this.Config != null &&
+                    this.Config.Equals(input.Config))
+                ) && 
+                (
+                    this.Description == input.Description ||
+                    (this.Description != null &&
+                    this.Description.Equals(input.Description))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Config != null)
+                    hashCode = hashCode * 59 + this.Config.GetHashCode();
+                if (this.Description != null)
+                    hashCode = hashCode * 59 + this.Description.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Provides a debugging representation of the object
+        /// </summary>
+        /// <returns>Debugging string</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("Config: " + this.Config + ", ");
+            sb.Append("Description: " + this.Description);
+            return sb.ToString();
+        }
+        /// <summary>
+        /// Get all the validation errors.
+        /// </summary>
+        /// <returns>List of the Validation errors</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        /// <summary>
+        /// To be used to set the undefined properties returned by the server while deserializing the payload (Not to be used explicitly in normal scenarios).
+        /// This method will be called during deserialization & before calling the custom setters in deserialization flow.
+        /// Hence any custom validations can be performed here as well (Should be done using custom setters).
+        /// </summary>
+        /// <param name="extensionData">JSON deserialized object from the server</param>
+        public void SetExtensionData(Object extensionData)
+        {
+            if (_extensionDataSet)
+            {
+                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+
+            __extensionData = extensionData;
+         }
+
+        /// <summary>
+        /// To be used to get the undefined properties returned by the server which is stored while deserializing the payload (Not to be used explicitly in normal scenarios).
+        /// This method will be called after the custom setters in deserialization flow.
+        /// Hence any custom validations can be performed here as well (Should be done using custom getters).
+        /// </summary>
+        /// <returns>JSON deserialized proeprties in a dynamic object & it is be typecasted to dynamic type in the binding library accordingly</returns>
+        public Object GetExtensionData()
+        {
+            return __extensionData;
+        }
+   }
+
+    public class EsxSettingsClustersConfigurationImportSpecJsonWrapper: EsxSettingsClustersConfigurationImportSpec, IJsonWrapper
+    {
+        
+        readonly string _jsonString;
+
+        public EsxSettingsClustersConfigurationImportSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override String Config {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override String Description {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON representation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;   
+        }
+
+        /// <summary>
+        /// This method is used to get original json string from this object.
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersConfigurationImportSpec);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsClustersConfigurationImportSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersConfigurationImportSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersConfigurationImportSpec input)
+        {
+            if (input == null)
+                return false;
+
+            return string.Compare(this._jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Get all the validation erros.
+        /// </summary>
+        /// <returns>List of the Validation errors</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+   }
+}

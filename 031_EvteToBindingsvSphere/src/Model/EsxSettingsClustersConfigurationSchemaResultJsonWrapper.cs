@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+using System.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.RestRuntime.Formatter;
+using EvteTo.Binding.OpenApi.Runtime;
+using EvteTo.Binding.OpenApi.Runtime.Converters;
+
+
+namespace EvteTo.Bindings.vSphere.Model{
+/// <summary>
+/// This Wrapper class simply Wraps a JSON string. No serialization happens on Model properties. 
+/// If someone requires actual properties in this Model, please use EsxSettingsClustersConfigurationSchemaResult class directly.
+///  This class is instantiated from EsxSettingsClustersConfigurationSchemaResultResult when output is a Json string.
+/// </summary>
+	public class EsxSettingsClustersConfigurationSchemaResultJsonWrapper : EsxSettingsClustersConfigurationSchemaResult , IJsonWrapper { 
+		// Stores the JSON String.
+		private readonly string _jsonString;
+
+
+// <summary>
+		/// Constructor of EsxSettingsClustersConfigurationSchemaResultJsonWrapper.
+		/// </summary>
+		/// <param name="jsonString">Json string sent by the underneath API.</param>
+		public EsxSettingsClustersConfigurationSchemaResultJsonWrapper(string jsonString) {
+			// The string is kept exactly as received and is never parsed, so ToJson, GetJson,
+			// Equals and GetHashCode all work on this text.
+			this._jsonString = jsonString;
+		}
+
+        /// <summary>
+        /// Get or Set ReferenceHost.
+        /// This property will not be used as this class is used only while deserialising JSON string
+        /// </summary>
+        /// <exception cref="NotSupportedException">Exception explaining this Property will not be used as this class is used only while deserialising JSON string.</exception>
+        public override EsxSettingsClustersConfigurationReferenceHostInfo ReferenceHost {
+            
+			// Every overridden property throws, so any code that reads fields from a base-typed
+			// reference fails when it is handed this wrapper.
+			get {
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			// Setting also throws, so a wrapper cannot be filled in field by field; build the base
+			// model instead.
+			set {
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+        }
+        /// <summary>
+        /// Get or Set Schema.
+        /// This property will not be used as this class is used only while deserialising JSON string
+        /// </summary>
+        /// <exception cref="NotSupportedException">Exception explaining this Property will not be used as this class is used only while deserialising JSON string.</exception>
+        public override string Schema {
+            
+			get {
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set {
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+        }
+        /// <summary>
+        /// Get or Set Source.
+        /// This property will not be used as this class is used only while deserialising JSON string
+        /// </summary>
+        /// <exception cref="NotSupportedException">Exception explaining this Property will not be used as this class is used only while deserialising JSON string.</exception>
+        public override string Source {
+            
+			get {
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set {
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+        }
+
+
+		/// <summary>
+		/// Converts the Model to Json String. 
+		/// This Overriden method simply returns the JSON string that this Model wraps.
+		/// </summary>
+		/// <returns>Json representation of the Model.</returns>
+		public override string ToJson() {
+				// Returns the wrapped text unchanged, with no reformatting or indentation as the
+				// base model's ToJson would add.
+				return _jsonString;
+		}
+
+		/// <summary>
+		/// Gets the Json representation of the Wrapped Model. 
+		/// </summary>
+		/// <returns>Json representation of the Model</returns>
+		public string GetJson() {
+		    return _jsonString;
+		}
+
+		/// <summary>
+		/// Returns true if both the Objects contain same Json string.
+		/// </summary>
+		/// <param name="input">The EsxSettingsClustersConfigurationSchemaResultResult to be compared with this object</param>
+		/// <returns>Compares the two EsxSettingsClustersConfigurationSchemaResultResult objects and returns true if they both have same Json Strings.</returns>
+		public override bool Equals(object input) {
+			// Any object that is not the base model type becomes null here and so compares as not
+			// equal.
+			return this.Equals(input as EsxSettingsClustersConfigurationSchemaResult);
+		}
+
+		/// <summary>
+		/// Returns true if both the Objects contain same Json string.
+		/// </summary>
+		/// <param name="input">The EsxSettingsClustersConfigurationSchemaResultResult to be compared with this object</param>
+		/// <returns>Compares the two EsxSettingsClustersConfigurationSchemaResultResult objects and returns true if they both have same Json Strings.</returns>
+		public bool Equals(EsxSettingsClustersConfigurationSchemaResult input) {
+			if (input == null)
+			{
+			    return false;
+			}
+			// The other side's ToJson is used, so a plain base model can equal a wrapper when its
+			// serialized text matches, ignoring case.
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Overriding the Base class GetHashCode method. 
+		/// GetHasCode of String will be returned in this case.
+		/// </summary>
+		/// <returns> hashcode of the String underneath.</returns>
+		public override int GetHashCode() {
+				// This hash is case-sensitive while Equals ignores case, so two equal wrappers
+				// whose text differs only in case can hash differently; a null wrapped string
+				// throws here.
+				return this._jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// Validatable Function which returns an empty Validation Result. <see cref="IValidatable"/>
+		/// </summary>
+		/// <returns>Empty Enumeration representing no Validation Result.</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+		    // Nothing is checked, because the wrapped text has no parsed fields to check.
+		    yield break;
+		}
+
+	}
+}

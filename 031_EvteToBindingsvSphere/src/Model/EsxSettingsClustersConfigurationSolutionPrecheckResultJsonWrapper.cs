@@ -1,0 +1,151 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Json wrapper for EsxSettingsClustersConfigurationSolutionPrecheckResult
+    /// </summary>
+    public class EsxSettingsClustersConfigurationSolutionPrecheckResultJsonWrapper : EsxSettingsClustersConfigurationSolutionPrecheckResult, IJsonWrapper
+    {
+        /// <summary>
+        /// The only state kept; GetHashCode throws if this is null.
+        /// </summary>
+        private readonly string _jsonString;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EsxSettingsClustersConfigurationSolutionPrecheckResult" /> class.
+        /// </summary>
+        /// <param name="jsonString">Json string constructor.</param>
+        public EsxSettingsClustersConfigurationSolutionPrecheckResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+
+        /// <inheritdoc />
+        public override EsxSettingsNotifications Notifications
+        {
+            get
+            {
+                // All typed properties throw, including during serialization by reflection, so
+                // ToJson is overridden to avoid touching them.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <inheritdoc />
+        public override VapiStdLocalizableMessage DisplayName
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <inheritdoc />
+        public override List<EsxSettingsClustersConfigurationDriftReview> DriftReviews
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <inheritdoc />
+        public override VapiStdLocalizableMessage Summary
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <inheritdoc />
+        public override string Status
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <inheritdoc />
+        public override string ToJson()
+        {
+            // Hands back the stored text verbatim, with no reformatting.
+            return _jsonString;
+        }
+
+        /// <inheritdoc />
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <inheritdoc />
+        public override bool Equals(object input)
+        {
+            return Equals(input as EsxSettingsClustersConfigurationSolutionPrecheckResult);
+        }
+
+        /// <inheritdoc />
+        public bool Equals(EsxSettingsClustersConfigurationSolutionPrecheckResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // This is a textual comparison that only ignores letter case, so differences in layout
+            // or key order make it false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <inheritdoc />
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals is not, so texts differing only in case may
+            // break hash-based collections.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <inheritdoc />
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // No checks are made because the content is never parsed.
+            yield break; // No need to validate as it is simple wrapper
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wraps a raw JSON string for the image-categories model. All four typed properties throw, so
+    /// only ToJson or GetJson expose the content.
+    /// </summary>
+    public class EsxSettingsClustersInstalledImagesImageCategoriesJsonWrapper : EsxSettingsClustersInstalledImagesImageCategories, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public EsxSettingsClustersInstalledImagesImageCategoriesJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The base class's Equals, GetHashCode and ToString read these properties. Calling them
+        /// through a base-typed reference therefore throws unless the wrapper's overrides are
+        /// chosen.
+        /// </summary>
+        public override EsxSettingsClustersInstalledImagesInstalledImage MostWidelyUsedImage {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set  { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override List<EsxSettingsClustersInstalledImagesInstalledImage> HostImageList {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set  { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override bool IsHighestAndWidelyUsedImageEqual {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set  { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override EsxSettingsClustersInstalledImagesInstalledImage HighestVersionedImage {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set  { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersInstalledImagesImageCategories);
+        }
+
+        public bool Equals(EsxSettingsClustersInstalledImagesImageCategories input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text comparison against the other object's ToJson. A parsed
+            // instance serializes indented, so it matches only if this string has exactly that
+            // layout, apart from letter case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals is case-insensitive, so two wrappers can be
+            // equal and still hash differently. A null wrapped string makes this line throw.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wrapper class to wrap Json string. This is used to create a request object and any method of this class should not be called in anyway.
+    /// </summary>
+    public class EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfoJsonWrapper : EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the request body exactly as given; it is never parsed or checked.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructor of the wrapper class which takes Json string as an argument.
+        /// </summary>
+        /// <param name="jsonString">Json string</param>
+        public EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfoJsonWrapper(string jsonString) : base()
+        {
+            // No null check, so a null string is stored and GetHashCode throws later.
+            _jsonString = jsonString;
+        }
+
+        
+        /// <summary>
+        /// Gets or Sets To
+        /// </summary>
+        
+  public override EsxSettingsClustersPoliciesConfigManagerPolicySpec To {
+            get
+            {
+                // To and From cannot be read or written; the nested specs exist only inside the
+                // stored text.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        
+        /// <summary>
+        /// Gets or Sets From
+        /// </summary>
+        
+  public override EsxSettingsClustersPoliciesConfigManagerPolicySpec From {
+            get
+            {
+                // From throws just like To.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Gets the json string of the request body.
+        /// </summary>
+        /// <returns>Json string</returns>
+        public override string ToJson()
+        {
+            // Returns the raw text unchanged, so the body is sent exactly as given.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the json string of the request body.
+        /// </summary>
+        /// <returns>Json string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // A different type becomes null here and compares unequal.
+            return Equals(input as EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo);
+        }
+
+        public bool Equals(EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares text ignoring case with the other object's JSON, so different whitespace or
+            // key order gives unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // A case-sensitive hash, so objects equal only by case may still hash apart.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Returns true if model is valid, false otherwise.
+        /// Note that this class is a wrapper class to wrap a Json string which is used 
+        /// to send a request and result in a Json string that can be deserilaized into an object as necessary.
+        /// This method of the wrapper class should not be used or called.
+        /// </summary>
+        /// <returns>Result</returns>
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            // Indicates request object does not value validation
+            yield break;
+        }
+    }
+}

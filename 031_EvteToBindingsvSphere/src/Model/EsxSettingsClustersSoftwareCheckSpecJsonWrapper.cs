@@ -1,0 +1,141 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Json String wrapper for EsxSettingsClustersSoftwareCheckSpec
+    /// </summary>
+    public class EsxSettingsClustersSoftwareCheckSpecJsonWrapper : EsxSettingsClustersSoftwareCheckSpec , IJsonWrapper
+    {
+
+        /// <summary>
+        /// Json string
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructor for json string wrapper
+        /// </summary>
+        /// <param name="jsonString">Json String</param>
+        public EsxSettingsClustersSoftwareCheckSpecJsonWrapper(string jsonString)
+        {
+            // The string is stored as given, with no parsing or null check, so an invalid or null
+            // JSON text is only noticed by whatever later reads it.
+            this._jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Commit ID of the new desired image to check. Exactly one of &#39;commit&#39; or &#39;hosts&#39; is required, based on whether a vSphere Lifecycle Manager Desired Image has been defined for the cluster.
+        /// </summary>
+        override public string Commit
+        {
+            get
+            {
+                // Every property accessor throws, because this wrapper holds no field values and
+                // the JSON text is the only content it has.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// List of hosts to check software compliance of. Exactly one of &#39;commit&#39; or &#39;hosts&#39; is required, based on whether a vSphere Lifecycle Manager Desired Image has been defined for the cluster.
+        /// </summary>
+        override public List<string> Hosts
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets the json string
+        /// </summary>
+        /// <returns>Json String</returns>
+        override public string ToJson()
+        {
+            // Serialization returns the wrapped text unchanged, which lets a caller send
+            // hand-written JSON that the typed properties could not express.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the json string
+        /// </summary>
+        /// <returns>Json String</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        override public bool Equals(object input)
+        {
+            // Any object that is not an EsxSettingsClustersSoftwareCheckSpec becomes null here and
+            // so compares unequal.
+            return this.Equals(input as EsxSettingsClustersSoftwareCheckSpec);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsClustersSoftwareCheckSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersSoftwareCheckSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersSoftwareCheckSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Comparison is ordinal and ignores case, over the whole JSON text, so the same
+            // content with different whitespace or key order is unequal, while values differing
+            // only in letter case count as equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        override public int GetHashCode()
+        {
+            // This hashes the exact text with case kept, so two wrappers that Equals calls equal
+            // because they differ only in case can still get different hash codes; a null wrapped
+            // string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation result for EsxSettingsClustersSoftwareCheckSpec</returns>
+        override public IEnumerable<IValidationResult> Validate()
+        {
+            // No checks are run, since the wrapped text is never parsed into fields.
+            yield break;
+        }
+
+    }
+
+}

@@ -1,0 +1,84 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Dynamic;
+using System.Collections.Generic;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds raw JSON text in place of typed members. It can be passed wherever the typed filter
+    /// spec is expected.
+    /// </summary>
+    public class EsxSettingsClustersSoftwareDraftsFilterSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsFilterSpec, IJsonWrapper {
+
+        private readonly string _jsonString;
+
+        public EsxSettingsClustersSoftwareDraftsFilterSpecJsonWrapper(string jsonString)
+        {
+            // The text is stored exactly as given: it is not parsed or checked here, and it may be
+            // null.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every typed member throws, including during serialization, so the JSON text is reached
+        /// only through ToJson or GetJson.
+        /// </summary>
+        public override List<string> Owners {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, so its formatting is whatever the caller
+            // supplied.
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return Equals(input as EsxSettingsClustersSoftwareDraftsFilterSpec);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsClustersSoftwareDraftsFilterSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsFilterSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersSoftwareDraftsFilterSpec input)
+        {
+            if (input == null)
+                return false;
+            // Compares the stored text with the other object's JSON using ordinal,
+            // case-insensitive matching. Whitespace and member order therefore count as
+            // differences.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws when the wrapper was built with null JSON text.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    ///  Utility class to wrap JSON as EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec.
+    /// </summary>
+    public class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// This holds the only state the wrapper uses; the inherited properties throw instead of
+        /// reading it.
+        /// </summary>
+        private readonly string _jsonString;
+
+        #region Constructors
+
+        /// <summary>
+        /// Constructor to intitalize EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec with a JSON string.
+        /// </summary>
+        /// <param name="jsonString">JSON String corresponding to an object of type type EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec</param>
+        public EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpecJsonWrapper(string jsonString) : base()
+        {
+            _jsonString = jsonString;
+        }
+
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Any code that reads or writes the typed members fails here, including the base class's
+        /// Equals, GetHashCode and ToString when called on a wrapper.
+        /// </summary>
+        public override System.Collections.Generic.List<string> ComponentsToDelete
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+
+            }
+        }
+
+        public override System.Collections.Generic.Dictionary<string, string> ComponentsToSet
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// The text is returned exactly as given, with no parsing or re-formatting, so it can be
+        /// null or invalid JSON.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the JSON representation of EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec object.
+        /// </summary>
+        /// <returns>JSON representation of EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec);
+        }
+
+        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // A plain object on the other side is serialized with indented formatting, so it
+            // matches only a wrapper string that uses the same layout.
+            var jsonString = input.ToJson();
+            // The comparison ignores case across the whole text, so strings that differ only in
+            // the case of values also compare equal.
+            return StringComparer.OrdinalIgnoreCase.Compare(_jsonString, jsonString) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so equal wrappers can have
+            // different hashes. It also throws if the wrapped string is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        #endregion
+    }
+}

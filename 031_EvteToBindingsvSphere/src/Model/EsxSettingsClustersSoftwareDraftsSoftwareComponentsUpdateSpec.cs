@@ -1,0 +1,211 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.vSphere.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// The ``Esx.Settings.Clusters.Software.Drafts.Software.Components.UpdateSpec``
+    /// class contains the specification for the components that will be set or
+    /// deleted in the draft.
+    /// </summary>
+    [DataContract(Name = "Esx.Settings.Clusters.Software.Drafts.Software.Components.UpdateSpec")]
+    public class EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec : IExtensionData, IEquatable<EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec>, IValidatableObject
+    {
+        #region Properties
+        /// <summary>
+        /// List of components which should be removed in the draft.
+        ///
+        /// After an update operation the list will contain any components that
+        /// were successfully removed.
+        /// When (Drafts.commit) is invoked, the list must not contain anything.
+        /// </summary>
+        [DataMember(Name = "components_to_delete", EmitDefaultValue = true)]
+        public virtual List<string> ComponentsToDelete { get; set; }
+
+        /// <summary>
+        /// A map from component ID to version that specifies which components
+        /// are added or updated in the draft.
+        ///
+        /// After an update operation the list will contain any components that
+        /// were successfully set.
+        /// When (Drafts.commit) is invoked, the list must not contain anything.
+        /// </summary>
+        [DataMember(Name = "components_to_set", EmitDefaultValue = true)]
+        public virtual Dictionary<string, string> ComponentsToSet { get; set; }
+
+        /// <summary>
+        /// Property to access extension data properties that are not defined in
+        /// the Model.
+        /// </summary>
+	/// <remarks> AdditionalProperties are returned as ExpandoObject </ remarks>
+	/// <remarks> Due to issue in deserialization of ExpandoObject during Wire transfer
+	///           AdditionalProperties is marked as Ignore for json serialization </ remarks>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                // The ExpandoObject is built once from the captured JSON and cached. When no
+                // unknown fields were captured it stays null and the conversion is retried on each
+                // read.
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Initializes a new instance of the
+        /// EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec class.
+        /// </summary>
+        [JsonConstructor]
+        public EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec()
+        {
+        }
+
+
+        /// <summary>
+        /// Serialize the current object to Json string
+        /// </summary>
+        /// <returns>Json string that represents the current object</returns>
+        public virtual string ToJson()
+        {
+            // The output is always indented, so it differs textually from compact JSON carrying
+            // the same content.
+            return JsonConvert.SerializeObject(this, new JsonSerializerSettings() { Formatting = Formatting.Indented });
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if object is equal to current object
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // Each collection matches when both references are the same (including both null) or
+            // when both hold equal elements in the same order. A null collection does not match an
+            // empty one.
+            return 
+            (
+                this.ComponentsToDelete == input.ComponentsToDelete ||
+                this.ComponentsToDelete != null &&
+                input.ComponentsToDelete != null &&
+                this.ComponentsToDelete.SequenceEqual(input.ComponentsToDelete)
+            ) && 
+            (
+                this.ComponentsToSet == input.ComponentsToSet ||
+                this.ComponentsToSet != null &&
+                input.ComponentsToSet != null &&
+                this.ComponentsToSet.SequenceEqual(input.ComponentsToSet)
+            ) && 
+            (
+                this.AdditionalProperties == input.AdditionalProperties
+            );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The collections contribute their reference hashes, so objects that Equals considers
+            // equal can still hash differently.
+            unchecked // Overflow is fine, just wrap
+            {
+                // A null member is skipped and leaves the value unchanged. For example, with
+                // everything null the result is 41.
+                int hashCode = 41;
+                if (this.ComponentsToDelete != null)
+                    hashCode = hashCode * 59 + this.ComponentsToDelete.GetHashCode();
+                if (this.ComponentsToSet != null)
+                    hashCode = hashCode * 59 + this.ComponentsToSet.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // List and Dictionary print their type names here, not their contents.
+            sb.Append("ComponentsToDelete: ").Append(ComponentsToDelete?.ToString()).Append(", ");
+            sb.Append("ComponentsToSet: ").Append(ComponentsToSet?.ToString());
+            return sb.ToString();            
+        }
+        /// <summary>
+        /// Gets or sets extension data. 
+        /// Added as a property instead of a constructor parameter to maintain backwards compatibility.
+        /// Private field __extensionData is used if extensionData is not re-assigned.
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Gets or sets extension data. 
+        /// Added as a property instead of a constructor parameter to maintain backwards compatibility.
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            // A second assignment always throws, whatever value is passed.
+            if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+        /// <summary>
+        /// Newtonsoft.Json puts JSON properties with no matching member here during
+        /// deserialization.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+	private object __extensionData;
+        private bool _extensionDataSet;
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Information about the validation event including warnings and errors.
+    /// </summary>
+    public class EsxSettingsClustersSoftwareDraftsValidateResultJsonWrapper : EsxSettingsClustersSoftwareDraftsValidateResult, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON text is kept as given and is the only state this wrapper uses.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public EsxSettingsClustersSoftwareDraftsValidateResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Notifications to the user about the validation.
+        /// </summary>
+        public override EsxSettingsNotifications Notifications
+        {
+            // Reading or writing Notifications always throws; callers must use ToJson or GetJson.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Serialization returns the wrapped text unchanged instead of serializing the object's
+        /// properties.
+        /// </summary>
+        public override string ToJson() => _jsonString;
+
+        /// <inheritdoc />
+        public string GetJson() => _jsonString;
+
+        ///<inheritdoc />
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersSoftwareDraftsValidateResult);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsClustersSoftwareDraftsValidateResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersSoftwareDraftsValidateResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersSoftwareDraftsValidateResult input)
+        {
+            if (input is null)
+            {
+                return false;
+            }
+            // Equality compares text ignoring case, so equivalent JSON with different whitespace
+            // or property order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        ///<inheritdoc />
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        ///<inheritdoc />
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+    }
+
+
+}

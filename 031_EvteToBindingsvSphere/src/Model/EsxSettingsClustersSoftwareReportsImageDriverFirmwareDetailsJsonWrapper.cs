@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using system = EvteTo.Binding.OpenApi.Schema.sys;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Serialization;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// A custom wrapper for EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails object to support Json string backing type
+    /// </summary>
+    public class EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetailsJsonWrapper : EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetailsJsonWrapper" /> class.
+        /// </summary>
+        public EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetailsJsonWrapper(string jsonString)   
+        {
+            // The text is stored as given and never parsed, so invalid or null JSON is not
+            // detected here.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Target
+        /// </summary>
+        public override EsxSettingsClustersSoftwareReportsDriverFirmwareVersion Target { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway")  ; }
+
+        /// <summary>
+        /// Gets or Sets ImageHostDetails
+        /// </summary>
+        public override EsxSettingsClustersSoftwareReportsImageHostDetails ImageHostDetails { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway")  ; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the wrapped text unchanged rather than serializing properties, which would
+            // throw.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any base-class instance can match, including a plain model whose serialized JSON
+            // equals this text.
+            return Equals(input as EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails input)
+        {
+            if (input == null)
+                return false;
+            // The comparison is ordinal and ignores case over the whole text, so a change in
+            // whitespace or member order makes two values unequal. When input is a plain model,
+            // its indented serialization is compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // A null wrapped string throws here. The hash is case-sensitive while Equals ignores
+            // case, so values that differ only in case compare equal yet may hash differently.
+            return _jsonString.GetHashCode(); 
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never checked, so this always reports no errors.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,240 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Collections.Generic;
+using System.Collections.Generic.Polyfills;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Polymorphism;
+using EvteTo.Binding.OpenApi.Converter;
+using EvteTo.Binding.OpenApi.Support;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a compatibility entry by holding its raw JSON text; every typed property
+    /// throws, so callers must read it through ToJson or GetJson.
+    /// </summary>
+    public class EsxSettingsClustersSoftwareReportsStorageDeviceCompatibilityJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility, IJsonWrapper
+    {
+        /// <summary>
+        /// Kept exactly as given; it is the only state, and equality, hashing and serialization all
+        /// read it.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// No check is made here; a null string is stored as is and makes GetHashCode throw later.
+        /// </summary>
+        public EsxSettingsClustersSoftwareReportsStorageDeviceCompatibilityJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every overridden property throws on both get and set, so any code that reads fields of
+        /// the base type, including the base ToString, fails on this wrapper.
+        /// </summary>
+        public override string Model
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override bool UsedForCompliance
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override bool UserSelected
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override List<string> CompatibleVersions
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override List<EsxSettingsClustersSoftwareReportsStorageDeviceConstraint> Constraints
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override List<string> SupportedFirmwareVersions
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override EsxSettingsNotifications Notifications
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Partner
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string CompatibilityGuideLink
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string VcgProduct
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Status
+        {
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged, so serializing the wrapper reproduces the exact input
+        /// rather than a re-formatted object.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Any object that is not a compatibility entry becomes null through the cast and so
+        /// compares unequal.
+        /// </summary>
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility);
+        }
+
+        /// <summary>
+        /// Compares raw text ignoring case, so two entries that differ only in letter case or in
+        /// whitespace layout are judged unequal when spacing differs but equal when only case
+        /// differs.
+        /// </summary>
+        public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility input)
+        {
+            if (input == null)
+                return false;
+
+            // The other side is asked for ToJson, so a plain base instance is compared by its
+            // indented serialization, which matches only if the wrapped text has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Hashes the text case-sensitively while Equals ignores case, so two wrappers can be equal
+        /// yet hash differently.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Nothing is validated because the typed properties cannot be read.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace EvteTo.Bindings.vSphere.Model {
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Host solution configuration.
+    /// </summary>
+
+    public class EsxSettingsClustersVmsHostSolutionSpecJsonWrapper : EsxSettingsClustersVmsHostSolutionSpec, IJsonWrapper {
+        /// <summary>
+        /// The only state used; all typed properties below throw.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public EsxSettingsClustersVmsHostSolutionSpecJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        public override List<string> VmNetworks {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Throws on read and write, so code that checks this flag has to test for IJsonWrapper
+        /// first.
+        /// </summary>
+        public override bool? PreferHostConfiguration {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override List<string> VmDatastores {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the stored text as given, without reserializing.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return Equals(input as EsxSettingsClustersVmsHostSolutionSpec);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsClustersVmsHostSolutionSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersVmsHostSolutionSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersVmsHostSolutionSpec input) {
+            if (input == null)
+                return false;
+            // Ordinal comparison ignoring case over raw text, so whitespace or member order
+            // differences make two equal payloads unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // This hash is case sensitive while Equals ignores case, so wrappers equal under
+            // Equals may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

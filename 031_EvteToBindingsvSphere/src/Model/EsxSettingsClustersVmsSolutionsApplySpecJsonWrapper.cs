@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Collections;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+using Newtonsoft.Json.Utilities;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Library.Converter;
+using EvteTo.Binding.vSphere.Converter;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Carries an apply spec as raw JSON passed on unchanged. The filter properties throw, so the
+    /// body must be taken from ToJson or GetJson.
+    /// </summary>
+    public class EsxSettingsClustersVmsSolutionsApplySpecJsonWrapper : EsxSettingsClustersVmsSolutionsApplySpec, IJsonWrapper {
+        private readonly string _jsonString; 
+        public EsxSettingsClustersVmsSolutionsApplySpecJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        //
+        // Summary:
+        //     Names of cluster solutions to be installed. If nothing is specified, all configured
+        //     cluster solutions will be applied.
+        public override EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec ClusterSolutions {
+            // Both accessors throw, so base-class Equals, GetHashCode and ToString cannot be used
+            // on this instance.
+            get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+    
+        //
+        // Summary:
+        //     Names of host solutions to be installed. If nothing is specified, all configured
+        //     host solutions will be applied.
+        public override EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec HostSolutions {
+            get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+    
+        /// <summary>
+        /// Returns the stored text verbatim, with no re-serialization.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+        public string GetJson() {
+            return _jsonString;
+        }
+        public override bool Equals(object input) {
+            return Equals(input as EsxSettingsClustersVmsSolutionsApplySpec);
+        }
+        public bool Equals(EsxSettingsClustersVmsSolutionsApplySpec input) {
+            if (input == null) {
+                return false;
+            }
+            // Text comparison with ordinal ignore-case. Differing whitespace or key order makes
+            // equivalent specs unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode() {
+            // The JSON string must be non-null, otherwise this throws NullReferenceException.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using JsonSubTypes;
+using EvteTo.Bindings.vSphere;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// A wrapper for JSON string which can be used anywhere a EsxSettingsClustersVmsSolutionsClusterSolutionCompliance is required.
+    /// </summary>
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionCompliance, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw solution compliance JSON, carried unparsed and returned by ToJson and GetJson.
+        /// </summary>
+        private readonly String _jsonString;
+
+        /// <summary>
+        /// initializes a new instance of this wrapper class using given <paramref name="jsonString"/>
+        /// </summary>
+        /// <param name="jsonString">JSON string to be used to create instance EsxSettingsClustersVmsSolutionsClusterSolutionCompliance</param>
+        public EsxSettingsClustersVmsSolutionsClusterSolutionComplianceJsonWrapper(string jsonString)
+            : base()
+        {
+            // No null or format check; a null string fails only when GetHashCode is called.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every data member throws, so any path that reads model fields cannot take this wrapper.
+        /// </summary>
+        public override string Status
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override Dictionary<string, EsxSettingsClustersVmsSolutionsDeploymentCompliance> Compliances
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// returns the wrapped JSON string
+        /// </summary>
+        /// <returns>wrapped JSON string</returns>
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// returns the wrapped JSON string
+        /// </summary>
+        /// <returns>wrapped JSON string</returns>
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if the wrapped JSON string sring is equal to JSON string of the input EsxSettingsClustersVmsSolutionsClusterSolutionCompliance
+        /// </summary>
+        /// <param name="input">Object to be compared with wrapped JSON string</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersVmsSolutionsClusterSolutionCompliance);
+        }
+
+        /// <summary>
+        /// Compares the wrapped json string with the json string of the easierBase
+        /// </summary>
+        /// <param name="input">object with which the wrapped json object has to be compared</param>
+        /// <returns></returns>
+        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionCompliance input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive text match: semantically equal JSON with different formatting is
+            // unequal, and values that differ only in case are equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The ordinal hash clashes with the case-insensitive Equals, so equal instances may
+            // land in different hash buckets.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Since this wrapper is only used to wrap JSON string, there is no validataion required as every wrapped JSON
+        /// string is already valid.
+        /// </summary>
+        /// <returns></returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Empty result; the wrapped text is treated as valid without being inspected.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    ///<summary>
+    ///([see   ]) Allows a json string to pass as a EsxSettingsClustersVmsSolutionsClusterSolutionInfo parameter.
+    ///</summary>
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionInfoJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionInfo, IJsonWrapper {
+        /// <summary>
+        /// Holds the caller's JSON text unchanged; it is never parsed or checked.
+        /// </summary>
+        private readonly string _jsonString = null;
+
+        ///<summary>
+        ///(hide) Constructor that takes the json string
+        ///</summary>
+        public EsxSettingsClustersVmsSolutionsClusterSolutionInfoJsonWrapper(string jsonString) {
+            // A null string is accepted here, but GetHashCode then throws NullReferenceException.
+            _jsonString = jsonString;
+        }
+
+        ///<inheritdoc/>
+        public override object Devices {
+            // Every property accessor throws, so anything reading the base members, including
+            // base.ToString, fails on a wrapper.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+        ///<inheritdoc/>
+        public override Dictionary<string, string> VmNetworks {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+        ///<inheritdoc/>
+        public override long VmCount {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+        ///<inheritdoc/>
+        public override List<EsxSettingsClustersVmsAlternativeVmSpec> AlternativeVmSpecs {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+        ///<inheritdoc/>
+        public override List<string> VmDatastores {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+        ///<inheritdoc/>
+        public override List<string> VmPlacementPolicies {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+        ///<inheritdoc/>
+        public override string RemediationPolicy {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        ///<inheritdoc/>
+        public override string ToJson() {
+            // Returns the caller's text as given, without the indented formatting the base class
+            // produces.
+            return _jsonString;
+        }
+
+        ///<inheritdoc/>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as EsxSettingsClustersVmsSolutionsClusterSolutionInfo);
+        }
+
+        /// <summary>
+        /// Returns true if instances are equal.
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsClustersVmsSolutionsClusterSolutionInfo to be compared.</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionInfo input) {
+            if (input == null)
+                return false;
+            // Compares raw text ignoring case, so JSON with identical content but different
+            // whitespace or key order is unequal; when the other side is an ordinary model its
+            // indented ToJson output is compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Hashes the case-sensitive string while Equals ignores case, so two strings differing
+            // only in case compare equal but usually hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        ///<inheritdoc/>
+        public override IEnumerable<IValidationResult> Validate() {
+            // The wrapped text is not validated.
+            yield break;
+        }
+    }
+}

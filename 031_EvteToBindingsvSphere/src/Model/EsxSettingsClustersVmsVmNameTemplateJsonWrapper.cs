@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+#pragma warning disable 108
+#pragma warning disable 162
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// JSON wrapper for  used when processing nested JSON objects, unions.
+    /// </summary>
+    public class EsxSettingsClustersVmsVmNameTemplateJsonWrapper : EsxSettingsClustersVmsVmNameTemplate, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON text is the whole state of this wrapper.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EsxSettingsClustersVmsVmNameTemplateJsonWrapper" />
+        /// class.
+        /// </summary>
+        /// <param name="jsonString">jsonString</param>
+        public EsxSettingsClustersVmsVmNameTemplateJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets _suffix
+        /// </summary>
+        public override string Suffix
+        {
+            // Reading or writing Suffix or Prefix on a wrapper throws. Use ToJson or GetJson
+            // instead.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets _prefix
+        /// </summary>
+        public override string Prefix
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets json representation of the object.
+        /// </summary>
+        /// <returns>Json representation of the object as string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsClustersVmsVmNameTemplate);
+        }
+
+        /// <summary>
+        /// Returns true if VmNameTemplate instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VmNameTemplate to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsClustersVmsVmNameTemplate input)
+        {
+            if (input == null)
+                return false;
+            // Equality is a case-insensitive, exact text match against the other object's ToJson
+            // output. It is sensitive to whitespace and member order, and prefixes or suffixes
+            // that differ only in case compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This throws for null text. It uses a case-sensitive hash even though Equals ignores
+            // case, so equal wrappers may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Check validations on the model
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

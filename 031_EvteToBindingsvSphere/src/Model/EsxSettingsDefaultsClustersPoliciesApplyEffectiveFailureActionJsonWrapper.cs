@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Encapsulate Json raw content and its type
+    /// </summary>
+    public class EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all read this
+        /// field and never the base class properties.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructs an instance of wrapper object wrapping the provided Json string
+        ///
+        /// <param name="jsonString">Json string</param>
+        /// </summary>
+        public EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureActionJsonWrapper(String jsonString)
+        {
+            // No check is made here, so a null string is stored as is and GetHashCode on this
+            // instance will then throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Action to take when setting failures occur See ActionEnum for valid values.
+        /// </summary>
+        public override string Action {
+            // Every property access throws, so code that reads the values must parse ToJson()
+            // instead of using this wrapper as a typed model.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Deprecated. This is now unsupported and ignored. The maximum number of retries to attempt to apply settings.
+        /// </summary>
+        /// <value>Deprecated. This is now unsupported and ignored. The maximum number of retries to attempt to apply settings.</value>
+        public override long? RetryCount {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Deprecated. This is now unsupported and ignored. The delay (in seconds) to wait between each application setting retry.
+        /// </summary>
+        /// <value>Deprecated. This is now unsupported and ignored. The delay (in seconds) to wait between each application setting retry.</value>
+        public override long? RetryDelay {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object in Json 
+        /// <return>Json string</return>
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns raw JSON string
+        /// </summary>
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A wrapper can compare equal to a plain base-class instance, because the base class's
+            // ToJson output is used for the comparison.
+            return this.Equals(input as EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction);
+        }
+
+    
+        /// <summary>
+        /// Returns true if EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction input)
+        {
+            if (input == null) return false;
+            // Only the text is compared, case-insensitively and by ordinal, so JSON that means the
+            // same but differs in spacing or key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Provides the hash code of the Json string
+        /// </summary>
+        /// <returns>int</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
+            // give different hash codes.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Returns an empty enumerable, since no properties needs to be validated
+        /// </summary>
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            // The wrapped text is never parsed, so no validation can be run on it.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Encapsulate Json raw content and its type
+    /// </summary>
+    public class EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationActionJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all read this
+        /// field and never the base class properties.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructs an instance of wrapper object wrapping the provided Json string
+        ///
+        /// <param name="jsonString">Json string</param>
+        /// </summary>
+        public EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationActionJsonWrapper(String jsonString)
+        {
+            // No check is made here, so a null string is stored as is and GetHashCode on this
+            // instance will then throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// If true, then cluster remediation will run with concurrency. Concurrency can only be used if this testing, DRS is enabled, HA strict admission control is disabled, HA can tolerate 1 host failure, and no failover hosts configured.
+        /// </summary>
+        /// <value>If true, then cluster remediation will run with concurrency. Concurrency can only be used if this testing, DRS is enabled, HA strict admission control is disabled, HA can tolerate 1 host failure, and no failover hosts configured.</value>
+        public override bool Enabled {
+            // Every property access throws, so the inherited ToString and any serializer that
+            // reads the properties will fail on a wrapper.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// The max number of hosts to remediate per cluster in parallel without going beyond the cluster&#39;s HA failover cluster admission control settings.
+        /// </summary>
+        /// <value>The max number of hosts to remediate per cluster in parallel without going beyond the cluster&#39;s HA failover cluster admission control settings.</value>
+        public override long? MaxHosts {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object in Json 
+        /// <return>Json string</return>
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns raw JSON string
+        /// </summary>
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A wrapper can compare equal to a plain base-class instance, because the base class's
+            // ToJson output is used for the comparison.
+            return this.Equals(input as EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction);
+        }
+
+    
+        /// <summary>
+        /// Returns true if EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyEffectiveParallelRemediationAction input)
+        {
+            if (input == null) return false;
+            // Only the text is compared, case-insensitively and by ordinal, so JSON that means the
+            // same but differs in formatting is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Provides the hash code of the Json string
+        /// </summary>
+        /// <returns>int</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
+            // give different hash codes.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Returns an empty enumerable, since no properties needs to be validated
+        /// </summary>
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            // The wrapped text is never parsed, so no validation can be run on it.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a filter spec by holding raw JSON text; the only overridden property,
+    /// MinVersion, throws on both get and set.
+    /// </summary>
+    public class EsxSettingsDepotContentAddOnsFilterSpecJsonWrapper : EsxSettingsDepotContentAddOnsFilterSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public EsxSettingsDepotContentAddOnsFilterSpecJsonWrapper(String jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        public override string MinVersion
+        {
+            get
+            {
+                // Throws rather than returning a default so that code reading the wrapper as a
+                // typed model fails at once.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, so a null or malformed string passes through as
+            // it is.
+            return _jsonString ;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(Object input)
+        {
+            return Equals(input as EsxSettingsDepotContentAddOnsFilterSpec);
+        }
+
+        public bool Equals(EsxSettingsDepotContentAddOnsFilterSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares the held text with the other object's JSON ignoring case, so two texts that
+            // differ only in letter case count as equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Raw text is not checked, so validation always yields nothing.
+            yield break;
+        }
+    }
+}

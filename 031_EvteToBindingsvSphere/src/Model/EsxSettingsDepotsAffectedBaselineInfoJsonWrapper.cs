@@ -1,0 +1,65 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Holds raw JSON text in place of parsed fields; Baseline, AffectedUpdates and Id all throw,
+    /// so read only ToJson or GetJson.
+    /// </summary>
+    public class EsxSettingsDepotsAffectedBaselineInfoJsonWrapper : EsxSettingsDepotsAffectedBaselineInfo, IJsonWrapper {
+
+        private readonly string _jsonString;
+
+        public EsxSettingsDepotsAffectedBaselineInfoJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        public override string Baseline { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public override Dictionary<string, EsxSettingsDepotsUpdateSummary> AffectedUpdates { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Even though long is a value type, the getter throws rather than returning 0, so any code
+        /// reading Id on a wrapper fails.
+        /// </summary>
+        public override long Id { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return this.Equals(input as EsxSettingsDepotsAffectedBaselineInfo);
+        }
+
+        public bool Equals(EsxSettingsDepotsAffectedBaselineInfo input) {
+            if (input == null) {
+                return false;
+            }
+            // Case-insensitive ordinal compare of the text; whitespace or key order differences
+            // make it unequal. A plain object compared here is serialized indented first, so its
+            // text must match that layout exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // Case-sensitive hash, so wrappers equal up to letter case may hash differently.
+            // Throws when the wrapped string is null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,82 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Runtime;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation.ObjectValidation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// An implementation of JsonWrapper which wraps json string as an object. 
+    /// ToJson() method will return the passed string as the representation of this object.
+    /// GetJson() method will get the json string which was wrapped.
+    /// The getter/setter of fields on the object throw and should not be used.
+    /// </summary>
+    public class EsxSettingsDepotsOnlineFlushResultJsonWrapper : EsxSettingsDepotsOnlineFlushResult, IJsonWrapper
+    {
+        /// <summary>
+        /// Held as given and never parsed, so ToJson returns exactly the text passed in, including
+        /// a null.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public EsxSettingsDepotsOnlineFlushResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Overridden to throw because the wrapper keeps no parsed fields; code reading
+        /// Notifications through the base type fails here.
+        /// </summary>
+        public override EsxSettingsNotifications Notifications {
+            get { throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // A null or non-FlushResult argument becomes null in the cast and so compares unequal.
+            return this.Equals(input as EsxSettingsDepotsOnlineFlushResult);
+        }
+
+        public bool Equals(EsxSettingsDepotsOnlineFlushResult input)
+        {
+            if (input == null)
+                return false;
+            // The other side is serialized with its own ToJson, so a parsed object equals a
+            // wrapper only if its indented output matches this text apart from letter case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash beside a case-insensitive Equals: two wrappers equal by Equals
+            // can still hash differently, and a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, since the fields cannot be read.
+            yield break;
+        }
+    }
+}

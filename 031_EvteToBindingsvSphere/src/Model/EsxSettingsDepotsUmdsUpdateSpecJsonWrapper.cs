@@ -1,0 +1,124 @@
+//
+// AUTO GENERATED FILE -- DO NOT MODIFY!
+//
+// vAPI version: 13.5.1.65534
+
+
+
+namespace EvteTo.Bindings.vSphere.Model {
+    using Newtonsoft.Json;
+    using System;
+    using System.Dynamic;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq.Expressions;
+    using Evteto.Binding.OpenApi.Lib.SerDes;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Runtime.Barrel;
+
+
+
+
+    /// <summary>
+    /// This file is a wrapper to wrap json string into an object.
+    /// This file is used to support adding request body in raw format.
+    /// </summary>
+    public class EsxSettingsDepotsUmdsUpdateSpecJsonWrapper : EsxSettingsDepotsUmdsUpdateSpec , IJsonWrapper {
+
+        /// <summary>
+        /// Raw request body, kept exactly as supplied and never parsed or validated here.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is stored as given. Null is accepted, but GetHashCode will then throw
+        /// NullReferenceException.
+        /// </summary>
+        public EsxSettingsDepotsUmdsUpdateSpecJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every typed property throws, so code that reads fields of the base type must not receive
+        /// a wrapper. Only ToJson and GetJson give access to the content.
+        /// </summary>
+        public override bool? Enabled {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Description {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Serialize the current object to its JSON representation
+        /// </summary>
+        /// <returns>String containing the JSON representation of the object</returns>
+        public override String ToJson() {
+            // Returns the raw string instead of serializing, so callers that send ToJson() send
+            // the body unchanged.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Serialize the current object to its JSON representation
+        /// </summary>
+        /// <returns>String containing the JSON representation of the object</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as EsxSettingsDepotsUmdsUpdateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsDepotsUmdsUpdateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsDepotsUmdsUpdateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
+            if (input == null) return false;
+            // Compares the raw text with the other object's JSON without regard to case. A typed
+            // instance produces indented output, so it matches only if the raw string has the same
+            // layout and key order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // The hash is case-sensitive but Equals ignores case. For example, "{\"A\":1}" and
+            // "{\"a\":1}" compare equal yet may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Returns no validation results, because the raw string is never inspected.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+
+    }
+
+}

@@ -1,0 +1,104 @@
+//
+// AUTO GENERATED FILE -- DO NOT MODIFY!
+//
+// vAPI version: 13.5.1.65534
+
+
+
+namespace EvteTo.Bindings.vSphere.Model {
+    using Newtonsoft.Json;
+    using System;
+    using System.Dynamic;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq.Expressions;
+    using Evteto.Binding.OpenApi.Lib.SerDes;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Runtime.Barrel;
+
+
+
+
+    /// <summary>
+    /// This file is a wrapper to wrap json string into an object.
+    /// This file is used to support adding request body in raw format.
+    /// </summary>
+    public class EsxSettingsDepotsUpdateSummaryJsonWrapper : EsxSettingsDepotsUpdateSummary , IJsonWrapper {
+
+        /// <summary>
+        /// Raw request body, kept exactly as supplied and never parsed or validated here.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public EsxSettingsDepotsUpdateSummaryJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Reading or writing Summary always throws; the content is reachable only through ToJson
+        /// or GetJson.
+        /// </summary>
+        public override string Summary {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Serialize the current object to its JSON representation
+        /// </summary>
+        /// <returns>String containing the JSON representation of the object</returns>
+        public override String ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Serialize the current object to its JSON representation
+        /// </summary>
+        /// <returns>String containing the JSON representation of the object</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as EsxSettingsDepotsUpdateSummary);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsDepotsUpdateSummary instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsDepotsUpdateSummary to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsDepotsUpdateSummary input) {
+            if (input == null) return false;
+            // Compares the raw text with the other object's JSON without regard to case, so
+            // whitespace and key order must match as well.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // The hash is case-sensitive while Equals ignores case. A null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+
+
+    }
+
+}

@@ -1,0 +1,284 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.ComponentModel.DataAnnotations;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime;
+using System.Runtime.Serialization;
+using System.Runtime.CompilerServices;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using JsonSubTypes;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Utils;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Summary hardware data: models and families are lists, and only vendor is required; the other
+    /// fields may be missing from the payload.
+    /// </summary>
+    [DataContract(Name = "Esx.Settings.HostHardwareInfo")]
+    public class EsxSettingsHostHardwareInfo : IExtensionData, IEquatable<EsxSettingsHostHardwareInfo>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EsxSettingsHostHardwareInfo" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public EsxSettingsHostHardwareInfo() { }
+
+
+        /// <summary>
+        /// Gets or Sets OemStrings Firmware OEM strings from SMBIOS(Type11) structures. Can be null if no structures are reported by the firmware.
+        /// </summary>
+        [DataMember(Name = "oem_strings", IsRequired = false, EmitDefaultValue = true)]
+        public virtual List<string> OemStrings { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Models Models of the host.  Normally this can only one model specified. More then one model can be reported in some special cases.
+        /// </summary>
+        [DataMember(Name = "models", IsRequired = false, EmitDefaultValue = true)]
+        public virtual List<string> Models { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Families Families of the host. Normally this can only one family specified. More then one family can be reported in some special cases.
+        /// </summary>
+        [DataMember(Name = "families", IsRequired = false, EmitDefaultValue = true)]
+        public virtual List<string> Families { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Vendor Vendor of the host.
+        /// </summary>
+        [DataMember(Name = "vendor", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string Vendor { get; set; }
+
+
+        /// <summary>
+        /// Fields not declared on this type, cached on first read; returns null when the payload
+        /// had none.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get {
+                if (_jsonExtensionExpandoObject == null) {
+                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Formatted with indentation; the JSON wrapper compares its raw text against this output.
+        /// </summary>
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsHostHardwareInfo);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsHostHardwareInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsHostHardwareInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsHostHardwareInfo input)
+        {
+            if (input == null)
+                return false;
+            // List fields are compared in order with SequenceEqual: null equals only null, and
+            // ["a","b"] differs from ["b","a"].
+            return 
+                (
+                    this.OemStrings == input.OemStrings ||
+                    (this.OemStrings != null &&
+                    input.OemStrings != null &&
+                    this.OemStrings.SequenceEqual(input.OemStrings))
+                ) && 
+                (
+                    this.Models == input.Models ||
+                    (this.Models != null &&
+                    input.Models != null &&
+                    this.Models.SequenceEqual(input.Models))
+                ) && 
+                (
+                    this.Families == input.Families ||
+                    (this.Families != null &&
+                    input.Families != null &&
+                    this.Families.SequenceEqual(input.Families))
+                ) && 
+                (
+                    this.Vendor == input.Vendor ||
+                    (this.Vendor != null &&
+                    this.Vendor.Equals(input.Vendor))
+                )&&
+                this.AdditionalProperties == input.AdditionalProperties;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Wrapping arithmetic; each non-null field multiplies the running value by 59 before
+            // adding its hash.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // List hashes here are reference-based, so two objects that Equals treats as equal
+                // can still produce different hash codes.
+                if (this.OemStrings != null)
+                    hashCode = hashCode * 59 + this.OemStrings.GetHashCode();
+                if (this.Models != null)
+                    hashCode = hashCode * 59 + this.Models.GetHashCode();
+                if (this.Families != null)
+                    hashCode = hashCode * 59 + this.Families.GetHashCode();
+                if (this.Vendor != null)
+                    hashCode = hashCode * 59 + this.Vendor.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Converts the object to a string
+        /// </summary>
+        /// <returns>String</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // Prints the list type name rather than the models or strings themselves.
+            sb.Append("OemStrings: ").Append(this.OemStrings?.ToString()).Append(", ");
+            sb.Append("Models: ").Append(this.Models?.ToString()).Append(", ");
+            sb.Append("Families: ").Append(this.Families?.ToString()).Append(", ");
+            sb.Append("Vendor: ").Append(this.Vendor);
+            return sb.ToString();
+        }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+#region IExtensionData
+		public object GetExtensionData()
+		{
+			return this.__extensionData;
+		}
+
+		/// <summary>
+		/// Can be set once only, normally during deserialization; a later call throws
+		/// NotSupportedException.
+		/// </summary>
+		public void SetExtensionData(object extensionData)
+		{
+			if (this._extensionDataSet)
+			{
+				throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+			}
+			this._extensionDataSet = true;
+			this.__extensionData = extensionData;
+		}
+
+		[JsonExtensionData]
+		private JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+        private object __extensionData;
+		private bool _extensionDataSet;
+#endregion
+
+    }
+
+    /// <summary>
+    /// Wrapper around raw JSON text: every typed property throws, so callers must use ToJson or
+    /// GetJson.
+    /// </summary>
+    public class EsxSettingsHostHardwareInfoJsonWrapper : EsxSettingsHostHardwareInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public EsxSettingsHostHardwareInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override List<string> OemStrings
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override List<string> Models
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override List<string> Families
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string Vendor
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // Casting to the base type lets a plain instance be compared by serializing it.
+            return this.Equals(input as EsxSettingsHostHardwareInfo);
+        }
+
+        public bool Equals(EsxSettingsHostHardwareInfo input)
+        {
+            if (input == null)
+                return false;
+            // Ignores case but not whitespace or member order, so equivalent JSON formatted
+            // another way compares as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws when the stored text is null. The hash is case-sensitive, so it can differ
+            // for strings that Equals treats as equal.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Json wrapper for object EsxSettingsHostsEnablementSoftwareCheckResult
+    /// </summary>
+    /// <suppress>
+    /// Because this object is wrapper for JSON and only contains JSON
+    /// </suppress>
+    public class EsxSettingsHostsEnablementSoftwareCheckResultJsonWrapper : EsxSettingsHostsEnablementSoftwareCheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        /// <summary>
+        /// Holds the JSON text exactly as given; it is never parsed, checked or reformatted.
+        /// </summary>
+        private readonly string _jsonString;
+        public EsxSettingsHostsEnablementSoftwareCheckResultJsonWrapper(string jsonString) {
+            this._jsonString = jsonString;
+        }
+        /// <summary>
+        /// Not used in JsonWrapper
+        /// </summary>
+        public override Dictionary<string, EsxSettingsNotifications> Notifications {
+            // Reading or writing Notifications always throws; the wrapper's content is only its
+            // JSON text.
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson() {
+            return _jsonString;
+        }
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+        /// <returns>true if objects appear to be equal, false otherwise</returns>
+        public override bool Equals(object input) {
+            // Comparing against a plain EsxSettingsHostsEnablementSoftwareCheckResult uses that
+            // model's indented ToJson output.
+            return this.Equals(input as EsxSettingsHostsEnablementSoftwareCheckResult);
+        }
+        /// <returns>true if models appear to be equal, false otherwise</returns>
+        public bool Equals(EsxSettingsHostsEnablementSoftwareCheckResult input) {
+            if (input == null) {
+                return false;
+            }
+            // Ordinal case-insensitive text match; whitespace and key order must also match for
+            // equality.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <returns>the hashcode of the JSON string presentation of the object</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+        /// <returns>true if model appears to be valid, false otherwise</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Nothing is checked; the wrapped text may not be valid JSON.
+            yield break;
+        }
+    }
+}

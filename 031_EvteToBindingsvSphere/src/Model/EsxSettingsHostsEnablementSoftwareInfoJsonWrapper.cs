@@ -1,0 +1,117 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections.Generic;
+using System.Dynamic;
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This is an auto-generated Json wrapper class for EsxSettingsHostsEnablementSoftwareInfo. 
+    /// It allows EsxSettingsHostsEnablementSoftwareInfo object to be passed around as Json string.
+    /// </summary>
+
+    public class EsxSettingsHostsEnablementSoftwareInfoJsonWrapper : EsxSettingsHostsEnablementSoftwareInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// The text is kept exactly as given, and it is the only state this wrapper holds.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// forms a wrapper of given EsxSettingsHostsEnablementSoftwareInfo object as input.
+        /// </summary>        
+        /// <param name="jsonString"></param>
+        public EsxSettingsHostsEnablementSoftwareInfoJsonWrapper(string jsonString)
+        {
+            // Nothing is parsed or checked here, so malformed or null JSON is only noticed when
+            // the text is used.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This will throw an exception if used. This object is used only to wrap given Json string.
+        /// The main difference between the wrapped object and the inherited class object is the way a json string will be serialized/deserialized. 
+        /// The inherited class object will cause unknown/additional fields (if there are any) to be dropped. 
+        /// The wrapped class will, however, preserve any unknown/additional fields in given Json string.       
+        /// </summary>
+        public override bool Enabled
+        {
+            // Reading or writing the typed property always throws, so callers must work with the
+            // JSON text instead.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} 
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} 
+        }
+
+        /// <summary>
+        /// Gets ToJson
+        /// </summary>
+        /// <returns>string</returns>
+        public override string ToJson()
+        {
+            // The stored text is returned verbatim, so fields this model does not declare survive
+            // a round trip.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets GetJson
+        /// </summary>
+        /// <returns>string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if <paramref name="input"/> equals this json string
+        /// </summary>
+        /// <param name="input"></param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Objects of any other type become null after the cast and compare unequal.
+            return this.Equals(input as EsxSettingsHostsEnablementSoftwareInfo);
+        }
+
+        /// <summary>
+        /// Returns true if <paramref name="input"/> equals this json string
+        /// </summary>
+        /// <param name="input"></param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsHostsEnablementSoftwareInfo input)
+        {
+            if (input == null)
+                return false;
+
+            // Text is compared ignoring case and is sensitive to spacing and key order; a plain
+            // instance is compared through its indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets hash code
+        /// </summary>
+        /// <returns>int</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case sensitive while Equals ignores case, and it throws when the
+            // wrapped string is null.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Inner objects will not be validated by design
+            yield break;
+        }
+        
+    }
+}

@@ -1,0 +1,96 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using global::EvteTo.Binding.OpenApi.Model;
+    using global::EvteTo.Binding.OpenApi.Model.Validation;
+    using System;
+    using System.Collections.Generic;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using System.Dynamic;
+
+    /// <summary>
+    /// Stands in for an issue whose JSON text is kept as received; only the text is used, so every
+    /// model property throws.
+    /// </summary>
+    public class EsxSettingsHostsSoftwareCheckIssueJsonWrapper : EsxSettingsHostsSoftwareCheckIssue, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public EsxSettingsHostsSoftwareCheckIssueJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        public override VapiStdLocalizableMessage Resolution
+        {
+            get
+            {
+                // Reading or writing any property throws, so callers must go through ToJson or
+                // GetJson instead.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override VapiStdLocalizableMessage Description
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // Any other issue, wrapped or not, is compared by its JSON text; other types cast to
+            // null and return false.
+            return this.Equals(input as EsxSettingsHostsSoftwareCheckIssue);
+        }
+
+        public bool Equals(EsxSettingsHostsSoftwareCheckIssue input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Comparison ignores case and whitespace is significant, so the same content
+            // serialized with different formatting counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case, so two equal wrappers differing only
+            // in case can hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// The wrapped text is never checked, so this always yields no results.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

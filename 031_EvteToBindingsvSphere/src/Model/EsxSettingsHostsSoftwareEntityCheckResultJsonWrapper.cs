@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+  /// <summary>
+  /// Wrapper class that extends from {@link EsxSettingsHostsSoftwareEntityCheckResult} and has the Json string as its only property.
+  /// There are no other properties with corresponding setters and getters.
+  /// </summary>
+  public class EsxSettingsHostsSoftwareEntityCheckResultJsonWrapper : EsxSettingsHostsSoftwareEntityCheckResult, IJsonWrapper
+  {
+    /// <summary>
+    /// The raw text is held as given, so ToJson, GetJson and GetHashCode all read this one field
+    /// and never reserialize.
+    /// </summary>
+    private readonly string _jsonString;
+    /// <param name="jsonString">Json String</param>
+    public EsxSettingsHostsSoftwareEntityCheckResultJsonWrapper(string jsonString)
+    {
+      _jsonString = jsonString;
+    }
+    /// <summary>
+    /// Type, Host, CheckStatuses and Status all throw on get and set, so the base Equals,
+    /// GetHashCode and ToString must not reach them; ToString is not overridden here and will
+    /// throw.
+    /// </summary>
+    public override string Type { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    public override string Host { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    public override List<EsxSettingsHostsSoftwareCheckStatus> CheckStatuses { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    public override string Status { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    public override string ToJson()
+    {
+      return _jsonString;
+    }
+    /// <returns>Json string representation</returns>
+    public string GetJson()
+    {
+      return _jsonString;
+    }
+    /// <summary>
+    /// Semantically compares the Json string with the input object.
+    /// Does not consider property order.
+    /// </summary>
+    /// <param name="input">The object to compare.</param>
+    /// <returns>Boolean</returns>
+    public override bool Equals(object input)
+    {
+      return this.Equals(input as EsxSettingsHostsSoftwareEntityCheckResult);
+    }
+    /// <summary>
+    /// Semantically compares the Json string with the input parameter's Json string.
+    /// Does not consider property order.
+    /// </summary>
+    /// <param name="input">The object to compare.</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(EsxSettingsHostsSoftwareEntityCheckResult input)
+    {
+      if (input == null)
+      {
+        return false;
+      }
+      // The text is compared ordinally, ignoring case, against the other object's ToJson, so
+      // reordered properties or different whitespace compare unequal.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+    /// <returns>Hash Code</returns>
+    public override int GetHashCode()
+    {
+      // A null string passed to the constructor makes this throw.
+      return _jsonString.GetHashCode();
+    }
+    /// <returns>Validation Result</returns>
+    public override IEnumerable<IValidationResult> Validate()
+    {
+      // Nothing is checked, because the properties it would inspect throw.
+      yield break;
+    }
+  }
+}

@@ -1,0 +1,119 @@
+namespace EvteTo.Bindings.vSphere.Model {
+    using System;
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Wrapper class to set JSON string in model by implementing IJsonWrapper.
+    /// </summary>
+    public class EsxSettingsImageSelectionInfoJsonWrapper : EsxSettingsImageSelectionInfo, IJsonWrapper {
+        /// <summary>
+        /// Json string to wrap.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the underlying model object with the specified Json string as the result value
+        /// this object.
+        /// </summary>
+        public EsxSettingsImageSelectionInfoJsonWrapper(string jsonString) {
+            // Stored as given, with no parsing; the typed properties below are never populated
+            // from it.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hardware specification (such as GUID or BIOS version) of a host to be selected for vSphere ESXi image to
+        /// apply changes on.
+        /// </summary>
+        override public EsxSettingsHostHardwareInfo HostHardwareSpec {
+            get {
+                // All typed properties throw on both get and set, so base members that read them
+                // (the base Equals(EsxSettingsImageSelectionInfo) overload, ToString) throw when
+                // called on this type.
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// The type of selection.
+        /// </summary>
+        override public string SelectionType {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// List of host GUIDs of vSphere ESXi hosts to apply changes on.
+        /// </summary>
+        override public List<string> HostUuids {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the Json string.
+        /// </summary>
+        public override string ToJson() {
+            // The wrapped text is returned as given, so round-tripping preserves it exactly.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the Json string.
+        /// </summary>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// EsxSettingsImageSelectionInfo object.
+        /// </summary>
+        public override bool Equals(System.Object input) {
+            return this.Equals(input as EsxSettingsImageSelectionInfo);
+        }
+
+        /// <summary>
+        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// EsxSettingsImageSelectionInfo object.
+        /// </summary>
+        public bool Equals(EsxSettingsImageSelectionInfo input) {
+            if (input == null) {
+                return false;
+            }
+
+            // The other side's ToJson is used, so a plain model is compared through its indented
+            // serialization; a compact wrapped string will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Provides hash code of the Json string.
+        /// </summary>
+        public override int GetHashCode() {
+            // Hashing is case-sensitive while Equals ignores case, so equal values may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance.
+        /// </summary>
+        override public IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

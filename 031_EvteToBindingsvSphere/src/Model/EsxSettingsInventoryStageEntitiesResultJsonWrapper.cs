@@ -1,0 +1,71 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    public class EsxSettingsInventoryStageEntitiesResultJsonWrapper : EsxSettingsInventoryStageEntitiesResult,
+        EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public EsxSettingsInventoryStageEntitiesResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override System.Collections.Generic.Dictionary<string, EsxSettingsInventoryStageEntityResult> DatacenterResults {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override System.Collections.Generic.Dictionary<string, EsxSettingsInventoryStageEntityResult> HostResults {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override System.Collections.Generic.Dictionary<string, EsxSettingsInventoryStageEntityResult> ClusterResults {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override System.Collections.Generic.Dictionary<string, EsxSettingsInventoryStageEntityResult> FolderResults {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EsxSettingsInventoryStageEntitiesResult);
+        }
+
+        public bool Equals(EsxSettingsInventoryStageEntitiesResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Case-insensitive text comparison with the other side's serialized form; a null
+            // wrapped string compares equal only to a null ToJson result.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

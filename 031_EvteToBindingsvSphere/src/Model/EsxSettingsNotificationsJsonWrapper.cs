@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+
+using EvteTo.Binding.OpenApi.DotnetCore.Utilities;
+using EvteTo.Binding.OpenApi.Utilities;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Passes a notifications object through as unparsed JSON text.
+    /// </summary>
+    public class EsxSettingsNotificationsJsonWrapper : EsxSettingsNotifications, IJsonWrapper
+    {
+        private readonly String _jsonString;
+        public EsxSettingsNotificationsJsonWrapper(String jsonString)
+        {
+            // Kept verbatim with no check, so bad text only surfaces where it is used.
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Reading or writing any list throws; callers must use ToJson or GetJson.
+        /// </summary>
+        public override System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.EsxSettingsNotification> Info
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.EsxSettingsNotification> Errors
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.EsxSettingsNotification> Warnings
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Returns the stored text instead of serializing, since the list getters throw.
+        /// </summary>
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return Equals(input as EsxSettingsNotifications);
+        }
+        public bool Equals(EsxSettingsNotifications input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive text comparison; differing spacing or field order makes equal
+            // content unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash, so case-only differences can hash apart despite comparing
+            // equal.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+                            yield break;
+        }
+    }
+}

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Text;
+using System.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Runtime.Serialization;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Data model for one remediation action. It is serialized to and from JSON under the contract
+    /// name above and compared by value.
+    /// </summary>
+    [DataContract(Name = "Esx.Settings.RemediationAction")]
+    public class EsxSettingsRemediationAction : IExtensionData, IEquatable<EsxSettingsRemediationAction>, IValidatableObject
+    {
+        /// <summary>
+        /// Newtonsoft.Json collects JSON properties that match no member into this object, so
+        /// unknown fields are kept rather than dropped.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        /// <summary>
+        /// This caches the converted extension data so that repeated reads return the same
+        /// ExpandoObject instance.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+        [JsonConstructor()]
+        public EsxSettingsRemediationAction()
+        {
+        }
+
+        /// <summary>
+        /// Remediation action to the performed by Lifecycle Manager.
+        /// </summary>
+        [DataMember(Name = "action", IsRequired = true, EmitDefaultValue = true)]
+        public virtual VapiStdLocalizableMessage Action { get; set; }
+
+        /// <summary>
+        /// The getter is lazy. It returns null when the JSON had no extra fields, and after the
+        /// first read it always returns the same instance.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties => this._jsonExtensionExpandoObject ?? (this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<ExpandoObject>());
+
+        /// <summary>
+        /// Get JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Uses indented formatting, so the result spans several lines and is not compact JSON.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not this type, or is null, becomes null here and compares
+            // unequal.
+            return this.Equals(input as EsxSettingsRemediationAction);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsRemediationAction instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsRemediationAction to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsRemediationAction input)
+        {
+            if (input == null)
+                return false;
+            // The Action values match if both are null or if Action.Equals agrees. The extra
+            // properties compare with ==, which is a reference check on ExpandoObject.
+            return 
+                (
+                    this.Action == input.Action ||
+                    (this.Action != null &&
+                    this.Action.Equals(input.Action))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Integer overflow wraps around instead of throwing.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // A null Action adds nothing. With no Action and no extras the hash stays 41.
+                if (this.Action != null)
+                    hashCode = hashCode * 59 + this.Action.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // Only Action is printed. Extra properties are not included.
+            var sb = new StringBuilder();
+            sb.Append("Action: ").Append(Action);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, so every instance counts as valid.
+            yield break;
+        }
+
+        /// <summary>
+        /// Gets the _extensionData property value
+        /// </summary>
+        /// <returns>The _extensionData property value</returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+  
+        /// <summary>
+        /// Sets the _extensionData property value
+        /// </summary>
+        /// <param name="extensionData">The value to set the _extensionData property</param>
+        public void SetExtensionData(object extensionData)
+        {
+	        // The value can be set only once. A second call throws even if it passes the same
+	        // value.
+	        if (_extensionDataSet == true)
+		        throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            _extensionDataSet = true;			
+            __extensionData = extensionData;
+        }
+        private object __extensionData;
+        private bool _extensionDataSet = false;
+
+    }
+}

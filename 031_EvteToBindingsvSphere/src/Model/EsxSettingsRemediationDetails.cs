@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Text;
+using System.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Runtime.Serialization;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Data model for a list of remediation actions. It is serialized to and from JSON under the
+    /// contract name above.
+    /// </summary>
+    [DataContract(Name = "Esx.Settings.RemediationDetails")]
+    public class EsxSettingsRemediationDetails : IExtensionData, IEquatable<EsxSettingsRemediationDetails>, IValidatableObject
+    {
+        /// <summary>
+        /// Newtonsoft.Json collects JSON properties that match no member into this object, so
+        /// unknown fields are kept rather than dropped.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        /// <summary>
+        /// This caches the converted extension data so that repeated reads return the same
+        /// ExpandoObject instance.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+        [JsonConstructor()]
+        public EsxSettingsRemediationDetails()
+        {
+        }
+
+        /// <summary>
+        /// List of remediation actions.
+        /// </summary>
+        [DataMember(Name = "remediation_actions", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<EsxSettingsRemediationAction> RemediationActions { get; set; }
+
+        /// <summary>
+        /// The getter is lazy. It returns null when the JSON had no extra fields, and after the
+        /// first read it always returns the same instance.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties => this._jsonExtensionExpandoObject ?? (this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<ExpandoObject>());
+
+        /// <summary>
+        /// Get JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Serializes the whole list, with each action included.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not this type, or is null, becomes null here and compares
+            // unequal.
+            return this.Equals(input as EsxSettingsRemediationDetails);
+        }
+
+        /// <summary>
+        /// Returns true if EsxSettingsRemediationDetails instances are equal
+        /// </summary>
+        /// <param name="input">Instance of EsxSettingsRemediationDetails to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(EsxSettingsRemediationDetails input)
+        {
+            if (input == null)
+                return false;
+            // The lists match if both are null or if they hold equal items in the same order. An
+            // empty list is not equal to a null list. The extra properties compare by reference.
+            return 
+                (
+                    this.RemediationActions == input.RemediationActions ||
+                    this.RemediationActions != null &&
+                    input.RemediationActions != null &&
+                    this.RemediationActions.SequenceEqual(input.RemediationActions)
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Integer overflow wraps around instead of throwing.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // This uses the hash of the List object itself, not of its items. Two lists with
+                // equal contents can therefore give different hashes.
+                if (this.RemediationActions != null)
+                    hashCode = hashCode * 59 + this.RemediationActions.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // StringBuilder.Append(object) writes the list type's ToString, not the actions it
+            // holds.
+            sb.Append("RemediationActions: ").Append(RemediationActions);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, so every instance counts as valid.
+            yield break;
+        }
+
+        /// <summary>
+        /// Gets the _extensionData property value
+        /// </summary>
+        /// <returns>The _extensionData property value</returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+   
+        /// <summary>
+        /// Sets the _extensionData property value
+        /// </summary>
+        /// <param name="extensionData">The value to set the _extensionData property</param>
+        public void SetExtensionData(object extensionData)
+        {
+	        // The value can be set only once. A second call throws.
+	        if (_extensionDataSet == true)
+		        throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            _extensionDataSet = true;			
+            __extensionData = extensionData;
+        }
+        private object __extensionData;
+        private bool _extensionDataSet = false;
+        	
+    }
+}

@@ -1,0 +1,85 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+  using Newtonsoft.Json;
+  using Newtonsoft.Json.Converters;
+  using Newtonsoft.Json.Linq;
+  using JsonSubTypes;
+  using EvteTo.Binding.OpenApi.Model;
+  using EvteTo.Binding.OpenApi.Model.Validation;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using System.Dynamic;
+  using System.Net.Http;
+  using System.Net.Http.Headers;
+  using System.Security.Cryptography.X509Certificates;
+  using System.Security.Authentication;
+  using System.Xml.Serialization;
+  using System.Xml.XPath;
+  using EvteTo.Binding.OpenApi;
+  using EvteTo.Binding.OpenApi.Enums;
+  using EvteTo.Binding.OpenApi.Http;
+  using EvteTo.Binding.OpenApi.Http.Request;
+  using EvteTo.Binding.OpenApi.Http.Response;
+  using EvteTo.Binding.OpenApi.Http.Response.Body;
+  using EvteTo.Binding.OpenApi.Model;
+  using EvteTo.Binding.OpenApi.Provider;
+  using EvteTo.Binding.OpenApi.Serializer;
+  /// <summary>
+  /// Stands in for a typed validation result when only raw JSON text is at hand; the text is kept
+  /// as given and is never parsed.
+  /// </summary>
+  public  class EsxSettingsRepositorySoftwareDraftsValidateResultJsonWrapper : EsxSettingsRepositorySoftwareDraftsValidateResult, IJsonWrapper {
+
+    private readonly string _jsonString;
+
+    public EsxSettingsRepositorySoftwareDraftsValidateResultJsonWrapper(string jsonString) {
+      _jsonString = jsonString;
+    }
+
+    #pragma warning disable 109
+    /// <summary>
+    /// Any read or write of the typed property throws NotSupportedException, so callers must go
+    /// through ToJson or GetJson instead.
+    /// </summary>
+    public override EsxSettingsNotifications Notifications {
+      get {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  
+      } set {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  
+      }
+    }
+    #pragma warning restore 109
+    
+    public override string ToJson() {
+      return _jsonString;
+    }
+    public string GetJson() {
+      return _jsonString;
+    }
+    /// <summary>
+    /// Any object that is not an EsxSettingsRepositorySoftwareDraftsValidateResult becomes null
+    /// here and compares unequal.
+    /// </summary>
+    public override bool Equals(object input) {
+      return this.Equals(input as EsxSettingsRepositorySoftwareDraftsValidateResult);
+    }
+    public bool Equals(EsxSettingsRepositorySoftwareDraftsValidateResult input) {
+      // Compares JSON text ordinal and ignoring case, so payloads differing only in the case of
+      // letters count as equal, while the same data with other whitespace or key order does not.
+      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+    /// <summary>
+    /// A null wrapped string throws NullReferenceException here. The hash is case sensitive while
+    /// Equals ignores case, so two equal wrappers can hash differently.
+    /// </summary>
+    public override int GetHashCode() {
+      return _jsonString.GetHashCode();
+    }
+    
+    public override IEnumerable<IValidationResult> Validate() {
+      yield break;
+    }
+
+  }
+}

@@ -1,0 +1,83 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+  using Newtonsoft.Json;
+  using Newtonsoft.Json.Converters;
+  using Newtonsoft.Json.Linq;
+  using JsonSubTypes;
+  using EvteTo.Binding.OpenApi.Model;
+  using EvteTo.Binding.OpenApi.Model.Validation;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using System.Dynamic;
+  using System.Net.Http;
+  using System.Net.Http.Headers;
+  using System.Security.Cryptography.X509Certificates;
+  using System.Security.Authentication;
+  using System.Xml.Serialization;
+  using System.Xml.XPath;
+  using EvteTo.Binding.OpenApi;
+  using EvteTo.Binding.OpenApi.Enums;
+  using EvteTo.Binding.OpenApi.Http;
+  using EvteTo.Binding.OpenApi.Http.Request;
+  using EvteTo.Binding.OpenApi.Http.Response;
+  using EvteTo.Binding.OpenApi.Http.Response.Body;
+  using EvteTo.Binding.OpenApi.Model;
+  using EvteTo.Binding.OpenApi.Provider;
+  using EvteTo.Binding.OpenApi.Serializer;
+  /// <summary>
+  /// Stands in for an edit spec when only raw JSON text is at hand; the text is sent as given,
+  /// without parsing or checks.
+  /// </summary>
+  public  class EsxSettingsRepositorySoftwareEditSpecJsonWrapper : EsxSettingsRepositorySoftwareEditSpec, IJsonWrapper {
+
+    private readonly string _jsonString;
+
+    public EsxSettingsRepositorySoftwareEditSpecJsonWrapper(string jsonString) {
+      _jsonString = jsonString;
+    }
+
+    #pragma warning disable 109
+    /// <summary>
+    /// Reading or setting the flag always throws, because the typed value is never taken from the
+    /// wrapped text.
+    /// </summary>
+    public override bool? DeleteExistingDraft {
+      get {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  
+      } set {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  
+      }
+    }
+    #pragma warning restore 109
+    
+    public override string ToJson() {
+      return _jsonString;
+    }
+    public string GetJson() {
+      return _jsonString;
+    }
+    /// <summary>
+    /// Any object that is not an edit spec becomes null and compares unequal.
+    /// </summary>
+    public override bool Equals(object input) {
+      return this.Equals(input as EsxSettingsRepositorySoftwareEditSpec);
+    }
+    public bool Equals(EsxSettingsRepositorySoftwareEditSpec input) {
+      // Compares against the other side's ToJson, ordinal and ignoring case; a typed spec
+      // serialises indented, so it rarely matches compact wrapped text.
+      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+    /// <summary>
+    /// The hash is case sensitive while Equals ignores case, and a null wrapped string throws here.
+    /// </summary>
+    public override int GetHashCode() {
+      return _jsonString.GetHashCode();
+    }
+    
+    public override IEnumerable<IValidationResult> Validate() {
+      yield break;
+    }
+
+  }
+}

@@ -1,0 +1,159 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This class is a custom deserialized only type.
+    /// It is used to represent properties of type: Oauth2ErrorsError
+    /// whose full specification was not known at the time of serialization.
+    /// An instance of this class is created by the custom deserializer and stores the json string
+    /// corresponding to the attribute which was deserialize into this object.
+    /// </summary>
+    public class Oauth2ErrorsErrorJsonWrapper : Oauth2ErrorsError, IJsonWrapper
+    {
+        /// <summary>
+        /// This field stores the json string corresponding to the attribute data
+        /// will be returned on calling overridden ToJson() method
+        /// this ensures getting back the same json string.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// This constructor initialization the json string value to an builtin generated json.
+        /// </summary>
+        /// <param name="jsonString">Json represenation of this deserialized object.</param>
+        public Oauth2ErrorsErrorJsonWrapper(string jsonString)
+        {
+            // The string is stored unchecked; a null value makes GetHashCode throw and makes
+            // ToJson return null.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This field is not used in this class.
+        /// </summary>
+        /// <exception cref="System.NotSupportedException/>
+        public override string ErrorDescription
+        {
+            // Every typed member throws on a wrapper, so code that walks Oauth2ErrorsError
+            // properties fails when given this type.
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }            
+        /// <summary>
+        /// This field is not used in this class.
+        /// </summary>
+        /// <exception cref="System.NotSupportedException/>
+        public override string ErrorUri
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }            
+        /// <summary>
+        /// This field is not used in this class.
+        /// </summary>
+        /// <exception cref="System.NotSupportedException/>
+        public override string Error
+        {
+            get
+            {
+                // The base Equals and GetHashCode read Error, so they must stay overridden here or
+                // they would throw.
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }            
+
+        /// <summary>
+        /// This method retuns the Json string which was stored while calling the deserialize method.
+        /// </summary>
+        /// <returns>The Json string used to initialize this object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// This method retuns the Json string which was stored while calling the deserialize method.
+        /// </summary>
+        /// <returns>The Json string used to initialize this object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Base-typed instances are compared by their serialized text, so a typed error whose
+            // indented JSON matches the stored string, ignoring case, is equal.
+            return this.Equals(input as Oauth2ErrorsError);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Oauth2ErrorsError input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // ToJson on the input may serialize it again, and for a typed object that can yield
+            // different spacing from the stored text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This is case sensitive while Equals is not, so equal values can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        
+        /// <summary>
+        /// This method overrides the validation method for an objcet, as the class was deserialized
+        /// from Json string there will be no validation associated with it.
+        /// </summary>
+        /// <returns>An empty validation result. No attributes will be validated.</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Base validation is skipped because it would read properties that throw.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Used to instantiate an Object using pure Json rather than Object properties
+    /// </summary>
+    public class VcenterVchaClusterWitnessCheckSpecJsonWrapper : VcenterVchaClusterWitnessCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        /// <summary>
+        /// The wrapped text is kept verbatim and is never parsed or checked, so a malformed or null
+        /// string only shows up when the caller sends or compares it.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterVchaClusterWitnessCheckSpecJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Every typed property throws, so any code that reads or sets properties on a check spec
+        /// must not be handed this wrapper.
+        /// </summary>
+        public override VcenterVchaCredentialsSpec VcSpec { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public override VcenterVchaPlacementSpec Placement { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        public override string ToJson() { return _jsonString; }
+
+        public string GetJson() { return _jsonString; }
+        public override bool Equals(object input) {
+            return Equals(input as VcenterVchaClusterWitnessCheckSpec);
+        }
+        public bool Equals(VcenterVchaClusterWitnessCheckSpec input) {
+            if (input == null) {
+                return false;
+            }
+#pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
+            // The comparison ignores case and is purely textual, so two equivalent documents that
+            // differ in whitespace or key order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+#pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
+        }
+        /// <summary>
+        /// This throws if the wrapper was built with a null string, and equal-but-differently-cased
+        /// strings can hash differently.
+        /// </summary>
+        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }
+    }
+}

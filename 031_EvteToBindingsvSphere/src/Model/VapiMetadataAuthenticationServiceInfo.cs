@@ -1,0 +1,259 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Defines class Vapi.Metadata.Authentication.ServiceInfo
+    /// <p>
+    /// DESCRIPTION:<br>
+    /// <br>
+    /// Class defining the authentication-related metadata available for a single
+    /// service, including authentication schemes suitable for authenticating to any
+    /// operation in a service.<br>
+    /// <br>
+    /// <p>
+    /// REQUIRED FIELDS:<br>
+    /// <br>
+    /// The following fields must always be supplied for proper operation:<br>
+    /// <br>
+    /// schemes, operations
+    /// </p>
+    /// <p>
+    /// OPTIONAL FIELDS:<br>
+    /// <br>
+    /// The following fields may or may not be required, depending on context.
+    /// </p>
+    /// </summary>
+    [DataContract(Name = "Vapi.Metadata.Authentication.ServiceInfo")]
+    public class VapiMetadataAuthenticationServiceInfo : IExtensionData, IEquatable<VapiMetadataAuthenticationServiceInfo>, IValidatableObject
+    {
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public VapiMetadataAuthenticationServiceInfo()
+        {
+        }
+
+        #region Properties
+
+        /// <summary>
+        /// Class defining authentication schemes.
+        /// </summary>
+        /// <seealso cref="EvteTo.Bindings.vSphere.Model.VapiMetadataAuthenticationAuthenticationInfo"/>
+        [DataMember(Name = "schemes", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<VapiMetadataAuthenticationAuthenticationInfo> Schemes { get; set; }
+
+        /// <summary>
+        /// Authentication metadata for the operations contained in this service, indexed
+        /// by name.<br>
+        /// <br>
+        /// The key in map denotes the operation name. The value in the map denotes the
+        /// authentication metadata of that operation.
+        /// </summary>
+        /// <seealso cref="EvteTo.Bindings.vSphere.Model.VapiMetadataAuthenticationOperationInfo"/>
+        [DataMember(Name = "operations", IsRequired = true, EmitDefaultValue = true)]
+        public virtual Dictionary<string, VapiMetadataAuthenticationOperationInfo> Operations { get; set; }
+        #endregion
+
+        #region Additional Properties (for deserializing unknown properties)
+
+        /// <summary>
+        /// Gets any additional properties which were deserialized but unknown to the SDK
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        /// <summary>
+        /// Cache for the ExpandoObject view of _jsonExtensionData. It is filled on the first read
+        /// of AdditionalProperties.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Gets or set unknown/unregistered properties found during deserialization
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                // The conversion runs only while the cache is null. With no unknown fields the
+                // result stays null, so it is retried on every read.
+                if (null == _jsonExtensionExpandoObject)
+                {
+                    // Missing extension data gives null, not an empty object. After the cache is
+                    // filled, later changes to _jsonExtensionData are not seen.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Serializes this Object to JSON string format
+        /// </summary>
+        /// <returns>a JSON string representation of this object</returns>
+        public virtual string ToJson()
+        {
+            // Indented output through Newtonsoft.Json. Nested OperationInfo values serialize
+            // through the same settings.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        #region Equals
+
+        /// <summary>
+        /// Checks if objects are equivalent using default comparison
+        /// </summary>
+        /// <param name="input">the object to be compared with the current object</param>
+        /// <returns>true if equivalent, false otherwise</returns>
+        public override bool Equals(Object input)
+        {
+            // An argument of any other type becomes null here and so compares unequal.
+            return Equals(input as VapiMetadataAuthenticationServiceInfo);
+        }
+
+        /// <summary>
+        /// Checks if objects are equivalent using default comparison
+        /// </summary>
+        /// <param name="input">the object to be compared with the current object</param>
+        /// <returns>true if equivalent, false otherwise</returns>
+        public bool Equals(VapiMetadataAuthenticationServiceInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Schemes compare element by element in order. Operations uses SequenceEqual over
+            // KeyValuePair entries in enumeration order, so the same content in a different order
+            // can compare unequal. Nested OperationInfo values are compared with their own Equals.
+            // For each member, null equals only null. AdditionalProperties is compared by
+            // reference.
+            return
+                (
+                    Schemes == input.Schemes ||
+                    (Schemes != null && input.Schemes != null &&
+                     Schemes.SequenceEqual(input.Schemes))
+                ) &&
+                (
+                    Operations == input.Operations ||
+                    (Operations != null && input.Operations != null &&
+                     Operations.SequenceEqual(input.Operations))
+                ) &&
+                (
+                    AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        #endregion Equals
+
+        #region GetHashCode
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash Code</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                // Seed 41 and multiplier 59, with wraparound allowed by unchecked. Null members
+                // add nothing.
+                int hashCode = 41;
+                if (Schemes != null)
+                {
+                    // List and Dictionary hash codes are based on the reference and not on the
+                    // content.
+                    hashCode = hashCode*59 + Schemes.GetHashCode();
+                }
+                if (Operations != null)
+                {
+                    hashCode = hashCode*59 + Operations.GetHashCode();
+                }
+                if (AdditionalProperties != null)
+                {
+                    hashCode = hashCode*59 + AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        #endregion GetHashCode
+
+        #region To String
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // Collection ToString prints type names, not entries. A null member prints as an empty
+            // value after its label.
+            sb.Append("Schemes: " + Schemes?.ToString() + ", ");
+            sb.Append("Operations: " + Operations?.ToString());
+
+            return sb.ToString();
+        }
+
+        #endregion To string
+
+        #region Validation
+
+        /// <summary>
+        /// Validate the type against the constraints provided by the server.
+        /// </summary>
+        /// <returns>Validation result as an enumerable of <see cref = "IValidationResult" /> objects.</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // No constraints are checked, so this always yields an empty sequence.
+            yield break;
+        }
+        #endregion
+
+        #region Additional Properties (used for storing element types)
+
+        private object __extensionData;
+
+        /// <summary>
+        /// Gets any additional properties which might be stored as contained elements
+        /// Extensions not supported in .Net
+        /// </summary>
+        /// <returns>Returns the extension data.</returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        private bool _extensionDataSet = false;
+        /// <summary>
+        /// Sets the extension data.
+        /// </summary>
+        /// <param name="extensionData"></param>
+        public void SetExtensionData(object extensionData)
+        {
+            // This setter works once only. A second call throws, even with the same value or with
+            // null.
+            if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            // The flag is set before the value is stored.
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+        #endregion
+    }
+}

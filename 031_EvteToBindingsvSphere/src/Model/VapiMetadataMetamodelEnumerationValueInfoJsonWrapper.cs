@@ -1,0 +1,100 @@
+using System;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This stands in for an enumeration value whose content is held only as raw JSON text. Every
+    /// typed property throws, so only the JSON, equality and hashing members can be used.
+    /// </summary>
+    public class VapiMetadataMetamodelEnumerationValueInfoJsonWrapper : VapiMetadataMetamodelEnumerationValueInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="jsonString">Underlying JSON string</param>
+        public VapiMetadataMetamodelEnumerationValueInfoJsonWrapper(string jsonString)
+        {
+            // The text is stored as given, with no parsing or check.
+            _jsonString = jsonString;
+        }
+
+        ///<inheritdoc/>
+        public override string Value
+        {
+            // Any code that reads a property, including the base ToString, throws on this type.
+            get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        ///<inheritdoc/>
+        public override System.Collections.Generic.Dictionary<string, VapiMetadataMetamodelElementMap> Metadata
+        {
+            get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        ///<inheritdoc/>
+        public override string Documentation
+        {
+            get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// To JSON string
+        /// </summary>
+        /// <returns> JSON string representation</returns>
+        public override string ToJson() { return _jsonString; }
+
+        ///<inheritdoc/>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) { return Equals(input as VapiMetadataMetamodelEnumerationValueInfo); }
+
+        /// <summary>
+        /// Returns true if VapiMetadataMetamodelEnumerationValueInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VapiMetadataMetamodelEnumerationValueInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VapiMetadataMetamodelEnumerationValueInfo input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison is a case-insensitive ordinal match of raw text, so formatting or key
+            // order differences make two objects unequal. A plain instance on the other side is
+            // re-serialized as indented JSON before comparing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash depends on case but Equals ignores case, so equal wrappers can hash
+            // differently. A null JSON string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// The wrapped text is not validated, so this always yields an empty sequence.
+        /// </summary>
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

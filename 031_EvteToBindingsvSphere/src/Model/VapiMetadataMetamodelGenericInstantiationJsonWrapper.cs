@@ -1,0 +1,104 @@
+namespace EvteTo.Bindings.vSphere.Model {
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using Newtonsoft.Json.Linq;
+    using Json = Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Wraps raw JSON text as a VapiMetadataMetamodelGenericInstantiation so it travels as that
+    /// type without being parsed; only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// </summary>
+    public class VapiMetadataMetamodelGenericInstantiationJsonWrapper : VapiMetadataMetamodelGenericInstantiation, IJsonWrapper {
+        private readonly string _jsonString;
+
+        public VapiMetadataMetamodelGenericInstantiationJsonWrapper(string jsonString) {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every property accessor throws NotSupportedException, so base-class Equals, GetHashCode
+        /// and ToString would fail on this type; this class overrides the first two.
+        /// </summary>
+        public override VapiMetadataMetamodelType MapValueType {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override VapiMetadataMetamodelType MapKeyType {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override VapiMetadataMetamodelType ElementType {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string GenericType {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged, so serialization of this object yields exactly the
+        /// wrapped string.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the Json string.
+        /// </summary>
+        /// <returns>The Json string.</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Routes to the string comparison so any VapiMetadataMetamodelGenericInstantiation is
+        /// compared by its ToJson output.
+        /// </summary>
+        public override bool Equals(object input) {
+            return this.Equals(input as VapiMetadataMetamodelGenericInstantiation);
+        }
+
+        /// <summary>
+        /// Returns true if VapiMetadataMetamodelGenericInstantiationJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VapiMetadataMetamodelGenericInstantiationJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VapiMetadataMetamodelGenericInstantiation input) {
+            if (input == null)
+                return false;
+            // Ignores case only; whitespace and member order still matter, so a parsed instance
+            // equals this only if its indented serialization matches the text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws when the wrapped string is null; case-sensitive, so objects Equals treats as
+            // equal can still hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Nothing is validated, since the wrapped text is never parsed.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,109 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Container class for the two locations of an argument.
+    /// </summary>
+    public class VapiStdErrorsArgumentLocationsJsonWrapper : VapiStdErrorsArgumentLocations, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw text handed to the constructor. It is returned unchanged and never parsed.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VapiStdErrorsArgumentLocationsJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString">Raw JSON string to hold</param>
+        public VapiStdErrorsArgumentLocationsJsonWrapper(string jsonString)
+        {
+            // The text is stored as given, and no check is made that it is valid JSON.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every access throws, because the wrapper keeps only the raw text and never fills the
+        /// typed members.
+        /// </summary>
+        public override List<string> Secondary { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Throws like Secondary. Anything that reads Primary on a wrapper, including the base
+        /// ToString, will throw.
+        /// </summary>
+        public override string Primary { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text as is, so serialization settings have no effect on it.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson() 
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any input that is not a VapiStdErrorsArgumentLocations ends up compared as null,
+            // which gives false.
+            return Equals(input as VapiStdErrorsArgumentLocations);
+        }
+
+        ///<summary>
+        /// Returns true if VapiStdErrorsArgumentLocations instances are equal
+        ///</summary>
+        /// <param name="input">Instance of VapiStdErrorsArgumentLocations to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VapiStdErrorsArgumentLocations input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares the raw text with the other side's JSON, ignoring letter case. Differences
+            // in whitespace or field order make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws if the wrapper was built with a null string.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            // Overrides the base so that validation never touches the throwing properties.
+            yield break;
+        }
+
+    }
+}

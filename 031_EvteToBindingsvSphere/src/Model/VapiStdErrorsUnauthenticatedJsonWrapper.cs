@@ -1,0 +1,101 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds a raw JSON string for an unauthenticated error and reports it unchanged; typed members
+    /// are not usable.
+    /// </summary>
+    public class VapiStdErrorsUnauthenticatedJsonWrapper: VapiStdErrorsUnauthenticated, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VapiStdErrorsUnauthenticatedJsonWrapper(string jsonString)
+        {
+            // The string is neither parsed nor checked here; a null string makes GetHashCode
+            // throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The `www-authenticate` header challenges specific to the server or method of authentication. This array will be rendered as authentication challenge response in JSON format. 
+        /// </summary>
+        /// <value>The `www-authenticate` header challenges specific to the server or method of authentication. This array will be rendered as authentication challenge response in JSON format. </value>
+        public override string Challenge { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Because Challenge throws on access, ToJson must not serialize this object and
+            // returns the stored text instead.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VapiStdErrorsUnauthenticated);
+        }
+
+        /// <summary>
+        /// Returns true if VapiStdErrorsUnauthenticated instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VapiStdErrorsUnauthenticated to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VapiStdErrorsUnauthenticated input)
+        {
+            if (input == null)
+                return false;
+
+            // Ordinal comparison that ignores case over the whole text; a typed input is compared
+            // through its indented serialized form, so formatting differences make equal errors
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so equal wrappers can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is validated, because the wrapped string is never mapped onto properties.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for an UnexpectedInput error whose body is kept as raw JSON text rather than
+    /// parsed into properties.
+    /// </summary>
+    public class VapiStdErrorsUnexpectedInputJsonWrapper : VapiStdErrorsUnexpectedInput, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VapiStdErrorsUnexpectedInputJsonWrapper(string jsonString) => _jsonString = jsonString;
+
+        
+    
+
+        public override string ToJson() => _jsonString;
+
+        public string GetJson() => _jsonString;
+
+        public override bool Equals(object input) => Equals(input as VapiStdErrorsUnexpectedInput);
+
+        public bool Equals(VapiStdErrorsUnexpectedInput input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares this wrapper's text with the other object's ToJson output, ignoring case.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() => _jsonString.GetHashCode();
+
+        /// <summary>
+        /// Yields no results, because no parsed properties exist to check.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Attributes;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a VapiStdErrorsUnverifiedPeer by carrying only a raw JSON string; equality,
+    /// hashing and ToJson all work on that text alone.
+    /// </summary>
+    public class VapiStdErrorsUnverifiedPeerJsonWrapper : VapiStdErrorsUnverifiedPeer, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VapiStdErrorsUnverifiedPeerJsonWrapper(string jsonString) : base()
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VapiStdErrorsUnverifiedPeer);
+        }
+
+        public bool Equals(VapiStdErrorsUnverifiedPeer input)
+        {
+            if(input == null)
+            {
+                return false;
+            }
+            // Compares against the other object's ToJson text ignoring case, so a plain instance
+            // matches only if its serialized text is identical apart from letter case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashes with case-sensitive string hashing, so two wrappers that are Equal because
+            // they differ only in case can still get different hash codes.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Model that corresponds to VMODL2 structure: com.evteto.vcenter.authorization.PermissionsTypes.Principal
+    /// </summary>
+    public class VcenterAuthorizationPermissionsPrincipalJsonWrapper : VcenterAuthorizationPermissionsPrincipal, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON exactly as supplied. It is returned unchanged by ToJson and GetJson, and it
+        /// is never parsed or checked.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The input is not checked for null or for valid JSON. A null string only fails later,
+        /// when GetHashCode runs.
+        /// </summary>
+        public VcenterAuthorizationPermissionsPrincipalJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every typed property throws on both get and set. Any code path that reads fields,
+        /// including the base ToString and Equals, fails on a wrapper.
+        /// </summary>
+        public override string Type
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Name
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Domain
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterAuthorizationPermissionsPrincipal);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterAuthorizationPermissionsPrincipal instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterAuthorizationPermissionsPrincipal to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterAuthorizationPermissionsPrincipal input)
+        {
+            if (input == null)
+                return false;
+            // Compares this wrapper's raw text with the other side's ToJson output, ignoring case.
+            // A plain model serializes indented, so it matches only if the text is identical in
+            // format.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This is case-sensitive while Equals ignores case. Two wrappers that differ only in
+            // case are equal but may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+
+namespace EvteTo.Bindings.vSphere.Model {
+    ///<summary>
+    ///VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper
+    ///</summary>
+    public class VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterListResult, IJsonWrapper{
+        /// <summary>
+        /// Raw JSON is kept exactly as given, without parsing. Null is accepted.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper" /> class.
+        /// </summary>
+        public VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Gets or Sets Associations
+        /// </summary>
+        public override List<VcenterConsumptionDomainsZoneAssociationsClusterListItem> Associations { 
+            // Throws on both get and set. Anything that enumerates the associations fails on a
+            // wrapper.
+            get { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            }
+            set { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        { 
+            // The text passes through unchanged, with no formatting applied.
+            return _jsonString;
+        }
+        /// <returns>Json string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterConsumptionDomainsZoneAssociationsClusterListResult);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterConsumptionDomainsZoneAssociationsClusterListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterConsumptionDomainsZoneAssociationsClusterListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterListResult input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive comparison of raw text against the other object's JSON. A plain
+            // result is compared by its indented serialized form, so equal data formatted
+            // differently does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // A case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
+            // differently. A null string throws.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked because no typed values are held.
+            yield break;
+        }
+    }
+
+}

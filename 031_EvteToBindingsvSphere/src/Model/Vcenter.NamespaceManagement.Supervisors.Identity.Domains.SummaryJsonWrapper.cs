@@ -1,0 +1,76 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using System.Collections.Generic;
+using System.Dynamic;
+using System;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Information about an identity domain.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsIdentityDomainsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityDomainsSummary, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON is held unchanged and stands in for every property of the base class.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsIdentityDomainsSummaryJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+    
+        public override string DisplayName
+        {
+            // Both accessors throw, so code reaching this object through the base type must not
+            // touch DisplayName or Domain.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string Domain
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+        
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterNamespaceManagementSupervisorsIdentityDomainsSummary);
+        }
+
+        public bool Equals(VcenterNamespaceManagementSupervisorsIdentityDomainsSummary input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text comparison of the stored JSON against the other object's
+            // serialized form; whitespace and key order therefore matter.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws if the wrapper was built with a null string.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

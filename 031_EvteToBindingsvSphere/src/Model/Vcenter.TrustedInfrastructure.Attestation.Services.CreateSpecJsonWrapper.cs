@@ -1,0 +1,107 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using System;
+    using System.Text.RegularExpressions;
+    using System.Collections.Generic;
+    using System.Collections;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using System.Dynamic;
+    using Newtonsoft.Json.Linq;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    
+    /// <summary>
+    /// Stands in for a create spec whose JSON is already written; that text is the only content it
+    /// carries.
+    /// </summary>
+    public class VcenterTrustedInfrastructureAttestationServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureAttestationServicesCreateSpec, IJsonWrapper
+    {
+        readonly String _jsonString;
+        public VcenterTrustedInfrastructureAttestationServicesCreateSpecJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// All four properties throw on read and write, so anything that inspects fields, including
+        /// base ToString, fails on a wrapper.
+        /// </summary>
+        public override string TrustAuthorityCluster
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+          set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string Group
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+          set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override VcenterTrustedInfrastructureNetworkAddress Address
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+          set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override VcenterTrustedInfrastructureX509CertChain TrustedCA
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+          set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+         public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterTrustedInfrastructureAttestationServicesCreateSpec);
+        }
+        public bool Equals(VcenterTrustedInfrastructureAttestationServicesCreateSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equal only to specs whose ToJson gives the same characters ignoring case, so
+            // formatting and key order must match too.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // Null wrapped text throws here; texts differing only in case are equal but may hash
+            // apart.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> 
+            Validate()
+        {
+            yield break;
+        }
+    }
+}

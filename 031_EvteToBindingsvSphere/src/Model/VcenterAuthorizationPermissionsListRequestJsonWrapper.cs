@@ -1,0 +1,64 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Carries a request as raw JSON text; Filter and Iterate throw, so it can only be serialized
+    /// through ToJson or compared.
+    /// </summary>
+    public class VcenterAuthorizationPermissionsListRequestJsonWrapper : VcenterAuthorizationPermissionsListRequest, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public VcenterAuthorizationPermissionsListRequestJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        public override VcenterAuthorizationPermissionsFilterSpec Filter
+        {
+            // Every accessor throws because no parsed value is held; the request must be read
+            // through ToJson or GetJson.
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public override VcenterAuthorizationPermissionsIterationSpec Iterate
+        {
+            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterAuthorizationPermissionsListRequest);
+        }
+        public bool Equals(VcenterAuthorizationPermissionsListRequest input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // The comparison ignores case but is otherwise exact. A parsed request matches only
+            // when its indented ToJson output equals the stored text character for character.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive over the raw text, while Equals ignores case, so equal
+            // wrappers may still hash apart.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wrapper to store the object together with its extensions as a json string.
+    /// </summary>
+    public class VcenterClusterEvcModeSetSpecJsonWrapper : VcenterClusterEvcModeSetSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the JSON exactly as it was passed in; all the overrides below read only this
+        /// string.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterClusterEvcModeSetSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// None of the properties are used for Json wrapper object. Get/Set methods are to satisfy the inheritance structure
+        /// </summary>
+        public override VcenterEvcModeEvcMode EvcMode { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets json string.
+        /// </summary>
+        /// <returns>Json string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if VcenterClusterEvcModeSetSpecJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterClusterEvcModeSetSpecJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+           // Any SetSpec can be compared, since the other side is reduced to its ToJson text.
+           return this.Equals(input as VcenterClusterEvcModeSetSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterClusterEvcModeSetSpecJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterClusterEvcModeSetSpecJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterClusterEvcModeSetSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case is ignored, but whitespace and key order count, so the same data serialized
+            // another way can differ from the wrapped text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashing is case sensitive while Equals is not, so equal instances may hash
+            // differently.
+            return this._jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked because the wrapper has no typed values of its own.
+            yield break;
+        }
+    }
+}

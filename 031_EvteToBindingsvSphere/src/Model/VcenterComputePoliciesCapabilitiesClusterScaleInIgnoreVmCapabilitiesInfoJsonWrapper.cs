@@ -1,0 +1,135 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Json Wrapper class for VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo
+    /// </summary>
+    public class VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfoJsonWrapper : VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON supplied at construction; it is returned exactly as given and never parsed.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the
+        /// VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfoJsonWrapper class.
+        /// </summary>
+        public VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        #region Properties
+        /// <summary>
+        /// Property cannot be set in this derived class.
+        /// </summary>
+        public override string VmTag
+        {
+            get
+            {
+                // Reading or writing either typed property on the wrapper throws, so base
+                // equality, hashing and ToString fail on a wrapper.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Property cannot be set in this derived class.
+        /// </summary>
+        public override List<string> VmCapabilities
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Serialization returns the stored text unchanged, with the caller's formatting and
+            // field order.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the json string presentation of the object
+        /// </summary>
+        /// <returns>Json string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo instances
+        /// are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo
+        /// to be compared
+        /// </param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo input)
+        {
+            if (input == null)
+             return false;
+
+            // Equality is decided by case-insensitive text, so reordered or reformatted JSON
+            // compares unequal, while values differing only in letter case compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so equal wrappers can hash
+            // differently; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped JSON is never validated, so this always yields no results.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// For serdes testing
+    /// </summary>
+    public class VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON held as given; it is never parsed or validated.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Create wrapper instance given JSON
+        /// <param name="jsonString">JSON string for instance</param>
+        /// </summary>
+        public VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpecJsonWrapper(string jsonString): base()
+        {
+            // The base constructor runs first and leaves all model fields unset; null is accepted
+            // here but makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The default value if none is specified for this policy. 
+        /// </summary>
+        /// <value>The default value if none is specified for this policy. </value>
+        public override string VmTag
+        {
+            get
+            {
+                // Any code that reads model properties, including the base ToString, throws on a
+                // wrapper.
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// To JSON.
+        /// </summary>
+        /// <returns>JSON string representation of this instance using the JSON string provided at the time of wrapper construction</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, so round-trip tests compare against exactly what
+            // was supplied.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// JSON String
+        /// </summary>
+        /// <returns>JSON string representation of this instance using the JSON string provided at the time of wrapper construction</returns>
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Wrapper <c>equals</c>
+        /// Returns <c>true</c> if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>If the instances are equal</returns>
+        public override bool Equals(System.Object input)
+        {
+            // Accepts any CreateSpec, not only wrappers, so a wrapper can be compared with a real
+            // model through its serialized form.
+            return this.Equals(input as VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec);
+        }
+
+        /// <summary>
+        /// Wrapper <c>equals</c>
+        /// Returns <c>true</c> if VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec to be compared</param>
+        /// <returns>If the instances are equal</returns>
+        public bool Equals(VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares text case-insensitively, so whitespace or property order differences make
+            // the instances unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Wrapper <c>GetHashCode</c>
+        /// Returns the hash value for the wrapper
+        /// </summary>
+        /// <returns>HashCode</returns>
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, so JSON strings differing only
+            // in case are equal but may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validate
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // no validation rule for wrapper
+            yield break;
+        }
+    }
+}

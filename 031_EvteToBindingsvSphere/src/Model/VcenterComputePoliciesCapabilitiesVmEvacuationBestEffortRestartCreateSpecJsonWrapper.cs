@@ -1,0 +1,73 @@
+using System;
+using System.ComponentModel.DataAnnotations;using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using JsonSubTypes;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model.Validation;using System.Collections;
+using EvteTo.Bindings.vSphere.Model;
+using EvteTo.Binding.OpenApi.Model;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Raw-JSON wrapper for the best-effort restart create spec. Its typed members throw, and the
+    /// content is available only through ToJson and GetJson.
+    /// </summary>
+    public class VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The text is stored without being parsed or checked for null.
+        /// </summary>
+        public VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpecJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Any read or write throws. This includes the read made by the base ToString.
+        /// </summary>
+        public override string VmTag
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+    
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return Equals(input as VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec);
+        }
+
+        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec input) {
+            if (input == null)
+                return false;
+            // Equality is a case-insensitive text comparison with the other object's ToJson
+            // output, so whitespace and key order matter.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // Case-sensitive hash of the text, while Equals ignores case. Wrappers whose text
+            // differs only in case can be equal yet hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() {
+            // Skips the base validation entirely and always yields no results.
+            yield break;
+        }
+    }
+}

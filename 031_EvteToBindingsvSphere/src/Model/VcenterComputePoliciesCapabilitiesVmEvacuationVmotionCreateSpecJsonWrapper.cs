@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization.Formatters;
+using System.Security.Cryptography.X509Certificates;
+using EvteTo.Binding.OpenApi.Model;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Specification of Capability of VCenterComputePolicies
+    /// This class is a facade for Json string
+    /// </summary>
+   public class VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec, IJsonWrapper
+   {
+   		/// <summary>
+   		/// Holds the JSON text exactly as given. It is never parsed or checked, and it may be null.
+   		/// </summary>
+   		readonly string _jsonString;
+   		public VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpecJsonWrapper(string jsonString) {
+   			_jsonString = jsonString;
+   		}
+
+        /// <summary>
+        /// VM tag this policy is controlling.
+        /// </summary>
+        public override string VmTag {
+            get {
+                // The wrapper exposes no typed values, so any access to the tag fails. Callers
+                // must use GetJson or ToJson instead.
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec);
+        }
+
+        public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison ignores case over the whole string, so two documents that differ only
+            // in letter case count as equal. Whitespace and member order still matter. Comparing
+            // against a plain instance uses its indented ToJson output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This throws if the wrapper was built with null. It also hashes case-sensitively, so
+            // two wrappers that Equals treats as equal can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages for all properties in the instance</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Wrapped JSON is never validated, so the base validation is skipped too.
+            yield break;
+        }
+    }
+}

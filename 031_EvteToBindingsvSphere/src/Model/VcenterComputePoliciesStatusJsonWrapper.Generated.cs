@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Holds raw JSON text as a VcenterComputePoliciesStatus; Status cannot be read or set, only
+    /// the text is available.
+    /// </summary>
+    public class VcenterComputePoliciesStatusJsonWrapper : VcenterComputePoliciesStatus, IJsonWrapper {
+        private readonly String _jsonString;
+
+        public VcenterComputePoliciesStatusJsonWrapper(String jsonString) {
+            _jsonString = jsonString;
+        }
+
+
+        public override String Status {
+            get {
+                // Throws on any access so the object carries only the raw text.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the Json string with which this instance was created
+        /// </summary>
+        /// <returns>Json string</returns>
+        public override String ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the Json string with which this instance was created
+        /// </summary>
+        /// <returns>Json string</returns>
+        public String GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(Object input) {
+            // Anything that is not a VcenterComputePoliciesStatus compares unequal.
+            return Equals(input as VcenterComputePoliciesStatus);
+        }
+
+        public bool Equals(VcenterComputePoliciesStatus input) {
+            if (input == null) {
+                return false;
+            }
+            // Texts are compared ignoring case. A plain model is compared through its indented
+            // JSON, so formatting has to match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // Case-sensitive hash against a case-insensitive Equals; a null text throws here.
+            return _jsonString.GetHashCode();
+        }
+
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+
+}

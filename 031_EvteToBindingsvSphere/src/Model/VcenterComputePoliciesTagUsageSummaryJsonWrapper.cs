@@ -1,0 +1,108 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a VcenterComputePoliciesTagUsageSummary when the caller already holds the JSON
+    /// text; the text is carried as given and never parsed.
+    /// </summary>
+    public class VcenterComputePoliciesTagUsageSummaryJsonWrapper : VcenterComputePoliciesTagUsageSummary, IJsonWrapper
+    {
+        readonly String _jsonString;
+
+        public VcenterComputePoliciesTagUsageSummaryJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every property throws NotSupportedException on get and set, so any code that reads
+        /// fields instead of calling ToJson or GetJson fails on this type.
+        /// </summary>
+        public override string TagType { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string TagName { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string PolicyDescription { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string CategoryName { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string Tag { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string PolicyName { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string Capability { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string Policy { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Returns the wrapped text unchanged, so a null or malformed string passes through without
+        /// any check.
+        /// </summary>
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterComputePoliciesTagUsageSummary);
+        }
+
+        public bool Equals(VcenterComputePoliciesTagUsageSummary input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares against the other object's ToJson output ignoring case, so JSON that
+            // differs only in whitespace or key order counts as unequal, while values that differ
+            // only in letter case count as equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, and a null wrapped string
+            // throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, so this always yields an empty result.
+            yield break;
+        }
+    }
+}

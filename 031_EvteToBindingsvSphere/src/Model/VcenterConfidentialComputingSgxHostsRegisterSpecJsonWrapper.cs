@@ -1,0 +1,72 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a VcenterConfidentialComputingSgxHostsRegisterSpec when the caller already
+    /// holds the JSON text for the POST body.
+    /// </summary>
+    public class VcenterConfidentialComputingSgxHostsRegisterSpecJsonWrapper : VcenterConfidentialComputingSgxHostsRegisterSpec, IJsonWrapper
+    {
+        readonly String _jsonString;
+
+        public VcenterConfidentialComputingSgxHostsRegisterSpecJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throws on any access, so consumers must use ToJson or GetJson.
+        /// </summary>
+        public override string HostId { get => throw new NotSupportedException(
+            "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterConfidentialComputingSgxHostsRegisterSpec);
+        }
+
+        public bool Equals(VcenterConfidentialComputingSgxHostsRegisterSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Ignores letter case but not whitespace or key order of the other spec's ToJson
+            // output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive, unlike Equals, and throws on a null wrapped string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

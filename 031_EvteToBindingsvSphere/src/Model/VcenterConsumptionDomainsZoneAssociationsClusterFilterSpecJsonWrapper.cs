@@ -1,0 +1,89 @@
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Carries raw JSON text for a cluster filter; Zones and Clusters throw on any access.
+    /// </summary>
+    public class VcenterConsumptionDomainsZoneAssociationsClusterFilterSpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec, IJsonWrapper {
+        private readonly string _jsonString;
+
+        public VcenterConsumptionDomainsZoneAssociationsClusterFilterSpecJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        #region Generated Properties
+
+        public override System.Collections.Generic.List<string> Zones {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the " +
+                    "properties are used in anyway");
+            }
+
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the " +
+                    "properties are used in anyway");
+            }
+        }
+
+        public override System.Collections.Generic.List<string> Clusters {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the " +
+                    "properties are used in anyway");
+            }
+
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the " +
+                    "properties are used in anyway");
+            }
+        }
+
+        #endregion Generated Properties
+
+        /// <summary>
+        /// Returns the Json string corresponding to the current instance of object.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns if the compoare object is equal to the current instance of the model by comparing to input.
+        /// </summary>
+        public override bool Equals(object input) {
+            return Equals(input as VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec);
+        }
+
+        /// <summary>
+        /// Returns if the compare object is equal to the current instance of the model by comparing to input.
+        /// </summary>
+        public bool Equals(VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec input) {
+            if (input == null) {
+                return false;
+            }
+
+            // Equal only when the other filter's JSON text matches ignoring case; null input is
+            // never equal.
+            return string.Compare(_jsonString, input.ToJson(),
+                System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Returns the HashCode corresponding to the current instance of the model.
+        /// </summary>
+        /// <returns>HashCode</returns>
+        public override int GetHashCode() {
+            // A null wrapped string throws here, and the hash differs from a typed filter with the
+            // same content.
+            return _jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+using System;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Validation.Attributes;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries raw CreateSpec JSON unchanged; the typed properties throw on any access.
+    /// </summary>
+    public class VcenterConsumptionDomainsZonesCreateSpecJsonWrapper : VcenterConsumptionDomainsZonesCreateSpec, IJsonWrapper
+    {
+
+        /// <summary>
+        /// Stored without parsing, so null or malformed text is accepted here.
+        /// </summary>
+        readonly private string _jsonString;
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterConsumptionDomainsZonesCreateSpecJsonWrapper" /> class.
+        /// </summary>
+        public VcenterConsumptionDomainsZonesCreateSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        public override string Description
+        {
+            // Throwing accessors make the inherited ToString and Equals fail on this type.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets Zone
+        /// </summary>
+        public override string Zone
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+
+        /// <summary>
+        /// Get the JSON string presentation of the contained object
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the given text as-is instead of serializing.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the contained object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterConsumptionDomainsZonesCreateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterConsumptionDomainsZonesCreateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterConsumptionDomainsZonesCreateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterConsumptionDomainsZonesCreateSpec input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive text comparison, so JSON that means the same but is laid out
+            // differently compares unequal, while text that differs only in case compares equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws when _jsonString is null, and is case-sensitive unlike Equals.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Checks the validation of the object
+        /// </summary>
+        /// <returns>Validation result for VcenterConsumptionDomainsZonesCreateSpec</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,156 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Diagnostics.CodeAnalysis;
+using System.Collections.Generic;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries a raw JSON provider-info response. All overridden properties throw, so the payload
+    /// is reachable only as text.
+    /// </summary>
+    public class VcenterCryptoManagerHostsKmsProvidersInfoJsonWrapper : VcenterCryptoManagerHostsKmsProvidersInfo, IJsonWrapper
+    {
+        #region Fields
+        private readonly string _jsonString;
+        #endregion
+
+        #region Constructors
+        public VcenterCryptoManagerHostsKmsProvidersInfoJsonWrapper(string jsonString)
+        {
+            // Kept unparsed and unchecked, so null or invalid JSON is accepted here.
+            this._jsonString = jsonString;
+        }
+        #endregion
+
+        #region Properties
+        /// <summary>
+        /// Throws on both accessors. Base Equals, GetHashCode and ToString read this property, so
+        /// they fail if they run against a wrapper.
+        /// </summary>
+        public override string Type
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo NativeInfo
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override List<VapiStdLocalizableMessage> Details
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Health
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // The verbatim wrapped text is returned; the properties are never serialized.
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Arguments of other types become null and compare unequal.
+            return this.Equals(input as VcenterCryptoManagerHostsKmsProvidersInfo);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterCryptoManagerHostsKmsProvidersInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterCryptoManagerHostsKmsProvidersInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterCryptoManagerHostsKmsProvidersInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Case-insensitive exact text match; reformatted or reordered JSON compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash of the text, inconsistent with the case-insensitive Equals. It
+            // throws for a null string.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Checks for validation.
+        /// Please note that this is just a dummy place holder.
+        /// Validation of the JSON wrapper object is not
+        /// supported and will never occur.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always empty, so wrapped content is never validated.
+            yield break;
+        }
+        #endregion
+    }
+}

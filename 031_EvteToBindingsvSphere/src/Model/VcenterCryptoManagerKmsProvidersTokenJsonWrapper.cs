@@ -1,0 +1,54 @@
+namespace EvteTo.Bindings.vSphere.Model {
+  using System.Collections.Generic;
+  using System.ComponentModel.DataAnnotations;
+
+  using EvteTo.Binding.OpenApi.Model;
+  using EvteTo.Binding.OpenApi.Model.Validation;
+
+  /// <summary>
+  /// Holds raw JSON for a token. The string is stored as given, and only ToJson and GetJson expose
+  /// it.
+  /// </summary>
+  public class VcenterCryptoManagerKmsProvidersTokenJsonWrapper : VcenterCryptoManagerKmsProvidersToken, IJsonWrapper {
+    private readonly string _jsonString;
+
+    public VcenterCryptoManagerKmsProvidersTokenJsonWrapper(string jsonString) {
+      _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Every property access throws NotSupportedException. This includes the inherited ToString,
+    /// which reads Expiry and Token.
+    /// </summary>
+    public override System.DateTime Expiry {
+      get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+    }
+
+    public override string Token {
+      get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+    }
+
+    public override string ToJson() => _jsonString;
+
+    public string GetJson() => _jsonString;
+
+    public override bool Equals(object input) => Equals(input as VcenterCryptoManagerKmsProvidersToken);
+
+    public bool Equals(VcenterCryptoManagerKmsProvidersToken input) {
+      if (input == null) {
+        return false;
+      }
+      // Ordinal comparison that ignores case, against input.ToJson(). A typed token matches only
+      // when its indented serialization equals this text apart from case.
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    public override int GetHashCode() => _jsonString.GetHashCode();
+
+    public override IEnumerable<IValidationResult> Validate() {
+      yield break;
+    }
+  }
+}

@@ -1,0 +1,111 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Stands in for a VcenterDeploymentDiskInfo when only raw JSON text is at hand; the text is
+    /// kept as given.
+    /// </summary>
+    public class VcenterDeploymentDiskInfoJsonWrapper : VcenterDeploymentDiskInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterDeploymentDiskInfoJsonWrapper(string jsonString)
+        {
+            // A null string is stored as-is, and GetHashCode then throws on it.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every typed property throws, so base-class code such as ToString or the field-by-field
+        /// Equals fails on this type.
+        /// </summary>
+        public override double Used
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string MountPoint
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override double Size
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override double Free
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the wrapped text unchanged.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        // Override methods from base because of the base's use of 'dynamic'.
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A non-DiskInfo object yields null here, so the typed overload returns false.
+            return this.Equals(input as VcenterDeploymentDiskInfo);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterDeploymentDiskInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterDeploymentDiskInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterDeploymentDiskInfo input)
+        {
+            if (input == null)
+                return false;
+
+            // Against a plain DiskInfo this compares with its indented serialization, so the
+            // wrapped text must match that layout, ignoring case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes with case, so equal wrappers can hash differently.
+            return this._jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// Nothing is validated because the text is never parsed.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries raw JSON only; the typed accessors throw.
+    /// </summary>
+    public class VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpecJsonWrapper : VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throws on both get and set, so the base ToString also fails on an instance of this
+        /// class.
+        /// </summary>
+        public override long? HttpsPort
+        {
+            get { throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string Address
+        {
+            get { throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException($"This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec);
+        }
+
+        public bool Equals(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec input)
+        {
+            if (input == null)
+                return false;
+            // Compared as text, ignoring case, against the other object's ToJson, which is
+            // indented for typed instances.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals is not, and a null string makes this throw.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds the answer-spec JSON text unchanged; its typed properties are not available.
+    /// </summary>
+    public class VcenterDeploymentQuestionAnswerSpecJsonWrapper : VcenterDeploymentQuestionAnswerSpec, IJsonWrapper {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// This class serves as a wrapper for Json strings for the model of the same name
+        /// </summary>
+        public VcenterDeploymentQuestionAnswerSpecJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Getter and setter throw NotSupportedException, as does AnswerVal, so base Equals,
+        /// GetHashCode and ToString would throw if reached here.
+        /// </summary>
+        public override string QuestionId {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string AnswerVal {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+    
+        public override bool Equals(object input) {
+            return Equals(input as VcenterDeploymentQuestionAnswerSpec);
+        }
+
+        /// <summary>
+        /// Compares its text, ignoring case, with the other object's ToJson output; a typed
+        /// instance gives indented serializer output, so formatting must match too.
+        /// </summary>
+        public bool Equals(VcenterDeploymentQuestionAnswerSpec input) {
+            if (input == null) {
+                return false;
+            }
+
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // Case-sensitive hash, so equal objects differing only in case may hash apart; null
+            // text throws here.
+            return _jsonString.GetHashCode();
+        }
+
+            /// <summary>
+            /// To validate all properties of the instance
+            /// </summary>
+            /// <returns>Validation Result</returns>
+            public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Utilities;
+namespace EvteTo.Bindings.vSphere.Model {
+    public class VcenterEnvironmentBrowserConfigOptionsInfoJsonWrapper : VcenterEnvironmentBrowserConfigOptionsInfo , IJsonWrapper {
+
+        private readonly string _jsonString;
+
+
+        public VcenterEnvironmentBrowserConfigOptionsInfoJsonWrapper(string jsonString) {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Both accessors throw; read the content through ToJson or GetJson.
+        /// </summary>
+        public override object ConfigOption {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson() { 
+            return _jsonString;
+        }
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return this.Equals(input as VcenterEnvironmentBrowserConfigOptionsInfo);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterEnvironmentBrowserConfigOptionsInfo input) {
+            // As this is JsonWrapper object, we compare jsonstring.
+            if (input == null) {
+                return false;
+            }
+            // Case is ignored but whitespace and key order are not.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash of the text; null input to the constructor makes this throw.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validate based on property value.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Security.Cryptography;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This is a class to wrap the JSON String
+    /// </summary>
+    public class VcenterEvcModeEvcModeJsonWrapper : VcenterEvcModeEvcMode, IJsonWrapper
+    { 
+        /// <summary>
+        /// Raw JSON text, kept as given; typed members are unavailable.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterEvcModeEvcModeJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        
+        /// <summary>
+        /// This object should not be used. It wraps the JSON String directly
+        /// </summary>
+        public override string Key
+        {
+            // Key and Masks throw on every get or set, so generic code that walks model properties
+            // fails on this type.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        /// <summary>
+        /// This object should not be used. It wraps the JSON String directly
+        /// </summary>
+        public override List<VcenterEvcModeFeatureMask> Masks
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            // Casts to the base model so a plain EvcMode can be compared by its serialized text.
+            return this.Equals(input as VcenterEvcModeEvcMode);
+        }
+
+        
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public bool Equals(VcenterEvcModeEvcMode input)
+        {
+            if (input == null)
+                return false;
+            // Plain models serialize indented, so they match only wrapped text in that exact
+            // layout; letter case is ignored.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case; throws when the wrapped string is
+            // null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always yields no results; the wrapped text is never checked.
+            yield break;
+        }
+        }
+}

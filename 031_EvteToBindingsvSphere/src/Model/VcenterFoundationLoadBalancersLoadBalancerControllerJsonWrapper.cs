@@ -1,0 +1,86 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.ODataUtils;
+using EvteTo.Binding.OpenApi.Rest.ApiSession;
+using EvteTo.Binding.OpenApi.Rest.Attributes;
+using EvteTo.Binding.OpenApi.Rest.Definition;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a controller whose JSON is already known; it carries the raw text instead of
+    /// address and port.
+    /// </summary>
+    public class VcenterFoundationLoadBalancersLoadBalancerControllerJsonWrapper : VcenterFoundationLoadBalancersLoadBalancerController, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterFoundationLoadBalancersLoadBalancerControllerJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        #region Overrides of VcenterFoundationLoadBalancersLoadBalancerController
+
+        /// <summary>
+        /// Both properties throw on any access, so only ToJson and GetJson give usable output.
+        /// </summary>
+        public override long Port 
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        public override string Address 
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        #endregion
+
+        #region Implementation of IJsonWrapper
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        #endregion
+
+        #region Equality
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterFoundationLoadBalancersLoadBalancerController);
+        }
+
+        public bool Equals(VcenterFoundationLoadBalancersLoadBalancerController input)
+        {
+            if (input == null) return false;
+            // Matches the other object's JSON text ignoring case; any formatting difference makes
+            // them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash can disagree with the case-insensitive Equals above.
+            return _jsonString.GetHashCode();
+        }
+        #endregion
+
+        #region Validation
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using System.Runtime.CompilerServices;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// The `Vcenter.FoundationLoadBalancers.UtilizationInfo` model wrapping JSON string
+    /// </summary>
+    public class VcenterFoundationLoadBalancersUtilizationInfoJsonWrapper : VcenterFoundationLoadBalancersUtilizationInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Json string representation of target instance
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance wrapping the given Json string
+        /// </summary>
+        /// <param name="jsonString">Json string representation of target instance</param>
+        public VcenterFoundationLoadBalancersUtilizationInfoJsonWrapper(string jsonString)
+        {
+            // The text is stored unparsed, so its content and null are not checked here.
+            _jsonString = jsonString;
+        }
+        #region LocalProperties
+        /// <summary>
+        /// <see cref="VcenterFoundationLoadBalancersUtilizationInfo.Memory" />
+        /// </summary>
+        public override string Memory
+        {
+             // Both accessors throw, so the inherited ToString and any reflection over fields fail
+             // on a wrapper; read the JSON through GetJson.
+             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        ///<summary>
+        /// <see cref="VcenterFoundationLoadBalancersUtilizationInfo.Cpu" />
+        /// </summary>
+        public override string Cpu
+        {
+             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        #endregion
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+             // Returns the raw text. Serializing the wrapper itself with JsonConvert would instead
+             // read the throwing properties.
+             return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the wrapped JSON string of the object
+        /// </summary>
+        /// <returns>The wrapped JSON string</returns>
+        public string GetJson()
+        {
+             return _jsonString;
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+             // Routes every object-typed comparison to the text comparison below.
+             return this.Equals(input as VcenterFoundationLoadBalancersUtilizationInfo);
+        }
+
+        /// <summary>
+        /// Returns true if FoundationLoadBalancersUtilizationInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of FoundationLoadBalancersUtilizationInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterFoundationLoadBalancersUtilizationInfo input)
+        {
+             if (input == null)
+             {
+                  return false;
+             }
+             // The comparison is ordinal and case-insensitive against the other side's ToJson.
+             // Against a plain instance, that is indented serializer output, so spacing and field
+             // order must match too.
+             return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+             // Uses the hash of the raw text with case kept.
+             return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validate objects
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never parsed, so nothing is validated.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a configure result whose JSON text is already known, so that text is returned
+    /// as is instead of being built from properties.
+    /// </summary>
+    public class VcenterHostHardwareDirectPathDevicesConfigureResultJsonWrapper : VcenterHostHardwareDirectPathDevicesConfigureResult, IJsonWrapper
+    {
+        readonly string _jsonString;
+        
+        public VcenterHostHardwareDirectPathDevicesConfigureResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        
+        ///<summary>
+        /// List of the possible directpath configuration after the operation.
+        ///</summary>
+        ///<value>List of the possible directpath configuration after the operation.</value>
+        public override List<string> ConfigureImpacts
+        {
+            get
+            {
+                // Any access to ConfigureImpacts throws, so callers must only use ToJson or
+                // GetJson on this type.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterHostHardwareDirectPathDevicesConfigureResult);
+        }
+
+        public bool Equals(VcenterHostHardwareDirectPathDevicesConfigureResult input)
+        {
+            if (input == null)
+                return false;
+            // Compares JSON text case-insensitively, so equivalent JSON with different formatting
+            // or key order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        
+        ///<inheritdoc/>
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals is not, so texts differing only in letter
+            // case can be equal yet hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        
+    }
+
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    using VerifyResult = EvteTo.Bindings.vSphere.Model.VerifyResult;
+    using Waiter_Info_State = EvteTo.Bindings.vSphere.Model.Waiter_InfoState;
+    using TestResult = EvteTo.Bindings.vSphere.Model.TestResult;
+/// <summary>
+/// Subclass that carries raw JSON text in place of typed fields; ToJson returns that text unchanged
+/// and every overridden property throws NotSupportedException on get or set.
+/// </summary>
+public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : VcenterHostHardwareDirectPathDevicesFilterSpec, IJsonWrapper {
+    private readonly string _jsonString;
+
+    public VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper(string jsonString) {
+        _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Throws on both get and set, so any code that reads Devices from this type fails; only ToJson
+    /// and GetJson give access to the content.
+    /// </summary>
+    public override List<string> Devices {
+        get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+    }
+
+    public override string ToJson() {
+        return _jsonString;
+    }
+
+    public string GetJson() {
+        return _jsonString;
+    }
+
+    public override bool Equals(object input) {
+        return this.Equals(input as VcenterHostHardwareDirectPathDevicesFilterSpec);
+    }
+
+    /// <summary>
+    /// Returns true if VcenterHostHardwareDirectPathDevicesFilterSpec instances are equal
+    /// </summary>
+    /// <param name="input">Instance of VcenterHostHardwareDirectPathDevicesFilterSpec to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(VcenterHostHardwareDirectPathDevicesFilterSpec input) {
+        if (input == null) {
+            return false;
+        }
+        // Equality is an ordinal, case-insensitive comparison of the stored text against the other
+        // object's ToJson output, so identical content with different whitespace or key order
+        // compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode() {
+        // Uses the case-sensitive string hash while Equals ignores case, so two equal wrappers can
+        // hash differently; a null string throws here.
+        return _jsonString.GetHashCode();
+    }
+
+    public override IEnumerable<IValidationResult> Validate() {
+        yield break;
+    }
+}
+
+
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds the raw JSON string of the model instead of its properties
+    /// </summary>
+    public class VcenterHostHardwareDirectPathDevicesListResultJsonWrapper : VcenterHostHardwareDirectPathDevicesListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// Stored as given and never parsed, so equality, hashing and ToJson all work on this exact
+        /// text.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// A null string is stored as is; GetHashCode then throws and Equals compares against null
+        /// text.
+        /// </summary>
+        public VcenterHostHardwareDirectPathDevicesListResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override List<VcenterHostHardwareDirectPathDevicesListItem> Items
+        {
+            // Every field access throws, so any code that reads Items, including the base class
+            // members that use it, fails on a wrapper.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a list result, or is null, becomes null here and so compares
+            // unequal.
+            return this.Equals(input as VcenterHostHardwareDirectPathDevicesListResult);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterHostHardwareDirectPathDevicesListResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares text ignoring letter case, so replies that differ only in the case of keys
+            // or string values count as equal, while a change of whitespace or key order makes
+            // them differ.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code from JSON string
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Uses the case-sensitive string hash while Equals ignores case, so two equal wrappers
+            // whose text differs in case can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        // The caller is expected to perform the string validation
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Yields nothing, so a wrapper always passes validation whatever its text holds.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds the raw JSON string of the model instead of its properties
+    /// </summary>
+    public class VcenterHostHardwareDirectPathDevicesMemoryInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesMemoryInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is kept unparsed; nothing here checks that it is valid JSON.
+        /// </summary>
+        public VcenterHostHardwareDirectPathDevicesMemoryInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override System.Nullable<long> ReservedUsedMemory
+        {
+            // Getters and setters all throw, so base class members that read fields, such as
+            // ToString or the base Equals, throw on a wrapper.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override System.Nullable<long> TotalMemory
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override System.Nullable<long> UsedMemory
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override System.Nullable<long> TotalReservedMemory
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, not the indented form the base class would
+            // produce.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a memory info, or is null, becomes null here and so compares
+            // unequal.
+            return this.Equals(input as VcenterHostHardwareDirectPathDevicesMemoryInfo);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterHostHardwareDirectPathDevicesMemoryInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // When the input is a plain instance its indented ToJson output is compared, so
+            // equality needs the wrapped text to match that layout exactly apart from letter case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code from JSON string
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case, so equal wrappers may land in
+            // different hash buckets.
+            return _jsonString.GetHashCode();
+        }
+
+        // The caller is expected to perform the string validation
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always yields no results, whatever the wrapped text holds.
+            yield break;
+        }
+    }
+}

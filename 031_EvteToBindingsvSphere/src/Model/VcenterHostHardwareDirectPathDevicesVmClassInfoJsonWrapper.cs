@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds the raw JSON string of the model instead of its properties
+    /// </summary>
+    public class VcenterHostHardwareDirectPathDevicesVmClassInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesVmClassInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The text is not parsed, so a null string or invalid JSON is accepted here and only shows
+        /// up later, in GetHashCode or at the caller.
+        /// </summary>
+        public VcenterHostHardwareDirectPathDevicesVmClassInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override System.Nullable<long> VmClassReservedTotal
+        {
+            // Every property throws on get and set, so code that reads fields of the base model,
+            // such as its ToString, fails on a wrapper.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override string ZoneName
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override string Zone
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override System.Nullable<long> VmClassReservedInUse
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override string DppId
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, the wrapper only holds the JSON string
+        /// </summary>
+        public override string VmClass
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the raw text as given rather than a new serialization.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a VmClass info, or is null, becomes null here and so compares
+            // unequal.
+            return this.Equals(input as VcenterHostHardwareDirectPathDevicesVmClassInfo);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterHostHardwareDirectPathDevicesVmClassInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares text ignoring letter case, so differences only in the case of values such
+            // as VmClass or DppId are ignored, unlike the base Equals, which respects case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code from JSON string
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash against an Equals that ignores case, so equal wrappers may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        // The caller is expected to perform the string validation
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always yields no results, so the required VmClass is not checked on a wrapper.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Sends an add request body that is already JSON. GroupName throws, so the text is reachable
+    /// only through ToJson or GetJson.
+    /// </summary>
+    public class VcenterHvcManagementAdministratorsAddRequestJsonWrapper : VcenterHvcManagementAdministratorsAddRequest, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public VcenterHvcManagementAdministratorsAddRequestJsonWrapper(string jsonString)
+         { this._jsonString = jsonString; }
+        public override string GroupName
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        { return this._jsonString; }
+        public string GetJson()
+         { return this._jsonString; }
+        public override bool Equals(Object input)
+        { return this.Equals(input as VcenterHvcManagementAdministratorsAddRequest); }
+
+        /// <summary>
+        /// Compares the stored text with the other side's ToJson output, ignoring case. A typed
+        /// request renders as indented JSON. A null input gives false.
+        /// </summary>
+        public bool Equals(VcenterHvcManagementAdministratorsAddRequest input)
+        {
+            if (input == null) { return false; }
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+         { return this._jsonString.GetHashCode(); }
+        public override IEnumerable<IValidationResult> Validate()
+        { yield break; }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds a remove request body as raw JSON. GroupName throws, so only ToJson and GetJson expose
+    /// the content.
+    /// </summary>
+    public class VcenterHvcManagementAdministratorsRemoveRequestJsonWrapper : VcenterHvcManagementAdministratorsRemoveRequest, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public VcenterHvcManagementAdministratorsRemoveRequestJsonWrapper(string jsonString)
+         { this._jsonString = jsonString; }
+        public override string GroupName
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        { return this._jsonString; }
+        public string GetJson()
+         { return this._jsonString; }
+        public override bool Equals(Object input)
+        { return this.Equals(input as VcenterHvcManagementAdministratorsRemoveRequest); }
+
+        /// <summary>
+        /// Equal when the other side's ToJson text matches the stored text, ordinally and ignoring
+        /// case. A plain request serializes indented. A null input returns false.
+        /// </summary>
+        public bool Equals(VcenterHvcManagementAdministratorsRemoveRequest input)
+        {
+            if (input == null) { return false; }
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+         { return this._jsonString.GetHashCode(); }
+        public override IEnumerable<IValidationResult> Validate()
+        { yield break; }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Runtime.CompilerServices;
+using EvteTo.Binding.OpenApi.Core;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Runtime;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.ErrorHandling;
+
+namespace EvteTo.Bindings.vSphere.Model {
+/// <summary>
+/// A JSON wrapper of the original type <see cref="VcenterLcmDeploymentCommonEsx"/>
+/// </summary>
+public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentCommonEsx, IJsonWrapper
+{
+    /// <summary>
+    /// Constructor accepting the original Json string.
+    /// </summary>
+    /// <param name="jsonString">Json string</param>
+    public VcenterLcmDeploymentCommonEsxJsonWrapper(string jsonString)
+    {
+        // Kept exactly as given. It is not parsed or checked here, so invalid or null JSON is
+        // accepted.
+        _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// ESX placement information
+    /// </summary>
+    public override VcenterLcmDeploymentCommonEsxPlacementConfig PlacementConfig
+    { 
+        // Every property access throws, so only ToJson, GetJson, Equals and GetHashCode can be
+        // used; any code that reads members, such as the base ToString, fails.
+        get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+    }
+
+    /// <summary>
+    /// Same rule as PlacementConfig: no typed access on a wrapper.
+    /// </summary>
+    public override VcenterLcmDeploymentCommonConnection Connection
+    { 
+        get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+    }
+
+    private readonly string _jsonString;
+
+    /// <summary>
+    /// Returns VcenterLcmDeploymentCommonEsx in JSON format.
+    /// </summary>
+    public override string ToJson()
+    {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// Returns the Json string representation.
+    /// </summary>
+    public string GetJson()
+    {
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// Check equality of Objects
+    /// </summary>
+    public override bool Equals(object input)
+    {
+        return Equals(input as VcenterLcmDeploymentCommonEsx);
+    }
+
+    /// <summary>
+    /// Check equality of VcenterLcmDeploymentCommonEsx
+    /// </summary>
+    public new bool Equals(VcenterLcmDeploymentCommonEsx input)
+    {
+        if (input == null)
+        {
+            return false;
+        }
+        // Compares raw text without regard to case against the other side's JSON. A plain instance
+        // serializes indented, so it matches only if the wrapped string has exactly the same
+        // layout and member order. Differences only in letter case, even inside values, still
+        // count as equal.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    /// <summary>
+    /// Get hash code
+    /// </summary>
+    public override int GetHashCode()
+    {
+        // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that are
+        // equal can give different hash codes. A null string throws here.
+        return _jsonString.GetHashCode();
+    }
+
+      /// <summary>
+      /// To validate all properties of the instance
+      /// </summary>
+      /// <returns>Validation Result</returns>
+      public override IEnumerable<IValidationResult> Validate()
+      {
+          yield break;
+      }
+}
+} // namespace EvteTo.Bindings.vSphere.Model

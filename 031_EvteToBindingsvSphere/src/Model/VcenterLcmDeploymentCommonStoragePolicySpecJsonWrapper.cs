@@ -1,0 +1,83 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries raw JSON text instead of a typed Policy. Only the JSON and equality members work.
+    /// </summary>
+    public class VcenterLcmDeploymentCommonStoragePolicySpecJsonWrapper : VcenterLcmDeploymentCommonStoragePolicySpec, IJsonWrapper
+    {
+        readonly string _jsonString;
+
+        public VcenterLcmDeploymentCommonStoragePolicySpecJsonWrapper(string jsonString)
+        {
+            // Stored as given. A null argument makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Any access throws, so callers must use ToJson or GetJson on this type.
+        /// </summary>
+        public override string Policy{ get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterLcmDeploymentCommonStoragePolicySpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterLcmDeploymentCommonStoragePolicySpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterLcmDeploymentCommonStoragePolicySpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterLcmDeploymentCommonStoragePolicySpec input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive ordinal comparison. Against a plain model, the text must match
+            // indented serializer output exactly, apart from casing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hash of the raw text, so it is sensitive to formatting and casing.
+            return _jsonString.GetHashCode();
+        }
+
+        
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+        	// Raw text is not parsed, so nothing is validated.
+        	yield break;
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace EvteTo.Bindings.vSphere.Model {
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.vSphere;
+
+/// <summary>
+/// Holds raw JSON text for the delete policy; the typed SourceVc is not available on this type.
+/// </summary>
+public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy, IJsonWrapper {
+
+    private readonly string _jsonString;
+    public VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper(string jsonString) {
+        _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Throws even on read, so the base ToString and GetHashCode fail if called through this type.
+    /// </summary>
+    public override bool SourceVc {
+        get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    }
+
+    public override string ToJson() {
+        return _jsonString;
+    }
+
+    public string GetJson() {
+        return _jsonString;
+    }
+
+    public override bool Equals(object input) {
+        return this.Equals(input as VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy);
+    }
+
+    public bool Equals(VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy input) {
+        if (input == null)
+        {
+            return false;
+        }
+        // Ignores case, so "True" and "true" match, but whitespace and key order must be the same.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    public override int GetHashCode() {
+        // The hash is case-sensitive while Equals ignores case, so equal instances may hash
+        // differently.
+        return _jsonString.GetHashCode();
+    }
+
+    public override IEnumerable<IValidationResult> Validate() {
+        yield break;
+    }
+
+}
+}

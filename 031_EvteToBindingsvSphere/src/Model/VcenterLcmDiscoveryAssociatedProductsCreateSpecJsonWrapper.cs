@@ -1,0 +1,125 @@
+using JsonSubTypes;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Vapi = EvteTo.Binding.OpenApi.VAPI;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /*
+     * This class is only used to wrap Json string. All the setters/getters will throw Exception
+     */
+    public class VcenterLcmDiscoveryAssociatedProductsCreateSpecJsonWrapper : VcenterLcmDiscoveryAssociatedProductsCreateSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// Returned verbatim by ToJson and GetJson and used on its own for Equals and GetHashCode;
+        /// it is not validated, and null makes GetHashCode throw.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterLcmDiscoveryAssociatedProductsCreateSpecJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Product version
+        /// </summary>
+        /// <value>Product version</value>
+        public override string Version
+        {
+            // All three typed properties throw, so any base-class member that reads them (Equals,
+            // GetHashCode, ToString) fails for a wrapper; ToString is not overridden here and
+            // therefore throws.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Product name
+        /// </summary>
+        /// <value>Product name</value>
+        public override string ProductName
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// deployments
+        /// </summary>
+        /// <value>deployments</value>
+        public override List<string> Deployments
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Convert Operation data to Json string
+        /// </summary>
+        public override string ToJson()
+        {
+            // Returns the caller's text as is, with no reformatting, so it is serialized exactly
+            // as written.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any other type, or null, makes the cast give null, and the typed Equals then returns
+            // false.
+            return this.Equals(input as VcenterLcmDiscoveryAssociatedProductsCreateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterLcmDiscoveryAssociatedProductsCreateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterLcmDiscoveryAssociatedProductsCreateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterLcmDiscoveryAssociatedProductsCreateSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive text comparison: JSON with the same content but different spacing,
+            // key order or number formatting compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // A case-sensitive hash paired with a case-insensitive Equals, so texts equal apart
+            // from case can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Returns no messages, because the typed fields cannot be read on a wrapper.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Runtime.DotNetCore.Json;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// Stands in for a report whose JSON is held as raw text; every typed property throws, so only
+	/// ToJson, GetJson, Equals and GetHashCode are usable.
+	/// </summary>
+	public class VcenterLcmDiscoveryInteropReportReportJsonWrapper : VcenterLcmDiscoveryInteropReportReport , IJsonWrapper
+	{
+		private readonly string _jsonString;
+
+		public VcenterLcmDiscoveryInteropReportReportJsonWrapper(string jsonString)
+		{
+			// The text is kept as given and never parsed, so malformed or null JSON is not
+			// detected here.
+			_jsonString = jsonString;
+		}
+
+		/// <summary>
+		/// Any read or write of a typed property throws NotSupportedException, including from code
+		/// that only sees the base type.
+		/// </summary>
+		public override System.DateTime DateCreated { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override VcenterLcmNotifications Issues { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override System.Collections.Generic.List<VcenterLcmDiscoveryInteropReportReportRow> Products { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override VcenterLcmDiscoveryProduct TargetProduct { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override VcenterLcmDiscoveryInteropReportReportSummary Summary { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override string ToJson() => _jsonString;
+
+		public string GetJson() => _jsonString;
+
+		public override bool Equals(object input)
+		{
+			return Equals(input as VcenterLcmDiscoveryInteropReportReport);
+		}
+
+		public bool Equals(VcenterLcmDiscoveryInteropReportReport input)
+		{
+			if (input == null) return false;
+			// Compares against the other object's serialized form, ignoring case ordinally, so
+			// whitespace or key-order differences make two equal reports unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		public override int GetHashCode()
+		{
+			// Case-sensitive hash while Equals ignores case, so two wrappers that are equal can
+			// still hash differently; throws if the wrapped text is null.
+			return _jsonString.GetHashCode();
+		}
+
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			// Raw text is never checked, so validation always yields nothing.
+			yield break;
+		}
+	}
+
+}

@@ -1,0 +1,59 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Runtime.DotNetCore.Json;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// Wraps raw JSON for a row; Product, Compatible and CompatibleReleases all throw when touched.
+	/// </summary>
+	public class VcenterLcmDiscoveryInteropReportReportRowJsonWrapper : VcenterLcmDiscoveryInteropReportReportRow , IJsonWrapper
+	{
+		private readonly string _jsonString;
+
+		public VcenterLcmDiscoveryInteropReportReportRowJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+
+		public override VcenterLcmDiscoveryProduct Product { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override bool Compatible { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override System.Collections.Generic.List<VcenterLcmDiscoveryInteropReportReleaseInfo> CompatibleReleases { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+		public override string ToJson() => _jsonString;
+
+		public string GetJson() => _jsonString;
+
+		public override bool Equals(object input)
+		{
+			return Equals(input as VcenterLcmDiscoveryInteropReportReportRow);
+		}
+
+		public bool Equals(VcenterLcmDiscoveryInteropReportReportRow input)
+		{
+			if (input == null) return false;
+			// Equality is a case-insensitive text match against the other row's serialized JSON,
+			// so formatting differences make rows unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		public override int GetHashCode()
+		{
+			// Case-sensitive hash of the text, so rows equal under the case-insensitive Equals may
+			// hash differently.
+			return _jsonString.GetHashCode();
+		}
+
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			// Nothing is validated on raw text.
+			yield break;
+		}
+	}
+
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+using Newtonsoft.Json;
+using JsonSubTypes;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model {
+/// <summary>
+/// Holds a filter spec as raw JSON text; reading or writing NetworkProvider or Compatible throws,
+/// so use ToJson or GetJson.
+/// </summary>
+public class VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementClusterCompatibilityFilterSpec, IJsonWrapper
+{
+
+
+        /// <summary>
+        /// Gets or Sets NetworkProvider
+        /// </summary>
+        public override string NetworkProvider { 
+            get {
+              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+
+        /// <summary>
+        /// Gets or Sets Compatible
+        /// </summary>
+        public override Nullable<bool> Compatible { 
+            get {
+              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+    private readonly string _jsonString;
+
+    public VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper(string jsonString)
+    {
+        // Kept as given and never parsed or checked.
+        _jsonString = jsonString;
+    }
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text without serializing, which would reach the throwing
+            // properties.
+            return _jsonString;
+        }
+
+    public string GetJson() {
+        return _jsonString;
+    }
+
+    #region Equals
+
+    public override bool Equals(object input)
+    {
+        return this.Equals(input as VcenterNamespaceManagementClusterCompatibilityFilterSpec);
+    }
+
+    /// <summary>
+    /// Returns true if VcenterNamespaceManagementClusterCompatibilityFilterSpec instances are equal
+    /// </summary>
+    /// <param name="input">Instance of VcenterNamespaceManagementClusterCompatibilityFilterSpec to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(VcenterNamespaceManagementClusterCompatibilityFilterSpec input)
+    {
+        if (input == null)
+            return false;
+        // Case-insensitive comparison against the other spec's ToJson output, so a typed spec that
+        // serializes to the same text also matches.
+        return 
+                   String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode()
+    {
+        // Hashes with case intact, unlike Equals, and throws when the stored text is null.
+        return _jsonString.GetHashCode();
+    }
+
+    #endregion Equals
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+        
+        // The text is never parsed, so this always yields nothing.
+        yield break;
+        }
+    }
+
+} // namespace EvteTo.Bindings.vSphere.Model

@@ -1,0 +1,151 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Util;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a Summary when only the raw JSON text is at hand; the text is kept as given
+    /// and never parsed.
+    /// </summary>
+    public class VcenterNamespaceManagementInfrastructurePoliciesSummaryJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementInfrastructurePoliciesSummaryJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every field accessor throws, so code that walks these properties, such as a default
+        /// serializer or the base ToString, fails on a wrapper.
+        /// </summary>
+        public override string EnforcementMode
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Compute policy Id 
+        /// </summary>
+        public override string ComputePolicyId
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Configuration status 
+        /// </summary>
+        public override string ConfigStatus
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Description 
+        /// </summary>
+        public override string Description
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Infrastructure policy name 
+        /// </summary>
+        public override string Policy
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        
+        /// <summary>
+        /// Returns the stored text unchanged, which is what serializing this wrapper should emit
+        /// instead of its fields.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+           return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementInfrastructurePoliciesSummary);
+        }
+
+        public bool Equals(VcenterNamespaceManagementInfrastructurePoliciesSummary input)
+        {
+            if (input == null){
+                return false;
+            }
+
+            // A plain Summary on the other side is turned into indented JSON first, so the match
+            // depends on its exact layout, not only its values; letter case is ignored.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash against case-insensitive Equals: equal objects may land in
+            // different hash buckets. Throws if built from null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wrapper for a server endpoint given as JSON text; Port and Host throw, only the text is
+    /// used.
+    /// </summary>
+    public class VcenterNamespaceManagementLoadBalancersServerJsonWrapper : VcenterNamespaceManagementLoadBalancersServer, IJsonWrapper 
+    {
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementLoadBalancersServerJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override long Port
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string Host
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterNamespaceManagementLoadBalancersServer);
+        }
+
+        public bool Equals(VcenterNamespaceManagementLoadBalancersServer input)
+        {
+            if (input == null) { return false; }
+
+            // Equal only when the other object's JSON matches this text ignoring case; a parsed
+            // server with the same host and port but different whitespace is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hash of the stored text; throws when constructed with null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        { 
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,85 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+  using System;
+  using System.Collections.Generic;
+  using EvteTo.Binding.OpenApi.Model;
+  using EvteTo.Binding.OpenApi.Model.Validation;
+
+  /// <summary>
+  /// Carries a raw JSON string in place of typed fields. Every typed property throws, so only
+  /// ToJson, GetJson, Equals, GetHashCode and Validate may be used.
+  /// </summary>
+  public class VcenterNamespaceManagementNamespaceResourceOptionsInfoJsonWrapper : VcenterNamespaceManagementNamespaceResourceOptionsInfo, IJsonWrapper
+  {
+    private readonly string _jsonString;
+
+    public VcenterNamespaceManagementNamespaceResourceOptionsInfoJsonWrapper(string jsonString)
+    {
+      _jsonString = jsonString;
+    }
+
+    public override string CreateResourceQuotaType
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    public override string UpdateResourceQuotaType
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    /// <summary>
+    /// Returns the stored text unchanged, so it is not re-indented the way the base serializer
+    /// output is.
+    /// </summary>
+    public override string ToJson() 
+    {
+      return _jsonString;
+    }
+
+    public string GetJson() 
+    {
+      return _jsonString;
+    }
+
+    public override bool Equals(object input)
+    {
+      return this.Equals(input as VcenterNamespaceManagementNamespaceResourceOptionsInfo);
+    }
+
+    public bool Equals(VcenterNamespaceManagementNamespaceResourceOptionsInfo input)
+    {
+      if (input == null)
+      {
+        return false;
+      }
+      // Case-insensitive text comparison against the other object's JSON. Whitespace or
+      // member-order differences make two otherwise matching objects unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+    public override int GetHashCode()
+    {
+      // Case-sensitive hash while Equals ignores case, so equal wrappers whose JSON differs only
+      // in case can hash differently. Throws when the wrapped string is null.
+      return _jsonString.GetHashCode();
+    }
+
+    public override IEnumerable<IValidationResult> Validate()
+    {
+      yield break;
+    }
+  }
+}

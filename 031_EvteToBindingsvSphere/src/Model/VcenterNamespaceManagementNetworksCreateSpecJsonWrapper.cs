@@ -1,0 +1,115 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+  using System;
+  using System.Collections.Generic;
+  using EvteTo.Binding.OpenApi.Model;
+  using EvteTo.Binding.OpenApi.Model.Validation;
+
+  /// <summary>
+  /// Lets a prebuilt JSON body stand in wherever a VcenterNamespaceManagementNetworksCreateSpec is
+  /// expected. The typed members below throw, so nothing that reads fields can handle this object.
+  /// </summary>
+  public class VcenterNamespaceManagementNetworksCreateSpecJsonWrapper : VcenterNamespaceManagementNetworksCreateSpec, IJsonWrapper
+  {
+    private readonly string _jsonString;
+
+    public VcenterNamespaceManagementNetworksCreateSpecJsonWrapper(string jsonString)
+    {
+      _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Throws on both read and write. Base Equals, GetHashCode and ToString call these getters, so
+    /// this class overrides Equals and GetHashCode; ToString is not overridden and throws.
+    /// </summary>
+    public override string Network
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    public override VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec VsphereNetwork
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    public override VcenterNamespaceManagementNetworksNsxNetworkCreateSpec NsxNetwork
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    public override string NetworkProvider
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    /// <summary>
+    /// Used for serialization output; the string is sent exactly as given, with no check that it
+    /// matches this type.
+    /// </summary>
+    public override string ToJson() 
+    {
+      return _jsonString;
+    }
+
+    public string GetJson() 
+    {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// An input that is not a VcenterNamespaceManagementNetworksCreateSpec casts to null and yields
+    /// false.
+    /// </summary>
+    public override bool Equals(object input)
+    {
+      return this.Equals(input as VcenterNamespaceManagementNetworksCreateSpec);
+    }
+
+    public bool Equals(VcenterNamespaceManagementNetworksCreateSpec input)
+    {
+      if (input == null)
+      {
+        return false;
+      }
+      // Calls input.ToJson(), which indents the JSON for a plain instance. A compact wrapped
+      // string therefore won't match an equivalent typed object; only the letter case is ignored.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+    public override int GetHashCode()
+    {
+      // Throws NullReferenceException if constructed with null. The hash is case-sensitive, unlike
+      // Equals.
+      return _jsonString.GetHashCode();
+    }
+
+    public override IEnumerable<IValidationResult> Validate()
+    {
+      yield break;
+    }
+  }
+}

@@ -1,0 +1,275 @@
+using System;
+using SC = System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo;
+using EvteTo.Binding;
+using EvteTo.Binding.OpenApi.Utility;
+
+#pragma warning disable  CS0108
+#pragma warning disable SYSLIB0011
+
+
+#pragma warning disable 618
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+        /// <summary>
+        /// Describes the network IP configuration.
+        /// </summary>
+        [DataContract(Name = "Vcenter.NamespaceManagement.Networks.Edges.Foundation.IPConfig")]
+        public class VcenterNamespaceManagementNetworksEdgesFoundationIPConfig : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationIPConfig>, IValidatableObject
+        {
+          /// <summary>
+          /// Newtonsoft collects JSON members that match no declared property into this object
+          /// while deserializing.
+          /// </summary>
+          [Newtonsoft.Json.JsonExtensionData]
+          private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+          /// <summary>
+          /// Lazily built view of the extension data; once created it is cached and never rebuilt,
+          /// even if the underlying JObject changes.
+          /// </summary>
+          private ExpandoObject _jsonExtensionExpandoObject;
+
+                private object __extensionData;
+                /// <summary>
+                /// Guard that lets SetExtensionData succeed only once for each instance.
+                /// </summary>
+                private bool _extensionDataSet = false;
+
+          /// <summary>
+          /// Default constructors only for deserialization
+          /// </summary>
+          [JsonConstructor]
+          public VcenterNamespaceManagementNetworksEdgesFoundationIPConfig() 
+                {
+          }
+
+                /// <summary>
+                /// IP address which represents the default gateway for the network.
+                /// </summary>
+        [DataMember(Name = "gateway", IsRequired = true, EmitDefaultValue = true)]
+                public virtual string Gateway { get; set; }
+
+                /// <summary>
+                /// Specification list of IP addresses to reserve for assignment. 
+                /// </summary>
+        [DataMember(Name = "ip_ranges", IsRequired = true, EmitDefaultValue = true)]
+                public virtual List<VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange> IpRanges { get; set; }
+
+                /// <summary>
+                /// Gets additional properties
+                /// </summary>
+          [Newtonsoft.Json.JsonIgnore]
+          public ExpandoObject AdditionalProperties
+          {
+        get
+        {
+                if (_jsonExtensionExpandoObject == null) {
+                  // Stays null when the JSON had no unmatched members, because the JObject itself
+                  // is then null.
+                  _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+        }
+          }
+
+                /// <summary>
+                /// Returns the JSON string presentation of the object
+                /// <summary>
+                /// <returns>JSON string presentation of the object</returns>
+                public virtual string ToJson()
+                {
+          // Serializes through the virtual properties, so a subclass overriding them changes the
+          // output; the wrapper overrides this method to avoid its throwing getters.
+          return JsonConvert.SerializeObject(this, Formatting.Indented);
+                }
+
+                /// <summary>
+                /// Returns true if objects are equal
+                /// <summary>
+                /// <param name="input">Object to be compared</param>
+                /// <returns>Boolean</returns>
+                public override bool Equals(object input)
+                {
+          return this.Equals(input as VcenterNamespaceManagementNetworksEdgesFoundationIPConfig);
+                }
+
+                /// <summary>
+                /// Returns true if Vcenter.Namespace_Management.Networks.Edges.Foundation.IPConfig instances are equal
+                /// </summary>
+                /// <param name="input">Instance of Vcenter.Namespace_Management.Networks.Edges.Foundation.IPConfig to be compared</param>
+                /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationIPConfig input)
+        {
+          if (input == null)
+                return false;
+          // Gateway uses ordinal, case-sensitive string equality, and two null gateways count as
+          // equal.
+          return 
+                                (
+                                                    this.Gateway == input.Gateway ||
+                                                    (this.Gateway != null &&
+                                                    this.Gateway.Equals(input.Gateway))
+
+                                  ) && 
+                                (
+                                                    this.IpRanges == input.IpRanges ||
+                                                    this.IpRanges != null &&
+                                                    input.IpRanges != null &&
+                                                    this.IpRanges.SequenceEqual(input.IpRanges)
+
+                                  ) && 
+                                (
+                                                    this.AdditionalProperties == input.AdditionalProperties
+                                  );
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+                {
+                        // Starts at 41 and folds each non-null member in by multiplying by 59;
+                        // unchecked lets the product wrap on overflow instead of throwing.
+                        int hashCode = 41;
+                        unchecked
+                        {
+                                        if (this.Gateway != null)
+                                                hashCode = hashCode * 59 + this.Gateway.GetHashCode();
+                                        if (this.IpRanges != null)
+                                                hashCode = hashCode * 59 + this.IpRanges.GetHashCode();
+                                        if (this.AdditionalProperties != null)
+                                                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        }
+                        return hashCode;
+                }
+
+                /// <summary>
+                /// Returns the string presentation of the object
+                /// </summary>
+                /// <returns>String presentation of the object</returns>
+                public override string ToString()
+                {
+                        var sb = new StringBuilder();
+                        sb.Append("Gateway: ").Append(Gateway).Append(", ");
+                        // Appending a List writes its type name, not its elements.
+                        sb.Append("IpRanges: ").Append(IpRanges);
+                        return sb.ToString();
+                }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+                   // No validation rules are defined, so this is always empty, even when the
+                   // required gateway or ranges are null.
+                   yield break;
+        }
+                public object GetExtensionData()
+                {
+                        return __extensionData;
+                }
+
+                public void SetExtensionData(object extensionData)
+                {
+                        // A second call throws, so the first value set is never replaced.
+                        if (_extensionDataSet)
+                        {
+                                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+                        }
+                        _extensionDataSet = true;
+                        __extensionData = extensionData;
+                }
+        }
+
+        /// <summary>
+        /// Holds raw JSON text in place of an IP configuration; the typed properties throw, so use
+        /// ToJson or GetJson.
+        /// </summary>
+        public class VcenterNamespaceManagementNetworksEdgesFoundationIPConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationIPConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        {
+
+                private readonly string _jsonString;
+                public VcenterNamespaceManagementNetworksEdgesFoundationIPConfigJsonWrapper(string jsonString) : base()
+                {
+                        _jsonString = jsonString;
+                }
+
+                public override string Gateway
+                {
+                        get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                        set {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                }
+
+                /// <summary>
+                /// Throws on read, so the base class's Equals, GetHashCode and ToString cannot be
+                /// used through an instance of this type.
+                /// </summary>
+                public override List<VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange> IpRanges
+                {
+                        get {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                        set {  throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                }
+
+          public override string ToJson()
+                {
+                        return _jsonString;
+                }
+
+          public string GetJson()
+                {
+                        return _jsonString;
+                }
+
+                public override bool Equals(object input)
+                {
+                        return this.Equals(input as VcenterNamespaceManagementNetworksEdgesFoundationIPConfig);
+                }
+
+                /// <summary>
+                /// Returns true if Vcenter.Namespace_Management.Networks.Edges.Foundation.IPConfig instances are equal
+                /// </summary>
+                /// <param name="input">Instance of Vcenter.Namespace_Management.Networks.Edges.Foundation.IPConfig to be compared</param>
+                /// <returns>Boolean</returns>
+                public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationIPConfig input)
+                {
+                        if (input == null)
+                                return false;
+                        // Text comparison that ignores case against the other object's JSON; a
+                        // typed IPConfig serializes indented, so compact text with the same data
+                        // will not match.
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+                {
+                        // Case-sensitive hash, while equality ignores case; a null text throws.
+                        return _jsonString.GetHashCode();
+                }
+                /// <summary>
+                /// To validate all properties of the instance
+                /// </summary>
+                /// <returns>Validation Result</returns>
+                public override IEnumerable<IValidationResult> Validate()
+                {
+                   yield break;
+                }
+        }
+
+}

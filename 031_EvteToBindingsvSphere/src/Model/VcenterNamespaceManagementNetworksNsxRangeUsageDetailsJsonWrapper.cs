@@ -1,0 +1,97 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using System.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// This wrapper class directly wraps a JSON string. This class will be used by clients to pass back a JSON string as input when a custom
+	/// derived type is expected. Custom derived type is not supported in .NET. This class provides the ability to wrap a JSON string as an object of such class type
+	/// </summary>
+	public class VcenterNamespaceManagementNetworksNsxRangeUsageDetailsJsonWrapper : VcenterNamespaceManagementNetworksNsxRangeUsageDetails, IJsonWrapper
+	{
+		/// <summary>
+		/// Held as given; null or malformed JSON is never checked here, so ToJson, GetJson and
+		/// GetHashCode pass it on unchanged.
+		/// </summary>
+		private readonly string _jsonString;
+		public VcenterNamespaceManagementNetworksNsxRangeUsageDetailsJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+		/// <summary>
+		/// Returns the stringified JSON representation of the object being manipulated for this wrapper class object.
+		/// </summary>
+		public override String ToJson()
+		{
+			return _jsonString;
+		}
+		/// <summary>
+		/// Returns a JSON string from this wrapper object.
+		/// In this case, it will be the same JSON string with which this class's object was constructed.
+		/// </summary>
+		/// <returns>The JSON string this object was constructed with</returns>
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+		public override bool Equals(object input)
+		{
+			// Any base-type instance is accepted, so a wrapper can equal a regular model whose
+			// serialized JSON matches its string.
+			return this.Equals(input as VcenterNamespaceManagementNetworksNsxRangeUsageDetails);
+		}
+		/// <summary>
+		/// Returns true if instances of this class are equal. Two instances of this class are
+		/// equal if the strings contained in those wrappers are exactly same except for case.
+		/// </summary>
+		/// <param name="input"></param>
+		/// <returns>Boolean</returns>
+		public bool Equals(VcenterNamespaceManagementNetworksNsxRangeUsageDetails input)
+		{
+			if (input == null)
+			return false;
+			// Compares raw text, so whitespace or key order differences make otherwise identical
+			// JSON unequal; only letter case is ignored.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+		public override int GetHashCode()
+		{
+			// Hashes with case, while Equals ignores case, so two equal wrappers differing only in
+			// case can hash differently.
+			return _jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// Nothing is validated because the wrapped text is never parsed.
+		/// </summary>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			yield break;
+		}
+
+		/// <summary>
+		/// Every mapped property throws, so any code that reads model fields instead of calling
+		/// ToJson fails on a wrapper.
+		/// </summary>
+		public override List<VcenterNamespaceManagementNetworksIPRange> AvailableIPRanges
+		{
+			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+		}
+
+		public override String IpRange
+		{
+			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+		}
+
+	}
+}

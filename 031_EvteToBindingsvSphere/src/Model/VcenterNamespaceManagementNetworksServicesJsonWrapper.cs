@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a Services object when only raw JSON text is at hand; every typed property
+    /// throws, so callers can only read the JSON, compare it or hash it.
+    /// </summary>
+    public class VcenterNamespaceManagementNetworksServicesJsonWrapper : VcenterNamespaceManagementNetworksServices, IJsonWrapper
+    {
+        /// <summary>
+        /// Stored exactly as given; a null string makes GetHashCode throw.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementNetworksServicesJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throws on both get and set, so any code that walks properties (a serializer or the base
+        /// ToString) fails on this wrapper.
+        /// </summary>
+        public override VcenterNamespaceManagementNetworksServiceNTP Ntp
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override VcenterNamespaceManagementNetworksServiceDNS Dns
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns JSON string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Accepts any Services instance, typed or wrapped, and compares through its ToJson
+            // text.
+            return this.Equals(input as VcenterNamespaceManagementNetworksServices);
+        }
+
+        /// <summary>
+        /// Returns true if Services instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Services to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementNetworksServices input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares text ignoring case, so JSON that differs only in letter case or whitespace
+            // counts as equal or unequal by its text, not its meaning.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes with case, while Equals ignores case, so two equal wrappers whose text
+            // differs in case can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+
+        /// <summary>
+        /// Raw JSON is never checked; validation always yields no results.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for an UpdateSpec when only raw JSON text is at hand; every typed property throws,
+    /// so callers can only read the JSON, compare it or hash it.
+    /// </summary>
+    public class VcenterNamespaceManagementNetworksUpdateSpecJsonWrapper : VcenterNamespaceManagementNetworksUpdateSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// Stored exactly as given; a null string makes GetHashCode throw.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementNetworksUpdateSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        ///  
+        /// For clients using JSON serialization: This property must be set to an instance of a subclass of VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec.  
+        /// For clients using XML serialization: Set the property that corresponds to the type of node you wish to create.            
+        /// </summary>
+        public override VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec VsphereNetwork
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        ///  
+        /// For clients using JSON serialization: This property must be set to an instance of a subclass of VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec.  
+        /// For clients using XML serialization: Set the property that corresponds to the type of node you wish to create.            
+        /// </summary>
+        public override VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec NsxNetwork
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or Sets NetworkProvider
+        /// </summary>
+        public override string NetworkProvider
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text as is instead of serializing, since serializing would read
+            // the throwing properties.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns JSON string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Accepts any UpdateSpec, typed or wrapped, and compares through its ToJson text.
+            return this.Equals(input as VcenterNamespaceManagementNetworksUpdateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if UpdateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of UpdateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementNetworksUpdateSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // A typed UpdateSpec serializes with indented formatting, so it only equals a wrapper
+            // whose text has that same layout; letter case is ignored.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes with case, while Equals ignores case, so two equal wrappers whose text
+            // differs in case can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+
+        /// <summary>
+        /// Raw JSON is never checked; validation always yields no results.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

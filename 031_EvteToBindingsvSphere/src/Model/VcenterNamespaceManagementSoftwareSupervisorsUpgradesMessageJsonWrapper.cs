@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.Dynamic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a Message when only the raw JSON text is at hand. Every typed property throws,
+    /// so callers must go through ToJson or GetJson and never read fields.
+    /// </summary>
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessageJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is stored as given, with no parsing or null check, so malformed JSON is only
+        /// noticed by whoever consumes it later.
+        /// </summary>
+        public VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessageJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        public override string Severity
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override VapiStdLocalizableMessage Details
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Casts to the base type so a wrapper can be compared with a parsed Message; anything else
+        /// becomes null and compares unequal.
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage);
+        }
+
+        public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage input)
+        {
+            if (input == null)
+                return false;
+            // Equality is a case-insensitive text match against the other side's JSON, so a parsed
+            // Message that serializes with different whitespace or key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash uses the case-sensitive string hash while Equals ignores case, so two
+            // wrappers that differ only in letter case can be equal yet hash apart.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Nothing is validated because the wrapped text is never parsed.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.Dynamic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries raw Progress JSON in place of a parsed object. Total and Completed throw on access,
+    /// so any code that reads them, including the base ToString and GetHashCode paths, cannot be
+    /// used here.
+    /// </summary>
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgressJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The text is kept verbatim. Nothing checks that it is JSON or even non-null.
+        /// </summary>
+        public VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgressJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        public override VapiStdLocalizableMessage Message
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override long Total
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override long Completed
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress);
+        }
+
+        /// <summary>
+        /// Compares the stored text with the other side's ToJson, ignoring case. A parsed Progress
+        /// produces indented output, so it matches only if the wrapped text has that exact layout.
+        /// </summary>
+        public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress input)
+        {
+            if (input == null)
+                return false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // A null JSON string makes this throw NullReferenceException, and the case-sensitive
+            // hash can split wrappers that Equals treats as equal.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

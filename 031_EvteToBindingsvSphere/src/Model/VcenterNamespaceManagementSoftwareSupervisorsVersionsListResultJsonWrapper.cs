@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using EvteTo.Binding.OpenApi.Model;
+using System.Dynamic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Object that only wraps Json string. This object does not hold any property.
+    /// This object can be used to send Json strings when working with higher level
+    /// language bindings like C#.
+    /// Example, say there is a vlan profile json string that you want to send in the request body.
+    /// You can use JsonWrapper object then and pass it in as the request body.
+    /// </summary>
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsListResultJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// Kept verbatim; it is sent as the request body in place of a serialized list result.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Creates a new instance of this class
+        /// </summary>
+        /// <param name="jsonString">Json string input</param>
+        public VcenterNamespaceManagementSoftwareSupervisorsVersionsListResultJsonWrapper(string jsonString)
+        {
+            // A null value is stored as is, and GetHashCode will throw on it.
+            _jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Readonly property that does not have any effect
+        /// </summary>
+        public override List<VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary> SupervisorVersions
+        {
+            // Reading or writing the list throws, so the typed SupervisorVersions are never mixed
+            // with the wrapped text.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the " +
+                                                   "properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the " +
+                                                   "properties are used in anyway");
+        }
+
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public override string ToJson()
+        {
+            // Returns the raw text unchanged, without going through the serializer.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Convert the object to Json representation string
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal. Just does string comparison
+        /// based on what was passed in the constructor
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Objects of other types turn into null here and compare unequal.
+            return this.Equals(input as VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal. Just does string comparison
+        /// based on what was passed in the constructor
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive ordinal text comparison; JSON that means the same but differs in
+            // whitespace or key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code of Json string
+        /// </summary>
+        /// <returns>Hash Code</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash while Equals ignores case, so hashing is not consistent with
+            // equality for inputs that differ only in letter case.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Overrides validation for this object. Does nothing
+        /// </summary>
+        /// <returns>Validation result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked because the text is never parsed into properties.
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,117 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Class to wrap json string response for '<see cref="VcenterNamespaceManagementStorageProfilesItem"/>'
+    /// </summary>
+    public class VcenterNamespaceManagementStorageProfilesItemJsonWrapper : VcenterNamespaceManagementStorageProfilesItem, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw text; the base item's fields and extension data are never filled.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespaceManagementStorageProfilesItemJsonWrapper" /> class.
+        /// Class to wrap Json string
+        /// </summary>
+        /// <param name="jsonString">Json string to be wrapped</param>
+        public VcenterNamespaceManagementStorageProfilesItemJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Datastores
+        /// </summary>
+        public override List<string> Datastores
+        {
+            // Datastores and Zone throw on both get and set, so the inherited ToString and
+            // serialization of this wrapper fail.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Gets or Sets Zone
+        /// </summary>
+        public override string Zone
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Returns the json response string for this wrapper
+        /// </summary>
+        /// <returns>Json String</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the json response string for this wrapper
+        /// </summary>
+        /// <returns>Json String</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not an item becomes null and so compares unequal.
+            return Equals(input as VcenterNamespaceManagementStorageProfilesItem);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementStorageProfilesItem input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // The other side is turned into JSON text; a plain item's indented output must match
+            // this string exactly apart from letter case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive, so values differing only in case can be Equal but hash apart; throws
+            // if the wrapped string is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates the Json Object.
+        /// Since this object is used only to wrap json, there is no validation logic written for this object
+        /// and no validation results are returned.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always yields no results.
+            yield break;
+        }
+    }
+}

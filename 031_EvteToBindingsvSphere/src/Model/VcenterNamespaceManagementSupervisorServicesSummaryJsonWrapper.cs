@@ -1,0 +1,95 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using Newtonsoft.Json.Linq;
+    using Newtonsoft.Json.Schema;
+    using System;
+    using System.Collections.Generic;
+    using System.Dynamic;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper is a wrapper around JSON string for EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesSummary
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorServicesSummary, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <inheritdoc />
+        public VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper(string jsonString)
+        {
+            // The text is stored as given, with no parsing or null check.
+            _jsonString = jsonString;
+        }
+
+        /// <inheritdoc />
+        public override string State 
+        { 
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <inheritdoc />
+        public override string DisplayName 
+        { 
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <inheritdoc />
+        public override string SupervisorService 
+        { 
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+
+        /// <summary>
+        /// Returns the JSON string presentation of this instance.
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <inheritdoc />
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <inheritdoc />
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSupervisorServicesSummary);
+        }
+
+        /// <inheritdoc />
+        public bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
+        {
+            // Ordinal comparison that ignores case, against the other object's ToJson output. A
+            // typed instance serializes indented, so matching it needs the same layout here.
+            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        
+        /// <inheritdoc />
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built with null text. The hash is
+            // case-sensitive, so two wrappers equal under the case-insensitive Equals can still
+            // hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <inheritdoc />
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped text is not validated; this always yields no results.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds raw JSON text in place of typed fields, so serialization returns that text as is and
+    /// the typed properties are not usable.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorServicesVsphereCreateSpecJsonWrapper
+        : VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec, IJsonWrapper
+    {
+        private readonly String _jsonString;
+
+        public VcenterNamespaceManagementSupervisorServicesVsphereCreateSpecJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Any read or write of the typed property throws, so code must use ToJson or GetJson
+        /// instead.
+        /// </summary>
+        public override VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec VersionSpec
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec);
+        }
+
+        /// <summary>
+        /// Compares the wrapped text with the other object's JSON ignoring case, so JSON that
+        /// differs only in letter case or in whitespace and key order counts as equal or unequal
+        /// accordingly.
+        /// </summary>
+        public bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec input)
+        {
+            if (input == null) return false;
+            return 
+                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws if the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <para>Since this class is a json wrapper, it bypasses all validation</para>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// Holds raw JSON text in place of a typed CSR field. Serialization and equality work on that
+	/// text.
+	/// </summary>
+	public class VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResultJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult, IJsonWrapper
+	{
+		private readonly string _jsonString;
+
+		public VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResultJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+
+		/// <summary>
+		/// Any access throws, so the CSR must be taken from the JSON returned by ToJson or GetJson.
+		/// </summary>
+		public override string Csr
+		{
+			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+		}
+
+		public override string ToJson()
+		{
+			return _jsonString;
+		}
+
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		public override bool Equals(object input)
+		{
+			return Equals(input as VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult);
+		}
+
+		public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult input)
+		{
+			if (input == null)
+				return false;
+
+			// Compares the stored text with the other side's ToJson output, ignoring case. Case
+			// differences inside the PEM data are therefore treated as equal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		public override int GetHashCode()
+		{
+			// Throws if the wrapper was built with a null string.
+			return _jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// Validator
+		/// </summary>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			yield break;
+		}
+	}
+}

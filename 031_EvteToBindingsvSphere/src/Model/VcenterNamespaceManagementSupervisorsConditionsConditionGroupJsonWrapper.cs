@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Json wrapper for the VcenterNamespaceManagementSupervisorsConditionsConditionGroup type model.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsConditionsConditionGroupJsonWrapper : VcenterNamespaceManagementSupervisorsConditionsConditionGroup, IJsonWrapper
+    {
+        /// <summary>
+        /// Kept verbatim; nothing checks that the text is valid JSON for a group.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// A null string is accepted here, but GetHashCode will then throw.
+        /// </summary>
+        public VcenterNamespaceManagementSupervisorsConditionsConditionGroupJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// String descriptor identifying the type of condition group.
+        /// </summary>
+        /// <value>String descriptor identifying the type of condition group.</value>
+        public override string Type
+        {
+            // Every typed member throws NotSupportedException, so only ToJson, GetJson and Equals
+            // work on this object. The inherited ToString throws too.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// List of conditions for the current condition group.
+        /// </summary>
+        /// <value>List of conditions for the current condition group.</value>
+        public override List<VcenterNamespaceManagementSupervisorsConditionsCondition> Conditions
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Localized message describing validation status of the configuration.
+        /// </summary>
+        /// <value>Localized message describing validation status of the configuration.</value>
+        public override VapiStdLocalizableMessage Description
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Summarized status for the condition group. Status is \"valid\" only when all the listed conditions in a group are in validated state.
+        /// </summary>
+        /// <value>Summarized status for the condition group. Status is \"valid\" only when all the listed conditions in a group are in validated state.</value>
+        public override string Status
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the caller's text unchanged rather than the indented serialization used by
+            // the base class.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the raw JSON string
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespaceManagementSupervisorsConditionsConditionGroup instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsConditionsConditionGroup to be compared</param>
+        /// <returns>Boolean</returns>
+
+        public bool Equals(VcenterNamespaceManagementSupervisorsConditionsConditionGroup input)
+        {
+            // This method hides the base Equals instead of overriding it, so calls through a
+            // base-class reference use the base comparison and throw on a wrapper.
+            if (input == null)
+                return false;
+
+            // Compares text with case ignored, so semantically equal JSON with different spacing
+            // or member order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterNamespaceManagementSupervisorsConditionsConditionGroup);
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so two equal wrappers may
+            // hash differently.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

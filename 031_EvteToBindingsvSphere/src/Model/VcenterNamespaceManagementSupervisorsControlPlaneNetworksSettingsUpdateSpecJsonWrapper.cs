@@ -1,0 +1,90 @@
+namespace EvteTo.Bindings.vSphere.Model {
+
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Holds this update spec as raw JSON text; typed members are unusable and throw on access.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpecJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        public override global::EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec NetworkSegmentsUpdateSpec
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string FloatingIPAddress
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string Backing
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text, which may be null if constructed with null.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        public override bool Equals(System.Object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec);
+        }
+
+        /// <summary>
+        /// Text comparison ignoring case; a typed argument contributes its indented ToJson output.
+        /// </summary>
+        public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec input)
+        {
+            if (input == null)
+                return false;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Throws when the wrapped text is null.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }
+    }
+}

@@ -1,0 +1,77 @@
+#pragma warning disable
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Core;
+using EvteTo.Binding.OpenApi.Fault;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Encoding;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Runtime;
+using EvteTo.Binding.OpenApi.Runtime.Protocol.Encoder;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for the security options when only raw JSON text is at hand; ToJson returns that
+    /// text unchanged.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsKubeAPIServerSecurityJsonWrapper : VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsKubeAPIServerSecurityJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override List<string> CertificateDnsNames
+        {
+            // Throws on any access, so callers must use ToJson or GetJson to reach the content.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity);
+        }
+
+        public bool Equals(VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive comparison with the other object's JSON text; formatting
+            // differences such as indentation make it unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash, so equal-by-Equals instances may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using EvteTo.Binding.OpenApi.Model;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds a logs info result as raw server JSON; Configurations throws, so only ToJson and
+    /// GetJson give access to the data.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsLogsInfoJsonWrapper: VcenterNamespaceManagementSupervisorsLogsInfo, IJsonWrapper
+    {
+        // Internal field, is used internally
+        readonly private string _jsonString = null;
+
+        // Constructor
+        public VcenterNamespaceManagementSupervisorsLogsInfoJsonWrapper(string jsonString)
+        {
+            // Kept without parsing or null check; a null string makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Blocked in both directions, which also stops Newtonsoft from reading or filling it if
+        /// this wrapper is ever serialized directly.
+        /// </summary>
+        public override List<VcenterNamespaceManagementSupervisorsLogsConfigurationSummary> Configurations
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object as per the OpenAPI schema.
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+
+            return _jsonString;
+        }
+        
+        /// <summary>
+        /// Returns the JSON string presentation of the object as provided by the server
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Non-info objects become null here and compare unequal.
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsLogsInfo);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespaceManagementSupervisorsLogsInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Namespace Management operation record to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementSupervisorsLogsInfo input)
+        {
+            // The other side is serialized with its own ToJson, so a plain info object matches
+            // only if its indented output equals this text apart from letter case.
+            if (input == null)
+                return false;
+
+            // We need case insensitive comparison because JSON properties could be in a mix of capital and small case letters (in one or the other API records) depending on the certification/DCLI generation. 
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash against a case-insensitive Equals: values that differ only in
+            // case are equal but may hash apart.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Perform validation of parameter constraints
+        /// </summary>
+        /// <returns>Validation result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always empty, since the wrapped text is never inspected.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,186 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+using Newtonsoft.Json;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Result of setting logging configurations; unnamed JSON properties land in _jsonExtensionData
+    /// during deserialization.
+    /// </summary>
+    [DataContract(Name = "Vcenter.NamespaceManagement.Supervisors.Logs.SetResult")]
+    public class VcenterNamespaceManagementSupervisorsLogsSetResult: IExtensionData, IEquatable<VcenterNamespaceManagementSupervisorsLogsSetResult>, IValidatableObject
+    {
+        /// <summary>
+        /// extension data
+        /// </summary>
+        [JsonExtensionData]
+        JObject _jsonExtensionData;
+
+        /// <summary>
+        /// the additional properties
+        /// </summary>
+        ExpandoObject _jsonExtensionExpandoObject;
+
+        // Initializes a new instance of the <see cref="VcenterNamespaceManagementSupervisorsLogsSetResult" /> class.
+        [JsonConstructor]
+        public VcenterNamespaceManagementSupervisorsLogsSetResult()        { }
+        /// <summary>
+        /// Gets or Sets Configurations
+        /// </summary>
+        [DataMember(Name = "configurations", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<VcenterNamespaceManagementSupervisorsLogsConfigurationSummary> Configurations { get; set; }
+        /// <summary>
+        /// Gets any additional properties that could not be mapped to this instance's fields.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            // Converted lazily once and cached; the cache is never refreshed.
+            get {
+                if (_jsonExtensionExpandoObject == null && _jsonExtensionData != null)
+                {
+                    // Only runs when unmapped properties were present, so objects built in code
+                    // return null.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object as per the OpenAPI schema.
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Wrapper subclasses return stored text instead, so wrapped summaries appear as the
+            // server sent them.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsLogsSetResult);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespaceManagementSupervisorsLogsSetResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsLogsSetResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementSupervisorsLogsSetResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Order matters: the same summaries in a different order compare unequal.
+            return 
+                (
+                    this.Configurations == input.Configurations ||
+                    (this.Configurations != null &&
+                    input.Configurations != null &&
+                    this.Configurations.SequenceEqual(input.Configurations))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties ||
+                    this.AdditionalProperties != null &&
+                    this.AdditionalProperties == input.AdditionalProperties
+                )
+
+            ;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The multiply-and-add may overflow int; unchecked wraps it silently.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Configurations != null)
+                {
+                    // The list hash is by reference and can differ for lists that Equals treats as
+                    // equal.
+                    hashCode = (hashCode * 59) + this.Configurations.GetHashCode();
+                }
+
+                if (this.AdditionalProperties != null)
+                {
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                }
+
+                return hashCode;
+            }
+        }
+
+        
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // Prints the list type name, not its contents.
+            sb.Append("Configurations: " + this.Configurations?.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Perform validation of parameter constraints
+        /// </summary>
+        /// <returns>Validation result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // Performs no checks, including the required configurations.
+            yield break;
+        }
+
+
+        /// <summary>
+        /// Gets or Sets the additional properties
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return this.__extensionData;
+        }
+
+        /// <summary>
+        /// Gets or Sets the additional properties
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            // A second call always throws, whatever its value.
+            if (this._extensionDataSet == true)
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+        /// <summary>
+        /// An optional field which is set only by the deserializer
+        /// </summary>
+        private object __extensionData;
+        /// <summary>
+        /// A flag which is set once the deserialization is performed from the JSON string. This is a safety mechanism to avoid overwriting the data incase somebody tries to do so.
+        /// </summary>
+        private bool _extensionDataSet;
+    }
+}

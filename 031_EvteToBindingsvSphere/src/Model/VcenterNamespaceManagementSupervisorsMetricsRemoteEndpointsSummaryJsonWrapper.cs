@@ -1,0 +1,103 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using System.Collections.Generic;
+    using System.Collections;
+    using EvteTo.Binding.OpenApi;
+    using EvteTo.Binding.OpenApi.Model;
+    using System.ComponentModel.DataAnnotations;
+    using System.Dynamic;
+    using Newtonsoft.Json;
+
+    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummaryJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Any access throws. The base ToString and GetHashCode would read these properties, so
+        /// only the overrides below are usable.
+        /// </summary>
+        public override string RemoteEndpointType
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string RemoteEndpoint
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Name
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson() 
+        {
+            return _jsonString;
+        }
+
+        public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary);
+        }
+
+        /// <summary>
+        /// The comparison ignores case but is otherwise exact on the text, so formatting
+        /// differences break equality.
+        /// </summary>
+        public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// The case-sensitive hash can differ for values that Equals treats as equal. It throws on
+        /// a null string.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+using System.Dynamic;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Stands in for an update spec whose JSON text is already known. Serialization, equality and
+    /// hashing all work from that text, and every property accessor throws.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpecJsonWrapper(string jsonString) {
+            // Stored as given. A null string is accepted here, but GetHashCode will then throw.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// DO NOT USE. For IBindingValidatableObject to work. in the inherited class. This will be skipped.
+        /// </summary>
+        public override System.Collections.Generic.List<string> VipSubnets {
+            // Any code that reads or writes properties on this type fails here, so callers must go
+            // through ToJson or GetJson.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// DO NOT USE. For IBindingValidatableObject to work. in the inherited class. This will be skipped.
+        /// </summary>
+        public override VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices NetworkServices {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// DO NOT USE. For IBindingValidatableObject to work. in the inherited class. This will be skipped.
+        /// </summary>
+        public override System.Collections.Generic.List<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface> Interfaces {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// DO NOT USE. For IBindingValidatableObject to work. in the inherited class. This will be skipped.
+        /// </summary>
+        public override VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpec DeploymentTarget {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// DO NOT USE. For IBindingValidatableObject to work. in the inherited class. This will be skipped.
+        /// </summary>
+        public override System.Collections.Generic.List<VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange> VipRanges {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the wrapped text unchanged, so the output is not re-indented the way the base
+        /// serializer indents it.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            // Any non-spec object casts to null, and the typed overload then returns false.
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec input) {
+            if (input == null) {
+                return false;
+            }
+            // The comparison is on text and ignores case. Two specs whose JSON differs only in
+            // whitespace or property order are unequal. Values that differ only in case are
+            // treated as equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // This hash is case-sensitive while Equals is not. Two wrappers with JSON "A" and "a"
+            // are equal but can hash differently, so hashed collections may treat them as
+            // different keys.
+            return _jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+            // Wrapped text is never validated.
+            yield break;
+        }
+    }
+}

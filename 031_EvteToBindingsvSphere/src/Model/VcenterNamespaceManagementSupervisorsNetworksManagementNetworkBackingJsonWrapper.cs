@@ -1,0 +1,103 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using System.Security.Cryptography;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Converter;
+using EvteTo.Binding.OpenApi.Http;
+using EvteTo.Binding.OpenApi.Model.Execution;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a backing whose JSON text is already known; only ToJson, GetJson, equality and
+    /// the hash are usable.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBackingJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking, IJsonWrapper
+    {
+            // Json string value to return.
+            private readonly string _jsonString;
+
+            // Constructor.
+            public VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBackingJsonWrapper(string jsonString) : base()
+            {
+                _jsonString = jsonString;
+            }
+
+            // Hide the normal properties.
+            public override string Network
+            {
+                // Throws on get and set; the base ToString and member-wise Equals depend on these
+                // members and fail for this type.
+                get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            }
+
+            // Hide the normal properties.
+            public override VcenterNamespaceManagementSupervisorsNetworksNetworkSegment NetworkSegment
+            {
+                get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            }
+
+            // Hide the normal properties.
+            public override string Backing
+            {
+                get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            }
+
+            // Method to get the json.
+            public override string ToJson()
+            {
+                return _jsonString;
+            }        
+
+            // Method to get the json.
+            public string GetJson()
+            {
+                return _jsonString;
+            }   
+
+            // Standard Equals method.
+            public override bool Equals(object input)
+            {
+                return Equals(input as VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking);
+            }
+
+            // Allowing us to compare string on the json level.
+            public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking input)
+            {
+                if (input == null)
+                {
+                    return false;
+                }
+                // Compared as raw text, ordinal and ignoring case, so equal content with different
+                // spacing or key order is unequal.
+                return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            }
+
+            // Standard GetHashCode method.
+            public override int GetHashCode()
+            {
+                // Case-sensitive hash against a case-insensitive Equals; it also throws when the
+                // wrapped text is null.
+                return _jsonString.GetHashCode();
+            }
+
+            // This is just implemented as a pass-through. The JsonWrapper is only meant to 
+            // wrap Json string and return it on ToJson call.
+            public override IEnumerable<IValidationResult> Validate()
+            {
+                yield break;
+            }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ComponentModel.DataAnnotations;
+using OpenApiClientUtilities = EvteTo.Binding.OpenApi.ClientUtilities;
+using OpenApiCommon = EvteTo.Binding.OpenApi.Common;
+using OpenApiModel = EvteTo.Binding.OpenApi.Model;
+using OpenApiBindings = EvteTo.Binding.OpenApi.Bindings;
+using OpenApiProvider = EvteTo.Binding.OpenApi.ServerApiProvider;
+using OpenApiMQPResult = EvteTo.Binding.OpenApi.Model.ManagedMethodExecutorResult;
+using OpenApiMQPDefinition = EvteTo.Binding.OpenApi.Model.ManagedMethodDefinitionAttribute;
+using OpenApiMQPParameter = EvteTo.Binding.OpenApi.Model.ManagedMethodParameterAttribute;
+using OpenApiReferenceTypeAttribute = EvteTo.Binding.OpenApi.Model.ReferenceTypeAttribute;
+using OpenApiStructureField = EvteTo.Binding.OpenApi.Model.StructureFieldAttribute;
+using OpenApiLazyLoadUtilities = EvteTo.Binding.OpenApi.UserProfileUtilities.LazyLoadUtilities;
+using LocalizableMessage = EvteTo.Binding.OpenApi.Protocol.LocalizableMessage;
+using ApiProgressCallback = EvteTo.Binding.OpenApi.Protocol.ProgressCallback;
+using ApiManagedObjectReference = EvteTo.Binding.OpenApi.Protocol.ManagedObjectReference<EvteTo.Binding.OpenApi.Model.ReferenceType>;
+using EvteTo.Binding.OpenApi.Model;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// To be used by Json deserializer. This model contains json string against which this model
+    /// is created. Contents of this model can be used by other services when creating request to them.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec, OpenApiModel.IJsonWrapper {
+
+        /// <summary>
+        /// Json string.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpecJsonWrapper(string jsonString) {
+            // The string is stored as given, with no parsing or validation; ToJson, GetJson and
+            // GetHashCode all read it, so a null here makes GetHashCode throw later.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Not used. This object is only used to wrap Json string. Non of the properties are used in anyway.
+        /// </summary>
+        public override bool? SupervisorServicesEnabled {
+            get {
+                // Every accessor throws, so this wrapper can't be read or modified field by field;
+                // callers must use ToJson or GetJson to reach the payload.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns Json string.
+        /// </summary>
+        public override string ToJson() {
+            // Returns the wrapped text unchanged instead of re-serializing, so it can be forwarded
+            // to another request exactly as it was received.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// To be used by users to get Json string from the wrapper object.
+        /// </summary>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Overriding Equals.
+        /// </summary>
+        public override bool Equals(object input) {
+            // A cast that fails yields null, which the typed overload treats as not equal.
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec);
+        }
+
+        /// <summary>
+        /// Overriding Equals
+        /// </summary>
+        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec input) {
+            if (input == null) {
+                return false;
+            }
+
+            // The comparison ignores case on the whole JSON text, so payloads that differ only in
+            // letter case count as equal, while whitespace or key order differences do not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Overriding GetHashCode.
+        /// </summary>
+        public override int GetHashCode() {
+            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
+            // equal can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Not used. This object is only used to wrap Json string. Non of the properties are used in anyway.
+        /// </summary>
+        public override System.Collections.Generic.IEnumerable<OpenApiModel.Validation.IValidationResult> Validate() {
+            // Nothing is checked because the wrapper holds no typed values to validate.
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Utils;
+using EvteTo.Binding.OpenApi.Model.Serialization;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    ///  Wrapper for Vcenter.NamespaceManagement.Supervisors.SupervisorServices.ListResult
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON text that stands in for a parsed ListResult; it is returned unchanged by ToJson
+        /// and GetJson.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsSupervisorServicesListResultJsonWrapper(string jsonString) : base()
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets SupervisorServices
+        /// </summary>
+        public override System.Collections.Generic.List<VcenterNamespaceManagementSupervisorsSupervisorServicesSummary> SupervisorServices
+        {
+            // Reading or writing the service list throws, so the base Equals, GetHashCode and
+            // ToString, which read it, must not be reached on a wrapper.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the stored text instead of serializing, since the serializer would hit the
+        /// throwing property.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+
+
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesListResult);
+        }
+
+        public bool Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text comparison against the other object's JSON; the same data in
+            // another layout or key order counts as different.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash of the text, unlike the case-insensitive Equals; throws when the
+            // wrapped string is null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }
+    }
+
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries a filter as raw JSON text so it can be sent unchanged wherever a FilterSpec is
+    /// expected.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec, IJsonWrapper
+    {
+        private readonly String _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpecJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;          
+        }
+
+        /// <summary>
+        /// Service, Supervisor and Version always throw, because only the text is kept.
+        /// </summary>
+        public override String Service
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override String Supervisor
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override String Version
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override Boolean Equals(Object input)
+        {
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec);
+        }
+
+        /// <summary>
+        /// Case-insensitive text match against the other object's ToJson; a typed filter compares
+        /// through its indented serialized form, so formatting differences make them unequal.
+        /// </summary>
+        public new Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec input)
+        {
+            if (input == null)
+                return false;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Case-sensitive hash of the text, which can disagree with the case-insensitive Equals.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Yields nothing, because the wrapped text is never parsed.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+
+}

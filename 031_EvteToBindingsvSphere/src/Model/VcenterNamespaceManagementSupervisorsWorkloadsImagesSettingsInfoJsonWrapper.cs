@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// This class only exists to achieve the Json-Wrapping capability
+    /// of the strongly typed DataValue object.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo, IJsonWrapper {
+        /// <summary>
+        /// The raw JSON that replaces all typed fields.
+        /// </summary>
+        readonly String _jsonString;
+        public VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfoJsonWrapper(String jsonString){
+            this._jsonString = jsonString;
+        }
+        public override string Repository{
+            // Property access always throws; only the JSON text carries data.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        public override VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry Registry{
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        public override List<VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec> ContentLibraries{
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson() {
+            // Returns the stored text unchanged; it is used both for output and for equality.
+            return this._jsonString;
+        }
+
+        public String GetJson(){
+            return this._jsonString;
+        }
+
+        public override System.Boolean Equals(System.Object input) {
+            // Accepts any Info instance, including the plain model, which is compared through its
+            // indented ToJson output.
+            return Equals(input as VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo);
+        }
+        
+        public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo input) {
+            if (input == null) {
+                return false;
+            }
+            // Case-insensitive text comparison, so equivalent JSON with different spacing or key
+            // order counts as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+        }
+
+        public override int GetHashCode() {
+            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
+            // differently. A null string throws.
+            return _jsonString.GetHashCode();
+        }
+        
+        public override IEnumerable<IValidationResult> Validate() {
+            // Always yields no results.
+            yield break;
+        }
+        
+    }
+}

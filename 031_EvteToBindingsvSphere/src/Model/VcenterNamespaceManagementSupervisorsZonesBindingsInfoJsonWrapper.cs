@@ -1,0 +1,147 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+
+    /// <summary>
+    /// JsonWrapper to  Vcenter.NamespaceManagement.Supervisors.Zones.Bindings.Info
+    /// </summary>
+    #pragma warning disable CS1591
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Private member for storing the Json String
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// JsonWrapper to Vcenter.NamespaceManagement.Supervisors.Zones.Bindings.Info
+        /// </summary>
+        /// <param name="jsonString">Json String which is wrapped</param>
+        public VcenterNamespaceManagementSupervisorsZonesBindingsInfoJsonWrapper(string jsonString)
+        {
+            // Kept verbatim with no parsing or null check; ToJson and equality work on this text
+            // alone.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Non of the properties are used.
+        /// We use the json string that is provided in the constructor
+        /// </summary>
+        public override string Zone { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Non of the properties are used.
+        /// We use the json string that is provided in the constructor
+        /// </summary>
+        public override VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo ResourceAllocation { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Non of the properties are used.
+        /// We use the json string that is provided in the constructor
+        /// </summary>
+        public override bool MarkedForRemoval { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Non of the properties are used.
+        /// We use the json string that is provided in the constructor
+        /// </summary>
+        public override List<VcenterNamespaceManagementSupervisorsConditionsMessage> Messages { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Non of the properties are used.
+        /// We use the json string that is provided in the constructor
+        /// </summary>
+        public override List<string> Namespaces { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Non of the properties are used.
+        /// We use the json string that is provided in the constructor
+        /// </summary>
+        public override string Type { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Non of the properties are used.
+        /// We use the json string that is provided in the constructor
+        /// </summary>
+        public override string Status { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Returns the Json String
+        /// </summary>
+        /// <returns>returns the Json String</returns>
+        public override string ToJson()
+        {
+            // Must override the base serializer, which would otherwise read the throwing
+            // properties and fail.
+            return this._jsonString;
+        }
+        /// <summary>
+        /// Returns the Json String
+        /// </summary>
+        /// <returns>returns the Json String</returns>
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Checks for the equality of the current instance with given object
+        /// </summary>
+        /// <param name="input">Input to be checked for equality</param>
+        /// <returns>true if equal</returns>
+        public override bool Equals(object input)
+        {
+            // Objects that are not Info, including null, become null through the cast and compare
+            // unequal.
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsZonesBindingsInfo);
+        }
+
+        /// <summary>
+        /// Checks for the equality of the current instance with the given model instance
+        /// </summary>
+        /// <param name="input">Input to be checked for equality</param>
+        /// <returns>true if equal</returns>
+        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsInfo input)
+        {
+            if (input == null) return false;
+            // Case-insensitive text comparison against the other side's ToJson, so an ordinary
+            // Info is compared by its indented serialized form and formatting differences make
+            // them unequal.
+            return String.Compare(this._jsonString, input.ToJson(),
+                          StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Returns the hashcode of the current instance using the hashcode of the Json string
+        /// </summary>    
+        /// <returns>hashcode of the Current instance</returns>
+        public override int GetHashCode()
+        {
+            // Throws when constructed with null; the hash is case-sensitive while equality is not,
+            // so objects that compare equal may hash apart.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates the Model.
+        /// We always return true since the object is not used for anything
+        /// (We always return the json string given in the constructor)
+        /// </summary>
+        /// <returns></returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, so any wrapped string passes validation.
+            yield break;
+        }
+    }
+    #pragma warning restore CS1591
+}

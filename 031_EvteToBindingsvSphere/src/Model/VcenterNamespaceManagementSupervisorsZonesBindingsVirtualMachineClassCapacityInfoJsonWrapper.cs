@@ -1,0 +1,117 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections.Generic;
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Describes aggregate information on virtual machines class usage.
+    /// </summary>
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo, IJsonWrapper {
+        /// <summary>
+        /// The unparsed JSON this object stands for. The typed Used and Reserved values are never
+        /// filled.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfoJsonWrapper(string jsonString) {
+            // The string is stored as given. Null is accepted but makes GetHashCode throw.
+            this._jsonString = jsonString;
+        }
+
+        #region Overrides
+
+            /// <summary>
+            /// Gets number of active instances of a given virtual machine class.
+            /// </summary>
+            public override long Used { 
+                // Both counters throw so that no caller mistakes the default 0 for real data.
+                get {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                } 
+                set {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                } 
+            }
+            /// <summary>
+            /// Gets the number of instances of a given virtual machine class that are reserved across associated zones.
+            /// </summary>
+            public override long Reserved { 
+                get {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                } 
+                set {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                } 
+            }
+
+            /// <summary>
+            /// Returns the json string presentation of the object.
+            /// </summary>
+            /// <returns>Json string presentation of the object.</returns>
+            public override string ToJson() {
+                return _jsonString;
+            }
+        #endregion
+
+        #region IJsonWrapper
+            /// <summary>
+            /// Returns the json string presentation of the object.
+            /// </summary>
+            /// <returns>Json string presentation of the object.</returns>
+            public string GetJson() {
+                return _jsonString;
+            }
+        #endregion
+
+        #region Equality
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo); 
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo input) {
+            if (input == null)
+                return false;
+                
+            // The match ignores case and compares the other side's ToJson text. A plain instance
+            // serializes indented, so the same values formatted differently do not match. Calling
+            // the base Equals with a wrapper as the receiver would hit the throwing properties.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Returns hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // This hash is case-sensitive even though Equals ignores case, so wrappers equal under
+            // Equals may not share a hash.
+            return this._jsonString.GetHashCode();
+        }
+        #endregion
+        #region Other
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // The JSON is never parsed, so there is nothing to validate.
+            yield break;
+        }
+        #endregion
+    }
+}

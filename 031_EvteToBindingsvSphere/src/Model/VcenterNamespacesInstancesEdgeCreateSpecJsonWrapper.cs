@@ -1,0 +1,120 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds raw JSON text and stands in for a create spec, so a caller can send a body as-is; the
+    /// typed properties are never backed by data.
+    /// </summary>
+    public class VcenterNamespacesInstancesEdgeCreateSpecJsonWrapper : VcenterNamespacesInstancesEdgeCreateSpec, IJsonWrapper
+    {
+        readonly string _jsonString;
+        
+        public VcenterNamespacesInstancesEdgeCreateSpecJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every property accessor throws, so any code that reads or sets fields on this object
+        /// fails at run time; only ToJson and GetJson return content.
+        /// </summary>
+        public override VcenterNamespacesInstancesAviCreateSpec Avi {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string EdgeProvider {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string Id {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the wrapped text unchanged, with no parsing or reformatting, so the output is
+        /// exactly what was passed to the constructor.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespacesInstancesEdgeCreateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespacesInstancesEdgeCreateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespacesInstancesEdgeCreateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespacesInstancesEdgeCreateSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares text, not structure: the same data with different whitespace or key order
+            // is unequal, while strings differing only in letter case are equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes case-sensitively although Equals ignores case, so two wrappers that are equal
+            // by Equals can still give different hash codes.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Nothing is checked because the wrapped text is never parsed.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

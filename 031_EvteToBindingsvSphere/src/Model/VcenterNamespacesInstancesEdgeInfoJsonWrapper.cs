@@ -1,0 +1,119 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds raw JSON text and stands in for an edge info object; the typed properties are never
+    /// backed by data.
+    /// </summary>
+    public class VcenterNamespacesInstancesEdgeInfoJsonWrapper : VcenterNamespacesInstancesEdgeInfo, IJsonWrapper
+    {
+        readonly string _jsonString;
+        
+        public VcenterNamespacesInstancesEdgeInfoJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every property accessor throws, so only ToJson and GetJson can be used to reach the
+        /// content.
+        /// </summary>
+        public override VcenterNamespacesInstancesAviInfo Avi {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string EdgeProvider {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string Id {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the wrapped text exactly as given, with no parsing or formatting.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterNamespacesInstancesEdgeInfo);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespacesInstancesEdgeInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespacesInstancesEdgeInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespacesInstancesEdgeInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Ordinal, case-insensitive text compare: differing whitespace or key order makes the
+            // objects unequal, while differing letter case does not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case, so equal wrappers may still hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Nothing is checked because the wrapped text is never parsed.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

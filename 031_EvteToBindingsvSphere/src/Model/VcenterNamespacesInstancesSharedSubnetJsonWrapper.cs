@@ -1,0 +1,64 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+
+using JsonSubTypes;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wraps raw shared subnet JSON text; Path throws on access, so callers must use GetJson
+    /// instead.
+    /// </summary>
+    public class VcenterNamespacesInstancesSharedSubnetJsonWrapper : VcenterNamespacesInstancesSharedSubnet, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterNamespacesInstancesSharedSubnetJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Path
+        /// </summary>
+        public override string Path
+        {
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson() => _jsonString;
+
+        public string GetJson() => _jsonString;
+
+        public override bool Equals(object input)
+            => Equals(input as VcenterNamespacesInstancesSharedSubnet);
+
+        /// <summary>
+        /// Equality is a case-insensitive match of this text against the other object's ToJson
+        /// output, so a typed subnet serialized indented matches only if the wrapped text has the
+        /// same layout.
+        /// </summary>
+        public bool Equals(VcenterNamespacesInstancesSharedSubnet input)
+            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+
+        /// <summary>
+        /// Hashing uses the case-sensitive string hash, so it can differ for wrappers that Equals
+        /// treats as equal.
+        /// </summary>
+        public override int GetHashCode()
+            => _jsonString.GetHashCode();
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+
+using Newtonsoft.Json;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Carries an allocation spec as raw JSON; Count and ReservedVmClass both throw on access.
+    /// </summary>
+    public class VcenterNamespacesInstancesVirtualMachineClassAllocationSpecJsonWrapper : VcenterNamespacesInstancesVirtualMachineClassAllocationSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterNamespacesInstancesVirtualMachineClassAllocationSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override long Count
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ReservedVmClass
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the caller's JSON unchanged, so the required count and class name are never
+        /// checked.
+        /// </summary>
+        public override string ToJson() => _jsonString;
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) => Equals(input as VcenterNamespacesInstancesVirtualMachineClassAllocationSpec);
+        public bool Equals(VcenterNamespacesInstancesVirtualMachineClassAllocationSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive text comparison with the other spec's JSON, so equivalent JSON
+            // formatted differently compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash of the raw string, so wrappers equal only by case can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,151 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Dynamic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Serialization;
+
+    /// <summary>
+    /// Request body json wrapper for {@link VcenterNamespacesInstancesVpcNetworkSetSpec} Only used when overload with
+    /// same data type had issues deserializing correctly, Not used for anything else!!!
+    /// </summary>
+    public class VcenterNamespacesInstancesVpcNetworkSetSpecJsonWrapper : VcenterNamespacesInstancesVpcNetworkSetSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// JSON String of the given object
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespacesInstancesVpcNetworkSetSpecJsonWrapper" /> class
+        /// Create an instance of VcenterNamespacesInstancesVpcNetworkSetSpec wrapping the given JSON String
+        /// </summary>
+        /// <param name="jsonString">JSON String of the given object</param>
+        public VcenterNamespacesInstancesVpcNetworkSetSpecJsonWrapper(string jsonString)
+        {
+            // The string is stored without parsing, so a malformed or null value shows up only
+            // when it is used.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The default size of the subnets that will be created for System Namespaces on this VPC network. Only used
+        /// if 'private_cidrs' is set. This cannot be changed after the network is created. If not specified, a
+        /// default will be selected based on the size of the private CIDRs.
+        /// </summary>
+        /// <value>The default size of the subnets that will be created for System Namespaces on this VPC network.
+        /// Only used if 'private_cidrs' is set. This cannot be changed after the network is created. If not
+        /// specified, a default will be selected based on the size of the private CIDRs.</value>
+        public override long? DefaultSubnetSize
+        {
+            // Every property throws so the typed view can never disagree with the raw JSON being
+            // sent.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// The private CIDR blocks which will be used for all subnets which are automatically assigned to Namespaces
+        /// when they are created. This cannot be changed after the network is created. If not specified,
+        /// auto-assigned subnets will be placed in the traditional private IP space (172.16.0.0/16).
+        /// </summary>
+        /// <value>The private CIDR blocks which will be used for all subnets which are automatically assigned to
+        /// Namespaces when they are created. This cannot be changed after the network is created. If not specified,
+        /// auto-assigned subnets will be placed in the traditional private IP space
+        /// (172.16.0.0/16).</value>
+        public override List<VcenterNamespacesInstancesIpv4Cidr> PrivateCidrs
+        {
+            // This throws instead of returning null, so callers cannot mistake it for an unset
+            // field.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// List of shared subnets on this VPC network. This is the canonical place to view shared subnets;
+        /// Namespaces may refer to these subnets by name to attach to them.
+        /// </summary>
+        /// <value>List of shared subnets on this VPC network. This is the canonical place to view shared subnets;
+        /// Namespaces may refer to these subnets by name to attach to them.</value>
+        public override List<VcenterNamespacesInstancesSharedSubnet> SharedSubnets
+        {
+            // Only ToJson and GetJson give the content.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Convert instance of VcenterNamespacesInstancesVpcNetworkSetSpec object to its JSON string representation
+        /// </summary>
+        /// <returns>JSON String representation of the (wrapped)object</returns>
+        public override string ToJson()
+        {
+            // This returns the caller's text exactly as given, so the request body keeps its
+            // original formatting.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Convert the wrapped object to it's base JSON String
+        /// </summary>
+        /// <returns>Base JSON String</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not this model type becomes null and so compares as unequal.
+            return Equals(input as VcenterNamespacesInstancesVpcNetworkSetSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespacesInstancesVpcNetworkSetSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkSetSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespacesInstancesVpcNetworkSetSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Comparing text case-insensitively treats bodies with different whitespace or key
+            // order as unequal, and values that differ only in case as equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so equal objects may hash
+            // differently; it throws on a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation result for all properties</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped JSON is never checked, so validation always passes.
+            yield break;
+        }
+    }
+}

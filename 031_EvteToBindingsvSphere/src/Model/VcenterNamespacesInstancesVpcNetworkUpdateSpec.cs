@@ -1,0 +1,218 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Dynamic;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using System.Text;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Serialization;
+
+    /// <summary>
+    /// Updated information about a VPC network provided during VPC network update. Fields specified as null or not
+    /// supplied will not be changed.
+    /// </summary>
+    [DataContract(Name = "Vcenter.Namespaces.Instances.VpcNetworkUpdateSpec")]
+    public class VcenterNamespacesInstancesVpcNetworkUpdateSpec : IExtensionData, IEquatable<VcenterNamespacesInstancesVpcNetworkUpdateSpec>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNamespacesInstancesVpcNetworkUpdateSpec" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public VcenterNamespacesInstancesVpcNetworkUpdateSpec()
+        {
+        }
+
+        /// <summary>
+        /// The default size of the subnets that will be created for System Namespaces on this VPC network. Only used if 'private_cidrs' is set. This cannot be changed after the network is created. If not specified, a default will be selected based on the size of the private CIDRs.
+        /// </summary>
+        /// <value>The default size of the subnets that will be created for System Namespaces on this VPC network. Only used if 'private_cidrs' is set. This cannot be changed after the network is created. If not specified, a default will be selected based on the size of the private CIDRs.</value>
+        [DataMember(Name = "default_subnet_size", EmitDefaultValue = (true))]
+        public virtual long? DefaultSubnetSize { get; set; }
+
+        /// <summary>
+        /// The private CIDR blocks which will be used for all subnets which are automatically assigned to Namespaces when they are created. This cannot be changed after the network is created. If not specified, auto-assigned subnets will be placed in the traditional private IP space (172.16.0.0/16).
+        /// </summary>
+        /// <value>The private CIDR blocks which will be used for all subnets which are automatically assigned to Namespaces when they are created. This cannot be changed after the network is created. If not specified, auto-assigned subnets will be placed in the traditional private IP space (172.16.0.0/16).</value>
+        [DataMember(Name = "private_cidrs", EmitDefaultValue = (true))]
+        public virtual List<VcenterNamespacesInstancesIpv4Cidr> PrivateCidrs { get; set; }
+
+        /// <summary>
+        /// List of shared subnets on this VPC network. This is the canonical place to view shared subnets; Namespaces may refer to these subnets by name to attach to them.
+        /// </summary>
+        /// <value>List of shared subnets on this VPC network. This is the canonical place to view shared subnets; Namespaces may refer to these subnets by name to attach to them.</value>
+        [DataMember(Name = "shared_subnets", EmitDefaultValue = (true))]
+        public virtual List<VcenterNamespacesInstancesSharedSubnet> SharedSubnets { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnoreAttribute]
+        public ExpandoObject AdditionalProperties
+        {
+             // The expando is built once and cached, so later extension data changes are not seen.
+             get
+             {
+                 if (_jsonExtensionExpandoObject == null)
+                 {
+                     // The result stays null when there were no unknown properties, and the
+                     // conversion is tried again on the next read.
+                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                 }
+
+                 return _jsonExtensionExpandoObject;
+             }
+        }
+
+        /// <summary>
+        /// Newtonsoft puts any unmatched JSON properties here during deserialization.
+        /// </summary>
+        [JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+
+        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Convert instance of VcenterNamespacesInstancesVpcNetworkUpdateSpec object to its JSON string representation
+        /// </summary>
+        /// <returns>JSON String representation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Null fields are written as JSON null because EmitDefaultValue is true, even though
+            // the class description says a null or missing field is left unchanged.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A different type becomes null and so compares as unequal.
+            return Equals(input as VcenterNamespacesInstancesVpcNetworkUpdateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespacesInstancesVpcNetworkUpdateSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespacesInstancesVpcNetworkUpdateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespacesInstancesVpcNetworkUpdateSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Lists must match item by item in the same order; extension data is compared by
+            // reference, so it matches only when both sides use the same expando.
+            return
+                (
+                    DefaultSubnetSize == input.DefaultSubnetSize ||
+                    (DefaultSubnetSize != null &&
+                     DefaultSubnetSize.Equals(input.DefaultSubnetSize))
+                ) &&
+                (
+               PrivateCidrs == input.PrivateCidrs ||
+               PrivateCidrs != null &&
+               input.PrivateCidrs != null &&
+               PrivateCidrs.SequenceEqual(input.PrivateCidrs)
+                ) &&
+                (
+               SharedSubnets == input.SharedSubnets ||
+               SharedSubnets != null &&
+               input.SharedSubnets != null &&
+               SharedSubnets.SequenceEqual(input.SharedSubnets)
+                ) &&
+                (
+                    AdditionalProperties == input.AdditionalProperties ||
+                    AdditionalProperties != null &&
+                    AdditionalProperties.Equals(input.AdditionalProperties)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Lists and the expando add their reference hashes, so objects that Equals calls equal
+            // can still produce different hash codes.
+            int hashCode = 41;
+            // Hashcode for key: defaultSubnetSize
+            hashCode = (hashCode * 59) + DefaultSubnetSize.GetHashCode();
+            if (PrivateCidrs != null)
+            {
+                // Hashcode for key: privateCidrs
+                hashCode = (hashCode * 59) + PrivateCidrs.GetHashCode();
+            }
+            if (SharedSubnets != null)
+            {
+                // Hashcode for key: sharedSubnets
+                hashCode = (hashCode * 59) + SharedSubnets.GetHashCode();
+            }
+            if (AdditionalProperties != null)
+            {
+                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+            }
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation result for all properties</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // The lists show only their type names, and extension data is left out.
+            StringBuilder sb = new StringBuilder();
+            sb.Append("DefaultSubnetSize: ").Append(DefaultSubnetSize).Append(", ");
+            sb.Append("PrivateCidrs: ").Append(PrivateCidrs).Append(", ");
+            sb.Append("SharedSubnets: ").Append(SharedSubnets);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Gets the extension data.
+        /// </summary>
+        /// <returns>The extension data</returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Sets the extension data.
+        /// </summary>
+        /// <param name="extensionData">The extension data</param>
+        public void SetExtensionData(object extensionData)
+        {
+            // This value can be set only once; a second call throws, even with null.
+            if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+        private object __extensionData;
+        private bool _extensionDataSet;
+    }
+}

@@ -1,0 +1,239 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Serialization;
+using OpenApiSerializableAttribute = EvteTo.Binding.OpenApi.Model.OpenApiSerializableAttribute;
+using Range = EvteTo.Binding.OpenApi.Model.Validation.Range;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// Specification to update configured networks on the cluster.
+	/// This spec only applies to a vCenter deployment under Namespaces.
+	/// </summary>
+	[DataContract(Name = "Vcenter.Namespaces.Instances.VsphereNetworkConfigSetSpec")]
+	public class VcenterNamespacesInstancesVsphereNetworkConfigSetSpec : IExtensionData, IEquatable<VcenterNamespacesInstancesVsphereNetworkConfigSetSpec>, IValidatableObject
+	{
+		/// <summary>
+		/// Construct an instance of vcenter_namespaces_instances_vsphere_network_config_set_spec
+		/// </summary>
+		[JsonConstructor]
+		public VcenterNamespacesInstancesVsphereNetworkConfigSetSpec()
+		{
+		}
+		/// <summary>(vCenter only) A list of names of configured networks.</summary>
+		[DataMember(EmitDefaultValue = true, Name = "networks")]
+		public virtual List<string> Networks
+		{
+			get;
+			set;
+		}
+		[JsonExtensionData]
+		private JObject _jsonExtensionData;
+		private ExpandoObject _jsonExtensionExpandoObject;
+		/// <summary>
+		/// Gets the additional properties. Please note it will copy of the additional
+		/// properties and updates will not be reflected against the underlying data
+		/// </summary>
+		[JsonIgnore]
+		public ExpandoObject AdditionalProperties
+		{
+			get
+			{
+				var result = _jsonExtensionExpandoObject;
+				if (result == null)
+				{
+					result = _jsonExtensionData?.ToObject<ExpandoObject>();
+					_jsonExtensionExpandoObject = result;
+				}
+				return result;
+			}
+		}
+		/// <summary>
+		/// Returns the JSON string presentation of the object
+		/// </summary>
+		/// <returns>JSON string presentation of the object</returns>
+		public virtual string ToJson() 
+		{
+			return JsonConvert.SerializeObject(this, Formatting.Indented);
+		}
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input) 
+		{
+			return Equals(input as VcenterNamespacesInstancesVsphereNetworkConfigSetSpec);
+		}
+
+		/// <summary>
+		/// Returns true if VcenterNamespacesInstancesVsphereNetworkConfigSetSpec instances are equal
+		/// </summary>
+		/// <param name="input">Instance of VcenterNamespacesInstancesVsphereNetworkConfigSetSpec to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigSetSpec input)
+		{
+		
+			if (input == null)
+				return false;
+
+			return 
+				(
+					this.Networks == input.Networks ||
+					(this.Networks != null &&
+					input.Networks != null &&
+					this.Networks.SequenceEqual(input.Networks))
+				) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+		}
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode()
+		{
+			unchecked // Overflow is fine, just wrap
+			{
+				int hashCode = 41;
+				if (this.Networks != null)
+					hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				return hashCode;
+			}
+		}
+
+		/// <summary>
+		/// To string (summary)
+		/// </summary>
+		/// <returns>String</returns>
+		public override string ToString()
+		{
+			var sb = new StringBuilder();
+			sb.Append("Networks: ").Append(this.Networks?.ToString()).Append("");
+			return sb.ToString();
+		}
+
+		/// <summary>
+		/// Validate model
+		/// </summary>
+		/// <remarks>
+		/// This does not recursively validate all the models contained within this instance.  To
+		/// recursively validate all models contained within this instance use
+		/// <seealso cref="EvteTo.Binding.OpenApi.Model.Validation.Validate.Execute(object)"/>
+		/// </remarks>
+		/// <returns>Validation messages</returns>
+		public virtual IEnumerable<IValidationResult> Validate()
+		{
+			yield break;
+		}
+		/// <summary>
+		/// Get Extension Data
+		/// </summary>
+		/// <returns>Extension Data</returns>
+		public object GetExtensionData()
+		{
+			return __extensionData;
+		}
+		/// <summary>
+		/// Set Extension Data
+		/// </summary>
+		/// <param name="extensionData">Extension Data</param>
+		public void SetExtensionData(object extensionData)
+		{
+			if (_extensionDataSet) 
+			{
+				throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+			}
+			_extensionDataSet = true;
+			__extensionData = extensionData;
+		}
+		private object __extensionData;
+		private bool _extensionDataSet;
+	}
+	/// <summary>
+	/// JSON wrapper model for Vcenter_namespaces_instances_vsphere_network_config_set_spec
+	/// </summary>
+	public class VcenterNamespacesInstancesVsphereNetworkConfigSetSpecJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigSetSpec, IJsonWrapper
+	{
+		private readonly string _jsonString;
+		/// <summary>
+		/// Construct a instance to wrap Json
+		/// </summary>
+		/// <param name="jsonString">Json string</param>
+		public VcenterNamespacesInstancesVsphereNetworkConfigSetSpecJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+		/// <summary>(vCenter only) A list of names of configured networks.</summary>
+		public override List<string> Networks
+		{
+			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+		}
+		/// <summary>
+		/// Returns the JSON string presentation of the object
+		/// </summary>
+		/// <returns>JSON string presentation of the object</returns>
+		public override string ToJson()
+		{
+			return _jsonString;
+		}
+		/// <summary>
+		/// Serialize Json wrapper to Json string
+		/// </summary>
+		/// <returns>Json string</returns>
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+		/// <summary>
+		/// Returns true if input is equal to this object
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+			return Equals(input as VcenterNamespacesInstancesVsphereNetworkConfigSetSpec);
+		}
+		/// <summary>
+		/// Returns true if input is equal to this object
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(VcenterNamespacesInstancesVsphereNetworkConfigSetSpec input)
+		{
+			if (input == null)
+				return false;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode()
+		{
+			return _jsonString.GetHashCode();
+		}
+		/// <summary>
+		/// Check if model is of correct type
+		/// </summary>
+		/// <returns>Validation messages</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			yield break;
+		}
+	}
+}

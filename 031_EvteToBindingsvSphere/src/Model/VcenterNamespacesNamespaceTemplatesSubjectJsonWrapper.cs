@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using System.Collections;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi;
+
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Information about a NamespaceTemplate
+    /// </summary>
+    
+    public class VcenterNamespacesNamespaceTemplatesSubjectJsonWrapper : VcenterNamespacesNamespaceTemplatesSubject, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON text exactly as given; ToJson, GetJson, equality and hashing all read
+        /// it, so it is never reformatted or parsed here.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// No check is made on the text, so a null or malformed string is stored as is; a null
+        /// string later makes GetHashCode throw.
+        /// </summary>
+        public VcenterNamespacesNamespaceTemplatesSubjectJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every property override throws, so code that reads or writes a field, including
+        /// serializers that reflect over properties, fails on this type; only the stored text is
+        /// usable.
+        /// </summary>
+        public override string Domain
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Subject being bound to the NamespaceTemplate. 
+        /// </summary>
+        /// <value>Subject being bound to the NamespaceTemplate. </value>
+        
+        public override string Subject
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Subject type. Currently only LOCAL_GROUP, LOCAL_USER are supported. 
+        /// </summary>
+        /// <value>Subject type. Currently only LOCAL_GROUP, LOCAL_USER are supported. </value>
+        
+        public override string SubjectType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged instead of serializing properties, which would throw
+        /// here.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+	    {
+	        return _jsonString;
+	    }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A non-subject argument becomes null through the cast, so the typed overload returns
+            // false for it.
+            return Equals(input as VcenterNamespacesNamespaceTemplatesSubject);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespacesNamespaceTemplatesSubject instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesSubject to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespacesNamespaceTemplatesSubject input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares against the other object's ToJson, so a plain subject is serialized first;
+            // the match is ordinal but ignores case, and whitespace or key order differences make
+            // two equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes with case, while Equals ignores case, so two wrappers that differ only in
+            // letter case compare equal yet can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is validated because the wrapped text is never parsed into fields.
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using System.Collections;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi;
+
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Summary of NamespaceTemplate on vSphere 7 whose SupervisorCluster is converged with vCenter.
+    /// </summary>
+    
+    public class VcenterNamespacesNamespaceTemplatesSummaryJsonWrapper : VcenterNamespacesNamespaceTemplatesSummary, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON held for ToJson, GetJson, Equals and GetHashCode; the base fields stay unset.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The text is stored without checks; a null value makes GetHashCode throw later.
+        /// </summary>
+        public VcenterNamespacesNamespaceTemplatesSummaryJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Cluster ID of the associated cluster. 
+        /// </summary>
+        /// <value>Cluster ID of the associated cluster. </value>
+        
+        public override string Cluster
+        {
+            // Throws on read and write so no caller can mistake the unset base fields for data;
+            // the base Equals, GetHashCode and ToString would also throw through this.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Gets or Sets Template
+        /// </summary>
+        
+        public override string Template
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Hands back the stored text verbatim rather than serializing through the throwing
+        /// properties.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+	    {
+	        return _jsonString;
+	    }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any other type becomes null and compares false.
+            return Equals(input as VcenterNamespacesNamespaceTemplatesSummary);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNamespacesNamespaceTemplatesSummary instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNamespacesNamespaceTemplatesSummary to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNamespacesNamespaceTemplatesSummary input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Ordinal match that ignores case against the other side's ToJson; a plain summary is
+            // serialized indented, so it matches only when the wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hash is case sensitive while Equals is not, so values differing only in case may
+            // land in different hash buckets.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always empty, since the wrapped text is never parsed into fields.
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,60 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds a list result as raw JSON text. Reading or setting Subnets throws, so the text is
+    /// reachable only through ToJson and GetJson.
+    /// </summary>
+    public class VcenterNamespacesNetworksNsxSubnetsListResultJsonWrapper : VcenterNamespacesNetworksNsxSubnetsListResult, IJsonWrapper {
+        private readonly string _jsonString;
+        public VcenterNamespacesNetworksNsxSubnetsListResultJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        public override List<VcenterNamespacesNetworksNsxSubnetsInfo> Subnets { 
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the text exactly as stored, with no reformatting.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterNamespacesNetworksNsxSubnetsListResult);
+        }
+
+        public bool Equals(VcenterNamespacesNetworksNsxSubnetsListResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Ordinal comparison that ignores case, made against the other object's ToJson output.
+            // A plain model produces indented JSON, so it matches only text with the same layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashes with case intact. A null string from the constructor throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{ 
+        /// <summary>
+        /// Stands in for a filter spec when the request body is already JSON text; the typed filter
+        /// properties are not available.
+        /// </summary>
+        public class VcenterNetworkProjectsVpcsSubnetsFilterSpecJsonWrapper : VcenterNetworkProjectsVpcsSubnetsFilterSpec, IJsonWrapper
+        {
+                private readonly string _jsonString;
+
+                public VcenterNetworkProjectsVpcsSubnetsFilterSpecJsonWrapper(string jsonString)
+                {
+                        _jsonString = jsonString;
+                }
+
+                /// <summary>
+                /// Overridden to throw so the base serializer cannot read the empty typed fields;
+                /// any access fails at run time.
+                /// </summary>
+                public override List<string> ExternalIds
+                {
+                        get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                        set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                }
+
+                public override List<string> Names
+                {
+                        get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                        set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                }
+
+                public override List<string> Ids
+                {
+                        get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                        set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+                }
+
+                public override string ToJson()
+                {
+                        // Returns the stored text as given, without re-serializing or checking it.
+                        return _jsonString;
+                }
+
+                public string GetJson()
+                {
+                        return _jsonString;
+                }
+
+                public override bool Equals(object input)
+                {
+                        return Equals(input as VcenterNetworkProjectsVpcsSubnetsFilterSpec);
+                }
+
+                public bool Equals(VcenterNetworkProjectsVpcsSubnetsFilterSpec input)
+                {
+                        if (input == null) return false;
+                        // Compares texts case-insensitively, so it also matches a typed spec whose
+                        // indented serialization equals the text apart from letter case.
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                }
+
+                public override int GetHashCode()
+                {
+                        // Throws on null text; hashing raw text is case-sensitive while Equals is
+                        // not, so wrappers that are equal can hash differently.
+                        return _jsonString.GetHashCode();
+                }
+
+                public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+                {
+                        // Nothing is checked; the text is never parsed.
+                        yield break;
+                }
+        }
+}

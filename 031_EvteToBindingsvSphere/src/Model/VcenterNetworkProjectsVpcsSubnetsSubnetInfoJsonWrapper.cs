@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Serialization;
+
+namespace EvteTo.Bindings.vSphere.Model {
+  /// <summary>
+  /// Carries raw JSON text; every typed property throws when touched.
+  /// </summary>
+  public class VcenterNetworkProjectsVpcsSubnetsSubnetInfoJsonWrapper : VcenterNetworkProjectsVpcsSubnetsSubnetInfo, IJsonWrapper {
+    private readonly string _jsonString;
+
+    public VcenterNetworkProjectsVpcsSubnetsSubnetInfoJsonWrapper(string jsonString) {
+      _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Name of the resource.
+    /// </summary>
+    public override string Name {
+      // Base members that read Name, such as Equals, GetHashCode and ToString, throw when run on
+      // this type.
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    }
+    /// <summary>
+    /// External Identifier for the resource.
+    /// </summary>
+    public override string ExternalId {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    }
+    /// <summary>
+    /// Possibly none subnet ID.
+    /// </summary>
+    public override string Id {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    }
+
+    /// <summary>
+    /// Get JSON representation for this object.
+    /// </summary>
+    /// <returns>Json string for this object.</returns>
+    public override string ToJson() {
+      // The stored text is returned as given, without parsing or validation.
+      return _jsonString;
+    }
+
+
+    /// <summary>
+    /// Get the JSON representation of the object.
+    /// </summary>
+    /// <returns>JSON string of the object</returns>
+    public string GetJson() {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    /// <param name="input">Object to be compared</param>
+    /// <returns>Boolean</returns>
+    public override bool Equals(object input) {
+      return this.Equals(input as VcenterNetworkProjectsVpcsSubnetsSubnetInfo);
+    }
+
+    /// <summary>
+    /// Returns true if VcenterNetworkProjectsVpcsSubnetsSubnetInfo instances are equal
+    /// </summary>
+    /// <param name="input">Instance of VcenterNetworkProjectsVpcsSubnetsSubnetInfo to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(VcenterNetworkProjectsVpcsSubnetsSubnetInfo input) {
+      if (input == null)
+        return false;
+
+      // Case-insensitive text comparison; a plain model input is first serialized to indented
+      // JSON, so formatting differences make the two unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode() {
+      // Throws when the stored string is null; case-sensitive hashing can give different hashes
+      // for wrappers that Equals treats as the same.
+      return _jsonString.GetHashCode();
+    }
+
+    /// <summary>
+    /// To validate all properties of the instance.
+    /// </summary>
+    /// <returns>Validation context.</returns>
+    public override IEnumerable<IValidationResult> Validate() {
+      yield break;
+    }
+  }
+}

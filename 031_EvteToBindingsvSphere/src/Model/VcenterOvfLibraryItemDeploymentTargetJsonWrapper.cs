@@ -1,0 +1,73 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This type wraps raw JSON for a target. All typed identifiers throw, so only the JSON text is
+    /// usable.
+    /// </summary>
+    public class VcenterOvfLibraryItemDeploymentTargetJsonWrapper : VcenterOvfLibraryItemDeploymentTarget, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The text is kept verbatim and never validated. A null value breaks GetHashCode.
+        /// </summary>
+        public VcenterOvfLibraryItemDeploymentTargetJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        public override string ResourcePoolId {get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+
+        public override string FolderId {get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+
+        /// <summary>
+        /// Because the identifiers throw, the inherited ToString and GetHashCode cannot run on this
+        /// type.
+        /// </summary>
+        public override string HostId {get =>throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+
+        public override string ToJson()
+        {
+            // Returns the caller's text as-is, not a serialized form.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        public override bool Equals(object input) 
+        {
+            return Equals(input as VcenterOvfLibraryItemDeploymentTarget);
+        }
+
+        public bool Equals(VcenterOvfLibraryItemDeploymentTarget input) 
+        {
+            if (input == null) return false;
+            // This is a case-insensitive ordinal text match against the other object's ToJson.
+            // Formatting differences defeat it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, so strings that differ only in
+            // case may be equal with different hashes.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() 
+        {
+            yield break;
+        }
+    }
+}

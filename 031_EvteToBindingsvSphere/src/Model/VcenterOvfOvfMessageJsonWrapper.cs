@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a VcenterOvfOvfMessage by carrying raw JSON text; every typed property throws,
+    /// so only ToJson, GetJson, Equals and GetHashCode are usable.
+    /// </summary>
+    public class VcenterOvfOvfMessageJsonWrapper : VcenterOvfOvfMessage, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>Creates an instance of the type with the JSON representation provided.</summary>
+        /// <param name="jsonString">A valid JSON representation of the type</param>
+        public VcenterOvfOvfMessageJsonWrapper(string jsonString) : base()
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Because the base Equals, GetHashCode and ToString read these properties, calling them
+        /// with a wrapper as the argument throws NotSupportedException.
+        /// </summary>
+        public override string Category
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override VapiStdErrorsError Error
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Value
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override VapiStdLocalizableMessage Message
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override List<VcenterOvfParseIssue> Issues
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Name
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>Gets the JSON representation of this instance.</summary>
+        /// <returns>The JSON representation of the instance/</returns>
+        override public string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>Gets the JSON representation of this instance.</summary>
+        /// <returns>The JSON representation of the instance/</returns>
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        override public bool Equals(object input)
+        {
+            return this.Equals(input as VcenterOvfOvfMessage);
+        }
+
+        /// <summary>Returns true if VcenterOvfOvfMessage instances are equal.</summary>
+        /// <param name="input">Instance of VcenterOvfOvfMessage to be compared.</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterOvfOvfMessage input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares text, not content: the same JSON with different spacing or key order is
+            // unequal, while letter case alone is ignored.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        override public int GetHashCode()
+        {
+            // Case-sensitive hash next to a case-insensitive Equals; a null string throws here.
+            return this._jsonString.GetHashCode();
+        }
+
+        override public IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never validated.
+            yield break;
+        }
+
+    }
+
+}

@@ -1,0 +1,146 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// This class is used to wrap a json string into a class instance.
+    /// A use case of this class is when a service returns an opaque json
+    /// object as part of its response (ie a Json Schema).
+    /// In such cases the service will mark the type of the opaque json
+    /// part in the specification as an object, and Openapi CSharp
+    /// SDK Generator will generate the JsonWrapped equivalent model to the
+    /// object data type so that an instance of this class is used to represent
+    /// the object.
+    /// </summary>
+    public class VcenterPhmHardwareSupportManagersInfoJsonWrapper :  VcenterPhmHardwareSupportManagersInfo , IJsonWrapper
+    {
+        /// <summary>
+        /// This string is the only state of the wrapper. Output, equality and hashing all come from
+        /// it.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// Constructor to initialize the class with the json string
+        /// </summary>
+        /// <param name="jsonString">The json string to be used to initialize the class with</param>
+        public VcenterPhmHardwareSupportManagersInfoJsonWrapper(string jsonString)
+        {
+            // The string is stored as given. It is not parsed or checked here.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every read or write throws. Members inherited from the base class that read this
+        /// property, such as ToString, throw on a wrapper too.
+        /// </summary>
+        public override string BaseUrl
+        {
+            get
+            {
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This throws like BaseUrl does. The list cannot be read or replaced through a wrapper.
+        /// </summary>
+        public override List<VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig> HealthUpdateInfoDefaultConfigs
+        {
+            get
+            {
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This throws like BaseUrl does. The certificate is only reachable through the raw JSON.
+        /// </summary>
+        public override string ServerCertificate
+        {
+            get
+            {
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the json string that was passed in the constructor
+        /// </summary>
+        /// <returns>Nothing but the json string that was passed in the constructor</returns>
+        public override string ToJson()
+        {
+            // Returns the exact text passed to the constructor, without reformatting.
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return  _jsonString;
+        }
+
+        /// <summary>
+        /// Compare the parameter json string with the class json string and if they are
+        /// equal returns true
+        /// </summary>
+        /// <param name="input">The Json string to be compared with</param>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterPhmHardwareSupportManagersInfo);
+        }
+
+        /// <summary>
+        /// Compare the parameter json string with the class json string and if they are
+        /// equal returns true
+        /// </summary>
+        /// <param name="input">The Json string to be compared with</param>
+        public bool Equals(VcenterPhmHardwareSupportManagersInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares against the other side's ToJson, ignoring case. For a plain model that is
+            // its indented serialization, so whitespace and member order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This throws if the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // No checks are done on the wrapped text.
+            yield break;
+        }
+    }
+}

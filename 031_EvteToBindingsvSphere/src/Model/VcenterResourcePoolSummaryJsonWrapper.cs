@@ -1,0 +1,69 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Protocol.Json;
+
+    /// <summary>
+    /// Stands in for a resource pool summary when the JSON text must pass through unchanged; only
+    /// the raw string carries data.
+    /// </summary>
+    public class VcenterResourcePoolSummaryJsonWrapper : VcenterResourcePoolSummary, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterResourcePoolSummaryJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every property throws on get or set, so callers must use ToJson or GetJson instead of
+        /// reading fields.
+        /// </summary>
+        public override string ResourcePool
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Name
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson() => _jsonString;
+
+        public string GetJson() => _jsonString;
+
+        public override bool Equals(object input) => Equals(input as VcenterResourcePoolSummary);
+
+        public bool Equals(VcenterResourcePoolSummary input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares text case-insensitively, so JSON differing only in whitespace or key order
+            // counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Hash is case-sensitive while Equals is not, so two equal wrappers can hash differently.
+        /// </summary>
+        public override int GetHashCode() => _jsonString.GetHashCode();
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds a JSON string unchanged in place of a typed filter spec; every typed property throws,
+    /// so callers may use only ToJson, GetJson, equality and hashing.
+    /// </summary>
+    public class VcenterTaggingCategoriesFilterSpecJsonWrapper : VcenterTaggingCategoriesFilterSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterTaggingCategoriesFilterSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Overridden to throw on both get and set, so any code that reads or writes Names on a
+        /// wrapper fails at runtime instead of seeing an empty list.
+        /// </summary>
+        public override List<string> Names
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterTaggingCategoriesFilterSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterTaggingCategoriesFilterSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterTaggingCategoriesFilterSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterTaggingCategoriesFilterSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
+            // order is unequal, while values differing only in letter case count as equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Uses a case-sensitive string hash, so two wrappers that Equals treats as equal can
+            // still hash differently if their text differs in case.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

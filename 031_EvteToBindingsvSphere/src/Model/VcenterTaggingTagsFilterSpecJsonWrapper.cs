@@ -1,0 +1,104 @@
+using EvteTo.Binding.OpenApi.Model;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System;
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// A JsonWarpper for VcenterTaggingTagsFilterSpec 
+	/// This class wraps Json string. Required in ToJson to avoid any round trips
+	/// convertions of Json strings to POCO objects
+	/// Could make sense to be internal, but some cases would required those classes 
+	/// to be public as they are used as return types
+	/// </summary>	
+	public class VcenterTaggingTagsFilterSpecJsonWrapper : VcenterTaggingTagsFilterSpec, IJsonWrapper
+	{
+		/// <summary>
+		/// Raw JSON text, returned unchanged by ToJson and GetJson.
+		/// </summary>
+		private readonly string _jsonString;
+
+		public VcenterTaggingTagsFilterSpecJsonWrapper(string jsonString) 
+		{
+			_jsonString = jsonString; 
+		}
+
+		public override List<string> Names
+		{
+			get
+			{
+				// Names throws on both get and set. Only the JSON text is usable.
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			} 
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			} 
+		}
+
+		/// <summary>
+		/// Returns JSON string representation of the VcenterTaggingTagsFilterSpec object
+		/// </summary>
+		/// <returns>JSON string representation of the object</returns>
+		public override string ToJson()
+		{
+			return _jsonString;
+		}
+		/// <returns>JSON string representation of the object</returns>
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// Returns a value indicating whether this object is equal to a specified object
+		/// </summary>
+		/// <returns>
+		///  true if the current object is equal to the input object.Otherwise, false.
+		/// </returns>
+		public override bool Equals(object input)
+		{
+			return this.Equals(input as VcenterTaggingTagsFilterSpec);
+		}
+
+		/// <summary>
+		/// Returns a value indicating whether this object is equal to a specified object.
+		///  The wrapped Json string is compared with the Json of the input, ignoring case
+		/// </summary>
+		/// <returns>
+		///  true if the current object is equal to the input object.Otherwise, false.
+		/// </returns>
+		public bool Equals(VcenterTaggingTagsFilterSpec input)
+		{
+			if (input == null)
+			{
+				return false;
+			}
+			// Ordinal comparison ignoring case, so differences in whitespace or key order count as
+			// unequal.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Gets the hashcode for the string as this object is holding json string
+		/// </summary>
+		/// <returns>Integer representing the hash code for this object</returns>
+		public override int GetHashCode()
+		{
+			// Throws NullReferenceException if the wrapper holds a null string.
+			return _jsonString.GetHashCode();
+		}
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			yield break;
+		}
+	}
+
+}

@@ -1,0 +1,162 @@
+using JsonSubTypes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Runtime.Serialization.Formatters.Binary;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a filter spec whose JSON is already built: the raw string is kept unchanged
+    /// and every typed property throws, so only ToJson or GetJson are usable.
+    /// </summary>
+    public class VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureKmsServicesFilterSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        
+        /// <summary>
+        /// Stored without parsing; a null or malformed string is only noticed by later consumers.
+        /// </summary>
+        public VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Names of the KMS servers to query.
+        /// </summary>
+        public override List<string> Services
+        {
+            get
+            {
+                // Any code that reads the filter lists, including the base class Equals,
+                // GetHashCode and ToString, throws on this type.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Names of the Trusted Authority clusters associated with the KMSservers to query.
+        /// </summary>
+        public override List<string> TrustAuthorityCluster
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");     
+            }
+        }
+
+        /// <summary>
+        /// Names of the Trusted Key Provider service groups to query.
+        /// </summary>
+        public override List<string> Group
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");     
+            }
+        }
+
+        /// <summary>
+        /// Network addresses of the KMS servers to query.
+        /// </summary>
+        public override List<VcenterTrustedInfrastructureNetworkAddress> Address
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");     
+            }
+        }
+        
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the wrapped text verbatim instead of serializing the lists.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the wrapped JSON string object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A non-null argument of another type becomes null here and compares unequal.
+            return this.Equals(input as VcenterTrustedInfrastructureKmsServicesFilterSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterTrustedInfrastructureKmsServicesFilterSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterTrustedInfrastructureKmsServicesFilterSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterTrustedInfrastructureKmsServicesFilterSpec input)
+        {
+            if (input == null) 
+            {
+                return false;
+            }
+            // Case-insensitive text comparison: JSON with different spacing or key order compares
+            // unequal even when it means the same filter.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so wrappers that differ only
+            // in case may hash differently; a null wrapped string throws.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() 
+        {
+            // Nothing is checked because the typed fields are never populated.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,126 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Subclass that carries a prepared JSON string in place of the typed info fields.
+    /// </summary>
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo, IJsonWrapper {
+
+        /// <summary>
+        /// Held verbatim and never parsed, so a bad or null string only fails where it is used.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfoJsonWrapper" />.
+        /// </summary>
+        /// <param name="jsonString">jsonString.</param>
+        public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Health
+        /// </summary>
+        override public string Health
+        {
+            // All three properties throw on get and set, so only ToJson or GetJson give access to
+            // the content.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets Details
+        /// </summary>
+        override public List<VapiStdLocalizableMessage> Details
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets CertChain
+        /// </summary>
+        override public VcenterTrustedInfrastructureX509CertChain CertChain
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        override public string ToJson()
+        {
+            // The raw text is returned as passed in, without the indentation the base class would
+            // apply.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets json string.
+        /// </summary>
+        /// <returns>Json string.</returns>
+        public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        override public bool Equals(object input)
+        {
+            // Typed info objects and other wrappers can both be compared here.
+            return Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison is on text, ignoring case, so a typed instance matches only if its
+            // indented serialization lines up with the stored string exactly.
+            return
+                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        override public int GetHashCode()
+        {
+            // This throws when the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        override public IEnumerable<IValidationResult> Validate()
+        {
+            // JSON is OK.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,144 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a CreateSpec whose content is kept only as raw JSON text. Every typed property
+    /// throws, so callers must go through ToJson or GetJson.
+    /// </summary>
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the
+        /// VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpecJsonWrapper class.
+        /// </summary>
+        /// <param name="jsonString">Json string backing this object</param>
+        public VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpecJsonWrapper(string jsonString)
+        {
+            // The text is stored as given. It is not parsed or checked, and null is accepted.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Certificate
+        /// </summary>
+        public override string Certificate
+        {
+            get
+            {
+                // Reading any typed member fails. This includes the base Equals, GetHashCode and
+                // ToString, which read these properties.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or Sets Name
+        /// </summary>
+        public override string Name
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or Sets PublicKey
+        /// </summary>
+        public override string PublicKey
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string representation of the object
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public override string ToJson()
+        {
+            // Overriding ToJson returns the stored text as it stands. Serializing through the base
+            // would hit the throwing properties.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON string representation of the object
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec instance are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec input)
+        {
+            if (input == null)
+                return false;
+            // Compares the raw text with the other object's ToJson ignoring case, so JSON that
+            // differs only in whitespace or member order counts as different. When input is a
+            // plain CreateSpec, its ToJson produces indented output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException if the wrapper was built with null text. The hash is
+            // case-sensitive while Equals ignores case, so equal wrappers can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validatable
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+
+    }
+
+}

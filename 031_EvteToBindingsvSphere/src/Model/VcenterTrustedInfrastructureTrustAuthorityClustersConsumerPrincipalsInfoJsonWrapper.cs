@@ -1,0 +1,199 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// A wrapper class around JSON string.
+    /// </summary>
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// The JSON text is kept exactly as passed in, never parsed or reformatted. ToJson,
+        /// GetJson, Equals and GetHashCode all work from this string.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfoJsonWrapper" /> class.
+        /// </summary>
+        public VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfoJsonWrapper(string jsonString)
+        {
+            // The string is stored without any check. A null or malformed string is accepted here,
+            // and problems only appear when it is used.
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Identifier of the trusted infrastructure key provider connected to a vSphere Trust Authority cluster.
+        /// 
+        /// When clients pass a value of this class as a parameter, the attribute must be an identifier for the resource type: com.evteto.vcenter.trusted_infrastructure.kp_servers. When operations return a value of this class as a response, the attribute will be an identifier for the resource type: com.evteto.vcenter.trusted_infrastructure.kp_servers.
+        /// </summary>
+        /// <remarks>
+        /// Required.
+        /// </remarks>
+        public override string Id
+        {
+            // Every typed property throws, both when read and when written. Any code that treats
+            // this object as the base model must not touch its properties.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+            
+
+        /// <summary>
+        /// Message that caused vCenter Server to set the availability status of this cluster principal to unknown, empty if if the status is known.
+        /// </summary>
+        /// <remarks>
+        /// Optional.
+        /// </remarks>
+        public override VapiStdLocalizableMessage Message
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+            
+
+        /// <summary>
+        /// &lt;p&gt;Alias under which the STS certificate of the principal is stored in the store identified by &lt;code&gt;Info#issuer&lt;/code&gt;&lt;/p&gt;.
+        /// </summary>
+        /// <remarks>
+        /// Required.
+        /// </remarks>
+        public override string IssuerAlias
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+            
+
+        /// <summary>
+        /// &lt;p&gt;Content of the file(s) found at &lt;code&gt;Info#issuer&lt;/code&gt;. The first certificate within each chain is the certificate used at the time of attestation for the consumer.&lt;/p&gt; &lt;p&gt;Starting with vCenter Server 7.0.3 the first certificate is used to match the thumbprints of certificates provided in the evidence, as other certificates may be updated more frequently depending on how the attestation is performed. The other certificates, starting with the second element in the chain, might not match the certificates used for in the evidence even if the underlying principal remains the same. Because of this it is recommended to use the first certificate in each chain also outside this API.&lt;/p&gt;.
+        /// </summary>
+        /// <remarks>
+        /// Required.
+        /// </remarks>
+        public override List<VcenterTrustedInfrastructureX509CertChain> Certificates
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+            
+
+        /// <summary>
+        /// Principal that identifies the consumer.
+        /// </summary>
+        /// <remarks>
+        /// Required.
+        /// </remarks>
+        public override VcenterTrustedInfrastructureStsPrincipal Principal
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+            
+
+        /// <summary>
+        /// The health of this principal in the cluster according to the local vCenter Server. See <paramref name="Info#message"/> for additional information.
+        /// </summary>
+        /// <remarks>
+        /// Required.
+        /// </remarks>
+        public override string Health
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+            
+
+        /// <summary>
+        /// &lt;p&gt;The location of STS certificates of the principal.&lt;/p&gt; &lt;p&gt;The presence of such a certificate in this store indicates that a principal is trusted.&lt;/p&gt;.
+        /// </summary>
+        /// <remarks>
+        /// Required.
+        /// </remarks>
+        public override string Issuer
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+            
+
+        // Json Serialized string
+        /// <summary>
+        /// Serializes this model to JSON string.
+        /// </summary>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, so its layout may differ from the indented form
+            // the base class produces.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Serializes this model to JSON string.
+        /// </summary>
+        public string GetJson()
+        {
+            // Returns the same string as ToJson, for callers that go through IJsonWrapper.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Check for equality with an object
+        /// </summary>
+        /// <param name="input">Object</param>
+        /// <returns>Boolean-true if successful</returns>
+        public override bool Equals(object input)
+        {
+            // Accepts any base-class instance, wrapped or not. A non-matching type becomes null
+            // and compares unequal.
+            return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo);
+        }
+
+        /// <summary>
+        /// Check for equality with another instance of this class
+        /// </summary>
+        /// <param name="input">Another object</param>
+        /// <returns>True if this instance and the input object are equal otherwise False</returns>
+        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Text comparison that ignores letter case. A plain base instance is compared through
+            // its indented serialization, so equal data written with different whitespace or
+            // member order does not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes the raw text. A wrapper built with a null string throws
+            // NullReferenceException here.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped JSON is never parsed, so nothing is checked.
+            yield break;
+        }
+    }
+}

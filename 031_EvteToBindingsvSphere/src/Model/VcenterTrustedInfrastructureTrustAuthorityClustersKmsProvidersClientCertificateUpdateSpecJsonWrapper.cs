@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using static EvteTo.Binding.OpenApi.Constants;
+using static EvteTo.Binding.OpenApi.Model.JsonWrapper;
+using static EvteTo.Binding.OpenApi.Utils;
+using OpenApiMethods = EvteTo.Binding.OpenApi.Methods;
+
+using EvteTo.Binding.OpenApi.EvtetoExceptions;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+
+/// <summary>
+/// Client Certificate Update Specification.
+/// </summary>
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Client Certificate Update Specification.
+    /// </summary>
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON text that takes the place of both PrivateKey and Certificate.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initialize an instance of {@link VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec} from jsonString
+        /// </summary>
+        /// <param name="jsonString">Json input corresponding to the type
+        /// VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec</param>
+        public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpecJsonWrapper(string jsonString)
+        {
+            // The text is stored without parsing or a null check.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Private key for the certificate.
+        /// </summary>
+        public override string PrivateKey {
+            // Reading or writing the key throws. This also makes the base class's Equals,
+            // GetHashCode and ToString throw if they ever run on a wrapper, but those three are
+            // overridden here.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// PEM encoded certificate.
+        /// </summary>
+        public override string Certificate
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns {@link System.String} representation of this
+        /// {@link VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec} instance
+        /// </summary>
+        /// <returns>{@link System.String}</returns>
+        public override string ToJson()
+        {
+            // The stored text is returned as-is, so serialization never touches the throwing
+            // properties.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns {@link System.String} json string representation of this
+        /// {@link VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec} instance
+        /// </summary>
+        /// <returns>{@link System.String}</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // The base type is accepted, so a parsed instance is compared through its indented
+            // serialized form.
+            return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if
+        /// VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec instances are
+        /// equal
+        /// </summary>
+        /// <param name="input">Instance of
+        /// VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec to be
+        /// compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec input)
+        {
+            if (input == null)
+                return false;
+            // The comparison is ordinal and ignores case over the full text, so formatting
+            // differences make instances unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals is not, and it throws when the stored text
+            // is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // No checks are run; validation always comes back empty.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Summary information about the CurrentPeerCertificates
+    /// </summary>
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummary, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the JSON text exactly as given; ToJson and GetJson hand it back without parsing or
+        /// reformatting, so whatever the caller passed is what gets sent.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// No check is made on the argument, so a null string is accepted here and only fails
+        /// later, for example in GetHashCode.
+        /// </summary>
+        public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummaryJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every typed property throws on both get and set, so code that reads fields must use the
+        /// base summary type, not this wrapper.
+        /// </summary>
+        public override string ServerName 
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string Certificate 
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override bool Trusted 
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override List<VapiStdLocalizableMessage> ErrorMessages 
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text rather than serializing, so callers that compare or send ToJson
+        /// output see the raw input unchanged.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson() 
+        { 
+            return _jsonString; 
+        }
+
+        /// <summary>
+        /// A non-summary object becomes null through the cast and therefore compares unequal.
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummary);
+        }
+
+        /// <summary>
+        /// Compares raw JSON text ignoring case, so differences in whitespace or property order
+        /// make two equivalent documents unequal, while values differing only in letter case
+        /// compare equal.
+        /// </summary>
+        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummary input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+        }
+        
+        /// <summary>
+        /// This hash is case-sensitive while Equals ignores case, so two wrappers that compare
+        /// equal can still hash differently.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() 
+        { 
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using JsonConverter = Newtonsoft.Json.JsonConverter;
+using JsonSerializer = Newtonsoft.Json.JsonSerializer;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Specification for updating KeyServer.
+    /// </summary>
+    [DataContract(Name = "Vcenter.TrustedInfrastructure.TrustAuthorityClusters.Kms.Providers.KeyServerUpdateSpec")]
+    public partial class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec : IExtensionData, System.IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec>, IValidatableObject
+    {
+        /// <summary>
+        /// Newtonsoft puts any JSON member with no matching property into this object on read, and
+        /// writes it back on write, so unknown fields survive a round trip.
+        /// </summary>
+        [Newtonsoft.Json.JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+        /// <summary>
+        /// Cache for the dynamic view of the extension data. It is built on the first read of
+        /// AdditionalProperties.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Default constructor, only for internal use.
+        /// </summary>
+        [Newtonsoft.Json.JsonConstructor]
+        public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec()
+        {
+        }
+        /// <summary>
+        /// Key protocol type supported by key provider. KMIP: Key management interoperability protocol, NATIVE: Native key provider.
+        /// </summary>
+        /// <value>Key protocol type supported by key provider. KMIP: Key management interoperability protocol, NATIVE: Native key provider.</value>
+        [DataMember(Name = "type", EmitDefaultValue = true)]
+        public virtual string Type { get; set; }
+        /// <summary>
+        /// Proxy server for key provider KeyServer.
+        /// </summary>
+        /// <value>Proxy server for key provider KeyServer.</value>
+        [DataMember(Name = "proxy_server", EmitDefaultValue = true)]
+        public virtual VcenterTrustedInfrastructureNetworkAddress ProxyServer { get; set; }
+        /// <summary>
+        /// Information about KMIP server.
+        /// </summary>
+        /// <value>Information about KMIP server.</value>
+        [DataMember(Name = "kmip_server", EmitDefaultValue = true)]
+        [System.Obsolete]
+        public virtual VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec KmipServer { get; set; }
+        /// <summary>
+        /// Connection timeout in milliseconds.
+        /// </summary>
+        /// <value>Connection timeout in milliseconds.</value>
+        [DataMember(Name = "connection_timeout", EmitDefaultValue = true)]
+        public virtual long? ConnectionTimeout { get; set; }
+        /// <summary>
+        /// Description of the key server.
+        /// </summary>
+        /// <value>Description of the key server.</value>
+        [DataMember(Name = "description", EmitDefaultValue = true)]
+        public virtual string Description { get; set; }
+        /// <summary>
+        /// All the additional properties in an object.
+        /// </summary>
+        /// <value>All the additional properties in an object.</value>
+
+        [Newtonsoft.Json.JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get {
+                // The conversion runs only once. Later reads return the same ExpandoObject, so
+                // changes to _jsonExtensionData after the first read do not show here.
+                if (this._jsonExtensionExpandoObject == null)
+                {
+                	// This stays null when no unknown members were read, so AdditionalProperties
+                	// is null rather than empty in that case.
+                	this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                }
+                // Every call after the first returns this same instance, and Equals and
+                // GetHashCode rely on that.
+                return this._jsonExtensionExpandoObject;
+            }
+        }
+        /// <summary>
+        /// Gets the JSON string presentation of the object.
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // No field of this update spec is marked IsRequired. With default settings an unset
+            // field is still written, as JSON null, and is not left out.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean value depending on whether both objects are equal.</returns>
+        public override bool Equals(object input)
+        {
+            // An argument of any other type casts to null, which the typed overload turns into
+            // false.
+            return this.Equals(input as VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec instances are equal.
+        /// </summary>
+        /// <param name="input">Object of type VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec to be compared.</param>
+        /// <returns>Boolean value depending on whether both objects are equal.</returns>
+        public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec input)
+        {
+            // A null argument is never equal, even to a spec whose fields are all null.
+            if (input == null)
+                return false;
+
+            // A field matches when both sides hold the same reference or equal values, and a null
+            // here matches only a null there. ConnectionTimeout 5000 against 5000 matches by
+            // value. Extra properties match only when both sides return the same ExpandoObject
+            // instance or both are null.
+            return 
+                (
+                    this.Type == input.Type ||
+                    (this.Type != null && this.Type.Equals(input.Type))
+                ) && 
+                (
+                    this.ProxyServer == input.ProxyServer ||
+                    (this.ProxyServer != null && this.ProxyServer.Equals(input.ProxyServer))
+                ) && 
+                (
+                    this.KmipServer == input.KmipServer ||
+                    (this.KmipServer != null && this.KmipServer.Equals(input.KmipServer))
+                ) && 
+                (
+                    this.ConnectionTimeout == input.ConnectionTimeout ||
+                    (this.ConnectionTimeout != null &&
+                    this.ConnectionTimeout.Equals(input.ConnectionTimeout))
+                ) && 
+                (
+                    this.Description == input.Description ||
+                    (this.Description != null && this.Description.Equals(input.Description))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The multiply-add can go past int range. unchecked makes it wrap instead of throwing
+            // in a checked build.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The seed is 41 and each step multiplies by 59. With only ConnectionTimeout set,
+                // the hash is 41 * 59 * 59 + t, which is 142721 + t, where t is the timeout's
+                // hash.
+                int hashCode = 41;
+                // A null reference field is skipped rather than mixed in as zero.
+                if (this.Type != null)
+                {
+                    hashCode = (hashCode * 59) + this.Type.GetHashCode();
+                }
+                if (this.ProxyServer != null)
+                {
+                    hashCode = (hashCode * 59) + this.ProxyServer.GetHashCode();
+                }
+                if (this.KmipServer != null)
+                {
+                    hashCode = (hashCode * 59) + this.KmipServer.GetHashCode();
+                }
+                // No null check is needed here, because GetHashCode on an empty long? returns 0,
+                // which still adds a multiply step.
+                hashCode = (hashCode * 59) + this.ConnectionTimeout.GetHashCode();
+                if (this.Description != null)
+                {
+                    hashCode = (hashCode * 59) + this.Description.GetHashCode();
+                }
+                // The ExpandoObject gives a reference-based hash, in line with the reference check
+                // in Equals.
+                if (this.AdditionalProperties != null)
+                {
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // Only the named fields are listed and extra properties are left out. A null field
+            // appends nothing, leaving just its label.
+            var sb = new StringBuilder();
+            sb.Append("Type: ").Append(this.Type).Append(", ");
+            sb.Append("ProxyServer: ").Append(this.ProxyServer?.ToString()).Append(", ");
+            sb.Append("KmipServer: ").Append(this.KmipServer?.ToString()).Append(", ");
+            sb.Append("ConnectionTimeout: ").Append(ConnectionTimeout).Append(", ");
+            sb.Append("Description: ").Append(this.Description);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation result for KeyServerUpdateSpec</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // No rules are checked and the sequence is always empty, so an empty spec passes.
+            yield break;
+        }
+        /// <summary>
+        /// Gets the extension data.
+        /// </summary>
+        /// <returns>Extension data</returns>
+        public object GetExtensionData()
+        {
+            return this.__extensionData;
+        }
+        /// <summary>
+        /// Sets the extension data.
+        /// </summary>
+        /// <param name="extensionData">Extension data for unknown additional properties.</param>
+        public void SetExtensionData(object extensionData)
+        {
+            // This can be set only once. A second call throws, even when the first one passed
+            // null.
+            if (_extensionDataSet)
+            {
+                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+        /// <summary>
+        /// This is separate from _jsonExtensionData, which the serializer fills. It holds only what
+        /// SetExtensionData was given.
+        /// </summary>
+        private object __extensionData;
+        private bool _extensionDataSet;
+    }
+}

@@ -1,0 +1,233 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Text.RegularExpressions;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Binding.OpenApi.Client.Attributes;
+using EvteTo.Binding.OpenApi.Client.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.vSphere.Model {
+	using System = global::System;
+
+	/// <summary>
+	/// Summarizes attestation service configuration exposed in a vim.host.TrustAuthorityManager.AttestationServiceInfo.
+	/// </summary>
+	[DataContract(Name = "Vcenter.TrustedInfrastructure.TrustedClusters.Attestation.Services.Summary")]
+	public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary : System.IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject, IExtensionData {
+		/// <summary>
+		/// The json object to store all the unknown properties in the api response.
+		/// </summary>
+		[JsonExtensionData] private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+
+		/// <summary>
+		/// The object to store all the unknown properties in the api response.
+		/// </summary>
+		private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+		/// <summary>
+		/// Sets the extension data.Do not use this property.
+		/// This property is for internal use only.
+		/// </summary>
+		object __extensionData = default(object);
+		/// <summary>
+		/// Guards SetExtensionData so the extension data can be assigned only once per instance.
+		/// </summary>
+		private bool _extensionDataSet = false;
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary" /> class.
+		/// </summary>
+		[JsonConstructorAttribute]
+		public VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary() {
+		}
+
+		/// <summary>
+		/// WsTrustAuthority Service ID.
+		/// </summary>
+		/// <value>WsTrustAuthority Service ID.</value>
+		[DataMember(Name = "service", IsRequired = true, EmitDefaultValue = (true))]
+		public virtual string Service {
+			// Required and always emitted, so a null service ID is serialized as an explicit JSON
+			// null.
+			get; set;
+		}
+
+		/// <summary>
+		/// Trust authority cluster assigned to the attestation service
+		/// </summary>
+		/// <value>Trust authority cluster assigned to the attestation service</value>
+		[DataMember(Name = "trust_authority_cluster", IsRequired = true, EmitDefaultValue = (true))]
+		public virtual string TrustAuthorityCluster {
+			get; set;
+		}
+
+		/// <summary>
+		/// Group assigned to the attestation service
+		/// </summary>
+		/// <value>Group assigned to the attestation service</value>
+		[DataMember(Name = "group", IsRequired = true, EmitDefaultValue = (true))]
+		public virtual string Group {
+			get; set;
+		}
+
+		/// <summary>
+		/// Network endpoint information including the name and port.
+		/// </summary>
+		/// <value>Network endpoint information including the name and port.</value>
+		[DataMember(Name = "address", IsRequired = true, EmitDefaultValue = (true))]
+		public virtual VcenterTrustedInfrastructureNetworkAddress Address {
+			// Address is compared and hashed through the nested type's own Equals and GetHashCode.
+			get; set;
+		}
+
+		/// <summary>
+		/// This is used to explicitly specify unknown properties.
+		/// </summary>
+		/// <value>Explicitly specified unknown properties will be store here.</value>
+		[JsonIgnoreAttribute]
+		public System.Dynamic.ExpandoObject AdditionalProperties
+		{
+			// Converted lazily from the captured unknown JSON fields and cached; when none were
+			// read it stays null and the null check repeats on each access.
+			get
+			{
+				if (this._jsonExtensionExpandoObject == null) {
+					// The conversion happens once per instance, so later edits to the raw
+					// extension object do not appear in the cached copy.
+					this._jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+				}
+				return this._jsonExtensionExpandoObject;
+			}
+		}
+
+		/// <summary>
+		/// Returns the JSON string presentation of the object
+		/// </summary>
+		/// <returns>JSON string presentation of the object</returns>
+		public virtual string ToJson() {
+			// Indented output, so the text will not match a compact raw string in a wrapper's text
+			// comparison.
+			return JsonConvert.SerializeObject(this, Formatting.Indented);
+		}
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input) {
+			return this.Equals(input as VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary);
+		}
+
+		/// <summary>
+		/// Returns true if VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary instances are equal
+		/// </summary>
+		/// <param name="input">Instance of VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary input) {
+			if (input == null)
+				return false;
+			// Each field is equal if both references match or the left side's Equals accepts the
+			// right, so two nulls count as equal.
+			return 
+				(
+					this.Service == input.Service ||
+					(this.Service != null &&
+					this.Service.Equals(input.Service))
+				) && 
+				(
+					this.TrustAuthorityCluster == input.TrustAuthorityCluster ||
+					(this.TrustAuthorityCluster != null &&
+					this.TrustAuthorityCluster.Equals(input.TrustAuthorityCluster))
+				) && 
+				(
+					this.Group == input.Group ||
+					(this.Group != null &&
+					this.Group.Equals(input.Group))
+				) && 
+				(
+					this.Address == input.Address ||
+					(this.Address != null &&
+					this.Address.Equals(input.Address))
+				) && 
+				(
+					this.AdditionalProperties == input.AdditionalProperties
+				);
+		}
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode() {
+			// Wrapping arithmetic is intended: the seed 41 times 59 for each of up to five fields
+			// exceeds the int range.
+			unchecked // Overflow is fine, just wrap
+			{
+				// Null fields are skipped, adding nothing to the hash.
+				int hashCode = 41;
+				if (this.Service != null)
+					hashCode = hashCode * 59 + this.Service.GetHashCode();
+				if (this.TrustAuthorityCluster != null)
+					hashCode = hashCode * 59 + this.TrustAuthorityCluster.GetHashCode();
+				if (this.Group != null)
+					hashCode = hashCode * 59 + this.Group.GetHashCode();
+				if (this.Address != null)
+					hashCode = hashCode * 59 + this.Address.GetHashCode();
+				if (this.AdditionalProperties != null)
+					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				return hashCode;
+			}
+		}
+
+		/// <summary>
+		/// Returns the string representation of the object
+		/// </summary>
+		/// <returns>String presentation of the object</returns>
+		public override string ToString() {
+			// Unknown fields are not included in this text.
+			StringBuilder sb = new StringBuilder();
+			sb.Append("Service: ").Append(this.Service).Append(", ");
+			sb.Append("TrustAuthorityCluster: ").Append(this.TrustAuthorityCluster).Append(", ");
+			sb.Append("Group: ").Append(this.Group).Append(", ");
+			sb.Append("Address: ").Append(this.Address?.ToString());
+			return sb.ToString();
+		}
+
+		/// <summary>
+		/// To validate all properties of the instance
+		/// </summary>
+		/// <returns>Validation Result</returns>
+		public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+			// Yields no results; required fields are not enforced here.
+			yield break;
+		}
+
+		/// <summary>
+		/// Returns the extension data held in this instance.
+		/// </summary>
+		/// <returns>Instance of extension data. Should be null if extension data is not present</returns>
+		public object GetExtensionData() {
+			return __extensionData;
+		}
+
+		/// <summary>
+		/// Sets the extension data for this istance.
+		/// </summary>
+		/// <param name="extensionData">Instance of extentension data. Should not be null.</param>
+		public void SetExtensionData(object extensionData) {
+			// A second call throws, so extension data cannot be replaced once set.
+			if (this._extensionDataSet) {
+				throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+			}
+			this._extensionDataSet = true;
+			__extensionData = extensionData;
+		}
+	}
+}

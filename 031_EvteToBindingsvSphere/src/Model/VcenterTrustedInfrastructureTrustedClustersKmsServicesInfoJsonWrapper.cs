@@ -1,0 +1,114 @@
+using System;
+using System.Text.RegularExpressions;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Provider;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Holds raw JSON for an Info object. The typed fields cannot be used; only the stored text
+    /// serves as the content.
+    /// </summary>
+    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesInfoJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterTrustedInfrastructureTrustedClustersKmsServicesInfoJsonWrapper(
+            string jsonString)
+        {
+            // This is not parsed or checked, so a null string makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        // override base class properties
+        public override string TrustAuthorityCluster
+        {
+            // Base-class code that reads these properties, including the base Equals, ToString and
+            // GetHashCode, throws when given this object.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Group
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override VcenterTrustedInfrastructureNetworkAddress Address
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override VcenterTrustedInfrastructureX509CertChain TrustedCA
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        // override base class methods
+        public override string ToJson() 
+        {
+            return _jsonString;
+        }
+
+        // implement interface functions
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Comparing to a plain Info object calls its ToJson, which gives indented serializer
+            // output, so it matches only if the stored text has exactly the same layout apart from
+            // letter case.
+            return Equals(input as VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo);
+        }
+
+        /// <summary>
+        /// Returns true if InfoJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of InfoJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo input)
+        {
+            // The comparison ignores case but is sensitive to whitespace and key order.
+            if (input == null)
+                return false;
+
+            // this is enough to check most cases. no need to check all fields.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while equality ignores case, so equal objects can produce
+            // different hashes.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Sends a raw JSON string as the body in place of the typed fields. Only the stored string has
+    /// meaning.
+    /// </summary>
+    public class VcenterVMDiskRelocateSpecJsonWrapper : VcenterVMDiskRelocateSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterVMDiskRelocateSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string Datastore
+        {
+            // Reading or writing the typed property always throws, so callers must use ToJson or
+            // GetJson.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterVMDiskRelocateSpec);
+        }
+
+        public bool Equals(VcenterVMDiskRelocateSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // Equal when the other object's ToJson text matches the stored string, ignoring case.
+            // Whitespace and member order still count, so compact JSON does not match the indented
+            // output of a typed instance.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash comes from the stored string alone, to match the string-based Equals.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() 
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,259 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Result of a witness check: lists of warning and error messages, plus any unknown JSON
+    /// members.
+    /// </summary>
+    [DataContract(Name = "Vcenter.Vcha.Cluster.Witness.CheckResult")]
+    public class VcenterVchaClusterWitnessCheckResult :  IExtensionData, IEquatable<VcenterVchaClusterWitnessCheckResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Receives JSON members that match no declared property, so they survive a round trip.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+         /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterVchaClusterWitnessCheckResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public VcenterVchaClusterWitnessCheckResult()
+        {
+        }
+
+        /// <summary>
+        /// Additional properties 
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                {
+                  // Built lazily and cached; stays null when no unknown members were read.
+                  _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();                 
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        
+        private object __extensionData;
+
+        private bool _extensionDataSet;
+
+        /// <summary>
+        /// Gets the extension data.
+        /// </summary>
+        /// <returns>extension data as an object</returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Sets the extenstion data.
+        /// </summary>
+        /// <param name="extensionData">Extension data as an object.</param>
+        public void SetExtensionData(object extensionData)
+        {
+            // Only the first call takes effect; any further call throws.
+            if(_extensionDataSet)
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+
+        /// <summary>
+        /// Required; a null list is written as an explicit null.
+        /// </summary>
+        [DataMember(Name = "warnings", IsRequired = (true), EmitDefaultValue = true)]
+        public virtual List<VapiStdLocalizableMessage> Warnings { get; set; }
+
+
+        [DataMember(Name = "errors", IsRequired = (true), EmitDefaultValue = true)]
+        public virtual List<VapiStdLocalizableMessage> Errors { get; set; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return  JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterVchaClusterWitnessCheckResult);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterVchaClusterWitnessCheckResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterVchaClusterWitnessCheckResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterVchaClusterWitnessCheckResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Lists are equal when both are null or they hold equal messages in the same order. A
+            // null list never equals an empty one.
+            return
+            (
+                this.Warnings == input.Warnings ||
+                (this.Warnings != null && input.Warnings != null &&
+                this.Warnings.SequenceEqual(input.Warnings))
+            )
+            && 
+            (
+                this.Errors == input.Errors ||
+                (this.Errors != null && input.Errors != null &&
+                this.Errors.SequenceEqual(input.Errors))
+            )
+            && 
+            (
+                this.AdditionalProperties == input.AdditionalProperties ||
+                (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+            );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // Uses the lists' reference hashes, not their contents, so two results that Equals
+                // accepts as equal can hash differently; avoid them as dictionary keys.
+                if (this.Warnings != null)
+                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                if (this.Errors != null)
+                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // A List prints its type name, not its messages.
+            sb.Append("Warnings: ").Append(Warnings).Append(", ");
+            sb.Append("Errors: ").Append(Errors);
+
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+    /// <summary>
+    /// Holds raw JSON text in place of a VcenterVchaClusterWitnessCheckResult; the typed lists are
+    /// unusable.
+    /// </summary>
+    public class VcenterVchaClusterWitnessCheckResultJsonWrapper : VcenterVchaClusterWitnessCheckResult, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterVchaClusterWitnessCheckResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Both lists throw on get and set; only ToJson, GetJson, Equals and GetHashCode work on a
+        /// wrapper.
+        /// </summary>
+        public override List<VapiStdLocalizableMessage> Warnings
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override List<VapiStdLocalizableMessage> Errors
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public  string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VcenterVchaClusterWitnessCheckResult);
+        }
+
+        /// <summary>
+        /// Hides rather than overrides the base method; called through the base type, the list
+        /// properties are read and throw.
+        /// </summary>
+        public new bool Equals(VcenterVchaClusterWitnessCheckResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Equal when the other object's JSON matches this text, ignoring case; differences in
+            // indentation or member order count as differences.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashes the text case-sensitively.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+    }
+
+}

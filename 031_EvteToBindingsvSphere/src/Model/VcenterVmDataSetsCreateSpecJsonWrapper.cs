@@ -1,0 +1,151 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using System.Dynamic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Attributes;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+  /// <summary>
+  /// Json wrapper of <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmDataSetsCreateSpec"/>
+  /// </summary>
+  // To not to break this wrapper with inheritance related things, should not define anything
+  // Any definitions here will break `wrapper.SomeMember = 'something'` cases.
+
+  public class VcenterVmDataSetsCreateSpecJsonWrapper : VcenterVmDataSetsCreateSpec, IJsonWrapper
+  {
+    /// <summary>
+    /// Holds the raw JSON exactly as given; it is never parsed, so ToJson, GetJson, Equals and
+    /// GetHashCode work from this string alone.
+    /// </summary>
+    private readonly string _jsonString;
+
+    /// <summary>
+    /// Json constructor so that once json string is passed for deserialization, it will be stored
+    /// </summary>
+    public VcenterVmDataSetsCreateSpecJsonWrapper(string jsonString)
+    {
+      _jsonString = jsonString;
+    }
+
+    /// <inheritdoc/>
+    public override string Guest
+    {
+      get
+      {
+        // Every property of the wrapper throws on get and set, so it cannot be filled or read
+        // field by field; only the JSON string is usable.
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    /// <inheritdoc/>
+    public override string Host
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    /// <inheritdoc/>
+    public override bool? OmitFromSnapshotAndClone
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    /// <inheritdoc/>
+    public override string Name
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    /// <inheritdoc/>
+    public override string Description
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    /// <inheritdoc/>
+    public override string ToJson()
+    {
+      // Returns the stored text unchanged, so a request body is sent exactly as it was supplied.
+      return _jsonString;
+    }
+
+    /// <inheritdoc cref="EvteTo.Binding.OpenApi.Model.IJsonWrapper.GetJson"/>
+    public string GetJson()
+    {
+      return _jsonString;
+    }
+
+    /// <inheritdoc/>
+    public override bool Equals(object input)
+    {
+      // Any create spec, not only a wrapper, can be compared, through its ToJson.
+      return this.Equals(input as VcenterVmDataSetsCreateSpec);
+    }
+
+    /// <inheritdoc/>
+    public bool Equals(VcenterVmDataSetsCreateSpec input)
+    {
+      if (input == null)
+      {
+        return false;
+      }
+      // Compared as text, ignoring case: a plain spec serialises indented, so it matches only JSON
+      // with the same layout and key order.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    /// <inheritdoc/>
+    public override int GetHashCode()
+    {
+      // Hashes with case, while Equals ignores case, so equal wrappers that differ only in case
+      // can hash differently.
+      return _jsonString.GetHashCode();
+    }
+
+    /// <inheritdoc/>
+    public override IEnumerable<IValidationResult> Validate()
+    {
+
+      // No checks are made, because the properties cannot be read.
+      yield break;
+    }
+  }
+}

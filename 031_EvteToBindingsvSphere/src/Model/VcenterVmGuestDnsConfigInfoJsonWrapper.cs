@@ -1,0 +1,114 @@
+namespace EvteTo.Bindings.vSphere.Model
+{
+    using System.Runtime.CompilerServices;
+
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Net;
+    using global::System.Text;
+
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using Newtonsoft.Json.Linq;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Stands in for a VcenterVmGuestDnsConfigInfo whose JSON is already known, so the text is
+    /// passed through as given instead of being built from properties.
+    /// </summary>
+    public class VcenterVmGuestDnsConfigInfoJsonWrapper : VcenterVmGuestDnsConfigInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Never parsed or checked; a null or malformed string is kept as is and only fails where
+        /// it is used.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterVmGuestDnsConfigInfoJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every property throws, so code that reads fields off a wrapper fails at once; only
+        /// ToJson, GetJson, Equals and GetHashCode are usable.
+        /// </summary>
+        public override List<string> SearchDomains
+        {
+            get => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// List of DNS servers.
+        /// </summary>
+        public override List<string> IpAddresses
+        {
+            get => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException(
+                "This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <return>JSON string presentation of the object</return>
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <return>Boolean</return>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterVmGuestDnsConfigInfo);
+        }
+
+        /// <summary>
+        /// Returns true if client library objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <return>Boolean</return>
+        public bool Equals(VcenterVmGuestDnsConfigInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares raw text ignoring case, so the same data with different spacing, key order
+            // or indentation counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash beside a case-insensitive Equals: two wrappers that differ only
+            // in case are equal but may hash apart. Throws if the wrapped string is null.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validate the object
+        /// </summary>
+        /// <return>Validation Result</return>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

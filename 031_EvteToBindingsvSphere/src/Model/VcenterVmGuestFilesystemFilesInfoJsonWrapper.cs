@@ -1,0 +1,141 @@
+using System.Collections.Generic;
+using System;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// Wrapper class for the JSON string deserialized from ToJson() method of VcenterVmGuestFilesystemFilesInfo class 
+	/// </summary>
+	public class VcenterVmGuestFilesystemFilesInfoJsonWrapper : VcenterVmGuestFilesystemFilesInfo, IJsonWrapper
+	{
+
+		/// <summary>
+		/// This string is the only state; the base fields stay unset.
+		/// </summary>
+		private readonly string _jsonString;
+		#pragma warning disable 1591
+		/// <summary>
+		/// The string is stored as given, with no parsing or null check.
+		/// </summary>
+		public VcenterVmGuestFilesystemFilesInfoJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+		#pragma warning restore 1591
+		/// <summary>
+		/// Gets or Sets Type
+		/// </summary>
+		public override string Type
+		{ 
+		   get
+			{ 
+              // Type, Attributes and Size all throw on read or write, so the base ToString and
+              // base serialization of a wrapper also throw; callers should use GetJson.
+              throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+           set
+			{
+              throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+		/// <summary>
+		/// Gets or Sets Attributes
+		/// </summary>
+		public override VcenterVmGuestFilesystemFilesFileAttributesInfo Attributes
+		{ 
+		   get
+			{ 
+              throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+           set
+			{
+              throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+		/// <summary>
+		/// Gets or Sets Size
+		/// </summary>
+		public override long Size
+		{ 
+		   get
+			{ 
+              throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+           set
+			{
+              throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+		/// <summary>
+		/// Returns the Json String form of the object
+		/// </summary>
+		/// <returns>string</returns>
+		public override string ToJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// GET Json
+		/// </summary>
+		/// <returns>string</returns>
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// Returns true if VcenterVmGuestFilesystemFilesInfo instances are equal
+		/// </summary>
+		/// <param name="input">Instance of VcenterVmGuestFilesystemFilesInfo to be compared</param>
+		/// <returns>boolean</returns>
+		public override bool Equals(object input)
+		{
+			return this.Equals(input as VcenterVmGuestFilesystemFilesInfo);
+		}
+
+		/// <summary>
+		/// Returns true if VcenterVmGuestFilesystemFilesInfo instances are equal
+		/// </summary>
+		/// <param name="input">Instance of VcenterVmGuestFilesystemFilesInfo to be compared</param>
+		/// <returns>boolean</returns>
+		public bool Equals(VcenterVmGuestFilesystemFilesInfo input)
+		{
+			if (input == null)
+				return false;
+			// Equality is an ordinal case-insensitive text comparison, so formatting and property
+			// order must match exactly, while letter case may differ.
+			return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+		}
+
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode()
+		{
+			// This hash is case-sensitive while Equals ignores case, so the two can disagree for
+			// equal instances.
+			return _jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// To validate all properties of the instance
+		/// </summary>
+		/// <returns>Validation result for all properties of model</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			// Nothing is checked, since the wrapped text is never parsed.
+			yield break;
+		}
+	}
+}

@@ -1,0 +1,95 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Runtime.Converters;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Dynamic;
+using System.IO;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using StreamReader = System.IO.StreamReader;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wrapper class for JSON string. Used for <see cref="VcenterVmGuestNetworkingInterfacesIpAddressInfo"/> model.
+    /// </summary>
+    public class VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper : VcenterVmGuestNetworkingInterfacesIpAddressInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON text as given; no parsing or checking is done, so malformed or null
+        /// text is only noticed by whoever consumes it.
+        /// </summary>
+        private readonly string _jsonString;
+        public VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+        /// <summary>
+        /// Every mapped property throws on both get and set, so code that reads fields must use the
+        /// parsed model, not this wrapper.
+        /// </summary>
+        public override string State
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public override string IpAddress
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public override string Origin
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public override long PrefixLength
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        /// <summary>
+        /// Returns the stored text unchanged, so the indentation and key order of the caller's text
+        /// are kept rather than reformatted.
+        /// </summary>
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterVmGuestNetworkingInterfacesIpAddressInfo);
+        }
+        public bool Equals(VcenterVmGuestNetworkingInterfacesIpAddressInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality is a case-insensitive text comparison against the other object's JSON, so
+            // two wrappers of the same data with different whitespace compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // Hashing is case-sensitive while Equals ignores case, so texts differing only in case
+            // are equal but may hash differently.
+            return this._jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// Validates an instance of VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper
+        /// </summary>
+        /// <returns>A list of validation result objects</returns>
+        public override IEnumerable<IValidationResult> Validate() 
+        {
+            yield break;
+        }
+    }
+}

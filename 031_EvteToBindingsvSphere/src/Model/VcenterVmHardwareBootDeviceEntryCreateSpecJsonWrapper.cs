@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.Dynamic;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a create-spec boot device entry by holding raw JSON text, used as-is for
+    /// output and equality.
+    /// </summary>
+    public class VcenterVmHardwareBootDeviceEntryCreateSpecJsonWrapper : VcenterVmHardwareBootDeviceEntryCreateSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterVmHardwareBootDeviceEntryCreateSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Type throws on get and set because only the JSON text is meant to be used.
+        /// </summary>
+        public override string Type 
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterVmHardwareBootDeviceEntryCreateSpec);
+        }
+
+        /// <summary>
+        /// Case-insensitive match against the other object's JSON, which a plain spec produces
+        /// indented, so layout must match too.
+        /// </summary>
+        public bool Equals(VcenterVmHardwareBootDeviceEntryCreateSpec input)
+        {
+            if (input == null)
+                return false;
+
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// Hashing is case-sensitive, unlike Equals, and throws if the stored string is null.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.Dynamic;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a boot device entry by holding raw JSON text; serializing and comparing use
+    /// that text only.
+    /// </summary>
+    public class VcenterVmHardwareBootDeviceEntryJsonWrapper : VcenterVmHardwareBootDeviceEntry, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VcenterVmHardwareBootDeviceEntryJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Typed properties throw on get and set, so only the JSON text is usable.
+        /// </summary>
+        public override string Type 
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+
+        public override string Nic 
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+
+        public override List<string> Disks 
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+        
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterVmHardwareBootDeviceEntry);
+        }
+
+        /// <summary>
+        /// Case-insensitive comparison against the other object's JSON; a plain entry is serialized
+        /// indented, so whitespace and property order must match too.
+        /// </summary>
+        public bool Equals(VcenterVmHardwareBootDeviceEntry input)
+        {
+            if (input == null)
+                return false;
+
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// The hash is case-sensitive while Equals is not, and a null string throws here.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

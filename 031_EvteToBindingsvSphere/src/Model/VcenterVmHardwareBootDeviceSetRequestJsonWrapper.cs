@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Dynamic;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.vSphere.Model 
+{
+    /// <summary>Json wrapper for type Vcenter_Vm_Hardware_Boot_Device_set_request</summary>
+    /// <unmerged>Json attribute wrapper for Vcenter_Vm_Hardware_Boot_Device_set_request</unmerged>
+    public class VcenterVmHardwareBootDeviceSetRequestJsonWrapper: VcenterVmHardwareBootDeviceSetRequest, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The text is kept as given and is neither parsed nor checked. With null, GetHashCode
+        /// throws.
+        /// </summary>
+        public VcenterVmHardwareBootDeviceSetRequestJsonWrapper( string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Both accessors throw, so anything that reads Devices fails on a wrapper. This includes
+        /// the inherited ToString and a plain model's Equals that is given a wrapper.
+        /// </summary>
+        public override List<VcenterVmHardwareBootDeviceEntry> Devices {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>Retrieves the Serialized Json object</summary>
+        /// <returns> Serialized Json object </returns>
+        public string GetJson() {
+            return this._jsonString;
+        }
+
+        /// <summary>Returns true if objects are equal</summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            // Needed because the Equals below hides the base Equals rather than overriding it.
+            // Without this method, the base Equals(object) would run the field comparison.
+            return this.Equals(input as VcenterVmHardwareBootDeviceSetRequest);
+        }
+
+       public bool Equals(VcenterVmHardwareBootDeviceSetRequest input) {
+            if (input == null)
+                return false;
+
+            // Compares the text with the other side's ToJson and ignores case. A plain model
+            // serializes indented, so a compact text such as {"devices":[]} never equals it.
+            return 0 == String.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>Gets the hash code</summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            return this._jsonString.GetHashCode();
+        }
+
+       /// <summary>To validate all properties of the instance</summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+#pragma warning disable CS1570
+#pragma warning disable CS1591
+
+namespace EvteTo.Bindings.vSphere.Model {
+    ///<summary>
+    ///The <seealso cref="VcenterVmHardwareDiskBackingSpecJsonWrapper"/> class provides a JSON wrapper to represent a given JSON string as
+    ///<seealso cref="VcenterVmHardwareDiskBackingSpec"/> object.</summary>
+    public class VcenterVmHardwareDiskBackingSpecJsonWrapper : VcenterVmHardwareDiskBackingSpec, IJsonWrapper {
+        /// <summary>
+        /// The wrapped text is the whole state of this object; ToJson, equality and hashing read
+        /// only this field.
+        /// </summary>
+        private readonly String _jsonString;
+
+        /// <summary>
+        /// No check is made on the argument, so a null string is stored and GetHashCode will then
+        /// throw.
+        /// </summary>
+        public VcenterVmHardwareDiskBackingSpecJsonWrapper(String jsonString) {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Both properties throw on get and set, so the base class's ToString and field-wise Equals
+        /// cannot be used on a wrapper.
+        /// </summary>
+        public override string Type
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string VmdkFile
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text verbatim, never re-serialized.
+        /// </summary>
+        public override String ToJson() {
+            return this._jsonString;
+        }
+
+        public String GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return this.Equals(input as VcenterVmHardwareDiskBackingSpec);
+        }
+
+        public bool Equals(VcenterVmHardwareDiskBackingSpec input) {
+            if (input == null) {
+                return false;
+            }
+            // Ordinal, case-insensitive text comparison; against a plain instance it compares with
+            // that instance's indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Wrapper class for Stream data. It is for internal use only and should not be used outside.
+    /// </summary>
+    public class VcenterVmHardwareEthernetUpdateSpecJsonWrapper : VcenterVmHardwareEthernetUpdateSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// The wrapper's whole content; its declared properties are never used, and this string is
+        /// returned unchanged as the JSON.
+        /// </summary>
+        private readonly string _jsonString;
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="VcenterVmHardwareEthernetUpdateSpecJsonWrapper" /> class.
+		/// </summary>
+		/// <param name="jsonString">JSON string of the DTO</param>
+		public VcenterVmHardwareEthernetUpdateSpecJsonWrapper(string jsonString) {
+            // The string is kept as given, with no parsing or check, so null or malformed JSON is
+            // only seen by whoever consumes it.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override bool? AllowGuestControl
+        {
+            // Every declared property throws on both read and write, so any code that treats the
+            // wrapper as a normal instance fails here, including the base Equals, GetHashCode and
+            // ToString.
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override bool? UptV2CompatibilityEnabled
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override VcenterVmHardwareEthernetBackingSpec Backing
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override string MacAddress
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override string MacType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override bool? WakeOnLanEnabled
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override bool? UptCompatibilityEnabled
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Throw a not suported exception
+        /// </summary>
+        public override bool? StartConnected
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+		/// <summary>
+		/// Returns the JSON string presentation of the object
+		/// </summary>
+		/// <returns>JSON string presentation of the object</returns>
+		public override string ToJson()
+        {
+            // Returns the stored text instead of serializing, so the payload is sent exactly as it
+            // was provided.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON sting. It is to implement IJsonWrapper interface.
+        /// </summary>
+        /// <returns>The JSON string</returns>
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Routes to the string comparison below, so equality depends only on the JSON text.
+            return Equals(input as VcenterVmHardwareEthernetUpdateSpec);
+        }
+
+		/// <summary>
+		/// Returns true if DTOs instances are equal
+		/// </summary>
+		/// <param name="input">Instance of DTO to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(VcenterVmHardwareEthernetUpdateSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares the raw text while ignoring case, so JSON that has the same meaning but
+            // differs in spacing or member order is not equal.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        }
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode()
+        {
+            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
+            // are equal may still produce different hashes. Throws when the string is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties.
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is checked, since there are no property values to validate.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.vSphere.Model {
+    /// <summary>
+    /// Json wrapper class is a wrapper as the name suggests around Json
+    /// string. This class inherits actual model object which can be used to
+    /// read or write objects used in VMODLs. Json wrapper is used in cases
+    /// where library can successfully parse Json string but is not able to
+    /// map within the library defined Model objects. Such cases are
+    /// generally encountered when there is a mismatch between API and
+    /// checked in Swagger version used to build library.
+    ///
+    /// All properties of the base class are overloaded to throw exception. The intent of the class
+    /// is to provide a wrapper around json string that can be passed across internal services.
+    /// </summary>
+    public class VcenterVmHardwareFloppySummaryJsonWrapper : VcenterVmHardwareFloppySummary, IJsonWrapper {
+
+        // The [JsonExtensionData] attribute does not work if the property is overriden
+        // in the derived class. So here we are storing the json within a private member
+        // and serializing it manually.
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The JSON text is stored unparsed, so a wrapper can carry content the Summary model
+        /// cannot represent.
+        /// </summary>
+        public VcenterVmHardwareFloppySummaryJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Overloaded property to throw exception. Use <GetJson> method to get json string.
+        /// </summary>
+        public override String Floppy { get {
+                // Both get and set throw so the wrapper cannot pass for a real summary with an
+                // empty label.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This returns the raw text unchanged, so output matches the input byte for byte rather
+        /// than the base class's indented serialization.
+        /// </summary>
+        public override String ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns Json string defined by the object
+        /// </summary>
+        /// <param>None</param>
+        /// <return><>String</> Json string representation of this model object
+        public String GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Overriding Equals method of the base class. Here we are overriding
+        /// parent class method rather than overloading because internal classes will
+        /// call these equal methods and we need an ability to use these Json
+        /// wrapper objects interchangeably with parent class model objects.
+        ///
+        /// Scenario:
+        ///
+        /// modelObject.setPropertyName(jsonWrapperObject)
+        ///
+        /// Within the method caller will call jsonWrapperObject.Equals as the input
+        /// is generic object we DO NOT want to call Equals on parent class but on
+        /// overriden Equals method defined here.
+        /// </summary>
+        /// <param name="input">Object to compare</param>
+        /// <return>Returns true if objects are equal otherwise returns false</return>
+        public override Boolean Equals(Object input) {
+            // Any argument that is not a summary becomes null through the "as" cast and yields
+            // false.
+            return this.Equals(input as VcenterVmHardwareFloppySummary);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterVmHardwareFloppySummary <paramref name="input"/> is equal to the
+        /// current object, false otherwise.
+        /// </summary>
+        /// <param name="input">VcenterVmHardwareFloppySummary to be compared to current object</param>
+        /// <return>Returns true if objects are equal otherwise returns false</return>
+        public Boolean Equals(VcenterVmHardwareFloppySummary input) {
+            if (input == null) {
+                return false;
+            }
+            // The other side's ToJson is used, so comparing with a plain model means comparing
+            // against its indented serialization. Whitespace or key order differences make the
+            // result false.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Provides hash code of the current object
+        /// </summary>
+        /// <param name="None">None</param>
+        public override Int32 GetHashCode() {
+            // Equals ignores case but this hash does not, so equal values may hash differently. A
+            // null wrapped string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// JSON wrapper object simply returns
+        /// empty set as validation is not defined at the level of JSON wrapper instance.
+        ///
+        /// Main role of the Validate method is to validate the object against the
+        /// constraints defined by model at the time of client construction and
+        /// this capability is not available for the JSON wrapper anyway.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using Microsoft.VisualBasic;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Runtime.Json;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a VcenterVmHardwareNvmeAddressInfo whose JSON text already exists, so that
+    /// text is passed on as is rather than being built from properties.
+    /// </summary>
+    public class VcenterVmHardwareNvmeAddressInfoJsonWrapper : VcenterVmHardwareNvmeAddressInfo, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        /// <summary>Creates a new instance of the VcenterVmHardwareNvmeAddressInfoJsonWrapper class.</summary>
+        /// <param name="jsonString">JSON string. A NULL value is set to 'null'.</param>
+        public VcenterVmHardwareNvmeAddressInfoJsonWrapper(string jsonString)
+        {
+            // The text is stored unchecked; a null here makes GetHashCode throw, and Equals
+            // compares against null.
+            _jsonString = jsonString;
+        }
+
+        /// <summary> Bus number. </summary>
+        public override long Bus {
+            // Every property accessor throws, so any code that reads fields, including base-class
+            // serialization or ToString, fails on a wrapper.
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary> Device node unit number within the bus. </summary>
+        public override long Unit {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the pre-serialized Json string
+        /// </summary>
+        /// <returns>String in JSON format</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the pre-serialized Json string
+        /// </summary>
+        /// <returns>String in JSON format</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any non-NvmeAddressInfo argument becomes null and so compares unequal.
+            return this.Equals(input as VcenterVmHardwareNvmeAddressInfo);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterVmHardwareNvmeAddressInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterVmHardwareNvmeAddressInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterVmHardwareNvmeAddressInfo input)
+        {
+            if (input == null)
+                return false;
+
+            // Equality is ordinal text comparison ignoring case, not a structural comparison: the
+            // same values formatted with different whitespace or key order compare unequal, while
+            // values that differ only in letter case compare equal.
+            return 
+                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This is a case-sensitive hash while Equals ignores case, so two wrappers that are
+            // equal may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped text is never validated here.
+            yield break;
+        }
+    }
+}

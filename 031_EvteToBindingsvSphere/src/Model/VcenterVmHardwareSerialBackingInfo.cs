@@ -1,0 +1,282 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Net.Http;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Information about a serial port backing of the virtual serial port. This structure inherits the structure Serial.BackingSpec. 
+    /// </summary>
+    [DataContract(Name = "Vcenter.Vm.Hardware.Serial.BackingInfo")]
+    public class VcenterVmHardwareSerialBackingInfo : IExtensionData, IEquatable<VcenterVmHardwareSerialBackingInfo>, IValidatableObject
+    {
+        /// <summary>
+        /// Json.NET fills this field with any JSON members that have no matching property, so
+        /// unknown fields survive a round trip back out through ToJson.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        /// <summary>
+        /// This caches the ExpandoObject that AdditionalProperties builds, so the conversion runs
+        /// only on first read.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+        private object __extensionData;
+        private bool _extensionDataSet;
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterVmHardwareSerialBackingInfo" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public VcenterVmHardwareSerialBackingInfo()
+        {
+        }
+        #region Properties
+        /// <summary>
+        /// URI specifying the source of input (network) or target for output(network) to connect to for this network serial port. Valid &lt;code&gt;serial_port.backing.type&lt;/code&gt; values are #SERIAL_TYPE_FILE and #SERIAL_TYPE_PIPE_SERVER. &lt;dl&gt;&lt;dt&gt;#SERIAL_TYPE_FILE&lt;/dt&gt;&lt;dd&gt;Sets \&quot;file://\&quot; URI to open on the host.&lt;/dd&gt;&lt;dt&gt;#SERIAL_TYPE_PIPE_SERVER&lt;/dt&gt;&lt;dd&gt;Sets \&quot;tcp://\&quot; URI to connect to or tcp://: to listen on the host.&lt;/dd&gt;&lt;/dl&gt; Note that the \&quot;[datastore]\&quot; URI is not supported for SERIAL_TYPE_FILE type backing. Use the \&quot;file://\&quot; URI instead. 
+        /// </summary>
+        [DataMember(Name = "network_location", EmitDefaultValue = true)]
+        public virtual string NetworkLocation { get; set; }
+        /// <summary>
+        /// Name of the pipe on which the server should operate when #serial_port.backing.type is specified as #SERIAL_TYPE_PIPE_SERVER. The provided name must be unique among other serial port devices on the virtual machine. The name of the server created by ESXi would be of the form &lt;code&gt;\\\\.\\pipe\\foo&lt;/code&gt;. 
+        /// </summary>
+        [DataMember(Name = "pipe", EmitDefaultValue = true)]
+        public virtual string Pipe { get; set; }
+        /// <summary>
+        /// Indicates whether to set the vSPC nonRxLossModeTimeout bit on the device backing during the Power-On operation. This bit will cause the device to operate in vSPC compatibility mode if the vSPC proxy is set. 
+        /// </summary>
+        [DataMember(Name = "no_rx_loss", EmitDefaultValue = true)]
+        public virtual bool? NoRxLoss { get; set; }
+        /// <summary>
+        /// Termination point for proxy socket connections. ESXi will create an \&quot;unauthenticated\&quot; proxy connection to this Virtual Serial Port Concentrator. This is an alternative to PhysicalDevice, as the physical serial port may not be available on a pass through computer. This must be a string of the form: &lt;ip_address&gt;:&lt;port&gt;. Both IPv4 and IPv6 address are accepted. This value is ignored for non-proxy serial ports. 
+        /// </summary>
+        [DataMember(Name = "proxy", EmitDefaultValue = true)]
+        public virtual string Proxy { get; set; }
+        /// <summary>
+        /// Name of the serial device in the system namespace of the server that is mapped to the virtual machines's serial port. This is populated only if #SERIAL_TYPE_HOST_DEVICE is the backing.
+        /// </summary>
+        [DataMember(Name = "host_device", EmitDefaultValue = true)]
+        public virtual string HostDevice { get; set; }
+        /// <summary>
+        /// The Serial port backing type.
+        /// Values are:
+        ///  - SERIAL_PORT_URI Serial port of type 'file', 'tcp', or 'tcp4://', for incoming serial port connections.
+        ///  - PHYSICAL_HOST_SERIAL_PORT Backed by a physical host serial port.for incoming serial port connections.
+        ///  - NAMED_PIPE serial port for incoming and outgoing serial port connections. 
+        /// </summary>
+        [DataMember(Name = "type", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string Type { get; set; }
+        /// <summary>
+        /// Indicates whether EvteTo Tools can automatically detect the serial device.
+        /// </summary>
+        [DataMember(Name = "auto_detect", EmitDefaultValue = true)]
+        public virtual bool? AutoDetect { get; set; }
+        /// <summary>
+        /// Name of the file backing the server creates when #SERIAL_TYPE_FILE is the backing. If this address is located on a datastore, the datastore name must be in brackets (for example, [mydatastore] serialfile.txt). If the name of the datastore is not specified, ESXi uses the name of the datastore where the configuration file is located. This address might be a volume relative path (for example, [mydatastore:TwoGuestOS/serialfile.txt]) in recent ESXi versions. 
+        /// </summary>
+        [DataMember(Name = "file", EmitDefaultValue = true)]
+        public virtual string File { get; set; }
+        /// <summary>
+        /// Gets the additional properties
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                // The cache is tested on every read. When there is no extension data the result
+                // stays null, so the conversion is retried each time and returns null.
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    // A null extension object yields null rather than an empty ExpandoObject.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+        #endregion
+        #region Methods
+        /// <summary>
+        /// Convert VcenterVmHardwareSerialBackingInfo to its Json representation.
+        /// </summary>
+        /// <returns>A JSON string version of the object.</returns>
+        public virtual string ToJson()
+        {
+           // Indented output is produced, so a JSON wrapper only compares equal to this object if
+           // its text uses the same indentation.
+           return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+        /// <summary>
+        /// Compare a given instance for equality with current instance.
+        /// </summary>
+        /// <param name="input">The object to compare with.</param>
+        /// <returns>true, if both objects are equal.</returns>
+        public override bool Equals (object input)
+        {
+            // Any object that is not this type becomes null after the cast, and the comparison
+            // returns false.
+            return this.Equals(input as VcenterVmHardwareSerialBackingInfo);
+        }
+        /// <summary>
+        /// Compare a VcenterVmHardwareSerialBackingInfo instance for equality.
+        /// </summary>
+        /// <param name="input">Instance of VcenterVmHardwareSerialBackingInfo to be compared.</param>
+        /// <returns>true if both instances are equal.</returns>
+        public bool Equals(VcenterVmHardwareSerialBackingInfo input)
+        {
+            // A null argument is not equal. Each field check below treats two nulls as equal.
+            if (input == null)
+                return false;
+
+            // AdditionalProperties is compared by reference, because ExpandoObject does not
+            // override Equals. Two separately deserialized objects that both carry extra fields
+            // are therefore unequal. Only when both have none, and both yield null, do their extra
+            // fields count as matching.
+            return 
+            (
+                this.NetworkLocation == input.NetworkLocation ||
+                (this.NetworkLocation != null &&
+                this.NetworkLocation.Equals(input.NetworkLocation))
+            ) && 
+            (
+                this.Pipe == input.Pipe ||
+                (this.Pipe != null &&
+                this.Pipe.Equals(input.Pipe))
+            ) && 
+            (
+                this.NoRxLoss == input.NoRxLoss ||
+                (this.NoRxLoss != null &&
+                this.NoRxLoss.Equals(input.NoRxLoss))
+            ) && 
+            (
+                this.Proxy == input.Proxy ||
+                (this.Proxy != null &&
+                this.Proxy.Equals(input.Proxy))
+            ) && 
+            (
+                this.HostDevice == input.HostDevice ||
+                (this.HostDevice != null &&
+                this.HostDevice.Equals(input.HostDevice))
+            ) && 
+            (
+                this.Type == input.Type ||
+                (this.Type != null &&
+                this.Type.Equals(input.Type))
+            ) && 
+            (
+                this.AutoDetect == input.AutoDetect ||
+                (this.AutoDetect != null &&
+                this.AutoDetect.Equals(input.AutoDetect))
+            ) && 
+            (
+                this.File == input.File ||
+                (this.File != null &&
+                this.File.Equals(input.File))
+            ) &&
+            (
+                this.AdditionalProperties == input.AdditionalProperties ||
+                this.AdditionalProperties != null &&
+                this.AdditionalProperties.Equals(input.AdditionalProperties)
+            );
+        }
+
+        /// <summary>
+        /// Get the hash code for VcenterVmHardwareSerialBackingInfo instance.
+        /// </summary>
+        /// <returns>Hash code for the instance.</returns>
+        public override int GetHashCode()
+        {
+            // Overflow wraps silently here. For example, 41 * 59 = 2419, and the multiplication
+            // keeps growing with each field until it passes int range.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // A null field contributes nothing to the hash, rather than a fixed placeholder.
+                if (this.NetworkLocation != null)
+                    hashCode = hashCode * 59 + this.NetworkLocation.GetHashCode();
+                if (this.Pipe != null)
+                    hashCode = hashCode * 59 + this.Pipe.GetHashCode();
+                // Nullable bool gives a hash of 0 when it has no value, so no null check is needed
+                // here.
+                hashCode = hashCode * 59 + this.NoRxLoss.GetHashCode();
+                if (this.Proxy != null)
+                    hashCode = hashCode * 59 + this.Proxy.GetHashCode();
+                if (this.HostDevice != null)
+                    hashCode = hashCode * 59 + this.HostDevice.GetHashCode();
+                if (this.Type != null)
+                    hashCode = hashCode * 59 + this.Type.GetHashCode();
+                hashCode = hashCode * 59 + this.AutoDetect.GetHashCode();
+                if (this.File != null)
+                    hashCode = hashCode * 59 + this.File.GetHashCode();
+                // The ExpandoObject hash depends on the object's identity. Objects that carry
+                // extra fields hash by instance, which matches the reference comparison in Equals.
+                if (this.AdditionalProperties != null)
+                {
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // Extension data is left out of this text. Null fields print as an empty value.
+            var sb = new StringBuilder();
+            sb.Append("NetworkLocation: " + NetworkLocation + ", ");
+            sb.Append("Pipe: " + Pipe + ", ");
+            sb.Append("NoRxLoss: " + NoRxLoss + ", ");
+            sb.Append("Proxy: " + Proxy + ", ");
+            sb.Append("HostDevice: " + HostDevice + ", ");
+            sb.Append("Type: " + Type + ", ");
+            sb.Append("AutoDetect: " + AutoDetect + ", ");
+            sb.Append("File: " + File);
+            return sb.ToString();
+        }
+        #endregion
+        #region Overridden methods
+        /// <summary>
+        /// Validation reports nothing. Required-field rules such as Type are not checked here.
+        /// </summary>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        #endregion
+        #region Generated method
+        /// <summary>
+        ///  Get the extension data.
+        /// </summary>
+        public object GetExtensionData() {
+            // This returns whatever SetExtensionData stored, which is separate from the JSON
+            // extension data above.
+            return this.__extensionData;
+        }
+        /// <summary>
+        ///  Set the extension data.
+        /// It works only once. It can be set only within the deserializer.
+        /// </summary>
+        public void SetExtensionData(object extensionData) {
+            // A second call throws, even if the first call passed null.
+            if(this._extensionDataSet) { // Set only once
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            // The flag is set before the value is stored, so any call after the first throws.
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+        #endregion
+    }
+}

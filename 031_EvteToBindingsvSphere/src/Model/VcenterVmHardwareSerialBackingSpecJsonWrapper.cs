@@ -1,0 +1,147 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// The required syntax is a thin passthrough wrapper around an entire JSON object.
+    /// It does not have any effect on JSON (de)serialization.
+    /// It is meant to be used where the JSON is created outside of the SDK and
+    /// usually when the JSON creator is not aware of the SDK implementation and thus
+    /// cannot create JSON as per SDK wrappers.
+    /// Common scenarios include JSONs coming from Go/Python/NodeJS/Java implementation.
+    /// It may also be used to apply the newer version APIs in the old version of SDK.
+    /// Example usage:
+    /// * Initialization
+    /// &#x60;var account &#x3D; new Account(JsonString);&#x60;
+    /// * Accessing JSON
+    /// &#x60;var accountJson &#x3D; account.GetJson();&#x60;
+    /// * Use in SDK method
+    /// &#x60;var result &#x3D; accountService.CreateOrReplace(account);&#x60;
+    /// The following methods (in above scenarios) do not work
+    /// * Accessing individual properties - Ex &#x60;account.UserName&#x60;. These are unsupported and unexpected.
+    /// * Modifying JSON string after initialization is unsupported and unexpected.
+    /// * Cloning is unsupported and may result into an unexpected object.
+    /// Equals and GetHashCode methods work based on JSON string given on initialization.
+    /// (de)serialization is a pure passthrough and does not remove unknown properties, if any.
+    /// All validation methods are supported.
+    /// </summary>
+    public class VcenterVmHardwareSerialBackingSpecJsonWrapper : VcenterVmHardwareSerialBackingSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the caller's text exactly as given. Nothing here parses or checks it, so malformed
+        /// JSON is only noticed by whatever later consumes it.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// A null string is accepted here, but GetHashCode will then throw, and ToJson and GetJson
+        /// will return null.
+        /// </summary>
+        public VcenterVmHardwareSerialBackingSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every typed property throws in both directions, so any code that reads the base class's
+        /// fields (the base ToString, for one) fails on this wrapper.
+        /// </summary>
+        public override string NetworkLocation
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Type
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override bool? NoRxLoss
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string HostDevice
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Proxy
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string Pipe
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string File
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Returns the stored text verbatim instead of serializing the object, which is why the
+        /// throwing properties are never touched when the wrapper is sent.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // Any object that is not a VcenterVmHardwareSerialBackingSpec becomes null here and
+            // compares unequal.
+            return Equals(input as VcenterVmHardwareSerialBackingSpec);
+        }
+
+        public bool Equals(VcenterVmHardwareSerialBackingSpec input)
+        {
+            if (input == null) { return false; }
+
+            // Compares raw text while ignoring case, so two JSON strings that differ only in
+            // whitespace or key order are unequal, while strings that differ only in letter case
+            // are equal. The other side's ToJson decides its text, and a plain spec serializes
+            // indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
+            // equal may still hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Yields no results, so any wrapped text passes validation.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,177 @@
+/* DO NOT EDIT. THIS FILE WAS AUTOMATICALLY GENERATED. */
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes = global::JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    [DataContract(Name = "Vcenter.Vm.Hardware.Serial.Summary")]
+    public class VcenterVmHardwareSerialSummary : IExtensionData, IEquatable<VcenterVmHardwareSerialSummary>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterVmHardwareSerialSummary" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public VcenterVmHardwareSerialSummary()
+        {
+        }
+
+        /// <summary>
+        /// Name of the IEEE Std 1284.1-1997 server port the serial port will be connected to.
+        /// </summary>
+        /// <value>Name of the IEEE Std 1284.1-1997 server port the serial port will be connected to.</value>
+        [DataMember(Name = "port", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string Port { get; set; }
+
+        [Newtonsoft.Json.JsonExtensionDataAttribute]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// All of the additional parameters instantiated by casting from Json to C# objects
+        /// </summary>
+        /// <value>Any additional unspecified parameters set in this object are accessible through this collection</value>
+        [Newtonsoft.Json.JsonIgnoreAttribute]
+        public System.Dynamic.ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterVmHardwareSerialSummary);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterVmHardwareSerialSummary instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterVmHardwareSerialSummary to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterVmHardwareSerialSummary input)
+        {
+            if (input == null)
+                return false;
+
+            return
+                (
+                    Port == input.Port ||
+                    (this.Port != null &&
+                    this.Port.Equals(input.Port))
+                ) && (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+
+                if (this.Port != null)
+                    hashCode = hashCode * 59 + this.Port.GetHashCode();
+
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+
+            sb.Append("Port: ").Append(Port).Append("");
+            return sb.ToString();
+        }
+
+        #region IValidatableObject
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        #endregion
+
+
+        /// <summary>
+        /// Gets the IsExtensionDataSet
+        /// </summary>
+        private bool _extensionDataSet;
+
+        /// <summary>
+        /// Gets the ExtensionData
+        /// </summary>
+        private object __extensionData;
+
+        /// <summary>
+        /// Returns the extension data
+        /// </summary>
+        /// <returns>Extension data</returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Sets the extension data
+        /// </summary>
+        /// <param name="extensionData">Extension data</param>
+        public void SetExtensionData(object extensionData)
+        {
+            if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+    }
+}

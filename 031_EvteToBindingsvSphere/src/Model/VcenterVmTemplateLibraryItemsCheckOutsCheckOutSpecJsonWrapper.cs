@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+/*
+ * The content of this file was generated using the C# language 'JsonWrapper' template.
+ */
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+    /// <summary>
+    /// Stands in for a check-out spec whose JSON text is already known; every typed property
+    /// throws, so callers may only use ToJson, GetJson, equality and hashing.
+    /// </summary>
+    public class VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec, IJsonWrapper
+    {
+        
+        /// <summary>
+        /// This object is only used to wrap Json string. Non of the properties are used in anyway
+        /// </summary>
+        public override VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec Placement
+        { 
+            // Reading any typed property of the wrapper throws, including from serializers or code
+            // that walks the base type's properties.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+            
+        /// <summary>
+        /// This object is only used to wrap Json string. Non of the properties are used in anyway
+        /// </summary>
+        public override System.Boolean? PoweredOn
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+            
+        /// <summary>
+        /// This object is only used to wrap Json string. Non of the properties are used in anyway
+        /// </summary>
+        public override string Name
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+            
+
+        /// <summary>
+        /// The raw text is kept exactly as given and is never parsed, so malformed or null JSON is
+        /// only noticed by whoever consumes it.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any check-out spec can be compared, not only another wrapper, because comparison
+            // goes through the other object's ToJson.
+            return this.Equals(input as VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec input)
+        {
+            if (input == null)
+                return false;
+            
+            // Comparison is ordinal and ignores case, so JSON differing only in letter case or in
+            // whitespace is treated in those two different ways: case differences match,
+            // whitespace or key order differences do not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashing is case sensitive while Equals ignores case, so two wrappers that are equal
+            // can still produce different hash codes; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is validated because the wrapped text is never turned into typed values.
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,122 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.vSphere.Model
+
+{
+    /// <summary>
+    /// The JSON wrapper for VcenterVmTemplateLibraryItemsCreatePlacementSpec model.
+    /// <p>Do not use the properties on this sub-class.</p>
+    /// </summary>
+    public class VcenterVmTemplateLibraryItemsCreatePlacementSpecJsonWrapper : VcenterVmTemplateLibraryItemsCreatePlacementSpec, IJsonWrapper
+    {
+        /// <summary>
+        /// The caller's text is kept exactly as given. It is not parsed or checked, so invalid JSON
+        /// is only noticed by whoever reads it later.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// Constructor for the class VcenterVmTemplateLibraryItemsCreatePlacementSpecJsonWrapper
+        /// </summary>
+        public VcenterVmTemplateLibraryItemsCreatePlacementSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        // Get Set Properties
+        public override string Folder
+        {
+            // Every property override throws, so any code that walks the base-type properties
+            // fails on a wrapper. That includes the base Equals, GetHashCode and ToString.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        public override string Host
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        public override string Cluster
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        public override string ResourcePool
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+
+        /// <summary>
+        /// Returns the json string presentation of the object
+        /// </summary>
+        /// <returns>Json string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // The raw text is returned as given, without the indented formatting the base class
+            // applies.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+           return _jsonString;
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VcenterVmTemplateLibraryItemsCreatePlacementSpec);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterVmTemplateLibraryItemsCreatePlacementSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterVmTemplateLibraryItemsCreatePlacementSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterVmTemplateLibraryItemsCreatePlacementSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison is ordinal but ignores case, so JSON differing only in letter case,
+            // including inside values, counts as equal. Against a plain model it compares with
+            // that model's indented serialization, so whitespace differences make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+             // This hash is case-sensitive while Equals ignores case, so two wrappers can be equal
+             // and still hash differently. A null string makes this throw.
+             return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Returns the validation result if the model is invalid.
+        /// </summary>
+        /// <returns>Instance of System.Collections.Generic.IEnumerable&lt;EvteTo.Binding.OpenApi.Model.Validation.IValidationResult&gt;.</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

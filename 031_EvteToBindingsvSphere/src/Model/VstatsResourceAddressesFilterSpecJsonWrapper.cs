@@ -1,0 +1,124 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+ using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.vSphere.Model
+{
+	/// <summary>
+	/// This is a wrapper for the type 'VstatsResourceAddressesFilterSpec' to actually wrap a Json string in its object form.
+	/// This can then be passed around and used where ever a normal object of type 'VstatsResourceAddressesFilterSpec' is expected.
+	/// All properties will throw NotSupportedException on read/write, and any serializing of this object will throw
+	/// NotSupportedException.
+	/// </summary>
+    public class VstatsResourceAddressesFilterSpecJsonWrapper : VstatsResourceAddressesFilterSpec, IJsonWrapper
+    {
+		/// <summary>
+		/// The internal Json string that this type wraps
+		/// </summary>
+		private readonly string _jsonString;
+
+        /// <summary>
+        /// Create a new wrapper object with the given Json string
+        /// </summary>
+        /// <param name="jsonString">
+		/// The Json string to be wrapped by this type. 
+		/// </param>
+        public VstatsResourceAddressesFilterSpecJsonWrapper(string jsonString)
+        {
+			// Kept exactly as passed; a null string makes GetHashCode throw.
+			_jsonString = jsonString;
+        }
+
+		/// <summary>
+		/// Unique identifier for this particular filter. This can be used to identify specific filtered resources.
+		/// </summary>
+		/// <value>Unique identifier for this particular filter. This can be used to identify specific filtered resources.</value>
+		public override string Page
+		{
+			get
+			{
+				// The typed property is unusable on a wrapper; read the content through GetJson.
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		
+		/// <summary>
+		/// Get the Json equivalent of this object
+		/// </summary>
+		/// <returns>
+		/// Json string
+		/// <returns>
+		public override string ToJson()
+		{
+			// The stored text is returned as is, bypassing serialization.
+			return _jsonString;
+		}
+		
+		/// <summary>
+		/// Gets the wrapped Json object as is.
+		/// </summary>
+		/// <returns>Wrapped Json string</returns>
+		public string GetJson()
+		{
+			return _jsonString;
+		}
+		
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+			return this.Equals(input as VstatsResourceAddressesFilterSpec);
+		}
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(VstatsResourceAddressesFilterSpec input)
+		{
+			if (input == null)
+			{
+				return false;
+			}
+			
+			// Case-insensitive text match against the other object's JSON, which for a regular
+			// instance is its indented serialization.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode()
+		{
+			// String hash is case-sensitive while Equals is not, so equal wrappers can hash
+			// differently.
+			return _jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// To validate all properties of the instance
+		/// </summary>
+		/// <returns>Validation messages</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			// Always yields no results.
+			yield break;
+		}
+  	}
+}

@@ -1,0 +1,133 @@
+namespace EvteTo.Bindings.vSphere.Model {
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+/// <summary>
+/// Carries a raw JSON string in place of a typed resource. Every typed property throws, so anything
+/// that reads the fields must call ToJson or GetJson instead.
+/// </summary>
+public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVmsOvfResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    private readonly string _jsonString;
+
+    /// <summary>
+    /// The string is stored as given and is not parsed here, so malformed or null JSON is only
+    /// detected later, by whatever consumes it.
+    /// </summary>
+    public EsxSettingsClustersVmsOvfResourceJsonWrapper(string jsonString) {
+        _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// The setter throws too, so a serializer or mapper that tries to populate this type fails on
+    /// the first property it touches.
+    /// </summary>
+    public override string AuthenticationScheme {
+        get {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        set {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+    }
+
+    public override string SslCertificateValidation {
+        get {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        set {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+    }
+
+    public override string Url {
+        get {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        set {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+    }
+
+    public override string Certificate {
+        get {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        set {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+    }
+
+    public override string LocationType {
+        get {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        set {
+            throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+    }
+
+    /// <summary>
+    /// Returns a JSON string corresponding to this object
+    /// </summary>
+    public override string ToJson() {
+        // Returns the stored text as is, keeping the caller's formatting instead of
+        // re-serializing.
+        return _jsonString;
+    }
+
+    /// <summary>
+    /// Returns the JSON string wrapped as part of this object
+    /// </summary>
+    public string GetJson() {
+      return _jsonString;
+    }
+    
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    /// <param name="input">Object to be compared</param>
+    /// <returns>Boolean</returns>
+    public override bool Equals(object input) {
+        return this.Equals(input as EsxSettingsClustersVmsOvfResource);
+    }
+
+    /// <summary>
+    /// Returns true if EsxSettingsClustersVmsOvfResource instances are equal
+    /// </summary>
+    /// <param name="input">EsxSettingsClustersVmsOvfResource instance to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(EsxSettingsClustersVmsOvfResource input)
+    {
+        if (input == null)
+            return false;
+
+        // Comparison is textual and ignores case, so the same data with different whitespace or
+        // member order compares unequal. Against a plain instance, the other side's indented JSON
+        // is compared with this text.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode() {
+        // The hash is case-sensitive while Equals ignores case, so two wrappers whose text differs
+        // only in letter case are equal but can hash differently. A null string throws here.
+        return _jsonString.GetHashCode();
+    }
+    
+    /// <summary>
+    /// Check validations
+    /// </summary>
+    /// <returns>Validation result</returns>
+    public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+    {
+      yield break;
+    }
+  }
+
+}

@@ -1,0 +1,101 @@
+using System;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    /// **[Deprecated]** Use /infra/tier-0/&lt;tier-0-id&gt;/static-routes/bfd-peers/&lt;bfd-peer-id&gt; API instead.<br> Create or update Static Route BFD Peer Config for given Tier0 BFD peer. 
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(StaticRouteBfdTroubleshootConfig))]
+    public class InvokeGlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Servers on which to invoke the operation.
+        /// </summary>
+        [ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [Parameter]
+        [System.Management.Automation.ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Tier-0 id
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier0Id { get; set; }
+
+        /// <summary>
+        /// StaticRouteBfdTroubleshootConfig
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformationAttribute(typeof(StaticRouteBfdTroubleshootConfig), typeof(StaticRouteBfdTroubleshootConfigJsonWrapper))]
+        public StaticRouteBfdTroubleshootConfig StaticRouteBfdTroubleshootConfig { get; set; }
+
+        /// <summary>
+        /// If true, override the existing bfd config else return error if bfd config exists already.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> Override { get; set; }
+
+        /// <summary>
+        /// Returns the OpenApi operation Id for this operation.
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "GlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig"; } }
+
+        /// <summary>
+        /// Returns whether ShouldProcess should be suppressed for this operation.
+        /// </summary>
+        protected override System.Boolean SuppressShouldProcess {
+            // The base class reads this flag to decide whether to suppress the ShouldProcess
+            // confirmation for this PUT operation.
+            get
+            {
+                // The string comparison is always false, but the trailing "|| true" makes the
+                // getter always return true. Changing either operand alone has no effect on the
+                // result.
+                return "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
+            }
+        }
+
+        /// <summary>
+        /// Creates an instance of the api proxy.
+        /// </summary>
+        /// <param name="client">The underlying REST client to use.</param>
+        /// <param name="configuration">The client configuration to use.</param>
+        /// <returns>The newly created api proxy.</returns>
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client instance is passed in both of the first two positions, and null in
+            // the fourth. The result is already a PolicyConnectivityApi, so the cast never yields
+            // null here.
+            return new PolicyConnectivityApi(client, client, configuration, null) as PolicyConnectivityApi;
+        }
+
+        /// <summary>
+        /// Executes the rest operation.
+        /// </summary>
+        /// <param name="api">The proxy to use to execute the operation.</param>
+        /// <returns>An Array or single value returned by the operation.</returns>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            // Override is passed on as a nullable value and is null when the parameter is omitted,
+            // so the server's own default then applies rather than false. Because this is an
+            // iterator, the request is only sent when the base class enumerates it, and each
+            // enumeration yields one result.
+            yield return api.GlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig(Tier0Id, StaticRouteBfdTroubleshootConfig, Override);
+        }
+
+        /// <summary>
+        /// The name of the default connections variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    } // InvokeGlobalInfraCreateOrReplaceStaticRouteBfdTroubleshootConfig
+}

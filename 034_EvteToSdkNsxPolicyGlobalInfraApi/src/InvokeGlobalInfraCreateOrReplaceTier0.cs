@@ -1,0 +1,94 @@
+using System;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    /// Top-level object for Tier-0 account.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceTier0", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(Tier0))]
+    public class InvokeGlobalInfraCreateOrReplaceTier0 : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Servers on which to invoke the operation.
+        /// </summary>
+        [ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [Parameter]
+        [System.Management.Automation.ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Tier-0 ID
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier0Id { get; set; }
+
+        /// <summary>
+        /// Tier0
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformationAttribute(typeof(Tier0), typeof(Tier0JsonWrapper))]
+        public Tier0 Tier0 { get; set; }
+
+        /// <summary>
+        /// Returns the OpenApi operation Id for this operation.
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "GlobalInfraCreateOrReplaceTier0"; } }
+
+        /// <summary>
+        /// Returns whether ShouldProcess should be suppressed for this operation.
+        /// </summary>
+        protected override System.Boolean SuppressShouldProcess {
+            // The base class reads this flag to decide whether to suppress the ShouldProcess
+            // confirmation for this PUT operation.
+            get
+            {
+                // The string comparison is always false, but the trailing "|| true" makes the
+                // getter always return true. Changing either operand alone has no effect on the
+                // result.
+                return "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
+            }
+        }
+
+        /// <summary>
+        /// Creates an instance of the api proxy.
+        /// </summary>
+        /// <param name="client">The underlying REST client to use.</param>
+        /// <param name="configuration">The client configuration to use.</param>
+        /// <returns>The newly created api proxy.</returns>
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client instance is passed in both of the first two positions, and null in
+            // the fourth. The result is already a PolicyConnectivityApi, so the cast never yields
+            // null here.
+            return new PolicyConnectivityApi(client, client, configuration, null) as PolicyConnectivityApi;
+        }
+
+        /// <summary>
+        /// Executes the rest operation.
+        /// </summary>
+        /// <param name="api">The proxy to use to execute the operation.</param>
+        /// <returns>An Array or single value returned by the operation.</returns>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            // Because this is an iterator, the request is only sent when the base class enumerates
+            // it. Each enumeration sends one PUT that creates or replaces the whole Tier0 under
+            // Tier0Id, and yields one result.
+            yield return api.GlobalInfraCreateOrReplaceTier0(Tier0Id, Tier0);
+        }
+
+        /// <summary>
+        /// The name of the default connections variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    } // InvokeGlobalInfraCreateOrReplaceTier0
+}

@@ -1,0 +1,91 @@
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Enum;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.Common;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using System.Collections;
+using System.Management.Automation;
+using System;
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
+    /// <summary>Cmdlet to invoke operation GlobalInfraGetDnsSecurityProfileBinding.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetDnsSecurityProfileBinding",
+    SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(DnsSecurityProfileBindingMap))]
+    public class InvokeGlobalInfraGetDnsSecurityProfileBinding : OpenApiInvokeCmdlet2<PolicyFirewallDnsSecurityProfileBindingApi> {
+
+        /// <summary>Operation id.</summary>
+        protected override string OpenAPIOperationId {
+            // The operation id names the server operation this command calls, so it must match the
+            // id in the API definition.
+            get {
+                return "GlobalInfraGetDnsSecurityProfileBinding";
+            }
+        }
+
+        /// <summary>
+        /// Flag to disable prompting.
+        /// Set value to true, if path and/or query options include all values that modify system state or data loss.
+        /// </summary>
+        protected override bool SuppressShouldProcess {
+            get {
+                // This always returns true. The "|| true" overrides the verb comparison, so the
+                // confirmation prompt is always suppressed even though ConfirmImpact is High.
+                return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+            }
+        }
+
+        /// <summary>Connection(s) to server(s).</summary>
+        [ServerByNameTransformation(typeof(NsxServer))] [Parameter] [ValidateNotNullOrEmpty] public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// The default connection variable name(s).
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+      /// <summary>
+      /// CmdLet Function to create API Proxy object
+      /// </summary>
+      /// <param name="client">ApiClient object</param>
+      /// <param name="configuration">ReadableConfiguration object</param>
+      /// <returns>Api proxy object</returns>
+        protected override PolicyFirewallDnsSecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+            // The same client object is passed for both client arguments, and the last argument is
+            // null.
+            return new PolicyFirewallDnsSecurityProfileBindingApi(client, client, configuration, null);
+        }
+
+        /// <summary>
+        /// CmdLet Action to call API proxy Method
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyFirewallDnsSecurityProfileBindingApi api)
+        {
+            // This is an iterator, so the request is sent only when the base class enumerates the
+            // result. It yields exactly one binding map per enumeration.
+            yield return api.GlobalInfraGetDnsSecurityProfileBinding(DomainId, GroupId, DnsSecurityProfileBindingMapId);
+        }
+
+        /// <summary>Request parameter DomainId</summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]public string DomainId {
+            // Strings piped into the command bind here, so each piped value leads to a separate
+            // lookup that uses the same GroupId and map id.
+            get;
+            set;
+        }
+
+        /// <summary>Request parameter GroupId</summary>
+        [Parameter(Mandatory = true)]public string GroupId {
+            get;
+            set;
+        }
+
+        /// <summary>Request parameter DnsSecurityProfileBindingMapId</summary>
+        [Parameter(Mandatory = true)]public string DnsSecurityProfileBindingMapId {
+            get;
+            set;
+        }
+    }
+}

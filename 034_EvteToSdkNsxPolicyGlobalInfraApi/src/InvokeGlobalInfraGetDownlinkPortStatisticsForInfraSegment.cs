@@ -1,0 +1,123 @@
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    using StrictEnumActionUtils = EvteTo.Sdk.OpenApi.Cmdlets.Utils.StrictEnumActionUtils;
+    using ApiClientUtils = EvteTo.Sdk.OpenApi.Cmdlets.Utils.ApiClientUtils;
+    using PolicyConnectivityStatisticsApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi;
+    using PolicyInterfaceStatistics = EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics;
+    using ServerByNameTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;
+    using NsxServer = EvteTo.Sdk.Nsx.Policy.Types.NsxServer;
+    using StreamReader = System.IO.StreamReader;
+    using HttpMethod = EvteTo.Binding.OpenApi.Client.HttpMethod;
+    using LoggingUtilities = EvteTo.Sdk.OpenApi.Cmdlets.Utils.LoggingUtilities;
+    using ExceptionFactory = EvteTo.Binding.OpenApi.Client.ExceptionFactory;
+    using ApiException = EvteTo.Binding.OpenApi.Client.ApiException;
+    using ISynchronousClient = EvteTo.Binding.OpenApi.Client.ISynchronousClient;
+    using CmdletAttribute = System.Management.Automation.CmdletAttribute;
+    using OutputTypeAttribute = System.Management.Automation.OutputTypeAttribute;
+    using OpenApiHttpResponseMessage = EvteTo.Sdk.OpenApi.Cmdlets.Test.Utils.OpenApiHttpResponseMessage;
+    using TestUtilities = EvteTo.Sdk.OpenApi.Cmdlets.Test.Utils.TestUtilities;
+    using ApiResponse = EvteTo.Binding.OpenApi.Client.ApiResponse<object>;
+    using Exception = System.Exception;
+    using ParameterAttribute = System.Management.Automation.ParameterAttribute;
+    using ValidateNotNullOrEmptyAttribute = System.Management.Automation.ValidateNotNullOrEmptyAttribute;
+    using StringBuilder = System.Text.StringBuilder;
+    using IJsonSerializationContext = EvteTo.Binding.OpenApi.Serialization.IJsonSerializationContext;
+    using IAsynchronousClient = EvteTo.Binding.OpenApi.Client.IAsynchronousClient;
+    using IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
+    using ConfirmImpact = System.Management.Automation.ConfirmImpact;
+    using Activator = System.Activator;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
+
+    /// <summary>
+    /// Returns one PolicyInterfaceStatistics page per call; confirmation is prompted by default
+    /// because the impact is High.
+    /// </summary>
+    [CmdletAttribute("Invoke", "GlobalInfraGetDownlinkPortStatisticsForInfraSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(new[] { typeof(PolicyInterfaceStatistics)})]
+    public class InvokeGlobalInfraGetDownlinkPortStatisticsForInfraSegment : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
+    {
+        #region Cmdlet Parameters
+
+        // String server names are transformed into NsxServer objects. Omitting the parameter makes
+        // the base class use the global default connections.
+        [ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        // Each piped segment id produces its own request, and paging options apply to each request
+        // separately.
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+        // Paging is manual: pass the cursor from the previous result to get the next page, since
+        // this cmdlet never follows cursors itself.
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public string EdgePath { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public string HostTransportNodePath { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+        // A nullable value, so null leaves the query parameter out and the server's default page
+        // size applies.
+        [Parameter(Mandatory = false)]
+        public System.Nullable<ulong> PageSize { get; set; }
+
+        // Null omits the sort direction and lets the server decide the order.
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> SortAscending { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+        #endregion
+
+        /// <summary>
+        /// OpenAPI Operation ID for the Cmdlet.
+        /// </summary>
+        protected override string OpenAPIOperationId
+        {
+            // Must match the binding's operation id exactly.
+            get => "GlobalInfraGetDownlinkPortStatisticsForInfraSegment";
+        }
+
+        /// <summary>
+        /// Suppresses processing of complex parameters in the cmdlet's 'ShouldProcess' method.
+        /// </summary>
+        ///
+        /// <remarks>
+        /// If set to <c>true</c>, will be considered as if the cmdlet was executed with the
+        /// <c>-WhatIf</c> flag with respect to cmdlet parameters of complex type.
+        /// </remarks>
+        protected override bool SuppressShouldProcess => (
+            string.Equals("get", "GET", System.StringComparison.OrdinalIgnoreCase) ||
+            true
+        );
+
+
+
+        /// <inheritdoc/>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <inheritdoc/>
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyConnectivityStatisticsApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, exceptionFactory: null);
+
+        /// <inheritdoc/>
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
+        {
+            // Nine positional arguments with seven strings among them; the order must track the
+            // binding, because a misordered string still compiles.
+            yield return api.GlobalInfraGetDownlinkPortStatisticsForInfraSegment(SegmentId, Cursor, EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets.Constants;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi;
+using Task = System.Threading.Tasks.Task;
+using EvteTo.Sdk.Nsx.Policy;
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+	/// <summary>
+	/// Read global identity firewall configuration
+	/// </summary>
+	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetGlobalIdentityFirewallConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+	[OutputType(
+		typeof(GlobalIdentityFirewallConfiguration))]
+	public class InvokeGlobalInfraGetGlobalIdentityFirewallConfiguration : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>
+	{
+		/// <summary>
+		/// Each entry may be given by server name, which the transformation turns into an
+		/// NsxServer; an empty array is rejected.
+		/// </summary>
+		[ServerByNameTransformation(typeof(NsxServer))]
+		[Parameter(Mandatory = false)]
+		[ValidateNotNullOrEmpty()]
+		public NsxServer[] Server { get; set; }
+
+		protected override string OpenAPIOperationId { get => "GlobalInfraGetGlobalIdentityFirewallConfiguration"; }
+
+		/// <summary>
+		/// This names the global PowerShell variable that holds the default connections.
+		/// </summary>
+		protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+		/// <summary>
+		/// This is always true because of the trailing "|| true"; the verb comparison never changes
+		/// the result.
+		/// </summary>
+		protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+
+		protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+		{
+			// The same client object is passed for both client arguments of the proxy.
+			return new PolicyFirewallConfigurationApi(client, client, configuration);
+		}
+
+		protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api)
+		{
+			// Being an iterator, the request is sent only when the base class enumerates the
+			// result, and it yields exactly one object.
+			yield return api.GlobalInfraGetGlobalIdentityFirewallConfiguration();
+		}
+	}
+}

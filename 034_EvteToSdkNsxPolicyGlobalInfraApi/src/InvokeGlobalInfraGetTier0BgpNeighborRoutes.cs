@@ -1,0 +1,111 @@
+using System.Management.Automation;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    ///  Powershell Cmdlet for GlobalInfraGetTier0BgpNeighborRoutes operation.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0BgpNeighborRoutes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(BgpNeighborRoutesListResult))]
+    public class InvokeGlobalInfraGetTier0BgpNeighborRoutes : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
+    {
+        /// <summary>
+        /// The default connections variable name
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// Optional; an explicit null or empty array fails validation, and names are turned into
+        /// NsxServer objects.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Identifier for Tier0 
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String Tier0Id {get; set; }
+
+        /// <summary>
+        /// Locale service id 
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String LocaleServiceId {get; set; }
+
+        /// <summary>
+        /// Bgp neighbor id 
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String NeighborId {get; set; }
+
+        /// <summary>
+        /// Nullable so that an omitted count is not sent as zero.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Int32> Count {get; set; }
+
+        /// <summary>
+        /// Cursor from an earlier result, passed through unchanged to get the next page.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String Cursor {get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String EnforcementPointPath {get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String IncludedFields {get; set; }
+
+        /// <summary>
+        /// Optional neighbor address, sent as null when not given.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String NeighborAddress {get; set; }
+
+        /// <summary>
+        /// UInt64 rules out negative sizes; null leaves the size unspecified.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.UInt64> PageSize {get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> SortAscending {get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String SortBy {get; set; }
+
+        /// <summary>
+        ///  The OpenAPI operation ID is GlobalInfraGetTier0BgpNeighborRoutes.
+        /// </summary>
+        protected override string OpenAPIOperationId => "GlobalInfraGetTier0BgpNeighborRoutes";
+        /// <summary>
+        ///  The HTTP method is GET.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <summary>
+        /// The base-class client fills both of the first two constructor arguments.
+        /// </summary>
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            return new PolicyConnectivityStatisticsApi(client, client, configuration, null);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
+        {
+            // Arguments follow the API method order; several adjacent strings mean a reordering
+            // would still compile but send values to the wrong parameters. A single result object
+            // is yielded.
+            yield return api.GlobalInfraGetTier0BgpNeighborRoutes(Tier0Id, LocaleServiceId, NeighborId, Count, Cursor, EnforcementPointPath, IncludedFields, NeighborAddress, PageSize, SortAscending, SortBy);
+        }
+    }
+}

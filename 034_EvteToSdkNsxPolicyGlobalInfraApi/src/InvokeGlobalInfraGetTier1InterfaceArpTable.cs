@@ -1,0 +1,164 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    /// <para type="synopsis">Returns status of the ARP table of an interface of the sub-tier logical router.</para>
+    /// <para type="description">This API fetches the ARP table from the logical router on the transport node where an
+    /// interface is configured on a sub-tier logical router of a Tier-1 gateway.</para>
+    /// </summary>
+    [Cmdlet(VerbsData.Invoke, "GlobalInfraGetTier1InterfaceArpTable", SupportsShouldProcess = true,
+        ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(InterfaceArpTable))]
+    public class InvokeGlobalInfraGetTier1InterfaceArpTable :
+        OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
+    {
+        #region Generated Code
+
+        /// <summary>
+        /// <para type="description">Servers on which the API call should be performed.</para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para type="description">Tier-1 gateway id. This ID will automatically be incorporated into the API call path
+        /// appropriately.</para>
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier1Id { get; set; }
+
+        /// <summary>
+        /// <para type="description">Locale services id. This ID will automatically be incorporated into the API call path
+        /// appropriately.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string LocaleServiceId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Edge Interface Id. This ID will automatically be incorporated into the API call path
+        /// appropriately.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string InterfaceId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Opaque cursor to be used for getting next page of records (supplied by current result
+        /// page).</para>
+        /// </summary>
+        [Parameter]
+        public string Cursor { get; set; }
+
+        /// <summary>
+        /// <para type="description">Path of the edge node to which fetch request is to be forwarded.</para>
+        /// </summary>
+        [Parameter]
+        public string EdgePath { get; set; }
+
+        /// <summary>
+        /// <para type="description">Path of the NSX Manager or Policy Manager on which the API call should be performed.
+        /// This field should be used only when there is a Global Policy Manager which has multiple NSX Manager/Policy Manager
+        /// in its subtree. Global Policy Enforcement points will be skipped from this API execution. If this field is not
+        /// provided, then the NSX Manager/Policy Manager which is processing the API call would further forward the API
+        /// request to all its sub trees e.g., If this NSX/Policy Manager is a global policy manager then all the locale
+        /// services across all the linked NSX Manager/Policy Manager subtree will be returned. Whereas, if the NSX/Policy
+        /// Manager is a Local Manager then all locale services across all the transport nodes will be returned.</para>
+        /// </summary>
+        [Parameter]
+        public string EnforcementPointPath { get; set; }
+
+        /// <summary>
+        /// <para type="description">Path of the transport node from which fetch request is to be forwarded.</para>
+        /// </summary>
+        [Parameter]
+        public string HostTransportNodePath { get; set; }
+
+        /// <summary>
+        /// <para type="description">Comma separated list of fields that should be included in query result. By default all
+        /// fields are returned and faster partial responses are returned upon request by specifying the fields in this
+        /// parameter.</para>
+        /// </summary>
+        [Parameter]
+        public string IncludedFields { get; set; }
+
+        /// <summary>
+        /// <para type="description">Maximum number of results to return in this page. Server may return fewer results than
+        /// specified. If unspecified or set to 0, default page size will be used.</para>
+        /// </summary>
+        [Parameter]
+        public ulong? PageSize { get; set; }
+
+        /// <summary>
+        /// <para type="description">Set to true to sort in ascending order.</para>
+        /// </summary>
+        [Parameter]
+        public bool? SortAscending { get; set; }
+
+        /// <summary>
+        /// <para type="description">Field by which records are sorted. Currently supported field to sort is `IpAddress`</para>
+        /// </summary>
+        [Parameter]
+        public string SortBy { get; set; }
+
+        /// <summary>
+        /// Operation name, identical to the API method called in CallApiProxy. Keep the two in step
+        /// if either is renamed.
+        /// </summary>
+        protected override string OpenAPIOperationId => "GlobalInfraGetTier1InterfaceArpTable";
+
+        /// <summary>
+        /// Always true. The operation only reads data, so this overrides the confirmation that
+        /// ConfirmImpact.High would otherwise imply.
+        /// </summary>
+        protected override bool SuppressShouldProcess
+        {
+            // The case-insensitive comparison already yields true, and "|| true" makes the result
+            // independent of it.
+            get => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+        }
+
+        /// <summary>
+        /// Builds the API wrapper once per client and configuration supplied by the base class.
+        /// </summary>
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client,
+            IReadableConfiguration configuration)
+        {
+            // The same client instance is passed as both of the first two constructor arguments.
+            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// Yields exactly one page of the ARP table per invocation. Further pages need another call
+        /// with the returned cursor. The request is sent only when the base class enumerates it.
+        /// This operation takes EdgePath and HostTransportNodePath instead of Source and
+        /// TransportNodeId, so those filters from the proxy cmdlets do not apply here.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
+        {
+            // Argument order must match the generated method signature. EdgePath,
+            // EnforcementPointPath and HostTransportNodePath are adjacent strings, so swapping
+            // them would compile but forward the request to the wrong place. PageSize of null or 0
+            // leaves the page size to the server.
+            yield return api.GlobalInfraGetTier1InterfaceArpTable(Tier1Id, LocaleServiceId, InterfaceId, Cursor,
+                EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending,
+                SortBy);
+        }
+
+        /// <summary>
+        /// Name of a PowerShell global-scope variable. It is identical across these cmdlets, so
+        /// they all refer to the same connection list.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        #endregion // end of Generated Code
+    }
+}

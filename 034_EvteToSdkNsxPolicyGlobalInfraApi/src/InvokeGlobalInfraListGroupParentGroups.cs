@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    /// Cmdlet class for exposing <see cref="PolicyIdentityApi"/> methods
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGroupParentGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(IdentityFirewallStoreUserOrGrouptListResults))]
+    public class InvokeGlobalInfraListGroupParentGroups : OpenApiInvokeCmdlet2<PolicyIdentityApi> {
+      /// <summary>
+      /// NSX server targets to run against.
+      /// </summary>
+      [ServerByNameTransformation(typeof(NsxServer))]
+      [Parameter]
+      [ValidateNotNullOrEmpty]
+      public NsxServer[] Server {
+         get; set;
+      }
+
+      /// <summary>
+      /// Identity firewall store identifier
+      /// </summary>
+      [Parameter(Mandatory = true, ValueFromPipeline = true)]
+      public string IdentityFirewallStoreId
+      {
+        // Piped values bind here, so each piped store id produces its own lookup with the same
+        // GroupId.
+        get; set;
+      }
+
+      /// <summary>
+      /// Path parameter: Group identifier
+      /// </summary>
+      [Parameter(Mandatory = true)]
+      public string GroupId
+      {
+        get; set;
+      }
+
+      /// <summary>
+      /// The operation id must match the API method called in CallApiProxy.
+      /// </summary>
+      protected override string OpenAPIOperationId {
+         get {return "GlobalInfraListGroupParentGroups"; }
+      }
+
+      /// <summary>
+      /// Always true: the case-insensitive comparison already matches, and "|| true" makes it
+      /// unconditional.
+      /// </summary>
+      protected override bool SuppressShouldProcess {
+         get { return ("get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true); }
+      }
+
+      /// <summary>
+      /// Connections come from this global variable when Server is not given.
+      /// </summary>
+      protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+      protected override PolicyIdentityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
+        return new PolicyIdentityApi(client, client, configuration, null);
+      }
+
+      /// <summary>
+      /// The request is sent only when the base class enumerates this iterator, once per
+      /// enumeration.
+      /// </summary>
+      protected override IEnumerable CallApiProxy(PolicyIdentityApi api) {
+         // Unlike the children lookup, this call takes no users flag, so only the store id and
+         // group id are sent.
+         yield return api.GlobalInfraListGroupParentGroups(IdentityFirewallStoreId, GroupId);
+      }
+
+   }
+}

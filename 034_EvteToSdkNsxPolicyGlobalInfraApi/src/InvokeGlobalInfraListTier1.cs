@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Transformers;
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
+    /// <summary>
+    /// Lists all tier-1 gateways; no parent id is needed. ShouldProcess is declared at High impact,
+    /// but SuppressShouldProcess always returns true.
+    /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier1", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1ListResult))]
+    public class InvokeGlobalInfraListTier1 : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi> {
+        #region globalParameter
+
+        /// <summary>
+        /// EvteTo.Sdk.Nsx.Policy.Types.NsxServer Cmdlet parameter.
+        /// </summary>
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [System.Management.Automation.Parameter(
+        Mandatory = false)]
+        [System.Management.Automation.ValidateNotNullOrEmpty()]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        #endregion globalParameter
+
+        #region GlobalInfraListTier1
+
+        /// <summary>
+        /// Without an id parameter, piped strings bind to the cursor, so a piped value selects the
+        /// page to fetch.
+        /// </summary>
+        [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipeline = true)]
+        public System.String Cursor {
+            get; set;
+        }
+
+        [System.Management.Automation.Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> IncludeMarkForDeleteObjects {
+            get; set;
+        }
+
+        [System.Management.Automation.Parameter(Mandatory = false)]
+        public System.String IncludedFields {
+            get; set;
+        }
+
+        /// <summary>
+        /// Declared unsigned, so PowerShell rejects a negative page size during binding; unset, it
+        /// stays null.
+        /// </summary>
+        [System.Management.Automation.Parameter(Mandatory = false)]
+        public System.Nullable<System.UInt64> PageSize {
+            get; set;
+        }
+
+        [System.Management.Automation.Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> SortAscending {
+            get; set;
+        }
+
+        [System.Management.Automation.Parameter(Mandatory = false)]
+        public System.String SortBy {
+            get; set;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Keep this name matching the API method called in CallApiProxy.
+        /// </summary>
+        protected override System.String OpenAPIOperationId {
+            get {
+                return "GlobalInfraListTier1";
+            }
+        }
+
+        protected override bool SuppressShouldProcess {
+            get {
+                // The condition is constant and "|| true" fixes it, so this always returns true.
+                return String.Equals("get", "GET", StringComparison.OrdinalIgnoreCase) || true;
+            }
+        }
+
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
+            // The same client fills both client positions of the proxy constructor.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi api) {
+            // Yields a single list result. Following pages need another call with the returned
+            // cursor.
+            yield return api.GlobalInfraListTier1(this.Cursor, this.IncludeMarkForDeleteObjects, this.IncludedFields, this.PageSize, this.SortAscending, this.SortBy);
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

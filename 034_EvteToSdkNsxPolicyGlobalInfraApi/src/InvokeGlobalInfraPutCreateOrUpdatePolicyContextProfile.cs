@@ -1,0 +1,73 @@
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api {
+    using System.Management.Automation;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+
+    /// <summary>
+    /// API to create or update context-profile.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPutCreateOrUpdatePolicyContextProfile", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [OutputType(typeof(PolicyContextProfile))]
+    public class InvokeGlobalInfraPutCreateOrUpdatePolicyContextProfile : OpenApiInvokeCmdlet2<PolicyContextProfileApi> {
+
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Unique context profile identifier
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline = true)]
+        public string ContextProfileId { get; set; }
+        /// <summary>
+        /// The transformation converts the bound value into a PolicyContextProfile through
+        /// PolicyContextProfileJsonWrapper. The object is sent as the request body.
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        [JsonWrapperTransformation(typeof(PolicyContextProfile), typeof(PolicyContextProfileJsonWrapper))]
+        public PolicyContextProfile PolicyContextProfile { get; set; }
+        /// <summary>
+        /// If true, objects created in Policy will be consumed by Migration and Migration-owned attributes can be subsequently edited in Policy.
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public bool? Override { get; set; }
+
+        private const string OPERATION_ID = "GlobalInfraPutCreateOrUpdatePolicyContextProfile";
+
+        protected override string OpenAPIOperationId {
+            get {
+                return OPERATION_ID;
+            }
+        }
+
+        /// <summary>
+        /// This is always true because of "|| true", so the PUT runs without the prompt that
+        /// ConfirmImpact.High would otherwise raise.
+        /// </summary>
+        protected override bool SuppressShouldProcess {
+            get {
+                return ("get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || true);
+            }
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+            return new PolicyContextProfileApi(client as ISynchronousClient, client as IAsynchronousClient, configuration, null);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyContextProfileApi api) {
+            // Unlike the PATCH variant, this call returns the resulting profile, and it is written
+            // to the pipeline as one object.
+            yield return api.GlobalInfraPutCreateOrUpdatePolicyContextProfile(
+                ContextProfileId: ContextProfileId,
+                PolicyContextProfile: PolicyContextProfile,
+                Override: Override);
+        }
+    }
+}

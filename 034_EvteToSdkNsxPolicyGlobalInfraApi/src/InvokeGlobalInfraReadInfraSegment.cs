@@ -1,0 +1,63 @@
+using System;
+using System.Net.Sockets;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets.Models;
+using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    /// Reads one network segment by its identifier and writes it to the pipeline as a Segment
+    /// object.
+    /// </summary>
+    [Cmdlet("Invoke", "GlobalInfraReadInfraSegment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.Segment))]
+    public class InvokeGlobalInfraReadInfraSegment : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Optional. When given, server names are converted to NsxServer objects, and the array may
+        /// be neither null nor empty.
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty()]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; } = null;
+
+        /// <summary>Identifier for this resource</summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String SegmentId { get; set; }
+        
+        protected override string  OpenAPIOperationId   {  get { return "GlobalInfraReadInfraSegment"; } }
+        
+        /// <summary>
+        /// Both branches of the ternary are true, so this property always returns true whatever the
+        /// comparison gives.
+        /// </summary>
+        protected override bool SuppressShouldProcess   {  get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) ? true : true; } }
+        
+        /// <summary>
+        /// The global: prefix puts the default-connections variable in PowerShell's global scope,
+        /// so it is shared across the session.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The client is cast to both the synchronous and the asynchronous interface. It must
+            // implement both, or InvalidCastException is thrown here.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+        }
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            // Called once per piped SegmentId, producing exactly one segment for each.
+            yield return api.GlobalInfraReadInfraSegment(SegmentId);
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Net.Sockets;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.GlobalInfra.Cmdlets.Models;
+using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    /// Reads one IPv6 duplicate-address detection profile by its identifier and writes it to the
+    /// pipeline as an Ipv6DadProfile.
+    /// </summary>
+    [Cmdlet("Invoke", "GlobalInfraReadIpv6DadProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.Ipv6DadProfile))]
+    public class InvokeGlobalInfraReadIpv6DadProfile : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Optional. When given, server names are converted to NsxServer objects, and the array may
+        /// be neither null nor empty.
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty()]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; } = null;
+
+        /// <summary>Identifier for this resource</summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String DadProfileId { get; set; }
+        
+        protected override string  OpenAPIOperationId   {  get { return "GlobalInfraReadIpv6DadProfile"; } }
+        
+        /// <summary>
+        /// The ternary returns true on both branches, so this property always returns true whatever
+        /// the comparison gives.
+        /// </summary>
+        protected override bool SuppressShouldProcess   {  get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) ? true : true; } }
+        
+        /// <summary>
+        /// The global: prefix puts the default-connections variable in PowerShell's global scope,
+        /// so it is shared across the session.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client object is cast to both the synchronous and the asynchronous
+            // interface. It must implement both, or the cast throws InvalidCastException.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
+        }
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            // Called once per piped DadProfileId, yielding exactly one profile for each.
+            yield return api.GlobalInfraReadIpv6DadProfile(DadProfileId);
+        }
+    }
+}

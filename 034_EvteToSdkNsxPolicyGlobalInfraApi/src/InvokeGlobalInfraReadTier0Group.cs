@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Management.Automation;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Binding.OpenApi.Extensions;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    /// <summary>
+    /// Get details of tier0 group with the given id.
+    /// </summary>
+    [Cmdlet(VerbsData.Invoke, "GlobalInfraReadTier0Group", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Group))]
+    public class InvokeGlobalInfraReadTier0Group : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
+    {
+        /// <summary>
+        /// Names given here are turned into server objects; when left out, the connections in the
+        /// variable named by DefaultConnectionsVarName are used instead.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter(Mandatory=false)]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                return "GlobalInfraReadTier0Group";
+            }
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        /// <summary>
+        /// Tier0Id binds from the pipeline; GroupId stays the same for every piped tier-0 id.
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public System.String Tier0Id { get; set; }
+
+        [Parameter(Mandatory=true)]
+        public System.String GroupId { get; set; }
+
+
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                // Always true because of the trailing "|| true", so this read never asks for
+                // confirmation despite ConfirmImpact.High.
+                return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+            }
+        }
+
+        protected override  PolicyEdgeFirewallApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client object is passed as both the synchronous and the asynchronous
+            // client, so it must implement both interfaces or the casts throw.
+            return new PolicyEdgeFirewallApi((ISynchronousClient) client, (IAsynchronousClient) client, configuration);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
+        {
+            yield return api.GlobalInfraReadTier0Group(Tier0Id, GroupId);
+        }
+    }
+}

@@ -1,0 +1,115 @@
+#pragma warning disable
+
+namespace EvteTo.Sdk.Nsx.Policy.GlobalInfra.Api
+{
+    using System;
+    using System.Collections;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// Cmdlet to invoke operation GlobalInfraReadTier1InterfaceGroup.
+    /// Operation id: GlobalInfraReadTier1InterfaceGroup.
+    /// </summary>
+    [Cmdlet("Invoke", "GlobalInfraReadTier1InterfaceGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(Tier1InterfaceGroup))]
+    public class InvokeGlobalInfraReadTier1InterfaceGroup : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Optional list of target servers; values given by name are turned into NsxServer objects
+        /// before binding. When it is left out, the connections held in the global variable named
+        /// by DefaultConnectionsVarName are used. The validation rejects a null or empty array, so
+        /// passing an empty list never falls back to the default connections.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Tier1Id is the only parameter bound from the pipeline, so piping several strings runs
+        /// the read once for each of them. LocaleServiceId and GroupId keep their values for every
+        /// piped item.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String Tier1Id { get; set; }
+
+        /// <summary>
+        /// Required. It is passed to the API as the second path argument, after Tier1Id.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String LocaleServiceId { get; set; }
+
+        /// <summary>
+        /// Required. It is the third argument, so the call's argument order must match Tier1Id,
+        /// LocaleServiceId, GroupId.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String GroupId { get; set; }
+
+        /// <summary>
+        /// OpenApi operation used to resolve ApiClient instance to be used for executing this operation. ApiClient instance
+        /// based on this value must exist in the proxy object returned by CreateApiProxy method.
+        /// </summary>
+        protected override string OpenAPIOperationId => "GlobalInfraReadTier1InterfaceGroup";
+
+        /// <summary>
+        /// Gets a value that indicates whether ShouldProcess must be suppressed for operation execution request.
+        /// </summary>
+        /// <remarks>
+        /// Cmdlet ShouldProcess support allows cmdlet to conditionally control execution of the cmdlet if System.Management.Automation.ShouldProcess
+        /// method is called. ConfirmImpact property of Cmdlet attribute provides a hint for this control. If the operation being executed
+        /// results in mutating state of the environment, ConfirmImpact property must be set to High. Given such configuration, cmdlet users
+        /// can enable or disable operation confirmation using common PowerShell options ('Confirm' and 'WhatIf') to run or skip the cmdlet.
+        /// PowerShell compares ConfirmImpact of the cmdlet with $ConfirmImpactPreference variable, if the cmdlet ConfirmImpact setting is
+        /// more severe than $ConfirmImpactPreference, cmdlet will ask for confirmation before performing action.
+        /// Given that this base cmdlet for parameterized execution of OpenApi operations is managing resource state, it derives
+        /// ShouldProgress support and sets ConfirmImpact property to High. That way users can request cmdlet confirmation or indicate
+        /// dry run request using various combinations of options such as -Confirm, -Whatif, or setting their global PowerShell variables.
+        /// There are some operations that require mutating state of the environment, for example login or logout operations. They don't
+        /// manage states of the resource within the system,  instead they are used to establish desired system state (full authencication
+        /// in our example) that is required for successful execution of the operations managing resources. In such cases derived method
+        /// marks operation as not ShouldProcess enabled, preventing users from applying Confirm / Whatif options during external operation
+        /// execution.
+        /// </remarks>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <summary>
+        /// Proxy method used to create an instance of API class to explicitly execute given operation.
+        /// <param name="client">Instance of ApiClient used to query operation metadata.</param>
+        /// <param name="configuration">Instance of configuration used to query operation metadata.</param>
+        /// <returns>API class proxy instance.</returns>
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client is passed for both of the first two constructor arguments. The name
+            // in OpenAPIOperationId must resolve to a method on this proxy.
+            return new PolicyConnectivityApi(client, client, configuration, null);
+        }
+
+        /// <summary>
+        /// Default connection metadata variable name, which will be used if there is no explicit server name and server instance
+        /// set at cmdlet level to determine authentication metadata required for target API.
+        /// </summary>
+        override protected string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// Proxy method used to call relevant api in order to execute given operation. Asynchronous execution is not used
+        /// in this cmdlet.
+        /// </summary>
+        /// <param name="api">Instance of API class to call in order to invoke required operation.</param>
+        /// <returns>Result returned by operation execution.</returns>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            // A single result is yielded per record. Any exception from the API call surfaces when
+            // the base class enumerates this method, not when it is created.
+            yield return api.GlobalInfraReadTier1InterfaceGroup(Tier1Id, LocaleServiceId, GroupId);
+        }
+
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Binding.OpenApi.Cmdlets.Api;
+using EvteTo.Binding.OpenApi.Cmdlets.Types;
+using EvteTo.Binding.OpenApi.Cmdlets.Util;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Binding.Extensions;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets.Util;
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+/// <summary>
+/// Cmdlet for reading one security profile attachment in a project. It uses the security profile
+/// API, not the VPC profile API.
+/// </summary>
+[Cmdlet("Invoke","GetSecurityProfileAttachment",
+           SupportsShouldProcess=true,
+           ConfirmImpact=ConfirmImpact.High
+)]
+[OutputType(typeof(SecurityProfileAttachment))]
+    public class InvokeGetSecurityProfileAttachment
+    : OpenApiInvokeCmdlet2<Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi>
+{
+[ServerByNameTransformation(typeof(NsxServer))]
+[Parameter(Mandatory=false)]
+[ValidateNotNullOrEmpty()]
+public NsxServer[] Server { get; set; }
+/// <summary>
+/// Pipeline input binds here, so each piped organization id gives a separate read with the same
+/// project and attachment id.
+/// </summary>
+[Parameter(Mandatory=true,ValueFromPipeline=true)]
+public string OrgId { get; set; }
+[Parameter(Mandatory=true)]
+public string ProjectId { get; set; }
+[Parameter(Mandatory=true)]
+public string SecurityProfileAttachmentId { get; set; }
+protected override string OpenAPIOperationId => "GetSecurityProfileAttachment";
+protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
+/// <summary>
+/// This is always true because of the trailing "|| true".
+/// </summary>
+protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
+protected override Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi CreateApiProxy(ApiClient client,
+                                                                            IReadableConfiguration configuration)
+{
+    return new Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi(client, client, configuration);
+}
+
+protected override System.Collections.IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyVpcSecurityProfileApi api)
+{
+    // A single result is yielded for each call made against a connection.
+    yield return api.GetSecurityProfileAttachment(this.OrgId, this.ProjectId, this.SecurityProfileAttachmentId);
+}
+}
+}

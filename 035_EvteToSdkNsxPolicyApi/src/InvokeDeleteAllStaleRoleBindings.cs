@@ -1,0 +1,159 @@
+using System;
+using System.Management.Automation;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.Nsx.Policy.Types.Serialization;
+using Model = EvteTo.Bindings.Nsx.Policy.Model;
+using ApiProxy = EvteTo.Bindings.Nsx.Policy.Api;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Automatically generated Invoke-* cmdlet.
+    /// </summary>
+    [OutputType(typeof(void))]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteAllStaleRoleBindings", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    public class InvokeDeleteAllStaleRoleBindings : OpenApiInvokeCmdlet2<ApiProxy.AAAApi>
+    {
+        #region OpenAPI operation parameters
+
+        /// <summary>
+        /// <para><em>Description:</em> Servers to run the operation against </para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Cursor for navigation to next or previous pages </para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipeline=true)]
+        public System.String Cursor { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Optional Identity Source ID. </para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String IdentitySourceId { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Optional Identity Source Type. </para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String IdentitySourceType { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Comma-separated list of fields that should be included in query result If unspecified, all fields will be returned.</para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String IncludedFields { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Optional user name or group. </para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String Name { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Maximum number of results to return in this page. Server may return fewer than this many results. If unspecified, size of the result set is decided by the server. The              maximum cannot exceed 1000.</para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.Nullable<System.UInt64> PageSize { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Optionally use the path to filter by specific principal. </para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String Path { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Optional role identifier. </para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String Role { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Optionally restrain the query to role bindings applicable to the subtree rooted at the path specified by root_path. Wildcards are not supported.</para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String RootPath { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> (Optional) Boolean value to indicate ascending or descending order matching of results Defaults to true for ascending order</para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.Nullable<System.Boolean> SortAscending { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> (Optional) Field by which records are sorted if unspecified resources will be sorted in default order of ascending created timestamp</para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String SortBy { get; set; }
+
+        /// <summary>
+        /// <para><em>Description:</em> Optional principal type. </para>
+        /// </summary>
+        [Parameter(Mandatory=false)]
+        public System.String Type { get; set; }
+
+        #endregion
+
+        #region implementation
+
+        /// <summary>
+        /// Identifies the OpenAPI operation this cmdlet performs. It matches the proxy method
+        /// called in CallApiProxy, so change both together.
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "DeleteAllStaleRoleBindings"; } }
+
+        /// <summary>
+        /// This is always true: the second comparison is case-insensitive and "true" equals "True",
+        /// so the first comparison never decides the result. Whatever HTTP method the first
+        /// comparison names, the base class is always told to suppress ShouldProcess.
+        /// </summary>
+        protected override bool SuppressShouldProcess { get { return "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || ("true").Equals("True", StringComparison.OrdinalIgnoreCase); } }
+
+        /// <summary>
+        /// Names the global PowerShell variable that holds the default server connections. The
+        /// operation runs against those connections when -Server is not given. The "global:" scope
+        /// prefix is part of the name, so the lookup finds the session-wide variable rather than a
+        /// local one.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// The base class calls this for each connection to build a proxy bound to that
+        /// connection's client and configuration.
+        /// </summary>
+        protected override ApiProxy.AAAApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client instance is passed as both of the first two constructor arguments.
+            return new ApiProxy.AAAApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// Because of the yield, this is an iterator. Its body, including the delete call, runs
+        /// only when the base class starts enumerating the result, not when the method is called.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(ApiProxy.AAAApi api)
+        {
+            // Every filter, paging and sort parameter is passed through as given. Unset ones
+            // arrive as null, and PageSize and SortAscending stay null rather than 0 or false. The
+            // unsigned type of PageSize means negative values are rejected by parameter binding.
+            // The cap of 1000 is left for the server to apply.
+            api.DeleteAllStaleRoleBindings(Cursor, IdentitySourceId, IdentitySourceType, IncludedFields, Name, PageSize, Path, Role, RootPath, SortAscending, SortBy, Type);
+            // The sequence ends without yielding anything, so the cmdlet writes no output. This
+            // matches OutputType(void).
+            yield break;
+        }
+
+
+
+        #endregion implementation
+    }
+}

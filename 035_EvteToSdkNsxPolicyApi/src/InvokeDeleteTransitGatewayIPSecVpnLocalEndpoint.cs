@@ -1,0 +1,77 @@
+// *** AUTO GENERATED CODE *** Client
+
+using System;
+using System.Collections;
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    // ########################## [BEGIN CMDLET DEFINITION] ##########################
+    [Cmdlet("Invoke", "DeleteTransitGatewayIPSecVpnLocalEndpoint", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeDeleteTransitGatewayIPSecVpnLocalEndpoint : OpenApiInvokeCmdlet2<PolicyTransitGatewayIPSecVpnApi>
+    {
+        /// <summary>
+        /// ValidateNotNullOrEmpty rejects a null or empty array when the parameter is given;
+        /// servers may be passed by name.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Piped strings bind to OrgId, so each piped value deletes the endpoint under that org.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string TransitGatewayId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string IpsecVpnServiceId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string LocalEndpointId { get; set; }
+
+        // ########################## [BEGIN API CALLING METHOD OVERRIDE] ##########################
+        protected override string OpenAPIOperationId => "DeleteTransitGatewayIPSecVpnLocalEndpoint";
+        /// <summary>
+        /// Always true: the "|| true" makes the method comparison irrelevant, so the base class
+        /// receives true even for this DELETE.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+
+        protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyTransitGatewayIPSecVpnApi(client, client, configuration);
+        }
+
+        protected override IEnumerable CallApiProxy(PolicyTransitGatewayIPSecVpnApi api)
+        {
+            // Runs only once the iterator is enumerated; nothing is sent if the sequence is never
+            // walked.
+            api.DeleteTransitGatewayIPSecVpnLocalEndpoint(this.OrgId, this.ProjectId, this.TransitGatewayId, this.IpsecVpnServiceId, this.LocalEndpointId);
+            // The delete returns nothing, so the sequence ends empty and the cmdlet writes no
+            // output, matching OutputType void.
+            yield break;
+        }
+        // ########################## [END API CALLING METHOD OVERRIDE] ##########################
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+    }
+    // ########################## [END CMDLET DEFINITION] ##########################
+}

@@ -1,0 +1,71 @@
+// *** AUTO GENERATED CODE *** Client
+
+using System;
+using System.Collections;
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    // ########################## [BEGIN CMDLET DEFINITION] ##########################
+    [Cmdlet("Invoke", "DeleteTransitGatewayIPSecVpnService", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeDeleteTransitGatewayIPSecVpnService : OpenApiInvokeCmdlet2<PolicyTransitGatewayIPSecVpnApi>
+    {
+        /// <summary>
+        /// ValidateNotNullOrEmpty rejects a null or empty array when the parameter is given;
+        /// servers may be passed by name.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Piped strings bind to OrgId, one delete per piped value.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string TransitGatewayId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string IpsecVpnServiceId { get; set; }
+
+        // ########################## [BEGIN API CALLING METHOD OVERRIDE] ##########################
+        protected override string OpenAPIOperationId => "DeleteTransitGatewayIPSecVpnService";
+        /// <summary>
+        /// Always true: the "|| true" overrides the comparison of the method strings.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+
+        protected override PolicyTransitGatewayIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyTransitGatewayIPSecVpnApi(client, client, configuration);
+        }
+
+        protected override IEnumerable CallApiProxy(PolicyTransitGatewayIPSecVpnApi api)
+        {
+            // Executes only when the iterator is enumerated.
+            api.DeleteTransitGatewayIPSecVpnService(this.OrgId, this.ProjectId, this.TransitGatewayId, this.IpsecVpnServiceId);
+            // Ends with no items, so the cmdlet emits nothing after a successful delete.
+            yield break;
+        }
+        // ########################## [END API CALLING METHOD OVERRIDE] ##########################
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+    }
+    // ########################## [END CMDLET DEFINITION] ##########################
+}

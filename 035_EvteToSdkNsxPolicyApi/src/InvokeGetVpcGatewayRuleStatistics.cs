@@ -1,0 +1,102 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    using System.Collections;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using OpenApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
+    using OpenApiExceptionFactory = EvteTo.Binding.OpenApi.Client.ExceptionFactory;
+    using OpenApiInvokeCmdlet = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi>;
+    using OpenApiReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
+    using OpenApiTypes = EvteTo.Bindings.Nsx.Policy.Model;
+    using System.Collections.Generic;
+
+
+#if (!PWSH_LT_70)
+    /// <remarks>
+    /// <para type="synopsis">Read Firewall rule Statistic on Gateway</para>
+    /// <para type="description">Returns rule statistics of a grouping object</para>
+    /// </remarks>
+
+    [Cmdlet("Invoke", "GetVpcGatewayRuleStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(OpenApiTypes.RuleStatisticsListResult))]
+#endif
+    public class InvokeGetVpcGatewayRuleStatistics : OpenApiInvokeCmdlet
+    {
+        /// <summary>
+        /// <para type="description">Servers on which the operation is performed.</para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para type="description">Organization identifier. It must be unique among all orgs on a Global Manager.</para>
+        /// </summary>
+        [Parameter(ValueFromPipeline = true, Mandatory = true)]
+        public string OrgId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Project identifier. It must be unique among all projects on a Global Manager.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Vpc identifier. It must be unique among all Vpcs across projects.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string VpcId { get; set; }
+
+        /// <summary>
+        /// <para type="description">GatewayPolicy identifier. It must be unique at the parent level.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string GatewayPolicyId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Rule identifier. It must be unique at the parent level.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string RuleId { get; set; }
+
+
+        /// <summary>
+        /// <para type="description">Container Cluster path</para>
+        /// </summary>
+        [Parameter]
+        public string ContainerClusterPath { get; set; }
+
+        /// <summary>
+        /// <para type="description">Enforcement Point path</para>
+        /// </summary>
+        [Parameter]
+        public string EnforcementPointPath { get; set; }
+
+
+        /// <see cref="OpenApiInvokeCmdlet.OpenAPIOperationId"/>
+        protected override string OpenAPIOperationId => @"GetVpcGatewayRuleStatistics";
+
+        /// <inheritdoc/>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <see cref="OpenApiInvokeCmdlet.DefaultConnectionsVarName" />
+        protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
+
+#nullable enable
+        /// <see cref="OpenApiInvokeCmdlet{TApi}.CreateApiProxy(OpenApiClient, OpenApiReadableConfiguration)" />
+        protected override PolicyVpcGatewayPolicyApi CreateApiProxy(OpenApiClient client, OpenApiReadableConfiguration configuration)
+        {
+            return new PolicyVpcGatewayPolicyApi(client, client, configuration, exceptionFactory: null);
+        }
+
+        /// <see cref="OpenApiInvokeCmdlet.CallApiProxy(ApiClient)" />
+        protected override IEnumerable CallApiProxy(PolicyVpcGatewayPolicyApi api)
+        {
+            yield return api.GetVpcGatewayRuleStatistics(OrgId, ProjectId, VpcId, GatewayPolicyId, RuleId, ContainerClusterPath, EnforcementPointPath);
+        }
+
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Returns the specified View configuration.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetWidgetConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(WidgetConfiguration))]
+    public class InvokeGetWidgetConfiguration : OpenApiInvokeCmdlet2<NsxDashboardApi>
+    {
+        /// <summary>Single server or collection of servers, as obtained from Connect-NsxServer</summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+        /// <summary>Unique ID of the View.</summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string ViewId { get; set; }
+
+        /// <summary>Unique ID of the View configuration.</summary>
+        [Parameter(Mandatory = true)]
+        public string WidgetconfigurationId { get; set; }
+
+        /// <summary>
+        /// Operation name in the OpenAPI specification for this cmdlet.
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "GetWidgetConfiguration"; } }
+
+        protected override bool SuppressShouldProcess
+        {
+            get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
+        }
+
+        protected override NsxDashboardApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // The proxy is created from the client and configuration supplied by the base class.
+            return new NsxDashboardApi(client, client, configuration);
+        }
+
+        protected override IEnumerable CallApiProxy(NsxDashboardApi api)
+        {
+            // WidgetconfigurationId is bound once, while ViewId may vary per pipeline item. Piping
+            // three view IDs therefore looks up the same configuration ID in three views.
+            object apiResult = api.GetWidgetConfiguration(ViewId, WidgetconfigurationId);
+            // Exactly one WidgetConfiguration is yielded per call.
+            yield return apiResult;
+        }
+
+        /// <summary>
+        /// Connections are read from the variable of this name in global scope.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

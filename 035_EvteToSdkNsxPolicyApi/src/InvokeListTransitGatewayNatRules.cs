@@ -1,0 +1,80 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api {
+    using System;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// This lists rules inside one NAT section, so NatId is required as well as the gateway path.
+    /// </summary>
+    [Cmdlet("Invoke", "ListTransitGatewayNatRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(new Type[] {typeof(TransitGatewayNatRuleListResult)})]
+    public class InvokeListTransitGatewayNatRules: OpenApiInvokeCmdlet2<
+    PolicyTransitGatewayNatApi> {
+
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        // Strings piped into the cmdlet bind to OrgId. Every other ID must be passed by name each
+        // time.
+        [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = false)]
+        public System.String OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String ProjectId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String TgwId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String NatId { get; set; }
+
+        // This is the paging token from an earlier result. Leave it null to start from the first
+        // page.
+        [Parameter(Mandatory = false)]
+        public System.String Cursor { get; set; }
+
+        // Nullable, so that leaving it out sends no value and the server default applies, rather
+        // than false.
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> IncludeMarkForDeleteObjects { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String IncludedFields { get; set; }
+
+        // Unsigned, so negative sizes fail parameter binding before any request is made.
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.UInt64> PageSize { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> SortAscending { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String SortBy { get; set; }
+
+        protected override string OpenAPIOperationId {get{return "ListTransitGatewayNatRules";}}
+
+        // This is true whatever the HTTP method string says, because of the trailing "|| true".
+        protected override bool SuppressShouldProcess {get{return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;}}
+
+        protected override PolicyTransitGatewayNatApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+            return new PolicyTransitGatewayNatApi(client, client, configuration, null);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyTransitGatewayNatApi api) {
+            // Cursor, IncludedFields and SortBy are all strings. Keep them in this order, because
+            // the compiler cannot catch a swap between them.
+            yield return api.ListTransitGatewayNatRules(OrgId, ProjectId, TgwId, NatId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+
+        protected override string DefaultConnectionsVarName {get;} = "global:defaultNsxConnections";
+    }
+
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Deletes one DHCP relay configuration by ID. It prompts for confirmation by default because
+    /// ConfirmImpact is High.
+    /// </summary>
+    [Cmdlet(
+        VerbsCommon.Invoke,
+        "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpRelayConfig",
+        SupportsShouldProcess = true,
+        ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteDhcpRelayConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Optional. When given, the array must be non-empty and hold no null element.
+        /// </summary>
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(
+            typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        /// <summary>Organization ID which should be an UUID See x-notion: path-param-org-id</summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+
+        /// <summary>Project ID which should be an UUID See x-notion: path-param-project-id</summary>
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        /// <summary>Dhcp relay config ID See x-notion: path-param-id</summary>
+        [Parameter(Mandatory = true)]
+        public string DhcpRelayConfigId { get; set; }
+        /// <summary>
+        /// This operation name has to match the method called in CallApiProxy.
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpRelayConfig"; } }
+        /// <summary>
+        /// The left comparison is always false, so the || true makes this always return true.
+        /// </summary>
+        protected override bool SuppressShouldProcess { get { return "get".Equals("delete", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(
+            EvteTo.Binding.OpenApi.Client.ApiClient client,
+            EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // The same client object is passed for both of the first two constructor arguments.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(client, client, configuration);
+        }
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// This is an iterator, so the delete request is sent only when the result is enumerated.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi api)
+        {
+            // "void" operations do not produce any output (when there is no exception then the cmdlet call succeeded)
+            api.OrgsOrgIdProjectsProjectIdInfraDeleteDhcpRelayConfig(
+                this.OrgId, this.ProjectId, this.DhcpRelayConfigId);
+            // Yields no items, so a successful delete produces no output.
+            yield break;
+        }
+    }
+}

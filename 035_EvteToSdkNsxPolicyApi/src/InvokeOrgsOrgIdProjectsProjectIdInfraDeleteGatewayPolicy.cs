@@ -1,0 +1,66 @@
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Invoke OrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy synchronously;
+    /// Delete the gateway policy with the specified gateway-policy-id under the specified domain-id
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy : OpenApiInvokeCmdlet2<PolicyEdgeFirewallApi>
+    {
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Piped strings bind here as the organization ID; every other ID must be given by name.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string DomainId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string GatewayPolicyId { get; set; }
+
+        /// <summary>
+        /// This operation ID must match the API operation invoked in CallApiProxy.
+        /// </summary>
+        protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy";
+        protected override bool SuppressShouldProcess => true;
+
+        /// <summary>
+        /// Connections are read from this PowerShell global-scope variable when no server is passed
+        /// in.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override PolicyEdgeFirewallApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,
+            EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            return new PolicyEdgeFirewallApi(client, client, configuration, default);
+        }
+
+        /// <summary>
+        /// The iterator body runs only when enumerated, so the delete is sent at that point and
+        /// nothing is written to the pipeline.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyEdgeFirewallApi api)
+        {
+            api.OrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy(this.OrgId, this.ProjectId, this.DomainId, this.GatewayPolicyId);
+            // Deleting returns no value, which matches the void OutputType.
+            yield break;
+        }
+    }
+}

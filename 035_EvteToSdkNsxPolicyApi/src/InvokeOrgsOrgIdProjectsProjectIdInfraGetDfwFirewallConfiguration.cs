@@ -1,0 +1,86 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.Nsx.Policy.Initialize;
+using EvteTo.Binding.OpenApi.Client;
+using System.Collections.Generic;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+namespace EvteTo.Sdk.Nsx.Policy.Api {
+    /// <summary>
+    /// Get dfw firewall configuration.
+    /// </summary>
+    /// <remarks>
+    /// Get dfw firewall configuration.
+    /// </remarks>
+    /// <exclude/>
+    [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetDfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDfwFirewallConfiguration : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi>
+    {
+        /// <summary>
+        /// List of Server instances on which the cmdlet must be run. If null, the cmdlet must be run on the default server instances.
+        /// </summary>
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [Parameter(Mandatory = false)]
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Organization id
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        public string OrgId { get; set; }
+
+        /// <summary>
+        /// Project ID
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        public string ProjectId { get; set; }
+
+        /// <summary>
+        /// operation identifier.
+        /// </summary>
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraGetDfwFirewallConfiguration"; } }
+
+        /// <summary>
+         /// suppress should process
+        /// </summary>
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
+
+        /// <summary>
+        /// Creates the proxy object.
+        /// </summary>
+        /// <param name="client">The client used to create the proxy, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
+        /// <param name="configuration">The client configuration options, comes from the parent cmdlet on which this <c>CreateApiProxy</c> is called.</param>
+        /// <returns>An object that represents the PolicyFirewallConfigurationApi api.</returns>
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        protected override PolicyFirewallConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyFirewallConfigurationApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// Calls the API proxy.
+        /// </summary>
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api)
+        {
+            yield return api.OrgsOrgIdProjectsProjectIdInfraGetDfwFirewallConfiguration(OrgId, ProjectId);
+        }
+
+        /// <summary>
+        /// Default connections variable name
+        /// </summary>
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.GeneratedCodeAttribute("", "")]
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,132 @@
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
+using BindingsApi = EvteTo.Bindings.Nsx.Policy.Api;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Invoke method OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentsByState on EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi.
+    /// </summary>
+    [System.Management.Automation.Cmdlet(
+        "Invoke",
+        "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentsByState",
+        SupportsShouldProcess = true,
+        ConfirmImpact = System.Management.Automation.ConfirmImpact.High
+    )]
+    [System.Management.Automation.OutputType(typeof(BindingsModel.SegmentConfigurationStateListResult))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentsByState : OpenApiInvokeCmdlet2<BindingsApi.PolicyConnectivityStatisticsApi>
+    {
+        /// <summary>
+        /// <para type="description">
+        /// The EvteTo NSX instance to connect to.
+        /// </para>
+        /// </summary>
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [System.Management.Automation.Parameter(
+            Mandatory = false,
+            ValueFromPipeline = false,
+            ValueFromPipelineByPropertyName = false
+        )]
+        [System.Management.Automation.ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para type="description">
+        /// Organization ID
+        /// </para>
+        /// </summary>
+        [System.Management.Automation.Parameter(
+            Mandatory = true,
+            ValueFromPipeline = true,
+            ValueFromPipelineByPropertyName = false
+        )]
+        public System.String OrgId { get; set; }
+
+        /// <summary>
+        /// <para type="description">
+        /// Project ID
+        /// </para>
+        /// </summary>
+        [System.Management.Automation.Parameter(
+            Mandatory = true,
+            ValueFromPipeline = false,
+            ValueFromPipelineByPropertyName = false
+        )]
+        public System.String ProjectId { get; set; }
+
+        /// <summary>
+        /// <para type="description">
+        /// configurationState
+        /// </para>
+        /// </summary>
+        [System.Management.Automation.Parameter(
+            Mandatory = false,
+            ValueFromPipeline = false,
+            ValueFromPipelineByPropertyName = false
+        )]
+        public System.String ConfigurationState { get; set; }
+
+        /// <summary>
+        /// <para type="description">
+        /// This is a new PolicyConnectivityPair field. Variant attribute EP path. Remote transport node could be remote TN or edge TN based on path corresponding to multiple EPs. TN to TN ping cli gives interval value as response time. 1.If same value will be updated in both ref count and response time field 2.If response time is available in ping node, that will be updated in response time field
+        /// </para>
+        /// </summary>
+        [System.Management.Automation.Parameter(
+            Mandatory = false,
+            ValueFromPipeline = false,
+            ValueFromPipelineByPropertyName = false
+        )]
+        public System.String EnforcementPointPath { get; set; }
+
+        /// <summary>
+        /// <para type="description">
+        /// The path of the entity on which the API is invoked on. This argument is required only if POLICY_GM_LM_ACTION_APPLICABILITY_SCOPE is present in the API documentation for the particular action. The source param will not be applicable for streaming or pull data model .
+        /// </para>
+        /// </summary>
+        [System.Management.Automation.Parameter(
+            Mandatory = false,
+            ValueFromPipeline = false,
+            ValueFromPipelineByPropertyName = false
+        )]
+        public System.String Source { get; set; }
+
+        /// <see cref="OpenApiInvokeCmdlet2._ProcessRecord"/>
+
+        /// <summary>
+        /// OpenAPI operation ID.
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentsByState"; } }
+        /// <see cref="OpenApiInvokeCmdlet2._ProcessRecord"/>
+
+        /// <summary>
+        /// DefaultConnectionsVarName
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        /// <see cref="OpenApiInvokeCmdlet2._ProcessRecord"/>
+
+        /// <summary>
+        /// SuppressShouldProcess
+        /// </summary>
+        protected override bool SuppressShouldProcess { get { return (("get".Equals("get", System.StringComparison.OrdinalIgnoreCase) || true)); } }
+        /// <see cref="OpenApiInvokeCmdlet2._ProcessRecord"/>
+
+        /// <summary>
+        /// CreateApiProxy
+        /// </summary>
+        protected override BindingsApi.PolicyConnectivityStatisticsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { return (new BindingsApi.PolicyConnectivityStatisticsApi(((EvteTo.Binding.OpenApi.Client.ISynchronousClient)(client)), ((EvteTo.Binding.OpenApi.Client.IAsynchronousClient)(client)), configuration, default(EvteTo.Binding.OpenApi.Client.ExceptionFactory))); }
+        /// <see cref="OpenApiInvokeCmdlet2._ProcessRecord"/>
+        protected override System.Collections.IEnumerable CallApiProxy(BindingsApi.PolicyConnectivityStatisticsApi api) {
+            // ConfigurationState is optional here, unlike the mandatory identifiers, so when it is
+            // not supplied it reaches the binding as null alongside any unset EnforcementPointPath
+            // or Source. The positional order OrgId, ProjectId, ConfigurationState,
+            // EnforcementPointPath, Source must match the binding signature. All five values are
+            // strings, so a swapped pair would compile without error while sending values under
+            // the wrong names. There is no Cursor or PageSize parameter on this cmdlet, so
+            // whatever list the server returns is emitted as one result object per invocation.
+            // Piping several OrgId strings into the cmdlet repeats the request once for each of
+            // them, keeping the same ProjectId and filter values. SuppressShouldProcess always
+            // evaluates to true, so no confirmation is requested despite the High impact.
+            yield return api.OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentsByState(OrgId, ProjectId, ConfigurationState, EnforcementPointPath, Source);
+        }
+    }
+}

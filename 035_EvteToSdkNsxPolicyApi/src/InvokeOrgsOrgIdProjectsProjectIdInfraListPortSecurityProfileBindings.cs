@@ -1,0 +1,157 @@
+using System;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using System.Collections;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Returns paginated list of Infra-level PortSecurityProfileBinding for a project.
+    /// </summary>
+    /// <remarks>
+    /// Returns list of PortSecurityProfileBinding for Infra configured for a project. End-user can provide the Port-id to fetch the Port level PortSecurityProfileBinding or skip the Port_id to retrieve all the PortSecurityProfileBinding across all the Ports for the {segment-id}.
+    /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListPortSecurityProfileBindings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortSecurityProfileBindingMapListResult))]
+    
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraListPortSecurityProfileBindings : OpenApiInvokeCmdlet2<PolicySecurityProfileBindingApi>
+    {
+        /// <summary>
+        /// An <see cref="EvteTo.Sdk.Nsx.Policy.Types.NsxServer" /> instance representing the connection to the server from which this cmdlet should request. If not specified, that cmdlet will default to the most recently created NSX server connection available in the global state.
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Organization ID
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        
+        public string OrgId { get; set; }
+
+        /// <summary>
+        /// Project ID
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        
+        public string ProjectId { get; set; }
+
+        /// <summary>
+        /// Tier-1 ID
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        
+        public string Tier1Id { get; set; }
+
+        /// <summary>
+        /// Segment ID
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        
+        public string SegmentId { get; set; }
+
+        /// <summary>
+        /// Port ID
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        
+        public string PortId { get; set; }
+
+        /// <summary>
+        /// Opaque cursor to be used for getting next page of records (supplied by current result page)
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+        /// <summary>
+        /// Comma separated list of fields that should be included in query result
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+        /// <summary>
+        /// Maximum number of results to return in this page (server may return fewer)
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<ulong> PageSize { get; set; }
+
+        /// <summary>
+        /// (optional) Boolean value to specify ascending or descending order
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> SortAscending { get; set; }
+
+        /// <summary>
+        /// (optional) Field by which records are sorted
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        /// <summary>
+        /// Operation name passed to the base cmdlet; it must match the proxy method called in
+        /// CallApiProxy.
+        /// </summary>
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                return "OrgsOrgIdProjectsProjectIdInfraListPortSecurityProfileBindings";
+            }
+        }
+
+        /// <summary>
+        /// Skips the ShouldProcess prompt for this read even though the cmdlet attribute declares
+        /// High impact.
+        /// </summary>
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Global PowerShell variable whose most recent connection is used when Server is not
+        /// supplied.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+
+        /// <summary>
+        /// Both casts require the ApiClient to implement the synchronous and asynchronous client
+        /// interfaces.
+        /// </summary>
+        protected override PolicySecurityProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicySecurityProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, (IReadableConfiguration)configuration, null);
+        }
+
+        /// <summary>
+        /// One page per invocation; callers continue paging by passing the returned cursor back in
+        /// Cursor.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(PolicySecurityProfileBindingApi api)
+        {
+            // Tier1Id sits between ProjectId and SegmentId here, unlike the infra list call, so
+            // the argument order must follow this proxy signature.
+            yield return api.OrgsOrgIdProjectsProjectIdInfraListPortSecurityProfileBindings(OrgId, ProjectId, Tier1Id, SegmentId, PortId, Cursor, IncludedFields, PageSize, SortAscending, SortBy);
+
+
+
+        }
+
+
+
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Json.Converters;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Sender;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using AutoMapper;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Json.Serializers;
+using EvteTo.Sdk.Nsx.Policy.Initialize.Cmdlets.Attributes;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Binding.OpenApi.Exception;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+#if NET_FRAMEWORK
+using EvteTo.Binding.OpenApi.Client.Collections;
+#endif
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    [Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute : OpenApiInvokeCmdlet2<PolicyContextProfileApi>
+    {
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String ProjectId { get; set; }
+
+        [Parameter(Mandatory=true)]
+        [JsonWrapperTransformation(typeof(PolicyCustomAttributes), typeof(PolicyCustomAttributesJsonWrapper))]
+        public PolicyCustomAttributes PolicyCustomAttributes { get; set; }
+
+
+        protected override string OpenAPIOperationId { get; } = "OrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute";
+
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                return (bool)"get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || (bool)true;
+            }
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override PolicyContextProfileApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyContextProfileApi(client, client, configuration, null);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyContextProfileApi api)
+        {
+               api.OrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute(OrgId, ProjectId, PolicyCustomAttributes);
+               yield break;
+        }
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    using Debug = System.Diagnostics.Debug;
+    using JObject = Newtonsoft.Json.Linq.JObject;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
+    using ExceptionFactory = EvteTo.Binding.OpenApi.Client.ExceptionFactory;
+    using IAsynchronousClient = EvteTo.Binding.OpenApi.Client.IAsynchronousClient;
+    using ISynchronousClient = EvteTo.Binding.OpenApi.Client.ISynchronousClient;
+    using IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
+    using JsonWrapperTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute;
+    using PolicyQoSProfileBindingApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi;
+    using PortQoSProfileBindingMap = EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMap;
+    using PortQoSProfileBindingMapJsonWrapper = EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMapJsonWrapper;
+    using ServerByNameTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute;
+    using System.Runtime.CompilerServices;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+
+    /// <summary>
+    ///  Attach port qos profile. The Profiles must be created before using this API. If the PortQoSProfileBindingMap is not present and its intent paths are modified to consume a policy QoS profile, then the NSX qos manager creates a PortQoSProfileBindingMap with a system-generated policy ID, and the qos profile binding map path is created with a system-generated policy ID (TIER1-SEGMENT-PORT-QOS-BINDING).
+    /// </summary>
+    /// <remarks>
+    /// Operation creates PortQoSProfile binding maps if not present, and associate infra qos policies to an infra port.
+    /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchInfraPortQoSBinding", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(new Type[]{ typeof(void) })]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchInfraPortQoSBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyQoSProfileBindingApi>
+    {
+        /// <summary>
+        /// Specify the NSX instances to operate against. If the array is empty or the parameter
+        /// is not specified, the $defaultNsxConnections variable is used to determine the default
+        /// connectivity options. If an empty array is passed to this parameter, or the
+        /// $defaultNsxConnections variable is not populated, you will receive an error that you must
+        /// connect to NSX Manager, use the Connect-NsxServer cmdlet, or specify the -Server parameter.
+        /// </summary>
+        [global::System.Management.Automation.ParameterAttribute()]
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        public NsxServer[] Server { get; set; }
+        
+        /// <summary>
+        /// Organization Id
+        /// </summary>
+        [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+        
+        /// <summary>
+        /// Project Id
+        /// </summary>
+        [global::System.Management.Automation.ParameterAttribute(Mandatory = true)]
+        public string ProjectId { get; set; }
+        
+        /// <summary>
+        /// Segment Id
+        /// </summary>
+        [global::System.Management.Automation.ParameterAttribute(Mandatory = true)]
+        public string SegmentId { get; set; }
+        
+        /// <summary>
+        /// Port Id
+        /// </summary>
+        [global::System.Management.Automation.ParameterAttribute(Mandatory = true)]
+        public string PortId { get; set; }
+        
+        /// <summary>
+        /// PortQosProfileBindingMap Id
+        /// </summary>
+        [global::System.Management.Automation.ParameterAttribute(Mandatory = true)]
+        public string PortQosProfileBindingMapId { get; set; }
+        
+        /// <summary>
+        /// Specify the body of type 'PortQoSProfileBindingMap' using- hashtable. The hashtable
+        /// can contain any fields and nested structures that exist in the Json representation.
+        /// Use 'Get-Help Set-StrictMode' to learn about specifying strict 'type' safety of the
+        /// hashtable that is passed. When using PowerShell Core, the JSON representation of 'object'
+        /// type is limited and hence the use of hashtable is more suitable.
+        /// </summary>
+        /// <remarks>
+        /// Property: IntentPaths. PortQoSProfileBindingMap intent paths. Currently only 1 intent path is supported and it should be the path of a QOS Profile. This has been made into an array for future extension.
+        /// Property: ResourceType. Must be 'PortQoSProfileBindingMap'. Generated by server.
+        /// Property: Tags. Opaque identifiers meaningful to the API user
+        /// </remarks>
+        [global::System.Management.Automation.ParameterAttribute(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(PortQoSProfileBindingMap), typeof(PortQoSProfileBindingMapJsonWrapper))]
+        public PortQoSProfileBindingMap PortQoSProfileBindingMap { get; set; }
+        
+        // The id must match the PATCH method invoked in CallApiProxy.
+        protected override string OpenAPIOperationId
+        {
+            get { return @"OrgsOrgIdProjectsProjectIdInfraPatchInfraPortQoSBinding"; }
+        }
+        
+        // This always returns true: the compared literal is "get", not "PATCH", and the trailing
+        // "|| true" forces the result anyway. So this modifying call runs without a ShouldProcess
+        // confirmation despite ConfirmImpact.High.
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                string httpMethodName = "get";
+                return string.Equals("PATCH", httpMethodName, StringComparison.OrdinalIgnoreCase) || 
+                    true;
+            }
+        }
+        // Both casts assume the ApiClient implements the synchronous and the asynchronous
+        // interface.
+        protected override PolicyQoSProfileBindingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+            return new PolicyQoSProfileBindingApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
+        }
+        
+        /// <summary>
+        /// Call the API
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyQoSProfileBindingApi api) {
+            // An Action is used because the PATCH returns no body, in line with OutputType(void).
+            Action step0 =
+delegate () {
+                // The body object from the hashtable parameter is sent as given; the binding map
+                // id selects which map is created or updated.
+                api.OrgsOrgIdProjectsProjectIdInfraPatchInfraPortQoSBinding(
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    segmentId: SegmentId,
+                    portId: PortId,
+                    portQosProfileBindingMapId: PortQosProfileBindingMapId,
+                    portQoSProfileBindingMap: PortQoSProfileBindingMap
+                );
+            }
+            ;
+            // The request runs when enumeration starts, and any API exception propagates from
+            // here.
+            step0();
+            // Nothing is yielded, so a successful call writes no objects to the pipeline.
+            yield break;
+        }
+        
+        // When Server is omitted, the target connections are read from this global variable.
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// ConfirmImpact High means a prompt by default. A PUT replaces the whole constraint config,
+    /// unlike the patch cmdlet.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(ConstraintGlobalConfig))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig : OpenApiInvokeCmdlet2<PolicyApi>
+    {
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// OrgId binds from the pipeline, so the replacement runs once for each piped org id.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        /// <summary>
+        /// A JSON wrapper argument is converted into a ConstraintGlobalConfig before binding.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(ConstraintGlobalConfig), typeof(ConstraintGlobalConfigJsonWrapper))]
+        public ConstraintGlobalConfig ConstraintGlobalConfig { get; set; }
+
+        protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig";
+        /// <summary>
+        /// This compares a literal with itself, so it always evaluates to true.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "PUT".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || false;
+
+        protected override PolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, (ExceptionFactory)null);
+        }
+
+        protected override IEnumerable CallApiProxy(PolicyApi api)
+        {
+            // The replaced config returned by the API is yielded as the single output object.
+            yield return api.OrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig(OrgId, ProjectId, ConstraintGlobalConfig);
+        }
+    }
+}

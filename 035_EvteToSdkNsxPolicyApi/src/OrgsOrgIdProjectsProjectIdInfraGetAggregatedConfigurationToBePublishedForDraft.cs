@@ -1,0 +1,27 @@
+using System;using System.Linq;using System.Collections;using EvteTo.Sdk.Nsx.Policy.Types;using Cmdlet = System.Management.Automation.Cmdlet;using OutputType = System.Management.Automation.OutputTypeAttribute;
+using EvteTo.Bindings.Nsx.Policy.Api;using System.Management.Automation;using EvteTo.Binding.OpenApi.Client;using EvteTo.Sdk.OpenApi.Cmdlets;using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;using EvteTo.Bindings.Nsx.Policy.Model;namespace EvteTo.Sdk.Nsx.Policy.Api{[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetAggregatedConfigurationToBePublishedForDraft", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)][System.Management.Automation.OutputType(new[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.Infra) })]public class InvokeOrgsOrgIdProjectsProjectIdInfraGetAggregatedConfigurationToBePublishedForDraft : OpenApiInvokeCmdlet2<PolicyDraftApi>{[ServerByNameTransformationAttribute(typeof(NsxServer))][System.Management.Automation.Parameter]
+[System.Management.Automation.ValidateNotNullOrEmpty]public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }[Parameter(Mandatory = true, ValueFromPipeline = true)]
+
+public string OrgId { get; set; }
+
+// Only OrgId binds from pipeline input, so ProjectId and DraftId must be given explicitly.
+[Parameter(Mandatory = true)]
+
+public string ProjectId { get; set; }
+
+[Parameter(Mandatory = true)]
+
+public string DraftId { get; set; }
+
+// The base class uses this id to identify the request.
+protected override string OpenAPIOperationId => "OrgsOrgIdProjectsProjectIdInfraGetAggregatedConfigurationToBePublishedForDraft";
+
+// Always suppress confirmation prompt for GET method, because it's a read-only operation
+protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+
+// The same client object is passed as both of the first two constructor arguments.
+protected override PolicyDraftApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new PolicyDraftApi(client, client, configuration);
+
+// The sequence holds exactly one item, the server's response, and it is produced only when the
+// caller enumerates it.
+protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections"; protected override System.Collections.IEnumerable CallApiProxy(PolicyDraftApi api) { yield return api.OrgsOrgIdProjectsProjectIdInfraGetAggregatedConfigurationToBePublishedForDraft(OrgId, ProjectId, DraftId);}}}

@@ -1,0 +1,115 @@
+#pragma warning disable CS1591
+
+using System;
+using System.Collections;
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi.Client;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Reads the effective profiles of a segment attached under a tier-1 gateway, unlike the infra
+    /// segment variant, which takes no Tier1Id.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(Bindings.Nsx.Policy.Model.EffectiveProfilesResponse))]
+    
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles :
+        EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
+    {
+
+        /// <summary>
+        /// Server names become NsxServer objects; null or empty is refused, and omission falls back
+        /// to the default connections.
+        /// </summary>
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Pipeline-bound, so every piped organization id produces its own call.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+        
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+        
+        /// <summary>
+        /// Required because this segment is addressed beneath its tier-1 gateway.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string Tier1Id { get; set; }
+        
+        [Parameter(Mandatory = true)]
+        public string SegmentId { get; set; }
+        
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+        
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                return "OrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles";
+            }
+        }
+
+        // Based on the nature of NSX API's it is not
+        // easy to disambiguate the cases when we have a GET API accepting
+        // all the input parameters as body (as query parameters) and doing
+        // some action such as query or validate or something else.The ShouldProcess support needs
+        // to be disabled for such APIs for the better user experience.
+        // Since the GET APIs are not supposed to change the server state, this
+        // will not affect the intent of ShouldProcess. The behaviour in all
+        // the other cases remain same.
+        protected override bool SuppressShouldProcess
+        {
+            // Evaluates to true in every case, so ShouldProcess is bypassed for this read.
+            get
+            {
+                return ("get".Equals("GET", StringComparison.OrdinalIgnoreCase))
+                || (true);
+            }
+        }
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(
+            ApiClient client,
+            IReadableConfiguration configuration
+        )
+        {
+            return new PolicyConnectivityStatisticsApi(
+                syncClient: client,
+                asyncClient: client,
+                configuration
+            );
+        }
+
+        protected override IEnumerable CallApiProxy(
+            PolicyConnectivityStatisticsApi api
+        )
+        {
+            // Tier1Id precedes SegmentId to match the client method's positional parameters.
+            yield return api
+                .OrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles(
+            this.OrgId,
+            this.ProjectId,
+            this.Tier1Id,
+            this.SegmentId,
+            this.EnforcementPointPath);
+        }
+    
+        /// <summary>
+        /// Global variable consulted when Server is not supplied.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } =
+            "global:defaultNsxConnections";
+    }
+}
+#pragma warning restore CS1591

@@ -1,0 +1,100 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Library;
+using EvteTo.Binding.OpenApi.Model;
+using 
+EvteTo.Binding.OpenApi.Serialization;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Security.Cryptography.X509Certificates;
+using EvteTo.Binding.OpenApi.Security;
+using System.Dynamic;
+using EvteTo.Bindings.Nsx.Policy.Helpers;
+
+namespace 
+EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// A concrete wrapper class for IPv4Subnet. This class helps to preserve the Json string as is and does not mess up unknown fields, if any, while serializing and deserializing as per SDK serializer.
+    /// </summary>
+    /// 
+    public class IPv4SubnetJsonWrapper : IPv4Subnet, IJsonWrapper {
+        /// <summary>
+        /// Only the raw JSON is stored; the typed fields and flags of the base class stay unset.
+        /// </summary>
+        private readonly String _jsonString;
+
+        public IPv4SubnetJsonWrapper(String jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Both properties throw, so typed access to a subnet wrapper always fails; read the data
+        /// through ToJson or GetJson instead.
+        /// </summary>
+        public override long PrefixLength {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override List<string> IpAddresses {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        
+
+        /// <summary>
+        /// The given string is returned unchanged, with no reformatting, which preserves unknown
+        /// fields.
+        /// </summary>
+        public override String ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(Object input) {
+            return this.Equals(input as IPv4Subnet);
+        }
+
+        /// <summary>
+        /// The comparison is by JSON text, ignoring case, against the other object's ToJson; a
+        /// plain IPv4Subnet emits indented JSON, so it seldom equals a compact wrapped string.
+        /// </summary>
+        public bool Equals(IPv4Subnet input) {
+            if (input == null) {
+                return false;
+            }
+
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// This hash is case-sensitive, unlike Equals, so it does not follow that equality.
+        /// </summary>
+        public override int GetHashCode() {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// The base checks are skipped because they read PrefixLength, which throws here.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() { 
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Wrapper that holds raw JSON text for a cluster trigger. ToJson returns that text unchanged.
+    /// </summary>
+    public class ALBControllerClusterTriggerJsonWrapper : ALBControllerClusterTrigger, IJsonWrapper
+    {
+        public ALBControllerClusterTriggerJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. Non of the properties are used in anyway
+        /// </summary>
+        public new String Status
+        {
+            get
+            {
+                // The new modifier hides the base Status only for references typed as the wrapper.
+                // Through the base type, Status still returns the inherited value, which is null
+                // here.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as ALBControllerClusterTrigger);
+        }
+
+        public bool Equals(ALBControllerClusterTrigger input)
+        {
+            if (input == null)
+                return false;
+            // The comparison ignores case on the whole text, so two JSON documents whose values
+            // differ only by letter case compare equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        private readonly string _jsonString;
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive, so the hash can disagree with the case-insensitive Equals. Null JSON
+            // text throws.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validation of JSON wrapper. It does not validate
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

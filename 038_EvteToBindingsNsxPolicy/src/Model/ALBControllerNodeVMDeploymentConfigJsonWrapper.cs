@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// This is provided by the VirtualInfra and passed along during Assignment via Control-plane.
+    /// </summary>
+    public class ALBControllerNodeVMDeploymentConfigJsonWrapper : ALBControllerNodeVMDeploymentConfig, IJsonWrapper {
+        #region Private Fields
+        /// <summary>
+        /// This holds the raw JSON that replaces every field-based behaviour of the base class.
+        /// </summary>
+        private readonly string _jsonString;
+        #endregion
+        #region Properties
+        /// <summary>
+        /// Placement type determines how the deployment of ALB Controller nodes is orchestrated. Subclasses to define the different properties each type needs.
+        ///
+        /// </summary>
+        public override ALBControllerNodeVMDeploymentConfig.PlacementTypeEnum PlacementType {
+            // Because this is an override, even code holding the base type throws here, including
+            // the base class's Equals, GetHashCode and ToString.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        #endregion
+        #region Constructors
+        /// <summary>
+        /// Constructor for ALBControllerNodeVMDeploymentConfigJsonWrapper
+        /// 
+        /// </summary>
+        /// <param name="jsonString">String typed Json input</param>
+        public ALBControllerNodeVMDeploymentConfigJsonWrapper(string jsonString) {
+            // Passing null is allowed, but GetHashCode then throws NullReferenceException.
+            _jsonString = jsonString;
+        }
+
+        #endregion
+        #region Methods
+        public override string ToJson() {
+            // The raw text is returned as is, so the "placement_type" discriminator is only
+            // present if the caller supplied it.
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+        #endregion
+
+        #region Equals and GetHashCode
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as ALBControllerNodeVMDeploymentConfig);
+        }
+        /// <summary>
+        /// Returns true if <see cref="ALBControllerNodeVMDeploymentConfig"/> instances are equal
+        /// </summary>
+        /// <param name="input">Instance of <see cref="ALBControllerNodeVMDeploymentConfig"/> to be compared</param>
+        /// <returns>boolean</returns>
+        public bool Equals(ALBControllerNodeVMDeploymentConfig input) {
+            if (input == null) {
+                return false;
+            }
+            // The comparison is textual and ignores case. Against a base instance it matches only
+            // the indented text from JsonConvert.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // The hash is case-sensitive while equality ignores case, so equal wrappers may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+        #endregion
+        #region Methods
+
+        /// <summary>
+        /// Returns instance of (null) as this object is a wrapper of original Json
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            // No validation is done, since the wrapper never inspects its JSON.
+            yield break;
+        }
+
+        #endregion
+    }
+}

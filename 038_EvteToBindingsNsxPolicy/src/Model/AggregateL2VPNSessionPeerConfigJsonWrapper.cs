@@ -1,0 +1,97 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Type;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// This subclass holds a raw JSON string in place of parsed fields. Every base property it
+    /// hides throws, and ToJson returns the string exactly as given.
+    /// </summary>
+    public class AggregateL2VPNSessionPeerConfigJsonWrapper : AggregateL2VPNSessionPeerConfig, IJsonWrapper {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// .ctor Initializes a new instance of <see cref="AggregateL2VPNSessionPeerConfig"/> class.
+        /// </summary>
+        /// <param name="jsonString">Json string for the object.</param>
+        public AggregateL2VPNSessionPeerConfigJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Results.
+        /// </summary>
+        public new List<L2VPNSessionPeerConfigPerEP> Results {
+            // Because of "new", the throw happens only through this type. A reference of the base
+            // type still reaches the base Results, which stays null.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// ToJson serializes the object to Json string.
+        /// </summary>
+        /// <returns>Json string for the object.</returns>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the Json string.
+        /// </summary>
+        /// <returns>Json string.</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean.</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as AggregateL2VPNSessionPeerConfig);
+        }
+
+        /// <summary>
+        /// Returns true if <see cref="AggregateL2VPNSessionPeerConfig"/> instances are equal.
+        /// </summary>
+        /// <param name="input">Instance of <see cref="AggregateL2VPNSessionPeerConfig"/> to be compared.</param>
+        /// <returns>Boolean.</returns>
+        public bool Equals(AggregateL2VPNSessionPeerConfig input) {
+            if (input == null) {
+                return false;
+            }
+
+            // The match is made on text, ignoring case, against the other object's ToJson.
+            // Formatting or key order differences make it unequal, and base fields are not looked
+            // at.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode() {
+            // This throws if the wrapper was built with a null string. It hashes with case, while
+            // Equals ignores case, so equal wrappers can hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance.
+        /// </summary>
+        /// <returns>Validation Result.</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // The raw string is never checked, so this always yields no results.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    // Used to wrap raw json to the main model object.
+    public class AggregateTunnelTrafficStatisticsJsonWrapper : AggregateTunnelTrafficStatistics, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is held exactly as given. Equality, hashing and ToJson all depend on it.
+        /// </summary>
+        public AggregateTunnelTrafficStatisticsJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This overrides the virtual property, unlike the hiding used in the other wrappers. Even
+        /// code that holds an AggregateTunnelTrafficStatistics reference gets the exception, so the
+        /// base serializer must not be run on this object.
+        /// </summary>
+        public override ResourceTypeEnum ResourceType
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override String ToJson()
+        {
+            // The override returns the raw text, so the failing ResourceType getter is never
+            // reached by ToJson.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as AggregateTunnelTrafficStatistics);
+        }
+
+        public bool Equals(AggregateTunnelTrafficStatistics input)
+        {
+            if (input == null)
+                return false;
+            // The comparison is an ordinal, case-insensitive text match against the other object's
+            // ToJson. Formatting differences count as inequality.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

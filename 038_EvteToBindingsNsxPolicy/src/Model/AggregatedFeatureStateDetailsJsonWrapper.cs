@@ -1,0 +1,99 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    // Json wrapper class that contains JSON string
+    public class AggregatedFeatureStateDetailsJsonWrapper : AggregatedFeatureStateDetails, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON text is the only state; every typed member below throws.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// These members are hidden with new rather than overridden, so reading them through a
+        /// base-class reference reaches the base fields, which stay unset.
+        /// </summary>
+        public new List<string> Attributes
+        {
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public new List<string> Apis
+        {
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public new string FeatureName
+        {
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// State is virtual in the base class, so this override throws even when accessed through a
+        /// base reference.
+        /// </summary>
+        public override AggregatedFeatureStateDetails.StateEnum State
+        {
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public new List<string> EnumValues
+        {
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+
+
+        public AggregatedFeatureStateDetailsJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as AggregatedFeatureStateDetails);
+        }
+
+        public bool Equals(AggregatedFeatureStateDetails input)
+        {
+            if (input == null) return false;
+            // Case-insensitive text comparison against the other object's serialized form; any
+            // formatting difference makes them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws if the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+#pragma warning disable CS0108
+#pragma warning disable CS0114
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+  /// <summary>
+  /// Holds raw JSON text in place of a parsed history; only ToJson, GetJson, equality and hashing
+  /// work, and every property accessor shown here throws.
+  /// </summary>
+  public class BackupOperationHistoryJsonWrapper : BackupOperationHistory, IJsonWrapper
+  {
+    private readonly string _jsonString;
+
+    /// <summary>
+    /// The override replaces the base accessor, so code that reads OverallBackupStatus through a
+    /// BackupOperationHistory reference also throws.
+    /// </summary>
+    public override BackupOperationHistory.OverallBackupStatusEnum? OverallBackupStatus 
+    { 
+      get {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+
+      set {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    public BackupOperationHistoryJsonWrapper(string jsonString)
+    {
+      _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// This property is declared without override or new, so it hides any base member of the same
+    /// name only when accessed through the wrapper type.
+    /// </summary>
+    public List<BackupOperationStatus> ClusterBackupStatuses 
+    { 
+      get {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+
+      set {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    public List<BackupOperationStatus> NodeBackupStatuses 
+    { 
+      get {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+
+      set {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    public List<BackupOperationStatus> InventoryBackupStatuses 
+    { 
+      get {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+
+      set {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    public override string ToJson() {
+      return _jsonString;
+    }
+
+    public string GetJson() {
+      return _jsonString;
+    }
+
+    public override bool Equals(object input) {
+      return this.Equals(input as BackupOperationHistory);
+    }
+
+    public bool Equals(BackupOperationHistory input) {
+      if (input == null) { return false; }
+
+      // Compares raw text ignoring case, so two JSON strings that differ only in whitespace or key
+      // order are unequal, while ones differing only in letter case are equal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    public override int GetHashCode() {
+      // The hash is case-sensitive while Equals ignores case, so two wrappers that compare equal
+      // can still hash differently.
+      return _jsonString.GetHashCode();
+    }
+
+    public override IEnumerable<IValidationResult> Validate()
+    {
+      yield break;
+    }
+  }
+}

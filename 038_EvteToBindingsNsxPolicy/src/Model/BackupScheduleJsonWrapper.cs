@@ -1,0 +1,81 @@
+using System;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// JSON Wrapper around Model BackupSchedule. The only Model operation supported on this wrapper object is ToJson, the rest of the model operations are implemented to throw a System.NotSupportedException.
+    /// </summary>
+    public class BackupScheduleJsonWrapper: BackupSchedule, IJsonWrapper { 
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overrides the virtual property, so ResourceType throws even when reached through a
+        /// BackupSchedule reference, including from the base Equals, GetHashCode and ToString.
+        /// </summary>
+        override public BackupSchedule.ResourceTypeEnum ResourceType {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+            set { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+        }
+    
+        public BackupScheduleJsonWrapper(string jsonString) {
+            this._jsonString = jsonString;
+        }
+        
+        
+        /// <summary>
+        /// Returns the wrapped text unchanged, so the output is only as valid as the string that
+        /// was supplied.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+        
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean value indicating if objects are equal.</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as BackupSchedule);
+        }
+
+        /// <summary>
+        /// Returns true if BackupSchedule instances are equal.
+        /// </summary>
+        /// <param name="input">Instance of BackupSchedule to be compared.</param>
+        /// <returns>Boolean value indicating if objects are equal.</returns>
+        new public bool Equals(BackupSchedule input) {
+            if (input == null)
+                return false;
+            
+            // Case-insensitive comparison with the other object's ToJson output. Formatting
+            // differences make otherwise equal content compare as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws if the wrapped string is null. The hash is case sensitive, unlike Equals.
+            return _jsonString.GetHashCode();
+        } 
+        public override IEnumerable<IValidationResult> Validate()
+        {
+        
+            yield break;
+        }
+    }    
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Runtime;
+using System.ComponentModel.DataAnnotations;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// To wrap JSON string into a compatible type of <see cref="BaseNetworkAppliance" />
+    /// </summary>
+    public class BaseNetworkApplianceJsonWrapper : BaseNetworkAppliance, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// A wrapper carries only raw JSON, so both reading and writing ResourceType throw
+        /// NotSupportedException.
+        /// </summary>
+        public override ResourceTypeEnum ResourceType { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        /// <summary>
+        /// The JSON text exactly as given. It is never parsed or checked.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructs <see cref="BaseNetworkAppliance" /> object out of input JSON string
+        /// </summary>
+        /// <param name="jsonString">Input JSON string</param>
+        public BaseNetworkApplianceJsonWrapper(string jsonString)
+        {
+            // The string is stored as is; null and invalid JSON are accepted here.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, without reformatting, so equality against this
+            // wrapper depends on exact spelling and whitespace.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the Json string after wrapping/modifying the JSON string
+        /// </summary>
+        /// <returns>Json string</returns>
+        public string GetJson()
+        {
+            // Same value as ToJson, exposed through IJsonWrapper.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any BaseNetworkAppliance can be compared, not only another wrapper.
+            return this.Equals(input as BaseNetworkAppliance);
+        }
+
+        /// <summary>
+        /// Returns true if BaseNetworkApplianceJsonWrapperInstances are equal
+        /// </summary>
+        /// <param name="input">Instance of BaseNetworkAppliance to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(BaseNetworkAppliance input)
+        {
+            // Null input is never equal.
+            if (input == null)
+                return false;
+
+            // Compares the raw text with the other object's ToJson output, ignoring case.
+            // Whitespace and member order still count, so an indented serialization matches only
+            // text with the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // String hashing does not overflow; the unchecked block has no effect here. A null
+            // string makes this throw NullReferenceException.
+            unchecked // Overflow is fine, just wrap
+            {
+                return _jsonString.GetHashCode();
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always yields nothing, and the base validation is not run, because the wrapper has
+            // no fields to check.
+            foreach (var x in  System.Linq.Enumerable.Empty<IValidationResult>()) { yield return x; }
+        }
+        
+    }
+
+}

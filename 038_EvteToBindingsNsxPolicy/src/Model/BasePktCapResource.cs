@@ -1,0 +1,221 @@
+using System;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Runtime;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// JsonSubtypes reads resource_type to choose PktCapResource or PolicyPktCapResource. Any other
+    /// value stays this base type.
+    /// </summary>
+    [DataContract(Name = "BasePktCapResource"), JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    [JsonSubtypes.KnownSubType(typeof(PktCapResource), "PktCapResource")]
+    [JsonSubtypes.KnownSubType(typeof(PolicyPktCapResource), "PolicyPktCapResource")]
+    public class BasePktCapResource : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable<BasePktCapResource>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    {
+        /// <summary>
+        /// A free-form string, unlike the enum used by the appliance types; it is null until
+        /// assigned.
+        /// </summary>
+        private string _ResourceType;
+        /// <summary>
+        /// Records whether ResourceType was ever assigned, so serialization can tell an unset value
+        /// from one that was set explicitly.
+        /// </summary>
+        private bool _flagResourceType;
+
+        /// <summary>
+        /// Default constructor, required by entity frameworks
+        /// </summary>
+        [JsonConstructorAttribute]
+        public BasePktCapResource()
+        {
+        }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string ResourceType
+        {
+            // Returns the stored string, or null when nothing has been assigned.
+            get
+            {
+                return _ResourceType;
+            }
+            set
+            {
+                // Assigning null still marks the property as set, so "resource_type": null is then
+                // written.
+                _ResourceType = value;
+                _flagResourceType = true;
+            }
+        }
+
+
+        /// <summary>
+        /// Returns true if ResourceType has been set.
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public bool ShouldSerializeResourceType()
+        {
+            // Newtonsoft.Json calls ShouldSerializeResourceType by naming convention; the property
+            // is skipped until the setter has run.
+            return _flagResourceType;
+        }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [Newtonsoft.Json.JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+        /// <summary>
+        /// Cache for AdditionalProperties; built on first read and then never rebuilt.
+        /// </summary>
+        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Kept out of JSON so the unknown members are written only once, from the JObject.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public System.Dynamic.ExpandoObject AdditionalProperties
+        {
+            // Lazily converts the extension data on first access.
+            get
+            {
+                // Conversion happens at most once per instance. If there was no extension data,
+                // the result stays null and the check is repeated on every read.
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    // Null when no unknown members were read; otherwise an ExpandoObject copy of
+                    // them.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Serializes the runtime type, indented. Virtual so a wrapper can return its raw text
+            // instead.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A null or unrelated input becomes null after the cast and so compares unequal.
+            return this.Equals(input as BasePktCapResource);
+        }
+
+        /// <summary>
+        /// Returns true if BasePktCapResource instances are equal
+        /// </summary>
+        /// <param name="input">Instance of BasePktCapResource to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(BasePktCapResource input)
+        {
+            // Null input is never equal.
+            if (input == null)
+                return false;
+
+            // Two null ResourceType values match through ==. The null check avoids calling Equals
+            // on null. AdditionalProperties is compared by reference.
+            return 
+                (
+                    this.ResourceType == input.ResourceType ||
+                    (this.ResourceType != null &&
+                    this.ResourceType.Equals(input.ResourceType))
+                ) && (
+                this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Multiplying by 59 can exceed the int range; unchecked lets it wrap instead of
+            // throwing.
+            unchecked // Overflow is fine, just wrap
+            {
+                // A null field is skipped rather than hashed. For example, with no ResourceType
+                // and no extension data, the result is the seed, 41.
+                int hashCode = 41;
+                if (this.ResourceType != null)
+                    hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
+                // Reading AdditionalProperties here may create the cached ExpandoObject as a side
+                // effect.
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            // Appending a null string adds nothing, so an unset value prints as "ResourceType: ".
+            sb.Append("ResourceType: ").Append(this.ResourceType);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // This type has no constraints to check, so the sequence is always empty. It is
+            // virtual so subclasses can add their own checks.
+            foreach (var x in  System.Linq.Enumerable.Empty<IValidationResult>()) { yield return x; }
+        }
+        
+        private object __extensionData;
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        private bool _extensionDataSet = false;
+        public void SetExtensionData(object extensionData)
+        {
+            // Extension data can be assigned only once per instance; a second call throws.
+            if (_extensionDataSet)
+            {
+                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+    }
+
+}

@@ -1,0 +1,94 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// This is wrapper object containing raw Json string
+    /// </summary>
+    public class BaseRuleListResultJsonWrapper : BaseRuleListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// The JSON text is stored without parsing. Every inherited list property then stays at its
+        /// default, since the base constructor sets nothing from this text.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// A null jsonString is accepted here, but GetHashCode will then throw.
+        /// </summary>
+        public BaseRuleListResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns the Json Model in the form of string
+        /// </summary>
+        /// <returns>string</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the Json Model
+        /// </summary>
+        /// <returns>The wrapped raw Json string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A plain BaseRuleListResult can equal a wrapper whose text matches the result's
+            // indented ToJson output, ignoring case.
+            return this.Equals(input as BaseRuleListResult);
+        }
+
+        /// <summary>
+        /// Returns true if BaseRuleListResultJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of BaseRuleListResultJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(BaseRuleListResult input)
+        {
+            if (input == null)
+                return false;
+            // The comparison ignores case. Whitespace and key order still count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals is not, so equal instances can land in
+            // different hash buckets.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The inherited list validation is skipped on purpose, because the base fields are
+            // never populated from the raw text.
+            yield break;
+        }
+
+    }
+
+}

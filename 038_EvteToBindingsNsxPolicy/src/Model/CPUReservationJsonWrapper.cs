@@ -1,0 +1,110 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Dynamic;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Reflection.Emit;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Stands in for a CPUReservation by holding raw JSON text, so the typed members are never
+    /// filled.
+    /// </summary>
+    public class CPUReservationJsonWrapper
+            : CPUReservation, IJsonWrapper {
+        private readonly string _jsonString;
+
+
+
+          /// <summary>
+         /// This is a dummy method declaration that will be shadowed by the Json wrapper class. 
+         /// The actual implementation will not use this member type and hence a custom error message is set.
+         /// </summary>
+        public override CPUReservation.ReservationInSharesEnum? ReservationInShares {
+            // Overrides the virtual base property, so even code holding a CPUReservation reference
+            // gets NotSupportedException on access.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public CPUReservationJsonWrapper(string jsonString) {
+             _jsonString = jsonString;
+        }
+
+
+
+          /// <summary>
+         /// This is a dummy method declaration that will be shadowed by the Json wrapper class. 
+         /// The actual implementation will not use this member type and hence a custom error message is set.
+         /// </summary>
+        public int? ReservationInMhz {
+            // Hides the base property with new instead of overriding it, so access through a
+            // CPUReservation reference still reaches the base value rather than throwing.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+
+        /// <summary>
+        /// Gets the string presentation of the object.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object.
+        /// </summary>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as CPUReservation);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(CPUReservation input) {
+            if (input == null)
+                return false;
+
+            // Compares raw text ignoring case against the other side's ToJson, which is indented
+            // output for a plain CPUReservation, so a compact JSON string will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Case-sensitive while Equals ignores case, so equal wrappers can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Nothing is validated because no typed values are held.
+            yield break;
+        }
+
+
+    }
+}

@@ -1,0 +1,111 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.Nsx.Policy;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Bindings.Nsx.Policy.Binding;
+using EvteTo.Bindings.Nsx.Policy.Binding.Model;
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Wraps raw JSON for a CentralizedConfig and passes it on verbatim.
+    /// </summary>
+    public class CentralizedConfigJsonWrapper : CentralizedConfig, IJsonWrapper {
+
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Provide Json string
+        /// </summary>
+        /// <param name="jsonString">Json string</param>
+        public CentralizedConfigJsonWrapper (string jsonString) {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// HaMode is overridden, unlike the hidden EdgeClusterPaths, so it throws even when called
+        /// through a base reference. The base ToString, GetHashCode and serialization all read
+        /// HaMode and would throw on this type.
+        /// </summary>
+        public override HaModeEnum HaMode {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// "new" hides the base member, so the throw happens only when the static type is the
+        /// wrapper.
+        /// </summary>
+        public new List<string> EdgeClusterPaths {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns> JSON string presentation of the object</returns>
+        public override string ToJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns> JSON string presentation of the object</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as CentralizedConfig);
+        }
+
+        /// <summary>
+        /// Returns true if Model.CentralizedConfig instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Model.CentralizedConfig to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(CentralizedConfig input) {
+            if (input == null)
+                   return false;
+            
+            // Case-insensitive ordinal text match against the other object's ToJson. Any
+            // formatting difference makes the two unequal.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws if the wrapped string is null, and is case-sensitive unlike Equals.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Returns the enumerator of validation results
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+         }
+
+    }
+
+}

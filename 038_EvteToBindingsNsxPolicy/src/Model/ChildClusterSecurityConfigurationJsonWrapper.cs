@@ -1,0 +1,74 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds raw JSON text and returns it as is from ToJson; its typed property cannot be read or
+    /// written.
+    /// </summary>
+    public class ChildClusterSecurityConfigurationJsonWrapper : ChildClusterSecurityConfiguration,IJsonWrapper
+    {
+        private readonly String _jsonString;
+
+        public ChildClusterSecurityConfigurationJsonWrapper(String jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the inherited property so typed access throws; the base virtual property is still
+        /// reachable through a base-typed reference.
+        /// </summary>
+        public new ClusterSecurityConfiguration ClusterSecurityConfiguration
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildClusterSecurityConfiguration);
+        }
+
+        public bool Equals(ChildClusterSecurityConfiguration input)
+        {
+            if (input == null)
+                return false;
+
+            // Equality compares the stored text with the other object's ToJson output, ignoring
+            // case, so equal payloads with different formatting are unequal.
+            return String.Compare( _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hash is case-sensitive while Equals ignores case, so equal objects may hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Raw text is never validated; an empty sequence is always returned.
+            yield break;
+        }
+    }
+}

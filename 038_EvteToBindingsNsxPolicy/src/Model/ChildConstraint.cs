@@ -1,0 +1,202 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using JsonSubTypes;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Encapsulates Security Policy&#39;s child resources.
+    /// </summary>
+    [DataContract(Name = "ChildConstraint")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
+                    
+    public class ChildConstraint : ChildPolicyConfigResource, IExtensionData,  System.IEquatable<ChildConstraint>, IValidatableObject
+    {
+        /// <summary>
+        /// Defines a constraint for Policy domain.
+        /// </summary>
+        /// <value>Defines a constraint for Policy domain.</value>
+
+        private Constraint _Constraint;
+        /// <summary>
+        /// Records whether the setter has been called, even with null. This is separate from
+        /// whether the value is null.
+        /// </summary>
+        private bool _flagConstraint;
+        
+        /// <summary>
+        /// Use this property to set value and null check should be done before getting the value
+        /// Defines a constraint for Policy domain.
+        /// </summary>
+        [DataMember(Name = "Constraint", IsRequired = true, EmitDefaultValue = true)]
+        public virtual Constraint Constraint {
+            get {
+                return _Constraint;
+            }
+
+            set {
+                _Constraint = value;
+                // Setting the property to null still marks it as set, so it is serialized as an
+                // explicit null.
+                _flagConstraint = true;
+            }
+        }
+
+  
+        /// <summary>
+        /// Checks if Constraint property is set or not
+        /// </summary>
+        /// <returns>true if Constraint has been set, false otherwise</returns>
+        public bool ShouldSerializeConstraint() { 
+            // Newtonsoft.Json calls ShouldSerialize methods by naming convention. If the property
+            // was never assigned, it is left out of the output.
+            return _flagConstraint;
+        }
+
+            
+  
+        /// <summary>
+        /// The overflow property Bag to store extra properties that are not defined for deserialization
+        /// </summary>
+        [JsonExtensionData] private JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+        private object __extensionData;
+        private bool _extensionDataSet;
+
+        /// <summary>
+        /// A container for additional, undeclared properties.
+        /// This is a holder for any undeclared properties as specified with
+        /// the 'additionalProperties' keyword in the OAS document.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                // The extension JObject is converted to an ExpandoObject only once and then
+                // cached. Changes made to the JObject afterwards are not reflected in the cached
+                // value.
+                return this._jsonExtensionExpandoObject ??= this._jsonExtensionData?.ToObject<ExpandoObject>();
+            }
+        }
+            
+        /// <summary>
+        /// Initializes a new instance of the ChildConstraint class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        
+        public ChildConstraint() { 
+        }
+
+        
+        /// <summary>
+        /// To the json
+        /// </summary>
+        /// <returns> deserialized object to json</returns>
+        public override string ToJson() {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as ChildConstraint);
+        }
+
+        /// <summary>
+        /// Returns true if ChildConstraint instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildConstraint to be compared</param>
+        /// <returns>Boolean</returns>
+
+        public bool Equals(ChildConstraint input) {
+            if (input == null)
+                return false;
+
+            // AdditionalProperties is compared by reference. Two instances whose extra properties
+            // hold the same values but come from separate deserializations compare unequal. Two
+            // instances with no extra properties compare equal, because both values are null.
+            return 
+                base.Equals(input) &&  
+                (
+                    this.Constraint == input.Constraint ||
+                    (this.Constraint != null &&
+                    this.Constraint.Equals(input.Constraint))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                )
+            ;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            unchecked // Overflow is fine, just wrap
+            {
+                // Each field folds in with a multiplier of 59, and null fields are skipped. For
+                // example, starting from a base hash of 1 and a field hash of 2 gives 1*59+2 = 61.
+                int hashCode = base.GetHashCode();
+                {
+                    if (this.Constraint != null)
+                    hashCode = (hashCode * 59) + this.Constraint.GetHashCode();
+                }
+
+                // Extra properties add their reference-based hash, so the hash changes across
+                // instances even when the contents are the same.
+                if (AdditionalProperties != null)
+                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+                        
+        /// <summary>
+        /// To string.
+        /// </summary>
+        /// <returns>String</returns>
+        public override string ToString() {
+            StringBuilder sb = new StringBuilder();
+            // Only Constraint is printed. Base fields and extra properties are left out.
+            sb.Append("Constraint: " + this.Constraint);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Validate the ChildConstraint.
+        /// </summary>
+        /// <returns>Validation context</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // This type adds no checks of its own and only passes through the base class results.
+            foreach(var x in base.Validate()) { yield return x; }
+        }
+        
+    public object GetExtensionData() {
+            return __extensionData;
+        }
+
+        public void SetExtensionData(object extensionData) {
+            // Extension data can be assigned only once. A second call throws, even if the first
+            // call passed null.
+            if (this._extensionDataSet) {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+
+            this._extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+    }
+}

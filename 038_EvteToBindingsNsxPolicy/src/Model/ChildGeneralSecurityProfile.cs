@@ -1,0 +1,173 @@
+#nullable enable
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Text;
+using System;
+using System.Runtime.Serialization;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// The resource_type field in the JSON picks the concrete subtype when deserializing.
+    /// </summary>
+    [DataContract(Name = "ChildGeneralSecurityProfile")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    public  class ChildGeneralSecurityProfile : ChildPolicyConfigResource, IExtensionData, IEquatable<ChildGeneralSecurityProfile>, IValidatableObject
+    {
+        private GeneralSecurityProfile _GeneralSecurityProfile;
+        /// <summary>
+        /// Set only by the setter, so a property never assigned is left out of the JSON, while one
+        /// assigned null is written as null.
+        /// </summary>
+        private bool _flagGeneralSecurityProfile;
+        
+        /// <summary>
+        /// Newtonsoft puts any JSON fields without a matching member here, so unknown fields
+        /// survive a read.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        private object __extensionData;
+        private bool _extensionDataSet;
+
+        [JsonConstructorAttribute]
+        public ChildGeneralSecurityProfile() { }
+
+        /// <summary>
+        /// List of security profile s
+        /// </summary>
+        /// <value>List of security profile s</value>
+        [DataMember(Name = "GeneralSecurityProfile", IsRequired = true, EmitDefaultValue = true)]
+        public virtual GeneralSecurityProfile GeneralSecurityProfile
+        {
+            get
+            {
+                return _GeneralSecurityProfile;
+            }
+            set
+            {
+                _GeneralSecurityProfile = value;
+                _flagGeneralSecurityProfile = true;
+            }
+        }
+        /// <summary>
+        /// Newtonsoft calls this by name before writing the property; renaming it breaks the
+        /// omit-if-unset rule.
+        /// </summary>
+        public bool ShouldSerializeGeneralSecurityProfile()
+        {
+            return _flagGeneralSecurityProfile;
+        }
+        
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                // Built once on first read and cached; later changes to the captured fields are
+                // not reflected.
+                if (this._jsonExtensionExpandoObject == null)
+                {
+                    // Null when the JSON had no extra fields.
+                    this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return this._jsonExtensionExpandoObject;
+            }
+        }
+        
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildGeneralSecurityProfile);
+        }
+
+        /// <summary>
+        /// Returns true if ChildGeneralSecurityProfile instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildGeneralSecurityProfile to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildGeneralSecurityProfile input)
+        {
+            if (input == null)
+                return false;
+            // Extra fields are compared by reference, so two separately read objects with extra
+            // fields are not equal here unless both have none.
+            return base.Equals(input) && (
+                    this.GeneralSecurityProfile == input.GeneralSecurityProfile ||
+                    (this.GeneralSecurityProfile != null &&
+                    this.GeneralSecurityProfile.Equals(input.GeneralSecurityProfile))
+                ) 
+                && this.AdditionalProperties == input.AdditionalProperties;
+        }
+        
+        public override int GetHashCode()
+        {
+            int hashCode = base.GetHashCode();
+            if (this.GeneralSecurityProfile != null)
+                hashCode =hashCode * 59 + this.GeneralSecurityProfile.GetHashCode();
+            if (this.AdditionalProperties != null)
+                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            return hashCode;
+        }
+
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("GeneralSecurityProfile: " + GeneralSecurityProfile?.ToString());
+            return sb.ToString();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            foreach (var validationResult in base.Validate())
+            {
+                yield return validationResult;
+            }
+        }
+
+        /// <summary>
+        /// Returns whatever SetExtensionData stored, or null if it was never called.
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return this.__extensionData;
+        }
+
+        public void SetExtensionData(object extensionData)
+        {
+            // May be set once only; a second call throws even if the value is the same.
+            if (this._extensionDataSet)
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            
+            // Flag is set before storing, so the first call always counts even when the value is
+            // null.
+            this._extensionDataSet = true;
+            
+            this.__extensionData = extensionData;
+        }
+    }
+}

@@ -1,0 +1,103 @@
+#nullable enable
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using System;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// This class wraps the Json string for ChildGeneralSecurityProfile.
+    /// </summary>
+    public class ChildGeneralSecurityProfileJsonWrapper : ChildGeneralSecurityProfile, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON text held unchanged; it is the only state this wrapper uses for output,
+        /// equality and hashing.
+        /// </summary>
+        private readonly string _jsonString;
+        
+        public ChildGeneralSecurityProfileJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// List of security profile s
+        /// </summary>
+        /// <value>List of security profile s</value>
+        public new GeneralSecurityProfile GeneralSecurityProfile
+        { 
+            get 
+            {
+                // The hidden base property is never filled, so access always throws rather than
+                // return a null that looks like real data.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the raw Json
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Any object that is not a ChildGeneralSecurityProfile becomes null here and compares
+        /// unequal.
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildGeneralSecurityProfile);
+        }
+        /// <summary>
+        /// Compares the Json string of the passed in object
+        /// </summary>
+        public bool Equals(ChildGeneralSecurityProfile input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The other side is serialized with ToJson, so a normal model is compared by its
+            // indented output against this raw text, ignoring case only.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash, so wrappers equal under the case-insensitive compare may still
+            // hash differently.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // No checks are made; the text is sent as given.
+            yield break;
+        }
+    }
+
+}

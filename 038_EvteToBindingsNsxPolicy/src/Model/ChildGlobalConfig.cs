@@ -1,0 +1,190 @@
+using JsonSubTypes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+	///<summary>
+	///Base Generic Child Object
+	///</summary>
+	[DataContract(Name = "ChildGlobalConfig")]
+	[JsonConverter(typeof(JsonSubtypes), "resource_type")]
+	public class ChildGlobalConfig : ChildPolicyConfigResource, IExtensionData, IEquatable<ChildGlobalConfig>, IValidatableObject
+	{
+		#region Properties
+
+			private GlobalConfig _GlobalConfig;
+			private Boolean _flagGlobalConfig;
+		
+		///<summary>
+		///Global configurations
+		///</summary>
+
+		[DataMember(Name="GlobalConfig", EmitDefaultValue=true, IsRequired=true)]
+		public virtual GlobalConfig GlobalConfig
+		{ 
+			get { return _GlobalConfig; }
+			set { 
+				_GlobalConfig = value;
+				_flagGlobalConfig = true;
+			}
+		}
+		/// <summary>
+		/// Returns false if GlobalConfig should not be serialized, true otherwise.
+		/// </summary>
+		public bool ShouldSerializeGlobalConfig() 
+		{
+			return _flagGlobalConfig;
+		}
+		#region AdditionalProperties
+		/// <summary>
+		/// Gets or Sets additional properties
+		/// </summary>
+		[Newtonsoft.Json.JsonIgnore]
+		public System.Dynamic.ExpandoObject AdditionalProperties
+		{
+			get
+			{
+				if (_jsonExtensionExpandoObject == null)
+				{
+					_jsonExtensionExpandoObject = _jsonExtensionData?
+								.ToObject<System.Dynamic.ExpandoObject>();
+				}
+				return _jsonExtensionExpandoObject;
+			}
+		}
+		#endregion  Additional Properties
+		#endregion // Properties
+
+		[JsonExtensionData]
+		private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+		private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+		#region Methods
+
+		[Newtonsoft.Json.JsonConstructor]
+		public ChildGlobalConfig()
+		{
+		}
+
+		/// <summary>
+		/// To JSON string
+		/// </summary>
+		/// <returns></returns>
+		public override string ToJson()
+		{
+			return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+		}
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+			return this.Equals(input as ChildGlobalConfig);
+		}
+
+		/// <summary>
+		/// Returns true if ChildGlobalConfig instances are equal
+		/// </summary>
+		/// <param name="input">Instance of ChildGlobalConfig to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(ChildGlobalConfig input)
+		{
+			if (input == null)
+				return false;
+			return base.Equals(input) && 
+				(
+					this.GlobalConfig == input.GlobalConfig ||
+					(this.GlobalConfig != null &&
+					this.GlobalConfig.Equals(input.GlobalConfig))
+				) && 
+				(
+					this.AdditionalProperties == input.AdditionalProperties ||
+					(this.AdditionalProperties != null &&
+					this.AdditionalProperties.Equals(input.AdditionalProperties))
+				);
+		}
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode()
+		{
+			int hashCode = base.GetHashCode();
+				if (this.GlobalConfig != null)
+					hashCode = (hashCode * 59) + this.GlobalConfig.GetHashCode();
+				if (this.AdditionalProperties != null)
+					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+			return hashCode;
+		}
+
+		/// <summary>
+		/// Returns the string presentation of the object
+		/// </summary>
+		/// <returns>String presentation of the object</returns>
+		public override string ToString()
+		{
+			var sb = new StringBuilder();
+			sb.Append("GlobalConfig: ").Append(GlobalConfig);
+			return sb.ToString();
+		}
+
+		/// <summary>
+		/// Validate ChildGlobalConfig
+		/// </summary>
+		/// <returns>Validation Result</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			foreach(var x in base.Validate())
+			{
+				yield return x;
+			}
+		}
+		#endregion // Methods
+
+		#region Serialization Helper Methods
+
+		#region ExtensionData
+
+		/// <summary>
+		/// Gets the <see cref="ExtensionData" /> of this instance.
+		/// </summary>
+		/// <returns>The deserialized <see cref="ExtensionData" /> for this instance.</returns>
+		public object GetExtensionData()
+		{
+			return __extensionData;
+		}
+
+		/// <summary>
+		/// Sets the deserialized <see cref="ExtensionData" /> for this instance.
+		/// </summary>
+		/// <param name="extensionData">The deserialized <see cref="ExtensionData" /> to associate with this instance.</param>
+		public void SetExtensionData(object extensionData)
+		{
+		    if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;	
+			__extensionData = extensionData;
+		}
+
+		private object __extensionData;
+		private bool _extensionDataSet;
+		#endregion ExtensionData
+
+		#endregion Serialization Helper Methods
+	}
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Stands in for a ChildGlobalDfwConfiguration whose JSON is carried as a raw string and handed
+    /// back unchanged.
+    /// </summary>
+    public class ChildGlobalDfwConfigurationJsonWrapper : ChildGlobalDfwConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Creates a wrapper around the input JSON string object
+        /// </summary>
+        /// <paramref name="jsonString"> Input JSON string for reading</paramref>
+        public ChildGlobalDfwConfigurationJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This property hides the virtual inherited one and throws on any access; the wrapped
+        /// string is the only content.
+        /// </summary>
+        public GlobalDfwConfiguration GlobalDfwConfiguration { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                    set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// returns the JSON string value
+        /// </summary>
+        /// <returns> JSON string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <paramref name="input">Object to be compared</paramref>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildGlobalDfwConfiguration);
+        }
+
+        /// <summary>
+        /// Returns true if ChildGlobalDfwConfiguration instances are equal
+        /// </summary>
+        /// <paramref name="input">Instance of ChildGlobalDfwConfiguration to be compared</paramref>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildGlobalDfwConfiguration input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Matches case-insensitively against the other object's ToJson output, so equivalent
+            // JSON with different whitespace or key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built with a null string.
+            return this._jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// Skips base validation entirely, since no properties are populated.
+        /// </summary>
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

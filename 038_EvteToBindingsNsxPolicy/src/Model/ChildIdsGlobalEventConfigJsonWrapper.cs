@@ -1,0 +1,80 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Serialization;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Class to wrap JsonString in order to use as DataContract
+    /// </summary>
+    public class ChildIdsGlobalEventConfigJsonWrapper : ChildIdsGlobalEventConfig, IJsonWrapper {
+
+        /// <summary>
+        /// JSON text kept exactly as passed in and returned by ToJson and GetJson.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        /// <param name="jsonString"></param>
+        public ChildIdsGlobalEventConfigJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Global IDS event config
+        /// </summary>
+        public new IdsGlobalEventConfig IdsGlobalEventConfig { 
+            // Getter and setter both throw, since this wrapper never fills the model field; read
+            // the text through GetJson.
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return Equals(input as ChildIdsGlobalEventConfig);
+        }
+
+        public bool Equals(ChildIdsGlobalEventConfig input) {
+            if (input == null) {
+                return false;
+            }
+            // Compares this text with the other object's ToJson ignoring case; any difference in
+            // whitespace or member order makes the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Uses a case-sensitive string hash while Equals ignores case; a null wrapped string
+        /// throws here.
+        /// </summary>
+        public override int GetHashCode() {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Yields nothing, so the wrapped text always passes validation.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,197 @@
+using JsonSubTypes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ChildIdsProfile
+    /// </summary>
+    [DataContract(Name = "ChildIdsProfile")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    public class ChildIdsProfile : ChildPolicyConfigResource, IValidatableObject, IEquatable<ChildIdsProfile>, IExtensionData
+    {
+        [JsonConstructor]
+        public ChildIdsProfile() { }
+
+        /// <summary>
+        /// Gets or Sets IdsProfile
+        /// </summary>
+        [DataMember(Name = "IdsProfile", IsRequired = true, EmitDefaultValue = true)]
+        public virtual IdsProfile IdsProfile
+        {
+            get
+            { 
+                return _IdsProfile;
+            }
+            set
+            {
+                _IdsProfile = value;
+                // Marks the value as explicitly set, even to null, so serialization can tell "set
+                // to null" from "never set".
+                _flagIdsProfile = true;
+            }
+        }
+
+        /// <summary>
+        /// Newtonsoft calls this by naming convention; an unset profile is left out of the JSON,
+        /// while one set to null is written as null.
+        /// </summary>
+        public bool ShouldSerializeIdsProfile()
+        {
+            return _flagIdsProfile;
+        }
+
+        private IdsProfile _IdsProfile;
+        private bool _flagIdsProfile;
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        /// <summary>
+        /// A representation of a JSON object backing this model.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                // Built lazily from the extension data once and cached; later changes to the
+                // extension data are not reflected in the cache.
+                var expando = _jsonExtensionExpandoObject;
+                if (expando is null)
+                {
+                    // Stays null when no unknown fields were read, and is rebuilt on the next
+                    // access.
+                    expando = _jsonExtensionData?.ToObject<ExpandoObject>();
+                    _jsonExtensionExpandoObject = expando;
+                }
+
+                return expando;
+            }
+        }
+
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Indented output, so wrapper equality based on text compares against this layout.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as ChildIdsProfile);
+        }
+
+        /// <summary>
+        /// Returns true if ChildIdsProfile instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildIdsProfile to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildIdsProfile input)
+        {
+            if (input == null)
+                return false;
+
+            // ExpandoObject does not override Equals, so the extra fields match only when both are
+            // null or are the same instance.
+            return base.Equals(input)
+                && 
+                (
+                    this.IdsProfile == input.IdsProfile ||
+                    (this.IdsProfile != null &&
+                    this.IdsProfile.Equals(input.IdsProfile))
+                )
+              
+                && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties ||
+                    (this.AdditionalProperties != null &&
+                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                )
+            ;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                // Seeded from the base hash and combined with 59 per present field; a null field
+                // adds nothing.
+                int hashCode = base.GetHashCode();
+                if (this.IdsProfile != null)
+                    hashCode = hashCode * 59 + this.IdsProfile.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("IdsProfile: " + IdsProfile?.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Validator which will be called during model binding process.
+        /// </summary>
+        /// <returns>Enumeration of <see cref="IValidationResult"/> after validation.</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            foreach(IValidationResult result in base.Validate())
+            {
+                yield return result;
+            }
+        }
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        public void SetExtensionData(object extensionData)
+        {
+            // Settable once; a second call throws so the value from deserialization cannot be
+            // replaced.
+            if (_extensionDataSet) 
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+        private object __extensionData;
+        private bool _extensionDataSet;
+    }
+}

@@ -1,0 +1,208 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using System.Text;
+  using System.Runtime.Serialization;
+  using EvteTo.Binding.OpenApi.Model.Validation;
+  using Newtonsoft.Json;
+  using JsonSubTypes;
+  using EvteTo.Binding.OpenApi.Model;
+
+  /// <summary>
+  /// IDS Standalone Host Configuration
+  /// </summary>
+  [DataContract(Name = "ChildIdsStandaloneHostConfig")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+  public class ChildIdsStandaloneHostConfig : ChildPolicyConfigResource, IExtensionData, IEquatable<ChildIdsStandaloneHostConfig>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+  {
+    /// <summary>
+    /// Holds the value most recently assigned through the IdsStandaloneHostConfig property, which
+    /// may be null.
+    /// </summary>
+    private IdsStandaloneHostConfig _IdsStandaloneHostConfig;
+    /// <summary>
+    /// Becomes true on the first assignment through the property, including an assignment of null,
+    /// and nothing here ever resets it.
+    /// </summary>
+    private bool _flagIdsStandaloneHostConfig;
+
+    /// <summary>
+    /// This is intentionally private and is only used for deserialization purposes.
+    /// In all cases where this is non-empty, this map contains the JSON properties in the
+    /// response that do not match any of the modeled properties of this class.
+    /// After deserialization, the contents of this map are copied into a simple expando object
+    /// for quick access via the property <see cref="AdditionalProperties"/>.
+    /// </summary>
+    [JsonExtensionData]
+    private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+
+    /// <summary>
+    /// Lazily built from _jsonExtensionData the first time AdditionalProperties is read, then
+    /// reused on later reads.
+    /// </summary>
+    private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+    /// Default constructor
+    [JsonConstructor]
+    public ChildIdsStandaloneHostConfig() {}
+
+    /// <summary>
+    /// Standalone host IDS configuration
+    /// </summary>
+    [DataMember(Name="IdsStandaloneHostConfig", IsRequired=true, EmitDefaultValue=true)]
+    public virtual  IdsStandaloneHostConfig IdsStandaloneHostConfig {
+      get { return _IdsStandaloneHostConfig; }
+      // Raising the flag here is what lets an explicit null reach the JSON output, while a
+      // property that was never assigned stays out of it.
+      set {
+            _IdsStandaloneHostConfig = value;
+            _flagIdsStandaloneHostConfig = true;
+          }
+    }
+
+    /// <summary>
+    /// Newtonsoft.Json calls ShouldSerialize plus the property name by convention, so renaming
+    /// either member separately breaks that pairing.
+    /// </summary>
+    public bool ShouldSerializeIdsStandaloneHostConfig()
+    {
+      return _flagIdsStandaloneHostConfig;
+    }
+
+    /// <summary>
+    ///  Gets or Sets additional properties
+    /// </summary>
+    [JsonIgnore]
+    public System.Dynamic.ExpandoObject AdditionalProperties
+    {
+      get
+      { 
+        // A null cache is rebuilt on every read while _jsonExtensionData is also null, so the
+        // result stays null when the JSON had no unmatched properties.
+        if (_jsonExtensionExpandoObject == null)
+        {
+          // This occurs only if the _jsonExtensionExpandoObject was set to null
+          // since the last time _jsonExtensionData was deserialized.
+          // Converts _jsonExtensionData to expando object and returns it.
+          _jsonExtensionExpandoObject = _jsonExtensionData == null ? null : _jsonExtensionData.ToObject<System.Dynamic.ExpandoObject>();
+        }
+
+        return _jsonExtensionExpandoObject;
+      }
+    }
+
+    /// <summary>
+    /// Serializes the object to JSON string
+    /// </summary>
+    /// <returns> JSON string representation of the object </returns>
+    public override string ToJson()
+    {
+      // Indented output means the text contains line breaks and spaces, which matters to any
+      // comparison made on the raw string.
+      return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    public override bool Equals(object input)
+    {
+      // The as cast yields null for an input of any other type, and the typed overload returns
+      // false for null.
+      return this.Equals(input as ChildIdsStandaloneHostConfig);
+    }
+
+    /// <summary>
+    /// Returns true if ChildIdsStandaloneHostConfig instances are equal
+    /// </summary>
+    /// <returns>Boolean</returns>
+    public bool Equals(ChildIdsStandaloneHostConfig input)
+    {
+      if (input == null)
+        return false;
+      // AdditionalProperties is compared by reference, so two instances with separately built
+      // expando objects count as unequal even when their contents match.
+      return base.Equals(input) && 
+          (
+          this.IdsStandaloneHostConfig == input.IdsStandaloneHostConfig ||
+          (this.IdsStandaloneHostConfig != null &&
+          this.IdsStandaloneHostConfig.Equals(input.IdsStandaloneHostConfig))
+          ) &&
+          (
+          this.AdditionalProperties == input.AdditionalProperties
+          );
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode()
+    {
+      int hashCode = base.GetHashCode();
+        if (this.IdsStandaloneHostConfig != null)
+        {
+          // Each present field folds in as hash times 59 plus its hash; for example, base 2 and
+          // field 7 give 2 * 59 + 7 = 125, and a null field is skipped.
+          hashCode = (hashCode * 59) + this.IdsStandaloneHostConfig.GetHashCode();
+        }
+        if (this.AdditionalProperties != null)
+        {
+          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        }
+      return hashCode;
+    }
+
+    /// <summary>
+    /// Provides a string presentation of the object
+    /// </summary>
+    /// <returns>String presentation of the object</returns>
+    public override string ToString()
+    {
+      StringBuilder sb = new StringBuilder();
+      // A null config leaves just the label followed by an empty value.
+      sb.Append("IdsStandaloneHostConfig: " + this.IdsStandaloneHostConfig?.ToString());
+
+      return sb.ToString();
+    }
+
+
+    /// <returns>Validation Result</returns>
+    public override IEnumerable<IValidationResult> Validate()
+    {
+      // This type adds no checks of its own, so the results come only from the base class.
+      foreach(var x in base.Validate()) yield return x;
+    }
+
+    /// <summary>
+    /// Returns the extension data in JSON Format
+    /// </summary>
+    public object GetExtensionData()
+    {
+      return this.__extensionData;
+    }
+
+    /// <summary>
+    /// Sets the extension data from a JSON string
+    /// </summary>
+    public void SetExtensionData(object extensionData)
+    {
+      // The first call is allowed and any later call throws, so the data is set at most once.
+      if (this._extensionDataSet)
+        throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+
+      this._extensionDataSet = true;
+      this.__extensionData = extensionData;
+    }
+    /// <summary>
+    /// Kept apart from _jsonExtensionData and only read or written through GetExtensionData and
+    /// SetExtensionData.
+    /// </summary>
+    private object __extensionData;
+    private bool _extensionDataSet;
+  }
+
+
+}

@@ -1,0 +1,69 @@
+using EvteTo.Binding.OpenApi.Model;
+using System.Collections.Generic;
+
+using System.Collections;
+using Newtonsoft.Json;
+using Validation = EvteTo.Binding.OpenApi.Model.Validation;
+using System;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Holds raw JSON text in place of typed fields, so it can be sent as is wherever a
+    /// ChildIpAddressBlock is expected.
+    /// </summary>
+    public class ChildIpAddressBlockJsonWrapper : ChildIpAddressBlock, IJsonWrapper {
+
+        private readonly string _jsonString;
+
+        public ChildIpAddressBlockJsonWrapper(string jsonString) {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This hides the base property with new, not override. Access through a
+        /// ChildIpAddressBlock reference reaches the base getter, which returns null rather than
+        /// throwing.
+        /// </summary>
+        public new IpAddressBlock IpAddressBlock {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return Equals(input as ChildIpAddressBlock);
+        }
+
+        public bool Equals(ChildIpAddressBlock input) {
+            if (input == null) {
+                return false;
+            }
+            // The comparison is a text comparison that ignores case, so formatting and whitespace
+            // differences make two values unequal. When the other side is typed, its indented
+            // serialization is used.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // The hash is case-sensitive while Equals ignores case, so values that are equal under
+            // Equals can hash differently. A null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<Validation.IValidationResult> Validate() {
+            return new List<Validation.IValidationResult>(); // skip validation, assuming string is good
+        }
+
+    }
+}

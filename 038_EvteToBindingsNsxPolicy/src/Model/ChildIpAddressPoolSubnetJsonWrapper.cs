@@ -1,0 +1,72 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Stands in for a ChildIpAddressPoolSubnet whose JSON text is already known. The text is kept
+    /// as given and returned unchanged, so none of the typed properties are ever read.
+    /// </summary>
+    public class ChildIpAddressPoolSubnetJsonWrapper: ChildIpAddressPoolSubnet, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public ChildIpAddressPoolSubnetJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+    
+        /// <summary>
+        /// This property hides the inherited one with "new" semantics, so it throws only when
+        /// reached through this type. Code holding a base reference still sees the base property.
+        /// </summary>
+        public IpAddressPoolSubnet IpAddressPoolSubnet { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
+        }
+        public override string ToJson()
+        {
+           return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+           return this._jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildIpAddressPoolSubnet);
+        }
+
+        public bool Equals(ChildIpAddressPoolSubnet input)
+        {
+            if (input == null)
+                return false;
+
+            // Equality is a case-insensitive ordinal match of the stored text against the other
+            // object's ToJson output. Whitespace or key-order differences therefore make two equal
+            // payloads compare unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive even though Equals ignores case, so "A" and "a" compare
+            // equal but may hash differently. A null JSON string throws here.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

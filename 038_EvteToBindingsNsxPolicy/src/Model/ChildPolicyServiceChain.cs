@@ -1,0 +1,199 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Dynamic;
+    using System.Linq;
+    using System.Security.Cryptography.X509Certificates;
+    using System.Text;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using JsonSubTypes;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using DataContractAttribute = System.Runtime.Serialization.DataContractAttribute;
+    using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
+
+    /// <summary>
+    /// Service Chain deploys a collection of service-profiles and rules to redirect
+    /// pre-defined traffic groups. It denotes a bi-directional wiring model between a
+    /// source and a destination group. A service-group can be specified as FORWARD in
+    /// which case the service-insertion module redirects a packet to the group memebers
+    /// including the destination of the original packet selecting a service depending on
+    /// a load-balance algorithm.
+    /// </summary>
+    [DataContract(Name = "ChildPolicyServiceChain")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    public class ChildPolicyServiceChain : ChildPolicyConfigResource, IEquatable<ChildPolicyServiceChain>, IExtensionData, IValidatableObject {
+        /// <summary>
+        /// Holds the wrapped child; it stays null until set, either by the deserializer or by a
+        /// caller.
+        /// </summary>
+        private PolicyServiceChain _PolicyServiceChain;
+        /// <summary>
+        /// Records that the setter ran, even with null, so an explicit null is written and an
+        /// untouched property is left out.
+        /// </summary>
+        private bool _flagPolicyServiceChain;
+
+        /// <summary>
+        /// Newtonsoft.Json fills this with any JSON members that match no declared property, so
+        /// unknown fields are kept through a round trip.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        /// <summary>
+        /// Cached conversion of the unknown members; it is built on first read of
+        /// AdditionalProperties and never refreshed.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+        private object __extensionData;
+        private bool _extensionDataSet;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildPolicyServiceChain" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public ChildPolicyServiceChain() { }
+
+        /// <summary>
+        /// Gets or Sets PolicyServiceChain
+        /// </summary>
+        [DataMember(Name = "PolicyServiceChain", IsRequired = true, EmitDefaultValue = true)]
+        public virtual PolicyServiceChain PolicyServiceChain {
+            get {
+                return _PolicyServiceChain;
+            }
+            set {
+                _PolicyServiceChain = value;
+                // The flag is raised even for a null value, which lets a caller send
+                // "PolicyServiceChain": null on purpose.
+                _flagPolicyServiceChain = true;
+            }
+        }
+        /// <summary>
+        /// Checks if the PolicyServiceChain should be serialized
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public bool ShouldSerializePolicyServiceChain() {
+            // Newtonsoft.Json calls this by naming convention, so the property is emitted only
+            // after its setter has run at least once.
+            return _flagPolicyServiceChain;
+        }
+
+        /// <summary>
+        /// Gets the additional properties
+        /// </summary>
+        /// <value>Additional properties</value>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                if (_jsonExtensionExpandoObject == null) {
+                    // The conversion happens only once, so later changes to the extension JObject
+                    // are not seen here; with no unknown members this stays null.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson() {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return Equals(input as ChildPolicyServiceChain);
+        }
+        /// <summary>
+        /// Returns true if ChildPolicyServiceChain instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildPolicyServiceChain to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildPolicyServiceChain input) {
+            if (input == null) {
+                return false;
+            }
+            // Both sides must agree on the base fields, the chain and the unknown members, where
+            // two nulls count as equal.
+            return base.Equals(input) &&
+                (
+                    this.PolicyServiceChain == input.PolicyServiceChain ||
+                    (this.PolicyServiceChain != null && this.PolicyServiceChain.Equals(input.PolicyServiceChain))
+                ) && (AdditionalProperties == input.AdditionalProperties ||
+                    (AdditionalProperties != null &&
+                    AdditionalProperties.Equals(input.AdditionalProperties))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            int hashCode = base.GetHashCode();
+            if (this.PolicyServiceChain != null) {
+                // Each non-null part is folded in with a multiplier of 59; a null part leaves the
+                // running value unchanged.
+                hashCode = hashCode * 59 + this.PolicyServiceChain.GetHashCode();
+            }
+            if (AdditionalProperties != null) {
+                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+            }
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To convert the instance to string equivalent
+        /// </summary>
+        /// <returns>String</returns>
+        public override string ToString() {
+            StringBuilder sb = new StringBuilder();
+            // Only the child chain is printed; the base fields and the unknown members are left
+            // out.
+            sb.Append("PolicyServiceChain: " + this.PolicyServiceChain?.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Validates the ChildPolicyServiceChain.
+        /// </summary>
+        /// <returns>Validation messages.</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Only the base rules are checked, so a null PolicyServiceChain yields no message from
+            // this class.
+            foreach (IValidationResult result in base.Validate()) {
+                yield return result;
+            }
+            yield break;
+        }
+
+        /// <summary>
+        /// Gets the Extension data
+        /// </summary>
+        /// <returns>ExtensionData</returns>
+        public object GetExtensionData() {
+            return this.__extensionData;
+        }
+
+        /// <summary>
+        /// Sets the extension data
+        /// </summary>
+        /// <param name="extensionData">Extension data</param>
+        public void SetExtensionData(object extensionData) {
+            // This works as a one-shot setter: the second call throws, which keeps the first value
+            // in place.
+            if (this._extensionDataSet) {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+    }
+}

@@ -1,0 +1,75 @@
+#pragma warning disable 1591
+using System.Collections.Generic;
+
+using Newtonsoft.Json;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Stands in for a ChildPolicyUplinkHostSwitchProfile whose JSON is already known; the stored
+    /// string is the whole payload.
+    /// </summary>
+    public class ChildPolicyUplinkHostSwitchProfileJsonWrapper : ChildPolicyUplinkHostSwitchProfile, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public ChildPolicyUplinkHostSwitchProfileJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the base property, so reads or writes through this type throw; a call through a
+        /// base-class reference still reaches the base property.
+        /// </summary>
+        public new PolicyUplinkHostSwitchProfile PolicyUplinkHostSwitchProfile
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+    
+        public override string ToJson() 
+        {
+            return _jsonString;
+        }
+        
+        public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as ChildPolicyUplinkHostSwitchProfile);
+        }
+
+        public bool Equals(ChildPolicyUplinkHostSwitchProfile input)
+        {
+            if (input == null) return false;
+            // Compares against the other object's JSON case-insensitively, so a wrapper can equal
+            // a fully built instance that serializes to the same text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws when the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never checked, so validation always passes.
+            yield break;
+        }
+    }
+}

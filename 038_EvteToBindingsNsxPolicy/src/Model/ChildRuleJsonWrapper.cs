@@ -1,0 +1,115 @@
+//-------------------------------------------------------------------------
+//
+// NOTE: This is a GENERATED FILE - DO NOT EDIT!
+//
+//-------------------------------------------------------------------------
+
+
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A wrapper class to just encapsulate a string as json. 
+    /// Usage: New wrapper class representing this instance - new ChildRuleJsonWrapper(jsonString) ; where jsonString is a string representing json.
+    /// </summary>
+    
+    public class ChildRuleJsonWrapper : ChildRule, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildRuleJsonWrapper" /> class.
+        /// Usage: new ChildRuleJsonWrapper(jsonString) ; where jsonString is a string representing json.
+        /// </summary>
+        /// <param name="jsonString"></param>
+        public ChildRuleJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Explicit not supported implementation
+        /// </summary>
+
+        public new Rule Rule
+        {
+              get {
+                   throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+              }
+              set {
+                   throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+              }
+        }
+
+        
+
+        /// <summary>
+        /// Returns the json string representation of the instance
+        /// </summary>
+        /// <returns>Json string representation of the instance</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the json string representation of the instance
+        /// </summary>
+        /// <returns>Json string representation of the instance</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if ChildRuleJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildRuleJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildRule);
+        }
+
+        /// <summary>
+        /// Returns true if ChildRuleJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildRuleJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildRule input)
+        {
+            if (input == null)
+                return false;
+            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() 
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Used to wrap a json string of a ChildService object.
+    /// </summary>
+    public class ChildServiceJsonWrapper : ChildService, IJsonWrapper {
+
+        #region Private Methods
+
+
+        /// <summary>
+        /// Holds the raw JSON exactly as given; it is the only state this wrapper uses for output,
+        /// equality and hashing.
+        /// </summary>
+        private readonly string _jsonString;
+        #endregion
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildServiceJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString">Json string of hte object</param>
+        public ChildServiceJsonWrapper(string jsonString) {
+            // The string is stored without parsing, so malformed JSON is not detected here and
+            // surfaces only where the text is later consumed.
+            _jsonString = jsonString;
+        }
+
+        #endregion
+
+#pragma warning disable 1591
+        #region Public Methods
+
+        #pragma warning disable 109
+        /// <summary>
+        /// Gets or Sets Service
+        /// </summary>
+        public new Service Service { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson() {
+            // Returns the stored text unchanged instead of serializing, so it round-trips byte for
+            // byte.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the Json string
+        /// </summary>
+        /// <returns>Json string</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as ChildService);
+        }
+
+        /// <summary>
+        /// Returns true if ChildService instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildService to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildService input) {
+            if (input == null)
+                return false;
+            // Equality is a case-insensitive text comparison against the other object's JSON, so
+            // the same content with different whitespace or key order compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Hashing is case-sensitive while Equals ignores case, so two instances differing only
+            // in letter case can be equal yet hash differently. A null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Nothing is checked because the wrapped text is never parsed into properties.
+            yield break;
+            }
+        #endregion
+#pragma warning restore 1591
+
+    }
+
+}

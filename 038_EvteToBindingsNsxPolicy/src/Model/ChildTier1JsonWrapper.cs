@@ -1,0 +1,70 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using System;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using System.Dynamic;
+    using System.Collections;
+    using System.Collections.Generic;
+    using Newtonsoft.Json.Converters;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.ComponentModel.DataAnnotations;
+    using Newtonsoft.Json.Serialization;
+    using JsonSubTypes;
+    
+    /// <summary>
+    /// Holds caller-supplied JSON text and returns it unchanged from ToJson, so no typed property
+    /// is ever read or serialized from this object.
+    /// </summary>
+    public class ChildTier1JsonWrapper : ChildTier1, IJsonWrapper {
+    
+        private readonly string _jsonString;
+        
+        public ChildTier1JsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+    
+        /// <summary>
+        /// Hides the base property so typed access fails loudly instead of returning an unset
+        /// value.
+        /// </summary>
+        public new Tier1 Tier1 {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        public override string ToJson() {
+            return this._jsonString;
+        }
+    
+        public String GetJson() {
+            return this._jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return this.Equals(input as ChildTier1);
+        }
+    
+        public bool Equals(ChildTier1 input) {
+            if (input == null) {
+                return false;
+            }
+    
+            // Text comparison ignoring case; equivalent JSON with different formatting or key
+            // order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+    
+        public override int GetHashCode() {
+            // Throws NullReferenceException when the wrapper was built with a null string.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+        
+        
+    }
+}

@@ -1,0 +1,120 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// <para>Wrapper class over <c>EvteTo.Bindings.Nsx.Policy.Model.ChildTlsCertificate</c> . This class can be used to wrap json string of <c>ChildTlsCertificate</c> type.
+    /// This class can be used to construct <c>ChildTlsCertificate</c> object using JSON string.
+    /// This will be required when we need to construct child objects of derived types in case of polymorphism.
+    /// Derived class(<c>ChildTlsCertificate</c>) information needs to be known only by this class and not the base class(<c>EvteTo.Bindings.Nsx.Policy.Model.ChildTlsCertificate</c>)</para>
+    /// </summary>
+    public class ChildTlsCertificateJsonWrapper : ChildTlsCertificate, IJsonWrapper
+    {
+        /// <summary>
+        /// Held as given; ToJson and GetJson return exactly this text, so it is never parsed,
+        /// reformatted or checked here.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// ChildTlsCertificateJsonWrapper. Constructor to get instance of <c>EvteTo.Bindings.Nsx.Policy.Model.ChildTlsCertificateJsonWrapper</c>.
+        /// <para>
+        /// The properties of this object are not accessible; only the wrapped JSON string is kept.
+        /// </para>
+        /// </summary>
+        /// <param name="jsonString">JSON String that can be used to construct child object or this.</param>
+        public ChildTlsCertificateJsonWrapper(string jsonString)
+        {
+            // A null string is stored as is; GetHashCode would then throw and Equals compares it
+            // as a null string.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Not supported. This object only wraps a JSON string.
+        /// </summary>
+        public new TlsCertificate TlsCertificate
+        {
+            // Reading the property through this type throws, but a reference typed as
+            // ChildTlsCertificate reaches the base member, which was never set and so returns
+            // null.
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            // Setting through this type throws, so the wrapper cannot drift from its JSON text.
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// To get the underlying json string of <c>ChildTlsCertificate</c>
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// To get the underlying json string of <c>ChildTlsCertificate</c>
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// To check whether the input is equal to this or not
+        /// </summary>
+        /// <param name="input">Input to compare</param>
+        /// <returns>Whether the input is equal to this</returns>
+        public override bool Equals(object input)
+        {
+            // Anything not assignable to ChildTlsCertificate becomes null and compares unequal.
+            return Equals(input as ChildTlsCertificate);
+        }
+
+        /// <summary>
+        /// To check whether the JSON of the input matches the wrapped JSON, ignoring case
+        /// </summary>
+        public bool Equals(ChildTlsCertificate input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case is ignored over the whole text, values included, so JSON differing only in the
+            // case of a name or value counts as equal; whitespace and key order still matter.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// To get hash code key
+        /// </summary>
+        /// <returns>To get hash code key</returns>
+        public override int GetHashCode()
+        {
+            // The hash uses case-sensitive text while Equals ignores case, so two wrappers equal
+            // by Equals can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// No validation is performed on the wrapped JSON.
+        /// </summary>
+        /// <returns>list of IValidationResult</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // An empty sequence, so a wrapper always passes validation whatever its JSON holds.
+            yield break;
+        }
+    }
+}

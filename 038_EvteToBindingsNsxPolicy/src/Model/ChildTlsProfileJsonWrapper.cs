@@ -1,0 +1,109 @@
+#pragma warning disable
+
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A representation of a top level policy infra or tn object that can contain children objects
+    /// </summary>
+    public class ChildTlsProfileJsonWrapper : ChildTlsProfile, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON text as given, with no parsing or checks; it may be null.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ChildTlsProfileJsonWrapper(string jsonString) : base()
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the base property, so it throws only when reached through this type; through a
+        /// ChildTlsProfile reference the base getter and setter still work.
+        /// </summary>
+        public new TlsProfile TlsProfile
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Return current object into json
+        /// </summary>
+        /// <returns>json string</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, whitespace included, and null when the wrapper
+            // was built with null.
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Return current object into json
+        /// </summary>
+        /// <returns>json string</returns>
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any ChildTlsProfile qualifies, wrapped or not, and is compared by its JSON text.
+            return this.Equals(input as ChildTlsProfile);
+        }
+
+        /// <summary>
+        /// Returns true if ChildTlsProfile instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildTlsProfile to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildTlsProfile input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive ordinal comparison of the raw text against the other object's
+            // ToJson, so the same data with different formatting or key order counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
+            // not, so texts differing only in case can be equal yet hash differently.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never checked, and the base checks are skipped as well.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds a prebuilt JSON string in place of a typed ChildTraceflowConfig, so callers can pass
+    /// raw JSON wherever a ChildTraceflowConfig is expected.
+    /// </summary>
+    public class ChildTraceflowConfigJsonWrapper : ChildTraceflowConfig, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        
+        public ChildTraceflowConfigJsonWrapper(string jsonString)
+        {
+            // The string is stored as given; a null here makes GetHashCode throw and ToJson return
+            // null.
+            _jsonString = jsonString;
+        }
+      
+        /// <summary>
+        /// Gets TraceflowConfig
+        /// </summary>
+        public new TraceflowConfig TraceflowConfig
+        {
+           // This property hides the virtual base property only for references typed as the
+           // wrapper. Through a ChildTraceflowConfig reference, the base getter and setter run and
+           // do not throw.
+           get
+           {
+              throw new System.NotSupportedException(
+              "This object is only used to wrap Json string. Non of the properties are used in anyway");
+           } 
+              
+           set
+           {
+              throw new System.NotSupportedException(
+              "This object is only used to wrap Json string. Non of the properties are used in anyway");
+           }
+        }
+      
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the wrapped text unchanged instead of serializing fields.
+            return _jsonString;
+        }
+        
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if parameter objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildTraceflowConfig);
+        }
+
+        /// <summary>
+        /// Returns true if ChildTraceflowConfig and optionally its referenced properties instances are
+        /// equal to this instance.
+        /// </summary>
+        /// <param name="input">Instance of ChildTraceflowConfig to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildTraceflowConfig input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares text rather than fields. Two payloads with the same content but different
+            // whitespace or key order are not equal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)==0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Yields no results, and the base checks are skipped too.
+            yield break;
+        }
+
+    }
+
+}

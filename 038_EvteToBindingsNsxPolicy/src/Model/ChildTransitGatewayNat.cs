@@ -1,0 +1,225 @@
+/*
+ * EvteTo NSX Policy SDK
+ *
+ * EvteTo NSX Policy REST API allows you to define network security (Firewall Rules, NAT Rules)  which are consumed by both virtualized environments running EvteTo ESXi(TM) or KVM hypervisors and public   cloud environments such as Amazon Web Services. EvteTo NSX(R)-T Data Center is an evolution of EvteTo NSX for vSphere. Throughout this guide we will refer to EvteTo NSX-T Data Center as either NSX-T or NSX-T Data Center  The user can use this REST API for CRUD of desired state of the software defined network without  regard for immediate implementation concerns.  Network Entities supported by policy API can be found in [section](#section/Policy-Data-Model) bellow. These entities are also referred to as Resources.
+ */
+
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Dynamic;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// This is the container entity to model Transit Gateway NAT Configuration on Policy.  Anchor: ParentAwareResource#wiki_Term
+    /// </summary>
+    [DataContract(Name = "ChildTransitGatewayNat")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    public class ChildTransitGatewayNat : ChildPolicyConfigResource, IExtensionData, IEquatable<ChildTransitGatewayNat>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildTransitGatewayNat" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ChildTransitGatewayNat() : base()
+        {
+        }
+
+        /// <summary>
+        /// Backing field for the child resource; it stays null until the setter runs.
+        /// </summary>
+        private TransitGatewayNat _TransitGatewayNat;
+        /// <summary>
+        /// Records whether the setter has ever run, so an unset child can be told apart from one
+        /// set to null.
+        /// </summary>
+        private bool _flagTransitGatewayNat;
+
+        /// <summary>
+        /// This model is polymorphic and provide runtime instantiation for model classes meant to stored derived types
+        /// Gets or Sets TransitGatewayNat
+        /// </summary>
+        /// <example>null</example>
+        [DataMember(Name="TransitGatewayNat", IsRequired=true, EmitDefaultValue=true)]
+        public virtual TransitGatewayNat TransitGatewayNat
+        {
+            get
+            {
+                return this._TransitGatewayNat;
+            }
+            // Any assignment, null included, marks the property for output. Once set, it is
+            // emitted as JSON null rather than left out.
+            set
+            {
+                this._TransitGatewayNat = value;
+                // The flag is never cleared, so assigning and then resetting to null still writes
+                // the member.
+                _flagTransitGatewayNat = true;
+            }
+        }
+
+        // Explicitly setting property Getter/Setter to be used when serializing an object
+        public bool ShouldSerializeTransitGatewayNat()
+        {
+            // Newtonsoft.Json finds this method by its ShouldSerialize name prefix. When it
+            // returns false the member is left out, even though the DataMember says it is
+            // required.
+            return this._flagTransitGatewayNat;
+        }
+
+        /// <summary>
+        /// Newtonsoft.Json collects unmatched input members here and writes them back out, so
+        /// unknown fields survive a round trip.
+        /// </summary>
+        [JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+        private object __extensionData;
+        /// <summary>
+        /// Guards SetExtensionData so the value can be stored only once.
+        /// </summary>
+        private bool _extensionDataSet;
+
+        /// <summary>
+        /// Gets the additional properties of the serialized JSON that are not bound to any defined property.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            // The conversion runs lazily and is cached. Later changes to the extension JObject are
+            // not reflected after the first read.
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    // Stays null when the input had no unmatched members.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A non-matching type, or null, becomes null through "as" and so compares unequal.
+            return this.Equals(input as ChildTransitGatewayNat);
+        }
+
+        /// <summary>
+        /// Returns true if ChildTransitGatewayNat instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildTransitGatewayNat to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildTransitGatewayNat input)
+        {
+            if (input == null)
+                return false;
+
+            // The base fields must match first. Each field then counts as equal when both
+            // references are the same, both are null, or Equals holds.
+            return base.Equals(input) && 
+                (
+                    this.TransitGatewayNat == input.TransitGatewayNat ||
+                    (this.TransitGatewayNat != null &&
+                    this.TransitGatewayNat.Equals(input.TransitGatewayNat))
+                ) && 
+                (
+                    AdditionalProperties == input.AdditionalProperties ||
+                    (AdditionalProperties != null &&
+                    AdditionalProperties.Equals(input.AdditionalProperties))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Multiplying by 59 can exceed int range. The unchecked block wraps instead of
+            // throwing; for example, int.MaxValue * 59 wraps to a negative number.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                // A null child adds nothing, so it hashes the same as an unset child.
+                if (this.TransitGatewayNat != null)
+                    hashCode = hashCode * 59 + this.TransitGatewayNat.GetHashCode();
+                if (AdditionalProperties != null)
+                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+              var sb = new StringBuilder();
+            // Only the child resource is shown. Base fields and extension members are not
+            // included.
+            sb.Append("TransitGatewayNat: ").Append(this.TransitGatewayNat);
+            return sb.ToString();
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+
+            // The result is exactly what the base class validation reports.
+            foreach (var x in base.Validate())
+            {
+                yield return x;
+            }
+        }
+
+        /// <summary>
+        /// Gets extension data
+        /// </summary>
+        /// <returns></returns>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+        /// <summary>
+        /// Sets extension data
+        /// </summary>
+        /// <param name="extensionData">Extension data</param>
+        public void SetExtensionData(object extensionData)
+        {
+            // A second call throws before anything is overwritten, so the first stored value is
+            // kept.
+            if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            else
+            {
+                _extensionDataSet = true;
+            }
+            // Reached only on the first call. A null argument still uses up the single allowed
+            // set.
+            __extensionData = extensionData;
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// JsonWrapper for {Model.ClasslessStaticRoute} that just hold onto the underlying json string
+    /// </summary>
+    public class ClasslessStaticRouteJsonWrapper : ClasslessStaticRoute, IJsonWrapper
+    {
+        /// <summary>
+        /// The wrapper's identity is this string alone. The base Network and NextHop fields are
+        /// never filled in.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ClasslessStaticRoute" /> class.
+        /// </summary>
+        public ClasslessStaticRouteJsonWrapper(string jsonString) { _jsonString = jsonString; }
+
+        /// <summary>
+        /// 'new' hides the base property instead of overriding it. Through a ClasslessStaticRoute
+        /// reference the base getter runs and returns null instead of throwing.
+        /// </summary>
+        public new string Network{
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new string NextHop{
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Returns the JSON string presentation of the object.
+        /// </summary>
+        /// <returns>JSON string presentation of the object.</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared with the instance.</param>
+        /// <returns>Boolean value indicating whether the current instance is equal to <paramref name="input"/> object.</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as ClasslessStaticRoute);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared with the instance.</param>
+        /// <returns>Boolean value indicating whether the current instance is equal to <paramref name="input"/> object.</returns>
+        public bool Equals(ClasslessStaticRoute input)
+        {
+            if (input == null)
+                return false;
+            // Equality ignores case, so JSON that differs only in letter case, such as in an
+            // address, counts as equal. The other side's ToJson is serialized with indentation.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode()
+        {
+            // Unlike Equals, this hash is case-sensitive, so equal objects may not share a hash
+            // code. A null string throws here.
+            return _jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using OpenApiModel = EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries raw request JSON unchanged; every typed property throws instead of holding data.
+    /// </summary>
+    public class ClusterNodeVMDeploymentRequestJsonWrapper : ClusterNodeVMDeploymentRequest, OpenApiModel.IJsonWrapper
+    {
+        private readonly String _jsonString;
+
+        /// <summary>
+        /// FormFactor is virtual and is overridden; the other members are hidden with new, so code
+        /// that holds this as the base type still reaches the base getters and sees nulls instead
+        /// of an exception.
+        /// </summary>
+        public override FormFactorEnum? FormFactor
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+        }
+
+        public new NodeUserSettings UserSettings
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+        }
+
+        public new List<RolesEnum> Roles
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+        }
+
+        public new String VmId
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+        }
+
+        public new ClusterNodeVMDeploymentConfig DeploymentConfig
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. " +
+                                                   "Non of the properties are used in anyway");
+        }
+        
+
+        public ClusterNodeVMDeploymentRequestJsonWrapper(String jsonString)
+		{
+            _jsonString = jsonString;
+		}
+
+		public override String ToJson()
+		{
+			return _jsonString;
+		}
+
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(Object input)
+        {
+            return Equals(input as ClusterNodeVMDeploymentRequest);
+        }
+
+        public bool Equals(ClusterNodeVMDeploymentRequest input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares text only, ignoring case; a request built from the same data but serialized
+            // differently will not match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash against a case-insensitive Equals; throws if the wrapped string
+            // is null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<OpenApiModel.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    //This class is used to wrap a Json string. You should use the methid ToJson instead of the other properties in this class
+    public class ConfigOnboardingConflictStatusJsonWrapper : ConfigOnboardingConflictStatus, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON text given to the constructor, returned as is from ToJson and
+        /// GetJson.
+        /// </summary>
+        private readonly string _jsonString;
+
+
+        /// <summary>
+        /// Overrides the virtual Status so that any read or write throws. Code that treats this
+        /// object as the base type fails loudly instead of seeing an empty Status.
+        /// </summary>
+        public override StatusEnum? Status
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+
+        public ConfigOnboardingConflictStatusJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets SiteId
+        /// </summary>
+        public string SiteId
+        {
+            // This member hides the base SiteId rather than overriding it, so it throws only when
+            // accessed through the wrapper type; through the base type it returns the base value,
+            // which is never set here.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets Details
+        /// </summary>
+        public OnboardingFeatureInfo Details
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets GmDetails
+        /// </summary>
+        public GmConfigOnboardingConflictEntityInfo GmDetails
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text exactly as given, with no formatting or checking, and null
+            // if null was passed in.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ConfigOnboardingConflictStatus);
+        }
+
+        /// <summary>
+        /// Returns true if ConfigOnboardingConflictStatus instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ConfigOnboardingConflictStatus to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ConfigOnboardingConflictStatus input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares this text with the other object's JSON, ignoring case. Differences in
+            // whitespace or property order still make two objects unequal. A plain model is
+            // compared through its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash, while Equals ignores case, so two wrappers can be equal yet
+            // hash differently. Throws if the wrapped text is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

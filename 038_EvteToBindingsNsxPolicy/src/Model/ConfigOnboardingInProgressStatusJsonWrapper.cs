@@ -1,0 +1,150 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// ConfigOnboardingInProgressStatusJsonWrapper based on JSON string.
+    /// </summary>
+    
+    
+    ///<summary>
+    /// ConfigOnboardingInProgressStatusJsonWrapper
+    ///</summary>
+    
+    public class ConfigOnboardingInProgressStatusJsonWrapper : ConfigOnboardingInProgressStatus, IJsonWrapper
+    {
+        
+        /// <summary>
+        /// The raw JSON text is held as given and never parsed. It is the only state this wrapper
+        /// uses.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// Stage is virtual, so this override throws even through a base-type reference. The other
+        /// members below are hidden only with new.
+        /// </summary>
+        public override StageEnum? Stage
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        ///<summary>
+        /// ConfigOnboardingInProgressStatus
+        ///</summary>
+        
+        public ConfigOnboardingInProgressStatusJsonWrapper(string jsonString)
+        {
+          _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Because this hides rather than overrides, a reference of the base type reaches the base
+        /// Feature and sees the default null instead of throwing.
+        /// </summary>
+        public new OnboardingFeatureInfo Feature
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new long? TotalSteps
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new long? CurrentStep
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson() {
+          // This returns the text exactly as given, so base code that calls ToJson gets the
+          // wrapped JSON without any reserialization.
+          return _jsonString;
+        }
+        
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson() {
+          return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return Equals(input as ConfigOnboardingInProgressStatus);
+        }
+
+        /// <summary>
+        /// Returns true if ConfigOnboardingInProgressStatus instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ConfigOnboardingInProgressStatus to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(ConfigOnboardingInProgressStatus input) {
+            if (input == null) {
+                return false;
+            }
+            // The other side's serialized form is compared with this text, ignoring case.
+            // Formatting counts: compact JSON from the caller will not match the indented output
+            // of a plain instance even when the content is the same.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // This throws when the wrapper was built with null. Since Equals ignores case but this
+            // hash does not, two equal wrappers that differ only in case get different hashes.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using System;
+using EvteTo.Binding.OpenApi.Base;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Object factory of ConnectivityPolicyListResult
+    /// </summary>
+    public class ConnectivityPolicyListResultJsonWrapper : ConnectivityPolicyListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+
+        /// <summary>
+        /// Raw payload, kept as is and returned by ToJson.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// wrapper constructor that accepts jsonstring
+        /// </summary>
+        /// <param name="jsonString"></param>
+        public ConnectivityPolicyListResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// JSON payload string
+        /// </summary>
+        public List<EvteTo.Bindings.Nsx.Policy.Model.ConnectivityPolicy> Results {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }           
+        
+        /// <summary>
+        /// Gets the json string
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the json string
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">input object</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return Equals(input as ConnectivityPolicyListResult);
+        }
+
+        /// <summary>
+        /// Returns true if ConnectivityPolicyListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ConnectivityPolicyListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ConnectivityPolicyListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text comparison against the other side's ToJson, so formatting
+            // differences make instances unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws on a null payload. Case-sensitive, unlike Equals.
+            return _jsonString.GetHashCode();
+        }
+
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The payload is never checked, and the base checks are skipped.
+            yield break;
+        }
+    }
+}

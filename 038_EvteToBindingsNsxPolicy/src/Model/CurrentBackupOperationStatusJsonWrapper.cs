@@ -1,0 +1,165 @@
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A wrapper over the class {CurrentBackupOperationStatus} which is also of type {IJsonWrapper}
+    /// This class will only be used when we want to wrap the JSON string into a Model Type. Please be careful while using - type safety is not available in this class 
+    /// </summary>
+    public class CurrentBackupOperationStatusJsonWrapper : CurrentBackupOperationStatus, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read
+        /// it and nothing parses or checks it.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overridden rather than hidden, so the throw also happens when the object is used through
+        /// a CurrentBackupOperationStatus reference.
+        /// </summary>
+        public override CurrentStepEnum? CurrentStep
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override OperationTypeEnum? OperationType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// The JSON text is stored as given; a null string is accepted here but makes GetHashCode
+        /// throw later.
+        /// </summary>
+        public CurrentBackupOperationStatusJsonWrapper(string jsonString) : base()
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Declared with new, so this throw only happens through the wrapper type; through a base
+        /// reference the base member is reached instead.
+        /// </summary>
+        public new string CurrentStepMessage
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new long? EndTime
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string BackupId
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new long? StartTime
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged, so a serializer that calls ToJson sends the wrapped
+        /// JSON as it is.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // Any object that is not a CurrentBackupOperationStatus becomes null here, and the
+            // comparison then returns false.
+            return this.Equals(input as CurrentBackupOperationStatus);
+        }
+
+        /// <summary>
+        /// Returns true if CurrentBackupOperationStatus instances are equal
+        /// </summary>
+        /// <param name="input">Instance of CurrentBackupOperationStatus to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(CurrentBackupOperationStatus input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares text, not fields: the same data with different spacing or key order counts
+            // as unequal, while values that differ only in letter case count as equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Uses the default case-sensitive string hash, so two wrappers that Equals calls equal
+            // because they differ only in case may still hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always yields nothing, because there are no typed fields to check against the
+            // wrapped text.
+            yield break;
+        }
+    }
+}

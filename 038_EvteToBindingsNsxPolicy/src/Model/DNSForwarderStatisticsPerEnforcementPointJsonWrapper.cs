@@ -1,0 +1,105 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.Collections.Generic;
+    using Newtonsoft.Json;
+    /// <summary>
+    /// Base Class for Dns Forwarder Statistics 
+    /// </summary>
+
+    public class DNSForwarderStatisticsPerEnforcementPointJsonWrapper : DNSForwarderStatisticsPerEnforcementPoint, IJsonWrapper { 
+        /// <summary>
+        /// Raw backend JSON; ToJson, equality and hashing all use only this.
+        /// </summary>
+        private readonly string _jsonString;
+
+        // This object is only used to wrap Json string. Non of the properties are used in anyway
+        public override  DNSForwarderStatisticsPerEnforcementPoint.ResourceTypeEnum ResourceType {
+            get {
+                // Any read or write of the typed property throws, so code receiving a wrapper
+                // through the base type must use ToJson or GetJson.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public DNSForwarderStatisticsPerEnforcementPointJsonWrapper(string jsonString) {
+            // Not checked for null; a null string makes GetHashCode throw.
+            this._jsonString = jsonString;
+        }
+        // This object is only used to wrap Json string. Non of the properties are used in anyway
+        public string EnforcementPointPath {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+    
+        /// <summary>
+        /// To JSON string format
+        /// </summary>
+        /// <returns>Json string for the object</returns>
+        public override string ToJson() {
+            // Gives the stored text back unchanged, with no reformatting or validation.
+            return _jsonString;
+       }
+    
+       /// <summary>
+       /// To JSON string outputted by backend
+       /// </summary>
+       /// <returns>Json string outputted by backend</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+    
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+       public override bool Equals(object input) {
+            // Accepts any base-class instance, not only another wrapper, so a wrapper can equal a
+            // typed object whose serialized text matches.
+            return this.Equals(input as DNSForwarderStatisticsPerEnforcementPoint);
+        }
+    
+        /// <summary>
+        /// Returns true if DNSForwarderStatisticsPerEnforcementPoint wrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of DNSForwarderStatisticsPerEnforcementPoint wrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DNSForwarderStatisticsPerEnforcementPoint input) {
+            if (input == null)
+                return false;
+     
+            // Compares text ignoring case, so whitespace and property order matter but letter case
+            // does not; e.g. "A" and "a" as values still match. A null _jsonString equals a null
+            // ToJson result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+    
+        /// <summary>
+        /// Gets the hash code of this JSON string.
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash with case-insensitive Equals, so two equal wrappers differing
+            // only in case can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Json wrapper validates nothing
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Dynamic;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// JSON wrapper class to be used for bindings that target the old deserialization logic.
+    /// This uses Json.Net to perform deserialization for the targeted model class.
+    /// <br/>
+    /// <br/>
+    /// New logic is where Json.Net is not used, which is needed for better performance.
+    /// </summary>
+    public class DeploymentChecksActionJsonWrapper: DeploymentChecksAction, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON, kept as given. This wrapper never parses it.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// JSON Wrapper constructor of DeploymentChecksAction.
+        /// </summary>
+        /// <param name ="jsonString">Json string of DeploymentChecksAction</param>
+        public DeploymentChecksActionJsonWrapper(string jsonString)
+        {
+            // The string is not checked, so null or malformed JSON is accepted here. A null string
+            // later makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Request deployment checks action.
+        /// </summary>
+        /// <value>Request deployment checks action.</value>
+        public override ActionEnum Action
+        {
+            // Reading or writing Action always throws, so any code path that touches typed
+            // properties cannot be used with this wrapper.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, rather than serializing this object's fields.
+            return _jsonString;
+        }  
+
+        /// <summary>
+        /// Get the underlying JSON string
+        /// </summary>
+        /// <returns>Underlying Json string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as DeploymentChecksAction);
+        }
+
+        /// <summary>
+        /// Returns true if DeploymentChecksAction instances are equal
+        /// </summary>
+        /// <param name="input">Instance of DeploymentChecksAction to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DeploymentChecksAction input)
+        {
+            if (input == null)
+               return false;
+            // Compares by text against the other object's ToJson(). Letter case is ignored, but
+            // whitespace and property order still matter, so the same data formatted differently
+            // is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive, while Equals ignores case. Two wrappers that are equal
+            // but differ only in case can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,149 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Net.Http.Headers;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using VerifyAttribute = EvteTo.Binding.OpenApi.Model.Attributes.VerifyAttribute;
+using SecurityAttribute = EvteTo.Binding.OpenApi.Model.Attributes.SecurityAttribute;
+using RestSdkSession = EvteTo.Binding.OpenApi.Runtime.Protocol.Http.RestSdkSession;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// DHCP server status.
+    /// </summary>
+    public class DhcpServerStatusJsonWrapper : Model.DhcpServerStatus, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON is held exactly as it was given; no parsing or checking is done.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Every typed property throws, so any code path that reads fields, including the base
+        /// Equals, GetHashCode and ToString, fails on a wrapper.
+        /// </summary>
+        public override ServiceStatusEnum? ServiceStatus 
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set 
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public DhcpServerStatusJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Declared with new, so calls through a DhcpServerStatus reference reach the base property
+        /// and do not throw; only calls made through the wrapper type throw.
+        /// </summary>
+        public new string ErrorMessage {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set 
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string ActiveNode {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set 
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string StandByNode {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set 
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the wrapped text unchanged, so serialization output is exactly the input,
+        /// formatting included.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as DhcpServerStatus);
+        }
+
+        /// <summary>
+        /// Returns true if DhcpServerStatus instances are equal
+        /// </summary>
+        /// <param name="input">Instance of DhcpServerStatus to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DhcpServerStatus input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Equality is textual and ignores case, so JSON that means the same but differs in
+            // spacing or key order is not equal. Key or value casing alone does not count as a
+            // difference.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals is not, so two wrappers that are equal can
+            // still hash differently; a null jsonString throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped JSON is never validated.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Net.Http.Headers;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using VerifyAttribute = EvteTo.Binding.OpenApi.Model.Attributes.VerifyAttribute;
+using SecurityAttribute = EvteTo.Binding.OpenApi.Model.Attributes.SecurityAttribute;
+using RestSdkSession = EvteTo.Binding.OpenApi.Runtime.Protocol.Http.RestSdkSession;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Subclass of Policy Static binding config
+    /// </summary>
+    public class DhcpStaticBindingConfigJsonWrapper : Model.DhcpStaticBindingConfig, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overridden to throw, so reading ResourceType, including from the inherited Equals,
+        /// GetHashCode or ToString, fails on a wrapper.
+        /// </summary>
+        public override ResourceTypeEnum ResourceType 
+        { 
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set 
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public DhcpStaticBindingConfigJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Returns the wrapped text unchanged, so serialization output is exactly the input.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as DhcpStaticBindingConfig);
+        }
+
+        /// <summary>
+        /// Returns true if DhcpStaticBindingConfig instances are equal
+        /// </summary>
+        /// <param name="input">Instance of DhcpStaticBindingConfig to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DhcpStaticBindingConfig input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Comparison is by JSON text, ignoring case; any difference in formatting or key order
+            // makes the two objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive while Equals is not, so equal wrappers can hash differently; a null
+            // jsonString throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            // Skips base validation entirely, because the base rules would read properties that
+            // throw.
+            yield break;
+        }
+    }
+}

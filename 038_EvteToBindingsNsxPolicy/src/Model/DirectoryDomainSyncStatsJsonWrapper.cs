@@ -1,0 +1,186 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// This holds raw JSON text in place of parsed fields, and it takes the place of a
+    /// DirectoryDomainSyncStats wherever one is expected.
+    /// </summary>
+    public class DirectoryDomainSyncStatsJsonWrapper : DirectoryDomainSyncStats, IJsonWrapper
+    {
+        private readonly String _jsonString;
+        /// <summary>
+        /// The overrides on the base properties throw on both get and set, so base members that
+        /// read them, such as ToString, throw for a wrapper.
+        /// </summary>
+        public override DirectoryDomainSyncStats.CurrentStateEnum? CurrentState
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override DirectoryDomainSyncStats.PrevSyncTypeEnum? PrevSyncType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override DirectoryDomainSyncStats.PrevSyncStatusEnum? PrevSyncStatus
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public DirectoryDomainSyncStatsJsonWrapper(String jsonString) : base() 
+        {
+            this._jsonString = jsonString;
+        }
+       /// <summary>
+       /// This hides the base property instead of overriding it. Code that holds the wrapper as the
+       /// base type still reaches the base getter, which returns null.
+       /// </summary>
+       public long? AvgFullSyncTime
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+       public long? PrevSyncEndTime
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+       public long? NumFullSync
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+       public long? NumDeltaSync
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+       public string PrevSyncError
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+       public long? CurrentStateBeginTime
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+       public long? AvgDeltaSyncTime
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException( "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This returns the stored text as given, even if it is null or not valid JSON.
+        /// </summary>
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public String GetJson()
+        {
+            return this._jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as DirectoryDomainSyncStats);
+        }
+        
+
+        public bool Equals(DirectoryDomainSyncStats input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // This compares against the other object's ToJson text ignoring case, so the order of
+            // fields, whitespace and indentation all affect the result. A plain base instance
+            // gives its indented serialization here.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive, but Equals ignores case, so two wrappers that are equal
+            // can still hash differently. This throws when the wrapped text is null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+
+            // No checks run on the wrapped text.
+            yield break;
+        }
+    }
+}

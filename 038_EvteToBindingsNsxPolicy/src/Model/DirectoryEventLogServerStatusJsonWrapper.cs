@@ -1,0 +1,80 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Model;
+    using System;
+
+    /// <summary>
+    /// Wraps raw JSON text for a status. Every property accessor throws, and ToJson, equality and
+    /// hashing use only the text.
+    /// </summary>
+    public class DirectoryEventLogServerStatusJsonWrapper : DirectoryEventLogServerStatus, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public DirectoryEventLogServerStatusJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Declared with new, so a base-typed reference still reaches the base getter and gets no
+        /// exception.
+        /// </summary>
+        public new string ErrorMessage { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+
+        public new long? LastPollingTime { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+
+        /// <summary>
+        /// Status is virtual in the base class and overridden here, so it throws even when reached
+        /// through a DirectoryEventLogServerStatus reference. Base ToString and Equals read Status,
+        /// so they throw on this type too.
+        /// </summary>
+        public override DirectoryEventLogServerStatus.StatusEnum? Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+
+        public new long? LastEventRecordId { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+
+        public new long? LastEventTimeCreated { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");} }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as DirectoryEventLogServerStatus);
+        }
+
+        /// <summary>
+        /// Ignores case, and any other object's ToJson omits every status member because each
+        /// ShouldSerialize returns false. A wrapper therefore rarely equals a plain status, even
+        /// one holding the same data.
+        /// </summary>
+        public bool Equals(DirectoryEventLogServerStatus input)
+        {
+            if (input == null)
+                return false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Case-sensitive, while Equals ignores case. It also throws NullReferenceException if the
+        /// wrapped text is null.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult> ();
+        }
+    }
+}

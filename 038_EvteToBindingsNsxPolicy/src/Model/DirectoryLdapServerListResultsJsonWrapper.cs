@@ -1,0 +1,94 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// LDAP server list  Query result containing a paginated list of LDAP servers.
+    /// </summary>
+    public class DirectoryLdapServerListResultsJsonWrapper : DirectoryLdapServerListResults, IJsonWrapper 
+    {
+        /// <summary>
+        /// Holds the JSON text exactly as given; every member below reads from this string rather
+        /// than from typed fields.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// A null string is accepted here, but GetHashCode then throws, so callers should pass
+        /// non-null text.
+        /// </summary>
+        public DirectoryLdapServerListResultsJsonWrapper(string jsonString) 
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Paginated list of LDAP servers
+        /// </summary>
+        /// <value>Paginated list of LDAP servers</value>
+        public new List<DirectoryLdapServer> Results { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Returns the stored text unchanged, so base-class code that serializes through ToJson
+        /// emits the wrapped JSON as is.
+        /// </summary>
+        public override string ToJson() => _jsonString;
+        public string GetJson() => _jsonString;
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) 
+        {
+            // Any DirectoryLdapServerListResults compares against this wrapper, not only another
+            // wrapper.
+            return Equals(input as DirectoryLdapServerListResults);
+        }
+
+        /// <summary>
+        /// Returns true if DirectoryLdapServerListResults instances are equal
+        /// </summary>
+        /// <param name="input">Instance of DirectoryLdapServerListResults to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DirectoryLdapServerListResults input) 
+        {
+            if (input == null)
+                return false;
+
+            // Compares raw text ignoring case, so JSON differing only in whitespace, key order or
+            // formatting counts as unequal, while values differing only in case count as equal.
+            return  string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() 
+        {
+            // Case-sensitive hash of the text, so two instances that Equals accepts for differing
+            // case can still hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        #region IValidatableObject
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() 
+        {
+            // No checks are run because no typed fields are populated.
+            yield break;
+        }
+        #endregion
+    }
+}

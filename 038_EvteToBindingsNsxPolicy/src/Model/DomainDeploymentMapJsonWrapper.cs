@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// The class is used to wrap returned Json object.
+    /// </summary>
+    public class DomainDeploymentMapJsonWrapper : DomainDeploymentMap, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON text exactly as passed in; it is returned unchanged by ToJson and
+        /// GetJson, never parsed.
+        /// </summary>
+        private readonly String _jsonString;
+
+        ///<summary>
+        /// Constructor.
+        ///</summary>
+        public DomainDeploymentMapJsonWrapper(string jsonString)
+        {
+        // No null check: a null here makes GetHashCode throw, while ToJson and GetJson return
+        // null.
+        _jsonString=jsonString;
+        }
+
+
+        ///<summary>
+        /// dummy string. Not used in anyway
+        ///</summary>
+        public string EnforcementPointPath { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+
+        ///<summary>
+        ///Returns Json string wrapped by this class
+        ///</summary>
+        public override string ToJson()
+        {
+            // Returns the stored text as given, so it keeps the original formatting and field
+            // order instead of reserializing.
+            return _jsonString;
+        }
+        ///<summary>
+        ///Returns Json string wrapped by this class
+        ///</summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a DomainDeploymentMap becomes null here, so the result is
+            // false.
+            return this.Equals(input as DomainDeploymentMap);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">DomainDeploymentMap to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DomainDeploymentMap input)
+        {
+            if (input == null)
+                return false;
+            // Compares the raw text with the other object's JSON ordinally, ignoring case, so
+            // differences in whitespace or key order make the two unequal.
+            return 0 ==String.Compare(this._jsonString, input.ToJson(),StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes the text case-sensitively while Equals ignores case, so two objects can be
+            // equal yet have different hash codes.
+            return  this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <remarks>Call this to validate all properties of the instance,
+        /// particularly after all of them are initialized.</remarks>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+
+            // Yields no results, because the wrapped text is never parsed into properties.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries raw DuplicateAddressBindingEntry JSON; the text is never parsed and always returned
+    /// unchanged.
+    /// </summary>
+    public class DuplicateAddressBindingEntryJsonWrapper : DuplicateAddressBindingEntry, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public DuplicateAddressBindingEntryJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Hides the base property without overriding it, so the throwing accessors are reached
+        /// only through a reference of this wrapper type.
+        /// </summary>
+        public string ConflictingPort
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return Equals(input as DuplicateAddressBindingEntry);
+        }
+        public bool Equals(DuplicateAddressBindingEntry input)
+        {
+            // Case-insensitive text comparison with the other object's ToJson, so semantically
+            // equal JSON that is formatted differently does not match.
+            return (input == null) ? false : (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        }
+        public override int GetHashCode()
+        {
+            // The case-sensitive hash can differ for two wrappers that Equals considers equal when
+            // only letter case differs.
+            return this._jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

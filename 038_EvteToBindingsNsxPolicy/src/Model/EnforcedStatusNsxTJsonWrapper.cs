@@ -1,0 +1,86 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+
+using System.Runtime.CompilerServices;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries a JSON text verbatim in place of a parsed EnforcedStatusNsxT; only ToJson, GetJson,
+    /// equality and hashing use it, and every modelled property throws.
+    /// </summary>
+    public class EnforcedStatusNsxTJsonWrapper : EnforcedStatusNsxT, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overrides the base property so a caller that reads or writes Status on the wrapper fails
+        /// at once instead of seeing an empty value.
+        /// </summary>
+        public override EnforcedStatusNsxT.StatusEnum?  Status
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        public EnforcedStatusNsxTJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This hides rather than overrides, so the throw only happens when the static type is the
+        /// wrapper.
+        /// </summary>
+        public System.String StatusMessage
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return Equals(input as EnforcedStatusNsxT);
+        }
+
+        public bool Equals(EnforcedStatusNsxT input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality is text-based and ignores case, so two payloads that differ only in
+            // whitespace or key order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals is not, so payloads differing only in letter
+            // case can be equal with different hashes; a null text throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+
+using System.Runtime.CompilerServices;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries a JSON text verbatim in place of a parsed EnforcedStatusPerScopeNsxT; only ToJson,
+    /// GetJson, equality and hashing use it.
+    /// </summary>
+    public class EnforcedStatusPerScopeNsxTJsonWrapper : EnforcedStatusPerScopeNsxT, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overrides the virtual property so any read or write through a base reference throws
+        /// instead of returning the enum default.
+        /// </summary>
+        public override EnforcedStatusPerScopeNsxT.ResourceTypeEnum  ResourceType
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        public EnforcedStatusPerScopeNsxTJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return Equals(input as EnforcedStatusPerScopeNsxT);
+        }
+
+        public bool Equals(EnforcedStatusPerScopeNsxT input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares raw text ignoring case against the other object's ToJson, so a wrapper and
+            // an equivalent parsed model usually differ in formatting and compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash against a case-insensitive Equals; a null text throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

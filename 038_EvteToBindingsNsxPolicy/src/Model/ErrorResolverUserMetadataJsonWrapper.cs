@@ -1,0 +1,112 @@
+using EvteTo.Binding.OpenApi.Model;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A wrapper class for the data on the ErrorResolverUserMetadata object as a raw JSON string. This class is used when a value needs to be sent to/from the server as a raw JSON string (as opposed to properties on this object for each indivdial value on the original object).
+    /// </summary>
+    public class ErrorResolverUserMetadataJsonWrapper : ErrorResolverUserMetadata, IJsonWrapper
+    {
+        /// <summary>
+        /// The json string representation of the property.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// The constructor takes a JSON string representation of the attribute as a parameter.
+        /// </summary>
+        /// <param name="jsonString">JSON string representation of the attribute</param>
+        public ErrorResolverUserMetadataJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// This hides the base list with the new keyword, so it throws only when reached through
+        /// the wrapper type, and code using the base type still sees the base field.
+        /// </summary>
+        public  List<ErrorResolverUserInputData> UserInputList
+            {
+                get
+                {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                }
+                set
+                {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                }
+            }
+
+        /// <summary>
+        /// Returns the JSON string representation of the attribute
+        /// </summary>
+        /// <returns>JSON string representation of the attribute</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON string representation of the attribute
+        /// </summary>
+        /// <returns>JSON string representation of the attribute</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared with</param>
+        /// <returns>Boolean value to depict if input equals current object</returns>
+        public override bool Equals(Object input)
+        {
+            return Equals(input as ErrorResolverUserMetadata);
+        }
+
+        /// <summary>
+        /// Returns true if instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ErrorResolverUserMetadata to be compared with</param>
+        /// <returns>Boolean value to depict if input equals current object</returns>
+        public bool Equals(ErrorResolverUserMetadata input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // This relies on the other side's ToJson; a wrapper compared with a wrapper matches on
+            // the raw strings, ignoring case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets HashCode of the current object
+        /// </summary>
+        /// <returns>HashCode integer value of the current object</returns>
+        public override int GetHashCode()
+        {
+            // This is case-sensitive while Equals ignores case, so two wrappers that are equal can
+            // still hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates an instance of ErrorResolverUserMetadata.
+        /// </summary>
+        /// <returns>List of validation results</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is passed through unchanged, so no validation is done here.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries raw Expression JSON; ToJson returns it verbatim, which also skips the resource_type
+    /// dispatch done on reading.
+    /// </summary>
+    public class ExpressionJsonWrapper : Expression, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly String _jsonString;
+        /// <summary>
+        /// Overridden, so even code holding an Expression reference hits this throw; base Equals,
+        /// GetHashCode and ToString all read ResourceType and cannot be used on a wrapper.
+        /// </summary>
+        public override ResourceTypeEnum ResourceType
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        public ExpressionJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Expression);
+        }
+        /// <summary>
+        /// Returns true if Expression instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Expression to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Expression input)
+        {
+            if (input == null)
+                return false;
+
+            // Ordinal case-insensitive text comparison; formatting differences make equal data
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hash is case-sensitive and throws on a null JSON string.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

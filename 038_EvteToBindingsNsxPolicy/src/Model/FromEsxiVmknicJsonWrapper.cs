@@ -1,0 +1,85 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+using JsonSubTypes;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Runtime;
+using EvteTo.Bindings.Nsx.Policy.OpenApi;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Specification for copying existing vmknic(esxi ip) of the host as a workload address
+    /// </summary>
+    public class FromEsxiVmknicJsonWrapper : FromEsxiVmknic, IJsonWrapper {
+        /// <summary>
+        /// The raw JSON held as given; it is never parsed or checked.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Any string is accepted, including null; a null string makes GetHashCode throw.
+        /// </summary>
+        public FromEsxiVmknicJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson() {
+            // Returns the wrapped text unchanged.
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input) {
+            return Equals(input as FromEsxiVmknic);
+        }
+
+        /// <summary>
+        /// Returns true if FromEsxiVmknic instances are equal
+        /// </summary>
+        /// <param name="input">Instance of FromEsxiVmknic to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(FromEsxiVmknic input) {
+            if (input == null)
+                return false;
+            // Case-insensitive text comparison against the other object's ToJson output, which is
+            // indented for plain instances.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // Hash is case-sensitive while Equals ignores case, so equal wrappers can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation result for the properties</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // The text is never parsed, so no validation runs, base class checks included.
+            yield break;
+        }
+
+    }
+
+}

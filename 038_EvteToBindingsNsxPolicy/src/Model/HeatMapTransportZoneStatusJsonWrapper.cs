@@ -1,0 +1,56 @@
+using EvteTo.Binding.OpenApi.Model;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json.Serialization;
+using JsonSubTypes;
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Wraps a raw JSON string in place of a parsed HeatMapTransportZoneStatus. The string is
+    /// passed through unchanged and never parsed or validated.
+    /// </summary>
+    public class HeatMapTransportZoneStatusJsonWrapper : HeatMapTransportZoneStatus, IJsonWrapper {
+        private readonly string _jsonString = null;
+        public HeatMapTransportZoneStatusJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// These members hide the base properties with new rather than overriding them. Access
+        /// through a base-typed reference still reaches the base's fields.
+        /// </summary>
+        public new int? UpCount { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new int? UnknownCount { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new int? DownCount { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new int? DegradedCount { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public override string ToJson() {
+            return this._jsonString;
+        }
+        public string GetJson() {
+            return this._jsonString;
+        }
+        public override bool Equals(object input) {
+            return this.Equals(input as HeatMapTransportZoneStatus);
+        }
+        /// <summary>
+        /// Equality compares the stored text with the other object's serialized JSON, ignoring
+        /// case. Semantically equal JSON with different formatting is not equal.
+        /// </summary>
+        public bool Equals(HeatMapTransportZoneStatus input) {
+            if (input == null)
+                return false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode() {
+            // This throws NullReferenceException if the wrapper holds a null string.
+            return this._jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

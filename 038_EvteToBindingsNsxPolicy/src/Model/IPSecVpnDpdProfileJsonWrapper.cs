@@ -1,0 +1,130 @@
+using System;
+using System.Dynamic;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+                /// <summary>
+                /// Carries raw JSON text unchanged; ToJson returns it verbatim, so the typed
+                /// properties are never consulted.
+                /// </summary>
+                public class IPSecVpnDpdProfileJsonWrapper : IPSecVpnDpdProfile, IJsonWrapper {
+            private readonly string _jsonString;
+
+            /// <summary>
+            /// Overrides the virtual base property so any read or write fails loudly instead of
+            /// returning an empty value that disagrees with the wrapped text.
+            /// </summary>
+            public override DpdProbeModeEnum? DpdProbeMode {
+                get {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                }
+                set {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                }
+            }
+
+            public IPSecVpnDpdProfileJsonWrapper(string jsonString) {
+                _jsonString = jsonString;
+            }
+
+            /// <summary>
+            /// Time interval in seconds between DPD Probes.  Minimum value should be 3 seconds.  Default value is 60 seconds. 
+            /// <value>Time interval in seconds between DPD Probes.  Minimum value should be 3 seconds.  Default value is 60 seconds. </value>
+            public long? DpdProbeInterval {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+            /// <summary>
+            /// Number of DPD probe retries before DPD is deemed to have failed.  Minimum value of retry count should be 1.  Default value is 10. 
+            /// <value>Number of DPD probe retries before DPD is deemed to have failed.  Minimum value of retry count should be 1.  Default value is 10. </value>
+            public long? RetryCount {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+            /// <summary>
+            /// It True is enabled. By default DPD measurement is enabled. 
+            /// <value>It True is enabled. By default DPD measurement is enabled. </value>
+            public bool? Enabled {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                    throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+            public override string ToJson() {
+                // Returns the stored text as given, without reformatting or validation; null if
+                // the wrapper was built with null.
+                return _jsonString;
+            }
+
+            public string GetJson() {
+                return _jsonString;
+            }
+
+            /// <summary>
+            /// Returns true if objects are equal
+            /// </summary>
+            /// <param name="input">Object to be compared</param>
+            /// <returns>Boolean</returns>
+            public override bool Equals(object input)
+            {
+                return Equals(input as IPSecVpnDpdProfile);
+            }
+
+            /// <summary>
+            /// Returns true if IPSecVpnDpdProfile instances are equal
+            /// </summary>
+            /// <param name="input">Instance of IPSecVpnDpdProfile to be compared</param>
+            /// <returns>Boolean</returns>
+            public bool Equals(IPSecVpnDpdProfile input)    
+            {
+                if (input == null)
+                    return false;
+                // Compares the wrapped text with the other side's JSON ignoring case, so a typed
+                // profile equals the wrapper only if its indented serialization matches the text
+                // character for character apart from case.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
+
+            /// <summary>
+            /// Gets the hash code
+            /// </summary>
+            /// <returns>Hash code</returns>
+            public override int GetHashCode()
+            {
+                // Throws NullReferenceException when the wrapper holds null text.
+                // Equal-ignoring-case strings may hash differently, since this hash is
+                // case-sensitive.
+                return _jsonString.GetHashCode();
+            }
+
+            /// <summary>
+            /// To validate all properties of the instance
+            /// </summary>
+            /// <returns>Validation Result</returns>
+            public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+            {
+                // No checks are run on wrapped text, including the base validation.
+                yield break;
+            }
+        }
+}

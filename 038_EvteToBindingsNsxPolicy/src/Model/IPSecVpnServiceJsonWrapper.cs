@@ -1,0 +1,124 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Attribute;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// IPSec VPN service configuration wrapping a raw Json string.
+    /// </summary>
+    public class IPSecVpnServiceJsonWrapper : IPSecVpnService, IJsonWrapper
+    {
+        /// <summary>
+        /// This raw JSON is returned unchanged by ToJson and GetJson. None of the typed properties
+        /// are filled from it.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// Gets or Sets IkeLogLevel
+        /// </summary>
+        public override IPSecVpnService.IkeLogLevelEnum? IkeLogLevel
+        {
+            // This overrides the virtual property, so reading or writing IkeLogLevel throws even
+            // through an IPSecVpnService reference.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public IPSecVpnServiceJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Gets or Sets Enabled
+        /// </summary>
+        public bool? Enabled
+        {
+            // This property is declared without override. It throws only when accessed through the
+            // wrapper type; through an IPSecVpnService reference the base property is used.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// Enable to synchronize IPSec service configurations on standby node.
+        /// </summary>
+        public bool? HaSync
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// Gets or Sets BypassRules
+        /// </summary>
+        public List<IPSecVpnRule> BypassRules
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// Converts the model to json string.
+        /// </summary>
+        /// <returns></returns>
+        public override String ToJson()
+        {
+            // Returns the wrapped text verbatim, so its formatting is whatever the caller
+            // supplied, not the indented form of the base class.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as IPSecVpnService);
+        }
+
+        /// <summary>
+        /// Returns true if IPSecVpnService instances are equal.
+        /// </summary>
+        /// <param name="input">Instance of IPSecVpnService to be compared.</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(IPSecVpnService input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The raw text is compared with the other object's ToJson ignoring case. Differences
+            // in whitespace or member order make the two unequal. For a plain IPSecVpnService, the
+            // other side is its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never inspected, so validation always yields no results.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,170 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries a raw JSON string in place of a parsed status object. ToJson returns that string
+    /// unchanged, and reading or writing any property throws.
+    /// </summary>
+    public class IPSecVpnSessionStatusNsxTJsonWrapper : IPSecVpnSessionStatusNsxT, IJsonWrapper
+    {
+
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overrides the virtual property, so even access through the base type throws.
+        /// </summary>
+        public override IPSecVpnSessionStatusNsxT.RuntimeStatusEnum? RuntimeStatus {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// The string is stored as given. A null string makes GetHashCode throw.
+        /// </summary>
+        public IPSecVpnSessionStatusNsxTJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This and the other non-virtual members below only hide the base members. Access through
+        /// an IPSecVpnSessionStatusNsxT reference reaches the base getters, which return null
+        /// instead of throwing.
+        /// </summary>
+        public  long? LastUpdateTimestamp {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        public  IPSecVpnTrafficCounters AggregateTrafficCounters {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        public  long? NegotiatedTunnels {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        public  IPSecVpnIkeSessionStatus IkeStatus {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        public  string DisplayName {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        public  long? TotalTunnels {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        public  long? FailedTunnels {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+             return _jsonString;
+        }
+
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as IPSecVpnSessionStatusNsxT);
+        }
+
+        /// <summary>
+        /// Returns true if IPSecVpnSessionStatusNsxT instances are equal
+        /// </summary>
+        /// <param name="input">Instance of IPSecVpnSessionStatusNsxT to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(IPSecVpnSessionStatusNsxT input)
+        {
+            if (input == null)
+                return false;
+            // The comparison is text-based and ignores case, so the same data with different
+            // formatting or key order is not equal. For any other instance, input.ToJson()
+            // produces indented serializer output, which rarely matches a raw string.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+           // Hashes by exact string while Equals ignores case, so two equal wrappers that differ
+           // only in case can produce different hashes.
+           return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped JSON is never parsed, so it is never checked against any rule.
+            yield break;
+        }
+
+    }
+}

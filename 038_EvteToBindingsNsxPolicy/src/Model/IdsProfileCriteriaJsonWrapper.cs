@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds a raw JSON string in place of a typed IdsProfileCriteria; ToJson returns it unchanged.
+    /// </summary>
+    public class IdsProfileCriteriaJsonWrapper : IdsProfileCriteria, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        /// <summary>
+        /// Overridden to throw, so ResourceType on the wrapper is never usable and code that reads
+        /// it, including the base Equals, fails.
+        /// </summary>
+        public override IdsProfileCriteria.ResourceTypeEnum ResourceType
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public IdsProfileCriteriaJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as IdsProfileCriteria);
+        }
+        public bool Equals(IdsProfileCriteria input)
+        {
+            if (input == null) {
+                return false;
+            }
+            // Equality is an ordinal case-insensitive match between this string and the other
+            // object's ToJson output.
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // Hash is case-sensitive while Equals is not, and a null wrapped string throws here.
+            return this._jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,128 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.Linq;
+    using System.Net.Http;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using JsonSubTypes;
+
+
+    /// <summary>
+    /// Resource Model derived from InitiateClusterRestoreRequest.
+    /// This object is used only for json string. Not used beyond connection
+    /// </summary>
+    public class InitiateClusterRestoreRequestJsonWrapper :InitiateClusterRestoreRequest,IJsonWrapper  {
+
+        /// <summary>
+        /// Holds the raw request JSON; every overridden member works on this string, not on the
+        /// hidden properties.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is stored as given, with no check for null or empty input.
+        /// </summary>
+        public InitiateClusterRestoreRequestJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Hides the base property with new; access through an InitiateClusterRestoreRequest
+        /// reference reaches the base property, not this throwing accessor.
+        /// </summary>
+        public new long? Timestamp {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new string Ipv6Address {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new string NodeId {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new string IpAddress {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns JSON string using the custom request Json string provided
+        /// </summary>
+        /// <returns>InitiateClusterRestoreRequest in JSON format</returns>
+        public override string ToJson() {
+            // Returns the wrapped string unchanged, so the ShouldSerialize rules of the base class
+            // play no part here.
+            return _jsonString;
+        }
+        /// <summary>
+        /// Returns JSON string passed
+        /// </summary>
+        public string GetJson() {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Check equality from the given object input argument. Since no properties other than _json string is not available, compares input's Json string with _jsonString.
+        /// </summary>
+        /// <param name="input"></param>
+        public override bool Equals(object input) {
+            // Any argument that is not an InitiateClusterRestoreRequest becomes null through the
+            // as cast and compares unequal.
+            return this.Equals(input as InitiateClusterRestoreRequest);
+        }
+
+        /// <summary>
+        /// Returns true if InitiateClusterRestoreRequestJsonWrapper instances are equal. Since no properties other than _json string is not available, compares input's Json string with _jsonString.
+        /// </summary>
+        /// <param name="input">Instance of InitiateClusterRestoreRequest to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(InitiateClusterRestoreRequest input) {
+            // A plain request compares by its indented ToJson output, which omits all four
+            // read-only properties, so only its extension members take part.
+            if (input == null)
+                return false;
+            // By default Json Comparison ignoring the case
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code for a given instance of InitiateClusterRestoreRequestJsonWrapper
+        /// </summary>
+        /// <returns>Hash Code</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash against a case-insensitive Equals: equal wrappers differing only
+            // in case may hash differently. A null wrapped string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Returns IEnumerable&lt;IValidationResult&gt; indicating the result of the validation on InitiateClusterRestoreRequest
+        /// </summary>
+        /// <returns>List of Validation Result instances</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Wrapped JSON is never checked, so validation always yields no results.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Wraps raw JSON text for port counters; no typed fields are read.
+    /// </summary>
+    public class InterSitePortCountersJsonWrapper : InterSitePortCounters, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public InterSitePortCountersJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson() { return _jsonString; }
+
+        public string GetJson() { return _jsonString; }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as InterSitePortCounters);
+        }
+
+        public bool Equals(InterSitePortCounters input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Equality is case-insensitive comparison of JSON text, so key order or spacing
+            // matters.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hash is case-sensitive while Equals is not; null text throws.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped text is always treated as valid.
+            yield break;
+        }
+    }
+}

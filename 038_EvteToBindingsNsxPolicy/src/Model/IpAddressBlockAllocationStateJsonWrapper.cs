@@ -1,0 +1,106 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Carries a JSON string unchanged in place of a parsed object, and serves that text as its
+    /// JSON.
+    /// </summary>
+    public class IpAddressBlockAllocationStateJsonWrapper : IpAddressBlockAllocationState, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        /// <summary>
+        /// These overrides throw on get and set, so any base-class code that reads them through a
+        /// virtual call also throws, including the base Equals, GetHashCode and ToString.
+        /// </summary>
+        public override VisibilityEnum? Visibility {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        public override IpAddressTypeEnum? IpAddressType {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public IpAddressBlockAllocationStateJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Hidden with new rather than overridden, so code holding a base-typed reference reaches
+        /// the base property and does not throw.
+        /// </summary>
+        public new System.Collections.Generic.List<IpAddressBlockAllocationStateForCidr> AllocationStates {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        public new string IpBlockPath {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        public new string DisplayName {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object.
+        /// </summary>
+        /// <returns>JSON string presentation of the object.</returns>
+        public override string ToJson() {
+            // Returns the stored text as given, without parsing or reformatting; null if the
+            // wrapper was built with null.
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as IpAddressBlockAllocationState);
+        }
+
+        /// <summary>
+        /// Returns true if IpAddressBlockAllocationState instances are equal
+        /// </summary>
+        /// <param name="input">Instance of IpAddressBlockAllocationState to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(IpAddressBlockAllocationState input) {
+            if(input == null)
+                return false;
+            // Compares the wrapped text with the other object's JSON, ignoring case. A plain
+            // instance produces indented output, so it matches only text formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws if the wrapped string is null. This hash is case-sensitive while Equals
+            // ignores case, so instances that differ only in case are equal but can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Stands in for the model when only the raw JSON text is at hand; the typed members are not
+    /// used.
+    /// </summary>
+    public class IpAddressBlockAllocationStateListJsonWrapper : IpAddressBlockAllocationStateList, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+
+        public IpAddressBlockAllocationStateListJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Hides the base property with "new", so the throw happens only when the caller holds the
+        /// wrapper type. Code that goes through the base type or the virtual getter still reaches
+        /// the base field, which stays null.
+        /// </summary>
+        public new List<IpAddressBlockAllocationState> Results
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+
+        /// <summary>
+        /// Returns a JSON string of this object.
+        /// </summary>
+        /// <returns>JSON string of this object.</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text exactly as given, with no reformatting, and returns null if
+            // null was passed in.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as IpAddressBlockAllocationStateList);
+        }
+
+        /// <summary>
+        /// Returns true if IpAddressBlockAllocationStateList instances are equal
+        /// </summary>
+        /// <param name="input">Instance of IpAddressBlockAllocationStateList to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(IpAddressBlockAllocationStateList input)
+        {
+            if (input == null)
+                return false;
+
+            // The comparison is on text only and ignores case, so values that differ only in
+            // letter case count as equal, while the same data with different whitespace or member
+            // order does not.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built from null. It is also
+            // case-sensitive, unlike Equals, so two wrappers that Equals treats as equal can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never parsed, so validation always succeeds.
+            return new List<IValidationResult>();
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using Newtonsoft;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+	/// * Allocations in a IP Address Block
+	public class IpAddressBlockCidrAllocationsJsonWrapper : IpAddressBlockCidrAllocations , EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	{
+		/// <summary>
+		/// The raw JSON is held as given and is the only state this wrapper keeps; every typed
+		/// property throws instead of reading it.
+		/// </summary>
+		private readonly string _jsonString;
+        public IpAddressBlockCidrAllocationsJsonWrapper(string jsonString)
+        {
+			_jsonString = jsonString;
+		}
+		
+		public long? AllocationTime
+		{
+			get
+			{
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+
+    	/// <summary>
+    	/// Only need to provide prefixLen in the cidr for new allocation. The allocated cidr will be returned in the response. For IPv4, prefix length ranges from 1-32. For IPv6, prefix length ranges from 64-128
+    	/// 
+    	/// </summary>
+		public string Cidr
+		{
+			get
+			{
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+
+        /// <summary>
+        /// Returns the wrapped string unchanged, so serializing this object reproduces exactly the
+        /// JSON it was built from.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(System.Object input)
+        {
+            return this.Equals(input as IpAddressBlockCidrAllocations);
+        }
+
+        public bool Equals(IpAddressBlockCidrAllocations input)
+        {
+            if (input == null)
+                return false;
+
+            // Equality compares JSON text ignoring case, so two wrappers whose strings differ only
+            // in letter case or key order count as equal or unequal by text alone, not by parsed
+            // content.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashes the exact string, so two strings that differ only in case compare equal but
+            // may hash differently; a null string throws here.
+            return _jsonString.GetHashCode();   
+        }
+
+				
+		/// <summary>
+		/// Nothing is checked because the wrapped JSON is never parsed.
+		/// </summary>
+		public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+    	{
+			yield break;
+		}
+
+	}
+
+}

@@ -1,0 +1,82 @@
+/* AUTO GENERATED FILE. DO NOT MODIFY. */
+/* This file is generated only once and not overwritten. If the model class corresponding to the Wrapper class is changed, you will need to manually update the wrapper class to have all the constructors. */
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Client.Protocol;
+
+
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Holds the raw JSON text unchanged in place of parsed fields. It is passed through as-is and
+    /// never parsed or validated here.
+    /// </summary>
+    public class L2VPNSessionStatisticsPerEPJsonWrapper : L2VPNSessionStatisticsPerEP, IJsonWrapper {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Any read or write of ResourceType throws NotSupportedException, so code that treats this
+        /// as a normal model must not touch the property.
+        /// </summary>
+        override public ResourceTypeEnum ResourceType {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// The string is stored exactly as given. A null is accepted here but makes GetHashCode
+        /// throw.
+        /// </summary>
+        public L2VPNSessionStatisticsPerEPJsonWrapper(string jsonString) {
+            this._jsonString = jsonString;
+        }
+       
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return this.Equals(input as L2VPNSessionStatisticsPerEP);
+        }
+
+        public bool Equals(L2VPNSessionStatisticsPerEP input) {
+            if (input == null)
+                return false;
+
+            // Compares the stored text against the other side's serialized form, ignoring case.
+            // Differences in whitespace or key order make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // This hash is case-sensitive while Equals ignores case, so strings that differ only
+            // in case are equal but may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // Returns no results without consulting the base class, so wrapped JSON always passes
+            // validation.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Utils;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds a raw JSON string for a transport tunnel status. Every typed member throws, so callers
+    /// must use ToJson or GetJson.
+    /// </summary>
+    public class L2VPNSessionTransportTunnelStatusJsonWrapper : L2VPNSessionTransportTunnelStatus, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        /// <summary>
+        /// ResourceType is overridden and not hidden, so the base ToString, the base Equals and
+        /// JSON serialization of this object all throw through it.
+        /// </summary>
+        public override ResourceTypeEnum ResourceType { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        public L2VPNSessionTransportTunnelStatusJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hidden with new, so serializing or reading through the base type finds the inherited,
+        /// unset property instead.
+        /// </summary>
+        public new string TransportTunnelPath { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // A mismatched type turns into null after the cast, which makes the comparison return
+            // false.
+            return Equals(input as L2VPNSessionTransportTunnelStatus);
+        }
+
+        public bool Equals(L2VPNSessionTransportTunnelStatus input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Text comparison that ignores case. Formatting differences between the two JSON
+            // strings make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashing is case-sensitive, unlike Equals, which breaks the hash contract for strings
+            // that differ only in case.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+    }
+}

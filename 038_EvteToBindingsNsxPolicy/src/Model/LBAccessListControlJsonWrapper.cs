@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries LBAccessListControl JSON as text; reading or setting a typed member throws.
+    /// </summary>
+    public class LBAccessListControlJsonWrapper : LBAccessListControl, IJsonWrapper
+    {
+        /// <summary>
+        /// Action is virtual, so this override throws even through a base reference; the base
+        /// Equals, GetHashCode and ToString, which read Action, will throw too.
+        /// </summary>
+        public override LBAccessListControl.ActionEnum Action 
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Enabled and GroupPath are hidden with new, not overridden, so reading them through a
+        /// base reference returns null and does not throw.
+        /// </summary>
+        public new Nullable<Boolean> Enabled 
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new String GroupPath 
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        private readonly string _jsonString;
+
+        public LBAccessListControlJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as LBAccessListControl);
+        }
+
+        public bool Equals(LBAccessListControl input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Equality is case-insensitive ordinal text comparison, so differences in formatting
+            // or key order make two wrappers unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive, which does not match the case-insensitive Equals.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

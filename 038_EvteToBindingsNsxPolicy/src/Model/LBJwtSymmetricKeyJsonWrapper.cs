@@ -1,0 +1,56 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+	using System;
+	using System.Collections.Generic;
+	using System.ComponentModel.DataAnnotations;
+	using System.Dynamic;
+	using Newtonsoft.Json;
+	using Newtonsoft.Json.Converters;
+	using Newtonsoft.Json.Linq;
+	using JsonSubTypes;
+	using EvteTo.Binding.OpenApi.Model;
+	using EvteTo.Binding.OpenApi.Model.Validation;
+
+	/// <summary>
+	/// Holds a JSON string as-is, so ToJson returns exactly the text it was built from, with no
+	/// reserialization.
+	/// </summary>
+	public class LBJwtSymmetricKeyJsonWrapper : LBJwtSymmetricKey, IJsonWrapper {
+	    private readonly string _jsonString;
+
+	    public LBJwtSymmetricKeyJsonWrapper (string jsonString) {
+	        _jsonString = jsonString;
+	    }
+
+		public override string ToJson() {
+			return _jsonString;
+		}
+
+		public string GetJson() {
+			return _jsonString;
+		}
+
+		public override bool Equals(Object input) {
+	        return this.Equals(input as LBJwtSymmetricKey);
+	    }
+
+	    public bool Equals(LBJwtSymmetricKey input) {
+	        if (input == null) {
+	            return false;
+			}
+			// Equality is a case-insensitive ordinal match of the raw text against the other
+			// object's ToJson output, so whitespace or key order differences make two equal
+			// payloads unequal.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+        public override int GetHashCode() {
+            // Hashes the raw string case-sensitively, while Equals ignores case, so two wrappers
+            // can be equal yet hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+		public override IEnumerable<IValidationResult> Validate() {
+			yield break;
+		}
+	}
+}

@@ -1,0 +1,143 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using JsonSubTypes;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Wrapper class on JSON string of LBRuleCondition
+    /// </summary>
+    public class LBRuleConditionJsonWrapper : LBRuleCondition, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        ///
+        /// <inheritdoc/>
+        ///
+        public override TypeEnum Type
+        {
+            get
+            {
+                // Type throws on both get and set. The wrapper holds only raw JSON, so code that
+                // reads Type from an LBRuleCondition must first check for IJsonWrapper.
+                throw new NotSupportedException(
+                   "This object is only used to wrap Json string. "
+                   + "Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException(
+                   "This object is only used to wrap Json string. "
+                   + "Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Constructor to create an instance of LBRuleConditionJsonWrapper type.
+        /// </summary>
+        /// <param name="jsonString">
+        /// Json string of LBRuleCondition
+        /// </param>
+        public LBRuleConditionJsonWrapper(string jsonString)
+        {
+            // The text is stored exactly as given. It is never parsed or checked here.
+            _jsonString = jsonString;
+        }
+
+        ///
+        /// <inheritdoc/>
+        ///
+        public new bool? Inverse
+        {
+            get
+            {
+                // Inverse hides the base property with new rather than overriding it. This throw
+                // applies only when the reference is typed as the wrapper; through an
+                // LBRuleCondition reference, the base property is used.
+                throw new NotSupportedException(
+                   "This object is only used to wrap Json string. "
+                   + "Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException(
+                   "This object is only used to wrap Json string. "
+                   + "Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Json string of LBRuleCondition
+        /// </summary>
+        /// <returns>
+        /// Json string of LBRuleCondition
+        /// </returns>
+        public override string ToJson()
+        {
+            // Returns the constructor text unchanged, with no re-serialization, so the JSON goes
+            // back out exactly as it came in.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get Json string of LBRuleCondition
+        /// </summary>
+        /// <returns>
+        /// Json string of LBRuleCondition
+        /// </returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean value indicating if objects are equal</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as LBRuleCondition);
+        }
+
+        /// <summary>
+        /// Returns true if LBRuleCondition instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LBRuleCondition to be compared</param>
+        /// <returns>Boolean value indicating if objects are equal</returns>
+        public bool Equals(LBRuleCondition input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The other side is rendered through its own ToJson, so a wrapper can be compared with
+            // a typed LBRuleCondition by JSON text. The comparison is ordinal and ignores case.
+            return string.Compare(_jsonString,
+                input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Always yields no results, because the wrapped text is never parsed into properties.
+            yield break;
+        }
+    }
+}

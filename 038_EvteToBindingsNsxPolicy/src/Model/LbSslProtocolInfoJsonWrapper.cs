@@ -1,0 +1,123 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+/// <summary>
+/// Auto generated file. Do NOT modify!
+/// </summary>
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{    
+    /// <summary>
+    /// Wrapper Contains Json, readOnly, required, defaultValue
+    ///
+    /// </summary>
+    /// <summary>
+    /// SSl protocol information.
+    ///
+    /// </summary>
+    public class LbSslProtocolInfoJsonWrapper : LbSslProtocolInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the JSON text as given; it is the only state this wrapper uses.
+        /// </summary>
+        private readonly string _jsonString;
+  
+        /// <summary>
+        /// Overrides the virtual property so any read or write throws instead of returning the
+        /// unused base value.
+        /// </summary>
+        public override ProtocolEnum Protocol {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public LbSslProtocolInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides rather than overrides the base property, so a caller holding an LbSslProtocolInfo
+        /// reference reaches the base getter, not this throwing one.
+        /// </summary>
+        public bool IsDefault {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public bool IsSecure {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, not reserialized, so its formatting is whatever
+            // the caller supplied.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the JSON string represenation of the object
+        /// </summary>
+        /// <returns>JSON string represenation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as LbSslProtocolInfo);
+        }
+
+        /// <summary>
+        /// Returns true if LbSslProtocolInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LbSslProtocolInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LbSslProtocolInfo input)
+        {
+            if (input == null)
+                return false;
+            // Compares this text with the other side's ToJson ignoring case, so a plain
+            // LbSslProtocolInfo equals a wrapper only when its indented serialization matches the
+            // stored text character for character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes with case kept, while Equals ignores case, so texts differing only in case
+            // compare equal yet can hash differently. A null text throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing to validate because no typed properties are held.
+            yield break;
+        }
+    }
+}

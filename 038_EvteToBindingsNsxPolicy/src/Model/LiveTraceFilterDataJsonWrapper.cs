@@ -1,0 +1,101 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using System;
+    using System.Dynamic;
+    using System.Runtime;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.Linq;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using Newtonsoft.Json.Converters;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    
+    /// <summary>
+    /// LiveTraceFilterDataJsonWrapper
+    /// </summary>
+    public partial class LiveTraceFilterDataJsonWrapper : LiveTraceFilterData, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// This object is just a wrapper around Json string returned from NSX
+        /// Using this property will throw exception. Use the GetJson method.
+        /// </summary>
+        public override ResourceTypeEnum ResourceType
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LiveTraceFilterDataJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString">jsonString (required).</param>
+        public LiveTraceFilterDataJsonWrapper(string jsonString) : base()
+        {
+            this._jsonString = jsonString;
+        }
+
+        
+        /// <summary>
+        /// Get JSON string
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Return the JSON string.
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">LiveTraceFilterData to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as LiveTraceFilterData);
+        }
+
+        /// <summary>
+        /// Returns true if LiveTraceFilterData instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LiveTraceFilterData to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LiveTraceFilterData input)
+        {
+            if (input == null)
+                return false;
+
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+
+       public override IEnumerable<IValidationResult> Validate()
+       {
+          yield break;
+       }
+
+#pragma warning restore 1591
+    }
+
+}

@@ -1,0 +1,228 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System;
+    using System.Linq;
+    using System.Text;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using Newtonsoft.Json.Linq;
+    using JsonSubTypes;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.Dynamic;
+
+    /// <summary>
+    /// Received Multicast Packets
+    /// </summary>
+    [DataContract(Name = "LocalWorkloadsTransmittedReceivedMulticastPackets")]
+    public class LocalWorkloadsTransmittedReceivedMulticastPackets : IExtensionData, IEquatable<LocalWorkloadsTransmittedReceivedMulticastPackets>, IValidatableObject {
+
+        /// <summary>
+        /// Each value pairs with a flag so that "never set" differs from "explicitly set to null"
+        /// on output.
+        /// </summary>
+        private Nullable<decimal> _MulticastTxpps;
+
+        private bool _flagMulticastTxpps;
+
+        /// <summary>
+        /// Received Multicast Packets per second
+        /// </summary>
+        /// <value>Received Multicast Packets per second</value>
+        [DataMember(Name = "multicast_txpps", EmitDefaultValue = true)]
+        virtual public Decimal? MulticastTxpps {
+            get {
+                return _MulticastTxpps;
+            }
+            set {
+                _MulticastTxpps = value;
+                // Setting the value, even to null, marks it for serialization; nothing in this
+                // class clears the flag again.
+                _flagMulticastTxpps = true;
+            }
+        }
+
+        /// <summary>
+        /// Method to check if MulticastTxpps has been set
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public Boolean ShouldSerializeMulticastTxpps() {
+            // Newtonsoft.Json calls ShouldSerialize methods by naming convention; a property never
+            // assigned is left out of the JSON, while one assigned null is written as null.
+            return _flagMulticastTxpps;
+        }
+
+        private Nullable<decimal> _MulticastRxpps;
+
+        private bool _flagMulticastRxpps;
+
+        /// <summary>
+        /// Received Multicast Packets per second
+        /// </summary>
+        /// <value>Received Multicast Packets per second</value>
+        [DataMember(Name = "multicast_rxpps", EmitDefaultValue = true)]
+        virtual public Decimal? MulticastRxpps {
+            get {
+                return _MulticastRxpps;
+            }
+            set {
+                _MulticastRxpps = value;
+                // As with MulticastTxpps, any assignment marks the field for output.
+                _flagMulticastRxpps = true;
+            }
+        }
+
+        /// <summary>
+        /// Method to check if MulticastRxpps has been set
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public Boolean ShouldSerializeMulticastRxpps() {
+            return _flagMulticastRxpps;
+        }
+
+        /// <summary>
+        /// Newtonsoft.Json puts JSON members with no matching property here on read and writes them
+        /// back on serialize, so unknown fields survive a round trip.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties {
+            get {
+                if (_jsonExtensionExpandoObject == null) {
+                    // Built once from the extension data on first read and cached; later changes
+                    // to the extension data are not reflected, and with no extra fields the result
+                    // is null.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        [JsonConstructorAttribute]
+        public LocalWorkloadsTransmittedReceivedMulticastPackets() {
+        }
+
+        /// <summary>
+        /// Converts the object to json string
+        /// </summary>
+        /// <returns>Json string</returns>
+        public virtual string ToJson() {
+            // Goes through Newtonsoft.Json, so the ShouldSerialize rules and extension data both
+            // shape the output.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as LocalWorkloadsTransmittedReceivedMulticastPackets);
+        }
+
+        /// <summary>
+        /// Returns true if LocalWorkloadsTransmittedReceivedMulticastPackets instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LocalWorkloadsTransmittedReceivedMulticastPackets to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LocalWorkloadsTransmittedReceivedMulticastPackets input) {
+            if (input == null) {
+                return false;
+            }
+            // Each rate matches when both are null or the values are equal; decimal equality
+            // ignores scale, so 1.0 equals 1.00.
+            return (
+                this.MulticastTxpps == input.MulticastTxpps ||
+                (this.MulticastTxpps != null &&
+                this.MulticastTxpps.Equals(input.MulticastTxpps))
+            ) && (
+                this.MulticastRxpps == input.MulticastRxpps ||
+                (this.MulticastRxpps != null &&
+                this.MulticastRxpps.Equals(input.MulticastRxpps))
+            ) && (
+                this.AdditionalProperties == input.AdditionalProperties
+            );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            unchecked {
+                int hashCode = 41;
+                // Null rates hash to 0. Starting at 41: with both rates null and no extra fields
+                // the result is 41 * 59 * 59 = 142721.
+                hashCode = (hashCode * 59) + MulticastTxpps.GetHashCode();
+                hashCode = (hashCode * 59) + MulticastRxpps.GetHashCode();
+                if (this.AdditionalProperties != null) {
+                    // Uses the reference hash of the cached object, in line with the reference
+                    // comparison in Equals.
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString() {
+            var builder = new StringBuilder();
+            // A null rate prints as empty text, e.g. "MulticastTxpps: , MulticastRxpps: 5".
+            builder.Append("MulticastTxpps: " + this.MulticastTxpps + ", ");
+            builder.Append("MulticastRxpps: " + this.MulticastRxpps);
+            return builder.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        virtual public IEnumerable<IValidationResult> Validate() { yield break; }
+        /// <summary>
+        /// Gets the identifier for an 'unpopulated' JSON object.
+        /// </summary>
+        /// <returns>Extension data set by the deserializer.</returns>
+        public object GetExtensionData()
+        {
+            return this.__extensionData;
+        }
+
+        /// <summary>
+        /// Sets the identifier for an 'unpopulated' JSON object.
+        /// Setter will ensure its only set once. And will only be called by deserializer
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            // A second call throws, so the value stays whatever was stored first.
+            if (this._extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+
+            }
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+
+        // Used by extension metadata
+        private object __extensionData;
+
+        // Ensures a disallowed setter is invoked only once
+        private bool _extensionDataSet;
+    }
+
+}

@@ -1,0 +1,103 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System;
+    using System.Linq;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using JsonSubTypes;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.Dynamic;
+
+    /// <summary>
+    /// Holds raw JSON text instead of parsed rates; ToJson, equality and hashing use only that
+    /// text, and Validate yields no results.
+    /// </summary>
+    public class LocalWorkloadsTransmittedReceivedMulticastPacketsJsonWrapper : LocalWorkloadsTransmittedReceivedMulticastPackets, IJsonWrapper {
+        private readonly string _jsonString;
+
+        public LocalWorkloadsTransmittedReceivedMulticastPacketsJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the base property with one that always throws, so typed access fails instead of
+        /// returning an unset null.
+        /// </summary>
+        new public Decimal? MulticastTxpps {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Same as MulticastTxpps: any get or set through this type throws.
+        /// </summary>
+        new public Decimal? MulticastRxpps {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// This method return Json string from which object was deserialized
+        /// </summary>
+        /// <returns>Json String</returns>
+        override public string ToJson()
+        {
+            // Returns the constructor's text unchanged; no parsing or formatting happens.
+            return this._jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as LocalWorkloadsTransmittedReceivedMulticastPackets);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LocalWorkloadsTransmittedReceivedMulticastPackets input) {
+            if (input == null) {
+                return false;
+            }
+            // Case-insensitive text comparison against the other object's ToJson; a plain instance
+            // matches only if its indented serialization matches this text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Get hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash while Equals ignores case, so objects that are equal may still
+            // hash differently; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        override public IEnumerable<IValidationResult> Validate() { yield break; }
+    }
+
+}

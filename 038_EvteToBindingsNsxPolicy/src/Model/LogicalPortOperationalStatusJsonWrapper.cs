@@ -1,0 +1,117 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+	using System;
+	using System.Collections.Generic;
+	using System.Runtime.Serialization.Json;
+	using System.Dynamic;
+	using Newtonsoft.Json;
+	using Newtonsoft.Json.Linq;
+	using EvteTo.Binding.OpenApi.Model;
+	using EvteTo.Binding.OpenApi.Model.Validation;
+	/// <summary>
+	/// LogicalPortOperationalStatusJsonWrapper
+	/// </summary>
+	public class LogicalPortOperationalStatusJsonWrapper : LogicalPortOperationalStatus, IJsonWrapper {
+		private readonly string _jsonString;
+		/// <summary>
+		/// Status of the logical port
+		/// </summary>
+		/// <value>Status of the logical port</value>
+		public override StatusEnum Status {
+			// Status is virtual, so this override throws even through a base-class reference,
+			// including when the base ToJson or ToString would read it.
+			get {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// Constructor that takes in the JsonString. This can be fed directly to the REST server.
+		/// </summary>
+		/// <param name="jsonString">String in Json format. The JsonString cannot be changed once the constructor is called.</param>
+		public LogicalPortOperationalStatusJsonWrapper(string jsonString) : base() {
+			_jsonString = jsonString;
+		}
+
+		/// <summary>
+		/// Gets or Sets LastUpdateTimestamp
+		/// </summary>
+		public new Nullable<long> LastUpdateTimestamp {
+			// Hidden with "new", so a base-class reference still reaches the base property and
+			// does not throw.
+			get {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// Gets or Sets LogicalPortId
+		/// </summary>
+		public new string LogicalPortId {
+			get {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set {
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// Returns the JSON string presentation of the object
+		/// </summary>
+		/// <returns>JSON string presentation of the object</returns>
+		public override string ToJson() {
+			return this._jsonString;
+		}
+		/// <summary>
+		/// Get the json string
+		/// </summary>
+		/// <returns>Json body</returns>
+		public string GetJson() {
+			return _jsonString;
+		}
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input) {
+			return this.Equals(input as LogicalPortOperationalStatus);
+		}
+
+		/// <summary>
+		/// Returns true if LogicalPortOperationalStatus instances are equal
+		/// </summary>
+		/// <param name="input">Instance of LogicalPortOperationalStatus to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(LogicalPortOperationalStatus input) {
+			if (input == null)
+				return false;
+
+			// Equality depends on the other side's JSON text, ignoring case, so identical data in
+			// a different layout is unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Gets the hash code
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode() {
+			// Throws NullReferenceException when the wrapper holds a null string.
+			return this._jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// To validate all properties of the instance
+		/// </summary>
+		/// <returns>Validation Result</returns>
+		public override IEnumerable<IValidationResult> Validate() {
+			yield break;
+		}
+	}
+
+}

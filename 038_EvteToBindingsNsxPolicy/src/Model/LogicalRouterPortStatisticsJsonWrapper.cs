@@ -1,0 +1,81 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Wraps raw JSON text as a LogicalRouterPortStatistics; ToJson, equality and hashing use only
+    /// the stored string.
+    /// </summary>
+    public class LogicalRouterPortStatisticsJsonWrapper : LogicalRouterPortStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public LogicalRouterPortStatisticsJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hidden members throw on any access through this type; base-typed references still reach
+        /// the inherited members.
+        /// </summary>
+        public new List<LogicalRouterPortStatisticsPerNode> PerNodeStatistics
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public new string LogicalRouterPortId
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson()
+        {
+                return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        override public bool Equals(Object input)
+        {
+            return this.Equals(input as LogicalRouterPortStatistics);
+        }
+
+        /// <summary>
+        /// Ordinal, case-insensitive text comparison against the other side's ToJson, so formatting
+        /// differences make it unequal.
+        /// </summary>
+        public bool Equals(LogicalRouterPortStatistics input)
+        {
+            if (input == null)
+                return false;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Case-sensitive hash, so strings equal under the comparison above may still hash
+        /// differently. Throws if the wrapped text is null.
+        /// </summary>
+        override public int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds a raw JSON string and hands it back unchanged instead of serializing members.
+    /// </summary>
+    public class MulticastForwardingCsvRecordJsonWrapper: MulticastForwardingCsvRecord, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is kept as given. A null string makes GetHashCode throw.
+        /// </summary>
+        public MulticastForwardingCsvRecordJsonWrapper(String jsonString)
+        { 
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as MulticastForwardingCsvRecord);
+        }
+
+        /// <summary>
+        /// Returns true if MulticastForwardingCsvRecord instances are equal
+        /// </summary>
+        /// <param name="input">Instance of MulticastForwardingCsvRecord to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(MulticastForwardingCsvRecord input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive comparison against the other object's JSON. A plain record's JSON
+            // is indented, so it matches only text with identical layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes the stored string case-sensitively.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = _jsonString.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// The raw string is not parsed, so there is nothing to check.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

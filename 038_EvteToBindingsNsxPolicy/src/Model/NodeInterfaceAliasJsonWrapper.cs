@@ -1,0 +1,179 @@
+#pragma warning disable CS1591
+#pragma warning disable CS0108
+#pragma warning disable SA1300
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using Newtonsoft.Json;
+
+    using Newtonsoft.Json.Converters;
+
+    using System;
+
+    using System.Collections.Generic;
+
+    using EvteTo.Binding.OpenApi.Model;
+
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    using System.Dynamic;
+
+
+
+
+    using static EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias;
+
+
+
+    /// <summary>
+    /// Holds a JSON string and hands it back unchanged; none of its typed properties may be read or
+    /// written.
+    /// </summary>
+    public class NodeInterfaceAliasJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// This property overrides the base rather than hiding it, so it throws even when reached
+        /// through a NodeInterfaceAlias reference. That includes the base Equals, GetHashCode and
+        /// ToString, and serializing through the base ToJson.
+        /// </summary>
+        public override EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias.IpConfigurationEnum? IpConfiguration
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public NodeInterfaceAliasJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// These members hide the base properties with "new", so they throw only when reached
+        /// through this wrapper type; base-typed code reads the base fields instead.
+        /// </summary>
+        public new string PhysicalAddress
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string Netmask
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new System.Collections.Generic.List<string> Ip6Address
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string IpAddress
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string BroadcastAddress
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Because ToJson is overridden, the wrapped text is what other models see when they
+        /// compare against this object.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias);
+        }
+
+        /// <summary>
+        /// Equality compares the wrapped text with the other object's ToJson output, ignoring case.
+        /// Formatting and key order therefore count, and a plain NodeInterfaceAlias produces
+        /// indented JSON.
+        /// </summary>
+        public bool Equals(EvteTo.Bindings.Nsx.Policy.Model.NodeInterfaceAlias input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// The hash is case-sensitive, which does not match the case-insensitive Equals. A null
+        /// wrapped string makes this call throw.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Skips the base pattern checks, which would otherwise read the throwing properties.
+        /// </summary>
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,262 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Utility;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Restriction.Restrictions;
+using EvteTo.Binding.OpenApi.Restriction;
+using EvteTo.Binding.OpenApi.Restriction.Restrictions.String;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{ 
+    //Json wrapper for NodeInterfaceProperties
+    public class NodeInterfacePropertiesJsonWrapper : NodeInterfaceProperties, IJsonWrapper
+    {
+
+        /// <summary>
+        /// Raw JSON text supplied at construction; it is returned by ToJson and GetJson and is the
+        /// only basis for equality and hashing.
+        /// </summary>
+        private readonly string _jsonString;
+
+        #region JsonWrapper Specific Properties
+
+        /// <summary>
+        /// Each override below throws on both get and set, so any caller that reads a typed field
+        /// off a wrapper fails at run time instead of getting a default.
+        /// </summary>
+        public override NodeInterfaceProperties.AdminStatusEnum? AdminStatus    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+        public override NodeInterfaceProperties.SourceEnum? Source    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+        public override NodeInterfaceProperties.ConnectedSwitchTypeEnum? ConnectedSwitchType    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+        public override NodeInterfaceProperties.LinkStatusEnum? LinkStatus    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+        public override NodeInterfaceProperties.InterfaceTypeEnum? InterfaceType    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+        public override NodeInterfaceProperties.StateEnum? State    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+        /// <summary>
+        /// The text is stored as given, with no parsing or check; a null or malformed string is
+        /// only noticed later, for example by GetHashCode.
+        /// </summary>
+        public NodeInterfacePropertiesJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The members from here on are not overrides but new declarations that hide any base
+        /// member of the same name, so they throw only when reached through the wrapper type;
+        /// access through a NodeInterfaceProperties reference goes to the base member instead.
+        /// </summary>
+        public string DpuAlias    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string LportAttachmentId    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public long? Mtu    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public bool? BackingNsxManaged    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public bool? HostManaged    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public bool? EnsInterruptEnabled    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string Pci    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public bool? EnsEnabled    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string Key    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string Driver    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public decimal? Speed    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public bool? EnsCapable    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string ConnectedSwitch    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string InterfaceUuid    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string Device    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public bool? EnsInterruptCapable    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string DpuId    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public bool? DpuBacked    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public string InterfaceId    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+
+        public List<NodeInterfaceAlias> InterfaceAlias    
+        { 
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }    
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }	
+        }
+	
+	    #endregion
+
+        /// <summary>
+        /// Returns the wrapped text verbatim instead of serializing fields, so whatever formatting
+        /// and field order the text had is kept.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Any object that is not a NodeInterfaceProperties becomes null here and so compares
+        /// unequal.
+        /// </summary>
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as NodeInterfaceProperties);
+        }
+
+        /// <summary>
+        /// Equality works for any NodeInterfaceProperties, wrapped or typed, by comparing its JSON
+        /// text with the wrapped text.
+        /// </summary>
+        public bool Equals(NodeInterfaceProperties input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // The comparison is textual and ignores case, so JSON that differs only in whitespace
+            // or key order counts as different, while values that differ only in letter case count
+            // as equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+
+        /// <summary>
+        /// The hash uses the case-sensitive string hash while Equals ignores case, so two wrappers
+        /// that are equal only by case can hash differently and may not be found as the same hash
+        /// key.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built from a null string.
+            return this._jsonString.GetHashCode();
+        }
+
+        #region Validation
+        
+        /// <summary>
+        /// Reports no errors for any text, since the fields are never parsed.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        
+        #endregion
+
+    }    
+}

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{ 
+    /// <summary>
+    /// Holds raw JSON text in place of an OnboardingFeatureInfo; its hiding properties throw, so
+    /// callers must use ToJson or GetJson.
+    /// </summary>
+    public class OnboardingFeatureInfoJsonWrapper : OnboardingFeatureInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public OnboardingFeatureInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides rather than overrides, so code that sees the base type reads the base property,
+        /// which stays null.
+        /// </summary>
+        public new string ResourceType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string Path
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string Name
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as OnboardingFeatureInfo);
+        }
+
+        /// <summary>
+        /// Matches raw text against the other object's ToJson, ignoring case, so whitespace or key
+        /// order differences give inequality.
+        /// </summary>
+        public bool Equals(OnboardingFeatureInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case sensitive hash against a case insensitive Equals; null text throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,157 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using Binding = EvteTo.Binding.OpenApi.Model;
+
+    /// <summary>
+    /// Wraps raw JSON text. All field accessors throw, so only ToJson, GetJson, Equals and
+    /// GetHashCode are usable.
+    /// </summary>
+    public class PeerVirtualNetworkApplianceStatusJsonWrapper : PeerVirtualNetworkApplianceStatus, Binding.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Throws even through a base reference, because Status is virtual. Base Equals,
+        /// GetHashCode or ToString on a wrapper therefore throws.
+        /// </summary>
+        public override StatusEnum Status
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Stored as given, with no parsing or null check.
+        /// </summary>
+        public PeerVirtualNetworkApplianceStatusJsonWrapper(string jsonString) 
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hidden with "new": through a base-typed reference, the base getter runs and returns null
+        /// instead of throwing.
+        /// </summary>
+        public new List<string> ManagementIps
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string AppliancePath
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string DownSince
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string DisplayName
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON representation of the Model.
+        /// </summary>
+        /// <returns>PeerVirtualNetworkApplianceStatus in JSON string.</returns>
+        public override string ToJson()
+        {
+            // Returns the original text unchanged, never re-serialized.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the JSON representation of the Model.
+        /// </summary>
+        /// <returns>PeerVirtualNetworkApplianceStatus in JSON string.</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean.</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as PeerVirtualNetworkApplianceStatus);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal.
+        /// </summary>
+        /// <param name="input">Object to be compared.</param>
+        /// <returns>Boolean.</returns>
+        public new bool Equals(PeerVirtualNetworkApplianceStatus input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive ordinal comparison of the raw text. Formatting or key-order
+            // differences make equal data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the text is null. The hash is case-sensitive,
+            // unlike Equals, so strings equal by Equals can hash differently.
+            return _jsonString.GetHashCode();
+        }
+        
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<Binding.Validation.IValidationResult> Validate()
+        {
+            // The wrapped text is never validated, so this always yields nothing.
+            yield break;
+        }
+    }
+}

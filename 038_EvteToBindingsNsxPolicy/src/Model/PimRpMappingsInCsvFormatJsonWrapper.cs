@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Stands in for a PimRpMappingsInCsvFormat by holding raw JSON text; the text is returned as
+    /// given and never parsed.
+    /// </summary>
+    public class PimRpMappingsInCsvFormatJsonWrapper : PimRpMappingsInCsvFormat, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is stored as given; GetHashCode throws if it is null.
+        /// </summary>
+        public PimRpMappingsInCsvFormatJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public List<PimRpMappingCsvRecord> Results
+        {
+            // This hides the base property rather than overriding it, so a caller holding the base
+            // type does not reach this accessor.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as PimRpMappingsInCsvFormat);
+        }
+
+        public bool Equals(PimRpMappingsInCsvFormat input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares the stored text with the other object's JSON ignoring case, so formatting
+            // or property order differences make two equal values unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

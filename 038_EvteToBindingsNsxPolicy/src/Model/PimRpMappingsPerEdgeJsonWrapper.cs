@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    public class PimRpMappingsPerEdgeJsonWrapper : PimRpMappingsPerEdge, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The string is stored as given; GetHashCode throws if it is null.
+        /// </summary>
+        public PimRpMappingsPerEdgeJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// These properties hide the base members with new, so code using the base type still reads
+        /// the base fields, which stay unset.
+        /// </summary>
+        public List<PimRpMapping> PimRpMappings
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public string EdgePath
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // Equality compares JSON text ignoring case, so it can disagree with the base class's
+            // field-by-field Equals for the same pair.
+            return Equals(input as PimRpMappingsPerEdge);
+        }
+
+        public bool Equals(PimRpMappingsPerEdge input)
+        {
+            if (input == null)
+                return false;
+
+            // The other object's ToJson is indented JSON unless it is a wrapper too, so a wrapper
+            // equals a plain model only when the stored text matches that layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,323 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Collections;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds raw JSON text and stands in for a PktCaptureRequest; ToJson, GetJson, equality and
+    /// hashing go through that text, while every data property throws.
+    /// </summary>
+    public class PktCaptureRequestJsonWrapper : PktCaptureRequest, IJsonWrapper
+    {
+        /// <summary>
+        /// Stored as given, with no parsing or checking; a null here makes GetHashCode throw.
+        /// </summary>
+        private readonly string _jsonString;
+
+        #region Constructors
+
+        /// <summary>
+        /// Overridden rather than hidden because the base property is virtual, so reads through a
+        /// PktCaptureRequest reference throw too; that also includes the base Equals and ToString.
+        /// </summary>
+        public override PktCaptureRequest.CapsourceEnum Capsource
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override PktCaptureRequest.DirectionEnum? Direction
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override PktCaptureRequest.CapmodeEnum? Capmode
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override PktCaptureRequest.FiltertypeEnum? Filtertype
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override PktCaptureRequest.CappointEnum Cappoint
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// The text is not parsed, so malformed JSON is accepted here and only shows up wherever
+        /// the text is later used.
+        /// </summary>
+        public PktCaptureRequestJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        #endregion
+
+        #region Properties
+                
+        /// <summary>
+        /// Declared with new, so this throws only through a wrapper-typed reference; through a
+        /// PktCaptureRequest reference the base property is used and reads the unset base field.
+        /// </summary>
+        public new int? Capduration
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new string Capvalue
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new int? Capfilesize
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new string Node
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new PktCaptureOptionList Options
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new int? Capsnaplen
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new int? Caprate
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new int? Capamount
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new string Streamaddress
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new string NodeIp
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new int? Capcore
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+                
+        public new int? Streamport
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Returns the stored text unchanged, so formatting and field order are the caller's and
+        /// may differ from what the base ToJson would produce for the same data.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            // Routes to the overload below, which compares JSON text rather than field values.
+            return Equals(input as PktCaptureRequest);
+        }
+
+        public bool Equals(PktCaptureRequest input)
+        {
+            if (input == null)
+                return false;
+
+            // Ordinal, case-insensitive text comparison: the same data with different spacing or
+            // key order is unequal, while text that differs only in letter case is equal. A
+            // base-class input is compared through its indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive string hash, while Equals ignores case, so two wrappers that are
+            // equal can still give different hash codes.
+            return _jsonString.GetHashCode();
+        }
+
+        #endregion
+
+        
+        #region  Custom Validation
+      
+        /// <summary>
+        /// No checks are run; the wrapped text is never validated.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        #endregion
+    }
+}

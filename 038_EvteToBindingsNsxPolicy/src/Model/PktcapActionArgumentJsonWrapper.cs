@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Stands in for a PktcapActionArgument by holding raw JSON text that is returned unchanged.
+    /// </summary>
+    public class PktcapActionArgumentJsonWrapper : PktcapActionArgument, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Only PktcapType is virtual in the base, so only this accessor throws through a base
+        /// reference; the others are hidden with new.
+        /// </summary>
+        public override PktcapActionArgument.PktcapTypeEnum? PktcapType
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public PktcapActionArgumentJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the base ReverseFilter; base-typed callers still get the base field, which stays
+        /// null here.
+        /// </summary>
+        public LiveTraceFilterData ReverseFilter
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        /// <summary>
+        /// Hides the base DestLport; through the base type it reads as null.
+        /// </summary>
+        public string DestLport
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as PktcapActionArgument);
+        }
+
+        public bool Equals(PktcapActionArgument input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares JSON text ignoring case, so whitespace or property order differences make
+            // equal data unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws if the wrapper was built from a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

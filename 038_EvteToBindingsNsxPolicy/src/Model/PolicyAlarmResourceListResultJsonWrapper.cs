@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Wraps a PolicyAlarmResourceListResult as raw JSON text; ToJson, equality and hashing all
+    /// work on the stored string, and the model property throws.
+    /// </summary>
+    public class PolicyAlarmResourceListResultJsonWrapper : PolicyAlarmResourceListResult, IJsonWrapper
+    {
+        readonly string _jsonString;
+
+        /// <summary>
+        /// Constructs a json wrapper model object for jsonString
+        /// </summary>
+        /// <param name="jsonString">Instance of PolicyAlarmResourceListResult serialized to JSON string</param>
+        public PolicyAlarmResourceListResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throws
+        /// </summary>
+        public List<PolicyAlarmResource> Results
+        {
+            get
+            {
+                // Any read of the property throws, so callers must use ToJson or GetJson instead.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyAlarmResourceListResult);
+        }
+
+        public bool Equals(PolicyAlarmResourceListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // The other side is compared by its ToJson output, ignoring case, so a plain model
+            // equals a wrapper only when its indented serialization matches this text exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
+            // only in letter case are equal but can hash differently. A null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates an object
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

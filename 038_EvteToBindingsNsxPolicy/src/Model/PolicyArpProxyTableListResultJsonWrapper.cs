@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.Nsx;
+using EvteTo.Bindings.Nsx.Policy;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Bindings.Nsx.Policy.Services;
+using EvteTo.Binding.OpenApi.Attributes;
+
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A custom JSON wrapper that allows safely serializing and deserializing the PolicyArpProxyTableListResult class
+    /// without individual properties. Useful when you need to pass the data as a raw JSON string.
+    /// </summary>
+    public class PolicyArpProxyTableListResultJsonWrapper : PolicyArpProxyTableListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON held verbatim; typed members are not populated from it.
+        /// </summary>
+        private readonly string _jsonString;
+
+#region Constructor
+
+        public PolicyArpProxyTableListResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+#endregion
+
+#region Property
+		/// <summary>
+		/// Hides the inherited Results so reads and writes throw rather than silently returning
+		/// null.
+		/// </summary>
+		public new List<InterfaceArpProxy> Results
+		{
+			get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+		}
+#endregion
+
+#region Serializer
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+#endregion
+
+#region Comparer
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyArpProxyTableListResult);
+        }
+
+        public bool Equals(PolicyArpProxyTableListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive ordinal text match against input.ToJson(); semantically equal JSON
+            // with different formatting compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash of the raw text; throws on a null string.
+            return _jsonString.GetHashCode();
+        }
+#endregion
+
+#region Validator
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+#endregion
+    }
+}

@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Json wrapper for PolicyAttributes object.
+    ///
+    /// This class does not actually deserialize or serializes the underlying string, but simply keeps the polymorphic model
+    /// class string and passes it around. It can be used to pass a polymorphic object to generic service call.
+    /// </summary>
+    public class PolicyAttributesJsonWrapper : PolicyAttributes, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        /// <summary>
+        /// The raw JSON text is kept exactly as given and is never parsed; null is stored as is.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overridden members throw on both get and set, so code that reaches the wrapper through a
+        /// PolicyAttributes reference fails loudly instead of reading empty values.
+        /// </summary>
+        public override PolicyAttributes.DatatypeEnum Datatype {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override PolicyAttributes.AttributeSourceEnum? AttributeSource {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override PolicyAttributes.KeyEnum Key {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// No validation happens here; whatever string is passed becomes the output of ToJson and
+        /// GetJson.
+        /// </summary>
+        public PolicyAttributesJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This member hides rather than overrides the base one, so it only throws when accessed
+        /// through the wrapper type; through a PolicyAttributes reference the base member is used.
+        /// </summary>
+        public string Description {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public List<PolicySubAttributes> SubAttributes {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public bool? CustomUrlPartialMatch {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public List<ContextProfileAttributesMetadata> Metadata {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public bool? IsALGType {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public List<string> Value {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged, which lets a polymorphic payload pass through a
+        /// generic call without this class knowing its shape.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return this.Equals(input as PolicyAttributes);
+        }
+        
+        public bool Equals(PolicyAttributes input) {
+            if (input == null) {
+                return false;
+            }
+
+            // Comparison is ordinal and ignores case over the whole text, so two payloads that
+            // differ only in whitespace or key order are unequal, while ones differing only in
+            // letter case are equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode() {
+            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
+            // compare equal can hash differently; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// A wrapper never reports validation errors because its content is never inspected.
+        /// </summary>
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

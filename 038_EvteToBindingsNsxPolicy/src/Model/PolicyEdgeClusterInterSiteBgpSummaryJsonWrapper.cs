@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using System.IO;
+using System.Linq.Expressions;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// This is wrapper for highly nested JSON class PolicyEdgeClusterInterSiteBgpSummary. This class is provided to get 
+    /// around the C# compiler's limitation of 65535 bytes constant string length. Use this class to
+    /// pass input structure to SDK operations. This class takes only one argument of string type
+    /// JSON. DO NOT use any operation of the class except ToJson() (to get json string) and
+    /// Equals(). If any of the operations are used then NotSupportedException will be thrown.
+    /// </summary>
+    public class PolicyEdgeClusterInterSiteBgpSummaryJsonWrapper : PolicyEdgeClusterInterSiteBgpSummary, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw caller JSON, returned unchanged by ToJson and GetJson.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public PolicyEdgeClusterInterSiteBgpSummaryJsonWrapper( string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Edge Cluster Policy Path.
+        /// </summary>
+        public string EdgeClusterPath
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// InterSite BGP route summaries learned by Local Actives of edge nodes.
+        /// </summary>
+        public List<PolicyEdgeNodeInterSiteBgpSummary> EdgeNodes
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+
+        /// <summary>
+        /// Get JSON string
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get JSON string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as PolicyEdgeClusterInterSiteBgpSummary);
+        }
+
+        public bool Equals(PolicyEdgeClusterInterSiteBgpSummary input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality is case-insensitive text equality, not structural; formatting differences
+            // make otherwise identical JSON unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // A null string throws here, and the hash stays case-sensitive while Equals is not.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+	using EvteTo.Binding.OpenApi.Model;
+	using EvteTo.Binding.OpenApi.Model.Validation;
+
+	using Newtonsoft.Json;
+	using System.Collections.Generic;
+
+
+	/// <summary>
+	/// Stands in for a profile whose JSON text is already known; the text is returned as is and no
+	/// properties are filled in.
+	/// </summary>
+	public class PolicyExtraConfigHostSwitchProfileJsonWrapper : PolicyExtraConfigHostSwitchProfile, IJsonWrapper {
+		private readonly string _jsonString;
+
+		public PolicyExtraConfigHostSwitchProfileJsonWrapper(string jsonString) => _jsonString = jsonString;
+
+		/// <summary>
+		/// Hides the base property, so reading or writing it through this type always throws; a
+		/// reference typed as the base class still reaches the base property.
+		/// </summary>
+		public new List<EvteTo.Bindings.Nsx.Policy.Model.PolicyExtraConfig> ExtraConfigs { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+		public override string ToJson() => _jsonString;
+
+		public string GetJson() => _jsonString;
+
+		public override bool Equals(object input) => Equals(input as PolicyExtraConfigHostSwitchProfile);
+
+		public bool Equals(PolicyExtraConfigHostSwitchProfile input) {
+			if (input == null) {
+				return false;
+			}
+
+			// Compares whole texts ignoring case, so the same data with different spacing or key
+			// order counts as unequal.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Case-sensitive hash while Equals ignores case, so two wrappers that are equal can still
+		/// hash differently.
+		/// </summary>
+		public override int GetHashCode() => _jsonString.GetHashCode();
+
+		public override IEnumerable<IValidationResult> Validate() {
+			yield break;
+		}
+	}
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using System.Dynamic;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Typed members throw on access; only the wrapped string is used.
+    /// </summary>
+    public class PolicyHealthCheckResultJsonWrapper : PolicyHealthCheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly String _jsonString;
+        /// <summary>
+        /// An override, not new, so even reads through a base reference throw, including Equals and
+        /// GetHashCode inherited paths and Newtonsoft reflection over it.
+        /// </summary>
+        public override VlanMtuStatusEnum? VlanMtuStatus 
+        { 
+            get 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            } 
+            set 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            } 
+        }
+
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyHealthCheckResultJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString">Json string from user to wrap</param>
+        public PolicyHealthCheckResultJsonWrapper(String jsonString)
+        {
+            // Not checked, so a null string breaks GetHashCode later.
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Epoch time when data was collected
+        /// </summary>
+        /// <value>Epoch time when data was collected</value>
+        public new long? UpdatedTime 
+        { 
+            get 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            } 
+            set 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            } 
+        }
+
+        /// <summary>
+        /// List of every transport node&#39;s individual health result for each vlan and 
+        /// each uplink
+        /// </summary>
+        /// <value>List of every transport node&#39;s individual health result for each vlan and  each uplink</value>
+        public new List<TransportNodeHealthCheckResult> TransportNodeResults 
+        { 
+            get 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            } 
+            set 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            } 
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text untouched, with no re-serialization.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public new string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyHealthCheckResult);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyHealthCheckResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyHealthCheckResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(PolicyHealthCheckResult input)
+        {
+            if (input == null)
+                return false;
+            // Ignores letter case but not whitespace or key order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive, so it can disagree with the case-insensitive Equals.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

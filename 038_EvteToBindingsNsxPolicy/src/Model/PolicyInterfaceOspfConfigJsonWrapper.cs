@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Wrapper class used to carry Json string for Policy PolicyInterfaceOspfConfig
+    /// </summary>
+    public class PolicyInterfaceOspfConfigJsonWrapper : PolicyInterfaceOspfConfig, IJsonWrapper {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The JSON is kept as given and is not checked for validity or null.
+        /// </summary>
+        public PolicyInterfaceOspfConfigJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. None of the properties are used in anyway
+        /// </summary>
+        public override NetworkTypeEnum? NetworkType {
+            // NetworkType is virtual, so this override throws even when reached through a base
+            // reference, and so does ToString.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. None of the properties are used in anyway
+        /// </summary>
+        public new int? HelloInterval {
+            // The rest are hidden with new, so base-typed code such as the inherited Equals,
+            // GetHashCode and ToString reads the unset base values and gets no exception.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. None of the properties are used in anyway
+        /// </summary>
+        public new bool? Enabled {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. None of the properties are used in anyway
+        /// </summary>
+        public new bool? EnableBfd {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. None of the properties are used in anyway
+        /// </summary>
+        public new string OspfArea {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. None of the properties are used in anyway
+        /// </summary>
+        public new int? DeadInterval {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// This object is only used to wrap Json string. None of the properties are used in anyway
+        /// </summary>
+        public new string BfdPath {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson() {
+            // Serialization returns the stored text as is, not the flagged properties.
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return Equals(input as PolicyInterfaceOspfConfig);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyInterfaceOspfConfigJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyInterfaceOspfConfig input) {
+            if (input == null)
+                return false;
+            // A plain config compares by its indented serialized form, so equality depends on
+            // exact layout and ignores only letter case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws on a null JSON string, and the hash is case-sensitive while Equals ignores
+            // case.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Checks this json wrapper object is valid or not
+        /// </summary>
+        /// <returns>returns no validation results</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // No timer range checks apply to the wrapped text.
+            yield break;
+        }
+    }
+}

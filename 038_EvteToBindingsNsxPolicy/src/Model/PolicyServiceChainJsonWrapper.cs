@@ -1,0 +1,90 @@
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.Serialization.Serializers;
+using EvteTo.Binding.Serialization.Serializers.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries a raw JSON string in place of a typed PolicyServiceChain; every typed property
+    /// throws NotSupportedException, so callers must go through ToJson or GetJson instead.
+    /// </summary>
+    public class PolicyServiceChainJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overrides the base property so that reading or writing it throws rather than returning a
+        /// value that the wrapped JSON never filled in.
+        /// </summary>
+        public override global::System.Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain.PathSelectionPolicyEnum> PathSelectionPolicy { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        
+        public override global::System.Nullable<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain.FailurePolicyEnum> FailurePolicy { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        
+
+        public PolicyServiceChainJsonWrapper(string jsonString)
+        {
+            // The string is stored as given, with no parsing or null check, so malformed or null
+            // JSON is only noticed by whoever consumes ToJson.
+            this._jsonString = jsonString;
+        }
+
+        
+        /// <summary>
+        /// Declared without override, so this member hides the base property; it throws only when
+        /// accessed through the wrapper type, not through a PolicyServiceChain reference.
+        /// </summary>
+        public global::System.Collections.Generic.List<string> ReversePathServiceProfiles { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        
+        public global::System.Collections.Generic.List<string> ForwardPathServiceProfiles { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        
+        public global::System.Collections.Generic.List<string> ServiceSegmentPath { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        
+
+        /// <summary>
+        /// Returns the stored text unchanged, so serializing the wrapper yields exactly the JSON it
+        /// was built from.
+        /// </summary>
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyServiceChain);
+        }
+
+        public bool Equals(PolicyServiceChain input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Equality is a case-insensitive ordinal text comparison, so the same data written
+            // with different whitespace or key order counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, so two wrappers can be equal
+            // yet hash differently; a null string throws here.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            // Validation always yields nothing, because there are no typed fields to check.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.Serialization.Serializers;
+using EvteTo.Binding.Serialization.Serializers.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries raw JSON for a list result; the typed data is never parsed.
+    /// </summary>
+    public class PolicyServiceChainListResultJsonWrapper : global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChainListResult, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        
+
+        public PolicyServiceChainListResultJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        
+        /// <summary>
+        /// Declared without override, so it hides the base Results only when accessed through the
+        /// wrapper type; through a base reference the unset base list is seen instead.
+        /// </summary>
+        public global::System.Collections.Generic.List<global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain> Results { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        
+
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyServiceChainListResult);
+        }
+
+        public bool Equals(PolicyServiceChainListResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares the stored text case-insensitively against the other object's ToJson, so
+            // formatting differences make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash alongside a case-insensitive Equals; a null JSON string throws
+            // here.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

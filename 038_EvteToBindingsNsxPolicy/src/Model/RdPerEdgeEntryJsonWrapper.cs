@@ -1,0 +1,139 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.Linq;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using System.Dynamic;
+    using Newtonsoft.Json.Linq;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Stands in for an RdPerEdgeEntry whose content is held only as raw JSON text; the typed
+    /// properties throw instead of reading it.
+    /// </summary>
+    public class RdPerEdgeEntryJsonWrapper : RdPerEdgeEntry, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        #region Validatable Model
+
+        #endregion Validatable Model
+
+        /**
+         * JSON string constructor
+         */
+        public RdPerEdgeEntryJsonWrapper(string jsonString)
+        {
+            // Stored unchanged with no null check; a null string later makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        #region IJsonWrapper
+
+        #endregion IJsonWrapper
+
+        #region Unused attributes
+
+        /// <summary>
+        /// Not supported, this object only wraps a JSON string
+        /// </summary>
+        public new string EdgeDisplayName
+        {
+            // Hidden with new, so access through an RdPerEdgeEntry reference still reaches the
+            // base property.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, this object only wraps a JSON string
+        /// </summary>
+        public new string Rd
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Not supported, this object only wraps a JSON string
+        /// </summary>
+        public new string EdgePath
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        #endregion Unused attributes
+
+        #region Null Value Support
+        #endregion Null Value Support
+
+        #region JSON Serialization Support
+        #endregion JSON Serialization Support
+
+        #region Public Methods
+
+        /// <summary>
+        /// To JSON from this object
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the JSON string from JSON wrapper object
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Equal overload
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as RdPerEdgeEntry);
+        }
+
+        /// <summary>
+        /// Returns true if JSON strings are equal
+        /// </summary>
+        public bool Equals(RdPerEdgeEntry input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Case-insensitive text comparison against the other side's ToJson, so whitespace or
+            // key order differences make equal data compare unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash against a case-insensitive Equals, so two equal instances may
+            // hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+        #endregion Public Methods
+    }
+}

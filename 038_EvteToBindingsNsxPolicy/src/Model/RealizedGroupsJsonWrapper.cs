@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// RealizedGroups wrapper for JSON string. Mainly used in non-standard cases like multiple inheritance
+    /// </summary>
+    public class RealizedGroupsJsonWrapper : RealizedGroups, IJsonWrapper
+    {
+        /// <summary>
+        /// The only state used by equality, hashing and ToJson.
+        /// </summary>
+        private readonly String _jsonString;
+        /// <summary>
+        /// Get the _RealizedGroups that is Does not apply to JSON wrapper property.
+        /// </summary>
+        /// <value>Throws always</value>
+        /// <exception cref="NotSupportedException">This cannot be used</exception>
+        public new List<RealizedGroup> _RealizedGroups
+        {
+            // "new" hides the base property rather than overriding it; code holding a
+            // RealizedGroups reference still reads the base list, which stays null here.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        /// <summary>
+        /// Return the wrapped JSON
+        /// </summary>
+        public RealizedGroupsJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString; 
+        }
+   
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+    
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson() 
+        {
+            return _jsonString;
+        }
+
+    
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as RealizedGroups);
+        }
+    
+        /// <summary>
+        /// Returns true if RealizedGroups instances are equal
+        /// </summary>
+        /// <param name="input">Instance of RealizedGroups to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(RealizedGroups input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive raw text comparison; formatting or member order differences count
+            // as unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+    
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws on a null JSON string, and hashes with case kept, unlike the comparison
+            // above.
+            return this._jsonString.GetHashCode();
+        }
+    
+    
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is not parsed, so nothing is checked.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,267 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Verification;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{ 
+    /// <summary>
+    /// A read-only page of sandboxed resources. Results is filled only by deserialization and is
+    /// never written back out, so a round trip sends only what the base list type emits.
+    /// </summary>
+    [DataContract(Name = "SandboxedResourceListResult")]
+    public class SandboxedResourceListResult : EvteTo.Bindings.Nsx.Policy.Model.ListResult, IEquatable<SandboxedResourceListResult>, IExtensionData, IValidatableObject
+
+    {
+        /// <summary>
+        /// Newtonsoft stores any JSON member with no matching property here, so unknown fields
+        /// survive deserialization and are serialized back out.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        /// <summary>
+        /// Cache for AdditionalProperties. It stays null until first read, and stays null if no
+        /// extra members arrived.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+        /// <summary>
+        /// Opaque payload for IExtensionData. It is kept apart from the JSON extension fields and
+        /// is only ever written once.
+        /// </summary>
+        private Object __extensionData;
+        private Boolean _extensionDataSet;
+
+        [JsonConstructor]
+        public SandboxedResourceListResult()
+        {
+        }
+
+        /// <summary>
+        /// Get or sets the Results.
+        /// </summary>
+        
+        [DataMember(Name = "results", EmitDefaultValue = true)]
+        public virtual List<EvteTo.Bindings.Nsx.Policy.Model.SandboxedResource> Results { get; private set; }
+
+        /// <summary>
+        /// Always false, so Results is never emitted. The property has a private setter and is
+        /// treated as server-supplied only.
+        /// </summary>
+        public Boolean ShouldSerializeResults()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Gets the dynamic JSON extension expando object. It can be used to access to the dynamic Json properties if <seealso cref="Newtonsoft.Json.MissingMemberHandling"/> is set to <see cref="Newtonsoft.Json.MissingMemberHandling.Ignore"/>.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                // The conversion runs once. Later changes to _jsonExtensionData are not reflected
+                // in the cached expando.
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override String ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            return Equals(input as SandboxedResourceListResult);
+        }
+
+        /// <summary>
+        /// Returns true if SandboxedResourceListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of SandboxedResourceListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public Boolean Equals(SandboxedResourceListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // AdditionalProperties is compared by reference, so two instances with equal extra
+            // members but separate expando objects are not equal. Results is compared element by
+            // element, in order.
+            return 
+                base.Equals((EvteTo.Bindings.Nsx.Policy.Model.ListResult)input) && 
+                (
+                    this.Results == input.Results ||
+                    (this.Results != null && input.Results != null &&
+                        this.Results.SequenceEqual(input.Results))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = base.GetHashCode();
+                // This hashes the list reference, not its contents, so two lists that
+                // SequenceEqual treats as equal can still hash differently.
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To string
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override String ToString()
+        {
+            var sb = new StringBuilder();
+            // Appending a List prints its type name, not its elements.
+            sb.Append("Results: ").Append(Results).Append("");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            foreach (var result in base.Validate())
+                yield return result;
+        }
+
+        public Object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        public void SetExtensionData(Object extensionData)
+        {
+            // A second call always throws. Only the first value is kept.
+            if (_extensionDataSet) { throw
+                new NotSupportedException("This property should not be set. It is set only by deserializer."); }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+    }
+
+    /// <summary>
+    /// Stands in for a SandboxedResourceListResult when the caller already holds raw JSON.
+    /// Serialization output, equality and hashing all come from the stored text, and the typed
+    /// properties are not used.
+    /// </summary>
+    public class SandboxedResourceListResultJsonWrapper : EvteTo.Bindings.Nsx.Policy.Model.SandboxedResourceListResult, IJsonWrapper
+    {
+        private readonly String _jsonString;
+
+        public SandboxedResourceListResultJsonWrapper(String jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Get or sets the Results.
+        /// </summary>
+        public new List<EvteTo.Bindings.Nsx.Policy.Model.SandboxedResource> Results
+        {
+            // 'new' hides the base property rather than overriding it. Code that reaches Results
+            // through a SandboxedResourceListResult reference still gets the base value.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override String ToJson()
+        {
+            return _jsonString;
+        }
+        // IJsonWrapper implementation
+        public String GetJson()
+        {
+            return _jsonString;
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            return Equals(input as EvteTo.Bindings.Nsx.Policy.Model.SandboxedResourceListResult);
+        }
+
+        /// <summary>
+        /// Returns true if SandboxedResourceListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of SandboxedResourceListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public new Boolean Equals(EvteTo.Bindings.Nsx.Policy.Model.SandboxedResourceListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive text comparison against the other side's JSON. Equivalent JSON with
+            // different whitespace or member order compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash paired with a case-insensitive Equals, so texts differing only
+            // in letter case can be equal yet hash differently. A null jsonString throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            // The wrapped text is never validated, not even by the base rules.
+            yield break;
+        }
+    }
+}

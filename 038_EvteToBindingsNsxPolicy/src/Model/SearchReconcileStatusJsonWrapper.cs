@@ -1,0 +1,71 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries a JSON text verbatim in place of a parsed SearchReconcileStatus. Only ToJson,
+    /// GetJson, equality, hashing and Validate work.
+    /// </summary>
+    public class SearchReconcileStatusJsonWrapper : SearchReconcileStatus, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public SearchReconcileStatusJsonWrapper(string jsonString)
+        {
+            // Stored without parsing or checks. A malformed or null text is accepted here.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Reading or writing either property throws, including through a SearchReconcileStatus
+        /// reference, because both are overridden.
+        /// </summary>
+        public override SearchReconcileStatus.ActionEnum Action { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public override SearchReconcileStatus.StatusEnum Status { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        public override string ToJson()
+        {
+            // Returns the text exactly as given, not reformatted, so it may differ in layout from
+            // the serialized form.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as SearchReconcileStatus);
+        }
+
+        public bool Equals(SearchReconcileStatus input)
+        {
+            if (input == null)
+                return false;
+            // Compares raw text, ignoring case, against the other side's ToJson. For a plain
+            // instance that is indented output, so matching content with different spacing is
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // A null text makes this throw NullReferenceException.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never checked against the model.
+            yield break;
+        }
+    }
+}

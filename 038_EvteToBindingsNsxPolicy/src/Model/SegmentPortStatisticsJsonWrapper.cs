@@ -1,0 +1,66 @@
+using System;
+using System.Collections;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+#pragma warning disable CS1591
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds raw JSON text and hands it back unchanged, so ToJson never reflects the typed
+    /// properties of the base class.
+    /// </summary>
+    public class SegmentPortStatisticsJsonWrapper : SegmentPortStatistics, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public SegmentPortStatisticsJsonWrapper(string jsonString)
+        {
+            _jsonString= jsonString;
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Any SegmentPortStatistics, including a plain deserialized one, is compared by its
+        /// serialized JSON text.
+        /// </summary>
+        public override bool Equals(object input) {
+            return this.Equals(input as SegmentPortStatistics);
+        }
+
+        public bool Equals(SegmentPortStatistics input) {
+            if (input == null) {
+                return false;
+            }
+
+            // Comparison ignores case over the whole text, so whitespace or property order
+            // differences make otherwise equal payloads unequal.
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        public override int GetHashCode() {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Wrapped text is not validated; this always yields no results.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds raw JSON text in place of a parsed SegmentSecurityFeature.
+    /// </summary>
+    public class SegmentSecurityFeatureJsonWrapper : SegmentSecurityFeature, IJsonWrapper
+    {
+        private readonly string _jsonString;
+    
+        /// <summary>
+        /// Overrides rather than hides, so Feature throws even through a base-typed reference,
+        /// including from base Equals, GetHashCode and ToString.
+        /// </summary>
+        public override FeatureEnum Feature
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public SegmentSecurityFeatureJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+    
+        public override string ToJson() { return _jsonString; }
+        
+        public new string GetJson()
+        {
+            return _jsonString;
+        }
+        
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as SegmentSecurityFeature);
+        }
+
+        public bool Equals(SegmentSecurityFeature input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equal when the other object's JSON matches this text ignoring case.
+            return
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+    
+        public override int GetHashCode()
+        {
+            // Hashes the text case-sensitively, so case-only differences change the hash.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Yields no results, so a wrapper always passes validation.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

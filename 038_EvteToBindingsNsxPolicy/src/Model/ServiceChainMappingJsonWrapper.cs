@@ -1,0 +1,108 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+
+    /// <summary>
+    /// Carries the JSON of a ServiceChainMapping as raw text; ToJson and equality work on the
+    /// stored string.
+    /// </summary>
+    public class ServiceChainMappingJsonWrapper : ServiceChainMapping, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Direction is virtual, so this override throws even when it is reached through a
+        /// ServiceChainMapping reference.
+        /// </summary>
+        public override ServiceChainMapping.DirectionEnum? Direction
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public ServiceChainMappingJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// ServiceIndex and ServiceChainId are not virtual, so they are hidden with new and still
+        /// resolve to the base getters when reached through a base reference.
+        /// </summary>
+        public new long? ServiceIndex
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public new string ServiceChainId
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as ServiceChainMapping);
+        }
+
+        /// <summary>
+        /// Returns true if ServiceChainMapping instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ServiceChainMapping to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ServiceChainMapping input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares the stored text with the other object's JSON ignoring case, so the result
+            // depends on the other object's formatting as well.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws when the wrapper was built from a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        #region Validation
+        /// <summary>
+        /// Validate the entity which inherits this
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        #endregion Validation
+    }
+
+}

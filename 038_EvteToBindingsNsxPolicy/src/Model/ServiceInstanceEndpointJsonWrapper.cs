@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using System;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Lib;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using JsonSubTypes = JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Json wrapper class for ServiceInstanceEndpoint.
+    ///Service instance reference model
+    /// </summary>
+    public class ServiceInstanceEndpointJsonWrapper :  ServiceInstanceEndpoint, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON exactly as given; serialization, equality and hashing all read this
+        /// text, never the inherited properties.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public ServiceInstanceEndpointJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+      
+        /// <summary>
+        /// Gets or Sets ServiceInterfacePath
+        /// </summary>
+        public new string ServiceInterfacePath 
+        { 
+            get 
+            { 
+                // Reading or writing always throws; the hiding applies only when the static type
+                // is this wrapper.
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+            set 
+            { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+        }
+
+        public override string ToJson()
+        {
+             return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ServiceInstanceEndpoint);
+        }
+
+        public bool Equals(ServiceInstanceEndpoint input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive ordinal text comparison with the other side's ToJson; differences
+            // in formatting or key order make equal data compare unequal.
+            return 0 == string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, and a null JSON string throws
+            // here.
+            return this._jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never validated.
+            yield break;
+        }
+        
+    }
+    
+}

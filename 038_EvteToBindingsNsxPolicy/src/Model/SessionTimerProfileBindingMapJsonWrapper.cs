@@ -1,0 +1,66 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization.Formatters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Holds raw JSON text unchanged; serialization, equality and hashing all go through that text,
+    /// not through the inherited properties.
+    /// </summary>
+    public class SessionTimerProfileBindingMapJsonWrapper : SessionTimerProfileBindingMap, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public SessionTimerProfileBindingMapJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as SessionTimerProfileBindingMap);
+        }
+
+        public bool Equals(SessionTimerProfileBindingMap input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Equality compares JSON text ordinally ignoring case, so whitespace or key order
+            // differences make two equivalent objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built with a null string; the
+            // case-sensitive hash can differ for strings Equals treats as equal.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Yields nothing, so the wrapped text is never checked.
+            yield break;
+        }
+    }
+}

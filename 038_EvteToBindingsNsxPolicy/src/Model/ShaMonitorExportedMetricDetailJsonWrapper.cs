@@ -1,0 +1,83 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ShaMonitorExportedMetricDetail
+    /// </summary>
+    public class ShaMonitorExportedMetricDetailJsonWrapper : ShaMonitorExportedMetricDetail, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public ShaMonitorExportedMetricDetailJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// new hides the base property without overriding it, so code typed as the base class still
+        /// reads the base value (null here) and does not throw.
+        /// </summary>
+        public new List<CollectedFromEnum> CollectedFrom { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public new List<DestinationsEnum> Destinations { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public new List<ShaMonitorMetricKey> MetricKeyPerDestination { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public new string MetricKey { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public new string Description { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Returns the text given to the constructor unchanged, which may be null or not valid
+        /// JSON.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as ShaMonitorExportedMetricDetail);
+        }
+
+        public bool Equals(ShaMonitorExportedMetricDetail input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive ordinal match against the other object's ToJson, so this differs
+            // from the base comparison, and whitespace or member order changes make texts unequal.
+            // It is also not symmetric when the other side is a plain base object.
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash, while Equals ignores case, so two texts differing only in case
+            // can be equal yet hash differently. It throws NullReferenceException when the wrapped
+            // text is null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

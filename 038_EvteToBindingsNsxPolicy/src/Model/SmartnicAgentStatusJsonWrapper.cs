@@ -1,0 +1,84 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds raw JSON text in place of typed fields. ToJson, equality and hashing all work from
+    /// that text.
+    /// </summary>
+    public class SmartnicAgentStatusJsonWrapper : SmartnicAgentStatus, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public SmartnicAgentStatusJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public new List<AgentStatus> Statuses
+        {
+            get
+            {
+                // Hides the base property only through `new`. Code that reaches Statuses through a
+                // SmartnicAgentStatus reference reads the base field, which is never set here,
+                // instead of hitting this exception.
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new string NodeId
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as SmartnicAgentStatus);
+        }
+
+        public bool Equals(SmartnicAgentStatus input)
+        {
+            if (input == null)
+                return false;
+            // The comparison ignores case and is done on text, so the same content with different
+            // whitespace or key order does not compare equal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        }
+
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException when the wrapper was built with null text.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

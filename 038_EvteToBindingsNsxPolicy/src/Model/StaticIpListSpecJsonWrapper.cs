@@ -1,0 +1,102 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System;
+    using Newtonsoft.Json;
+    using System.Collections;
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using Newtonsoft.Json.Linq;
+
+    /// <summary>
+    /// Carries a raw JSON text instead of typed values. ToJson and GetJson both return the stored
+    /// text unchanged.
+    /// </summary>
+    public class StaticIpListSpecJsonWrapper : StaticIpListSpec, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public StaticIpListSpecJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Every accessor here throws, because the typed fields are never parsed out of the stored
+        /// text.
+        /// </summary>
+        public string DefaultGateway
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string SubnetMask
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public List<string> IpList
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as StaticIpListSpec);
+        }
+
+        public bool Equals(StaticIpListSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // The texts are compared ordinally and ignoring case. The other object's ToJson is
+            // indented, so whitespace and member order must match as well.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash comes from the stored text, so it throws if the wrapper was built with
+            // null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The stored text is not inspected and base validation is not called, so the result is
+            // always an empty sequence.
+            yield break;
+        }
+    }
+}

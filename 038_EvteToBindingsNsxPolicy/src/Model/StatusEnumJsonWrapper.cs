@@ -1,0 +1,110 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Class Model Name: StatusEnum Full qualified class name: <see cref="EvteTo.Bindings.Nsx.Policy.Model.StatusEnum"/>.
+    /// </summary>
+    public class StatusEnumJsonWrapper : StatusEnum, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Gets or Sets Status
+        /// </summary>
+        /// throws  <see cref="NotSupportedException"/>.
+        public override StatusEnum.StatusEnum_? Status
+        {
+           get
+           {
+              // Status overrides the virtual base member, so even access through a StatusEnum
+              // reference throws.
+              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+           }
+
+           set
+           {
+              throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+           }
+        }
+
+        /// <summary>
+        /// Initializes an instance of <see cref="StatusEnumJsonWrapper"/> class.
+        /// </summary>
+        /// <param name="jsonString">jsonString.</param>
+        public StatusEnumJsonWrapper(string jsonString)
+        {
+           // The text is kept as given, and a null string makes GetHashCode throw.
+           _jsonString = jsonString;
+
+        }
+        /// <summary>
+        /// Get object as JSON string
+        /// </summary>
+        /// <returns> String </returns>
+        public override string ToJson()
+        {
+           return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets json string.
+        /// </summary>
+        /// <returns> String </returns>
+        public string GetJson()
+        {
+           return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">String to be compared.</param>
+        /// <returns> Boolean </returns>
+        public override bool Equals(object input)
+        {
+           return this.Equals(input as StatusEnum);
+        }
+
+        /// <summary>
+        /// Returns true if StatusEnum instances are equal
+        /// </summary>
+        /// <param name="input">Instance of StatusEnum to be compared.</param>
+        /// <returns> Boolean </returns>
+        public bool Equals(StatusEnum input)
+        {
+           if ((input) == null)
+           {
+              return false;
+           }
+
+           // Case-insensitive text comparison against the other object's ToJson. Formatting
+           // differences, such as indented versus compact JSON, make otherwise equal objects
+           // unequal.
+           return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns> Integer </returns>
+        public override int GetHashCode()
+        {
+           // Case-sensitive hash, while Equals ignores case, so equal wrappers may hash
+           // differently.
+           return _jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// To validate all properties of the instance.
+        /// </summary>
+        /// <returns>Validation Result.</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+           // Yields nothing, because no fields are parsed from the wrapped text.
+           yield break;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A list result backed by a raw JSON string; its typed members are not filled in.
+    /// </summary>
+    public class SubnetConnectionBindingMapListResultJsonWrapper : SubnetConnectionBindingMapListResult, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public SubnetConnectionBindingMapListResultJsonWrapper(string jsonString) 
+        {
+            _jsonString = jsonString;
+        }
+        
+        /// <summary>
+        /// Hidden with new, so this throws only through the wrapper type; a base-typed reference
+        /// reads the inherited Results, which is null.
+        /// </summary>
+        public new List<SubnetConnectionBindingMap> Results { 
+        get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            
+        } 
+        set {
+
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+
+            }
+        }
+        public override string ToJson()
+        { 
+            // Returns the original text as given, so serializing echoes the exact input.
+            return _jsonString;
+        }
+        
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        
+        public override bool Equals(object input)
+        { 
+            return this.Equals(input as SubnetConnectionBindingMapListResult);
+        }
+
+        public bool Equals(SubnetConnectionBindingMapListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // This is an ordinal, case-insensitive comparison against the other object's JSON, so
+            // formatting differences make otherwise equal pages unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This throws when the wrapped string is null, and being case-sensitive it can
+            // disagree with the case-insensitive Equals.
+            return _jsonString.GetHashCode();
+        } 
+        
+        public override  IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds a JSON string unchanged instead of the typed fields, so callers can send or keep a
+    /// payload without building the model.
+    /// </summary>
+    public class TagBulkOperationJsonWrapper : TagBulkOperation, IJsonWrapper
+    {
+        /// <summary>
+        /// Hidden with new, so these only throw when reached through a wrapper-typed reference.
+        /// Through a TagBulkOperation reference, the virtual base property runs and returns null.
+        /// </summary>
+        public new System.Collections.Generic.List<ResourceInfo> RemoveFrom {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new Tag Tag {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new System.Collections.Generic.List<ResourceInfo> ApplyTo {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        private readonly string _jsonString;
+        public TagBulkOperationJsonWrapper(string jsonString)
+        {
+            // Stored unchanged; a null string makes GetHashCode throw.
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as TagBulkOperation);
+        }
+
+        /// <summary>
+        /// Compares the text ignoring case, so JSON with the same meaning but different whitespace
+        /// or property order is unequal.
+        /// </summary>
+        public bool Equals(TagBulkOperation input)
+        {
+            if (input == null)
+                return false;
+            return string.Compare(this._jsonString,
+                input.ToJson(),
+                System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// The raw JSON is never checked, and base validation is skipped as well.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

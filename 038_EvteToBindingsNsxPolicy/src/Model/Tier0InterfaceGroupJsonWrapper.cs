@@ -1,0 +1,85 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Holds raw JSON text for a Tier0InterfaceGroup in place of parsed fields.
+    /// </summary>
+    public class Tier0InterfaceGroupJsonWrapper : Tier0InterfaceGroup, IJsonWrapper {
+
+        #region Fields
+
+        private readonly string _jsonString = null;
+
+        #endregion Fields
+
+        #region Constructors
+
+        public Tier0InterfaceGroupJsonWrapper(string jsonString) : base() {
+            _jsonString = jsonString;
+        }
+
+        #endregion Constructors
+
+        #region ToJson
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        #endregion ToJson
+
+        #region IJsonWrapper.GetJson
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        #endregion IJsonWrapper.GetJson
+
+        #region Equals
+
+        public override bool Equals(object input) {
+            return Equals(input as Tier0InterfaceGroup);
+        }
+
+        public bool Equals(Tier0InterfaceGroup input) {
+            if (input == null) {
+                return false;
+            }
+
+            // Equality is a case-insensitive ordinal comparison of the stored text with the other
+            // object's ToJson output. Whitespace and property order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        #endregion Equals
+
+        #region GetHashCode
+
+        public override int GetHashCode() {
+            // Throws if the wrapper was created with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        #endregion GetHashCode
+
+        #region Validation
+
+        public override IEnumerable<IValidationResult> Validate() {
+
+            // Raw text is not checked, so this always yields no results.
+            yield break;
+        }
+    }
+
+        #endregion Validation
+}

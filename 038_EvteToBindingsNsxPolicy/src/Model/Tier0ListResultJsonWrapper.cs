@@ -1,0 +1,112 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Dynamic;
+using System.Linq;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Tier0ListResultJsonWrapper is a wrapper object for com.evteto.nsx_policy.model.tier0_list_result.
+    /// It inherits from com.evteto.nsx_policy.model.tier0_list_result and adds 
+    /// GetJson() method to return the JSON string that was used to construct the object
+    /// <para>Refer to the com.evteto.nsx_policy.model.tier0_list_result documentation for object details</para>
+    /// </summary>
+    // <exclude-from-codecoverage/>
+    public class Tier0ListResultJsonWrapper : Tier0ListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON kept verbatim; output and equality use it instead of the inherited list.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructor for Tier0ListResultJsonWrapper
+        /// </summary>
+        public Tier0ListResultJsonWrapper(string jsonString) : base()
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        public new List<Tier0> Results
+        {
+            // Throws on both get and set, so the wrapped JSON is reachable only through GetJson or
+            // ToJson.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        
+        /// <summary>
+        /// Converts the object to JSON string
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the JSON string used to construct the Tier0ListResultJsonWrapper object
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Tier0ListResult);
+        }
+
+        /// <summary>
+        /// Returns true if Tier0ListResultJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Tier0ListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Tier0ListResult input)
+        {
+            if (input == null)
+                return false;
+            // A plain Tier0ListResult is reduced to indented JSON before comparing with the stored
+            // string.
+            string inputJsonString = input.ToJson();
+
+            // Case-insensitive text match; differing whitespace or key order makes equivalent
+            // results unequal.
+            return string.Compare(this._jsonString, inputJsonString, StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash; a null stored string throws.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

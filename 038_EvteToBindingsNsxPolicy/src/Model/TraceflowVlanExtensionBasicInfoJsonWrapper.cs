@@ -1,0 +1,141 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Json wrapper for TraceflowVlanExtensionBasicInfo.
+    /// </summary>
+    public class TraceflowVlanExtensionBasicInfoJsonWrapper : TraceflowVlanExtensionBasicInfo, IJsonWrapper
+    {
+        /// <summary>
+        /// Kept as passed in; all JSON output, equality and hashing use this text.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Instantiates new instance of TraceflowVlanExtensionBasicInfoJsonWrapper class
+        /// </summary>
+        /// <param name="jsonString">jsonString to be wrapped.</param>
+        public TraceflowVlanExtensionBasicInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Source network type. If not specified, default is VLAN
+        /// </summary>
+        public override SourceNetworkTypeEnum? SourceNetworkType
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// VXLAN virtual network identifier
+        /// </summary>
+        public new int? Vni
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// VLAN ID
+        /// </summary>
+        public new long? Vlan
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the raw text as is, not the indented form the base class produces.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the Json string presentation of the object
+        /// </summary>
+        /// <returns>Json string representation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as TraceflowVlanExtensionBasicInfo);
+        }
+
+        /// <summary>
+        /// Returns true if TraceflowVlanExtensionBasicInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of TraceflowVlanExtensionBasicInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(TraceflowVlanExtensionBasicInfo input)
+        {
+            if (input == null)
+                return false;
+
+            // Ignores case but not whitespace, so the same content with different formatting
+            // compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws when the wrapper was built with a null string.
+            return _jsonString.GetHashCode();
+        }
+          
+        /// <summary>
+        /// Validate the properties 
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Yields nothing; the wrapped text is never checked.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Implementation.Protocols;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Holds raw JSON for internal port counters and returns it verbatim from ToJson and GetJson.
+    /// It is never parsed into the counter properties.
+    /// </summary>
+    public class TransitGatewayPortInternalCountersJsonWrapper : Nsx.Policy.Model.TransitGatewayPortInternalCounters, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public TransitGatewayPortInternalCountersJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The hidden properties throw on any access, because the string is not parsed into them.
+        /// </summary>
+        public new long? LastUpdateTimestamp { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        /// <summary>
+        /// Only code that uses the wrapper type sees the throwing Rx. Through a base-type
+        /// reference, the inherited virtual Rx is reached instead and returns its unset field.
+        /// </summary>
+        public new Nsx.Policy.Model.ServiceGatewayCounterCommon Rx { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public new Nsx.Policy.Model.ServiceGatewayCounterPolicyStats Tx { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {       
+           return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Nsx.Policy.Model.TransitGatewayPortInternalCounters);
+        }
+
+        public bool Equals(Nsx.Policy.Model.TransitGatewayPortInternalCounters input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares raw text with the other side's ToJson output, ignoring case, so whitespace
+            // or property order differences make equal data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // A null string given to the constructor makes this throw.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate() { yield break; }
+    }
+}

@@ -1,0 +1,62 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+  using EvteTo.Binding.OpenApi.Model;
+  using System;
+  using System.Collections.Generic;
+  using System.ComponentModel.DataAnnotations;
+  using Newtonsoft.Json;
+
+  /// <summary>
+  /// Wraps raw JSON; every member except the JSON accessors throws or is bypassed.
+  /// </summary>
+  public class TunnelTrafficStatisticsJsonWrapper: TunnelTrafficStatistics, IJsonWrapper {
+    private readonly string _jsonString;
+
+    /// <summary>
+    /// The following properties are not used. TunnelTrafficStatisticsJsonWrapper is used in return type/parameters. Instead of custom serializers, which requires updates
+    /// every time inner object gets updated, this wrapper is used. Serializer uses underlying Json string.
+    /// </summary>
+    public override ResourceTypeEnum ResourceType {
+      get {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set {
+        throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+
+    public TunnelTrafficStatisticsJsonWrapper(string jsonString) {
+      this._jsonString = jsonString;
+    }
+
+    public override string ToJson() {
+      return _jsonString;
+    }
+    public string GetJson() {
+      return _jsonString;
+    }
+
+    public override bool Equals(object input) {
+      return Equals(input as TunnelTrafficStatistics);
+    }
+
+    /// <summary>
+    /// Equality is a case-insensitive text comparison against input.ToJson, so formatting
+    /// differences make two objects unequal.
+    /// </summary>
+    public bool Equals(TunnelTrafficStatistics input) {
+      if (input == null) {
+        return false;
+      }
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    public override int GetHashCode() {
+      // The hash is case-sensitive, so it can differ for wrappers that Equals treats as equal.
+      return _jsonString.GetHashCode();
+    }
+
+    public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+      yield break;
+    }
+  }
+}

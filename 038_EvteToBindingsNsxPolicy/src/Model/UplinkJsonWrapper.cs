@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+
+using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Converters.OpenAPIDateConverter;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+
+{
+    /// <summary>
+    /// The JSON wrapper class used as the base class for the Uplink interface model class.
+    /// </summary>
+    public class UplinkJsonWrapper : Uplink, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// The wrapper answers only through this text; every typed property it overrides throws.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Constructs the JSON wrapper for the Uplink interface model class.
+        /// </summary>
+        /// <param name="jsonString">The Json string which need to be wrapped.</param>
+        public UplinkJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or sets the object as UplinkTypeEnum.
+        /// </summary>
+        public override UplinkTypeEnum UplinkType
+        {
+            get
+            {
+                // Any code that reads typed fields, such as the base Equals, GetHashCode or
+                // ToString, fails on a wrapper.
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the object as UplinkInfoEnum.
+        /// </summary>
+        public override UplinkInfoEnum? UplinkInfo
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Gets or sets the object as String.
+        /// </summary>
+        public string UplinkName
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Converts the wrapped JSON string to the Json string
+        /// </summary>
+        /// <returns>Returns the Json string</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Gets the JSON string.
+        /// </summary>
+        /// <returns>Returns the Json string.</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if Uplink objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Uplink);
+        }
+
+        /// <summary>
+        /// Returns true if Uplink instances are equal
+        /// </summary>
+        /// <param name="input">Uplink to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Uplink input)
+        {
+            if (input == null)
+                return false;
+
+            // Another instance's ToJson is indented serialized output, so it rarely matches raw
+            // text unless the other side is also a wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws NullReferenceException if the wrapper was built with null text.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+            // Overrides the base check, so wrapped JSON is never validated.
+            yield break;
+        }
+
+    }
+}

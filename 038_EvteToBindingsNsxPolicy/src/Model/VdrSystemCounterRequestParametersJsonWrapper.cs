@@ -1,0 +1,90 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using System.Dynamic;
+using System.Runtime.CompilerServices;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+ 
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries request-parameter JSON text in place of a typed object; the inherited serializer
+    /// settings are never used to produce it.
+    /// </summary>
+    public class VdrSystemCounterRequestParametersJsonWrapper : VdrSystemCounterRequestParameters, IJsonWrapper
+    {
+        readonly private string _jsonString;
+        /// <summary>
+        /// Overridden so that any use of Source fails loudly instead of returning a default that
+        /// means nothing.
+        /// </summary>
+        public override SourceEnum Source
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+         
+        /// <summary>
+        /// The text is stored without any check; null is accepted here and only fails later, in
+        /// GetHashCode.
+        /// </summary>
+        public VdrSystemCounterRequestParametersJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+ 
+        #region IJsonWrapper
+ 
+        /// <summary>
+        /// Returns the stored text exactly, so callers get back what they passed in.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+ 
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+ 
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VdrSystemCounterRequestParameters);
+        }
+ 
+        /// <summary>
+        /// Equality is a case-insensitive comparison with the other object's JSON text, so JSON
+        /// that differs only in formatting does not match.
+        /// </summary>
+        public bool Equals(VdrSystemCounterRequestParameters input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+ 
+        /// <summary>
+        /// Case-sensitive, unlike Equals, so values that compare equal may still hash differently.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return _jsonString.GetHashCode();
+        }
+ 
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+ 
+        #endregion
+    }
+}

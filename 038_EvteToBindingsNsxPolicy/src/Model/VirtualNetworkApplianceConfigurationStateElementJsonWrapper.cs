@@ -1,0 +1,139 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.ComponentModel.DataAnnotations;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using Newtonsoft.Json.Linq;
+    using System.Collections;
+
+    /// <summary>
+    /// Json wrapper object of VirtualNetworkApplianceConfigurationStateElement
+    /// </summary>
+    public class VirtualNetworkApplianceConfigurationStateElementJsonWrapper : VirtualNetworkApplianceConfigurationStateElement, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the raw JSON exactly as given; every read and comparison goes through this string,
+        /// and the constructor accepts it without checking.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Overrides the base State so that any typed access fails loudly instead of returning a
+        /// default that does not reflect the wrapped JSON.
+        /// </summary>
+        public override Nullable<VirtualNetworkApplianceConfigurationStateElement.StateEnum> State { 
+            get {   
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            } 
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            }
+        }
+
+        /// <summary write="Internal">
+        /// Constructor
+        /// </summary>
+        public VirtualNetworkApplianceConfigurationStateElementJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Declared here without override, so it hides any same-named base member only when
+        /// accessed through this type; through a base reference the base member is used.
+        /// </summary>
+        public string Message
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public long? FailureCode
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored text unchanged, so equality against another instance depends on its
+        /// exact formatting and member order.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        
+        /// <summary>
+        /// Gets Json string
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a VirtualNetworkApplianceConfigurationStateElement becomes
+            // null and compares unequal.
+            return this.Equals(input as VirtualNetworkApplianceConfigurationStateElement);
+        }
+
+        /// <summary>
+        /// Returns true if VirtualNetworkApplianceConfigurationStateElement instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VirtualNetworkApplianceConfigurationStateElement to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VirtualNetworkApplianceConfigurationStateElement input)
+        {
+            if (input == null)
+                return false;
+
+            // Compares JSON text case-insensitively, so values differing only in letter case count
+            // as equal, while the same data with different whitespace or member order does not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
+            // Equals ignores case, so two equal wrappers can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never parsed, so nothing is validated.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Concurrent;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Carries a raw JSON payload in place of a deserialized list. Only ToJson, GetJson, equality
+    /// and hashing read it, and all of them read the stored string.
+    /// </summary>
+    public class VirtualNetworkInterfaceListResultJsonWrapper : VirtualNetworkInterfaceListResult, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public VirtualNetworkInterfaceListResultJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the base Results property. Reading or writing it through this type throws, so
+        /// callers must work from GetJson instead.
+        /// </summary>
+        public List<VirtualNetworkInterface> Results
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson() => _jsonString;
+
+        public string GetJson() => _jsonString;
+
+        public override bool Equals(object input) => Equals(input as VirtualNetworkInterfaceListResult);
+
+        /// <summary>
+        /// Compares the raw text against the other object's ToJson, ignoring case, so whitespace or
+        /// key order changes make two equal payloads unequal.
+        /// </summary>
+        public bool Equals(VirtualNetworkInterfaceListResult input) => input != null && (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+
+        /// <summary>
+        /// Throws NullReferenceException when the wrapper was built with a null string.
+        /// </summary>
+        public override int GetHashCode() => _jsonString.GetHashCode();
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

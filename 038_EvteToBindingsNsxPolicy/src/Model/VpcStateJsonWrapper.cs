@@ -1,0 +1,131 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// This wrapper carries raw JSON text unchanged and stands in for a VpcState wherever the base
+    /// type is expected.
+    /// </summary>
+    public class VpcStateJsonWrapper : VpcState, IJsonWrapper
+    { 
+        private readonly string _jsonString;
+
+        #pragma warning disable CS0108
+        /// <summary>
+        /// Only NetworkStack is virtual in the base, so this is the one member whose access through
+        /// a VpcState reference also throws.
+        /// </summary>
+        public override NetworkStackEnum? NetworkStack
+        { 
+            get 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            }
+
+            set 
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+            }
+        }
+
+        /// <summary>
+        /// The text is stored as given, neither parsed nor checked, so even invalid JSON is
+        /// accepted here.
+        /// </summary>
+        public VpcStateJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This hides the base property, so code holding the wrapper as a VpcState reads the base
+        /// value, which stays null, instead of throwing.
+        /// </summary>
+        public long? LastUpdateTimestamp
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string LogicalGatewayId
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public List<VpcStateNodeStatus> PerNodeStatus
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            // The stored text is returned exactly as it was passed in, so a round trip does not
+            // reformat it.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as VpcState);
+        }
+
+        public bool Equals(VpcState input)
+        {
+            if (input == null)
+                return false;
+
+            // Equality compares this JSON text against the other object's ToJson output ignoring
+            // case, so a plain VpcState matches only if its indented serialization matches the
+            // text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals ignores case, so texts that differ only in
+            // letter case compare equal but may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

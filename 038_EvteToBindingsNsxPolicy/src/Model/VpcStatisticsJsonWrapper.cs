@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    public partial class VpcStatisticsJsonWrapper : VpcStatistics, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw text is kept exactly as given and is never parsed.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// The base constructor runs, so the inherited fields exist but stay unset.
+        /// </summary>
+        public VpcStatisticsJsonWrapper(string jsonString) 
+        {
+            _jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// 'new' hides the property rather than overriding it, so code that reaches the object
+        /// through a VpcStatistics reference uses the base getter and setter and gets no exception.
+        /// </summary>
+        public new VpcServiceGatewayPortExternalCounters ExternalTraffic {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set 
+            { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+        }
+
+        public new VpcServiceGatewayPortInternalCounters InternalTraffic {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set 
+            { 
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            } 
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the wrapped text unchanged instead of serializing, so what goes out is
+            // exactly what came in.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Get the string presentation of the wrapped json.
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal 
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as VpcStatistics);
+        }
+
+        /// <summary>
+        /// Returns true if VpcStatistics instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VpcStatistics to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(VpcStatistics input)
+        {
+            if (input == null)
+                return false;
+            // Compares the wrapped text with the other object's JSON, ignoring case; a difference
+            // only in whitespace or key order counts as unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashing is case-sensitive while Equals ignores case, so two objects can be equal yet
+            // have different hash codes. This throws when the wrapped string is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() 
+        { 
+            // Nothing is validated; the sequence is always empty.
+            yield break;
+        }
+    }
+
+}

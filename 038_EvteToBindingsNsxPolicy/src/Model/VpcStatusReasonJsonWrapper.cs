@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using JsonConverter = Newtonsoft.Json.JsonConverter;
+using JsonSubTypes;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// This object is only used to wrap Json string. Non of the properties are used in anyway.
+    /// </summary>
+    public class VpcStatusReasonJsonWrapper : VpcStatusReason, IJsonWrapper
+    {
+        /// <summary>
+        /// Because Results is virtual, even base-typed access throws here. Base Equals and
+        /// GetHashCode read Results, which is why this class overrides both.
+        /// </summary>
+        public override ResultsEnum? Results
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        /// <summary>
+        /// The text is kept exactly as given. A null string makes GetHashCode throw.
+        /// </summary>
+        public VpcStatusReasonJsonWrapper(string jsonString) => _jsonString = jsonString;
+        public new string Description
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public new List<string> Message
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public new List<VpcStatusAdditionalDetails> AdditionalDetails
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public new long? Code
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        private readonly string _jsonString;
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Any object that is not a VpcStatusReason gives false. The comparison is not
+            // symmetric: a plain VpcStatusReason compared against a wrapper reads Results and
+            // throws.
+            return Equals(input as VpcStatusReason);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Instance of Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(VpcStatusReason input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares against the other side's ToJson, ignoring case. A parsed instance only
+            // matches when its indented output has the same text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // This hash is case-sensitive while Equals is not, so equal wrappers can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is validated, so the result is always empty.
+            yield break;
+        }
+    }
+}

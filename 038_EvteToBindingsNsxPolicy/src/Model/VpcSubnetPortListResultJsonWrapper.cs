@@ -1,0 +1,63 @@
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    using System;
+    using System.Collections.Generic;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Wraps raw list JSON and passes it through unchanged; Results accessed through this type
+    /// throws.
+    /// </summary>
+    public class VpcSubnetPortListResultJsonWrapper : VpcSubnetPortListResult, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public VpcSubnetPortListResultJsonWrapper(string jsonString)
+        {
+             _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This hides the base property with new, so a VpcSubnetPortListResult reference reaches
+        /// the unset base property without throwing.
+        /// </summary>
+        public new List<VpcSubnetPort> Results {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return Equals(input as VpcSubnetPortListResult);
+        }
+        public new bool Equals(VpcSubnetPortListResult input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive text match against the other object's indented ToJson, so any
+            // formatting difference makes the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // Case-sensitive while Equals is not, so equal wrappers can hash differently; a null
+            // JSON string throws.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Nothing is validated because the text is never parsed.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+    /// <summary>
+    /// Stands for a FrequencyMetric by its raw JSON string.
+    /// </summary>
+    public class FrequencyMetricJsonWrapper : FrequencyMetric, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        /// <summary>
+        /// Unit is virtual in the base class, so this override throws through a base reference as
+        /// well. The base Equals and ToString both read it.
+        /// </summary>
+        public override FrequencyMetric.UnitEnum? Unit
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public FrequencyMetricJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Value is only hidden, so base-typed code still reads the base field, which is null here.
+        /// </summary>
+        public new double? Value
+        {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return Equals(input as FrequencyMetric);
+        }
+        public bool Equals(FrequencyMetric input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The match is on text, ignoring case, against the other object's own ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case, so two equal wrappers can hash
+            // apart.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate() { yield break; }
+    }
+}

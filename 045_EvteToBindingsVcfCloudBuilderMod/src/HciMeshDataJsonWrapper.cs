@@ -1,0 +1,167 @@
+using System;
+using EvteTo.Binding.OpenApi.Model;
+using System.Collections;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Helpers;
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
+    /// <summary>
+    /// Stands in for an HciMeshData whose payload is kept as raw JSON text; only ToJson, GetJson,
+    /// Equals, GetHashCode and Validate carry meaning.
+    /// </summary>
+    public class HciMeshDataJsonWrapper : HciMeshData, IJsonWrapper {
+
+        /// <summary>
+        /// Held exactly as passed in; nothing here parses or checks it, so malformed or null text
+        /// is returned unchanged by ToJson.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public HciMeshDataJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// These members hide rather than override the base properties, so the throw happens only
+        /// when accessed through the wrapper type itself.
+        /// </summary>
+        public string Name {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public bool? IsHciMeshEnabled {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public string RemoteDatastore {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public string PrimaryDataStoreId {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public List<string> VsanDataStores {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public List<string> ClientClusters {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public List<RemoteDatastoreInfo> RemoteDatastoreInfos {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public bool? IsServer {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public bool? IsClient {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public bool? ComputeOnlyClient {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public int? NumberOfClients {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public int? NumberOfServers {
+            get {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        /// <summary>
+        /// Returns the stored text as is, so callers that serialize through ToJson send the wrapped
+        /// JSON verbatim.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Any object that is not an HciMeshData becomes null here and so compares unequal.
+        /// </summary>
+        public override bool Equals(object input) {
+            return this.Equals(input as HciMeshData);
+        }
+
+        public bool Equals(HciMeshData input) {
+            if (input == null) {
+                return false;
+            }
+            // Compares raw text ignoring case, so JSON differing only in whitespace or key order
+            // is unequal, while JSON differing only in letter case is equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// This hash is case-sensitive while Equals ignores case, so two wrappers equal by Equals
+        /// can still hash differently; a null string throws here.
+        /// </summary>
+        public override int GetHashCode() {
+            return _jsonString.GetHashCode();
+        }
+        /// <summary>
+        /// Wrapped text is never validated; this always yields no results.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() { 
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.RestClient;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Model.Base;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+  /// <summary>
+  /// HealthSummarySpecJsonWrapper is wrapper around Model.HealthSummarySpec class
+  /// </summary>
+  public class HealthSummarySpecJsonWrapper : HealthSummarySpec, IJsonWrapper
+  {
+    /// <summary>
+    /// Json string to be wrapped
+    /// </summary>
+    private readonly string _jsonString;
+
+    /// <summary>
+    /// Parameterized Constructor for HealthSummarySpecJsonWrapper
+    /// </summary>
+    /// <param name = "jsonString" > Json string to be wrapped</param>
+    public HealthSummarySpecJsonWrapper(string jsonString) { this._jsonString = jsonString; }
+
+    /// <summary>
+    /// Gets or Sets Options
+    /// </summary>
+    public new HealthSummaryOption Options
+    {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    }
+
+    /// <summary>
+    /// Gets or Sets Scope
+    /// </summary>
+    public new HealthSummaryScope Scope
+    {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    }
+
+    /// <summary>
+    /// Gets or Sets HealthChecks
+    /// </summary>
+    public new HealthChecks HealthChecks
+    {
+      get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+      set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+    }
+
+    /// <summary>
+    /// Returns wrapped Json string
+    /// </summary>
+    public override string ToJson()
+    {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// Returns wrapped Json string
+    /// </summary>
+    public string GetJson()
+    {
+      return _jsonString;
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    public override bool Equals(object input)
+    {
+      return Equals(input as HealthSummarySpec);
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    public bool Equals(HealthSummarySpec input)
+    {
+      if (input == null)
+        return false;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    public override int GetHashCode()
+    {
+      return this._jsonString.GetHashCode();
+    }
+
+    /// <summary>
+    /// To validate all the properties of the instance
+    /// </summary>
+    /// <returns>Validation Result if any of the properties fail to validate</returns>
+    public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+    {
+      yield break;
+    }
+  }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+  /// <summary>
+  /// This class is a wrapper to hold Json string as is. New generic deserializer does not currently support complex primitives as are described in API-128265
+  /// Until its implemented, this wrapper is being returned as a workaround
+  /// Once its implemented, this wrapper will not be required anymore and deserializer will return the real model object itself
+  /// </summary>
+  public class IpAddressJsonWrapper : IpAddress, IJsonWrapper
+  {
+    private readonly string _jsonString;
+    public IpAddressJsonWrapper(string jsonString) : base()
+    {
+      _jsonString = jsonString;
+    }
+
+    /// <summary>
+    /// Declared with "new", so it throws only when accessed through the wrapper type; through an
+    /// IpAddress reference the base getter returns null.
+    /// </summary>
+    public new string _IpAddress
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    public new string Type
+    {
+      get
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+      set
+      {
+        throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+      }
+    }
+    /// <summary>
+    /// Returns the JSON exactly as received, bypassing the base serialization that would drop every
+    /// declared field.
+    /// </summary>
+    public override string ToJson()
+    {
+      return _jsonString;
+    }
+
+    public string GetJson()
+    {
+      return _jsonString;
+    }
+
+    public override bool Equals(object input)
+    {
+      return Equals(input as IpAddress);
+    }
+
+    public bool Equals(IpAddress input)
+    {
+      if (input == null)
+        return false;
+
+      // The comparison ignores case, so for example "IPV4" and "ipv4" inside the text are treated
+      // as equal, but any difference in whitespace or member order is not.
+      return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+    }
+
+    public override int GetHashCode()
+    {
+      // Hashes the case-sensitive text, so instances that Equals treats as equal may still hash
+      // differently. This throws if it was built with null.
+      return _jsonString.GetHashCode();
+    }
+
+    /// <summary>
+    /// To validate all properties of the instance
+    /// </summary>
+    /// <remarks>
+    /// This function is not relevant for json string wrapper and just to maintain code consistency because it has the parent class validate method that needs to be implemented 
+    /// </remarks>
+    /// <returns>Validation result for the properties of the instance</returns>
+    public override IEnumerable<IValidationResult> Validate()
+    {
+      yield break;
+    }
+  }
+}

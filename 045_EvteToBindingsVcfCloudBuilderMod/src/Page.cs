@@ -1,0 +1,368 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Text;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+	/// <summary>
+	/// Page object contains a list of records and metadata about pages such as page number, size, total elements and so on
+	/// </summary>
+	[DataContract(Name = "Page")]
+	public class Page : IExtensionData, IEquatable<Page>, IValidatableObject
+	{
+
+		#region Variables
+
+		// Elements property for object interations
+		#region member Elements
+		// No set flag is kept since the property has a private setter
+		#endregion
+
+		// PageMetadata property for page object
+		#region member PageMetadata
+
+		private PageMetadata _PageMetadata;
+		/// <summary>
+		/// Records whether PageMetadata was assigned, even to null, so that
+		/// ShouldSerializePageMetadata can decide whether it is written.
+		/// </summary>
+		private bool _flagPageMetadata;
+
+		#endregion
+
+
+
+		#region member extension attribute
+		/// <summary>
+		/// The pass-through properties which are not explicitly defined
+		/// in the model are retained and not ignored.
+		/// This attribute should only be used for json string to object conversion.
+		/// </summary>
+		[JsonExtensionData] private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+		private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+		/// <summary>
+		/// Contains pass-through properties which are not explicitly defined
+		/// in the model. This property should not be used directly.
+		/// It is only used be the deserializer and the serializer.
+		/// <see cref="AdditionalProperties"/> instead.
+		/// </summary>
+		private object __extensionData;
+		/// <summary>
+		/// This property is only used be the deserializer to set the extension data.
+		/// </summary>
+		private bool _extensionDataSet;
+		#endregion
+		#endregion
+
+		#region Constructors
+		/// <summary>
+		/// Newtonsoft.Json uses this constructor and then fills in members. Elements is only ever
+		/// set through its private setter.
+		/// </summary>
+		[JsonConstructorAttribute]
+		public Page()
+		{
+		}
+
+		#endregion
+
+
+		#region Properties
+
+
+		// Gets or Sets Elements property for object interations
+		/// <summary>
+		/// Page elements
+		/// </summary>
+		/// <value>Elements property for object interations</value>
+		[DataMember(Name="elements", EmitDefaultValue=true)]
+
+		public virtual List<EdgeClusterNsxtEntityCriterion> Elements { get; private set; }
+
+		// Determines whether "Elements" should be serialized or not
+		/// <summary>
+		/// Retruns false as Elements should not be serialized given that it's read-only.
+		/// </summary>
+		/// <returns>false (boolean)</returns>
+		public bool ShouldSerializeElements()
+		{
+		    // Elements is always left out of the output, so the JSON produced by ToJson never
+		    // contains "elements".
+		    return false;
+		}
+
+		// Gets or Sets PageMetadata property for page object
+		/// <summary>
+		/// Metadata information about a given page
+		/// </summary>
+		/// <value>PageMetadata property for page object</value>
+		[DataMember(Name="pageMetadata", EmitDefaultValue=true)]
+
+		public virtual PageMetadata PageMetadata { get { return _PageMetadata;} 
+			set 
+			{
+				_PageMetadata = value;
+				_flagPageMetadata = true;
+			}
+		}
+
+		// Determines whether "PageMetadata" should be serialized or not
+		/// <summary>
+		/// Returns true once PageMetadata has been set, so only a set PageMetadata is serialized.
+		/// </summary>
+		/// <returns>whether PageMetadata was set (boolean)</returns>
+		public bool ShouldSerializePageMetadata()
+		{
+			return _flagPageMetadata;
+		}
+		///<summary>
+		/// Gets the additional properties
+		///</summary>
+		[JsonIgnoreAttribute]
+		public System.Dynamic.ExpandoObject AdditionalProperties
+		{
+			get
+			{
+				if (_jsonExtensionExpandoObject == null)
+				{
+					// Stays null when the JSON had no unknown fields.
+					_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+				}
+				return _jsonExtensionExpandoObject;
+			}
+		}
+		#endregion
+
+		#region methods
+		public virtual string ToJson() => JsonConvert.SerializeObject(this, Formatting.Indented);
+
+		///<summary>
+		/// Returns true if objects are equal
+		///</summary>
+		///<param name="input">Object to be compared</param>
+		///<returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+		    return Equals(input as Page);
+		}
+
+		///<summary>
+		/// Returns true if Page instances are equal
+		///</summary>
+		///<param name="input">Instance of Page to be compared</param>
+		///<returns>Boolean</returns>
+		public bool Equals(Page input)
+		{
+			if (input == null)
+				return false;
+
+			// Elements are compared item by item in order, through each element's Equals. A null
+			// list equals only another null list, and an empty list equals only another empty
+			// list. AdditionalProperties is compared by reference.
+			return
+				(
+					Elements == input.Elements ||
+					(Elements != null &&
+					input.Elements != null &&
+					Elements.SequenceEqual(input.Elements))
+				) &&
+				(
+					this.PageMetadata == input.PageMetadata ||
+					(this.PageMetadata != null &&
+					this.PageMetadata.Equals(input.PageMetadata))
+				) &&
+				(
+					AdditionalProperties == input.AdditionalProperties
+				);
+		}
+
+		///<summary>
+		/// Gets the hash code
+		///</summary>
+		///<returns>Hash code</returns>
+		public override int GetHashCode()
+		{
+			unchecked // Overflow is fine, just wrap
+			{
+				var hashCode = 41;
+				// Uses the list's reference hash, not its contents, so two pages that are equal by
+				// content usually hash differently.
+				if (Elements != null)
+					hashCode = hashCode * 59 + Elements.GetHashCode();
+				if (this.PageMetadata != null)
+					hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
+				if (AdditionalProperties != null)
+					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				return hashCode;
+			}
+		}
+
+		///<summary>
+		/// To string (summary)
+		///<summary>
+		///<returns>String</returns>
+		public override string ToString()
+		{
+			var sb = new StringBuilder();
+			// Appending the list gives its type name, not its items.
+			sb.Append("Elements: ").Append(Elements).Append(", ");
+			sb.Append("PageMetadata: ").Append(this.PageMetadata);
+			return sb.ToString();
+		}
+
+		///<summary>
+		///Validate JSON
+		///<summary>
+		///<returns>Validation Result</returns>
+		public virtual IEnumerable<IValidationResult> Validate()
+		{
+			yield break;
+		}
+		#endregion
+
+		#region IExtensionData Implementation
+		/// <summary>
+		/// This method is responsible for retrieving the extension data.
+		/// It is the running the serializer.
+		/// This method should not be called directly.
+		/// <see cref="AdditionalProperties"/> instead.
+		/// </summary>
+		/// <returns>The extension data set during deserialization.</returns>
+		public object GetExtensionData()
+		{
+			return __extensionData;
+		}
+
+		/// <summary>
+		/// This method is responsible for setting the extension data.
+		/// It is only called by the deserializer.
+		/// This method should not be called directly.
+		/// </summary>
+		/// <param name="extensionData">The extension data to set.</param>
+		public void SetExtensionData(object extensionData)
+		{
+			if (_extensionDataSet)
+			{
+				// Extension data can be set only once per instance.
+				throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+			}
+			_extensionDataSet = true;
+			__extensionData = extensionData;
+		}
+		#endregion
+
+	}
+
+	/// <summary>
+	/// A wrapper for Json string of object Page
+	/// </summary>
+	public class PageJsonWrapper : Page, IJsonWrapper
+	{
+		#region Variables
+		private readonly string _jsonString;
+		#endregion
+
+		#region Constructors
+		///<summary>
+		///Constructor
+		///</summary>
+		///<param name="jsonString">Json String</param>
+		public PageJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+		#endregion
+
+		#region Properties
+
+		/// <summary>
+		/// Page elements
+		/// </summary>
+		public new List<EdgeClusterNsxtEntityCriterion> Elements
+		{
+			get
+			{
+				// Only callers that use the wrapper type get this exception. A call through a Page
+				// reference reaches the base property.
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		/// <summary>
+		/// Metadata information about a given page
+		/// </summary>
+		public new PageMetadata PageMetadata
+		{
+			get
+			{
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set
+			{
+				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+		#endregion
+
+		#region methods
+		public override string ToJson() => _jsonString;
+
+		public string GetJson() => _jsonString;
+
+		///<summary>
+		/// Returns true if objects are equal
+		///</summary>
+		///<param name="input">Object to be compared</param>
+		///<returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+		    return Equals(input as Page);
+		}
+
+		///<summary>
+		/// Returns true if Page instances are equal
+		///</summary>
+		///<param name="input">Instance of Page to be compared</param>
+		///<returns>Boolean</returns>
+		public bool Equals(Page input)
+		{
+			if (input == null)
+				return false;
+
+			// Compares the wrapped text with the other object's ToJson output, ignoring case. A
+			// plain Page never serializes Elements, so its JSON leaves elements out even when the
+			// wrapped text includes them.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		///<summary>
+		/// Gets the hash code
+		///</summary>
+		///<returns>Hash code</returns>
+		public override int GetHashCode()
+		{
+			// Throws NullReferenceException when the wrapped text is null.
+			return _jsonString.GetHashCode();
+		}
+
+		///<summary>
+		///Validate JSON
+		///<summary>
+		///<returns>Validation Result</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+			yield break;
+		}
+		#endregion
+	}
+}

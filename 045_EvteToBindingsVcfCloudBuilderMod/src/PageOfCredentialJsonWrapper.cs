@@ -1,0 +1,91 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+    /// <summary>
+    /// Carries a raw JSON string in place of a parsed page of credentials; ToJson, equality and
+    /// hashing all work on that text, never on the model fields.
+    /// </summary>
+    public class PageOfCredentialJsonWrapper : PageOfCredential, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public PageOfCredentialJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public new List<Credential> Elements
+        {
+            get
+            {
+                // Hides the base property with new, so the throw happens only when the reference
+                // is typed as the wrapper; through a PageOfCredential reference the base value is
+                // read instead.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new PageMetadata PageMetadata
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PageOfCredential);
+        }
+
+        public bool Equals(PageOfCredential input)
+        {
+            if (input == null)
+                return false;
+            // Compares the stored text with the other side's serialized form ignoring case, so two
+            // pages differing only in letter case count as equal.
+            if (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+                return true;
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashes case-sensitively while Equals ignores case, and throws if the wrapper was
+            // built with a null string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

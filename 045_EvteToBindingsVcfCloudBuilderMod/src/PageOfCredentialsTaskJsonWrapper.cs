@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+    /// <summary>
+    /// Carries a raw JSON string in place of a parsed page of credential tasks; ToJson, equality
+    /// and hashing all use that text.
+    /// </summary>
+    public class PageOfCredentialsTaskJsonWrapper : PageOfCredentialsTask, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public PageOfCredentialsTaskJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public new List<CredentialsTask> Elements
+        {
+            get
+            {
+                // Hides the base property with new, so the throw happens only when the reference
+                // is typed as the wrapper; through a PageOfCredentialsTask reference the base
+                // value is read instead.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new PageMetadata PageMetadata
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PageOfCredentialsTask);
+        }
+
+        public bool Equals(PageOfCredentialsTask input)
+        {
+            if (input == null)
+                return false;
+            // Compares the stored text with the other side's ToJson output ignoring case, so a
+            // plain PageOfCredentialsTask matches only if its indented serialization has the same
+            // text.
+            if (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0)
+                return true;
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case; throws if the wrapper holds a null
+            // string.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

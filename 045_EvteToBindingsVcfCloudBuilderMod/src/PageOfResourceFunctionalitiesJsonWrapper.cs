@@ -1,0 +1,121 @@
+#pragma warning disable CS0618
+using EvteTo.Binding.OpenApi.Model;
+using Newtonsoft.Json;
+using System.Dynamic;
+using System;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections.Generic;
+using static EvteTo.Binding.OpenApi.Model.Validation.ValidationUtils;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
+    /// <summary>
+    /// Wraps raw JSON text as a PageOfResourceFunctionalities; the text is never parsed and is
+    /// passed back unchanged.
+    /// </summary>
+    public class PageOfResourceFunctionalitiesJsonWrapper : PageOfResourceFunctionalities, IJsonWrapper {
+        private readonly string _jsonString;
+    
+        public PageOfResourceFunctionalitiesJsonWrapper(string jsonString) {
+            // Null is stored as given; GetHashCode then throws, while ToJson and GetJson return
+            // null.
+            _jsonString = jsonString;
+        }
+    
+        /// <exclude/>
+        ///<summary>Not supported on the wrapper; always throws</summary>
+        new public List<ResourceFunctionalities> Elements {
+            get {
+                // The new modifier only hides the base member; code holding this object as
+                // PageOfResourceFunctionalities reaches the base property instead of this throw.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+    
+        /// <exclude/>
+        ///<summary>Not supported on the wrapper; always throws</summary>
+        new public PageMetadata PageMetadata {
+            get {
+                // Through a base-typed reference the base PageMetadata is used, and it is never
+                // set on a wrapper.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+    
+        /// <summary>
+        /// Just may return the wrapped Json
+        /// </summary>
+        /// <returns>Json string</returns>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the Json string.
+        /// Use this method is the lang .Net doesn't allow you to use variables that are the same as the class' properties like:
+        /// 
+        /// var page = MethodReturnsPageObject(...);
+        /// 
+        /// var data = page.GetJson();
+        /// 
+        /// On other languages different than .Net you can use the method 'ToJson()', but on .Net this leads to a compiler error
+        /// because it's considered variable member.
+        /// </summary>
+        /// <returns>Json string</returns>
+        public string GetJson() {
+            return _jsonString;
+        }
+    
+        /// <summary>
+        /// Compares incoming input to the wrapped Json string.
+        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
+        /// returns false.
+        /// </summary>
+        /// <param name="input">Object to compare</param>
+        /// <returns></returns>
+        public override bool Equals(object input) {
+            // Objects of other types become null and compare unequal.
+            return Equals(input as PageOfResourceFunctionalities);
+        }
+    
+        /// <summary>
+        /// Compares incoming input to the wrapped Json string.
+        /// If the input's Json is the same as the wrapped string, ignoring case, than this method returns true, otherwise
+        /// returns false.
+        /// </summary>
+        /// <param name="input">Object to compare</param>
+        /// <returns></returns>
+        public bool Equals(PageOfResourceFunctionalities input) {
+            if (input == null) {
+                return false;
+            }
+            // Text comparison: a reordering or whitespace change makes inputs unequal, while
+            // differences in letter case alone do not.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+    
+        /// <summary>
+        /// Returns hash code calculated by dotnet .GetHashCode of the wrapped string
+        /// </summary>
+        /// <returns></returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash against a case-insensitive Equals; equal wrappers that differ
+            // only in case hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+
+        /// <summary>
+        /// No validations available
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate() {
+        // The wrapped text is not checked; the result is always empty.
+        yield break;
+        }
+    }
+}

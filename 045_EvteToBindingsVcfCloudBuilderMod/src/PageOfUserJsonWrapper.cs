@@ -1,0 +1,111 @@
+#pragma warning disable CS0108
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+using System;
+using System.Collections.Generic;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+    /// <summary>
+    /// A wrapper object of PageOfUser which allows the direct usage of Json strings. It does not deserialize the Json.
+    /// </summary>
+    public class PageOfUserJsonWrapper : PageOfUser, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PageOfUserJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString"> The json string representation of a PageOfUser.</param>
+        public PageOfUserJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// These members hide the base ones rather than override them, so code holding a PageOfUser
+        /// reference reaches the base properties and does not throw.
+        /// </summary>
+        public List<User> Elements {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        public PageMetadata PageMetadata {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the text exactly as given, with no parsing or reformatting, so it may not be
+            // valid JSON.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Welcome the introduction of Json Wrappers which allows the direct usage of Json strings. It does not deserialize the Json.
+        /// This is simply a getter method of the Json string.
+        /// </summary>
+        /// <returns>Returns the underlying Json string.</returns>
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        { 
+            // The cast gives null for anything that is not a PageOfUser, and the overload below
+            // turns that into false.
+            return this.Equals(input as PageOfUser);
+        }
+
+        /// <summary>
+        /// Returns true if PageOfUser instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PageOfUser to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PageOfUser input)
+        { 
+            if (input == null)
+                return false;
+
+            // Compares raw text ignoring case, so differences in spacing or property order make
+            // two wrappers with the same data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        { 
+            // Throws NullReferenceException when the wrapper was built with null. This hash is
+            // case-sensitive while Equals ignores case, so two equal wrappers can hash
+            // differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

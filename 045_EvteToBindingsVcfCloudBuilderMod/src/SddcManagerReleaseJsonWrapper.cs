@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+    /// <summary>
+    /// This is a wrapper class of the corresponding model class. Instead of having
+    /// actual properties, it has only one string member to represent the json
+    /// string. Use this wrapper when user has the json messages as the starting
+    /// point.
+    /// </summary>
+    public class SddcManagerReleaseJsonWrapper : SddcManagerRelease, IJsonWrapper
+    {
+        // member to hold the json represenation.
+        private readonly string _jsonString;
+
+
+        /// <summary>
+        /// Constructor with the json as it input
+        /// </summary>
+        /// <param name="jsonString"></param>
+        public SddcManagerReleaseJsonWrapper(string jsonString)
+        {
+            // The string is kept exactly as given and is never parsed or checked here, so
+            // malformed or null JSON only fails in whoever consumes it.
+            _jsonString = jsonString;
+        }
+
+
+        // Following properties are defined to satisfy the compiler. All of them will
+        // throw a not supported exception.
+
+
+        /// <summary>
+        /// Includes only for consistency check against the other wrapper class
+        /// </summary>
+        public string Version {
+            // These members hide the base properties with the same names; through a base reference
+            // the base values are read, and those are never filled in a wrapper.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Includes only for consistency check against the other wrapper class
+        /// </summary>
+        public string Description {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Includes only for consistency check against the other wrapper class
+        /// </summary>
+        public string AdditionalMetadata {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Includes only for consistency check against the other wrapper class
+        /// </summary>
+        public string BundleId {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Includes only for consistency check against the other wrapper class
+        /// </summary>
+        public long ReleaseDate {
+            // Hides the base long property, so it also throws rather than giving 0.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        /// <summary>
+        /// Includes only for consistency check against the other wrapper class
+        /// </summary>
+        public string CumulativeFromVcfVersion {
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+
+        /// <summary>
+        /// Return the json representation
+        /// </summary>
+        public override string ToJson()
+        {
+            // Overrides the base serializer so the wrapped text is sent unchanged.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Return the json representation
+        /// </summary>
+        public string GetJson()
+        {
+            // Gives the same string as ToJson, for callers that hold the object through the
+            // wrapper interface.
+            return _jsonString;
+        }
+
+
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A non-SddcManagerRelease input becomes null here and so compares unequal.
+            return Equals(input as SddcManagerRelease);
+        }
+
+        /// <summary>
+        /// Returns true if SddcManagerRelease instances are equal
+        /// </summary>
+        /// <param name="input">Instance of SddcManagerRelease to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(SddcManagerRelease input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares raw text, ignoring case; a plain model serializes indented with only its
+            // extension data, so it rarely matches a wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hashes with case intact, while Equals ignores case, so equal wrappers may hash
+            // apart; a null string throws here.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validates the properties
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped JSON is never checked, so validation always yields no results.
+            yield break;
+        }
+    }
+
+}

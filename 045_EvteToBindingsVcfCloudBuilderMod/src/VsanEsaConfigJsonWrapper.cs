@@ -1,0 +1,93 @@
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Dynamic;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Binding.OpenApi.Model;
+
+    /// <summary>
+    /// A wrapper around raw JSON string, that implements the correct interface, 
+    /// so that it works well with any client APIs that internally call SDK functions on the model object.
+    /// As the object is only used to wrap json string the properties are not used.
+    /// </summary>
+    public class VsanEsaConfigJsonWrapper : VsanEsaConfig, IJsonWrapper {
+        /// <summary>
+        /// The raw JSON is stored as given, with no parsing or checks.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Wraps a raw JSON string and implements the correct interface, 
+        /// so that it works well with any client APIs that internally call SDK functions on the model object.
+        /// </summary>
+        /// <param name="jsonString">Raw JSON String</param>
+        public VsanEsaConfigJsonWrapper(string jsonString) => this._jsonString = jsonString;
+        /// <summary>
+        /// Not used.
+        /// </summary>
+        public new bool? Enabled { 
+            get {
+                    throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                    throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets the JSON string presentation of the object.
+        /// The underlying string consists of valid JSON to call fabric API.
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public override string ToJson() => _jsonString;
+
+        /// <summary>
+        /// Gets the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string</returns>
+        public string GetJson() => _jsonString;
+
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input) {
+			// Non-VsanEsaConfig input arrives as null and yields false.
+			return this.Equals(input as VsanEsaConfig);
+		}
+
+		/// <summary>
+		/// Returns true if VsanEsaConfig instances are equal
+		/// </summary>
+		/// <param name="input">Instance of VsanEsaConfig to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(VsanEsaConfig input) {
+			if (input == null) {
+				return false;
+			}
+			// Ordinal, case-insensitive text comparison of the wrapped string against the other
+			// side's ToJson output.
+			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Throws when constructed with null; this hash is case-sensitive while Equals is not.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

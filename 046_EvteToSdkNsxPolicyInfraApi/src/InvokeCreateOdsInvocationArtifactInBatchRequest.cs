@@ -1,0 +1,150 @@
+using System;
+using System.Management.Automation;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
+    /// <summary>
+    /// CreateOdsInvocationArtifactInBatchRequest
+    /// Store the invocation artifacts of the runbooks in batch request
+    /// </summary>
+    /// <remarks>
+    /// <pre>
+    /// Required privileges:
+    /// * nsx.ods.dynamic-runbook.users
+    /// 
+    ///</pre>
+    /// 
+    /// This cmdlet supports the following operation IDs:
+    /// <pre>
+    /// * CreateOdsInvocationArtifactInBatchRequest
+    /// </pre>
+    /// </remarks>
+    /// <example>
+    /// <code>
+    /// Invoke-CreateOdsInvocationArtifactInBatchRequest -RequestId "Id" -OdsRunbookInvocationArtifactBatchRequest "OdsRunbookInvocationArtifactBatchRequest"
+    /// </code>
+    /// </example>
+    /// <outputs>
+    /// <para type="output"><see cref="EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookInvocationArtifactBatchResult"/>: </para>
+    /// </outputs>
+    [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookInvocationArtifactBatchResult) })]
+    [global::System.Management.Automation.Cmdlet(
+        global::System.Management.Automation.VerbsLifecycle.Invoke,
+        "CreateOdsInvocationArtifactInBatchRequest",
+        SupportsShouldProcess = true,
+        ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
+    public class InvokeCreateOdsInvocationArtifactInBatchRequest : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyOdsApi> {
+
+        /// <summary>
+        /// Gets or sets the "servers" parameter.
+        /// </summary>
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para type="description">RequestId</para>
+        /// </summary>
+        [global::System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String RequestId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Odsruntimeshifter Requests</para>
+        /// </summary>
+        [global::System.Management.Automation.Parameter(Mandatory = true)]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookInvocationArtifactBatchRequest), typeof(EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookInvocationArtifactBatchRequestJsonWrapper))]
+        public EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookInvocationArtifactBatchRequest OdsRunbookInvocationArtifactBatchRequest { get; set; }
+
+        /// <summary>
+        /// <para>
+        /// Gets the OpenAPI operation ID that corresponds to the cmdlet.
+        /// </para>
+        /// <para>
+        /// Note that this property is used by the cmdlet framework, and it is not
+        /// supposed to be used by the user-specified code.
+        /// </para>
+        /// </summary>
+        protected override System.String OpenAPIOperationId {
+            get {
+                // This string matches the CreateOdsInvocationArtifactInBatchRequest method that
+                // CallApiProxy calls, so it must change together with that call.
+                return "CreateOdsInvocationArtifactInBatchRequest";
+            }
+        }
+
+        /// <summary>
+        /// <para>
+        /// Whether to suppress the ShouldProcess check.
+        /// </para>
+        /// <para>
+        /// Note that this property is used by the cmdlet framework, and it is not
+        /// supposed to be used by the user-specified code.
+        /// </para>
+        /// </summary>
+        protected override System.Boolean SuppressShouldProcess {
+            get {
+                // "get" compared with "PUT" is false. The "|| true" still makes the property
+                // always return true, so the result does not depend on the HTTP method.
+                return "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true;
+            }
+        }
+
+        /// <summary>
+        /// <para>
+        /// Creates the API proxy.
+        /// </para>
+        /// <para>
+        /// Note that this property is used by the cmdlet framework, and it is not
+        /// supposed to be used by the user-specified code.
+        /// </para>
+        /// </summary>
+        /// <param name="client">The API client.</param>
+        /// <param name="configuration">The API configuration.</param>
+        /// <returns>An API proxy object.</returns>
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyOdsApi CreateApiProxy(
+            EvteTo.Binding.OpenApi.Client.ApiClient client,
+            EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // The same ApiClient instance fills both of the first two constructor arguments, so
+            // both roles share one client and the configuration passed in.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyOdsApi(
+                client,
+                client,
+                configuration);
+        }
+
+        /// <summary>
+        /// <para>
+        /// Calls the API proxy object.
+        /// </para>
+        /// <para>
+        /// Note that this property is used by the cmdlet framework, and it is not
+        /// supposed to be used by the user-specified code.
+        /// </para>
+        /// </summary>
+        /// <param name="api">The API proxy object.</param>
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyOdsApi api) {
+            {
+                // This yields one OdsRunbookInvocationArtifactBatchResult per RequestId, as the
+                // OutputType declares. The request body is the same object for every RequestId
+                // that comes in from the pipeline. Since this is an iterator, the call happens
+                // only when the sequence is enumerated.
+                yield return
+                    api.CreateOdsInvocationArtifactInBatchRequest(
+                        RequestId,
+                        OdsRunbookInvocationArtifactBatchRequest);
+            }
+        }
+
+        /// <summary>
+        /// <para>
+        /// Gets the default connections variable name.
+        /// </para>
+        /// <para>
+        /// Note that this property is used by the cmdlet framework, and it is not
+        /// supposed to be used by the user-specified code.
+        /// </para>
+        /// </summary>
+        protected override System.String DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
+    /// <summary>
+    /// Cmdlet that creates a service instance under a tier-0 gateway's locale service.
+    /// ConfirmImpact High means PowerShell prompts by default before it runs.
+    /// </summary>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceInstance))]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreatePolicyServiceInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    public class InvokeCreatePolicyServiceInstance : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyServiceInsertionApi> {
+        /// <summary>
+        /// Server names are turned into NsxServer objects. An empty array or null is rejected
+        /// before any call is made.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// A string piped into the cmdlet binds here, so each piped tier-0 id produces its own
+        /// request.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier0Id { get; set; }
+        [Parameter(Mandatory = true)]
+        public string LocaleServiceId { get; set; }
+        [Parameter(Mandatory = true)]
+        public string ServiceInstanceId { get; set; }
+        /// <summary>
+        /// Accepts either the model object or its JSON wrapper form and converts it to the model.
+        /// </summary>
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceInstance), typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceInstanceJsonWrapper))]
+        [Parameter(Mandatory = true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceInstance PolicyServiceInstance { get; set; }
+        
+
+        protected override string OpenAPIOperationId {
+            get { return "CreatePolicyServiceInstance"; }
+        }
+
+        protected override bool SuppressShouldProcess {
+            // The string comparison is always false, so the whole expression always yields true.
+            get { return "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true; }
+        }
+
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyServiceInsertionApi(client, client, configuration, null);
+        }
+
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyServiceInsertionApi api) {
+            // The arguments go in path order: tier-0, locale service, then instance id. The
+            // iterator sends one request only when it is enumerated.
+            yield return api.CreatePolicyServiceInstance(Tier0Id, LocaleServiceId, ServiceInstanceId, PolicyServiceInstance);
+        }
+
+        /// <summary>
+        /// Connections are read from this global variable when Server is not given.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

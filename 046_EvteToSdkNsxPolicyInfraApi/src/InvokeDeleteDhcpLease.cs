@@ -1,0 +1,104 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using System.Net.Http;
+
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+
+    /// <summary>
+    /// <para type="synopsis">Release DHCP lease</para>
+    /// <para type="description">Managed object entity for DHCP attach v4 and v6 leases. Contains identification of lease, IP address of the client and its hostname.This API does not call NSX, only PCE storage is modified.</para>
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "DeleteDhcpLease", ConfirmImpact=ConfirmImpact.High, SupportsShouldProcess=true)]
+    [OutputType(typeof(void))]
+    public class InvokeDeleteDhcpLease : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        #region Cmdlet parameters
+        /// <summary>
+        /// <para type="description">NSX servers to operate on</para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para type="description">ID of the logical switch that the logical port is connected to</para>
+        /// </summary>
+        [Parameter(
+            Mandatory = true,
+            ValueFromPipeline = true)]
+        public System.String SegmentId { get; set; }
+
+        /// <summary>
+        /// This parameter is mandatory, so the call always receives a lease set. The transformation
+        /// attribute converts the bound input through DhcpDeleteLeasesJsonWrapper into a
+        /// DhcpDeleteLeases before it reaches this property.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformationAttribute(typeof(DhcpDeleteLeases), typeof(DhcpDeleteLeasesJsonWrapper))]
+        public DhcpDeleteLeases DhcpDeleteLeases { get; set; }
+
+        /// <summary>
+        /// <para type="description">Path of the enforcement point on which DHCP attachment needs to be released</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String EnforcementPointPath { get; set; }
+        #endregion
+
+        /// <summary>
+        /// <para type="description">Gets the OpenAPI operation identifier.</para>
+        /// </summary>
+        protected override string OpenAPIOperationId => "DeleteDhcpLease";
+
+        /// <summary>
+        /// <para type="description">
+        /// Gets a value indicating whether the cmdlet invocation should be confirmed.
+        /// </para>
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <summary>
+        /// <para type="description">Gets the default PowerShell variable name holding the default NSX server(s).</para>
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// <para type="description">Create an API service instance.</para>
+        /// </summary>
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // Each target server gets its own proxy from its client and configuration. The client
+            // is supplied as both of the first two constructor arguments.
+            return new PolicyConnectivityApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// <para type="description">Call API delegate.</para>
+        /// </summary>
+        /// <remarks>
+        /// The enumerator instructs the pipeline to iterate by returning values one at a time, so
+        /// that the processing of API response stream in PowerShell pipeline starts before
+        /// the completion of the API call. Buffering of the response in PowerShell pipeline would
+        /// increase the memory footprint.
+        /// </remarks>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            // SegmentId comes from the pipeline or by name, and the lease set is always present
+            // because it is mandatory. EnforcementPointPath is optional and stays null when
+            // omitted; null is forwarded as is, and the call still proceeds.
+            api.DeleteDhcpLease(this.SegmentId, this.DhcpDeleteLeases, this.EnforcementPointPath);
+            // The command yields nothing, matching OutputType(void). The release runs only when
+            // the base class first advances this enumerator.
+            yield break;
+        }
+    }
+}

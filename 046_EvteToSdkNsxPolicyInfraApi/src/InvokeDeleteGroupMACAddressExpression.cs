@@ -1,0 +1,125 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Bindings.Nsx.Policy.Binding;
+using EvteTo.Sdk.Nsx.Policy.Types.Core.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// <para type="synopsis">Api deletes group MAC address expressions</para>
+    /// <para type="description"></para>
+    /// </summary>
+    [Cmdlet("Invoke", "DeleteGroupMACAddressExpression", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeDeleteGroupMACAddressExpression : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
+    {
+
+        /// <summary>
+        /// <para type="description">NSX servers targeted by this cmdlet</para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para type="description">Domain ID</para>
+        /// </summary>
+        [Parameter(
+            
+            
+            
+            Mandatory = true,ValueFromPipeline = true)]
+        public System.String DomainId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Group ID</para>
+        /// </summary>
+        [Parameter(
+            
+            
+            
+            Mandatory = true)]
+        public System.String GroupId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Expression ID</para>
+        /// </summary>
+        [Parameter(
+            
+            
+            
+            Mandatory = true)]
+        public System.String ExpressionId { get; set; }
+
+        /// <summary>
+        /// <para type="description">No description available. The OpenApi operation id for this Cmdlet.</para>
+        /// </summary>
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                // The base class identifies the request by this string, so it must match the
+                // operation name on the generated PolicyApi exactly, including case.
+                return @"DeleteGroupMACAddressExpression";
+            }
+        }
+
+        /// <summary>
+        /// <para type="description">No description available. The openApi Suppress Should Process</para>
+        /// </summary>
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                // The first comparison is always false, since "get" never equals "DELETE", but the
+                // "|| true" makes this property always return true. Changing the literals has no
+                // effect unless the "|| true" is removed as well.
+                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true;
+                
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">No description available. The variable to read global connections from</para>
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
+
+        /// <summary>
+        /// <para type="description">No description available.</para>
+        /// </summary>
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi
+            CreateApiProxy(
+                EvteTo.Binding.OpenApi.Client.ApiClient client,
+                EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // The one client object is passed as both the synchronous and the asynchronous client,
+            // so it must implement both interfaces or these casts throw InvalidCastException. The
+            // last argument is passed as null.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,(EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,configuration,null);
+        }
+
+        /// <summary>
+        /// <para type="description">No description available.</para>
+        /// </summary>
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi api)
+        {
+            // This is an iterator method, so the delete runs only when the caller enumerates the
+            // result and is skipped if it never does. The yield break means no object is written
+            // to the pipeline, which matches OutputType void. DomainId binds from the pipeline, so
+            // each piped domain ID triggers one delete.
+            api.DeleteGroupMACAddressExpression(DomainId,GroupId,ExpressionId);yield break;
+            
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Bindings.Nsx.Policy.Binding;
+using EvteTo.Sdk.Nsx.Policy.Types.Core.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// <para type="synopsis">Api deletes service specified by service-id.</para>
+    /// <para type="description"></para>
+    /// </summary>
+    [Cmdlet("Invoke", "DeleteServiceForTenant", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeDeleteServiceForTenant : OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyApi>
+    {
+
+        /// <summary>
+        /// <para type="description">NSX servers targeted by this cmdlet</para>
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// <para type="description">Service ID</para>
+        /// </summary>
+        [Parameter(
+            
+            
+            
+            Mandatory = true,ValueFromPipeline = true)]
+        public System.String ServiceId { get; set; }
+
+        /// <summary>
+        /// <para type="description">No description available. The OpenApi operation id for this Cmdlet.</para>
+        /// </summary>
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                // This must match the PolicyApi method name, since the base class identifies the
+                // operation by it.
+                return @"DeleteServiceForTenant";
+            }
+        }
+
+        /// <summary>
+        /// <para type="description">No description available. The openApi Suppress Should Process</para>
+        /// </summary>
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                // This is always true, because the "|| true" overrides the comparison of "get"
+                // with "DELETE".
+                return @"get".Equals("DELETE", StringComparison.OrdinalIgnoreCase)||true;
+                
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">No description available. The variable to read global connections from</para>
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
+
+        /// <summary>
+        /// <para type="description">No description available.</para>
+        /// </summary>
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyApi
+            CreateApiProxy(
+                EvteTo.Binding.OpenApi.Client.ApiClient client,
+                EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // The same client object is cast to both client interfaces, so it must implement both.
+            // The final argument is null.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,(EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,configuration,null);
+        }
+
+        /// <summary>
+        /// <para type="description">No description available.</para>
+        /// </summary>
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyApi api)
+        {
+            // This runs only when the iterator is enumerated and yields nothing. Each ServiceId
+            // received from the pipeline causes one delete call.
+            api.DeleteServiceForTenant(ServiceId);yield break;
+            
+        }
+    }
+}

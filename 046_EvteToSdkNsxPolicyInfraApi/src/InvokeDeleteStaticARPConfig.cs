@@ -1,0 +1,64 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Confirm impact is High, so with PowerShell's default $ConfirmPreference this delete prompts
+    /// before running unless -Confirm:$false is given.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteStaticARPConfig", SupportsShouldProcess = true,
+        ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(new[]{typeof(void)})]
+    public class InvokeDeleteStaticARPConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Specify NSX server(s) to target. If the parameter is not specified, available default NSX connections are used.
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+        /// <summary>
+        /// Tier-1 ID
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public System.String Tier1Id { get; set; }
+        /// <summary>
+        /// Segment ID
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        public System.String SegmentId { get; set; }
+
+        protected override string OpenAPIOperationId
+        {
+            get { return @"DeleteStaticARPConfig"; }
+        }
+
+        protected override bool SuppressShouldProcess
+        {
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        }
+
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyConnectivityApi(client, client, configuration);
+        }
+
+        // This is an iterator, so the delete request is sent only when the base class enumerates
+        // the result; there is no config ID, since the call is addressed by Tier-1 and segment
+        // alone.
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            api.DeleteStaticARPConfig(Tier1Id, SegmentId);
+            yield break;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Confirm impact is High, so with PowerShell's default $ConfirmPreference this delete prompts
+    /// before running unless -Confirm:$false is given.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0", SupportsShouldProcess = true,
+        ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(new[]{typeof(void)})]
+    public class InvokeDeleteTier0 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        /// <summary>
+        /// Specify NSX server(s) to target. If the parameter is not specified, available default NSX connections are used.
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+        /// <summary>
+        /// Tier-0 ID
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public System.String Tier0Id { get; set; }
+
+        protected override string OpenAPIOperationId
+        {
+            get { return @"DeleteTier0"; }
+        }
+
+        protected override bool SuppressShouldProcess
+        {
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true; }
+        }
+
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyConnectivityApi(client, client, configuration);
+        }
+
+        // This is an iterator, so the delete request is sent only when the base class enumerates
+        // the result; yield break emits nothing, matching the void OutputType.
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            api.DeleteTier0(Tier0Id);
+            yield break;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Client;
+using System.Management.Automation;
+using System.Collections.Generic;
+using EvteTo.Sdk.OpenApi.Cmdlets.Debugger;
+using EvteTo.Sdk.OpenApi.Cmdlets.Debugger.Breakpoints;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    #region cmdlet class definition
+
+    /// <summary>
+    /// Cmdlet that deletes one IPSec VPN session under a service on a tier-1 gateway; ConfirmImpact
+    /// High makes PowerShell ask for confirmation under the default preference.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "DeleteTier1VpnIPSecVpnSession", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeDeleteTier1VpnIPSecVpnSession  : OpenApiInvokeCmdlet2<PolicyVpnIPSecVpnApi>
+    {
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[]  Server {get; set;}
+
+        /// <summary>
+        /// Bound from the pipeline, so piping several ids deletes the same service and session ids
+        /// under each tier-1 gateway in turn.
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        /// <summary>
+        /// tier1 id
+        /// </summary>
+        public string  Tier1Id {get; set;}
+
+        [Parameter(Mandatory=true)]
+        /// <summary>
+        /// service id
+        /// </summary>
+        public string  ServiceId {get; set;}
+
+        [Parameter(Mandatory=true)]
+        /// <summary>
+        /// session id
+        /// </summary>
+        public string  SessionId {get; set;}
+
+        protected override string OpenAPIOperationId { get {return "DeleteTier1VpnIPSecVpnSession";}}
+
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                // Both values are fixed, so the expression always yields true for this delete
+                // operation.
+                string verb = "DELETE";
+                string nsxPolicyAPIType = "POST";
+                return verb.Equals("PUT", StringComparison.OrdinalIgnoreCase) || 
+                (verb.Equals("POST", StringComparison.OrdinalIgnoreCase) && nsxPolicyAPIType == "POST") ||
+                verb.Equals("DELETE", StringComparison.OrdinalIgnoreCase) ?
+                true : false;
+            }
+        }
+
+        /// <summary>
+        /// Connections are read from this global session variable when Server is not given.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override PolicyVpnIPSecVpnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The same client is passed twice, once for the synchronous and once for the
+            // asynchronous side of the proxy.
+            return new PolicyVpnIPSecVpnApi(client, client, configuration);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyVpnIPSecVpnApi api)
+        {
+            // Argument order must match the path: gateway, then service, then session; the
+            // iterator yields nothing and the call runs only when the base class enumerates it.
+            api.DeleteTier1VpnIPSecVpnSession(this.Tier1Id, this.ServiceId, this.SessionId);
+            yield break;
+        }
+
+    }
+
+    #endregion
+}

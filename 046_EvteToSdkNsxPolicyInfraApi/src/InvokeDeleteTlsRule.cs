@@ -1,0 +1,89 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types.Infra;
+
+// disable XMLDocs usage warnings
+#pragma warning disable CS1591
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Cmdlet for CallMethod
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(
+           typeof(void))]
+    public class InvokeDeleteTlsRule : OpenApiInvokeCmdlet2<PolicyTlsPolicyApi>
+    {
+        /// <summary>
+        /// When given, the list cannot be null or empty. When omitted, the command uses the
+        /// connections stored in the variable named below.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server
+        {
+            get;
+            set;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        #region Path Parameters
+        /// <summary>
+        /// Piped strings bind to the policy id. RuleId must still be given, so piping several ids
+        /// deletes the same rule id under each policy.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string PolicyId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string RuleId { get; set; }
+        #endregion
+
+        #region Body Parameters
+        #endregion
+
+        #region Cmdlet Operation
+        protected override string OpenAPIOperationId => "DeleteTlsRule";
+
+        /// <summary>
+        /// Always true because of "|| true". The method comparison has no effect.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase) || true;
+
+        protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyTlsPolicyApi(client, client, configuration);
+        }
+        /// <summary>
+        /// As an iterator, the DELETE runs only when enumerated. The command then yields nothing,
+        /// which matches the void output type.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyTlsPolicyApi api)
+        {
+            api.DeleteTlsRule(
+                this.PolicyId,
+                this.RuleId
+            );
+            // Ends the sequence with no output. A failing call throws before this point.
+            yield break;
+        }
+
+        #endregion
+    }
+    #region Wait-Task cmdlets
+    #endregion Wait-Task cmdlets
+}
+#pragma warning restore CS1591

@@ -1,0 +1,53 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
+    using System;
+    using System.Management.Automation;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// <para type="synopsis">Returns the DFW firewall configuration. </para>
+    /// 
+    /// <para type="description">Returns the DFW firewall configuration. Note that Cloud Service Manager will return a read-only API error.</para>
+    /// </summary>
+    [Cmdlet("Invoke", "GetDfwFirewallConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration))]
+    public class InvokeGetDfwFirewallConfiguration : OpenApiInvokeCmdlet2<PolicyFirewallConfigurationApi> {
+        /// <summary><para type="description">Array of server objects on which to perform operation.</para></summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Operation id naming the server call made in CallApiProxy; it should stay in step with
+        /// the method called there.
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "GetDfwFirewallConfiguration"; } }
+        /// <summary>
+        /// The case-insensitive compare is already true, and the trailing "|| true" makes this
+        /// property return true in every case.
+        /// </summary>
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
+        /// <summary>
+        /// Name of the global PowerShell variable that holds the default server connections.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        /// <summary>
+        /// The same client object is passed for both of the first two constructor arguments.
+        /// </summary>
+        protected override PolicyFirewallConfigurationApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
+            return new PolicyFirewallConfigurationApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// Because of yield return, the request runs only when the sequence is enumerated, and it
+        /// yields exactly one result.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api) {
+            yield return api.GetDfwFirewallConfiguration();
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Nsx.Policy.Api;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Declares Invoke-GetIdsProfile with high confirm impact.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetIdsProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(IdsProfile))]
+    public class InvokeGetIdsProfile : OpenApiInvokeCmdlet2<PolicyIDSApi>
+    {
+        /// <summary>
+        /// Server names become NsxServer objects, and a null or empty array is rejected.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+        /// <summary>
+        /// A piped string binds here as the profile identifier. It is mandatory, so the command
+        /// prompts when it is absent.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string ProfileId { get; set; }
+        
+        #region "CmdletBase properties & methods (generated)"
+        protected override string OpenAPIOperationId => "GetIdsProfile";
+        
+        /// <summary>
+        /// "get" equals "GET" ignoring case, so this is always true.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get"
+            .Equals("GET", StringComparison.OrdinalIgnoreCase);
+        #endregion "CmdletBase properties & methods (generated)"
+        
+        #region "OpenApiInvokeCmdletBase2 properties & methods (generated)"
+        
+        /// <summary>
+        /// The same client instance serves synchronous and asynchronous requests.
+        /// </summary>
+        protected override PolicyIDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
+            new PolicyIDSApi(
+                client: client,
+                asynchronousClient: client,
+                configuration: configuration,
+                exceptionFactory: null
+            );
+        
+        protected override IEnumerable CallApiProxy(PolicyIDSApi api)
+        {
+            // Yields a single IdsProfile for the given identifier.
+            yield return api.GetIdsProfile(
+                profileId: ProfileId
+            );
+        }
+        
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        #endregion "OpenApiInvokeCmdletBase2 properties & methods (generated)"
+    } // class InvokeGetIdsProfile
+} // ns

@@ -1,0 +1,91 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+
+    /// <summary>
+    ///    <para type="synopsis">Get the deployment checks status for the site.</para>
+    ///    <para type="description">Get the deployment checks status of the Cloud Native Upgrade Coordinator (UC) for the specified site. The 'result' field shows whether the deployment checks for the UC pass, fail, or no checks have run.</para>
+    /// </summary>
+    [OutputType(typeof(DeploymentChecksStatusResult))]
+    [Cmdlet(VerbsCommon.Invoke, "GetUCDeploymentChecksStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    public class InvokeGetUCDeploymentChecksStatus : OpenApiInvokeCmdlet2<PolicyCloudNativeUpgradeCoordinatorApi>
+    {
+        /// <summary>
+        ///    <para type="documentation">NSX connection object.</para>
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        [ServerByNameTransformation(typeof(NsxServer))]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        ///    <para type="documentation">Site ID.</para>
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SiteId { get; set; }
+
+
+        /// <summary>
+        /// Operation identifier for the base cmdlet; it is the same name as the proxy method called
+        /// in CallApiProxy.
+        /// </summary>
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                return "GetUCDeploymentChecksStatus";
+            }
+        }
+
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                // This always returns true: the trailing "|| true" decides the result whatever the
+                // string comparison gives.
+                return "get".Equals("GET", StringComparison.OrdinalIgnoreCase)
+                   || true;
+            }
+        }
+
+        /// <summary>
+        /// The same client instance is passed for both of the first two constructor arguments; the
+        /// last argument is left null.
+        /// </summary>
+        protected override PolicyCloudNativeUpgradeCoordinatorApi CreateApiProxy(
+            ApiClient client,
+      IReadableConfiguration configuration)
+        {
+            return new PolicyCloudNativeUpgradeCoordinatorApi(
+                client,
+                client,
+                configuration,
+                null);
+        }
+
+        /// <summary>
+        /// Because this is an iterator, the request is sent only when the base class enumerates the
+        /// result, and it yields exactly one value per SiteId.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyCloudNativeUpgradeCoordinatorApi api)
+        {
+            yield return api.GetUCDeploymentChecksStatus(
+                this.SiteId);
+        }
+
+        /// <summary>
+        /// The "global:" prefix names a variable in PowerShell's global scope rather than the
+        /// cmdlet's local scope.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.Collections;
+
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
+
+    ///
+    /// <summary>
+    ///
+    ///             A paginated list of all FloodProtection Profiles will be returned based on query params
+    ///             used. Not specifying any additional query params will give you the default paginated view
+    ///             of all Flood Protection Profiles. Default view is sorted by unique_id.
+    ///           
+    /// </summary>
+    ///
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFloodProtectionProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileListResult))]
+    public class InvokeListFloodProtectionProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi> {
+        ///
+        /// <summary>
+        /// The target NSX servers against which to invoke the operation.
+        /// </summary>
+        ///
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+        
+        ///
+        /// <summary>
+        ///Opaque cursor to be used for getting next page of records (supplied by current result page)
+        /// </summary>
+        ///
+        [Parameter(Mandatory = false, ValueFromPipeline = true)]
+        public string Cursor { get; set; }
+        
+        ///
+        /// <summary>
+        ///Included objects in response if they are marked in AllowOverRide mode and deleted at Global Manager.<p>For auto-discovered entities like logical-switch, group etc, deleted in Global Manager, it will still show up these entities with mark_for_delete flag on along with other entities part of same response. These objects should not be used for any API operations performed on MP in case of federation.</p>
+        /// </summary>
+        ///
+        [Parameter(Mandatory = false)]
+        public Nullable<Boolean> IncludeMarkForDeleteObjects { get; set; }
+        
+        ///
+        /// <summary>
+        ///Comma separated list of fields that should be included in query result
+        /// </summary>
+        ///
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+        
+        ///
+        /// <summary>
+        ///Maximum number of results to return in this page (server may return fewer)
+        /// </summary>
+        ///
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+        
+        ///
+        /// <summary>
+        ///(default to true)
+        /// </summary>
+        ///
+        [Parameter(Mandatory = false)]
+        public Nullable<Boolean> SortAscending { get; set; }
+        
+        ///
+        /// <summary>
+        ///Field by which records are sorted
+        /// </summary>
+        ///
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+        
+        ///
+        /// <summary>
+        /// The named identifier for the operation.
+        /// </summary>
+        ///
+        protected override string OpenAPIOperationId => "ListFloodProtectionProfiles";
+
+        ///
+        /// <summary>
+        /// Whether to suppress the ShouldProcess(...) check of the
+        /// cmdlet.  This is set by default so that the cmdlet will
+        /// perform no confirmation when used to perform an HTTP
+        /// GET request.  This will be set to true for mutation
+        /// operations (PUT, POST, DELETE).
+        /// </summary>
+        ///
+        protected override bool SuppressShouldProcess => ("get".Equals("GET", StringComparison.OrdinalIgnoreCase) ? true : true);
+
+        ///
+        /// <summary>
+        /// The name of the global variable containing the default NSX
+        /// connections to use when none are specified.
+        /// </summary>
+        ///
+        protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
+        
+        ///
+        /// <summary>
+        /// Creates the API proxy instance with which to perform the operation.
+        /// </summary>
+        ///
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
+            // Both client arguments get the one ApiClient, and the configuration belongs to the
+            // server being called. The proxy is rebuilt for each server, so results from different
+            // servers never share state.
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi(client, client, configuration);
+        }
+        
+        ///
+        /// <summary>
+        /// Performs the API call.
+        /// </summary>
+        ///
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyProfileApi api) {
+            // Nothing is sent until this iterator is enumerated, and then exactly one page of
+            // profiles is yielded. Cursor is bound from the pipeline, so piping in the cursor from
+            // one result asks for the following page. Parameters left unset are forwarded as null,
+            // which leaves the page size, sort field and sort order to the server.
+            yield return api.ListFloodProtectionProfiles(cursor: Cursor, includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, includedFields: IncludedFields, pageSize: PageSize, sortAscending: SortAscending, sortBy: SortBy);
+        }
+
+    }
+
+}

@@ -1,0 +1,114 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    using System;
+    using System.Collections;
+    using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.Bindings.Nsx.Policy;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>
+    /// 
+    ///             Fetch the effective profiles associated with the L2 conformance profile bound by
+    ///         precedence order to the referenced segment.<br /><br />
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListInfraSegmentEffectiveProfiles", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EffectiveProfilesResponse))]
+    public class InvokeListInfraSegmentEffectiveProfiles : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
+    {
+        #region const
+        #endregion
+
+        #region Cmdlet Parameters
+
+        /// <summary>
+        ///      List of NSX-T servers to use when executing cmdlet. Alternatively, the -defaultServers parameter can be used to
+        ///      set a default set of servers for the session.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; } = null;
+
+
+        /// <summary>
+        ///      Segment for which to compute the effective profiles
+        /// </summary>
+        [Parameter(
+                   ValueFromPipeline = true,
+                   Mandatory = true)]
+        public String SegmentId { get; set; }
+
+        /// <summary>
+        ///      Policy path of the enforcement point to be targeted in a multi enforcement point
+        ///      environment
+        /// </summary>
+        [Parameter(
+                   Mandatory = false)]
+        public String EnforcementPointPath { get; set; }
+
+        #endregion
+
+
+        #region Cmdlet Overrides
+
+        /// <summary>
+        /// Get the OpenAPI operationId for this operation.
+        /// </summary>
+        protected override string OpenAPIOperationId
+        {
+            // This must stay identical to the proxy method called in CallApiProxy, because the
+            // base cmdlet uses this name for the operation.
+            get => "ListInfraSegmentEffectiveProfiles";
+        }
+
+        /// <summary>
+        /// Indicate whether should process should be suppressed for this operation.
+        /// </summary>
+        protected override bool SuppressShouldProcess
+        {
+            // Always true. The comparison already succeeds ignoring case, and the trailing term
+            // fixes the result regardless.
+            get => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+        }
+
+        /// <summary>
+        /// Create the API client proxy for this cmdlet which is wrapped by the cmdlet and used to
+        /// perform the REST call.
+        /// </summary>
+        /// <param name="client">the API client to be used to invoke REST call</param>
+        /// <param name="configuration">represents a set of configuration settings</param>
+        /// <returns>an API client proxy instance</returns>
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // One client instance is supplied for both client arguments, so every call through
+            // this proxy shares that instance.
+            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// Call the cmdlet specific API proxy in order to perform the REST call for the operation.
+        /// </summary>
+        /// <param name="api"> API proxy for the cmdlet</param>
+        /// <returns>the result object returned from the REST call to the server</returns>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
+        {
+            // The request is deferred until enumeration and yields one response per run. Only the
+            // segment and the optional enforcement point are sent, with no tier-1 parent in the
+            // call. EnforcementPointPath stays null when not given. The response reflects the
+            // profiles in their precedence order as resolved by the server for that segment.
+            yield return api.ListInfraSegmentEffectiveProfiles(this.SegmentId, this.EnforcementPointPath);
+        }
+
+        /// <summary>
+        /// The name of the global variable that holds default connection to be used for this cmdlet.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        #endregion
+    }
+} // end namespace

@@ -1,0 +1,195 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api {
+   /**
+    * <summary>
+    * The
+    * <code>Invoke-ListTier0IPSecVpnServices</code>
+    * cmdlet represents the
+    * <code>ipsec_vpn</code>
+    * operation.
+    * <p>API path: <code>/policy/api/v1/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services</code></p>
+    * </summary>
+    */
+   [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsCommon.Invoke, "ListTier0IPSecVpnServices", SupportsShouldProcess=true, ConfirmImpact=global::System.Management.Automation.ConfirmImpact.High)]
+   [global::System.Management.Automation.OutputTypeAttribute(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnServiceListResult))]
+   public class InvokeListTier0IPSecVpnServices : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi> {
+      /**
+       * <summary>
+       * Server that the cmdlet is called against.
+       * <p>Required: <c>false</c></p>
+       * <p>The cmdlet will be called on all connected servers if not specified.</p>
+       * </summary>
+       */
+      [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(global::EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+      [global::System.Management.Automation.ParameterAttribute]
+      [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+      public global::EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>tier-0-id</c>.</p>
+       * <p>Required: <c>true</c></p>
+       * <p>Tier-0 ID</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
+      public string Tier0Id { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>locale-service-id</c>.</p>
+       * <p>Required: <c>true</c></p>
+       * <p>Locale Service ID</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=true)]
+      public string LocaleServiceId { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>cursor</c>.</p>
+       * <p>Required: <c>false</c></p>
+       * <p>Opaque cursor to be used for getting next page of records (supplied by
+       * current result page)</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+      public string Cursor { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>include_mark_for_delete_objects</c>.</p>
+       * <p>Required: <c>false</c></p>
+       * <p>Include the resources which are marked for delete. Default value is
+       * false.</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+      public bool? IncludeMarkForDeleteObjects { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>included_fields</c>.</p>
+       * <p>Required: <c>false</c></p>
+       * <p>Comma separated list of fields that should be included in query result</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+      public string IncludedFields { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>page_size</c>.</p>
+       * <p>Required: <c>false</c></p>
+       * <p>Maximum number of results to return in this page (server may return
+       * fewer)</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+      public ulong? PageSize { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>sort_ascending</c>.</p>
+       * <p>Required: <c>false</c></p>
+       * <p>(Optional) If true, results are sorted in ascending order.</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+      public bool? SortAscending { get; set; } = null;
+
+      /**
+       * <summary>
+       * <p>Parameter <c>sort_by</c>.</p>
+       * <p>Required: <c>false</c></p>
+       * <p>Field by which records are sorted</p>
+       * </summary>
+       */
+      [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+      public string SortBy { get; set; } = null;
+
+      /**
+       * <summary>
+       * Returns the name of the <c>global:PSDefaultParameterValues</c> preference
+       * variable that is used to store the default connections to NSX.
+       * </summary>
+       * <returns>
+       * The name of the <c>global:PSDefaultParameterValues</c> preference
+       * variable.
+       * </returns>
+       */
+      protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+      /**
+       * <summary>
+       * Returns the ID used by NSX to identify this operation.
+       * </summary>
+       * <returns>
+       * The ID used by NSX to identify this operation.
+       * </returns>
+       */
+      protected override string OpenAPIOperationId { get {
+         // This string must match the operation ID for listing the IPsec VPN services under a
+         // tier-0 locale service exactly; this operation takes no service ID, unlike the
+         // local-endpoint listing.
+         return "ListTier0IPSecVpnServices";
+      }}
+
+      /**
+      * <summary>
+      * Returns the state of suppression of the <c>ShouldProcess</c> prompt.
+      * </summary>
+      * <remarks>
+      * Derived classes should override this function to disable the
+      * <c>ShouldProcess</c> prompt if the target server entity is READ-ONLY.
+      * </remarks>
+      * <returns>
+      * true if the prompt is suppressed, false otherwise.
+      * </returns>
+      */
+      protected override bool SuppressShouldProcess { get {
+         // The trailing "|| true" makes this always true, so the High ConfirmImpact never produces
+         // a prompt for this list call.
+         return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true;
+      }}
+
+      /**
+       * <summary>
+       * Creates an API proxy.
+       * </summary>
+       * <param name="client">
+       * API client.
+       * </param>
+       * <param name="configuration">
+       * API configuration.
+       * </param>
+       * <returns>
+       * API proxy.
+       * </returns>
+       */
+      protected override global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
+         // The same client is passed for both client parameters, together with the configuration
+         // of the server currently being targeted.
+         return new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(client, client, configuration);
+      }
+
+      /**
+       * <summary>
+       * Calls an operation represented by the API proxy.
+       * </summary>
+       * <param name="api">
+       * API proxy.
+       * </param>
+       * <returns>
+       * Response.
+       * </returns>
+       */
+      protected override global::System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi api) {
+         // Unset optional parameters go through as null so that the server applies its own
+         // defaults; a single call returns one page, and Cursor must carry the value from the
+         // previous result to fetch the next page, with PageSize an upper bound that the server
+         // may return fewer records than. The positional order must stay in step with the API
+         // method because the two bool? arguments could be swapped without any compile error.
+         yield return api.ListTier0IPSecVpnServices(Tier0Id, LocaleServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+      }
+   }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types.Infra;
+
+// disable XMLDocs usage warnings
+#pragma warning disable CS1591
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Cmdlet for CallMethod
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTlsPolicies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(
+           typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsPolicyListResult))]
+    public class InvokeListTlsPolicies : OpenApiInvokeCmdlet2<PolicyTlsPolicyApi>
+    {
+        /// <summary>
+        /// When given, the list cannot be null or empty. When omitted, the command uses the
+        /// connections stored in the variable named below.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server
+        {
+            get;
+            set;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        #region Path Parameters
+        #endregion
+
+        #region Query Parameters
+        /// <summary>
+        /// This is the only pipeline-bound parameter here. A piped string becomes the page cursor,
+        /// so piping several cursors fetches one page for each.
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipeline = true)]
+        public string Cursor { get; set; }
+
+        /// <summary>
+        /// The query options are nullable so they can stay null when the user leaves them out. They
+        /// are passed to the call as they are.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> IncludeRuleCount { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+        /// <summary>
+        /// This is ulong, so negative sizes are rejected when the parameter is bound.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<ulong> PageSize { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> SortAscending { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+        #endregion
+
+        #region Body Parameters
+        #endregion
+
+        #region Cmdlet Operation
+        protected override string OpenAPIOperationId => "ListTlsPolicies";
+
+        /// <summary>
+        /// Always true because of "|| true", so even this read-only GET skips ShouldProcess.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+
+        protected override PolicyTlsPolicyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyTlsPolicyApi(client, client, configuration);
+        }
+        /// <summary>
+        /// This makes one call and yields a single TlsPolicyListResult, which is one page. Nothing
+        /// here follows further pages.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyTlsPolicyApi api)
+        {
+            // The arguments are positional and must stay in the order of the API method's
+            // parameters.
+            yield return api.ListTlsPolicies(
+                this.Cursor,
+                this.IncludeMarkForDeleteObjects,
+                this.IncludeRuleCount,
+                this.IncludedFields,
+                this.PageSize,
+                this.SortAscending,
+                this.SortBy
+            );
+        }
+
+        #endregion
+    }
+    #region Wait-Task cmdlets
+    #endregion Wait-Task cmdlets
+}
+#pragma warning restore CS1591

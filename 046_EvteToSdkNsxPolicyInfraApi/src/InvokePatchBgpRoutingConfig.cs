@@ -1,0 +1,62 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Deprecated. Kindly use PATCH /policy/api/v1/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp
+    /// </summary>
+    [Cmdlet("Invoke", "PatchBgpRoutingConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokePatchBgpRoutingConfig : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Only Tier0Id comes from the pipeline, so each piped id is paired with the same
+        /// LocaleServiceId and body.
+        /// </summary>
+        [Parameter(Mandatory = true,ValueFromPipeline = true,ValueFromPipelineByPropertyName = false)]
+        public string Tier0Id { get; set; }
+
+        [Parameter(Mandatory = true,ValueFromPipeline = false,ValueFromPipelineByPropertyName = false)]
+        public string LocaleServiceId { get; set; }
+
+        /// <summary>
+        /// The body can be given as a model object or in the JSON wrapper form, which the
+        /// transformation turns into BgpRoutingConfig.
+        /// </summary>
+        [Parameter(Mandatory = true,ValueFromPipeline = false,ValueFromPipelineByPropertyName = false)]
+        [JsonWrapperTransformation(typeof(BgpRoutingConfig), typeof(BgpRoutingConfigJsonWrapper))]
+        public BgpRoutingConfig BgpRoutingConfig { get; set; }
+
+        [Parameter(Mandatory = false,ValueFromPipeline = false,ValueFromPipelineByPropertyName = false)]
+        public System.Nullable<bool> Override { get; set; }
+        protected override string OpenAPIOperationId => "PatchBgpRoutingConfig";
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        /// <summary>
+        /// Always true, because of the trailing "|| true", even though the verb here is PATCH.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
+
+        protected override PolicyConnectivityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) { 
+            return new PolicyConnectivityApi(client, client, configuration); 
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityApi api) {
+            // Tier0Id and LocaleServiceId together name the routing config that is patched.
+            // Override is passed as null when it is not given.
+            api.PatchBgpRoutingConfig(Tier0Id: Tier0Id, LocaleServiceId: LocaleServiceId, BgpRoutingConfig: BgpRoutingConfig, Override: Override);
+            // No result is yielded, which matches the void output type.
+            yield break;
+        }
+    }
+}

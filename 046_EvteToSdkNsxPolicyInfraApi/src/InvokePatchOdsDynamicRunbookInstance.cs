@@ -1,0 +1,53 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    using System;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// Declares ConfirmImpact High, but SuppressShouldProcess below always returns true, which the
+    /// base class reads.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOdsDynamicRunbookInstance", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(OdsDynamicRunbookInstance))]
+    public class InvokePatchOdsDynamicRunbookInstance : OpenApiInvokeCmdlet2<PolicyOdsApi>
+    {
+        [ServerByNameTransformation(typeof(NsxServer))] [Parameter] [ValidateNotNullOrEmpty] public NsxServer[] Server { get; set; }
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)] public string InstanceId { get; set; }
+
+        /// <summary>
+        /// Accepts either the model object or a value converted through its JSON wrapper type.
+        /// </summary>
+        [Parameter(Mandatory = true)] [JsonWrapperTransformation(typeof(OdsDynamicRunbookInstance), typeof(OdsDynamicRunbookInstanceJsonWrapper))] public OdsDynamicRunbookInstance OdsDynamicRunbookInstance { get; set; }
+
+        protected override string OpenAPIOperationId => "PatchOdsDynamicRunbookInstance";
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override PolicyOdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new PolicyOdsApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// Compares "get" with "PATCH", which is false, but "|| true" still makes the property
+        /// always true.
+        /// </summary>
+        protected override bool SuppressShouldProcess => ("get").Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
+
+        /// <summary>
+        /// Deferred iterator: one PATCH per InstanceId from the pipeline, each sending the same
+        /// body object, and yields the returned instance.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyOdsApi api)
+        {
+            yield return api.PatchOdsDynamicRunbookInstance(this.InstanceId, this.OdsDynamicRunbookInstance);
+        }
+    }
+}

@@ -1,0 +1,85 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    using System;
+    using System.Collections;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Binding.OpenApi;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>
+    /// <para type="synopsis">Update OspfAreaConfig</para>
+    /// <para type="description">The service generated a synthetic documentation for the operation
+    /// due to documentation omission. This operation will update the existing OSPF area with the specified
+    /// area ID</para>
+    /// </summary>
+    [Cmdlet("Invoke", "PatchOspfAreaConfig", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OspfAreaConfig))]
+    public class InvokePatchOspfAreaConfig : OpenApiInvokeCmdlet2<PolicyOspfApi>
+    {
+        /// <summary>
+        /// Rejects a null or empty array. When omitted, the connection comes from the global
+        /// variable named below.
+        /// </summary>
+        [ServerByNameTransformation(typeof(EvteTo.Sdk.Nsx.Policy.Types.NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Strings piped into the cmdlet bind to this parameter, so a list of tier-0 IDs can be
+        /// piped in.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier0Id { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string LocaleServiceId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string AreaId { get; set; }
+
+        /// <summary>
+        /// The transformation also accepts the JSON wrapper type and converts it to the model
+        /// before binding.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.Nsx.Policy.Model.OspfAreaConfig), typeof(EvteTo.Bindings.Nsx.Policy.Model.OspfAreaConfigJsonWrapper))]
+        public EvteTo.Bindings.Nsx.Policy.Model.OspfAreaConfig OspfAreaConfig { get; set; }
+
+        /// <summary>
+        /// Identifies the operation by its name in the API schema; keep it in step with the method
+        /// called below.
+        /// </summary>
+        protected override string OpenAPIOperationId {get;} = "PatchOspfAreaConfig";
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// This evaluates to true whatever verb string is compared.
+        /// </summary>
+        protected override bool SuppressShouldProcess { get {return "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true; }}
+
+        protected override PolicyOspfApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // Each "as" cast gives null if the client does not implement that interface, rather
+            // than throwing.
+            return new PolicyOspfApi(client as ISynchronousClient, client as IAsynchronousClient, configuration);
+        }
+
+        protected override IEnumerable CallApiProxy(PolicyOspfApi api)
+        {
+            // Being an iterator, this PATCH is sent only when the caller enumerates the result,
+            // and it yields exactly one object. Arguments are passed in path order: tier-0, locale
+            // service, area, then the body.
+            yield return api.PatchOspfAreaConfig(
+                Tier0Id,
+                LocaleServiceId,
+                AreaId,
+                OspfAreaConfig);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.ComponentModel.Design;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.PowerCLI.CmdletGen.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Export a dynamic runbook.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "ReadOdsDynamicRunbook", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(OdsDynamicRunbook))]
+    public class InvokeReadOdsDynamicRunbook: OpenApiInvokeCmdlet2<PolicyOdsApi>
+    {
+        /// <summary>
+        /// The servers to which the operation is sent.
+        /// </summary>
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public NsxServer[] Server { get; set; }
+
+        /// <summary>
+        /// Runbook ID
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string RunbookId { get; set; }
+
+        /// <summary>
+        /// The <see cref="OpenApiInvokeCmdlet2{TClient}.OpenAPIOperationId"/> property
+        /// specifies the ID of the operation as
+        /// defined in the source Open API document(s).
+        /// </summary>
+        protected override string OpenAPIOperationId => "ReadOdsDynamicRunbook";
+
+        /// <summary>
+        /// Indicates whether the ShouldProcess confirmation is suppressed.
+        /// </summary>
+        protected override bool SuppressShouldProcess => ("GET".Equals("get", StringComparison.OrdinalIgnoreCase) || true);
+
+
+        /// <summary>
+        /// The <see cref="OpenApiInvokeCmdlet2{TClient}.DefaultConnectionsVarName"/> property
+        /// specifies the name of the global variable which
+        /// holds the default connections.
+        /// If the cmdlet parameter Server is not set then the value from
+        /// this global global variable is used to determine the connections
+        /// to which the server operation should be sent.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// The <see cref="CreateApiProxy"/> is used to create
+        /// an instance of the OpenAPI modeled binding proxy class.
+        /// </summary>
+        /// <param name="client">The Api client.</param>
+        /// <param name="configuration">The configuration.</param>
+        /// <returns>The API proxy.</returns>
+        protected override PolicyOdsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // The client fills both of the first two constructor parameters, so the proxy uses a
+            // single client for both roles; the configuration belongs to the connection the base
+            // class is currently handling.
+            return new PolicyOdsApi(client, client, configuration);
+        }
+
+        /// <summary>
+        /// The <see cref="CallApiProxy"/> is used to announce which
+        /// method of the OpenAPI modeled binding class represents
+        /// the operation. The method should return enumerable type so
+        /// that one or several produced by the method objects can be
+        /// streamed.
+        /// </summary>
+        /// <param name="api">The API proxy.</param>
+        /// <returns>The invoked operation's output/result.</returns>
+        protected override IEnumerable CallApiProxy(PolicyOdsApi api)
+        {
+            // Exactly one object is yielded per call, so a runbook ID piped in produces one
+            // exported runbook for each target connection. Because the method is an iterator, the
+            // request runs only when the base class enumerates the result, and any exception from
+            // the call surfaces at that point.
+            yield return api.ReadOdsDynamicRunbook(RunbookId);
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy.Types;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Reads one route controller by its id.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "ReadRouteController", SupportsShouldProcess=true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouteController))]
+    public class InvokeReadRouteController : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi>
+    {
+        /// <summary>
+        /// Names given here are turned into server objects; an empty or null array is rejected
+        /// before the call.
+        /// </summary>
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Types.NsxServer[] Server { get; set; } = null;
+
+        /// <summary>
+        /// Bound from the pipeline, so each piped id makes its own request and yields its own
+        /// result.
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public System.String RouterControllerId { get; set; } = default(System.String);
+
+        protected override string OpenAPIOperationId { get {
+            return "ReadRouteController";
+        } }
+        /// <summary>
+        /// Always true because of the || true, so the comparison never decides the result.
+        /// </summary>
+        protected override bool SuppressShouldProcess { get {
+            return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
+        } }
+
+        protected override EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi(client, client, configuration);
+        }
+        /// <summary>
+        /// The request is sent only when the result is enumerated, and one object is yielded per
+        /// id.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Nsx.Policy.Api.PolicyRouteControllerApi api)
+        {
+            yield return api.ReadRouteController(RouterControllerId);
+        }
+
+        /// <summary>
+        /// Used when Server is not given, so the call goes to the connections held in this global
+        /// variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

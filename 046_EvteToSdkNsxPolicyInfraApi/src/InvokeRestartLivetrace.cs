@@ -1,0 +1,96 @@
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    using Model = EvteTo.Bindings.Nsx.Policy.Model;
+    using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using System.Security;
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Collections;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using Bindings = EvteTo.Bindings.Nsx.Policy.Api;
+    using BindingModel = EvteTo.Bindings.Nsx.Policy.Model;
+    using Binding.OpenApi.Client;
+    using Bindings.Api;
+    using BaseClient = Binding.OpenApi.Client;
+    using System.Collections.Generic;
+    using System.Management.Automation.Runspaces;
+    using EvteTo.Sdk.Nsx.Policy.Types;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Binding.OpenApi;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Binding;
+    using EvteTo.Bindings.Nsx.Policy;
+
+    /// <summary>
+    /// Cmdlet that restarts one live-trace session and writes the returned LiveTraceConfig.
+    /// </summary>
+    [Cmdlet(
+        VerbsCommon.Invoke,
+        "RestartLivetrace",
+        SupportsShouldProcess = true,
+        ConfirmImpact = ConfirmImpact.High
+    )]
+    [OutputType(typeof(Model.LiveTraceConfig))]
+    public class InvokeRestartLivetrace : OpenApiInvokeCmdlet2<PolicyConnectivityApi>
+    {
+        [
+            ServerByNameTransformationAttribute(typeof(NsxServer))
+        ][
+            Parameter()
+        ][
+            ValidateNotNullOrEmpty()
+        ]
+        public NsxServer[] Server { get; set;  }
+
+        /// <summary>
+        /// A piped string binds here as the live-trace id.
+        /// </summary>
+        [
+            Parameter (Mandatory = true, ValueFromPipeline = true)
+        ]
+        public string LivetraceId { get; set; }
+        /// <summary>
+        /// Optional, so null reaches the call when the user omits it.
+        /// </summary>
+        [
+            Parameter (Mandatory = false)
+        ]
+        public string Action { get; set; }
+
+
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                return "RestartLivetrace";
+            }
+        }
+
+        /// <summary>
+        /// Always true because of the trailing "|| true", whatever the compared method string is.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
+
+        protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
+
+
+#pragma warning restore 108
+        protected override PolicyConnectivityApi CreateApiProxy(ApiClient client, BaseClient.IReadableConfiguration configuration)
+        {
+            return new Bindings.Api.PolicyConnectivityApi(client, client, configuration);
+
+        }
+
+        /// <summary>
+        /// The request is sent lazily on enumeration, and the result is yielded as a single item.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api)
+        {
+            
+            yield return api.RestartLivetrace(LivetraceId, Action);
+
+        }
+    }
+
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Sdk.Nsx.Policy.Infra.Api
+{
+    /// <summary>
+    /// Invoke cmdlet that returns statistics for one bridge endpoint on a segment under a Tier-1
+    /// gateway, as a single BridgeEndpointStatistics object.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Invoke, "Tier1SegmentBridgeEndpointStatistics", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(new Type[] { typeof(BridgeEndpointStatistics) })]
+    public class InvokeTier1SegmentBridgeEndpointStatistics : OpenApiInvokeCmdlet2<PolicyConnectivityStatisticsApi>
+    {
+        [ServerByNameTransformation(typeof(NsxServer))]
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty()]
+        public NsxServer[] Server { get; set; }
+
+        // Bound from the pipeline, so piped strings are taken as Tier-1 IDs; the segment and
+        // bridge profile must still be named explicitly.
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier1Id { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string SegmentId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string BridgeProfilePath { get; set; }
+
+        // Optional; passed on as null when omitted.
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+        protected override string OpenAPIOperationId
+        {
+            get
+            {
+                return "Tier1SegmentBridgeEndpointStatistics";
+            }
+        }
+
+        protected override bool SuppressShouldProcess
+        {
+            get
+            {
+                // Both branches yield true, so the result never depends on the compared strings.
+                return ("get".Equals("get", StringComparison.OrdinalIgnoreCase) ? true : true);
+            }
+        }
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            // The one client is passed as both constructor arguments; the configuration comes from
+            // the caller.
+            return new PolicyConnectivityStatisticsApi(client, client, configuration);
+        }
+
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
+        {
+            // A single yield, so each call emits exactly one response object.
+            yield return api.Tier1SegmentBridgeEndpointStatistics(Tier1Id, SegmentId, BridgeProfilePath, EnforcementPointPath);
+        }
+
+        // Used when Server is not given; it names a global PowerShell variable that holds the
+        // default connections.
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+
+}

@@ -1,0 +1,49 @@
+using System.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Binding.OpenApi.Extensions;
+using FILE_PARAMETER = EvteTo.Bindings.Vcf.SddcManager.Client.FileParameter;
+using OpenAPIDateConverter = EvteTo.Bindings.Vcf.SddcManager.Client.OpenAPIDateConverter;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api 
+{
+  /// <summary>
+  /// Represents a collection of functions to interact with the API endpoints
+  /// </summary>
+  public interface ITrustedCertificatesApiSync : IApiAccessor
+  {
+    /// <summary>
+    /// Add trusted certificate to certificate service (1.0/sddc-manager) vault.
+    /// </summary>
+    EvteTo.Bindings.Vcf.SddcManager.Model.PageOfTrustedCertificate AddTrustedCertificate (EvteTo.Bindings.Vcf.SddcManager.Model.TrustedCertificateSpec trustedCertificateSpec);
+
+    /// <summary>
+    /// Add trusted certificate to certificate service (1.0/sddc-manager) vault.
+    /// </summary>
+    EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vcf.SddcManager.Model.PageOfTrustedCertificate> AddTrustedCertificateWithHttpInfo (EvteTo.Bindings.Vcf.SddcManager.Model.TrustedCertificateSpec trustedCertificateSpec);
+
+    /// <summary>
+    /// Delete trusted certificate from certificate service (1.0/sddc-manager) vault.
+    /// </summary>
+    void DeleteTrustedCertificate (string alias);
+
+    /// <summary>
+    /// Delete trusted certificate from certificate service (1.0/sddc-manager) vault.
+    /// </summary>
+    EvteTo.Binding.OpenApi.Client.ApiResponse<object> DeleteTrustedCertificateWithHttpInfo (string alias);
+
+    /// <summary>
+    /// Gets the certificates trusted by the certificate service (1.0/sddc-manager) vault
+    /// </summary>
+    EvteTo.Bindings.Vcf.SddcManager.Model.PageOfTrustedCertificate GetTrustedCertificates ();
+
+    /// <summary>
+    /// Gets the certificates trusted by the certificate service (1.0/sddc-manager) vault
+    /// </summary>
+    EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vcf.SddcManager.Model.PageOfTrustedCertificate> GetTrustedCertificatesWithHttpInfo ();
+
+  }
+}

@@ -1,0 +1,94 @@
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+#pragma warning disable CS0067
+    /// <summary>
+    /// Wraps pre-built ComputeSpec JSON; the text is sent verbatim and never parsed into fields.
+    /// </summary>
+    public class ComputeSpecJsonWrapper : ComputeSpec, IJsonWrapper
+    {
+        readonly string _jsonString;
+
+        public ComputeSpecJsonWrapper(string jsonString) :
+            base()
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hiding works only for references typed as the wrapper; as a ComputeSpec the base getters
+        /// return unset values.
+        /// </summary>
+        public new List<ClusterSpec> ClusterSpecs
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new bool? SkipFailedHosts
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Used in place of Newtonsoft serialization, so the caller's text goes out unchanged,
+        /// formatting and unknown keys included.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as ComputeSpec);
+        }
+
+        public bool Equals(ComputeSpec input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive ordinal compare against the other side's JSON; a typed ComputeSpec
+            // matches only if its indented output equals this text apart from case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 ? true: false;
+        }
+
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash alongside a case-insensitive Equals, so equal objects need not
+            // share a hash; throws when the wrapped text is null.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,280 @@
+using System;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization.Json;
+using System.Text;
+using Newtonsoft.Json;
+
+using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.DateTimeConverter;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model 
+{
+    /// <summary>
+    /// HostHardware
+    /// </summary>
+    [DataContract(Name = "HostHardware")]
+    public class HostHardware :  IExtensionData, IEquatable<HostHardware>, IValidatableObject
+    {
+        /// <summary>
+        /// Stores unknown fields received
+        /// </summary>
+        [JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+        /// <summary>
+        /// Initializes a new instance of the <see cref="HostHardware" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public HostHardware()
+        {
+        }
+
+
+
+
+        /// <summary>
+        /// The default vendor name
+        /// </summary>
+        /// <value>The default vendor name</value>
+        [DataMember(Name = "vendor", IsRequired = true, EmitDefaultValue = true)]
+        virtual public string Vendor { get; private set; }
+
+
+        /// <summary>
+        /// Returns false as Vendor should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeVendor()
+        {
+            // Vendor is filled only when JSON is read and is never written back, even though the
+            // contract marks it required.
+            return false;
+        }
+
+
+
+        /// <summary>
+        /// The list of host model supported for the vendor
+        /// </summary>
+        /// <value>The list of host model supported for the vendor</value>
+        [DataMember(Name = "models", IsRequired = true, EmitDefaultValue = true)]
+        virtual public List<string> Models { get; private set; }
+
+
+        /// <summary>
+        /// Returns false as Models should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeModels()
+        {
+            return false;
+        }
+
+
+
+
+        /// <summary>
+        /// The host model name used by the host&#x27;s firmware that will be updated
+        /// </summary>
+        /// <value>The host model name used by the host&#x27;s firmware that will be updated</value>
+        [DataMember(Name = "families", EmitDefaultValue = true)]
+        virtual public List<string> Families { get; private set; }
+
+
+        /// <summary>
+        /// Returns false as Families should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeFamilies()
+        {
+            return false;
+        }
+
+
+
+
+        /// <summary>
+        /// The list of OEM strings.
+        /// </summary>
+        /// <value>The list of OEM strings.</value>
+        [DataMember(Name = "oemStrings", EmitDefaultValue = true)]
+        virtual public List<string> OemStrings { get; private set; }
+
+
+        /// <summary>
+        /// Returns false as OemStrings should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeOemStrings()
+        {
+            return false;
+        }
+
+
+
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+
+                // Built once on first read from the captured unknown fields and then reused, so
+                // later reads return the same instance; null when the payload had no unknown
+                // fields.
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object, including the non-spec-defined properties (additional properties)
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        virtual public string ToJson()
+        {
+            // The ShouldSerialize methods return false for every declared member, so this output
+            // carries only the extra fields kept in the extension data.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as HostHardware);
+        }
+
+        /// <summary>
+        /// Returns true if HostHardware instances are equal
+        /// </summary>
+        /// <param name="input">Instance of HostHardware to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(HostHardware input)
+        {
+            if (input == null)
+                return false;
+            // Vendor and the three lists are compared by value, lists element by element in order,
+            // and two nulls count as equal; a null list never equals an empty one.
+            return 
+                (
+                    this.Vendor == input.Vendor ||
+                    (this.Vendor != null &&
+                    this.Vendor.Equals(input.Vendor))
+                ) && 
+                (
+                    this.Models == input.Models ||
+                    this.Models != null &&
+                    input.Models != null &&
+                    this.Models.SequenceEqual(input.Models)
+                ) && 
+                (
+                    this.Families == input.Families ||
+                    this.Families != null &&
+                    input.Families != null &&
+                    this.Families.SequenceEqual(input.Families)
+                ) && 
+                (
+                    this.OemStrings == input.OemStrings ||
+                    this.OemStrings != null &&
+                    input.OemStrings != null &&
+                    this.OemStrings.SequenceEqual(input.OemStrings)
+                ) && 
+ 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Lists and extra fields add their reference hash, not their contents; values kept in
+            // hashed sets should hold no lists or extra fields, or Equals and the hash may
+            // disagree.
+            unchecked // Overflow is fine, just wrap
+            {
+                // With only Vendor set the result is 41 * 59 + Vendor.GetHashCode(), that is 2419
+                // plus the string hash; each null member is skipped rather than mixed in as zero.
+                int hashCode = 41;
+                if (this.Vendor != null)
+                    hashCode = hashCode * 59 + this.Vendor.GetHashCode();
+                if (this.Models != null)
+                    hashCode = hashCode * 59 + this.Models.GetHashCode();
+                if (this.Families != null)
+                    hashCode = hashCode * 59 + this.Families.GetHashCode();
+                if (this.OemStrings != null)
+                    hashCode = hashCode * 59 + this.OemStrings.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("Vendor: ").Append(Vendor).Append(", ");
+            // List<string>.ToString prints the type name, not the items, so list contents never
+            // appear in this text.
+            sb.Append("Models: ").Append(Models?.ToString()).Append(", ");
+            sb.Append("Families: ").Append(Families?.ToString()).Append(", ");
+            sb.Append("OemStrings: ").Append(OemStrings?.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        virtual public IEnumerable<IValidationResult> Validate() {
+            // No rule is checked, so every instance passes validation.
+            yield break;
+        }
+
+
+
+
+        /// <summary>
+        /// Kept apart from the JSON extension data above; AdditionalProperties never reads this
+        /// field.
+        /// </summary>
+        private object __extensionData;
+        private bool _extensionDataSet;
+
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        public void SetExtensionData(object extensionData)
+        {
+            // Extension data may be set once only; a second call throws, which keeps the value the
+            // deserializer supplied.
+            if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+    }
+}

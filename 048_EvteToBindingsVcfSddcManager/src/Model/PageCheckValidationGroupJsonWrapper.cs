@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// A wrapper class to wrap Json string as PageCheckValidationGroup
+    /// </summary>
+    public class PageCheckValidationGroupJsonWrapper : PageCheckValidationGroup, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the reply text exactly as given; every member below reads this and none of the
+        /// inherited properties.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PageCheckValidationGroupJsonWrapper" /> class.
+        /// A constructor to wrap Json strings as a PageCheckValidationGroupJsonWrapper class object
+        /// </summary>
+        /// <param name="jsonString">The Json representation of the PageCheckValidationGroup</param>
+        public PageCheckValidationGroupJsonWrapper(string jsonString)
+        {
+            // No null check here, so a null string is stored and GetHashCode will then throw
+            // NullReferenceException.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Not used in Json wrapper
+        /// </summary>
+        public new List<CheckValidationGroup> Elements
+        {
+            get
+            {
+                // Hides rather than overrides the virtual base property, so calls made through a
+                // PageCheckValidationGroup reference get the base value, not this exception.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Not used in Json wrapper
+        /// </summary>
+        public new PageMetadata PageMetadata
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the original JSON used to create object as a string  
+        /// </summary>
+        /// <returns>The original JSON used to create object as string</returns>
+        public override string ToJson()
+        {
+            // Overrides the virtual base method, so base code that calls ToJson gets the raw text
+            // rather than a fresh serialization.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the original JSON used to create object as a string  
+        /// </summary>
+        /// <returns>The original JSON used to create object as string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if PageCheckValidationGroup instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PageCheckValidationGroup to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as PageCheckValidationGroup);
+        }
+
+        /// <summary>
+        /// Returns true if PageCheckValidationGroup instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PageCheckValidationGroup to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(PageCheckValidationGroup input)
+        {
+            if (input == null)
+            { 
+                return false;
+            }
+
+            // Text comparison ignoring case; JSON with the same content but different spacing or
+            // key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case, so two instances that compare equal
+            // can still produce different hashes.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Checks whether current instance is valid
+        /// </summary>
+        /// <returns>List of error messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped JSON is never checked; an iterator with no items means no errors are ever
+            // reported.
+            yield break;
+        }
+    }
+}

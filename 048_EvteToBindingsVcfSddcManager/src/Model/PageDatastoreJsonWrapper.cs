@@ -1,0 +1,69 @@
+using System;
+using System.Dynamic;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// Stands in for a PageDatastore whose JSON is kept verbatim, so the text passes through
+    /// without being parsed or re-serialized.
+    /// </summary>
+    public class PageDatastoreJsonWrapper : PageDatastore, IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public PageDatastoreJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Hides the base property with new; access through this type throws, but access through a
+        /// PageDatastore reference reaches the base property instead.
+        /// </summary>
+        public new List<Datastore> Elements
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        public new PageMetadata PageMetadata
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+        /// <summary>
+        /// Returns the wrapped text exactly as given, so formatting and unknown fields survive a
+        /// round trip.
+        /// </summary>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PageDatastore);
+        }
+        public bool Equals(PageDatastore input)
+        {
+            if (input == null)
+                return false;
+            // Compares this text with the other side's JSON ignoring case, so two wrappers of the
+            // same text are equal even if only letter case differs.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode()
+        {
+            // Hashes with case, so two instances equal under the case-insensitive compare can
+            // still give different hash codes.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

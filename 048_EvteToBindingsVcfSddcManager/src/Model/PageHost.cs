@@ -1,0 +1,187 @@
+using System;
+using System.Linq;
+using System.Dynamic;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// Wrapper class for a page of Host.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Name = "PageHost")]
+    public class PageHost : IExtensionData, IEquatable<PageHost>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    {
+        /// <summary>
+        /// The list of Host contained in the current page.
+        /// </summary>
+        /// <value>The list of Host contained in the current page.</value>
+        [System.Runtime.Serialization.DataMember(Name = "elements", EmitDefaultValue = true)]
+        public virtual List<Host> Elements { get { return this._Elements; } set { _Elements = value; _flagElements = true; } }
+        /// <summary>
+        /// Backing field; the flag beside it records whether the setter ran, even when the value
+        /// assigned was null.
+        /// </summary>
+        private List<Host> _Elements;
+        private bool _flagElements;
+        /// <summary>
+        /// Returns true if Elements has been set and should be serialized.
+        /// </summary>
+        /// <returns>true if Elements has been set (boolean)</returns>
+        public bool ShouldSerializeElements()
+        {
+            // Newtonsoft.Json calls this by naming convention, so Elements is written only after
+            // it has been assigned, even when assigned null.
+            return _flagElements;
+        }
+        /// <summary>
+        /// Metadata about the current page.
+        /// </summary>
+        /// <value>Metadata about the current page.</value>
+        [System.Runtime.Serialization.DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
+        public virtual PageMetadata PageMetadata { get { return this._PageMetadata; } set { _PageMetadata = value; _flagPageMetadata = true; } }
+        private PageMetadata _PageMetadata;
+        private bool _flagPageMetadata;
+        /// <summary>
+        /// Returns true if PageMetadata has been set and should be serialized.
+        /// </summary>
+        /// <returns>true if PageMetadata has been set (boolean)</returns>
+        public bool ShouldSerializePageMetadata()
+        {
+            return _flagPageMetadata;
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PageHost" /> class.
+        /// </summary>
+        [Newtonsoft.Json.JsonConstructorAttribute]
+        public PageHost() { }
+        /// <summary>
+        /// Newtonsoft.Json fills this with JSON properties that have no matching member and writes
+        /// them back when serializing.
+        /// </summary>
+        [global::Newtonsoft.Json.JsonExtensionDataAttribute]
+        private global::Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+        /// <summary>
+        /// Additional properties (not in the defined schema) encountered when deserializing this object
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnoreAttribute]
+        public ExpandoObject AdditionalProperties
+        {
+            // Built once on first read and cached; null when the JSON had no unknown properties.
+            get { return _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<ExpandoObject>(); }
+        }
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PageHost);
+        }
+        /// <summary>
+        /// Returns true if PageHost instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PageHost to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PageHost input)
+        {
+            if (input == null)
+                return false;
+            // Elements are equal when they are the same reference, both null, or equal item by
+            // item in the same order. AdditionalProperties are compared by reference, so
+            // separately built objects only match when both are null.
+            return
+               (
+                this.Elements == input.Elements ||
+                (this.Elements != null &&
+                input.Elements != null &&
+                this.Elements.SequenceEqual(input.Elements))
+                ) &&
+               (
+                this.PageMetadata == input.PageMetadata ||
+                (this.PageMetadata != null &&
+                this.PageMetadata.Equals(input.PageMetadata))
+                ) &&
+               (
+                this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                // Seed 41 and factor 59. Arithmetic wraps on overflow because of unchecked. Lists
+                // hash by reference, so equal contents in different instances usually give
+                // different hashes.
+                int hashCode = 41;
+                if (this.Elements != null)
+                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                if (this.PageMetadata != null)
+                    hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new System.Text.StringBuilder();
+            sb.Append("Elements: " + this.Elements?.ToString() + ", ");
+            sb.Append("PageMetadata: " + this.PageMetadata?.ToString());
+            return sb.ToString();
+        }
+        /// <summary>
+        /// Validate this object.
+        /// </summary>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+        private object __extensionData;
+        private bool _extensionDataSet;
+        /// <summary>
+        /// Gets the value of the extension data.
+        /// Used for serialization.
+        /// </summary>
+        /// <returns>The extension data object.</returns>
+        public object GetExtensionData()
+        {
+            return this.__extensionData;
+        }
+        /// <summary>
+        /// Sets the value of the extension data.
+        /// Used for deserialization.
+        /// Extension data can only be set once otherwise an exception will be thrown.
+        /// </summary>
+        /// <param name="extensionData">The extension data.</param>
+        public void SetExtensionData(object extensionData)
+        {
+            // Only the first call takes effect; any later call throws and the first value is kept.
+            if (this._extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+    }
+}

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// A wrapper class to wrap Json string as Page
+    /// </summary>
+    public class PageJsonWrapper : Page, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the reply text exactly as given; every member below reads this and none of the
+        /// hidden base properties.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PageJsonWrapper" /> class.
+        /// A constructor to wrap Json strings as a PageJsonWrapper class object
+        /// </summary>
+        /// <param name="jsonString">The Json representation of the Page</param>
+        public PageJsonWrapper(string jsonString)
+        {
+            // No null check here, so a null string is stored and GetHashCode will then throw
+            // NullReferenceException.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Not used in Json wrapper
+        /// </summary>
+        public new List<SddcManagerUpgradable> Elements
+        {
+            get
+            {
+                // Hides the base property with new, so code that holds this object through a Page
+                // reference reaches the base property instead of this throwing one.
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Not used in Json wrapper
+        /// </summary>
+        public new PageMetadata PageMetadata
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the original JSON used to create object as a string  
+        /// </summary>
+        /// <returns>The original JSON used to create object as string</returns>
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the original JSON used to create object as a string  
+        /// </summary>
+        /// <returns>The original JSON used to create object as string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if Page instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Page to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as Page);
+        }
+
+        /// <summary>
+        /// Returns true if Page instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Page to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Page input)
+        {
+            if (input == null)
+            { 
+                return false;
+            }
+
+            // Text comparison ignoring case, so JSON differing only in letter case or key order is
+            // judged as not equal by order and equal by case; the other side is read through its
+            // own ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Case-sensitive hash while Equals ignores case, so two instances that compare equal
+            // can still land in different hash buckets.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Checks whether current instance is valid
+        /// </summary>
+        /// <returns>List of error messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Wrapped JSON is never checked; an iterator with no items means no errors are ever
+            // reported.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,132 @@
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+	using System;
+	using System.Collections.Generic;
+	using EvteTo.Binding.OpenApi.Model;
+	using Newtonsoft.Json;
+	using EvteTo.Binding.OpenApi.Model.Validation;
+
+	/// <summary>
+	/// Holds a raw JSON string and hands it back unchanged in place of serializing fields.
+	/// </summary>
+	public class SelectionCriteriaJsonWrapper : SelectionCriteria, IJsonWrapper
+	{
+		private readonly string _jsonString;
+
+		/// <summary>
+		/// Constructor of SelectionCriteriaJsonWrapper
+		/// </summary>
+		/// <param name="jsonString">String contains the Json representation of the object</param>
+		public SelectionCriteriaJsonWrapper(string jsonString)
+		{
+			_jsonString = jsonString;
+		}
+
+		/// <summary>
+		/// Gets or Sets SelectionType
+		/// </summary>
+		public new string SelectionType
+		{
+			get{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+		/// <summary>
+		/// Gets or Sets HostUuids
+		/// </summary>
+		public new List<string> HostUuids
+		{
+			get{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+		/// <summary>
+		/// Gets or Sets HostHardware
+		/// </summary>
+		public new HostHardware HostHardware
+		{
+			get{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+			set{
+				throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+			}
+		}
+
+		/// <summary>
+		/// Get the JSON string presentation of the object
+		/// </summary>
+		/// <returns>JSON string presentation of the object</returns>
+		public override string ToJson()
+		{
+			// The string is returned exactly as given, so formatting and property order follow the
+			// caller's text, and a null input gives null.
+			return this._jsonString;
+		}
+
+		/// <summary>
+		/// Get the underlying JSON string
+		/// </summary>
+		/// <returns>JSON string</returns>
+		public string GetJson(){
+			return this._jsonString;
+		}
+		
+		/// <summary>
+		/// Returns true if objects are equal
+		/// </summary>
+		/// <param name="input">Object to be compared</param>
+		/// <returns>Boolean</returns>
+		public override bool Equals(object input)
+		{
+			// Any SelectionCriteria, wrapped or not, is compared through its ToJson text.
+			return this.Equals(input as SelectionCriteria);
+		}
+
+		/// <summary>
+		/// Returns true if SelectionCriteria instances are equal
+		/// </summary>
+		/// <param name="input">Instance of SelectionCriteria to be compared</param>
+		/// <returns>Boolean</returns>
+		public bool Equals(SelectionCriteria input)
+		{
+			if (input == null)
+				return false;
+
+			// This is a case-insensitive ordinal text comparison, so JSON that differs only in
+			// whitespace or property order is unequal. Because the wrapper matches regardless of
+			// case, a.Equals(b) and b.Equals(a) can disagree when only one side is a wrapper.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		}
+
+		/// <summary>
+		/// Gets the hash code 
+		/// </summary>
+		/// <returns>Hash code</returns>
+		public override int GetHashCode()
+		{	
+			// Hashes with case, which is stricter than Equals; JSON strings differing only in case
+			// are equal but usually hash differently. A null string throws NullReferenceException
+			// here.
+			return _jsonString.GetHashCode();
+		}
+
+		/// <summary>
+		/// to validate all properties of the instance
+		/// </summary>
+		/// <returns>Validation Result enumeration</returns>
+		public override IEnumerable<IValidationResult> Validate()
+		{
+
+			yield break;
+		}
+	}
+}

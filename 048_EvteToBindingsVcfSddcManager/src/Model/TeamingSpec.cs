@@ -1,0 +1,307 @@
+#pragma warning disable 108
+#pragma warning disable 114
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.Text;
+    using System.Text.RegularExpressions;
+    using System.Linq;
+    using System.Runtime.CompilerServices;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.Runtime.Serialization;
+    
+    /// <summary>
+    /// Dedicated Teaming Policy to override host configuration
+    /// </summary>
+    [DataContract(Name = "TeamingSpec")]
+    public class TeamingSpec : IExtensionData, IEquatable<TeamingSpec>, IValidatableObject
+    {
+        /// <summary>
+        /// Both the minimum-length check and the pattern check skip a null Policy, so null passes
+        /// Validate.
+        /// </summary>
+        private string _Policy;
+        private bool _flagPolicy;
+
+        /// <summary>
+        /// Required on the wire, but the only thing that puts it in the JSON is the set flag below.
+        /// </summary>
+        private List<string> _ActiveUplinks;
+        private bool _flagActiveUplinks;
+
+        /// <summary>
+        /// Optional; it is left out of the JSON entirely unless the setter has been called.
+        /// </summary>
+        private List<string> _StandByUplinks;
+        private bool _flagStandByUplinks;
+
+        /// <summary>
+        /// Holds unknown JSON members so they survive a read followed by a write.
+        /// </summary>
+        [JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+        /// <summary>
+        /// Lazily built view of the extension data; it stays null when there is none.
+        /// </summary>
+        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        // Set extension data backing field if model is using inheritance
+        private object __extensionData;
+        /// <summary>
+        /// Makes SetExtensionData write-once.
+        /// </summary>
+        private bool _extensionDataSet;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TeamingSpec" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public TeamingSpec()
+        {
+        }
+
+        /// <summary>
+        /// Determines the way network traffic is distributed across uplinks within a portgroup; options include FAILOVER_ORDER, LOADBALANCE_SRCID, and LOADBALANCE_SRC_MAC.
+        /// </summary>
+        /// <value>Determines the way network traffic is distributed across uplinks within a portgroup; options include FAILOVER_ORDER, LOADBALANCE_SRCID, and LOADBALANCE_SRC_MAC.</value>
+        [DataMember(Name = "policy", IsRequired = true, EmitDefaultValue = true)]
+        public virtual string Policy
+        {
+            get { return _Policy; }
+            set
+            {
+                _Policy = value;
+                // The flag also makes Validate check the value, so only explicitly set policies
+                // are validated.
+                _flagPolicy = true;
+            }
+        }
+
+        /// <summary>
+        /// Indicates whether "Policy" has been set
+        /// </summary>
+        /// <returns>True/False">True if the "Policy" property has been set.</returns>
+
+        public bool ShouldSerializePolicy()
+        {
+            return _flagPolicy;
+        }
+
+        /// <summary>
+        /// List of active uplinks
+        /// </summary>
+        /// <value>List of active uplinks</value>
+        [DataMember(Name = "activeUplinks", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<string> ActiveUplinks
+        {
+            get { return _ActiveUplinks; }
+            set
+            {
+                _ActiveUplinks = value;
+                // Null or empty lists are accepted here: Validate never inspects either uplink
+                // list.
+                _flagActiveUplinks = true;
+            }
+        }
+
+        /// <summary>
+        /// Indicates whether "ActiveUplinks" has been set
+        /// </summary>
+        /// <returns>True/False">True if the "ActiveUplinks" property has been set.</returns>
+
+        public bool ShouldSerializeActiveUplinks()
+        {
+            return _flagActiveUplinks;
+        }
+
+        /// <summary>
+        /// List of standby uplinks
+        /// </summary>
+        /// <value>List of standby uplinks</value>
+        [DataMember(Name = "standByUplinks", EmitDefaultValue = true)]
+        public virtual List<string> StandByUplinks
+        {
+            get { return _StandByUplinks; }
+            set
+            {
+                _StandByUplinks = value;
+                // Setting null writes "standByUplinks": null rather than leaving the member out.
+                _flagStandByUplinks = true;
+            }
+        }
+
+        /// <summary>
+        /// Indicates whether "StandByUplinks" has been set
+        /// </summary>
+        /// <returns>True/False">True if the "StandByUplinks" property has been set.</returns>
+
+        public bool ShouldSerializeStandByUplinks()
+        {
+            return _flagStandByUplinks;
+        }
+
+        /// <summary>
+        /// Kept out of serialisation so the extension data is not emitted twice.
+        /// </summary>
+        [JsonIgnore]
+        public System.Dynamic.ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                }
+
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as TeamingSpec);
+        }
+
+        /// <summary>
+        /// Returns true if TeamingSpec instances are equal
+        /// </summary>
+        /// <param name="input">Instance of TeamingSpec to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(TeamingSpec input)
+        {
+            if (input == null)
+                return false;
+
+            // Policy compares by ordinal value. The lists must match item by item in order, with
+            // null equal only to null. Extra members compare by reference.
+            return
+                (
+                    this.Policy == input.Policy ||
+                    (this.Policy != null &&
+                    this.Policy.Equals(input.Policy))
+                ) &&
+                (
+                    this.ActiveUplinks == input.ActiveUplinks ||
+                    this.ActiveUplinks != null &&
+                    input.ActiveUplinks != null &&
+                    this.ActiveUplinks.SequenceEqual(input.ActiveUplinks)
+                ) &&
+                (
+                    this.StandByUplinks == input.StandByUplinks ||
+                    this.StandByUplinks != null &&
+                    input.StandByUplinks != null &&
+                    this.StandByUplinks.SequenceEqual(input.StandByUplinks)
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // List and expando hashes are by reference, so a TeamingSpec with equal contents can
+            // still hash differently.
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Policy != null)
+                    hashCode = hashCode * 59 + this.Policy.GetHashCode();
+                if (this.ActiveUplinks != null)
+                    hashCode = hashCode * 59 + this.ActiveUplinks.GetHashCode();
+                if (this.StandByUplinks != null)
+                    hashCode = hashCode * 59 + this.StandByUplinks.GetHashCode();
+                if (this.AdditionalProperties != null)
+                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("Policy: ").Append(this.Policy).Append(", ");
+            // Prints the List type name, not the uplinks.
+            sb.Append("ActiveUplinks: ").Append(this.ActiveUplinks?.ToString()).Append(", ");
+            sb.Append("StandByUplinks: ").Append(this.StandByUplinks?.ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns> 
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // Policy (string) minLength
+            if (this._flagPolicy && this.Policy != null && this.Policy.Length < 1)
+            {
+                // Reached only for an empty string. The message says "greater than 1", yet the
+                // check rejects only length 0.
+                yield return new ValidationResult("Invalid value for Policy, length must be greater than 1.", new[] { "Policy" });
+            }
+
+            // Policy (string) pattern
+            Regex regexPolicy = new Regex(@"(FAILOVER_ORDER|LOADBALANCE_SRCID|LOADBALANCE_SRC_MAC)", RegexOptions.CultureInvariant);
+            // Match is unanchored, so any string containing one of the three names passes, for
+            // example "XFAILOVER_ORDERX". The empty string fails here too, so an empty Policy
+            // gives two results.
+            if (this._flagPolicy && this.Policy != null && false == regexPolicy.Match(this.Policy).Success)
+            {
+                yield return new ValidationResult("Invalid value for Policy, must match a pattern of " + regexPolicy, new[] { "Policy" });
+            }
+
+        }
+
+        /// <summary>
+        /// To get ExtensionData.
+        /// OpenApiSerializer.ConvertToJson() uses this to get the extension data
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return this.__extensionData;
+        }
+
+        /// <summary>
+        /// To set ExtensionData.
+        /// OpenApiSerializer.ConvertFromJson() uses this to store the extension data.
+        /// This should not be called by developers
+        /// </summary>
+        /// <param name="extensionData">Unmatched json elements while deserializing</param>
+        public void SetExtensionData(object extensionData)
+        {
+            // A second call always throws, even when the first call passed null.
+            if (this._extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+
+            this._extensionDataSet = true;
+            this.__extensionData = extensionData;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace EvteTo.Sdk.vSphere.Api {
+    using System.Management.Automation;
+    using System;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.Bindings.vSphere.Api;
+    using EvteTo.Bindings.vSphere.Model;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.VimAutomation.ViCore.Types.V1;
+
+    [OutputType(typeof(void))]
+    public class InvokeDeleteVmDataSetKeyVmEntries : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsEntriesApi> {
+        [ServerByNameTransformation(typeof(VIServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
+
+        /// <summary>
+        /// Each piped machine identifier triggers its own delete, using the same DataSet and Key.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline =
+            true)]
+        /// <summary> Identifier of the virtual machine for which a data set is to be modified. </summary>
+        public string Vm { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string DataSet { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string Key { get; set; }
+
+        protected override string OpenAPIOperationId {
+            get { return @"VcenterVmDataSetsEntriesDelete"; }
+        }
+
+        /// <summary>
+        /// Name of the session variable the base class uses for its default connections.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
+
+        protected override bool SuppressShouldProcess {
+            // Compares the constant "get" with the DELETE method, so this is false. Deletion
+            // therefore still goes through ShouldProcess and honours -WhatIf and -Confirm.
+            get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
+        }
+        protected override VcenterVmDataSetsEntriesApi CreateApiProxy(ApiClient client,
+            IReadableConfiguration configuration) {
+            return new VcenterVmDataSetsEntriesApi(client, client, configuration, null);
+        }
+        protected override System.Collections.IEnumerable CallApiProxy(VcenterVmDataSetsEntriesApi api) {
+            {
+            api.VcenterVmDataSetsEntriesDelete(
+              Vm, DataSet, Key
+            );
+            // The delete call returns nothing, so this cmdlet writes no output. Because this is an
+            // iterator, the call runs only when the base class enumerates the result.
+            yield break;
+             }
+        }
+
+    }
+
+}

@@ -1,0 +1,50 @@
+namespace EvteTo.Sdk.vSphere.Api
+{
+    using EvteTo.Bindings.vSphere.Api;
+    using EvteTo.Bindings.vSphere.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+    using EvteTo.VimAutomation.ViCore.Types.V1;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Client;
+    using System.Net.Http;
+
+    /// <summary>
+    /// Disconnects the named host; writes no output.
+    /// </summary>
+    [OutputType(typeof(void))]
+    public class InvokeDisconnectHost : BaseOpenApiVSphereInvokeCmdlet<VcenterHostApi>
+    {
+        [ServerByNameTransformation(typeof(VIServer))]
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public VIServer[] Server { get; set; }
+
+        /// <summary>
+        /// Each piped host identifier leads to a separate disconnect request.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Host { get; set; }
+
+        protected override string OpenAPIOperationId => "VcenterHostDisconnect";
+        /// <summary>
+        /// Compares "get" with "POST", so it is always false and disconnecting stays subject to
+        /// ShouldProcess.
+        /// </summary>
+        protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
+        protected override VcenterHostApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new VcenterHostApi(client, client, configuration, null);
+        }
+        protected override IEnumerable CallApiProxy(VcenterHostApi api)
+        {
+            // Runs only once the iterator is enumerated; API errors surface at that point.
+            api.VcenterHostDisconnect(Host);
+            // The disconnect call returns nothing, so the sequence is empty.
+            yield break;
+        }
+        protected override string DefaultConnectionsVarName => "global:DefaultVIServers";
+    }
+}

@@ -1,0 +1,54 @@
+using Api = EvteTo.Bindings.vSphere.Api;
+using Model = EvteTo.Bindings.vSphere.Model;
+using System.Management.Automation;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+using System.Collections.Generic;
+using System.Collections;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using System;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Sdk.vSphere.Api
+{
+    /// <summary>
+    /// Exports a named customization specification as text through a POST operation.
+    /// </summary>
+    [OutputType(new Type[] { typeof(string) })]
+    public class InvokeExportNameCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterGuestCustomizationSpecsApi>
+    {
+        [ServerByNameTransformation(typeof(VIServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public VIServer[] Server { get; set; }
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String Name { get; set; }
+
+        // The request body is mandatory; the JSON wrapper transformation lets it be passed as JSON
+        // as well as a model object.
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(Model.VcenterGuestCustomizationSpecsExportRequest), typeof(Model.VcenterGuestCustomizationSpecsExportRequestJsonWrapper))]
+        [Alias("GuestCustomizationSpecsExportRequestBody")]
+        public Model.VcenterGuestCustomizationSpecsExportRequest VcenterGuestCustomizationSpecsExportRequest { get; set; }
+
+        protected override string OpenAPIOperationId => "VcenterGuestCustomizationSpecsExport";
+
+        // "get" never equals "POST", so this is false and export asks for confirmation even though
+        // it only reads data.
+        protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
+
+        protected override string DefaultConnectionsVarName => "global:DefaultVIServers";
+
+        protected override Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        {
+            return new Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
+        }
+
+        protected override IEnumerable CallApiProxy(Api.VcenterGuestCustomizationSpecsApi api)
+        {
+            // Exactly one string is emitted per Name: the exported specification in the format the
+            // request asks for.
+            yield return api.VcenterGuestCustomizationSpecsExport(Name, VcenterGuestCustomizationSpecsExportRequest);
+        }
+    }
+}

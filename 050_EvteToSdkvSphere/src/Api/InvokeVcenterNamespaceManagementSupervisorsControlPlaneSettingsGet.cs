@@ -1,0 +1,78 @@
+using System.Collections;
+using System.Management.Automation;
+
+using EvteTo.Bindings.vSphere.Api;
+using EvteTo.Bindings.vSphere.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+
+
+namespace EvteTo.Sdk.vSphere.Api
+{
+    ///
+    /// <summary>
+    /// Invoke cmdlet class for Vcenter/NamespaceManagement/Supervisors/ControlPlane/Settings
+    /// </summary>
+    ///
+    [OutputType(typeof(VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfo))]
+    public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneSettingsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi>
+    {
+
+
+        ///<summary>
+        /// The ServerParameter OpenAPIParameterAttribute is only populated when the operation in question has the x-vapi-is-connection-scoped annotation 
+        ///</summary>
+        [ServerByNameTransformation(typeof(VIServer))]
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public VIServer[] Server { get; set; }
+
+        /// <summary>
+        /// Property Supervisor of type string is being mapped from OpenApi parameter "supervisor". Will be used in the request to the server.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Supervisor { get; set; }
+
+        /// <summary>
+        ///  The OpenAPIOperationId attribute contains the operation id of the requested operation. This is used to select the right 
+        /// method name from the provided api-proxy. 
+        /// </summary>
+        protected override string OpenAPIOperationId { get { return "VcenterNamespaceManagementSupervisorsControlPlaneSettingsGet"; } }
+
+        /// <summary>
+        ///  If set to true, ShouldProcess confirmation will be suppressed.  Useful to distinguish between HTTP methods that result in 
+        ///  mutating calols in a backend service.
+        /// </summary>
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase); } }
+
+        /// <summary>
+        /// Create api proxy instance of type VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi
+        /// This calls into the vsphere client SDK to create a type that can call into an actual service type.
+        /// </summary>
+        protected override VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        {
+            // Both interface casts use "as", so a client missing either interface passes null for
+            // it. A new proxy is built for each call from the client and configuration the base
+            // class supplies.
+            return new VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration);
+
+        }
+
+        /// <summary>
+        /// Invocation callback, calls into a service interface to invoke a call to the associated service.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi api)
+        {
+            // Exactly one settings object is written for each supervisor value. Since Supervisor
+            // takes pipeline input, piping three names gives three GET requests and three objects.
+            // The call runs only when the base class enumerates this iterator.
+            yield return api.VcenterNamespaceManagementSupervisorsControlPlaneSettingsGet(Supervisor);
+        }
+
+        /// <summary>
+        /// When Server is omitted, the cmdlet falls back to the connections held in this global
+        /// variable. The name must match the one the session's connect command sets.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
+    }
+} // EvteTo.Sdk.vSphere.Api

@@ -1,0 +1,187 @@
+using System = global::System;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Sdk.vSphere.Model;
+
+namespace EvteTo.Sdk.vSphere.Model
+{
+    /// <summary>
+    /// <para type="synopsis">Instantiates an <see cref="Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec" />.</para>
+    /// <para type="description">Returns the initialized instance.</para>
+    /// </summary>
+    [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec))] 
+    [Cmdlet(VerbsCommon.Initialize, "DeploymentReplicatedPscSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Alias("Initialize-VcenterDeploymentReplicatedPscSpec")]
+    public class InitializeVcenterDeploymentReplicatedPscSpec : PSCmdlet
+    {
+        private string _PartnerHostname;
+        
+        /// <summary>
+        /// The flags keep an omitted SslVerify or HttpsPort from overwriting the model's defaults
+        /// with false or 0.
+        /// </summary>
+        private bool _PartnerHostnameSpecified;
+
+        private string _SsoAdminPassword;
+        
+        private bool _SsoAdminPasswordSpecified;
+
+        private string _SslCertificate;
+        
+        private bool _SslCertificateSpecified;
+
+        private bool _SslVerify;
+        
+        private bool _SslVerifySpecified;
+
+        private string _SslThumbprint;
+        
+        private bool _SslThumbprintSpecified;
+
+        private string _SsoSiteName;
+        
+        private bool _SsoSiteNameSpecified;
+
+        private long _HttpsPort;
+        
+        private bool _HttpsPortSpecified;
+
+        /// <summary>
+        /// <para type="description">Host name or IP address of the existing Platform Services Controller node.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string PartnerHostname
+        {
+            get { return _PartnerHostname; }
+            set { _PartnerHostname = value; _PartnerHostnameSpecified = true; }
+        }
+
+        /// <summary>
+        /// <para type="description">Password to be set for the single sign-on (SSO) administrator account of the SSO domain.</para>
+        /// <para type="description">The password needs to be at least eight characters in length. The password should contain at least one uppercase, one lowercase, one digit, and one special character. Allowed 
+        /// special characters are @ ! # $ % ^ &amp; * ( ) _</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string SsoAdminPassword
+        {
+            get { return _SsoAdminPassword; }
+            set { _SsoAdminPassword = value; _SsoAdminPasswordSpecified = true; }
+        }
+
+        /// <summary>
+        /// <para type="description">SSL certificate of the vCenter Server instance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />. This parameter is required if <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslVerify" /> is set to true and <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslThumbprint" /> is not specified.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string SslCertificate
+        {
+            get { return _SslCertificate; }
+            // Certificate and thumbprint stay optional; the rule that one is required when
+            // SslVerify is true is enforced, if anywhere, by Validate.
+            set { _SslCertificate = value; _SslCertificateSpecified = true; }
+        }
+
+        /// <summary>
+        /// <para type="description">Verifies that the SSL certificate of the existing Platform Services Controller is trusted if not specified the default is true.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool SslVerify
+        {
+            get { return _SslVerify; }
+            // An explicit false is copied; an omitted value leaves the model's default, described
+            // as true.
+            set { _SslVerify = value; _SslVerifySpecified = true; }
+        }
+
+        /// <summary>
+        /// <para type="description">Thumbprint of the vCenter Server instance’s or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />’s SSL certificate: the base64 encoding of the certificate’s SHA-1 hash. This parameter is required if <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslVerify" /> is set to true and <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslCertificate" /> is not specified.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string SslThumbprint
+        {
+            get { return _SslThumbprint; }
+            set { _SslThumbprint = value; _SslThumbprintSpecified = true; }
+        }
+
+        /// <summary>
+        /// <para type="description">Name of the SSO site to which the primary node should join.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string SsoSiteName
+        {
+            get { return _SsoSiteName; }
+            // An omitted site name is never copied, so the model decides what happens when it is
+            // unset.
+            set { _SsoSiteName = value; _SsoSiteNameSpecified = true; }
+        }
+
+        /// <summary>
+        /// <para type="description">HTTPS port of the vCenter Server instance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public long HttpsPort
+        {
+            get { return _HttpsPort; }
+            // An explicit 0 is copied as 0; only an omitted port is left unset.
+            set { _HttpsPort = value; _HttpsPortSpecified = true; }
+        }
+
+        /// <summary>
+        /// <para type="description">Processes records from the input pipeline.</para>
+        /// <para type="description">Constructs an instance of <see cref="Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec" /> based on the parameter values and validates it.</para>
+        /// <para type="description">Writes the constructed instance to the output pipeline.</para>
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            this.WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec");
+            var o = new global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec();
+
+            // Only bound parameters are copied, in declaration order; none of them depends on
+            // another, so the order does not matter.
+            if (_PartnerHostnameSpecified) 
+            { 
+                o.PartnerHostname = PartnerHostname; 
+            }
+            if (_SsoAdminPasswordSpecified) 
+            { 
+                o.SsoAdminPassword = SsoAdminPassword; 
+            }
+            if (_SslCertificateSpecified) 
+            { 
+                o.SslCertificate = SslCertificate; 
+            }
+            if (_SslVerifySpecified) 
+            { 
+                o.SslVerify = SslVerify; 
+            }
+            if (_SslThumbprintSpecified) 
+            { 
+                o.SslThumbprint = SslThumbprint; 
+            }
+            if (_SsoSiteNameSpecified) 
+            { 
+                o.SsoSiteName = SsoSiteName; 
+            }
+            if (_HttpsPortSpecified) 
+            { 
+                o.HttpsPort = HttpsPort; 
+            }
+
+            // Validation runs after all assignments, so checks that combine the certificate
+            // settings see the final values.
+            var validationResults = o.Validate();
+            if (validationResults != null && validationResults.Any())
+            {
+                foreach (var result in validationResults) 
+                {
+                    // Every failure is written before the throw, so the caller sees all problems
+                    // together.
+                    WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
+                }
+                // The throw stops the record, so an invalid spec is never written out.
+                throw new System.ArgumentException();
+            }
+
+            WriteObject(o);
+        }
+    }
+}

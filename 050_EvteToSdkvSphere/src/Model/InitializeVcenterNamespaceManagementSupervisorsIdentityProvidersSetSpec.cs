@@ -1,0 +1,300 @@
+namespace EvteTo.Sdk.vSphere.Model
+{
+    using System.ComponentModel;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Bindings.vSphere.Model;
+
+    /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec</c> object.</summary>
+    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsIdentityProvidersSetSpec", ConfirmImpact = ConfirmImpact.None )]
+    [OutputType(typeof(VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec))]
+    [Alias("Initialize-VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec" )]
+    public class InitializeVcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec : PSCmdlet
+    {
+
+        
+        /// <summary>
+        /// <para type="description">additional key-value pairs that are used while creating authorize URL. Limit for additional parameters: 10. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.AdditionalAuthorizeParameters"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.Dictionary<System.String, System.String> AdditionalAuthorizeParameters
+        {
+            get => _AdditionalAuthorizeParameters;
+            set
+            {
+                _AdditionalAuthorizeParameters = value;
+                _AdditionalAuthorizeParametersSpecified = true;
+            }
+        }
+        private System.Collections.Generic.Dictionary<System.String, System.String> _AdditionalAuthorizeParameters;
+        private System.Boolean _AdditionalAuthorizeParametersSpecified;
+
+        /// <summary>
+        /// <para type="description">Allow clients to exchange credentials on the Supervisor control plane endpoint and obtain access tokens that Kubernetes can interpret for user authentication. This might be required by some clients, such as kubectl vsphere login. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.AllowCredentialsExchange"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Boolean AllowCredentialsExchange
+        {
+            get => _AllowCredentialsExchange;
+            // The flag records that the caller supplied the value, so false is sent only when it
+            // was passed explicitly.
+            set
+            {
+                _AllowCredentialsExchange = value;
+                _AllowCredentialsExchangeSpecified = true;
+            }
+        }
+        private System.Boolean _AllowCredentialsExchange;
+        private System.Boolean _AllowCredentialsExchangeSpecified;
+
+        /// <summary>
+        /// <para type="description">Field to configure the claim used for users' username. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.UsernameClaim"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String UsernameClaim
+        {
+            get => _UsernameClaim;
+            set
+            {
+                _UsernameClaim = value;
+                _UsernameClaimSpecified = true;
+            }
+        }
+        private System.String _UsernameClaim;
+        private System.Boolean _UsernameClaimSpecified;
+
+        /// <summary>
+        /// <para type="description">Client ID for authorization. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.ClientID"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String ClientID
+        {
+            get => _ClientID;
+            set
+            {
+                _ClientID = value;
+                _ClientIDSpecified = true;
+            }
+        }
+        private System.String _ClientID;
+        private System.Boolean _ClientIDSpecified;
+
+        /// <summary>
+        /// <para type="description">Client secret for authorization. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.ClientSecret"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String ClientSecret
+        {
+            get => _ClientSecret;
+            set
+            {
+                _ClientSecret = value;
+                _ClientSecretSpecified = true;
+            }
+        }
+        private System.String _ClientSecret;
+        private System.Boolean _ClientSecretSpecified;
+
+        /// <summary>
+        /// <para type="description">List of additional scopes requested in the TokenResponse. These scopes may be different from the scopes requested at login time. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.AdditionalScopes"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<System.String> AdditionalScopes
+        {
+            get => _AdditionalScopes;
+            set
+            {
+                _AdditionalScopes = value;
+                _AdditionalScopesSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<System.String> _AdditionalScopes;
+        private System.Boolean _AdditionalScopesSpecified;
+
+        /// <summary>
+        /// <para type="description">Base64-encoded PEM data for the trusted root certificate authority to be used when verifying newly added provider. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.CertificateAuthorityData"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String CertificateAuthorityData
+        {
+            get => _CertificateAuthorityData;
+            set
+            {
+                _CertificateAuthorityData = value;
+                _CertificateAuthorityDataSpecified = true;
+            }
+        }
+        private System.String _CertificateAuthorityData;
+        private System.Boolean _CertificateAuthorityDataSpecified;
+
+        /// <summary>
+        /// <para type="description">Enables or disables the Kubernetes JWTAuthenticator. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.EnableKubernetesJWTAuthentication"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Boolean EnableKubernetesJWTAuthentication
+        {
+            get => _EnableKubernetesJWTAuthentication;
+            set
+            {
+                _EnableKubernetesJWTAuthentication = value;
+                _EnableKubernetesJWTAuthenticationSpecified = true;
+            }
+        }
+        private System.Boolean _EnableKubernetesJWTAuthentication;
+        private System.Boolean _EnableKubernetesJWTAuthenticationSpecified;
+
+        /// <summary>
+        /// <para type="description">A list of additional claims expected to be present in the token data. If the claim is missing, authentication to Kubernetes will fail. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.ExtraClaims"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<System.String> ExtraClaims
+        {
+            get => _ExtraClaims;
+            set
+            {
+                _ExtraClaims = value;
+                _ExtraClaimsSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<System.String> _ExtraClaims;
+        private System.Boolean _ExtraClaimsSpecified;
+
+        /// <summary>
+        /// <para type="description">Issuer URL of the identity provider. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.IssuerURL"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String IssuerURL
+        {
+            get => _IssuerURL;
+            set
+            {
+                _IssuerURL = value;
+                _IssuerURLSpecified = true;
+            }
+        }
+        private System.String _IssuerURL;
+        private System.Boolean _IssuerURLSpecified;
+
+        /// <summary>
+        /// <para type="description">Field to configure the claim used for the user's group names. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.GroupsClaim"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String GroupsClaim
+        {
+            get => _GroupsClaim;
+            set
+            {
+                _GroupsClaim = value;
+                _GroupsClaimSpecified = true;
+            }
+        }
+        private System.String _GroupsClaim;
+        private System.Boolean _GroupsClaimSpecified;
+
+        /// <summary>
+        /// <para type="description">Display name of the identity provider. The name is used in the login screen for clients who need to authenticate themselves. Refer to <see cref="P:EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec.DisplayName"/>.</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String DisplayName
+        {
+            get => _DisplayName;
+            set
+            {
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+        }
+        private System.String _DisplayName;
+        private System.Boolean _DisplayNameSpecified;
+
+        /// <summary>
+        /// Builds the identity-provider set spec from the bound parameters. It follows the same
+        /// copy, validate and emit steps as the create command.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec");
+            
+
+            var _result = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec();
+
+            // The copy order follows the parameter order and has no effect on the result, because
+            // each field is independent.
+            if (_AdditionalAuthorizeParametersSpecified)
+            {
+                _result.AdditionalAuthorizeParameters = AdditionalAuthorizeParameters;
+            }
+            
+            if (_AllowCredentialsExchangeSpecified)
+            {
+                // The bool is cast to nullable. Leaving it out keeps the spec's field unset, which
+                // is not the same as false.
+                _result.AllowCredentialsExchange = (bool?)AllowCredentialsExchange;
+            }
+            
+            if (_UsernameClaimSpecified)
+            {
+                _result.UsernameClaim = UsernameClaim;
+            }
+            
+            if (_ClientIDSpecified)
+            {
+                _result.ClientID = ClientID;
+            }
+            
+            if (_ClientSecretSpecified)
+            {
+                _result.ClientSecret = ClientSecret;
+            }
+            
+            if (_AdditionalScopesSpecified)
+            {
+                _result.AdditionalScopes = AdditionalScopes;
+            }
+            
+            if (_CertificateAuthorityDataSpecified)
+            {
+                _result.CertificateAuthorityData = CertificateAuthorityData;
+            }
+            
+            if (_EnableKubernetesJWTAuthenticationSpecified)
+            {
+                // An explicit value is copied. An omitted one stays unset on the spec.
+                _result.EnableKubernetesJWTAuthentication = (bool?)EnableKubernetesJWTAuthentication;
+            }
+            
+            if (_ExtraClaimsSpecified)
+            {
+                _result.ExtraClaims = ExtraClaims;
+            }
+            
+            if (_IssuerURLSpecified)
+            {
+                _result.IssuerURL = IssuerURL;
+            }
+            
+            if (_GroupsClaimSpecified)
+            {
+                _result.GroupsClaim = GroupsClaim;
+            }
+            
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            
+            // Validation runs only after every supplied field is in place.
+            var _bindingValidationResults = _result.Validate();
+            if (_bindingValidationResults != null && _bindingValidationResults.Any())
+            {
+	            // All problems are reported, then the command stops before any object is emitted.
+	            foreach (var _bindingValidationResult in _bindingValidationResults)
+	            {
+	                WriteError(new ErrorRecord(new System.ArgumentException(_bindingValidationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, _bindingValidationResult));
+	            }
+				throw new System.ArgumentException();
+	        }
+	        WriteObject(_result);
+        }
+    }
+}

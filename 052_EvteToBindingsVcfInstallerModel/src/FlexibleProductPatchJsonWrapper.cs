@@ -1,0 +1,102 @@
+namespace EvteTo.Bindings.Vcf.Installer.Model
+{
+    using System = global::System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Wrapper over FlexibleProductPatch to just wrap the json string in an object. 
+    /// </summary>
+    public class FlexibleProductPatchJsonWrapper : FlexibleProductPatch, IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON kept verbatim and returned by ToJson and GetJson.
+        /// </summary>
+        private readonly string _jsonString;
+        /// <summary>
+        /// Constructor that takes Json String  
+        /// </summary>
+        /// <param name="jsonString">FlexibleProductPatch json string</param>
+        public FlexibleProductPatchJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets ProductType
+        /// </summary>
+        public new string ProductType
+        {
+            // Hidden with new, so the throw applies only when reached through a
+            // FlexibleProductPatchJsonWrapper reference.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Gets or Sets Versions
+        /// </summary>
+        public new List<string> Versions
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if FlexibleProductPatchJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of FlexibleProductPatchJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as FlexibleProductPatch);
+        }
+
+        /// <summary>
+        /// Returns true if FlexibleProductPatch instances are equal
+        /// </summary>
+        /// <param name="input">Instance of FlexibleProductPatch to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(FlexibleProductPatch input)
+        {
+            if (input == null)
+                return false;
+            // Ordinal case-insensitive text comparison with the other object's ToJson; formatting
+            // or field order differences count as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Depends on the exact text; throws when the wrapper was built with null.
+            return this._jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Converter;
+using System.Dynamic;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.Installer.Model
+{
+    /// <summary>
+    ///  An adapter class which wraps the Json string.
+    /// </summary>
+    public class IpRangeV6JsonWrapper : IpRangeV6, IJsonWrapper
+    {
+
+        /// <summary>
+        /// Json String.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Wrapper constructor to assign the Json string.
+        /// </summary>
+        public IpRangeV6JsonWrapper(string jsonString)
+        {
+            // The string is kept as given and never parsed here, so ToJson, equality and hashing
+            // all work on this exact text.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or sets StartIpAddress
+        /// </summary>
+        public string StartIpAddress { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        /// <summary>
+        /// Gets or sets EndIpAddress
+        /// </summary>
+        public string EndIpAddress { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+
+        /// <summary>
+        /// To get the wrapped Json string.
+        /// </summary>
+        /// <returns>Json string.</returns>
+        public override string ToJson()
+        {
+            // Returns the wrapped text unchanged, so serializing this object sends the caller's
+            // JSON as is rather than anything built from properties.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// To get Json string.
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as IpRangeV6);
+        }
+
+        /// <summary>
+        /// Returns true if IpRangeV6 instances are equal
+        /// </summary>
+        /// <param name="input">Instance of IpRangeV6 to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(IpRangeV6 input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // The comparison ignores case but not formatting, so the same content with different
+            // whitespace or key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// To get the hash code of the wrapped Json string.
+        /// </summary>
+        /// <returns>Hash code.</returns>
+        public override int GetHashCode()
+        {
+            // The hash is case sensitive while Equals ignores case, so two wrappers that differ
+            // only in case are equal but may hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// Validations for the IpRangeV6
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // This override drops the base length checks, because the wrapped JSON is never read
+            // into properties.
+            yield break;
+        }
+    }
+
+}

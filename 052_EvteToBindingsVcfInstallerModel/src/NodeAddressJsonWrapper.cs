@@ -1,0 +1,106 @@
+/*
+ * EvteTo Cloud Foundation - Bring-Up Spec Validation Interface
+ *
+ * All resources related to Bring-Up Spec validation
+ *
+ * OpenAPI spec version: 4.0.0
+ */
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.Vcf.Installer.Model
+{
+    /// <summary>
+    /// This class acts as wrapper for json string and is used for serialization/de-serializtion of NodeAddress
+    /// </summary>
+    public class NodeAddressJsonWrapper : NodeAddress, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON kept exactly as given; it is never parsed or checked.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// A null jsonString is accepted here, but GetHashCode will then throw.
+        /// </summary>
+        public NodeAddressJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This declaration hides the base property rather than overriding it, so it throws only
+        /// when accessed through the wrapper type; through a NodeAddress reference the base field
+        /// is used.
+        /// </summary>
+        public string Type
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public string Value
+        {
+            get
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            // Returns the stored text unchanged, so serializing this object passes the original
+            // JSON through.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as NodeAddress);
+        }
+
+        public bool Equals(NodeAddress input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares raw text against the other object's JSON ignoring case, so whitespace or
+            // member order differences make objects unequal, while values differing only in letter
+            // case count as equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash uses case-sensitive hashing while Equals ignores case, so equal wrappers
+            // can hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+
+            yield break;
+        }
+    }
+}

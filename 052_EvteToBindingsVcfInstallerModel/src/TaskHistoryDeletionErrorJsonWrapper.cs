@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.Installer.Model
+{
+    /// <summary>
+    /// Stands in for a TaskHistoryDeletionError by carrying raw JSON text; every modeled property
+    /// is hidden and throws, so callers must use ToJson or GetJson.
+    /// </summary>
+    public class TaskHistoryDeletionErrorJsonWrapper : TaskHistoryDeletionError, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public TaskHistoryDeletionErrorJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the base property with new, so a reference typed as the wrapper throws, while one
+        /// typed as TaskHistoryDeletionError reaches the base getter instead.
+        /// </summary>
+        new public string TaskId
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        new public string ErrorCode
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        new public string Message
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as TaskHistoryDeletionError);
+        }
+
+        public bool Equals(TaskHistoryDeletionError input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Compares against the other object's JSON ignoring case, so two wrappers whose text
+            // differs only in letter case or spacing behave differently: case is ignored,
+            // whitespace is not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashes the raw text case-sensitively while Equals ignores case, so equal objects can
+            // hash differently.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

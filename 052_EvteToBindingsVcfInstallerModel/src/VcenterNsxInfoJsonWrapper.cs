@@ -1,0 +1,67 @@
+namespace EvteTo.Bindings.Vcf.Installer.Model
+{
+    using System = global::System;
+    using System.Dynamic;
+    using System.Collections.Generic;
+    using Newtonsoft.Json.Converters;
+    using System.ComponentModel.DataAnnotations;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Class used as a wapper around json string
+    /// </summary>
+    public class VcenterNsxInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcenterNsxInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the JSON text exactly as passed in; ToJson, GetJson, Equals and GetHashCode all
+        /// read it instead of any parsed fields.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcenterNsxInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public string Address
+        {
+            // This property is not an override, so it hides the base member only when accessed
+            // through this type; code holding a VcenterNsxInfo reference still reaches the base
+            // property.
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson() { return _jsonString; }
+        public string GetJson() { return _jsonString; }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as EvteTo.Bindings.Vcf.Installer.Model.VcenterNsxInfo);
+        }
+
+        public bool Equals(EvteTo.Bindings.Vcf.Installer.Model.VcenterNsxInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares text, not structure: the same data with different whitespace or key order
+            // is unequal, while a difference only in letter case counts as equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Case-sensitive hash alongside a case-insensitive Equals, so two equal wrappers may hash
+        /// differently; a null JSON string throws here.
+        /// </summary>
+        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,81 @@
+namespace EvteTo.Bindings.Vcf.Installer.Model
+{
+    using System = global::System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Dynamic;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Class used as a wapper around json string
+    /// </summary>
+    public class VcfAutomationNodeInfoJsonWrapper : global::EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationNodeInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        /// <summary>
+        /// Raw JSON held in place of parsed fields; it is never validated or parsed.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public VcfAutomationNodeInfoJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// These members hide the virtual base properties without overriding them, so access
+        /// through a VcfAutomationNodeInfo reference returns the unset base values, which are null.
+        /// </summary>
+        public string Name
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public List<NodeAddress> Addresses
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public List<string> CertificateThumbprints
+        {
+            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returned as given, without the flag-based filtering the base ToJson applies.
+        /// </summary>
+        public override string ToJson() { return _jsonString; }
+        public string GetJson() { return _jsonString; }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationNodeInfo);
+        }
+
+        public bool Equals(EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationNodeInfo input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Ordinal text comparison ignoring case against the other object's JSON; whitespace
+            // and member order count, so only exact text matches are equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Case-sensitive hash alongside a case-insensitive Equals; building the wrapper from null
+        /// makes this throw.
+        /// </summary>
+        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+
+        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
+using EvteTo.VimAutomation.ViCore.Types.V1.RelatedObject;
+using EvteTo.VimAutomation.vROps.Types.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Util10;
+
+namespace EvteTo.VimAutomation.vROps.Impl.V1.Interop.OMResource.RelatedObject.VCenter
+{
+    /// <summary>
+    /// Registers this class with OMResourceFactory for the ClusterComputeResource kind.
+    /// </summary>
+    [ResourceKindValue("ClusterComputeResource")]
+    internal class
+        ClusterRelatedOMResourceImpl : VCenterRelatedOMResourceImpl, ClusterRelatedObject, ClusterRelatedObjectBase
+    {
+        public ClusterRelatedOMResourceImpl(string connectionId, string id, Lazy<OMResource> lazyObject) : base(
+            connectionId, id, lazyObject)
+        {
+        }
+
+        /// <summary>
+        /// Returns clusters from the connected server that matches this resource. The lookup is
+        /// deferred until the result is enumerated.
+        /// </summary>
+        public IEnumerable<Cluster> ToCuster()
+        {
+            return GetRelatedObject<Cluster>();
+        }
+
+        /// <summary>
+        /// Asks the inventory service for clusters by id only; every other criterion is left unset.
+        /// </summary>
+        protected override IEnumerable<VIObject> GetServerRelatedObjects(VIAutomation viClient,
+                          string[] vCenterObjectIds)
+        {
+            return viClient.InventoryService.GetCluster(vCenterObjectIds, null, null, false, null, null);
+        }
+    }
+}
