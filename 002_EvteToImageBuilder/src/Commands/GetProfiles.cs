@@ -1,5 +1,3 @@
-using ImageFactoryApi = EvteTo.ImageBuilder.Schema.ImageFactory.v1;
-using ImageBuilderUtil = EvteTo.ImageBuilder.Util;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;

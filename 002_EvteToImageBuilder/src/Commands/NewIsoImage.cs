@@ -1,4 +1,3 @@
-using ImageFactoryApi = EvteTo.ImageBuilder.Schema.ImageFactory.v1;
 using System;
 using System.Management.Automation;
 using EvteTo.ImageBuilder.Impl;
