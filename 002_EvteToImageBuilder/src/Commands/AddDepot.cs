@@ -34,7 +34,7 @@ namespace EvteTo.ImageBuilder.Commands {
                  // If the input was not a valid URL already, we assume it is a relative local path on the powershell's current
                  // filesystem location.   That is not always the same as the .NET current directory.
                   string psCwd = this.SessionState.Path.CurrentFileSystemLocation.Path;
-                  uri = new Uri("file:///" + Path.Combine(psCwd, value[i]));
+                  uri = new Uri(Path.Combine(psCwd, value[i]));
                }
 
                value[i] = uri.AbsoluteUri;

@@ -179,7 +179,7 @@ namespace EvteTo.ImageBuilder.Commands
                     } 
                     catch (Exception) {
                         var pwd = SessionState.Path.CurrentFileSystemLocation.Path;
-                        uri = new Uri("file:///" + Path.Combine(pwd, value[i]));
+                        uri = new Uri(Path.Combine(pwd, value[i]));
                     }
                     value[i] = uri.AbsoluteUri;
                 }
