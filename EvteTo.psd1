@@ -7,7 +7,8 @@
     PowerShellVersion = '7.4'
     CompatiblePSEditions = @('Core')
     NestedModules     = @(
-        'EvteTo.Vcf.Sso.Interop.dll',
+        'EvteTo.VimAutomation.Common.dll',
+        'EvteTo.Vcf.Sso.Interop.V1.dll',
         'EvteTo.Vcf.Sso.Impl.dll'
     )
     CmdletsToExport   = '*'
