@@ -14,7 +14,15 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
         /// </summary>
         public static List<WildcardPattern> CreateMatcher(params string[] patterns)
         {
-            if (patterns == null || patterns.Length == 0)
+            return CreateMatcher((IEnumerable<string>)patterns);
+        }
+
+        /// <summary>
+        /// Creates case-insensitive matchers of the name patterns; no pattern gives null, which matches every name.
+        /// </summary>
+        public static List<WildcardPattern> CreateMatcher(IEnumerable<string> patterns)
+        {
+            if (patterns == null || !patterns.Any())
             {
                 return null;
             }

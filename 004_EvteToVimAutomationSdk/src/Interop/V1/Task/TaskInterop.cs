@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
 {
@@ -78,5 +79,16 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
         /// Resolves task locators to task unique ids on the given connections.
         /// </summary>
         IDictionary<string, List<string>> ResolveTaskLocatorToUid(IList<string> locatorList, IList<string> connectionUidList);
+    }
+
+    /// <summary>
+    /// A resource service factory whose objects are tasks, with the task provider serving them.
+    /// </summary>
+    public interface CanonicalTaskResourceServiceFactory<C, out T, out S> : CanonicalResourceServiceFactory<C, T, S>
+    {
+        /// <summary>
+        /// Gets the task provider.
+        /// </summary>
+        TaskCoreServiceProvider TaskCoreServiceProvider { get; }
     }
 }
