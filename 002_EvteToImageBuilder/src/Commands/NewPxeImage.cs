@@ -1,16 +1,9 @@
 using System;
 using System.Management.Automation;
 using ImageFactoryApi;
-using EvteTo.VimAutomation.Common.EntityBrowser;
 using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Sdk.Common;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Session;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Security;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Data.Query;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Navigation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Cis;
 using EvteTo.VimAutomation.Common;
 using EvteTo.ImageBuilder.Impl;
 using EvteTo.ImageBuilder.Types;
