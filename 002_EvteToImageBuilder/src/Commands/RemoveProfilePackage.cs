@@ -4,6 +4,7 @@ using ImageFactoryApi;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Common;
 using EvteTo.ImageBuilder.Types;

@@ -2,6 +2,7 @@ using System;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Common;
 using EvteTo.ImageBuilder.Impl;
