@@ -67,6 +67,7 @@ namespace EvteTo.Tests
         }
     }
 
+    [Collection("StandIn")]
     public class ImageBuilderTests : IClassFixture<ImageBuilderFixture>
     {
         private readonly ImageBuilderFixture _f;
