@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
     /// <summary>
     /// A client of one server connection, shared by reference count.
     /// </summary>
-    public interface VIClient
+    public interface VIClient : VIConnection, IDisposable
     {
         /// <summary>
         /// Gets the id of the connection.

@@ -21,16 +21,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
         private readonly Type[] _types;
 
         /// <summary>
-        /// Creates the attribute for objects of one type.
+        /// Creates the attribute for objects of the given types.
         /// </summary>
-        public ObnArgumentTransformationAttribute(Type type) : this(new[] { type })
-        {
-        }
-
-        /// <summary>
-        /// Creates the attribute for objects of several types.
-        /// </summary>
-        public ObnArgumentTransformationAttribute(Type[] types)
+        public ObnArgumentTransformationAttribute(params Type[] types)
         {
             _types = types;
         }

@@ -152,4 +152,11 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             }
         }
     }
+
+    /// <summary>
+    /// A cmdlet that writes messages through the framework's message helpers.
+    /// </summary>
+    public interface MessageWriter
+    {
+    }
 }
