@@ -88,7 +88,7 @@ namespace EvteTo.Tests
         private static string FindRepoRoot()
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "Directory.Build.props")) | !Directory.Exists(Path.Combine(dir.FullName, "tests")))
+            while (dir != null && !(File.Exists(Path.Combine(dir.FullName, "Directory.Build.props")) && Directory.Exists(Path.Combine(dir.FullName, "tests"))))
             {
                 dir = dir.Parent;
             }
