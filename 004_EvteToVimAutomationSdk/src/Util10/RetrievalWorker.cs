@@ -5,7 +5,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10
     using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
     using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+    using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
     /// <summary>
     /// Common utility worker for retrieve cmdlets.

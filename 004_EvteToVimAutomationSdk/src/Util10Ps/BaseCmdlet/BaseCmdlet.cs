@@ -212,53 +212,53 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// Work of a cmdlet on one connection, writing its output into a sink.
+    /// </summary>
+    public abstract class CmdletWorker
+    {
+        private readonly ThreadSafeList _outputSink;
+        private readonly List<VIObjectCoreInterop> _moList;
 
         /// <summary>
-        /// Work of a cmdlet on one connection, writing its output into a sink.
+        /// Creates the worker.
         /// </summary>
-        public abstract class CmdletWorker
+        /// <param name="outputSink">Where the output goes</param>
+        /// <param name="connectionId">Id of the connection worked on</param>
+        /// <param name="moList">The objects worked on</param>
+        protected CmdletWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
         {
-            private readonly ThreadSafeList _outputSink;
-            private readonly List<VIObjectCoreInterop> _moList;
+            _outputSink = outputSink;
+            ConnectionId = connectionId;
+            _moList = moList ?? new List<VIObjectCoreInterop>();
+        }
 
-            /// <summary>
-            /// Creates the worker.
-            /// </summary>
-            /// <param name="outputSink">Where the output goes</param>
-            /// <param name="connectionId">Id of the connection worked on</param>
-            /// <param name="moList">The objects worked on</param>
-            protected CmdletWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList)
-            {
-                _outputSink = outputSink;
-                ConnectionId = connectionId;
-                _moList = moList ?? new List<VIObjectCoreInterop>();
-            }
+        /// <summary>
+        /// Gets the id of the connection worked on.
+        /// </summary>
+        public string ConnectionId { get; }
 
-            /// <summary>
-            /// Gets the id of the connection worked on.
-            /// </summary>
-            public string ConnectionId { get; }
+        /// <summary>
+        /// Does the work and returns the tasks it started.
+        /// </summary>
+        protected abstract List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList);
 
-            /// <summary>
-            /// Does the work and returns the tasks it started.
-            /// </summary>
-            protected abstract List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList);
+        /// <summary>
+        /// Runs the work on the objects given at creation.
+        /// </summary>
+        public List<TaskInterop> Execute()
+        {
+            return DoWork(_moList);
+        }
 
-            /// <summary>
-            /// Runs the work on the objects given at creation.
-            /// </summary>
-            public List<TaskInterop> Execute()
-            {
-                return DoWork(_moList);
-            }
-
-            /// <summary>
-            /// Writes an object to the output.
-            /// </summary>
-            protected void WriteOutput(object obj)
-            {
-                _outputSink.Add(obj);
-            }
+        /// <summary>
+        /// Writes an object to the output.
+        /// </summary>
+        protected void WriteOutput(object obj)
+        {
+            _outputSink.Add(obj);
         }
     }
 
@@ -270,7 +270,7 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
         /// <summary>
         /// Creates the worker for a connection.
         /// </summary>
-        BaseCmdlet.CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList);
+        CmdletWorker CreateWorker(ThreadSafeList outputSink, string connectionId, List<VIObjectCoreInterop> moList);
 
         /// <summary>
         /// Writes an object of the worker's output.

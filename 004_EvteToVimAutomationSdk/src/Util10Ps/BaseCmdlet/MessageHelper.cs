@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
+using System.Reflection;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 
@@ -143,13 +144,23 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
         /// </summary>
         public void SaveParameters()
         {
-            foreach (var parameter in _cmdlet.MyInvocation.BoundParameters)
+            foreach (var property in _cmdlet.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
             {
-                if (!_skipList.Contains(parameter.Key))
+                if (property.IsDefined(typeof(ParameterAttribute), true)
+                    && _cmdlet.MyInvocation.BoundParameters.ContainsKey(property.Name)
+                    && !_skipList.Contains(property.Name))
                 {
-                    SavedParameters[parameter.Key] = parameter.Value;
+                    SaveSingleProperty(property);
                 }
             }
+        }
+
+        /// <summary>
+        /// Saves the current value of one parameter property.
+        /// </summary>
+        public virtual void SaveSingleProperty(PropertyInfo parameter)
+        {
+            SavedParameters[parameter.Name] = parameter.GetValue(_cmdlet);
         }
     }
 
