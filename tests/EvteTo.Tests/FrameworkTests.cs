@@ -69,6 +69,23 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void SharedClientStaysConnectedUntilItsLastReferenceIsReleased()
+        {
+            var registry = CoreServiceFactory.CoreService.VIClientRegistry;
+            var id = registry.BuildConnectionId("TestServer", "shared", 443, "user");
+            var client = new TestClient(id);
+            registry.PushClient(id, () => client, () => new TestConnection("shared"));
+            registry.PushClient(id, () => new TestClient(id), () => new TestConnection("other"));
+
+            Assert.False(registry.PopClient(id, false));
+            Assert.Same(client, registry.GetClient(id));
+            Assert.Equal("shared", CoreServiceFactory.CoreService.ConnectionService.GetConnection(id).Name);
+            Assert.True(registry.PopClient(id, false));
+            Assert.True(client.Disconnected);
+            Assert.Null(registry.GetClient(id));
+        }
+
+        [Fact]
         public void DistinguishedNamesEscapeTheirSeparatorsAndNavigateByRelativeName()
         {
             var connection = DistinguishedName.AppendRdn(DistinguishedName.RootDn, "Server", "dom/user@host:443");
@@ -126,6 +143,32 @@ namespace EvteTo.Tests
         public System.Uri ServiceUri => new System.Uri("https://" + Name);
 
         public string User => "user";
+    }
+
+    internal class TestClient : TestConnection, VIClient
+    {
+        private int _refCount;
+
+        public TestClient(string connectionId) : base("client")
+        {
+            ConnectionId = connectionId;
+        }
+
+        public string ConnectionId { get; }
+
+        public bool Disconnected { get; private set; }
+
+        public int RefCount => _refCount;
+
+        public int CaptureRef() => ++_refCount;
+
+        public int ReleaseRef() => --_refCount;
+
+        public void Connect() => _refCount = 1;
+
+        public void Disconnect() => Disconnected = true;
+
+        public void Dispose() => Disconnect();
     }
 
     internal class TestServerManager : ServerManager<TestConnection, string>

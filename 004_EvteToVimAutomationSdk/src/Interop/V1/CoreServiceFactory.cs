@@ -373,9 +373,8 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
                 {
                     return false;
                 }
-                if (!force && client.RefCount > 1)
+                if (!force && client.ReleaseRef() > 0)
                 {
-                    client.ReleaseRef();
                     return false;
                 }
                 _clients.Remove(connectionId);
