@@ -260,6 +260,7 @@ public sealed class ImageFactoryServer : IServerKind
     {
         string indexUrl = url;
         Func<string, byte[]> read;
+        Func<string, string> source = f => url + "#" + f;
         bool isHttp = url.StartsWith("http", StringComparison.OrdinalIgnoreCase);
         if (!isHttp && Directory.Exists(LocalPath(url))) indexUrl = Path.Combine(LocalPath(url), "index.xml");
         byte[] indexBytes;
@@ -277,6 +278,7 @@ public sealed class ImageFactoryServer : IServerKind
             indexBytes = Fetch(indexUrl, timeout);
             string baseUrl = isHttp ? indexUrl.Substring(0, indexUrl.LastIndexOf('/') + 1) : Path.GetDirectoryName(LocalPath(indexUrl));
             read = f => isHttp ? Fetch(baseUrl + f, timeout) : File.ReadAllBytes(Path.Combine(baseUrl, f));
+            source = f => isHttp ? baseUrl + f : new Uri(Path.Combine(baseUrl, f)).AbsoluteUri;
         }
         XElement root;
         using (var ms = new MemoryStream(indexBytes)) root = XDocument.Load(ms).Root;
@@ -287,7 +289,7 @@ public sealed class ImageFactoryServer : IServerKind
         {
             string file = (string)v.Attribute("file");
             var vib = ReadVibAttributes(v);
-            vib.SourceUrl = isHttp ? indexUrl.Substring(0, indexUrl.LastIndexOf('/') + 1) + file : url + "#" + file;
+            vib.SourceUrl = source(file);
             vib.Content = () => read(file);
             d.Vibs.Add(vib);
         }
