@@ -9,7 +9,8 @@
     NestedModules     = @(
         'EvteTo.VimAutomation.Common.dll',
         'EvteTo.Vcf.Sso.Interop.V1.dll',
-        'EvteTo.Vcf.Sso.Impl.dll'
+        'EvteTo.Vcf.Sso.Impl.dll',
+        'EvteTo.ImageBuilder.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

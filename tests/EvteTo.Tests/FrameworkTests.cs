@@ -24,7 +24,8 @@ namespace EvteTo.Tests
 
             Assert.Null(result.Terminating);
             Assert.Empty(result.Errors);
-            Assert.Equal(new object[] { true, "VcfOAuthService", "EvteTo.Vcf.Sso.Impl.V1.VcfSsoImpl" }, result.Values);
+            Assert.Equal(new object[] { true, "VcfOAuthService" }, result.Values.Take(2));
+            Assert.Contains("EvteTo.Vcf.Sso.Impl.V1.VcfSsoImpl", result.Values.Skip(2));
         }
 
         [Fact]

@@ -56,8 +56,7 @@ namespace EvteTo.Tests
         public PowerShellHost.Result Run(string script)
         {
             var variables = new Dictionary<string, object> { ["depot"] = Depot, ["dir"] = Directory };
-            return PowerShellHost.Run(
-                "Import-Module (Join-Path '" + PowerShellHost.ModuleDirectory + "' EvteTo.ImageBuilder.dll)\n" + script, variables);
+            return PowerShellHost.Run(script, variables);
         }
 
         public void Dispose()
