@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1
    /// Task that also carries a parent id and error text; Exception hides the inherited member with
    /// new.
    /// </summary>
-   public interface CisTask : Task
+   public interface CisTask : VmwTaskMgm
    {
       #region Properties
 

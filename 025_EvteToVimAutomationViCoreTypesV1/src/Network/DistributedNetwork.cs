@@ -3,7 +3,6 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Network
     using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
     using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
     using Sdk = EvteTo.VimAutomation.Sdk.Types.V1;
-    using SdkType = EvteTo.Vim;
 
     /// <summary>
     /// A Network that also exposes its distributed port group.

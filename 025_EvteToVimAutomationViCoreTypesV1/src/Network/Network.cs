@@ -2,7 +2,6 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Network
 {
     using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
     using Sdk = EvteTo.VimAutomation.Sdk.Types.V1;
-    using SdkType = EvteTo.Vim;
 
     /// <summary>
     /// Base type for the network kinds listed in NetworkType.

@@ -4,7 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
     /// Common shape of a port group: identity, name and extension data, plus the switch it sits on
     /// and its key.
     /// </summary>
-    public interface VirtualPortGroupBase : EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, EvteTo.VimAutomation.Sdk.Types.V1.NamedObject, EvteTo.VimAutomation.Sdk.Types.V1.ExtensionData
+    public interface VirtualPortGroupBase : EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, EvteTo.VimAutomation.Sdk.Types.V1.NamedObject, EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
         /// <summary>
         /// Typed as the switch base, so a port group can point at any switch kind that implements

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
+{
+    /// <summary>
+    /// A port group of a standard virtual switch.
+    /// </summary>
+    public interface VirtualPortGroup : VirtualPortGroupBase
+    {
+    }
+}

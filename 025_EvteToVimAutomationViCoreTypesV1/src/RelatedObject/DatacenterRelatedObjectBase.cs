@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Types.V1.RelatedObject
+{
+    /// <summary>
+    /// An object from which related datacenters can be retrieved.
+    /// </summary>
+    public interface DatacenterRelatedObjectBase
+    {
+    }
+}
