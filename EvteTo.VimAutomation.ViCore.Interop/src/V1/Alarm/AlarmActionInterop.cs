@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
+{
+   /// <summary>
+   /// The interop view of AlarmAction.
+   /// </summary>
+   public interface AlarmActionInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmAction, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+   {
+   }
+}

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
+{
+   /// <summary>
+   /// The interop view of AlarmActionTrigger.
+   /// </summary>
+   public interface AlarmActionTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmActionTrigger, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   {
+   }
+}

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
+{
+   /// <summary>
+   /// The interop view of EmailAction.
+   /// </summary>
+   public interface EmailActionInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.EmailAction, AlarmActionInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+   {
+   }
+}

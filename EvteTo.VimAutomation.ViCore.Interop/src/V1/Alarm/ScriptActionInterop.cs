@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
+{
+   /// <summary>
+   /// The interop view of ScriptAction.
+   /// </summary>
+   public interface ScriptActionInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.ScriptAction, AlarmActionInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+   {
+   }
+}

@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Alarm
+{
+   /// <summary>
+   /// The interop view of StateTrigger.
+   /// </summary>
+   public interface StateTriggerInterop : EvteTo.VimAutomation.ViCore.Types.V1.Alarm.StateTrigger, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+   {
+   }
+}

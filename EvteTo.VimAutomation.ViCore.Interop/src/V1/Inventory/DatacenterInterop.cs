@@ -1,0 +1,9 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
+{
+   /// <summary>
+   /// The interop view of Datacenter.
+   /// </summary>
+   public interface DatacenterInterop : EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Datacenter, FolderContainerInterop, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+   {
+   }
+}
