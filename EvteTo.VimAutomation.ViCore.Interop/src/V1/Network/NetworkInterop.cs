@@ -1,3 +1,4 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Network
 {
    /// <summary>

@@ -19,11 +19,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <summary>
       /// TODO
       /// </summary>
-      CisClient CisClient { get; }
-
-      /// <summary>
-      /// TODO
-      /// </summary>
       bool IsConnected { get; }
 
       /// <summary>

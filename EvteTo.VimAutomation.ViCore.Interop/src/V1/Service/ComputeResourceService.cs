@@ -1,3 +1,4 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters;
 using EvteTo.VimAutomation.Common.Interop.V1;
 using EvteTo.VimAutomation.Common.Types.V1;
 using EvteTo.VimAutomation.Common.Util10;
@@ -31,7 +32,7 @@ using System.Management.Automation;
 using System.Net.Http;
 using System.Reflection;
 using System.Threading.Tasks;
-using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using VMSwapfilePolicy = EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy;
 using VsanDiskClaimMode = EvteTo.VimAutomation.ViCore.Types.V1.Vsan.VsanDiskClaimMode;
 

@@ -1,3 +1,4 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.ContentLibrary;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10.Certificate;

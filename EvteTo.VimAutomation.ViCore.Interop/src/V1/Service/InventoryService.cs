@@ -1,3 +1,4 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 using EvteTo.Vcf.Sso.Types;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
@@ -187,11 +188,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       List<DatacenterInterop> GetDatacenter(string[] id, string[] name, List<VIContainerInterop> containers, bool recurse, ClusterInterop[] clusterList, VirtualMachineInterop[] vmList, VMHostInterop[] hostList);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
-      IEnumerable<VIObjectInterop> GetInventory (string[] idList, string[] nameList, List<VIContainerInterop> containerList, bool recurse);
 
       /// <summary>
       /// TODO

@@ -24,11 +24,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <summary>
       /// TODO
       /// </summary>
-      void AddToCache(ManagedObjectReference moRef, VIObjectInterop item);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
       void InvalidateCacheByType(Type[] types);
    }
 }

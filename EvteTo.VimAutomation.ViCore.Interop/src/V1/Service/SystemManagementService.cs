@@ -53,11 +53,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <summary>
       /// TODO
       /// </summary>
-      IList<VMHostPciDeviceInterop> GetVMHostPciDevice(IList<VMHostInterop> hosts, IList<string> names, IList<PciDeviceClass> deviceClasses);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
       void AssociateVMHostProfile(VIObjectInterop entity, VMHostProfileInterop hostProfile);
 
       /// <summary>
@@ -74,10 +69,5 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       string[] AddVmHostNtpServer(string[] nameList, VMHostInterop vmHost);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
-      List<VMHostFirewallException> GetVMHostFirewallExceptions(VMHostInterop host, string[] name, int[] port, bool? enabled);
    }
 }

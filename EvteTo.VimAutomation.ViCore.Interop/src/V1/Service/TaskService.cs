@@ -21,37 +21,12 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// <summary>
       /// TODO
       /// </summary>
-      TaskInterop[] GetTask(TaskState? state, CmdletTaskInfoProvider cmdletTaskInfoProvider);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
-      TaskInterop[] GetTask(TaskState? state, CmdletTaskInfo cmdletTaskInfo);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
-      TaskInterop GetTaskById(string uid, CmdletTaskInfoProvider cmdletTaskInfoProvider);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
-      TaskInterop GetTaskById(string uid, CmdletTaskInfo cmdletTaskInfo);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
       void WaitForTaskTerminating(TaskInterop task, ProgressCallback progressCallback);
 
       /// <summary>
       /// TODO
       /// </summary>
       void WaitForTask(TaskInterop task, ProgressCallback progressCallback);
-
-      /// <summary>
-      /// TODO
-      /// </summary>
-      ConflictingTaskTracker ConflictingTaskTracker { get; }
 
       /// <summary>
       /// TODO

@@ -1,3 +1,4 @@
+using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using DiskType = EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.DiskType;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;

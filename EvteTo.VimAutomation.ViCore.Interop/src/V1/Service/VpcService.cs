@@ -1,3 +1,5 @@
+using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
+using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;

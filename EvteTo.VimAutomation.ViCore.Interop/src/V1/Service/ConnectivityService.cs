@@ -1,0 +1,38 @@
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
+{
+   /// <summary>
+   /// Keeps the connection of a client to its server.
+   /// </summary>
+   public interface ConnectivityService
+   {
+      /// <summary>
+      /// Gets the address (host name or IP) of the server.
+      /// </summary>
+      string ServerAddress { get; }
+
+      /// <summary>
+      /// Gets the unique id of the server instance.
+      /// </summary>
+      string InstanceUuid { get; }
+
+      /// <summary>
+      /// Gets whether the client is logged in.
+      /// </summary>
+      bool IsConnected { get; }
+
+      /// <summary>
+      /// Throws the not-connected error when the client is not logged in.
+      /// </summary>
+      void TryVerifyIsConnected();
+
+      /// <summary>
+      /// Gets whether the server's API version is at least the given one.
+      /// </summary>
+      bool IsApiVersionSupported(int major, int? minor = null, int? revision = null);
+
+      /// <summary>
+      /// Gets the client of the server's internal SOAP API of version 5.0.
+      /// </summary>
+      object GetInternalVimService50Client();
+   }
+}
