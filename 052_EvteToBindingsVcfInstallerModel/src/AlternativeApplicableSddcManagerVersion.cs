@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             // A null Version appends nothing, giving "Version: ".
             sb.Append("Version: ").Append(Version);
             return sb.ToString();

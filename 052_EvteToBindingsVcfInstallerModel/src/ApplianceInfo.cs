@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("Role: ").Append(Role).Append(", ");
             sb.Append("Version: ").Append(Version).Append(", ");
             sb.Append("DnsDomain: ").Append(DnsDomain).Append(", ");

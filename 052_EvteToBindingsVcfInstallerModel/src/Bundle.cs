@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
@@ -277,12 +278,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// This is a cache for AdditionalProperties. It is built once from _jsonExtensionData on
         /// first read and is not rebuilt if the JObject changes afterwards.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Gets or Sets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get {
                 // When _jsonExtensionData is null, the cache stays null and the conversion is
@@ -292,7 +293,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 {
                     // Convert jsonExtensionData into a dynamic expando object to 
                     // make it easier to operate with.
-                    _jsonExtensionExpandoObject =_jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject =_jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -393,7 +394,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                     this.Components == input.Components ||
                     this.Components != null &&
                     input.Components != null &&
-                    System.Linq.Enumerable.SequenceEqual(this.Components, input.Components)
+                    global::System.Linq.Enumerable.SequenceEqual(this.Components, input.Components)
                 ) && 
                 (
                     this.ApplicabilityStatus == input.ApplicabilityStatus ||

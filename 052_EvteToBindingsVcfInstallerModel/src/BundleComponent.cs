@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model {
     /// <summary>
@@ -165,12 +166,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// This is the cache for AdditionalProperties. It is built once on first read and later
         /// changes to _jsonExtensionData are not reflected.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Gets or Sets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get {
                 // While the extension data is null, this property returns null, not an empty
@@ -179,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 {
                     // Convert jsonExtensionData into a dynamic expando object to 
                     // make it easier to operate with.
-                    _jsonExtensionExpandoObject =_jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject =_jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -55,7 +55,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
         {
             return _jsonString;
         }
-        public override bool Equals(System.Object input)
+        public override bool Equals(global::System.Object input)
         {
             return this.Equals(input as BundleUpdateSpec);
         }

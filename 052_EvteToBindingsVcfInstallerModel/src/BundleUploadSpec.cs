@@ -192,7 +192,7 @@ namespace  EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(System.Object input)
+        public override bool Equals(global::System.Object input)
         {
             return this.Equals(input as BundleUploadSpec);
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Annotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -29,8 +28,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model{
         /// These properties hide the inherited ones with "new" semantics, so code typed as Ceip
         /// still reaches the base members, not these throwing ones.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
         public String Status {
             get 
             {
@@ -43,8 +42,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model{
             }
         }
 
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Non of the inherited properties are used. Json string is used to serialize and deserialize.")]
         public String InstanceId {
             get 
             {

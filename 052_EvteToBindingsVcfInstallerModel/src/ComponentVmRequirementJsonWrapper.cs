@@ -1,6 +1,6 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System;
+    using global::System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Yields no results, so the wrapped JSON is never checked against the model's rules.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -1,19 +1,15 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Text;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Model.Converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Model.Validation.Rules;
     using EvteTo.Binding.OpenApi.Model;
-    using DateConverter = EvteTo.Binding.OpenApi.Model.Converters.DateConverter;
-    using DateTimeConverter = EvteTo.Binding.OpenApi.Model.Converters.DateTimeConverter;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     /// <summary>
     /// Patch model read from the API; ProductVersion and Date have private setters and are never
     /// written back out, while Artifacts is written only after it has been assigned.
@@ -160,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// No rules are applied; required members are not enforced here.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -1,19 +1,15 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Text;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Model.Converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Model.Validation.Rules;
     using EvteTo.Binding.OpenApi.Model;
-    using DateConverter = EvteTo.Binding.OpenApi.Model.Converters.DateConverter;
-    using DateTimeConverter = EvteTo.Binding.OpenApi.Model.Converters.DateTimeConverter;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     /// <summary>
     /// Artifact group of a patch; Bundles is set only by the deserializer and is never written back
     /// out.
@@ -69,7 +65,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return
                 (
                     Bundles == input.Bundles ||
-                    (Bundles != null && input.Bundles != null && System.Linq.Enumerable.SequenceEqual(Bundles, input.Bundles))
+                    (Bundles != null && input.Bundles != null && global::System.Linq.Enumerable.SequenceEqual(Bundles, input.Bundles))
                 ) && (
                     AdditionalProperties == input.AdditionalProperties
                 );
@@ -99,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             builder.Append("Bundles: ").Append(Bundles?.ToString());
             return builder.ToString();
         }
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -1,6 +1,6 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System;
+    using global::System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Hides the base list; reading or writing it through the wrapper type throws.
         /// </summary>
-        public new System.Collections.Generic.List<CustomPatchBundleInfo> Bundles
+        public new global::System.Collections.Generic.List<CustomPatchBundleInfo> Bundles
         {
             get =>
                 throw new NotSupportedException(
@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Hash of the exact text; a null text throws here.
             return _jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

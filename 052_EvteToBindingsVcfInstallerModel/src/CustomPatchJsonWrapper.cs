@@ -1,6 +1,6 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System;
+    using global::System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // case.
             return _jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -106,15 +106,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         private bool _flagValue;
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Gets the additional properties of <see cref="DataMetric" />.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
-                return _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>());
+                return _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>());
             }
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         bool _extensionDataSet;
         public void SetExtensionData(object extensionData) {
             if (_extensionDataSet)
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
 
             __extensionData = extensionData;

@@ -4,19 +4,19 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
     using Newtonsoft.Json;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Dynamic;
-    using System.Runtime.Serialization;
-    using System.Text.RegularExpressions;
+    using global::System.Dynamic;
+    using global::System.Runtime.Serialization;
+    using global::System.Text.RegularExpressions;
 
     ///<summary>
     /// Depot configuration
     ///</summary>
     [DataContract(Name = "DepotConfiguration")]
-    public class DepotConfiguration : EvteTo.Binding.OpenApi.Model.IExtensionData, System.IEquatable<DepotConfiguration>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class DepotConfiguration : EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<DepotConfiguration>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             // AdditionalProperties is not included in this text.
             sb.Append("IsOfflineDepot: ").Append(IsOfflineDepot).Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
@@ -348,7 +348,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // value cannot be replaced afterwards.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;

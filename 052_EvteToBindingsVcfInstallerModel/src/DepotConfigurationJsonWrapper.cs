@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 {
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     ///<summary>
     /// Depot configuration
@@ -30,11 +30,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 		{
 			get
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -42,11 +42,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 		{
 			get
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -54,11 +54,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 		{
 			get
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -66,11 +66,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 		{
 			get
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -78,11 +78,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 		{
 			get
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
         #pragma warning restore 1591
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 return false;
             // Compares JSON text, ignoring case, against the other object's ToJson. Typed objects
             // serialize indented, so the same data with different whitespace compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -6,15 +6,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Dynamic;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System.Dynamic;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
 
     ///<summary>
     /// depot settings with account details and connectivity configuration
     ///</summary>
     [DataContract(Name = "DepotSettings")]
-    public class DepotSettings : EvteTo.Binding.OpenApi.Model.IExtensionData, System.IEquatable<DepotSettings>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class DepotSettings : EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<DepotSettings>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("EvtetoAccount: ").Append(EvtetoAccount).Append(", ");
             sb.Append("OfflineAccount: ").Append(OfflineAccount).Append(", ");
             // Nested values print through their own ToString overrides.
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Extension data may be set once only. A second call throws.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;

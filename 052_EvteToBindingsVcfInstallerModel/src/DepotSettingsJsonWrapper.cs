@@ -3,9 +3,9 @@
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Dynamic;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;

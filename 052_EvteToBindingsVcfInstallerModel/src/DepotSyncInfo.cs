@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Lazily built view of the extension data; it is cached on first read and not rebuilt if
         /// the JObject changes later.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Constructor Method to allow deserialization with extension data providers that do not support constructor injection
         /// </summary>
@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets any additional JSON properties that were not bound to type / model properties during deserialization
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     // Stays null when the JSON had no unknown fields, and the next read tries the
                     // conversion again.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

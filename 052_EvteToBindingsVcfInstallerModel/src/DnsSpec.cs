@@ -25,12 +25,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// never-assigned member is omitted.
         /// </summary>
         private bool _flagSubdomain;
-        private System.Collections.Generic.List<string> _Nameservers;
+        private global::System.Collections.Generic.List<string> _Nameservers;
         private bool _flagNameservers;
 
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Constructor Method to allow deserialization with extension data providers that do not support constructor injection
         /// </summary>
@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
 
         [DataMember(Name = "nameservers", EmitDefaultValue = true)]
-        public virtual System.Collections.Generic.List<string> Nameservers 
+        public virtual global::System.Collections.Generic.List<string> Nameservers 
         { 
             get { return _Nameservers; }
             set {
@@ -83,13 +83,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets any additional JSON properties that were not bound to type / model properties during deserialization
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 if(_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
-        public new System.Collections.Generic.List<string> Nameservers 
+        public new global::System.Collections.Generic.List<string> Nameservers 
         { 
             get
             {

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Constructor Method to allow deserialization with extension data providers that do not support constructor injection
         /// </summary>
@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets any additional JSON properties that were not bound to type / model properties during deserialization
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     // Null when no unknown fields were read; the conversion is retried on each
                     // read until a result is cached.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public void SetExtensionData(object extensionData) {
             if(this._extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;
             this.__extensionData = extensionData;

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// their private setters, and their ShouldSerialize methods keep them out of outgoing JSON.
     /// </summary>
     [DataContract(Name = "Error")]
-    public class Error : IExtensionData, System.IEquatable<Error>, IValidatableObject
+    public class Error : IExtensionData, global::System.IEquatable<Error>, IValidatableObject
     {
         /// <summary>
         /// Newtonsoft fills this with any JSON members that match no declared property, so unknown
@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Cache for AdditionalProperties, built on first read from the extension data.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Default constructor
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// named AdditionalProperties.
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 // was captured it stays null and the null check repeats on each read.
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -457,7 +457,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // No constraints are declared for this model, so validation never yields a result.
             yield break;
@@ -479,7 +479,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (this._extensionDataSet)
             {
-              throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+              throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
         
             this._extensionDataSet = true;

@@ -19,14 +19,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// deserialization.
     /// </summary>
     [DataContract(Name = "ErrorCause")]
-    public class ErrorCause : IExtensionData, System.IEquatable<ErrorCause>, IValidatableObject
+    public class ErrorCause : IExtensionData, global::System.IEquatable<ErrorCause>, IValidatableObject
     {
         /// <summary>
         /// Unmatched JSON members from a cause are collected here by Newtonsoft.
         /// </summary>
         [Newtonsoft.Json.JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Default constructor
@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         }
 
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             // Built lazily from the extension data. The value stays null when nothing unmatched
             // was read.
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             {
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // No constraints are declared for this model.
             yield break;
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Write-once. Any later call throws, even one passing the same value.
             if (this._extensionDataSet)
             {
-              throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+              throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
         
             this._extensionDataSet = true;

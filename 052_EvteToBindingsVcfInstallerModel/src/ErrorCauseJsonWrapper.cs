@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return _jsonString.GetHashCode();
         }
         
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }   

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Wrapped text is not validated.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }   

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Equality is an ordinal, case-insensitive comparison of the stored text against the
             // other object's JSON, so spacing and key order matter, and a plain FcSpec compares by
             // its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 
            }
 

@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             
             // Compares the stored text with the other object's JSON ordinally, ignoring case;
             // formatting and key order must match for equality.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 
            }
 

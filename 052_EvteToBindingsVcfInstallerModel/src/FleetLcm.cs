@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Ordinal, case-insensitive text comparison; a plain FleetLcm serializes without fqdn,
             // deploymentStatus and deploymentType, so a wrapper holding those fields will not
             // equal it.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 
            }
 

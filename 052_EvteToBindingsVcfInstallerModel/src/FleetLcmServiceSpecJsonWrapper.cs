@@ -1,8 +1,7 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System = global::System;
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
@@ -35,8 +34,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Hides the base property with new, so the throw happens only through a wrapper-typed
             // reference; access through a FleetLcmServiceSpec reference reaches the base property
             // instead.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -44,8 +43,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public new string Size
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -83,7 +82,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Compares the raw text against the other object's ToJson ignoring case, so whitespace
             // or property-order differences make them unequal while letter-case differences do
             // not.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

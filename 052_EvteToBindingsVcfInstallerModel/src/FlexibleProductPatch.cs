@@ -4,12 +4,11 @@ using Newtonsoft.Json;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System = global::System;
-    using System.Linq;
-    using System.Text;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
@@ -22,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// </summary>
     /// 
     [DataContract(Name = "FlexibleProductPatch")]
-    public class FlexibleProductPatch : IExtensionData, System.IEquatable<FlexibleProductPatch>, IValidatableObject        
+    public class FlexibleProductPatch : IExtensionData, global::System.IEquatable<FlexibleProductPatch>, IValidatableObject        
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="FlexibleProductPatch" /> class.
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;
             this.__extensionData = extensionData;

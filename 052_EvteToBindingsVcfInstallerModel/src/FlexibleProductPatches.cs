@@ -4,12 +4,11 @@ using Newtonsoft.Json;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System = global::System;
-    using System.Linq;
-    using System.Text;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
@@ -23,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// </summary>
     /// 
     [DataContract(Name = "FlexibleProductPatches")]
-    public class FlexibleProductPatches : IExtensionData, System.IEquatable<FlexibleProductPatches>, IValidatableObject        
+    public class FlexibleProductPatches : IExtensionData, global::System.IEquatable<FlexibleProductPatches>, IValidatableObject        
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="FlexibleProductPatches" /> class.
@@ -215,7 +214,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Guards against a second call so the first extension data stays in place.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;
             this.__extensionData = extensionData;

@@ -10,8 +10,6 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ReflectionBinder = EvteTo.Binding.OpenApi.Serialization.Core.Json.ReflectionBinder;
-using INamedType = EvteTo.Binding.OpenApi.Serialization.Core.Json.INamedType;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Lazily built view of the extension data; it is never refreshed, so later changes to the
         /// JObject are not reflected here.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     // Stays null when no unknown fields were read, and then the getter retries the
                     // conversion on each call.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

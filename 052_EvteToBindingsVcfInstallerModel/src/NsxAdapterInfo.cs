@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Cache for AdditionalProperties; once built it does not follow later changes to the
         /// JObject.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     // Remains null when the source JSON had no unknown members, so the conversion
                     // is retried on each read.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Built on first read of AdditionalProperties and never rebuilt.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 if (_jsonExtensionExpandoObject == null)
                 {
                     // Null when no extra members were read, so later reads retry the conversion.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -97,18 +97,18 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// Cached copy of the extension data. It is built on first read and never rebuilt, so later
         /// changes to _jsonExtensionData are not seen through AdditionalProperties.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Dynamic object that contains all the properties not automatically mapped to the modal class.
         /// </summary>
         /// <value>Dynamic object that contains all the properties not automatically mapped to the modal class.</value>
         [Newtonsoft.Json.JsonIgnoreAttribute]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 // Stays null, and is retried on each read, while there is no extension data.
                 if (_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = (System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = (global::System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             // A null count prints as an empty string, for example "PageNumber: , PageSize: 20".
             sb.Append("PageNumber: " + PageNumber.ToString() + ", ");
             sb.Append("PageSize: " + PageSize.ToString() + ", ");
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             // The model has no constraints, so validation always yields no results.
             yield break;
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         public void SetExtensionData(object extensionData)
         {
             // Only the first call succeeds; any second call throws, even when it passes null.
-            if (_extensionDataSet) throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            if (_extensionDataSet) throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
             __extensionData = extensionData;
         }

@@ -24,10 +24,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// through a PageMetadata reference, and the base Equals and ToString, still reach the base
         /// values, which are unset here.
         /// </summary>
-        public new int? PageNumber { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        public new int? PageSize { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        public new int? TotalElements { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        public new int? TotalPages { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new int? PageNumber { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new int? PageSize { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new int? TotalElements { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new int? TotalPages { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public override string ToJson()
         {
@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Compares the raw text, ignoring case, with the other object's JSON. A plain
             // PageMetadata gives indented output without the counts, so it seldom matches a
             // wrapper, and equality may not hold both ways.
-            return string.Compare(this._jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(),global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()
@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // hash differently.
             return this._jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
 

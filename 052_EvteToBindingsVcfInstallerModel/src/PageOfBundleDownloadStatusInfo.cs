@@ -80,19 +80,19 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         [Newtonsoft.Json.JsonExtensionDataAttribute]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Dynamic object that contains all the properties not automatically mapped to the modal class.
         /// </summary>
         /// <value>Dynamic object that contains all the properties not automatically mapped to the modal class.</value>
         [Newtonsoft.Json.JsonIgnoreAttribute]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (_jsonExtensionExpandoObject == null) {
                     // Cached on first access and not refreshed afterwards. It stays null while
                     // there is no extension data.
-                    _jsonExtensionExpandoObject = (System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = (global::System.Dynamic.ExpandoObject) _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             // List ToString gives the type name, not the items.
             sb.Append("Elements: " + Elements?.ToString() + ", ");
             sb.Append("PageMetadata: " + (PageMetadata?.ToString()));
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         public void SetExtensionData(object extensionData)
         {
             // Only the first call succeeds, so the value cannot be replaced once set.
-            if (_extensionDataSet) throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            if (_extensionDataSet) throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
             __extensionData = extensionData;
         }

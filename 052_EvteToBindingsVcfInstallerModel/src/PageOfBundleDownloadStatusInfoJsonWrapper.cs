@@ -1,14 +1,14 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Linq;
-    using System.Text;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Linq;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
-    using System.Runtime.Serialization;
-    using System.Dynamic;
+    using global::System.Runtime.Serialization;
+    using global::System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (
                         this.Elements != null &&
                             input.Elements != null &&
-                            System.Linq.Enumerable.SequenceEqual(
+                            global::System.Linq.Enumerable.SequenceEqual(
                                 this.Elements, input.Elements)
                     )
                 ) && (
@@ -610,7 +610,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (
                         this.Elements != null &&
                             input.Elements != null &&
-                            System.Linq.Enumerable.SequenceEqual(
+                            global::System.Linq.Enumerable.SequenceEqual(
                                 this.Elements, input.Elements)
                     )
                 ) && (

@@ -23,8 +23,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// These hide the base members only for access through the wrapper type; the base Equals
         /// and GetHashCode still use the base fields.
         /// </summary>
-        public new List<Bundle> Elements { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        public new PageMetadata PageMetadata { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new List<Bundle> Elements { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new PageMetadata PageMetadata { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public override string ToJson()
         {
@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // Text comparison that ignores case against the other object's ToJson. Differences in
             // whitespace or property order make pages that are otherwise alike compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(),global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()
@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Throws on a null string. The hash is case-sensitive, unlike Equals.
             return this._jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
 

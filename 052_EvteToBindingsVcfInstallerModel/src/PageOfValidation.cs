@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          // This may be set only once; a second call throws even when it passes the same value.
          if (this._extensionDataSet)
          {
-            throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
          }
          
          // The flag is set before storing the value, so any call after the first is rejected.

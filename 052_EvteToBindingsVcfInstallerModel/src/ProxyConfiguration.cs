@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// already round-trips them.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get  {
                 // Built lazily and cached on first read; later changes to the JObject are not
@@ -245,12 +245,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
                 if(null == _jsonExtensionExpandoObject) {
                     // Stays null when the payload had no unknown fields, and then the check above
                     // rebuilds on every read.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
         }
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         #endregion
         
         #region Methods

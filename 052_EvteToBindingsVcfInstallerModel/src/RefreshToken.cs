@@ -72,17 +72,17 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get  {
                 if(null == _jsonExtensionExpandoObject) {
                     // Converted once and cached; stays null when the payload had no extra fields.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
         }
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         #endregion
         
         #region Methods

@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("Product: " + Product + ", ");
             sb.Append("Version: " + Version + ", ");
             sb.Append("MinCompatibleVcfVersion: " + MinCompatibleVcfVersion + ", ");

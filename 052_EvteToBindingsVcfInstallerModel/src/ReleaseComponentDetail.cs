@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("ReleaseVersion: " + ReleaseVersion + ", ");
             // Prints the list type name, not the components.
             sb.Append("Components: " + Components?.ToString());

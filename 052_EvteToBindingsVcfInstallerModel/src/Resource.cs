@@ -164,10 +164,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (_jsonExtensionExpandoObject == null) {
                     // The expando is built once, on first read, from the unknown JSON fields, and
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Only the first call is accepted; any later call throws, so the stored extension data
             // cannot be replaced once set.
             if (this._extensionDataSet)
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             this._extensionDataSet = true;
             this.__extensionData = extensionData;
         }
@@ -330,10 +330,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // reference. Through a Resource reference the base virtual accessors run and return
             // the unset backing fields.
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -344,10 +344,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public new string Fqdn {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -356,10 +356,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public new string Type {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -368,10 +368,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public new string Name {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -380,10 +380,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public new List<string> Sans {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 

@@ -2,16 +2,16 @@
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-  using System;
-  using System.Linq;
-  using System.Text;
-  using System.Collections;
-  using System.Collections.Generic;
-  using System.Runtime.Serialization;
+  using global::System;
+  using global::System.Linq;
+  using global::System.Text;
+  using global::System.Collections;
+  using global::System.Collections.Generic;
+  using global::System.Runtime.Serialization;
   using Newtonsoft.Json;
   using Newtonsoft.Json.Converters;
   using Newtonsoft.Json.Linq;
-  using System.Dynamic;
+  using global::System.Dynamic;
   using EvteTo.Binding.OpenApi.Model;
   
   /// <summary>
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// </summary>
     public void SetExtensionData(object extensionData) {
         if (_extensionDataSet)
-           throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+           throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
 
         _extensionDataSet = true;
         __extensionData = extensionData;

@@ -8,16 +8,16 @@
 //------------------------------------------------------------------------------
 
 namespace EvteTo.Bindings.Vcf.Installer.Model {
-    using System.Linq;
+    using global::System.Linq;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using System.Runtime.Serialization;
-    using System.Dynamic;
-    using System;
+    using global::System.Runtime.Serialization;
+    using global::System.Dynamic;
+    using global::System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using Formatting = Newtonsoft.Json.Formatting;
 
     /// <summary>
@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
             sb.Append("SshPassword: ").Append(SshPassword).Append(", ");

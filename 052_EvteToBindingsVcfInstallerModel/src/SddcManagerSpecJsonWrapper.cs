@@ -11,11 +11,11 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using System.Dynamic;
-    using System;
+    using global::System.Dynamic;
+    using global::System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// SDDC Manager specification.

@@ -9,17 +9,17 @@
 
 namespace EvteTo.Bindings.Vcf.Installer.Model {
 
-    using System.Linq;
+    using global::System.Linq;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using System.Runtime.Serialization;
-    using System.ComponentModel;
-    using System.Dynamic;
-    using System;
+    using global::System.Runtime.Serialization;
+    using global::System.ComponentModel;
+    using global::System.Dynamic;
+    using global::System;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using Formatting = Newtonsoft.Json.Formatting;
 
     /// <summary>
@@ -334,7 +334,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("Name: ").Append(Name).Append(", ");
             sb.Append("Description: ").Append(Description).Append(", ");
             sb.Append("Status: ").Append(Status).Append(", ");

@@ -5,15 +5,15 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Net.Http;
-    using System.Text;
-    using System.Runtime.Serialization;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Net.Http;
+    using global::System.Text;
+    using global::System.Runtime.Serialization;
+    using global::System.Runtime.CompilerServices;
 
 
     /// <summary>

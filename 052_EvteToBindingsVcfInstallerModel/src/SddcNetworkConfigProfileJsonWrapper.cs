@@ -5,12 +5,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Dynamic;
-    using System.Net.Http;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Dynamic;
+    using global::System.Net.Http;
+    using global::System.Runtime.CompilerServices;
 
 
     /// <summary>

@@ -1,16 +1,15 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model {
-	using System;
-	using System.Collections.Generic;
-	using System.Dynamic;
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.Dynamic;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Converters;
 	using Newtonsoft.Json.Linq;
-	using EvteTo.Binding.OpenApi.Services;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
 	using global::System.Linq;
-	using System.Text;
-	using System.Text.RegularExpressions;
+	using global::System.Text;
+	using global::System.Text.RegularExpressions;
 	using global::System.Runtime.Serialization;
 	
     /// <summary>

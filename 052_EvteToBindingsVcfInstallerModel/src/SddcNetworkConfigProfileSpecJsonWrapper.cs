@@ -1,14 +1,13 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model {
-	using System;
-	using System.Collections.Generic;
-	using System.Dynamic;
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.Dynamic;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Converters;
 	using Newtonsoft.Json.Linq;
-	using EvteTo.Binding.OpenApi.Services;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using System.ComponentModel.DataAnnotations;
+	using global::System.ComponentModel.DataAnnotations;
 	using global::System.Linq;
 	
 	/// <summary>
@@ -24,8 +23,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 		/// and ToString, throw when called on the base path.
 		/// </summary>
 		public override SddcNetworkConfigProfileSpec.StorageTypeEnum StorageType {
-			get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}
 		public SddcNetworkConfigProfileSpecJsonWrapper(string jsonString) {
 			_jsonString = jsonString;
@@ -37,26 +36,26 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
 		/// through a wrapper-typed reference; through a base reference the base getters run.
 		/// </summary>
 		public List<SddcHostSpec> HostSpecs {
-			get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}
 
 		
 		public string Subdomain {
-			get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}
 
 		
 		public string NsxConfigType {
-			get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}
 
 		
 		public List<string> AdditionalPortGroups {
-			get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-			set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+			set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 		}
 				
 		/// <summary>

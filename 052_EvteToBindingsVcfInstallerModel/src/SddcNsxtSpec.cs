@@ -1,23 +1,20 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model {
 	using EvteTo.Bindings.Vcf.Installer;
-	using System;
-	using System.Collections;
-	using System.Collections.Generic;
-	using System.Dynamic;
-	using System.Linq;
-	using System.Net.Http;
-	using System.Net.Http.Headers;
-	using System.Runtime.Serialization;
-	using System.Text;
-	using System.Text.RegularExpressions;
+	using global::System;
+	using global::System.Collections;
+	using global::System.Collections.Generic;
+	using global::System.Dynamic;
+	using global::System.Linq;
+	using global::System.Net.Http;
+	using global::System.Net.Http.Headers;
+	using global::System.Runtime.Serialization;
+	using global::System.Text;
+	using global::System.Text.RegularExpressions;
 
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
 
 	using EvteTo.Binding.OpenApi;
-	using EvteTo.Binding.OpenApi.Api;
-	using EvteTo.Binding.OpenApi.Client.Options;
-	using EvteTo.Binding.OpenApi.Log;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
 

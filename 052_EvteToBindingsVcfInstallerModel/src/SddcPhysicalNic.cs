@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Only one set is allowed; a second call throws even if it passes the same value.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

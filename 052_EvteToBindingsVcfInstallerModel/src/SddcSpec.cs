@@ -1,13 +1,13 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Text;
-    using System.Text.RegularExpressions;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
+    using global::System.Text;
+    using global::System.Text.RegularExpressions;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -492,7 +492,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             }
             // input.ToJson() on a typed SddcSpec serializes that object, so a wrapper and a typed
             // spec are equal only when their texts match character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(System.Object input) {
+        public override bool Equals(global::System.Object input) {
             // An argument that is not this type turns into null through the cast and compares
             // unequal.
             return this.Equals(input as SddcVcenterSpec);
@@ -719,7 +719,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(System.Object input) {
+        public override bool Equals(global::System.Object input) {
             return this.Equals(input as SddcVcenterSpec);
         }
 

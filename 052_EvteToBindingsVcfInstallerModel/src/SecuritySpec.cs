@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Built lazily from _jsonExtensionData on first read and then cached, so later changes to
         /// _jsonExtensionData are not reflected.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     // Stays null when the JSON had no unknown fields, and the cache is then
                     // rebuilt on every read.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

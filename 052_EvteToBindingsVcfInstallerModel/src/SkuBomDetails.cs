@@ -104,10 +104,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Cached after the first read; stays null and is recomputed each time when no unknown
         /// fields were read.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     // ToObject turns the captured unknown JSON fields into a dynamic object; null
                     // when none were present.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -89,10 +89,10 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Holds the dynamic view of unknown fields after the first read of AdditionalProperties.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 {
                     // Null when the JSON carried no unknown fields, leaving the cache empty for
                     // the next read.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

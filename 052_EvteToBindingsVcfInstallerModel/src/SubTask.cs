@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         /// </summary>
         public void SetExtensionData(object extensionData) {
             if (_extensionDataSet) {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This property should not be set. It is set only by deserializer.");
             }
 

@@ -12,11 +12,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Binding;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Serialization;
-using EvteTo.Binding.OpenApi.Model.Serialization.JsonSerializer;
-using EvteTo.Binding.OpenApi.Model.Serialization.Json.DateTime;
 
 
 

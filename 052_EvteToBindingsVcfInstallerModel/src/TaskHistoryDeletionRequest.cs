@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         [JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="TaskHistoryDeletionRequest" /> class.
@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <returns></returns>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 // not reflected, and a null result is recomputed on each call.
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Allows only one assignment; a second call throws.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
         [JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="TaskHistoryDeletionResult" /> class.
@@ -76,14 +76,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <returns></returns>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 if (_jsonExtensionExpandoObject == null)
                 {
                     // Built once and cached; a null result is recomputed on each call.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Only the first call is accepted; any later call throws.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;

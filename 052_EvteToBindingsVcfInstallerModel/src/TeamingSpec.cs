@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {  
             if (_flagPolicy && this.Policy != null && this.Policy.Length < 1)
             {

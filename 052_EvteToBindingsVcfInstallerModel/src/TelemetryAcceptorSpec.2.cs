@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.Size != null &&
                         this.Size.Equals(input.Size))
                 )
-                    && (System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null &&
+                    && (global::System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
                 this.AdditionalProperties.Equals(input.AdditionalProperties)));
         }

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.IdToken != null &&
                         this.IdToken.Equals(input.IdToken))
                 )
-                    && (System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null &&
+                    && (global::System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
                 this.AdditionalProperties.Equals(input.AdditionalProperties)));
         }

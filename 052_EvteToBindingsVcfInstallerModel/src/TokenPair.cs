@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     (this.RefreshToken != null &&
                         this.RefreshToken.Equals(input.RefreshToken))
                 )
-                    && (System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null &&
+                    && (global::System.Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
                 this.AdditionalProperties.Equals(input.AdditionalProperties)));
         }

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Lazily built view of _jsonExtensionData. It stays null until AdditionalProperties is
         /// first read, and also stays null when there was no extension data.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         private object __extensionData;
         /// <summary>
         /// Guards SetExtensionData so that only the first call is accepted.
@@ -191,14 +191,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets the additional properties [For internal use only]
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 // Converts only on the first read and caches the result. Later changes to
                 // _jsonExtensionData are not reflected once a non-null object has been cached.
                 if (_jsonExtensionExpandoObject == null)
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
 
                 return _jsonExtensionExpandoObject;
             }
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // There are no validation rules, so this always yields an empty sequence, even when a
             // required member such as Endpoint is null.
@@ -505,7 +505,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Always yields no results. The wrapped text is never inspected.
             yield break;

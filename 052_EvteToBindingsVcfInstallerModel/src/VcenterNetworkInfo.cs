@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Cache for AdditionalProperties. It stays null until first read, and stays null when no
         /// extension data exists.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         private object __extensionData;
         /// <summary>
         /// Allows SetExtensionData to succeed only once.
@@ -96,14 +96,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets the additional properties [For internal use only]
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 // Converted once and cached. Later changes to _jsonExtensionData are not seen
                 // after a non-null object has been cached.
                 if (_jsonExtensionExpandoObject == null)
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
 
                 return _jsonExtensionExpandoObject;
             }
@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Yields nothing, even when the required Name is null.
             yield break;
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Always yields no results.
             yield break;

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Filled on the first read of AdditionalProperties, and null when there is no extension
         /// data.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         private object __extensionData;
         /// <summary>
         /// Allows only one successful SetExtensionData call.
@@ -96,14 +96,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Gets the additional properties [For internal use only]
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 // Converts once and then returns the cached object. Later changes to
                 // _jsonExtensionData are not seen after a non-null object has been cached.
                 if (_jsonExtensionExpandoObject == null)
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
 
                 return _jsonExtensionExpandoObject;
             }
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Yields nothing, even when the required Address is null.
             yield break;

@@ -1,10 +1,9 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System = global::System;
-    using System.Dynamic;
-    using System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json.Converters;
-    using System.ComponentModel.DataAnnotations;
+    using global::System.ComponentModel.DataAnnotations;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
@@ -28,8 +27,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // This property is not an override, so it hides the base member only when accessed
             // through this type; code holding a VcenterNsxInfo reference still reaches the base
             // property.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override string ToJson() { return _jsonString; }
@@ -49,7 +48,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // Compares text, not structure: the same data with different whitespace or key order
             // is unequal, while a difference only in letter case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -58,7 +57,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

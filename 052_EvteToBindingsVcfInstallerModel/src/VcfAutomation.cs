@@ -1,11 +1,10 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System = global::System;
-    using System.Runtime.Serialization;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Text;
+    using global::System.Runtime.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json.Converters;
@@ -16,8 +15,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// that return false, so they are filled only when read from JSON and are never written back
     /// out by ToJson.
     /// </summary>
-    [System.Runtime.Serialization.DataContractAttribute(Name = "VcfAutomation")]
-    public class VcfAutomation : EvteTo.Binding.OpenApi.Model.IExtensionData, System.IEquatable<VcfAutomation>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    [global::System.Runtime.Serialization.DataContractAttribute(Name = "VcfAutomation")]
+    public class VcfAutomation : EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<VcfAutomation>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Newtonsoft collects every JSON member with no matching property into this object on
@@ -30,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// Cache for AdditionalProperties; it stays null until first read and is never rebuilt
         /// afterwards.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject = null;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject = null;
 
         [Newtonsoft.Json.JsonConstructor]
         public VcfAutomation()
@@ -40,7 +39,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// FQDN of VCF Automation
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "fqdn", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "fqdn", EmitDefaultValue = true)]
         public virtual string Fqdn
         {
             get; private set;
@@ -54,7 +53,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// VCF Automation deployment status
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "deploymentStatus", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "deploymentStatus", EmitDefaultValue = true)]
         public virtual string DeploymentStatus
         {
             get; private set;
@@ -68,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// VCF Automation deployment type
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "deploymentType", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "deploymentType", EmitDefaultValue = true)]
         public virtual string DeploymentType
         {
             get; private set;
@@ -84,14 +83,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <value>The additional properties</value>
         [Newtonsoft.Json.JsonIgnore()]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 if (_jsonExtensionExpandoObject == null) {
                     // When no unknown members were deserialized the extension object is null, so
                     // this stays null and the conversion is retried on every read.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -187,7 +186,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return sb.ToString();
         }
 
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
@@ -205,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         public void SetExtensionData(object extensionData)
         {
             if (_extensionDataSet)
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
             __extensionData = extensionData;
         }

@@ -1,10 +1,9 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System = global::System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Dynamic;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Dynamic;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// Class used as a wapper around json string
@@ -28,20 +27,20 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public string Fqdn
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public string DeploymentStatus
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public string DeploymentType
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -65,7 +64,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 
             // Text comparison ignoring case: an equal base instance must produce exactly the same
             // indented string, and reordered or reformatted JSON is unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -74,7 +73,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -1,11 +1,10 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {
-    using System = global::System;
-    using System.Runtime.Serialization;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Text;
+    using global::System.Runtime.Serialization;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json.Converters;
@@ -15,8 +14,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
     /// Unlike VcfAutomation, every field is writable, and each one is serialized only after its
     /// setter has run, so values left unset are left out of the JSON.
     /// </summary>
-    [System.Runtime.Serialization.DataContractAttribute(Name = "VcfAutomationNodeInfo")]
-    public class VcfAutomationNodeInfo : EvteTo.Binding.OpenApi.Model.IExtensionData, System.IEquatable<VcfAutomationNodeInfo>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    [global::System.Runtime.Serialization.DataContractAttribute(Name = "VcfAutomationNodeInfo")]
+    public class VcfAutomationNodeInfo : EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<VcfAutomationNodeInfo>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Unknown JSON members are kept here and written back on serialization next to the flagged
@@ -25,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         [Newtonsoft.Json.JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject = null;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject = null;
 
         [Newtonsoft.Json.JsonConstructor]
         public VcfAutomationNodeInfo()
@@ -35,7 +34,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Name of node
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = true)]
         public virtual string Name
         {
             get { return _Name; }
@@ -58,8 +57,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// List of IP addresses assigned to this node
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "addresses", EmitDefaultValue = true)]
-        public virtual System.Collections.Generic.List<NodeAddress> Addresses
+        [global::System.Runtime.Serialization.DataMember(Name = "addresses", EmitDefaultValue = true)]
+        public virtual global::System.Collections.Generic.List<NodeAddress> Addresses
         {
             get { return _Addresses; }
             set
@@ -70,7 +69,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 _flagAddresses = true;
             }
         }
-        private System.Collections.Generic.List<NodeAddress> _Addresses;
+        private global::System.Collections.Generic.List<NodeAddress> _Addresses;
         private bool _flagAddresses;
 
         /// <summary>
@@ -81,8 +80,8 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// <summary>
         /// Thumbprint of the SSL Certificates installed onto Nodes.
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "certificateThumbprints", EmitDefaultValue = true)]
-        public virtual System.Collections.Generic.List<string> CertificateThumbprints
+        [global::System.Runtime.Serialization.DataMember(Name = "certificateThumbprints", EmitDefaultValue = true)]
+        public virtual global::System.Collections.Generic.List<string> CertificateThumbprints
         {
             get { return _CertificateThumbprints; }
             set
@@ -93,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 _flagCertificateThumbprints = true;
             }
         }
-        private System.Collections.Generic.List<string> _CertificateThumbprints;
+        private global::System.Collections.Generic.List<string> _CertificateThumbprints;
         private bool _flagCertificateThumbprints;
 
         /// <summary>
@@ -106,14 +105,14 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /// </summary>
         /// <value>The additional properties</value>
         [Newtonsoft.Json.JsonIgnore()]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 if (_jsonExtensionExpandoObject == null) {
                     // Converted once and cached; it stays null when the JSON had no unknown
                     // members.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -210,7 +209,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             return sb.ToString();
         }
 
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
@@ -226,7 +225,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             // Only the first call is accepted; any later call throws.
             if (_extensionDataSet)
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
             __extensionData = extensionData;
         }

@@ -11,8 +11,6 @@ using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.Installer.Model;
-using EvteTo.Bindings.Vcf.Installer.Extensions;
-using EvteTo.Bindings.Vcf.Installer.Provider;
 
 namespace EvteTo.Bindings.Vcf.Installer.Model
 {

@@ -42,12 +42,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -57,12 +57,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -72,12 +72,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -87,12 +87,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -102,12 +102,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -117,12 +117,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>

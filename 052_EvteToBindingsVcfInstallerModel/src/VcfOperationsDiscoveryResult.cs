@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	    /// Lazy cache for AdditionalProperties. It is built from _jsonExtensionData on first read
 	    /// and never rebuilt afterwards.
 	    /// </summary>
-	    private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject = null;
+	    private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject = null;
 	    /// <summary>
 	    /// Opaque extension payload, separate from the JSON extension data above. It is stored
 	    /// through SetExtensionData.
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	            if(_jsonExtensionExpandoObject == null) {
 	                // The null-conditional stops the conversion when no unknown members were
 	                // captured, so the getter returns null instead of throwing.
-	                _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+	                _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<global::System.Dynamic.ExpandoObject>();
 	            }
 	            return _jsonExtensionExpandoObject;
 	        }
@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
 	        // Extension data may be assigned only once per instance. Any later call throws, even
 	        // if it passes the same value or null.
 	        if (_extensionDataSet) {
-	            throw new System.NotSupportedException(
+	            throw new global::System.NotSupportedException(
 	                "This property should not be set. It is set only by deserializer.");
 	        }
 	        // The flag is set before the field is assigned, so the one-time rule holds whatever

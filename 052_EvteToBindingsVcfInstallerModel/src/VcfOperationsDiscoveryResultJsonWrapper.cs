@@ -41,12 +41,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -56,12 +56,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -71,12 +71,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -86,12 +86,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -101,12 +101,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -116,12 +116,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -131,12 +131,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -146,12 +146,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -161,12 +161,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -176,12 +176,12 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             /// <summary>
             /// Getter method, Not used
             /// </summary>
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
             /// <summary>
             /// Setter method, Not used
             /// </summary>
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>

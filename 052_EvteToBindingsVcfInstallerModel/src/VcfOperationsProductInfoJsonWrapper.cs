@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsProductInfo.Address">Address</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -51,13 +51,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 // override them, so this throw happens only when the object is accessed through
                 // the wrapper type; through a VcfOperationsProductInfo reference the base member
                 // runs.
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsProductInfo.Version">Version</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -77,13 +77,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsProductInfo.Status">Status</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -103,13 +103,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // Equality compares whole JSON texts, ignoring case but not whitespace or key order.
             // For example, a typed object serialized with indentation will not match a compact
             // wrapped string with the same data.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /**
@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /**
          * <inheritdoc cref="VcfOperationsProductInfo.Validate" />
          */
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Nothing is checked here, because the content is never parsed into fields.
             yield break;

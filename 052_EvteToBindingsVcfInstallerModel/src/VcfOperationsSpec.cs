@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Field for extended (dynamic) properties.
          * </summary>
          */
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /**
          * <summary>
@@ -334,7 +334,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * </summary>
          */
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     // _jsonExtensionData after the first read do not appear, and when there is no
                     // extension data the result is null and the conversion is retried on every
                     // access.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -564,7 +564,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          *
          * <param name="extensionData">The extension data.</param>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The extension data has already been set.
          * </exception>
          */
@@ -574,7 +574,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // same value.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;

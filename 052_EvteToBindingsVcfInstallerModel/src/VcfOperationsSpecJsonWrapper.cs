@@ -41,7 +41,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsSpec.Nodes">Nodes</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -52,13 +52,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                 // These members hide the virtual base properties with new, not override. Code that
                 // holds a VcfOperationsSpec reference reaches the base getters, which return null,
                 // while only code using the wrapper type hits this throw.
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsSpec.AdminUserPassword">AdminUserPassword</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -78,13 +78,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsSpec.ApplianceSize">ApplianceSize</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -104,13 +104,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsSpec.LoadBalancerFqdn">LoadBalancerFqdn</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -130,13 +130,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsSpec.UseExistingDeployment">UseExistingDeployment</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -156,13 +156,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Using this property has the same effect as using <see cref="VcfOperationsSpec.Version">Version</see>.
          * </summary>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The property is not supported because this object only wraps up Json string.
          * </exception>
          */
@@ -182,13 +182,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap " +
+                throw new global::System.NotSupportedException("This object is only used to wrap " +
                                                        "Json string. Non of the properties " +
                                                        "are used in anyway");
             }
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // specs that differ only in password letter case compare equal. Compared with a typed
             // spec, the texts must match exactly, including the indentation produced by its
             // ToJson.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /**
@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
         /**
          * <inheritdoc cref="VcfOperationsSpec.Validate" />
          */
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Nothing is checked here, so the password length and size pattern rules of the base
             // class are not applied to wrapped JSON.

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * Field for extended (dynamic) properties.
          * </summary>
          */
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /**
          * <summary>
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          * </summary>
          */
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
                     // The extension data is converted once and cached. Later changes to
                     // _jsonExtensionData do not appear, and if there was no extension data this
                     // returns null.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -417,7 +417,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
          *
          * <param name="extensionData">The extension data.</param>
          *
-         * <exception cref="System.NotSupportedException">
+         * <exception cref="global::System.NotSupportedException">
          * The extension data has already been set.
          * </exception>
          */
@@ -427,7 +427,7 @@ namespace EvteTo.Bindings.Vcf.Installer.Model
             // afterwards.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;

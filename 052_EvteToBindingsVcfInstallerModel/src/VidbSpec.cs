@@ -1,12 +1,12 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.Text;
-    using System.Linq;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Text;
+    using global::System.Linq;
+    using global::System.Collections;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -93,13 +93,13 @@ namespace EvteTo.Bindings.Vcf.Installer.Model {
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

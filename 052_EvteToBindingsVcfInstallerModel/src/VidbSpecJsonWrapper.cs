@@ -1,7 +1,7 @@
 namespace EvteTo.Bindings.Vcf.Installer.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.Collections;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Collections;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;

@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Http;
 using EvteTo.Bindings.Vcf.Installer.Model;
 
 namespace EvteTo.Bindings.Vcf.Installer.Api

@@ -4,7 +4,6 @@
 using System;
 using System.Linq;
 using EvteTo.Bindings.Vcf.Installer.Model;
-using EvteTo.Bindings.Vcf.Installer.Client;
 
 namespace EvteTo.Bindings.Vcf.Installer.Api
 {

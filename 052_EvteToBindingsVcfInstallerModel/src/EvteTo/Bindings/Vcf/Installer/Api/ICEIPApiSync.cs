@@ -2,7 +2,6 @@
 // is regenerated.
 
 using EvteTo.Bindings.Vcf.Installer.Model;
-using EvteTo.Bindings.Vcf.Installer.Client;
 
 namespace EvteTo.Bindings.Vcf.Installer.Api
 {

@@ -396,25 +396,25 @@ namespace EvteTo.Bindings.Vcf.Installer.Api
             // A null filter is left out of the query entirely, so the server sees the parameter as
             // absent. An empty string is still sent as an empty value.
             if (domainId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"domainId", domainId, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"domainId", domainId, style: "form", explode: true));
             if (versionEq != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionEq", versionEq, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionEq", versionEq, style: "form", explode: true));
             if (versionGt != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGt", versionGt, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGt", versionGt, style: "form", explode: true));
             if (versionGe != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGe", versionGe, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGe", versionGe, style: "form", explode: true));
             if (applicableForVersion != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"applicableForVersion", applicableForVersion, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"applicableForVersion", applicableForVersion, style: "form", explode: true));
             if (minInstallerVersionLe != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"minInstallerVersionLe", minInstallerVersionLe, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"minInstallerVersionLe", minInstallerVersionLe, style: "form", explode: true));
             // A null flag is omitted, while an explicit false is sent. The server may treat an
             // explicit false differently from an absent parameter.
             if (getFutureReleases != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"getFutureReleases", getFutureReleases, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"getFutureReleases", getFutureReleases, style: "form", explode: true));
             // All filters are combined in a single request. This client does not check
             // combinations such as versionEq together with versionGt.
             if (includeOnlyCompatible != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"includeOnlyCompatible", includeOnlyCompatible, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"includeOnlyCompatible", includeOnlyCompatible, style: "form", explode: true));
 
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                     requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
@@ -492,22 +492,22 @@ namespace EvteTo.Bindings.Vcf.Installer.Api
             // As in the synchronous variant, null filters are omitted and non-null values are sent
             // as given.
             if (domainId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"domainId", domainId, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"domainId", domainId, style: "form", explode: true));
             if (versionEq != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionEq", versionEq, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionEq", versionEq, style: "form", explode: true));
             if (versionGt != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGt", versionGt, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGt", versionGt, style: "form", explode: true));
             if (versionGe != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGe", versionGe, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"versionGe", versionGe, style: "form", explode: true));
             if (applicableForVersion != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"applicableForVersion", applicableForVersion, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"applicableForVersion", applicableForVersion, style: "form", explode: true));
             if (minInstallerVersionLe != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"minInstallerVersionLe", minInstallerVersionLe, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"minInstallerVersionLe", minInstallerVersionLe, style: "form", explode: true));
             // As in the synchronous variant, an explicit false is sent and a null flag is omitted.
             if (getFutureReleases != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"getFutureReleases", getFutureReleases, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"getFutureReleases", getFutureReleases, style: "form", explode: true));
             if (includeOnlyCompatible != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(@"includeOnlyCompatible", includeOnlyCompatible, style: "form", isExplode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter(@"includeOnlyCompatible", includeOnlyCompatible, style: "form", explode: true));
 
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                     requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);

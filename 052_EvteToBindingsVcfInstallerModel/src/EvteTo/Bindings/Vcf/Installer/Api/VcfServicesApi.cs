@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Mime;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Vcf.Installer.Client;
 using EvteTo.Bindings.Vcf.Installer.Model;
 
 namespace EvteTo.Bindings.Vcf.Installer.Api

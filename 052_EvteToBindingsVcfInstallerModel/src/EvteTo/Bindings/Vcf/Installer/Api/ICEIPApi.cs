@@ -1,0 +1,18 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Diagnostics.CodeAnalysis;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.Installer.Model;
+
+namespace EvteTo.Bindings.Vcf.Installer.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="CEIPApi"/>.
+    /// </summary>
+    public interface ICEIPApi : ICEIPApiSync, ICEIPApiAsync
+    {
+    }
+}
