@@ -74,7 +74,7 @@ namespace EvteTo.Binding.OpenApi.Client
         /// <summary>
         /// Gets or sets the password for basic authentication.
         /// </summary>
-        public virtual string Password { get; set; }
+        public virtual System.Security.SecureString Password { get; set; }
 
         /// <summary>
         /// Gets or sets whether required properties missing from responses are accepted.

@@ -25,7 +25,7 @@ namespace EvteTo.Binding.OpenApi.Client
         /// <summary>
         /// Gets the password for basic authentication.
         /// </summary>
-        string Password { get; }
+        System.Security.SecureString Password { get; }
 
         /// <summary>
         /// Gets the API keys by header name.
