@@ -7,7 +7,6 @@ using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Vr.Client;
 using EvteTo.Bindings.Vr.Model;
 
 namespace EvteTo.Bindings.Vr.Api
