@@ -11,7 +11,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Protocols.Http.Model;
 
 namespace EvteTo.Bindings.Srm.Model
 {

@@ -9,10 +9,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Constraint;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using GuidConverter = EvteTo.Binding.OpenApi.Model.Converter.GuidConverter;
 
 namespace EvteTo.Bindings.Srm.Model
 {

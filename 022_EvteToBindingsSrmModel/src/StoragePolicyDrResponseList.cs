@@ -5,7 +5,6 @@ using Newtonsoft.Json.Linq;
 using System.Linq;
 using System.Collections.Generic;
 using System.Collections;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Model;
 using System.Diagnostics.CodeAnalysis;
 using System;

@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Model;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -14,6 +14,7 @@ using Newtonsoft.Json.Serialization;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Bindings.Srm;
 using EvteTo.Bindings.Srm.Model;
 namespace EvteTo.Bindings.Srm.Model

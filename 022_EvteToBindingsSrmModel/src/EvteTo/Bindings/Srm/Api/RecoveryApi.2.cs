@@ -9,8 +9,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
-using EvteTo.Binding.OpenApi.Client.Auth;
 using Model = EvteTo.Bindings.Srm.Model;
 
 namespace EvteTo.Bindings.Srm.Api

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Srm.Model
+{
+    /// <summary>
+    /// A list of Site Recovery servers.
+    /// </summary>
+    [DataContract(Name = "SrmInfoDrResponseList")]
+    public class SrmInfoDrResponseList : IExtensionData, IValidatableObject
+    {
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        private object _extensionData;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SrmInfoDrResponseList"/> class.
+        /// </summary>
+        [JsonConstructor]
+        public SrmInfoDrResponseList()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the list.
+        /// </summary>
+        [DataMember(Name = "list", EmitDefaultValue = false)]
+        public virtual List<SrmInfo> List { get; set; }
+
+        /// <summary>
+        /// Gets or sets the meta.
+        /// </summary>
+        [DataMember(Name = "_meta", EmitDefaultValue = false)]
+        public virtual MetadataList Meta { get; set; }
+
+        /// <summary>
+        /// Gets the JSON members that no property maps.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties => _jsonExtensionData?.ToObject<ExpandoObject>();
+
+        /// <summary>
+        /// Returns the JSON text of the object.
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Checks the object; it has no rules of its own.
+        /// </summary>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        /// <summary>
+        /// Gets the extension data.
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return _extensionData;
+        }
+
+        /// <summary>
+        /// Sets the extension data.
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            _extensionData = extensionData;
+        }
+    }
+}
