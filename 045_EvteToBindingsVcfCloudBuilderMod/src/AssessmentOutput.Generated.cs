@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using Error = EvteTo.Bindings.Vcf.CloudBuilder.Model.Error;
 using DiscoveryProgress = EvteTo.Bindings.Vcf.CloudBuilder.Model.DiscoveryProgress;
 

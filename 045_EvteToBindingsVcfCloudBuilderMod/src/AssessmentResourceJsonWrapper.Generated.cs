@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

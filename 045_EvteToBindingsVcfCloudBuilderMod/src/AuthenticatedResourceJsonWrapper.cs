@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.Vcf.CloudBuilder.Client.OpenAPIClientUtils;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

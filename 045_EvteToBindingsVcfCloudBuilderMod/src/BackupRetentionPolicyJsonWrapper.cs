@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Serialization.converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 

@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model{
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
     using System.Runtime.Serialization;
-    using EvteTo.Binding.OpenApi.Serialization.converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 

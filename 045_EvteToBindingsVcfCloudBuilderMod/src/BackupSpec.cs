@@ -1,5 +1,4 @@
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
-    using EvteTo.Binding.OpenApi.Core.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using System;
     using System.Linq;

@@ -3,7 +3,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     using System.Collections.Generic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Core.Serialization;
     
     /// <summary>
     /// Class that defines the json wrapper for the model BackupSpec

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Protocol;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

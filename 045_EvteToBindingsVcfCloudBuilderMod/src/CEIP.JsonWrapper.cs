@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Internal.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

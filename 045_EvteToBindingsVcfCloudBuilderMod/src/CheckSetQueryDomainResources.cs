@@ -10,8 +10,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Net.Http;
 using System.Dynamic;
-using static  EvteTo.Binding.OpenApi.Client.Tools;
-using EvteTo.Binding.OpenApi.Client.AutoRest;
         namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         {
             /// <summary>

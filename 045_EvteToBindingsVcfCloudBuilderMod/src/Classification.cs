@@ -8,10 +8,8 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
     using System.Dynamic;
-    using core = global::EvteTo.Binding.OpenApi.Core;
     using model = global::EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using io = global::EvteTo.Binding.OpenApi.Model;
-    using vapi_option_provider = global::EvteTo.Binding.OpenApi.Model.Option;
     using vapi_meta_provider = global::EvteTo.Binding.OpenApi.Model.Metadata;
     using vapi_validation_provider= global::EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -9,6 +9,7 @@ using Newtonsoft.Json.Linq;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

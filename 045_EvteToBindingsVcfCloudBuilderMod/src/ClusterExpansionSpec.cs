@@ -1,6 +1,7 @@
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model { 
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System;
     using System.Collections;
     using System.Collections.Generic;

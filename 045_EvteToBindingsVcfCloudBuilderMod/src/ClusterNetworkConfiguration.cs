@@ -1,7 +1,6 @@
 using System.Linq;
 using Newtonsoft.Json.Converters;
 using System;
-using EvteTo.Binding.OpenApi.Model.Enums;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.ComponentModel.DataAnnotations;

@@ -5,7 +5,6 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.CloudBuilder.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

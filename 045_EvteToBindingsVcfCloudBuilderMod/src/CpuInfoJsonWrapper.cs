@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Bindings.Vcf.CloudBuilder.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonConverter = Newtonsoft.Json.JsonConverterAttribute;

@@ -9,8 +9,8 @@ using System.Runtime.Serialization;
 using System.Linq;
 using System.Linq.Expressions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.Abstractions.Utilities;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Collections.Generic;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.CloudBuilder.Client.OpenAPIDateConverter;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;

@@ -7,11 +7,8 @@ using Newtonsoft.Json;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Enumeration;
-using EvteTo.Binding.OpenApi.Model.Enumeration.BaseType;
 using EvteTo.Binding.OpenApi.Model.Metadata;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumeration.Converter;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model.Metadata;
 
     /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Enumeration;
-using EvteTo.Binding.OpenApi.Model.Enumeration.BaseType;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumeration.Converter;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model.Metadata;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model

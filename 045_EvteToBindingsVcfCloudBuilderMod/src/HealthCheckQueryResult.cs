@@ -7,7 +7,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Helpers;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// HealthCheckQueryResult

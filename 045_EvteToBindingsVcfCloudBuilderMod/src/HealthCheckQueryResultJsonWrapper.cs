@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Helpers;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Wraps a query result kept as raw JSON text; property access through this type throws, and

@@ -1,5 +1,4 @@
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.RestClient;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -8,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Model.Base;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model

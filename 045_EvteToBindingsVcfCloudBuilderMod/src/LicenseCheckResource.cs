@@ -3,8 +3,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
-    using DateFormat = EvteTo.Binding.OpenApi.Model.DateFormat;
-    using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
     using System.Linq;
     using System.Text;
     using Newtonsoft.Json;
@@ -14,7 +12,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using System.Runtime.Serialization;
     using System.Collections;
     using EvteTo.Binding.OpenApi.Model;
-    using OpenApiDateTime = EvteTo.Binding.OpenApi.Model.DateTime;
     
     /// <summary>
     /// LicenseCheckResource

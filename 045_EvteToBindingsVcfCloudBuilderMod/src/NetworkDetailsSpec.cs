@@ -12,7 +12,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Text.RegularExpressions;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Runtime;
 
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model

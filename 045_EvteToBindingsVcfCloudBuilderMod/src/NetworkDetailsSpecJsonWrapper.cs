@@ -8,7 +8,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Runtime;
 
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {

@@ -59,9 +59,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
-            set {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
         }
 
         /// <summary>
@@ -75,9 +72,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
             get {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
-            set {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
         }
 
         /// <summary>
@@ -89,9 +83,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
         /// </summary>
         public override string Cidr {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            }
-            set {
                 throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }

@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json.Linq;
     using System.Security.Cryptography.X509Certificates;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Exception;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Linq;

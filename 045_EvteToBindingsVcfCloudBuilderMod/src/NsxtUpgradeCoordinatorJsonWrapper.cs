@@ -8,9 +8,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Binding.OpenApi.ClientRuntime;
-using EvteTo.Binding.OpenApi.ClientRuntime.Utilities;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Client.Http;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

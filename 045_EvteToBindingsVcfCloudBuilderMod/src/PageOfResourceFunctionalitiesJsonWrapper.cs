@@ -5,7 +5,6 @@ using System.Dynamic;
 using System;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Collections.Generic;
-using static EvteTo.Binding.OpenApi.Model.Validation.ValidationUtils;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     /// <summary>

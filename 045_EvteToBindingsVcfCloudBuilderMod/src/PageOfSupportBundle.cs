@@ -12,9 +12,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Bindings.Vcf.CloudBuilder.Runtime;
-using static EvteTo.Binding.OpenApi.Common.FactoryRegistry;
 using System.Linq;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model

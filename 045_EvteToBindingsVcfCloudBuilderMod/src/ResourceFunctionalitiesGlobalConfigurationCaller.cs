@@ -20,7 +20,6 @@ using Newtonsoft.Json.Linq;
 
 using DataContract = System.Runtime.Serialization.DataContractAttribute;
 using DataMember = System.Runtime.Serialization.DataMemberAttribute;
-using JsonConstructor = Newtonsoft.Json.JsonConstructorAttribute;
 using JsonProperty = Newtonsoft.Json.JsonPropertyAttribute;
 
 #endregion Imports

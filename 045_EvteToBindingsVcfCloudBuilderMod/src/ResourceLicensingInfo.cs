@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Attributes;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;

@@ -1,4 +1,3 @@
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 using System;
 using System.Collections;
 using System.Collections.Generic;

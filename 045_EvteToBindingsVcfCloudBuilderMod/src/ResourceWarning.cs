@@ -12,7 +12,6 @@ using System.Net.Http.Headers;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
 using EvteTo.Binding.OpenApi.Model;
 using EnumMemberAttribute = System.Runtime.Serialization.EnumMemberAttribute;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;

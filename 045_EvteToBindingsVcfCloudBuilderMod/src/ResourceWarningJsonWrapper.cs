@@ -9,7 +9,6 @@ using System.Dynamic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

@@ -10,10 +10,6 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.Vcf.CloudBuilder.Converter;
-using EvteTo.Bindings.Vcf.CloudBuilder.Client;
-using FileParameter = EvteTo.Bindings.Vcf.CloudBuilder.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.CloudBuilder.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

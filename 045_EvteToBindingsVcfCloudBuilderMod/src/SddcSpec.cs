@@ -9,7 +9,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extension;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

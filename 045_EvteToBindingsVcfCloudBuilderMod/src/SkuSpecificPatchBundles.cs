@@ -8,10 +8,7 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ConstraintValidation;
-using EvteTo.Binding.OpenApi.Model.ConstraintValidation.EnumGuardValidator;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.DatatypeValidator;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using EvtetoAnnotations = EvteTo.Binding.OpenApi.Annotations;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using System.Dynamic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using System.Text;
-using EvtetoAnnotations = EvteTo.Binding.OpenApi.Annotations;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using System = global::System;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

@@ -9,12 +9,8 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Builders;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializers;
-using EvteTo.Binding.OpenApi.Execution;
-using EvteTo.Binding.OpenApi.Data;
-using EvteTo.Binding.OpenApi.Provider;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

@@ -10,11 +10,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Binding.OpenApi.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.RuntimeMetadata.Model;
-using EvteTo.Binding.OpenApi.RuntimeMetadata.TypeHelpers;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

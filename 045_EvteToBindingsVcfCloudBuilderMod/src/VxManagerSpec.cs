@@ -7,10 +7,8 @@ using System.Text;
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {

@@ -8,10 +8,6 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Authentication;
-using EvteTo.Binding.OpenApi.Model.AnyType;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Serializer.Json;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
