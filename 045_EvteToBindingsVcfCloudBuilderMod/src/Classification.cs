@@ -10,7 +10,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model {
     using System.Dynamic;
     using model = global::EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using io = global::EvteTo.Binding.OpenApi.Model;
-    using vapi_meta_provider = global::EvteTo.Binding.OpenApi.Model.Metadata;
     using vapi_validation_provider= global::EvteTo.Binding.OpenApi.Model.Validation;
 
     [DataContract(Name = "Classification")]

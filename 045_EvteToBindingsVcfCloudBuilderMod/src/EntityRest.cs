@@ -7,9 +7,7 @@ using Newtonsoft.Json;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Metadata;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.Vcf.CloudBuilder.Model.Metadata;
 
     /// <summary>
     /// EntityRest

@@ -14,14 +14,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using Newtonsoft.Json.Linq;
     using Dynamic = System.Dynamic;
     using OpenApiModel = EvteTo.Binding.OpenApi.Model;
-    using Validation = EvteTo.Binding.OpenApi.Model.Validation;
     using global::System.Linq.Expressions;
 
     /// <summary>
     /// ResourceCredentials
     /// </summary>
     [DataContract(Name = "ResourceCredentials")]
-    public class ResourceCredentials : OpenApiModel.IExtensionData, IEquatable<ResourceCredentials>, Validation.IValidatableObject
+    public class ResourceCredentials : OpenApiModel.IExtensionData, IEquatable<ResourceCredentials>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         #region PrivateData
 
@@ -316,7 +315,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// Validates the object.
         /// </summary>
         /// <returns>Validation result</returns>
-        public virtual IEnumerable<Validation.IValidationResult> Validate()
+        public virtual IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             // No rules are checked; validation always succeeds.
             yield break;

@@ -13,7 +13,6 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using Newtonsoft.Json.Linq;
     using Dynamic = System.Dynamic;
     using OpenApiModel = EvteTo.Binding.OpenApi.Model;
-    using Validation = EvteTo.Binding.OpenApi.Model.Validation;
     using global::System.Linq.Expressions;
 
     /// <summary>
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// Validates the object.(Ignored for JsonWrapper)
         /// </summary>
         /// <returns>Validation result</returns>
-        public override IEnumerable<Validation.IValidationResult> Validate()
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

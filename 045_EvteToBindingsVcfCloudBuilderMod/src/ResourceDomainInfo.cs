@@ -14,14 +14,13 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     using Newtonsoft.Json.Linq;
     using Dynamic = System.Dynamic;
     using OpenApiModel = EvteTo.Binding.OpenApi.Model;
-    using Validation = EvteTo.Binding.OpenApi.Model.Validation;
     using global::System.Linq.Expressions;
 
     /// <summary>
     /// ResourceDomainInfo
     /// </summary>
     [DataContract(Name = "ResourceDomainInfo")]
-    public class ResourceDomainInfo : OpenApiModel.IExtensionData, IEquatable<ResourceDomainInfo>, Validation.IValidatableObject
+    public class ResourceDomainInfo : OpenApiModel.IExtensionData, IEquatable<ResourceDomainInfo>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         #region Public Constant
 
@@ -287,7 +286,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// Validates the object.
         /// </summary>
         /// <returns>Validation result</returns>
-        public virtual IEnumerable<Validation.IValidationResult> Validate()
+        public virtual IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             // No rules are checked; validation always succeeds.
             yield break;

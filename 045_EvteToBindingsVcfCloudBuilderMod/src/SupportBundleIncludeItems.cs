@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using Validation = EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
@@ -17,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     ///Flags to include various specifications and reports in a support bundle
     ///</Summary>
     [DataContract(Name = "SupportBundleIncludeItems")]
-    public class SupportBundleIncludeItems : IExtensionData, System.IEquatable<SupportBundleIncludeItems>, Validation.IValidatableObject
+    public class SupportBundleIncludeItems : IExtensionData, System.IEquatable<SupportBundleIncludeItems>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         ///<summary>
         ///Flag to include a bring-up plan, topology, configuration, and validation summary report in the bundle
@@ -188,7 +187,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             return sb.ToString();
         }
 
-        public virtual IEnumerable<Validation.IValidationResult> Validate()
+        public virtual IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using Validation = EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
@@ -17,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     ///SDDC Manager support bundle generation options
     ///</Summary>
     [DataContract(Name = "SupportBundleOption")]
-    public class SupportBundleOption : IExtensionData, System.IEquatable<SupportBundleOption>, Validation.IValidatableObject
+    public class SupportBundleOption : IExtensionData, System.IEquatable<SupportBundleOption>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         ///<summary>
         ///SDDC Manager support bundle generation config options
@@ -181,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             return sb.ToString();
         }
 
-        public virtual IEnumerable<Validation.IValidationResult> Validate()
+        public virtual IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using Validation = EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
@@ -17,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
     ///SDDC Manager support bundle generation scope
     ///</Summary>
     [DataContract(Name = "SupportBundleScope")]
-    public class SupportBundleScope : IExtensionData, System.IEquatable<SupportBundleScope>, Validation.IValidatableObject
+    public class SupportBundleScope : IExtensionData, System.IEquatable<SupportBundleScope>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         ///<summary>
         ///List all unused hosts in the support bundle
@@ -178,7 +177,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
             return sb.ToString();
         }
 
-        public virtual IEnumerable<Validation.IValidationResult> Validate()
+        public virtual IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }
