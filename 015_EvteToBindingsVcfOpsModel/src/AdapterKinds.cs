@@ -6,10 +6,8 @@ using System.Dynamic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

@@ -6,10 +6,8 @@ using System.Dynamic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
@@ -186,12 +184,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // passes, so 0 and null are both accepted and -0.5 fails.
             if (_flagRate && Rate < 0)
             {
-                yield return new ValidationResult("Invalid value for Rate, must be a value greater than or equal to 0.", new[] { "Rate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Rate, must be a value greater than or equal to 0.", new[] { "Rate" });
             }
             // Same rule as Rate: null or any value of at least 0 passes.
             if (_flagUsageLowerBound && UsageLowerBound < 0)
             {
-                yield return new ValidationResult("Invalid value for UsageLowerBound, must be a value greater than or equal to 0.", new[] { "UsageLowerBound" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for UsageLowerBound, must be a value greater than or equal to 0.", new[] { "UsageLowerBound" });
             }
         }
 

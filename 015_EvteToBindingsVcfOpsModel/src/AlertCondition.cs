@@ -324,13 +324,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // or null value passes.
             if (this._flagCancelCycles && CancelCycles != null && CancelCycles < 1)
             {
-                yield return new ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new [] { "CancelCycles" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new [] { "CancelCycles" });
             }
 
             // WaitCycles follows the same rule: at least 1 when set and not null.
             if (this._flagWaitCycles && WaitCycles != null && WaitCycles < 1)
             {
-                yield return new ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new [] { "WaitCycles" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new [] { "WaitCycles" });
             }
         }
         private object __extensionData;

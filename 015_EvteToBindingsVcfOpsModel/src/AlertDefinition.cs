@@ -493,13 +493,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // accepted.
             if(_flagCancelCycles && CancelCycles < (int? )1) 
             { 
-                yield return new ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new [] { "CancelCycles" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new [] { "CancelCycles" });
             }
             // This follows the same rule for WaitCycles. Both messages can be returned from a
             // single call.
             if(_flagWaitCycles && WaitCycles < (int? )1) 
             { 
-                yield return new ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new [] { "WaitCycles" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new [] { "WaitCycles" });
             }
             yield break;
         }

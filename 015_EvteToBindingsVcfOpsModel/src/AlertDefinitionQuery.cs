@@ -7,7 +7,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attribute;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model

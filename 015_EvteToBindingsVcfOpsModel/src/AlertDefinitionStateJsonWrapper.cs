@@ -5,8 +5,6 @@ using System.Dynamic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-using FileParameter = EvteTo.Bindings.Vcf.Ops.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 namespace EvteTo.Bindings.Vcf.Ops.Model

@@ -9,8 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
-using FileParameter = EvteTo.Bindings.Vcf.Ops.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 namespace EvteTo.Bindings.Vcf.Ops.Model

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Attribute;
-using EvteTo.Binding.OpenApi.Constant;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Serialization;

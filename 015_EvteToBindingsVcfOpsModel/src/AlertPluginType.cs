@@ -13,7 +13,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Binding;
     using System.Dynamic;
 
 

@@ -11,7 +11,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using System.Collections.Generic;
     using System.ComponentModel;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Binding;
     using System.Dynamic;
     
     /// <summary>

@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
-    using EvteTo.Binding.OpenApi.Binding;
     using System.Dynamic;
 
     /// <summary>

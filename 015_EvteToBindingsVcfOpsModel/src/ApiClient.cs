@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // ClientId
                     if (_flagClientId && (this.ClientId != null && (this.ClientId.Length < 1))) {
-                        yield return new ValidationResult("Invalid value for ClientId, length must be greater than 1.", new [] { "ClientId" });
+                        yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ClientId, length must be greater than 1.", new [] { "ClientId" });
                     }
         }
         private object __extensionData;

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,13 +7,8 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Collections;
-using EvteTo.Binding.OpenApi.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.OVal;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Security;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

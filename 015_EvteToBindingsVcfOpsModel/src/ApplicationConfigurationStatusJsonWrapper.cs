@@ -1,16 +1,10 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Collections;
-using EvteTo.Binding.OpenApi.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.OVal;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Security;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

@@ -9,7 +9,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     using System.Runtime.ExceptionServices;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using MessageBodyProperties = System.Collections.Generic.List<EvteTo.Bindings.Vcf.Ops.Model.Property>;
     using MessageProperties = System.Collections.Hashtable;
     using MsgValidationResults = System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult>;
     using MessageProgress = System.Collections.Hashtable;

@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model{
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using MessageBodyProperties = System.Collections.Generic.List<EvteTo.Bindings.Vcf.Ops.Model.Property>;
     using MessageProperties = System.Collections.Hashtable;
     using MsgValidationResults = System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult>;
     using MessageProgress = System.Collections.Hashtable;

@@ -17,8 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model

@@ -2,7 +2,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     #pragma warning disable 1591
     #region Imports
 
-    using EvteTo.Binding.OpenApi.Attribute;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Linq;

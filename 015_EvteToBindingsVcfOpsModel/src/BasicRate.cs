@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Rate (double?) minimum
             if (_flagRate && this.Rate < (double?)0)
             {
-                yield return new ValidationResult("Invalid value for Rate, must be a value greater than or equal to 0.", new[] { "Rate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Rate, must be a value greater than or equal to 0.", new[] { "Rate" });
             }
 
             yield break;

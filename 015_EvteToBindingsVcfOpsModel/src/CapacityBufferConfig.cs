@@ -237,34 +237,34 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // bounds and so passes, and the range is 0 to 99 inclusive.
             if( _flagAllocation && this.Allocation > 99)
             {
-            yield return new ValidationResult("Invalid value for Allocation, must be a value less than or equal to 99.", new[] {"Allocation"}); 
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Allocation, must be a value less than or equal to 99.", new[] {"Allocation"}); 
             }
 
             if( _flagAllocation && this.Allocation < 0)
             {
-            yield return new ValidationResult("Invalid value for Allocation, must be a value greater than or equal to 0.", new[] {"Allocation"}); 
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Allocation, must be a value greater than or equal to 0.", new[] {"Allocation"}); 
             }
 
             
             if( _flagDemand && this.Demand > 99)
             {
-            yield return new ValidationResult("Invalid value for Demand, must be a value less than or equal to 99.", new[] {"Demand"}); 
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Demand, must be a value less than or equal to 99.", new[] {"Demand"}); 
             }
 
             if( _flagDemand && this.Demand < 0)
             {
-            yield return new ValidationResult("Invalid value for Demand, must be a value greater than or equal to 0.", new[] {"Demand"}); 
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Demand, must be a value greater than or equal to 0.", new[] {"Demand"}); 
             }
 
             
             if( _flagUsage && this.Usage > 99)
             {
-            yield return new ValidationResult("Invalid value for Usage, must be a value less than or equal to 99.", new[] {"Usage"}); 
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Usage, must be a value less than or equal to 99.", new[] {"Usage"}); 
             }
 
             if( _flagUsage && this.Usage < 0)
             {
-            yield return new ValidationResult("Invalid value for Usage, must be a value greater than or equal to 0.", new[] {"Usage"}); 
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Usage, must be a value greater than or equal to 0.", new[] {"Usage"}); 
             }
 
             yield break;

@@ -13,17 +13,8 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Data.Provider;
-using EvteTo.Binding.OpenApi.Data.Serializers;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Errors;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Protocol.Client;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Runtime.Core;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model {
 

@@ -236,12 +236,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // field produces no result; only an empty string fails here.
             if (this._flagDefinition && this.Definition != null && this.Definition.Length < 1)
             {
-                yield return new ValidationResult("Invalid value for Definition, length must be greater than 1.", new[] { "Definition" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Definition, length must be greater than 1.", new[] { "Definition" });
             }
 
             if (this._flagName && this.Name != null && this.Name.Length < 1)
             {
-                yield return new ValidationResult("Invalid value for Name, length must be greater than 1.", new[] { "Name" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, length must be greater than 1.", new[] { "Name" });
             }
 
             yield break;

@@ -13,8 +13,8 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
@@ -257,22 +257,22 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // AdditionalCost.
             if (this._flagAdditionalCost && AdditionalCost < (double)0.0)
             {
-                yield return new ValidationResult("Invalid value for AdditionalCost, must be a value greater than or equal to 0.", new [] {"AdditionalCost" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for AdditionalCost, must be a value greater than or equal to 0.", new [] {"AdditionalCost" });
             }
 
             if (this._flagCpuCost && CpuCost < (double)0.0)
             {
-                yield return new ValidationResult("Invalid value for CpuCost, must be a value greater than or equal to 0.", new [] {"CpuCost" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuCost, must be a value greater than or equal to 0.", new [] {"CpuCost" });
             }
 
             if (this._flagMemoryCost && MemoryCost < (double)0.0)
             {
-                yield return new ValidationResult("Invalid value for MemoryCost, must be a value greater than or equal to 0.", new [] {"MemoryCost" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MemoryCost, must be a value greater than or equal to 0.", new [] {"MemoryCost" });
             }
 
             if (this._flagStorageCost && StorageCost < (double)0.0)
             {
-                yield return new ValidationResult("Invalid value for StorageCost, must be a value greater than or equal to 0.", new [] {"StorageCost" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StorageCost, must be a value greater than or equal to 0.", new [] {"StorageCost" });
             }
 
             // Every failing member produces its own result rather than stopping at the first.

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     /// <summary>
@@ -537,14 +536,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // Applies only when the name was explicitly set and is non-null. A 301-character
                 // name fails; exactly 300 passes.
-                yield return new ValidationResult("Invalid value for Name, length must be less than 300.", new [] { "Name" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, length must be less than 300.", new [] { "Name" });
             }
 
             // Name (string) minLength
             if (_flagName && this.Name != null && Name.Length < 1)
             {
                 // Only the empty string fails this check; a 1-character name passes.
-                yield return new ValidationResult("Invalid value for Name, length must be greater than 1.", new [] { "Name" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, length must be greater than 1.", new [] { "Name" });
             }
         }
 

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     /// <summary>

@@ -21,6 +21,7 @@ using JsonSubTypes;
 using System.ComponentModel;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

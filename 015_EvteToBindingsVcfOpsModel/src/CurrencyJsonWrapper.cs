@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.ExtensionMethods;
 using System;
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model.Validation;

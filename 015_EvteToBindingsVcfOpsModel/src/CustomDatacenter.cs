@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.ExtensionMethods;
 using System;
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model.Validation;

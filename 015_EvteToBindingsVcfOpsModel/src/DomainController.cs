@@ -260,20 +260,20 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // This check fires only for an empty string. A null or unassigned Host passes, even
             // though the property is marked required.
             if (_flagHost && Host != null && Host.Length < 1) {
-                 yield return new ValidationResult("Invalid value for Host, length must be greater than 1.", new []{"Host"});
+                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Host, length must be greater than 1.", new []{"Host"});
             }
 
             // Ports above 65535, the largest TCP port, are rejected only when the value was
             // assigned. A null Port makes the comparison false.
             if (_flagPort && Port > 65535) {
-                 yield return new ValidationResult("Invalid value for Port, must be a value less than or equal to 65535.", new []{"Port"});
+                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Port, must be a value less than or equal to 65535.", new []{"Port"});
 
             }
 
             // Port 0 and negative values are rejected. The valid range is 1 to 65535 inclusive,
             // and null is allowed.
             if (_flagPort && Port < 1) {
-                 yield return new ValidationResult("Invalid value for Port, must be a value greater than or equal to 1.", new []{"Port"});
+                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Port, must be a value greater than or equal to 1.", new []{"Port"});
             }
             yield break;
         }

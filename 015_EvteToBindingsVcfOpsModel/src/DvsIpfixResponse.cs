@@ -9,7 +9,6 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validators;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;

@@ -11,17 +11,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Http;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Protocol.Http;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Serializer.Json;
-using EvteTo.Binding.OpenApi.Stub;
-using EvteTo.Binding.OpenApi.Stub.Constants;
-using EvteTo.Binding.OpenApi.Stub.Serializer.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model

@@ -582,12 +582,12 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
         {
             if (_flagClientId && ClientId != null && ClientId.Length < 1)
             {
-                yield return new ValidationResult("Invalid value for ClientId, length must be greater than 1.", new[] { "ClientId" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ClientId, length must be greater than 1.", new[] { "ClientId" });
             }
 
             if (_flagClientName && ClientName != null && ClientName.Length < 1)
             {
-                yield return new ValidationResult("Invalid value for ClientName, length must be greater than 1.", new[] { "ClientName" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ClientName, length must be greater than 1.", new[] { "ClientName" });
             }
 
             yield break;

@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.Ops.Model;
 

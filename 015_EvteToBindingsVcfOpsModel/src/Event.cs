@@ -724,7 +724,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
       // StartTimeUTC (long?) minimum
       if(this.StartTimeUTC < (long?)946684800000L)
       {
-        yield return new ValidationResult("Invalid value for StartTimeUTC, must be a value greater than or equal to 946684800000.", new [] { "StartTimeUTC" });
+        yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StartTimeUTC, must be a value greater than or equal to 946684800000.", new [] { "StartTimeUTC" });
       }
     }
       

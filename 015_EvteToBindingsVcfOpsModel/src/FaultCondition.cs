@@ -191,13 +191,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // FaultEvent (List<string>) elements minLength
             if (this.FaultEvents != null && this.FaultEvents.Any(e => e != null && e.Length < 4))
             {
-                yield return new ValidationResult("Invalid value for FaultEvents, length must be greater than 4.", new [] { "FaultEvents" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FaultEvents, length must be greater than 4.", new [] { "FaultEvents" });
             }
 
             // FaultEvent (List<string>) elements maxLength
             if (this.FaultEvents != null && this.FaultEvents.Any(e => e != null && e.Length > 1000))
             {
-                yield return new ValidationResult("Invalid value for FaultEvents, length must be less than 1000.", new [] { "FaultEvents" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FaultEvents, length must be less than 1000.", new [] { "FaultEvents" });
             }
 
             // Base Condition results come after this class's own results, so callers see length

@@ -705,7 +705,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // Runs only when Name was set and is non-null, so an unset or null Name yields no
                 // result. An empty string yields one.
-                yield return new ValidationResult("Invalid value for Name, length must be greater than 1.", new [] { "Name" });       
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, length must be greater than 1.", new [] { "Name" });       
             }
         }
 

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Cost (double?) minimum
             if(this._flagCost && this.Cost < (double?)0)
             {
-                yield return new ValidationResult("Invalid value for Cost, must be a value greater than or equal to 0.", new [] { "Cost"});
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Cost, must be a value greater than or equal to 0.", new [] { "Cost"});
             }
          // Errors from the base class are yielded first, so callers see base failures ahead of the
          // Cost check.

@@ -9,12 +9,8 @@ using System.Runtime.Serialization;
 using System.Text;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.Formatter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Transformer;
 
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Model;
@@ -281,32 +277,32 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             // results even though its ints sit at 0, below every minimum. Each bound produces its
             // own result.
             if (this._flagAccessTokenTtl && this.AccessTokenTtl > 480) {
-                     yield return new ValidationResult("Invalid value for AccessTokenTtl, must be a value less than or equal to 480.", new [] { "AccessTokenTtl" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for AccessTokenTtl, must be a value less than or equal to 480.", new [] { "AccessTokenTtl" });
             }
             if (this._flagAccessTokenTtl && this.AccessTokenTtl < 30) {
-                     yield return new ValidationResult("Invalid value for AccessTokenTtl, must be a value greater than or equal to 30.", new [] { "AccessTokenTtl" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for AccessTokenTtl, must be a value greater than or equal to 30.", new [] { "AccessTokenTtl" });
             }
             if (this._flagApiTokenRetentionPeriod && this.ApiTokenRetentionPeriod > 129600) {
-                     yield return new ValidationResult("Invalid value for ApiTokenRetentionPeriod, must be a value less than or equal to 129600.", new [] { "ApiTokenRetentionPeriod" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ApiTokenRetentionPeriod, must be a value less than or equal to 129600.", new [] { "ApiTokenRetentionPeriod" });
             }
             if (this._flagApiTokenRetentionPeriod && this.ApiTokenRetentionPeriod < 43200) {
-                     yield return new ValidationResult("Invalid value for ApiTokenRetentionPeriod, must be a value greater than or equal to 43200.", new [] { "ApiTokenRetentionPeriod" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ApiTokenRetentionPeriod, must be a value greater than or equal to 43200.", new [] { "ApiTokenRetentionPeriod" });
             }
             if (this._flagApiTokenTtl && this.ApiTokenTtl > 259200) {
-                     yield return new ValidationResult("Invalid value for ApiTokenTtl, must be a value less than or equal to 259200.", new [] { "ApiTokenTtl" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ApiTokenTtl, must be a value less than or equal to 259200.", new [] { "ApiTokenTtl" });
             }
             if (this._flagApiTokenTtl && this.ApiTokenTtl < 43200) {
-                     yield return new ValidationResult("Invalid value for ApiTokenTtl, must be a value greater than or equal to 43200.", new [] { "ApiTokenTtl" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ApiTokenTtl, must be a value greater than or equal to 43200.", new [] { "ApiTokenTtl" });
             }
             // Comparing a null int? with an int is always false in C#, so a null value passes both
             // checks.
             if (this._flagJitInactiveUserTtl && this.JitInactiveUserTtl > 259200) {
-                     yield return new ValidationResult("Invalid value for JitInactiveUserTtl, must be a value less than or equal to 259200.", new [] { "JitInactiveUserTtl" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for JitInactiveUserTtl, must be a value less than or equal to 259200.", new [] { "JitInactiveUserTtl" });
             }
             // With a set value of 5000 this yields one result for the minimum of 10080; a value of
             // 300000 yields one for the maximum of 259200.
             if (this._flagJitInactiveUserTtl && this.JitInactiveUserTtl < 10080) {
-                     yield return new ValidationResult("Invalid value for JitInactiveUserTtl, must be a value greater than or equal to 10080.", new [] { "JitInactiveUserTtl" });
+                     yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for JitInactiveUserTtl, must be a value greater than or equal to 10080.", new [] { "JitInactiveUserTtl" });
             }
             yield break;
         }

@@ -659,32 +659,32 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // Checks the set flag, not the value. Instanced = false passes, and only a
                 // never-assigned Instanced is reported.
-                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(new[] { "Instanced" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Instanced is required.", new[] { "Instanced" });
             }
 
             // Key (string) required
             if(_flagKey == false)
             {
                 // A Key assigned null passes this check, since only the flag is tested.
-                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(new[] { "Key" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Key is required.", new[] { "Key" });
             }
 
             // Operator (HTConditionOperatorEnum) required
             if(_flagOperator == false)
             {
-                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(new[] { "Operator" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Operator is required.", new[] { "Operator" });
             }
 
             // ThresholdType (HTConditionThresholdTypeEnum) required
             if(_flagThresholdType == false)
             {
-                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(new[] { "ThresholdType" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("ThresholdType is required.", new[] { "ThresholdType" });
             }
 
             // ValueType (HTConditionValueTypeEnum) required
             if(_flagValueType == false)
             {
-                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(new[] { "ValueType" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("ValueType is required.", new[] { "ValueType" });
             }
 
         }

@@ -14,6 +14,7 @@ using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
            {
               if (Name != null && Name.Length < 1)
               {
-                 yield return new ValidationResult("Invalid value for Name, length must be greater than 1.", new[] {"Name"});
+                 yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, length must be greater than 1.", new[] {"Name"});
               }
            }
         }

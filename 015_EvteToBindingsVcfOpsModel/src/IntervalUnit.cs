@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			// only assigned values of 0 or less fail, and an unassigned value is never checked.
 			if(this._flagQuantifier && this.Quantifier < 1)
 			{
-				yield return new ValidationResult("Invalid value for Quantifier, must be a value greater than or equal to 1.", new [] { "Quantifier" });
+				yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Quantifier, must be a value greater than or equal to 1.", new [] { "Quantifier" });
 			}
 
 		}

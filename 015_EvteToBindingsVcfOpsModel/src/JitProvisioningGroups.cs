@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 // This runs only for an assigned, non-null Domain of length 0. A null or
                 // unassigned Domain produces no result, and "x" (length 1) passes.
-                yield return new ValidationResult("Invalid value for Domain, length must be greater than 1.", new[] { "Domain" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Domain, length must be greater than 1.", new[] { "Domain" });
             }
         }
 

@@ -23,8 +23,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Path = EvteTo.Binding.OpenApi.Model.Path;
-using static EvteTo.Binding.OpenApi.Model.ConditionalValidationHelper;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
@@ -263,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // The message says "greater than 1" but the check rejects only length 0, so a
                 // single-character name passes. An unset or null name is not reported at all.
-                yield return new ValidationResult("Invalid value for Name, length must be greater than 1.", new[] { "Name" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, length must be greater than 1.", new[] { "Name" });
             }
         }
 

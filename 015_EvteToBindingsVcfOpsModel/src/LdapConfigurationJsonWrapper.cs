@@ -18,8 +18,6 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Path = EvteTo.Binding.OpenApi.Model.Path;
-using static EvteTo.Binding.OpenApi.Model.ConditionalValidationHelper;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

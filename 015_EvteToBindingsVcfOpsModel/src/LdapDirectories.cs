@@ -23,8 +23,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Path = EvteTo.Binding.OpenApi.Model.Path;
-using static EvteTo.Binding.OpenApi.Model.ConditionalValidationHelper;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

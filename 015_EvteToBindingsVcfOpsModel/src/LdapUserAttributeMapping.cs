@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// Data model for one directory attribute mapping. Each property has a flag that records

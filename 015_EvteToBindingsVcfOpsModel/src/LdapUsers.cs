@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// Data model for a list of directory users, with the same set-tracking and unknown-field

@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // Rejects 0 and negatives; 1 is the smallest accepted value.
                 if (this.AutoCancelTime < (int)1)
                 {
-                    yield return new ValidationResult("Invalid value for AutoCancelTime, must be a value greater than or equal to 1.", new [] { "AutoCancelTime" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for AutoCancelTime, must be a value greater than or equal to 1.", new [] { "AutoCancelTime" });
                 }
             }
             yield break;

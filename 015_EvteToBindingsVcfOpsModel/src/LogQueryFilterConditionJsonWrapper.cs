@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Core.Typesystem.Types.Geni;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>

@@ -11,7 +11,6 @@ using System.Text;
 using System.Dynamic;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Core.Typesystem.Types.Geni;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model {
 	/// <summary>

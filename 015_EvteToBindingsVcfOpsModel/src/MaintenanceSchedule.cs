@@ -213,7 +213,7 @@
       // here, even though the contract marks it required. Lengths from 1 to 200 inclusive pass.
       if (this._flagKey && this.Key != null) {
           if (this.Key.Length > 200) {
-            yield return new ValidationResult("Invalid value for Key, length must be less than 200.", new [] {
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Key, length must be less than 200.", new [] {
               "Key"
             });
           }
@@ -221,7 +221,7 @@
       // Results are yielded lazily, so nothing is checked until the caller enumerates them.
       if (this._flagKey && this.Key != null) {
           if (this.Key.Length < 1) {
-            yield return new ValidationResult("Invalid value for Key, length must be greater than 1.", new [] {
+            yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Key, length must be greater than 1.", new [] {
               "Key"
             });
           }

@@ -1,4 +1,3 @@
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Conversion.OpenAPIDateConverter;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -11,11 +10,8 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Bindings.Vcf.Ops.RestClient;
-using EvteTo.Binding.OpenApi.Constant;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

@@ -6,11 +6,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Bindings.Vcf.Ops.RestClient;
-using EvteTo.Binding.OpenApi.Constant;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

@@ -276,25 +276,25 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
               if (_flagSecret && this.Secret != null && !RegexSecret.Match(this.Secret).Success)
               {
                   // The message appends the Regex itself, whose ToString gives the pattern text.
-                  yield return new ValidationResult("Invalid value for Secret, must match a pattern of " + RegexSecret, new[] { "Secret" });
+                  yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Secret, must match a pattern of " + RegexSecret, new[] { "Secret" });
               }
               // ServerUrl (string) pattern
               Regex RegexServerUrl = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
               if (_flagServerUrl && this.ServerUrl != null && !RegexServerUrl.Match(this.ServerUrl).Success)
               {
-                  yield return new ValidationResult("Invalid value for ServerUrl, must match a pattern of " + RegexServerUrl, new[] { "ServerUrl" });
+                  yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ServerUrl, must match a pattern of " + RegexServerUrl, new[] { "ServerUrl" });
               }
               // TemplateName (string) pattern
               Regex RegexTemplateName = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
               if (_flagTemplateName && this.TemplateName != null && !RegexTemplateName.Match(this.TemplateName).Success)
               {
-                  yield return new ValidationResult("Invalid value for TemplateName, must match a pattern of " + RegexTemplateName, new[] { "TemplateName" });
+                  yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for TemplateName, must match a pattern of " + RegexTemplateName, new[] { "TemplateName" });
               }
               // Username (string) pattern
               Regex RegexUsername = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
               if (_flagUsername && this.Username != null && !RegexUsername.Match(this.Username).Success)
               {
-                  yield return new ValidationResult("Invalid value for Username, must match a pattern of " + RegexUsername, new[] { "Username" });
+                  yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Username, must match a pattern of " + RegexUsername, new[] { "Username" });
               }
             // Each failing field yields its own result, so up to four results come back in field
             // order.

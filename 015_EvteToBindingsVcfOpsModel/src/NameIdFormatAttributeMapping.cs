@@ -193,14 +193,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // Only an empty string fails, i.e. a length below 1; null and unset values pass.
                 // The message says "greater than 1" but a length of 1 is accepted.
-                yield return new ValidationResult("Invalid value for NameIdFormat, length must be greater than 1.", new [] { "NameIdFormat" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for NameIdFormat, length must be greater than 1.", new [] { "NameIdFormat" });
             }
 
             // NameIdValue (string) minLength
             if (this._flagNameIdValue && NameIdValue != null && NameIdValue.Length < 1)
             {
                 // Same rule: only the empty string is rejected.
-                yield return new ValidationResult("Invalid value for NameIdValue, length must be greater than 1.", new [] { "NameIdValue" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for NameIdValue, length must be greater than 1.", new [] { "NameIdValue" });
             }
         }
         #region IExtensionData.Members

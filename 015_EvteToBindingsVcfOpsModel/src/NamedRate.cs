@@ -1,5 +1,3 @@
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 using System;
 using System.Linq;

@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
@@ -282,7 +283,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Only an empty string fails, since a length below 1 means 0; a single character
             // passes despite the message wording. Null and never-set values are not checked.
             if (_flagCollectorId && CollectorId != null && CollectorId.Length < 1) {
-                yield return new ValidationResult("Invalid value for CollectorId, length must be greater than 1.", new[] { "CollectorId" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CollectorId, length must be greater than 1.", new[] { "CollectorId" });
             }
 
         }

@@ -7,12 +7,7 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Utils;
-using EvteTo.Binding.OpenApi.Utils.Extensions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorDefinitions;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -3,12 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Utils;
-using EvteTo.Binding.OpenApi.Utils.Extensions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorDefinitions;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model

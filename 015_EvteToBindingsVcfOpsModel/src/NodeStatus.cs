@@ -6,12 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Utils;
-using EvteTo.Binding.OpenApi.Utils.Extensions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorDefinitions;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

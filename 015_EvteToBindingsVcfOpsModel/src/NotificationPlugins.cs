@@ -7,7 +7,6 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model 

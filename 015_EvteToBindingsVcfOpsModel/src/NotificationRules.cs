@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Attributes;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

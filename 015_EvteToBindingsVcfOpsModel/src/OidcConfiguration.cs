@@ -287,13 +287,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // The message text says "greater than 1", but the check is Length < 1, so it
                 // rejects only the empty string and a one-character value passes.
-                yield return new ValidationResult("Invalid value for ClientId, length must be greater than 1.", new [] { "ClientId" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ClientId, length must be greater than 1.", new [] { "ClientId" });
             }
 
             // DiscoveryEndpoint (string) minLength
             if(this._flagDiscoveryEndpoint && this.DiscoveryEndpoint != null && this.DiscoveryEndpoint.Length < 1)
             {
-                yield return new ValidationResult("Invalid value for DiscoveryEndpoint, length must be greater than 1.", new [] { "DiscoveryEndpoint" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for DiscoveryEndpoint, length must be greater than 1.", new [] { "DiscoveryEndpoint" });
             }
 
             yield break;

@@ -11,7 +11,7 @@ using Newtonsoft.Json.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.OpenApi.Bindings.Model;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

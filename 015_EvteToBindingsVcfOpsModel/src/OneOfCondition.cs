@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.OpenApi.Bindings.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
@@ -348,7 +347,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
         {
             // Only the inner condition is written, with no wrapper object, so the output has the
             // shape of that kind alone and reads back through FromJson.
-            return JsonConvert.SerializeObject(this.ActualInstance, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings);
+            return JsonConvert.SerializeObject(this.ActualInstance, AbstractOpenAPISchema.SerializerSettings);
         }
 
         /// <summary>
@@ -383,70 +382,70 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // Tagged bodies are always read with AdditionalPropertiesSerializerSettings,
                     // unlike the trial pass below, which picks settings per class.
                     case "CONDITION_DT":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_DT_SUPER":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_FAULT":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_HT":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_HT_SUPER":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_LOG":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_MESSAGE_EVENT":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_METRIC_EVENT":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_PROPERTY":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_PROPERTY_NUMERIC":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "CONDITION_PROPERTY_STRING":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "DT-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "DTSM-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "HT-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "HTSM-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "PropertyCondition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "fault-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "log-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "message-event-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "metric-event-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "numeric-property-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     case "string-property-condition":
-                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                        newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                         return newOneOfCondition;
                     // An unknown or missing tag falls through to the trial pass; a missing tag
                     // becomes an empty string, which matches no case.
@@ -474,11 +473,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                     // newOneOfCondition is overwritten by each kind that fits, so on success it
                     // holds the only fit; on a multiple fit its value is discarded by the throw
                     // below.
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 // The name and count are recorded only after the constructor succeeds, so a null
                 // result from DeserializeObject, which makes the constructor throw, counts as no
@@ -495,11 +494,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(DTSMCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<DTSMCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("DTSMCondition");
                 match++;
@@ -513,11 +512,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(FaultCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<FaultCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("FaultCondition");
                 match++;
@@ -531,11 +530,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(HTCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("HTCondition");
                 match++;
@@ -549,11 +548,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(HTSMCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<HTSMCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("HTSMCondition");
                 match++;
@@ -567,11 +566,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(LogCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<LogCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("LogCondition");
                 match++;
@@ -585,11 +584,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(MessageEventCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MessageEventCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("MessageEventCondition");
                 match++;
@@ -603,11 +602,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(MetricEventCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<MetricEventCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("MetricEventCondition");
                 match++;
@@ -621,11 +620,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(NumericPropertyCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<NumericPropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("NumericPropertyCondition");
                 match++;
@@ -639,11 +638,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(PropertyCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<PropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("PropertyCondition");
                 match++;
@@ -657,11 +656,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 if (typeof(StringPropertyCondition).GetProperty("AdditionalProperties") == null)
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.SerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, AbstractOpenAPISchema.SerializerSettings));
                 }
                 else
                 {
-                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, EvteTo.OpenApi.Bindings.Model.AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
+                    newOneOfCondition = new OneOfCondition(JsonConvert.DeserializeObject<StringPropertyCondition>(jsonString, AbstractOpenAPISchema.AdditionalPropertiesSerializerSettings));
                 }
                 matchedSchemas.Add("StringPropertyCondition");
                 match++;

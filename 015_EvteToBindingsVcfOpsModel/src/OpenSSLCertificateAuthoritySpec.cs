@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 if (!regexCommonName.Match(this.CommonName).Success)
                 {
                     // Concatenating the Regex inserts its ToString(), which is the pattern text.
-                    yield return new ValidationResult("Invalid value for CommonName, must match a pattern of " + regexCommonName, new [] { "CommonName" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CommonName, must match a pattern of " + regexCommonName, new [] { "CommonName" });
                 }
             }
             if (_flagCountry && this.Country != null)
@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 Regex regexCountry = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
                 if (!regexCountry.Match(this.Country).Success)
                 {
-                    yield return new ValidationResult("Invalid value for Country, must match a pattern of " + regexCountry, new [] { "Country" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Country, must match a pattern of " + regexCountry, new [] { "Country" });
                 }
             }
             if (_flagLocality && this.Locality != null)
@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 Regex regexLocality = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
                 if (!regexLocality.Match(this.Locality).Success)
                 {
-                    yield return new ValidationResult("Invalid value for Locality, must match a pattern of " + regexLocality, new [] { "Locality" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Locality, must match a pattern of " + regexLocality, new [] { "Locality" });
                 }
             }
             if (_flagOrganization && this.Organization != null)
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 Regex regexOrganization = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
                 if (!regexOrganization.Match(this.Organization).Success)
                 {
-                    yield return new ValidationResult("Invalid value for Organization, must match a pattern of " + regexOrganization, new [] { "Organization" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Organization, must match a pattern of " + regexOrganization, new [] { "Organization" });
                 }
             }
             if (_flagOrganizationUnit && this.OrganizationUnit != null)
@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 Regex regexOrganizationUnit = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
                 if (!regexOrganizationUnit.Match(this.OrganizationUnit).Success)
                 {
-                    yield return new ValidationResult("Invalid value for OrganizationUnit, must match a pattern of " + regexOrganizationUnit, new [] { "OrganizationUnit" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for OrganizationUnit, must match a pattern of " + regexOrganizationUnit, new [] { "OrganizationUnit" });
                 }
             }
             if (_flagState && this.State != null)
@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 Regex regexState = new Regex(@"^[^<>]*$", RegexOptions.CultureInvariant);
                 if (!regexState.Match(this.State).Success)
                 {
-                    yield return new ValidationResult("Invalid value for State, must match a pattern of " + regexState, new [] { "State" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for State, must match a pattern of " + regexState, new [] { "State" });
                 }
             }
         }

@@ -9,11 +9,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Runtime.Serialization;
-    using ApiClient = EvteTo.Binding.OpenApi.Runtime.OpenApiClient;
     using System.Linq;
     using System.Text;
 

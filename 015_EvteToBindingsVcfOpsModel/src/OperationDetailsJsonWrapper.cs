@@ -8,10 +8,8 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using ApiClient = EvteTo.Binding.OpenApi.Runtime.OpenApiClient;
 
 
     /// <summary>

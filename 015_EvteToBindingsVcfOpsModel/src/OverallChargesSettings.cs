@@ -281,14 +281,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // with 0 is false. For example, -0.01 fails and 0.0 passes.
             if (this._flagRecurringCharges && this.RecurringCharges < 0)
             {
-                yield return new ValidationResult("Invalid value for RecurringCharges, must be a value greater than or equal to 0.", new[] { "RecurringCharges" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for RecurringCharges, must be a value greater than or equal to 0.", new[] { "RecurringCharges" });
             }
 
             // The same rule applies to VmSetupCharges: a null or unset value passes, and any value
             // below zero fails.
             if (this._flagVmSetupCharges && this.VmSetupCharges < 0)
             {
-                yield return new ValidationResult("Invalid value for VmSetupCharges, must be a value greater than or equal to 0.", new[] { "VmSetupCharges" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for VmSetupCharges, must be a value greater than or equal to 0.", new[] { "VmSetupCharges" });
             }
 
             yield break;

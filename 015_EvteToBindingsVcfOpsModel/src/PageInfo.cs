@@ -298,7 +298,7 @@ EvteTo.Bindings.Vcf.Ops.Model
             // PageSize (int?) minimum
             if (_flagPageSize && this.PageSize < (int?)1)
             {
-                yield return new ValidationResult("Invalid value for PageSize, must be a value greater than or equal to 1.", new[] { "PageSize" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for PageSize, must be a value greater than or equal to 1.", new[] { "PageSize" });
             }
         }
 

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // Name (string) minLength
             if (this._flagName && this.Name != null && this.Name.Length < 1) {
                 // Only an empty string fails this check. A null Name, or one never set, passes.
-                yield return new ValidationResult("Invalid value for Name, length must be greater than 1.", new[] { "Name" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, length must be greater than 1.", new[] { "Name" });
             }
         }
 

@@ -1,4 +1,3 @@
-using System = global::System;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using JsonSubTypes;

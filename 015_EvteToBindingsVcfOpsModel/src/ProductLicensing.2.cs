@@ -219,13 +219,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // Negative counts are reported, not thrown. Zero passes, so for example
                 // MaxVcpuCount = 0 gives no result.
-                yield return new ValidationResult(new[] { "MaxVcpuCount" }, GetErrorMessage(nameof(MaxVcpuCount), MaxVcpuCount));
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MaxVcpuCount, must be a value greater than or equal to 0.", new[] { "MaxVcpuCount" });
             }
 
             // UsedVcpuCount (int) minimum
             if (this.UsedVcpuCount < (int)0)
             {
-                yield return new ValidationResult(new[] { "UsedVcpuCount" }, GetErrorMessage(nameof(UsedVcpuCount), UsedVcpuCount));
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for UsedVcpuCount, must be a value greater than or equal to 0.", new[] { "UsedVcpuCount" });
             }
         }
 

@@ -10,11 +10,9 @@ using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Bindings.Vcf.Ops.Helpers;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model

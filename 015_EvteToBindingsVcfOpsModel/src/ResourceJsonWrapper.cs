@@ -7,11 +7,9 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Bindings.Vcf.Ops.Helpers;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json;
 using System.Collections;
 using System.ComponentModel.DataAnnotations;

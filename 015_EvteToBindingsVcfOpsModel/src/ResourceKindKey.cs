@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPIDateConverter;
 using System.Dynamic;
 using System.Linq;
 using Newtonsoft.Json;

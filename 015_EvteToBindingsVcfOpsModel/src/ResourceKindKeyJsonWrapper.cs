@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Bindings.Vcf.Ops.Client;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

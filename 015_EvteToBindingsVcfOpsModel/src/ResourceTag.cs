@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Dynamic;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Collections;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -18,8 +18,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
     /// <summary>
     /// Rule for comparing tag values

@@ -11,9 +11,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using System.Security.Cryptography.X509Certificates;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
-    using EvteTo.Binding.OpenApi.Model.Json;
 
     /// <summary>
     /// This class allows the Json string to be wrapped within an object of type ResourceTagConditionRule by deriving from the ResourceTagConditionRule class. 

@@ -16,8 +16,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
     /// <summary>
     /// This class defines the ResourceDTO object that will be returned after querying resources that are in the system

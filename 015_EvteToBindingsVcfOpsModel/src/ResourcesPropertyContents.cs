@@ -16,8 +16,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
     /// <summary>
     /// List of content-properties of a resource. Content properties are properties that belongs to some content of a resource for ex: attribute values of a metric in resource stats.

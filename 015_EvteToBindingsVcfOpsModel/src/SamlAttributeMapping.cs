@@ -181,13 +181,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // IdpAttribute (string) minLength
             if (_flagIdpAttribute && IdpAttribute != null && IdpAttribute.Length < 1)
             {
-                yield return new ValidationResult("Invalid value for IdpAttribute, length must be greater than 1.", new[] { "IdpAttribute" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for IdpAttribute, length must be greater than 1.", new[] { "IdpAttribute" });
             }
             // VidbAttribute (string) minLength
             if (_flagVidbAttribute && VidbAttribute != null && VidbAttribute.Length < 1)
             {
                 // Same rule as for IdpAttribute: only a set, non-null, empty string is reported.
-                yield return new ValidationResult("Invalid value for VidbAttribute, length must be greater than 1.", new[] { "VidbAttribute" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for VidbAttribute, length must be greater than 1.", new[] { "VidbAttribute" });
             }
         }
 

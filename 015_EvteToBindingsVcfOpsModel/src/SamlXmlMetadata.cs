@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
       {
         // The check runs only when Metadata was set and is not null, so an unset or null Metadata
         // yields no result; only the empty string fails.
-        yield return new ValidationResult("Invalid value for Metadata, length must be greater than 1.", new[] { "Metadata" });
+        yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Metadata, length must be greater than 1.", new[] { "Metadata" });
       }
     }
 

@@ -653,11 +653,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // yields one result, and the sequence is empty when all checks pass.
             if (_flagDuration && this.Duration < 1)
             {
-                yield return new ValidationResult("Invalid value for Duration, must be a value greater than or equal to 1.", new[] { "Duration" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Duration, must be a value greater than or equal to 1.", new[] { "Duration" });
             }
             if (_flagRecurrence && this.Recurrence < 1)
             {
-                yield return new ValidationResult("Invalid value for Recurrence, must be a value greater than or equal to 1.", new[] { "Recurrence" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Recurrence, must be a value greater than or equal to 1.", new[] { "Recurrence" });
             }
         }
         /// <summary>

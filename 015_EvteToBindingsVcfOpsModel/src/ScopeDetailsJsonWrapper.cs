@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Client.Exception;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Internal;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Text;
 
-using EvteTo.Binding.OpenApi.Client.Exception;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Internal;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using Newtonsoft.Json;

@@ -10,7 +10,6 @@
 // </auto-generated>
 //---------------------
 
-using System = global::System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -21,7 +20,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using VIO = EvteTo.Binding.OpenApi.Model.IO;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model {
     [DataContract(Name = "service-configuration-delete-parameters")]

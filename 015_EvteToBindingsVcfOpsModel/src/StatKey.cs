@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 && this.Key.Length > Int32.MaxValue
             ) 
             { 
-                yield return new ValidationResult("Invalid value for Key, length must be less than 2147483647.", new[] { "Key" }); 
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Key, length must be less than 2147483647.", new[] { "Key" }); 
             } 
 
             // A key shorter than 2 characters fails, for example "a". A key such as "ab" passes.
@@ -208,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 && this.Key.Length < 2
             ) 
             { 
-                yield return new ValidationResult("Invalid value for Key, length must be greater than 2.", new[] { "Key" }); 
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Key, length must be greater than 2.", new[] { "Key" }); 
             } 
         }
 

@@ -18,6 +18,7 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
 
@@ -330,7 +331,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // in the text, so "" fails and " " passes.
             if (_flagFormula && !regexFormula.Match(this.Formula).Success)
             {
-                yield return new ValidationResult("Invalid value for Formula, must match a pattern of " + regexFormula, new [] { "Formula" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Formula, must match a pattern of " + regexFormula, new [] { "Formula" });
             }
 
             // Name (string) pattern
@@ -339,7 +340,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // ValidationResult.
             if (_flagName && !regexName.Match(this.Name).Success)
             {
-                yield return new ValidationResult("Invalid value for Name, must match a pattern of " + regexName, new [] { "Name" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Name, must match a pattern of " + regexName, new [] { "Name" });
             }
         }
 

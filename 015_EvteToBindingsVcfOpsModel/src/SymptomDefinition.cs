@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using DataContractAttribute = System.Runtime.Serialization.DataContractAttribute;
 using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute;
-using EvteTo.Bindings.Vcf.Ops.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -349,13 +348,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // CancelCycles (int?) minimum
                 if (_flagCancelCycles && this.CancelCycles < (int?) 1)
                 {
-                    yield return new ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new[] { "CancelCycles" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CancelCycles, must be a value greater than or equal to 1.", new[] { "CancelCycles" });
                 }
 
                 // WaitCycles (int?) minimum
                 if (_flagWaitCycles && this.WaitCycles < (int?) 1)
                 {
-                    yield return new ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new[] { "WaitCycles" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for WaitCycles, must be a value greater than or equal to 1.", new[] { "WaitCycles" });
                 }
 
             // A missing value for a property marked IsRequired is not reported here. Only the two

@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
                 // does one never set; 0 itself passes.
                 if (Rate < (double?)0)
                 {
-                    yield return new ValidationResult(
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(
                         "Invalid value for Rate, must be a value greater than or equal to 0.",
                         new[] { "Rate" }
                     );

@@ -7,6 +7,7 @@ using System.Text;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Runtime.Serialization;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;

@@ -651,7 +651,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
                 if(!regexUsername.Match(this.Username).Success)
                 {
-                    yield return new ValidationResult("Invalid value for Username, must match a pattern of " + regexUsername, new [] { "Username" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Username, must match a pattern of " + regexUsername, new [] { "Username" });
                 }
             }
         }

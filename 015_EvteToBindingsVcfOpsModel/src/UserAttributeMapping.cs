@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // setter has been called.
                 if(this.AttributeName != null && this.AttributeName.Length < 1)
                 {
-                    yield return new ValidationResult("Invalid value for AttributeName, length must be greater than 1.", new [] { "AttributeName" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for AttributeName, length must be greater than 1.", new [] { "AttributeName" });
                 }
             }
             if(this._flagDirectoryName)
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
                 // passes.
                 if(this.DirectoryName != null && this.DirectoryName.Length < 1)
                 {
-                    yield return new ValidationResult("Invalid value for DirectoryName, length must be greater than 1.", new [] { "DirectoryName" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for DirectoryName, length must be greater than 1.", new [] { "DirectoryName" });
                 }
             }
         }

@@ -6,10 +6,7 @@ using Newtonsoft.Json;
 using System.Dynamic;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Utils;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {

@@ -8,10 +8,7 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Utils;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 using System.Runtime.Serialization;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model

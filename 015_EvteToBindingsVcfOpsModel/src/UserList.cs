@@ -10,6 +10,7 @@ using EvteTo.Binding.OpenApi.Model;
 using System.Dynamic;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Linq.Expressions;
 
 

@@ -14,11 +14,9 @@ using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPIDateConverter;
-using OpenAPISubTypesConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPISubTypesConverter;
-using OpenAPIDiscriminatorHandlingConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPIDiscriminatorHandlingConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 #endregion Imports
 

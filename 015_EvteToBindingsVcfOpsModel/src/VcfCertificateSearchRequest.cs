@@ -9,7 +9,6 @@ using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Error;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model

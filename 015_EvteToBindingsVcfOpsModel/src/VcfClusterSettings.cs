@@ -224,13 +224,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // CpuHeadroom (uint) maximum
             if (_flagCpuHeadroom && CpuHeadroom > (uint)100)
             {
-                yield return new ValidationResult("Invalid value for CpuHeadroom, must be a value less than or equal to 100.", new [] { "CpuHeadroom" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuHeadroom, must be a value less than or equal to 100.", new [] { "CpuHeadroom" });
             }
 
             // SlackSpace (uint) maximum
             if (_flagSlackSpace && SlackSpace > (uint)100)
             {
-                yield return new ValidationResult("Invalid value for SlackSpace, must be a value less than or equal to 100.", new [] { "SlackSpace" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SlackSpace, must be a value less than or equal to 100.", new [] { "SlackSpace" });
             }
 
         }

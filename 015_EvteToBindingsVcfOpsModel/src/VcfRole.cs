@@ -510,7 +510,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // The check runs only when RoleName was assigned and is not null, so an unset or null
             // name passes. Only the empty string "" (length 0) is reported.
             if (this._flagRoleName && RoleName != null && RoleName.Length < 1) {
-                yield return new ValidationResult(
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult(
                 "Invalid value for RoleName, length must be greater than 1.",
                 new [] { "RoleName" });
             }

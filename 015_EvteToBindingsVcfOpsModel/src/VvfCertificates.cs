@@ -5,8 +5,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
     using System.Text;
     using Vmrest = EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvtetoJsonConvert = EvteTo.Binding.OpenApi.Model.Json.JsonConvert;
-    using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
     using Newtonsoft.Json;
     using System.Runtime.Serialization;

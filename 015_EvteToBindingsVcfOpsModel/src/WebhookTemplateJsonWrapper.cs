@@ -1,7 +1,6 @@
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     using System;
-    using OpenAPIDateConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPIDateConverter;
     using System.Collections;
     using System.ComponentModel.DataAnnotations;
     using System.Dynamic;

@@ -1,7 +1,6 @@
 namespace EvteTo.Bindings.Vcf.Ops.Model
 {
     using System;
-    using OpenAPIDateConverter = EvteTo.Bindings.Vcf.Ops.Client.OpenAPIDateConverter;
     using System.Collections;
     using System.ComponentModel.DataAnnotations;
     using System.Dynamic;
@@ -15,6 +14,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model;
     using Model = EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Linq;
     /// <summary>
     /// WellKnownURL

@@ -6,7 +6,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Common.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 
@@ -445,22 +444,22 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             {
                 // This is an iterator, so nothing is checked until the caller enumerates the
                 // result, and each failing rate yields its own result naming that property.
-                yield return new ValidationResult("Invalid value for CommonUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "CommonUtilizationGrowthRate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CommonUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "CommonUtilizationGrowthRate" });
             }
             // CpuUtilizationGrowthRate (uint?) maximum
             if(this._flagCpuUtilizationGrowthRate && this.CpuUtilizationGrowthRate > (uint?)999)
             {
-                yield return new ValidationResult("Invalid value for CpuUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "CpuUtilizationGrowthRate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "CpuUtilizationGrowthRate" });
             }
             // MemoryUtilizationGrowthRate (uint?) maximum
             if(this._flagMemoryUtilizationGrowthRate && this.MemoryUtilizationGrowthRate > (uint?)999)
             {
-                yield return new ValidationResult("Invalid value for MemoryUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "MemoryUtilizationGrowthRate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MemoryUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "MemoryUtilizationGrowthRate" });
             }
             // StorageUtilizationGrowthRate (uint?) maximum
             if(this._flagStorageUtilizationGrowthRate && this.StorageUtilizationGrowthRate > (uint?)999)
             {
-                yield return new ValidationResult("Invalid value for StorageUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "StorageUtilizationGrowthRate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StorageUtilizationGrowthRate, must be a value less than or equal to 999.", new [] { "StorageUtilizationGrowthRate" });
             }
         }
 

@@ -393,64 +393,64 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
             // so it passes every range check.
             if (this._flagCoresCount && CoresCount > 999)
             {
-                yield return new ValidationResult("Invalid value for CoresCount, must be a value less than or equal to 999.", new [] { "CoresCount" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CoresCount, must be a value less than or equal to 999.", new [] { "CoresCount" });
             }
 
             // Valid range is 1 to 999 inclusive. Zero fails here.
             if (this._flagCoresCount && CoresCount < 1)
             {
-                yield return new ValidationResult("Invalid value for CoresCount, must be a value greater than or equal to 1.", new [] { "CoresCount" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CoresCount, must be a value greater than or equal to 1.", new [] { "CoresCount" });
             }
 
             // Valid range is 1 to 999999999. Fractional costs are allowed.
             if (this._flagCostPerServer && CostPerServer > 999999999)
             {
-                yield return new ValidationResult("Invalid value for CostPerServer, must be a value less than or equal to 999999999.", new [] { "CostPerServer" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CostPerServer, must be a value less than or equal to 999999999.", new [] { "CostPerServer" });
             }
 
             if (this._flagCostPerServer && CostPerServer < 1)
             {
-                yield return new ValidationResult("Invalid value for CostPerServer, must be a value greater than or equal to 1.", new [] { "CostPerServer" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CostPerServer, must be a value greater than or equal to 1.", new [] { "CostPerServer" });
             }
 
             // Valid range is 1 to 99 GHz. A NaN value passes both bounds, because comparisons with
             // NaN are false.
             if (this._flagCpuInGhz && CpuInGhz > 99)
             {
-                yield return new ValidationResult("Invalid value for CpuInGhz, must be a value less than or equal to 99.", new [] { "CpuInGhz" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuInGhz, must be a value less than or equal to 99.", new [] { "CpuInGhz" });
             }
 
             if (this._flagCpuInGhz && CpuInGhz < 1)
             {
-                yield return new ValidationResult("Invalid value for CpuInGhz, must be a value greater than or equal to 1.", new [] { "CpuInGhz" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for CpuInGhz, must be a value greater than or equal to 1.", new [] { "CpuInGhz" });
             }
 
             // Valid range is 1 to 9999 GB.
             if (this._flagMemoryInGb && MemoryInGb > 9999)
             {
-                yield return new ValidationResult("Invalid value for MemoryInGb, must be a value less than or equal to 9999.", new [] { "MemoryInGb" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MemoryInGb, must be a value less than or equal to 9999.", new [] { "MemoryInGb" });
             }
 
             if (this._flagMemoryInGb && MemoryInGb < 1)
             {
-                yield return new ValidationResult("Invalid value for MemoryInGb, must be a value greater than or equal to 1.", new [] { "MemoryInGb" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for MemoryInGb, must be a value greater than or equal to 1.", new [] { "MemoryInGb" });
             }
 
             // Valid range is 1 to 99.
             if (this._flagSocketsCount && SocketsCount > 99)
             {
-                yield return new ValidationResult("Invalid value for SocketsCount, must be a value less than or equal to 99.", new [] { "SocketsCount" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SocketsCount, must be a value less than or equal to 99.", new [] { "SocketsCount" });
             }
 
             if (this._flagSocketsCount && SocketsCount < 1)
             {
-                yield return new ValidationResult("Invalid value for SocketsCount, must be a value greater than or equal to 1.", new [] { "SocketsCount" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SocketsCount, must be a value greater than or equal to 1.", new [] { "SocketsCount" });
             }
 
             // Storage has only a lower bound, and 0 is allowed, unlike the other fields.
             if (this._flagStorageInGb && StorageInGb < 0)
             {
-                yield return new ValidationResult("Invalid value for StorageInGb, must be a value greater than or equal to 0.", new [] { "StorageInGb" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for StorageInGb, must be a value greater than or equal to 0.", new [] { "StorageInGb" });
             }
 
         }

@@ -201,13 +201,13 @@ namespace EvteTo.Bindings.Vcf.Ops.Model
 			if (this._flagServerCount && ServerCount > 10000)
 			{
 			    // Allowed range is 1 to 10000 inclusive; 10001 yields this message.
-			    yield return new ValidationResult("Invalid value for ServerCount, must be a value less than or equal to 10000.", new [] { "ServerCount" });
+			    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ServerCount, must be a value less than or equal to 10000.", new [] { "ServerCount" });
 			}
 
 			// ServerCount (int) minimum
 			if (this._flagServerCount && ServerCount < 1)
 			{
-			    yield return new ValidationResult("Invalid value for ServerCount, must be a value greater than or equal to 1.", new [] { "ServerCount" });
+			    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ServerCount, must be a value greater than or equal to 1.", new [] { "ServerCount" });
 			}
 
 		}

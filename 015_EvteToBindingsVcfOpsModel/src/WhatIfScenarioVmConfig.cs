@@ -10,6 +10,7 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model {
@@ -274,7 +275,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
               if (this.Count > (int?)10000)
               {
-                yield return new ValidationResult("Invalid value for Count, must be a value less than or equal to 10000.", new [] { "Count" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Count, must be a value less than or equal to 10000.", new [] { "Count" });
               }
             }
             if (this._flagCount)
@@ -284,7 +285,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
               // example, 0 fails this check and 10001 fails the one above.
               if (this.Count < (int?)1)
               {
-                yield return new ValidationResult("Invalid value for Count, must be a value greater than or equal to 1.", new [] { "Count" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for Count, must be a value greater than or equal to 1.", new [] { "Count" });
               }
             }
 

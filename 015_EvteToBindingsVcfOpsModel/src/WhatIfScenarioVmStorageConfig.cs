@@ -10,6 +10,7 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Vcf.Ops.Model {
@@ -302,7 +303,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
             {
               if (this.DedupLevel > (double)5)
               {
-                yield return new ValidationResult("Invalid value for DedupLevel, must be a value less than or equal to 5.", new [] { "DedupLevel" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for DedupLevel, must be a value less than or equal to 5.", new [] { "DedupLevel" });
               }
             }
             if (this._flagDedupLevel)
@@ -313,14 +314,14 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
               // comparisons with NaN are false.
               if (this.DedupLevel < (double)1)
               {
-                yield return new ValidationResult("Invalid value for DedupLevel, must be a value greater than or equal to 1.", new [] { "DedupLevel" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for DedupLevel, must be a value greater than or equal to 1.", new [] { "DedupLevel" });
               }
             }
             if (this._flagFailuresToTolerate)
             {
               if (this.FailuresToTolerate > (int)3)
               {
-                yield return new ValidationResult("Invalid value for FailuresToTolerate, must be a value less than or equal to 3.", new [] { "FailuresToTolerate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FailuresToTolerate, must be a value less than or equal to 3.", new [] { "FailuresToTolerate" });
               }
             }
             if (this._flagFailuresToTolerate)
@@ -330,7 +331,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Model {
               // here and 4 is reported above.
               if (this.FailuresToTolerate < (int)1)
               {
-                yield return new ValidationResult("Invalid value for FailuresToTolerate, must be a value greater than or equal to 1.", new [] { "FailuresToTolerate" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for FailuresToTolerate, must be a value greater than or equal to 1.", new [] { "FailuresToTolerate" });
               }
             }
 

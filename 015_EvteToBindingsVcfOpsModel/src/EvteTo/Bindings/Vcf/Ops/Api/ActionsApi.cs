@@ -5,7 +5,6 @@ using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Core;
 using System.Net.Mime;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;

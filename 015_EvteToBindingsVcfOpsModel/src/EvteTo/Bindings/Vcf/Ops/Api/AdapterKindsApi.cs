@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api

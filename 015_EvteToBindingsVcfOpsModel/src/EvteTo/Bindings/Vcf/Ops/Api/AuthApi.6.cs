@@ -12,25 +12,9 @@ using EvteTo.Binding.OpenApi.Client;
 /// </summary>
 public partial class AuthApi : IDisposable, IAuthApi, IAuthApiSync, IApiAccessor, IAuthApiAsync
 {
-    /// <summary>
-    /// Gets or sets the asynchronous client. 
-    /// </summary>
-    public IAsynchronousClient AsynchronousClient { get; set; }
 
-    /// <summary>
-    /// Gets or sets the synchronous client. 
-    /// </summary>
-    public ISynchronousClient Client { get; set; }
 
-    /// <summary>
-    /// Gets or sets the configuration.
-    /// </summary>
-    public IReadableConfiguration Configuration { get; set; }
 
-    /// <summary>
-    /// Gets the exception factory.
-    /// </summary>
-    public ExceptionFactory ExceptionFactory { get; set; }
 
     /// <summary>
     /// Get the EvteTo Identity Manager well known URL. This method is used by the UI only. 

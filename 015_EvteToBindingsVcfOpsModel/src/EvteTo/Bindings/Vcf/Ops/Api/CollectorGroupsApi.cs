@@ -9,6 +9,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 using EvteTo.Bindings.Vcf.Ops.Model;
 

@@ -5,7 +5,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.InteropServices;
 using System.Security;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Bindings.Vcf.Ops.Client;
 using EvtetoClient = EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System.Runtime.InteropServices;
 
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api

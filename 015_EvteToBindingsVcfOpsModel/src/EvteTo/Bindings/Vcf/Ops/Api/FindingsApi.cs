@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api
 {

@@ -1,6 +1,5 @@
 using System;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Vcf.Ops.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
 #pragma warning disable 1591
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Task = System.Threading.Tasks.Task;
+using System.Threading.Tasks;
 using System.Threading;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api {

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Bindings.Vcf.Ops.Model.ApiClient;
 
 using EvteTo.Bindings.Vcf.Ops.Model;
 

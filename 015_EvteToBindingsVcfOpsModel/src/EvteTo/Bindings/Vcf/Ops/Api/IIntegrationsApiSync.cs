@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Core;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api

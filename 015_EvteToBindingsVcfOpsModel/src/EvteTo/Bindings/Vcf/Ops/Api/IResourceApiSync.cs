@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Utils;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using Newtonsoft.Json;
 

@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             // With form style and explode set, each Guid becomes its own pair. For example, a list
             // of two ids gives "id=<first>&id=<second>" rather than one comma-joined value. An
             // empty list still adds the parameter entry.
-            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, collectionFormat: "form", explode: true));
+            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, style: "form", explode: true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -463,7 +463,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
-            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, collectionFormat: "form", explode: true));
+            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, style: "form", explode: true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -531,15 +531,15 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
 
             // id, name and resourceId are all optional here, so a call with every argument null
             // queries with no filters at all.
-            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, collectionFormat: "form", explode: true));
-            if (name != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", name, collectionFormat: "form", explode: true));
+            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, style: "form", explode: true));
+            if (name != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", name, style: "form", explode: true));
             // All three filters are sent whenever they are non-null. Ignoring id and name when
             // resourceId is present happens on the server; the client does not drop them.
-            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, collectionFormat: "form", explode: true));
+            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, style: "form", explode: true));
             // A null page or pageSize leaves the parameter out of the query entirely, not sent as
             // zero. Non-null values are sent unchecked, including zero or negative numbers.
-            if (page != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, collectionFormat: "form", explode: true));
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, collectionFormat: "form", explode: true));
+            if (page != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, style: "form", explode: true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, style: "form", explode: true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
@@ -606,11 +606,11 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
             if (_accept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
-            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, collectionFormat: "form", explode: true));
-            if (name != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", name, collectionFormat: "form", explode: true));
-            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, collectionFormat: "form", explode: true));
-            if (page != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, collectionFormat: "form", explode: true));
-            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, collectionFormat: "form", explode: true));
+            if (id != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("id", id, style: "form", explode: true));
+            if (name != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("name", name, style: "form", explode: true));
+            if (resourceId != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("resourceId", resourceId, style: "form", explode: true));
+            if (page != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page", page, style: "form", explode: true));
+            if (pageSize != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("pageSize", pageSize, style: "form", explode: true));
             // authentication (basicAuth) required
             // http basic authentication required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))

@@ -4,9 +4,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.RestApiControl;
-using EvteTo.Bindings.Vcf.Ops.Client;
-using EvteTo.Bindings.Vcf.Ops.Converters;
 using EvteTo.Bindings.Vcf.Ops.Model;
 namespace EvteTo.Bindings.Vcf.Ops.Api
 {

@@ -17,25 +17,9 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
     /// </summary>
     public partial class ResourcesApi : IDisposable, IResourcesApi, IResourcesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IResourcesApiAsync
     {
-        /// <summary>
-        /// Gets or sets an instance of the IAsynchronousClient
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
 
-        /// <summary>
-        /// Gets or sets an instance of the ISynchronousClient
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
 
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration {get; set;}
 
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         ///  

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 #pragma warning disable CS8632  // Ignore in auto generated code

@@ -6,9 +6,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.Common.Client;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api
 {

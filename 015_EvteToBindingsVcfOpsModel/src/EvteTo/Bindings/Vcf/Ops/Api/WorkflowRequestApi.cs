@@ -5,6 +5,7 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api
@@ -312,7 +313,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "requestId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("requestId", requestId, isUrl: false, isUrlMap : false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("requestId", requestId, false, false));
 
             // The header is left out when the key is null or empty, so requests can go out without
             // authorization instead of with an empty header.
@@ -392,7 +393,7 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "requestId" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("requestId", requestId, isUrl: false, isUrlMap : false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("requestId", requestId, false, false));
 
             // An empty key sends no Authorization header, the same as in the synchronous path.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
