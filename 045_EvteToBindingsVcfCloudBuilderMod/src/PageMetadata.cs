@@ -1,10 +1,3 @@
-/*
- * API Specification for EvteTo Cloud Foundation cloud builder
- *
- * API for to manage and deploy EvteTo Cloud Foundation cloud builder deployment
- *
- * OpenAPI spec version: 13.5.1
- */
 using System.Linq;
 using System.Text;
 using System.Collections;

@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     /// <summary>
-    /// Page of deployment tasks as the installer's REST interface returns it; JSON fields with no
+    /// Page of deployment tasks as the REST interface returns it; JSON fields with no
     /// matching property are kept in extension data.
     /// </summary>
     [DataContract(Name = "PageOfSddcTask")]

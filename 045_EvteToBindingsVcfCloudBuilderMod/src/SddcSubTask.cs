@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
 {
     /// <summary>
-    /// One subtask of a deployment as returned by the installer. Each settable property has a flag
+    /// One subtask of a deployment as returned by the server. Each settable property has a flag
     /// that turns true on its first assignment, and Json.NET calls the matching ShouldSerialize
     /// method, so only properties that were assigned, even to null, are written out.
     /// </summary>
