@@ -12,10 +12,6 @@ using EvteTo.Binding.OpenApi.Client;
 /// </summary>
 public partial class AuthApi : IDisposable, IAuthApi, IAuthApiSync, IApiAccessor, IAuthApiAsync
 {
-
-
-
-
     /// <summary>
     /// Get the EvteTo Identity Manager well known URL. This method is used by the UI only. 
     /// </summary>

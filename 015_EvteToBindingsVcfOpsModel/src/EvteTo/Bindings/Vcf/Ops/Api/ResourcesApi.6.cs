@@ -17,10 +17,6 @@ namespace EvteTo.Bindings.Vcf.Ops.Api
     /// </summary>
     public partial class ResourcesApi : IDisposable, IResourcesApi, IResourcesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IResourcesApiAsync
     {
-
-
-
-
         /// <summary>
         ///  
         /// </summary>
