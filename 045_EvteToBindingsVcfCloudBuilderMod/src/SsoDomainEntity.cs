@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
+{
+    /// <summary>
+    /// SSO domain entity
+    /// </summary>
+    [DataContract(Name = "SsoDomainEntity")]
+    public class SsoDomainEntity : IExtensionData, IEquatable<SsoDomainEntity>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SsoDomainEntity" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public SsoDomainEntity() { }
+
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Dynamic object that contains all the properties not automatically mapped to the model class.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return Equals(input as SsoDomainEntity);
+        }
+
+        /// <summary>
+        /// Returns true if SsoDomainEntity instances are equal
+        /// </summary>
+        public bool Equals(SsoDomainEntity input)
+        {
+            if (input == null)
+                return false;
+            return AdditionalProperties == input.AdditionalProperties;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hashCode = 41;
+            if (AdditionalProperties != null)
+                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+            return hashCode;
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class SsoDomainEntity {\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        /// <summary>
+        /// Gets the ExtensionData property value that is not automatically mapped to the model class
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Sets the ExtensionData property value; only the deserializer sets it, once.
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            if (_extensionDataSet) throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+        private object __extensionData;
+        private bool _extensionDataSet;
+    }
+}
