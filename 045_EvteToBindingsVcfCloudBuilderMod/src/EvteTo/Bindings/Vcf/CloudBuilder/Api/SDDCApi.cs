@@ -1987,13 +1987,5 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Api
                 Marshal.ZeroFreeBSTR(bstrPtr);
             }
         }
-
-        /// <summary>
-        /// Returns the password as given when the configuration holds it as plain text.
-        /// </summary>
-        private static string ConvertSecureStringToString(string password)
-        {
-            return password;
-        }
     }
 }
