@@ -31,6 +31,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       bool IsApiVersionSupported(int major, int? minor = null, int? revision = null);
 
       /// <summary>
+      /// Gets what the server tells about its API.
+      /// </summary>
+      ApiInfo GetApiInfo();
+
+      /// <summary>
       /// Gets the client of the server's internal SOAP API of version 5.0.
       /// </summary>
       object GetInternalVimService50Client();

@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+using SdkBaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using SdkInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+
+namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
+{
+   /// <summary>
+   /// Base of the cmdlets that work on connections to virtualisation managers. The work on a connection gets
+   /// the connection's client; the servers come from the Server parameter, else from the default servers of
+   /// the session. Results are written through <see cref="DoWrite"/>: the tasks themselves when the cmdlet runs
+   /// asynchronously, else the results of the tasks once they have finished.
+   /// </summary>
+   public abstract class BaseCmdlet : SdkBaseCmdlet.BaseCmdlet
+   {
+      /// <summary>
+      /// Gets or sets the servers to work on; cmdlets that take them as a parameter override it.
+      /// </summary>
+      public virtual VIServer[] Server { get; set; }
+
+      /// <summary>
+      /// Gets the types of the objects the cmdlet changes, or null when it changes none or they are not known.
+      /// </summary>
+      protected virtual Type[] AffectedObjectTypes => null;
+
+      /// <summary>
+      /// Gets the connections of the Server parameter, or null when it was not given.
+      /// </summary>
+      public override List<VIConnection> ConnectionListFromParameter => GetConnectionListFromParameter(Server);
+
+      /// <summary>
+      /// Does the work of the cmdlet with the client of one connection and returns the tasks it started.
+      /// </summary>
+      protected abstract List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList);
+
+      /// <summary>
+      /// Writes an object of the output of a connection: a task when the cmdlet runs asynchronously, else
+      /// the result of a finished task.
+      /// </summary>
+      protected virtual void DoWrite(object obj, string connectionId)
+      {
+         WriteObject(obj);
+      }
+
+      /// <summary>
+      /// Gets the objects given in the cmdlet's object parameters, by parameter name, or null when the cmdlet
+      /// takes none.
+      /// </summary>
+      protected virtual MoListParameters GetMoListFromCmdletParameter()
+      {
+         return null;
+      }
+
+      /// <summary>
+      /// Checks the parameters of each record; returns false to skip the record.
+      /// </summary>
+      protected new virtual bool TryValidateParameterListEx_OnProcessRecord()
+      {
+         return true;
+      }
+
+      /// <summary>
+      /// Gets the connections of the given servers, or null when none were given.
+      /// </summary>
+      protected List<VIConnection> GetConnectionListFromParameter(VIServer[] servers)
+      {
+         var connections = servers?.Where(server => server != null).Cast<VIConnection>().ToList();
+         return connections == null || connections.Count == 0 ? null : connections;
+      }
+
+      /// <summary>
+      /// Gets the default servers of the session; throws the not-connected error when there are none.
+      /// </summary>
+      protected override List<VIConnection> TryGetDefaultConnectionList()
+      {
+         var defaultServers = SessionStateManager.GetDefaultVISeversFromPSVariable(SessionState);
+         if (defaultServers.Length == 0)
+         {
+            return base.TryGetDefaultConnectionList();
+         }
+         return defaultServers.Cast<VIConnection>().ToList();
+      }
+
+      /// <summary>
+      /// Reports an error of the cmdlet to the error service; an error that is no module error is reported as
+      /// an unexpected one.
+      /// </summary>
+      protected void ProcessException(Exception exception)
+      {
+         var vimException = exception as VimException ?? new VimException(
+            "Core_BaseCmdlet_UnexpectedError",
+            ErrorCategory.NotSpecified,
+            exception.Message,
+            VimExceptionSeverity.Error,
+            null,
+            exception);
+         CoreServiceFactory.CoreService.ErrorService.ProcessError(vimException);
+      }
+
+      /// <inheritdoc />
+      protected override void GetMoListFromCmdletParameter(out IList<SdkInterop.VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
+      {
+         var parameters = GetMoListFromCmdletParameter();
+         if (parameters == null)
+         {
+            base.GetMoListFromCmdletParameter(out moList, out parameterName, out isServerParameterObnOnly);
+            return;
+         }
+         var objects = new List<SdkInterop.VIObjectCoreInterop>();
+         var names = new List<string>();
+         foreach (var parameter in parameters)
+         {
+            var values = parameter.Value is System.Collections.IEnumerable enumerable && !(parameter.Value is string)
+               ? enumerable.Cast<object>()
+               : new[] { parameter.Value };
+            objects.AddRange(values.Where(value => value != null).Select(MoHelper.ConvertToVersion<SdkInterop.VIObjectCoreInterop>));
+            names.Add(parameter.Key);
+         }
+         moList = objects;
+         parameterName = string.Join(", ", names);
+         isServerParameterObnOnly = parameters.IsServerParameterObnOnly;
+      }
+
+      /// <inheritdoc />
+      protected override void ProcessRecordErrorHandled()
+      {
+         if (TryValidateParameterListEx_OnProcessRecord())
+         {
+            base.ProcessRecordErrorHandled();
+         }
+      }
+
+      /// <summary>
+      /// Runs the work on the client of the connection and writes its output; the tasks are handled here, so
+      /// none are returned.
+      /// </summary>
+      protected sealed override List<SdkInterop.Task.TaskInterop> DoWork(VIConnection connection, List<SdkInterop.VIObjectCoreInterop> moList)
+      {
+         var client = ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(connection.Uid);
+         var tasks = DoWork(client, moList.Select(MoHelper.ConvertToVersion<VIObjectCoreInterop>).ToList());
+         if (tasks == null || tasks.Count == 0)
+         {
+            return null;
+         }
+         if (ShouldRunAsync)
+         {
+            foreach (var task in tasks)
+            {
+               DoWrite(task, client.ConnectionId);
+            }
+            return null;
+         }
+         CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, null);
+         foreach (var task in tasks)
+         {
+            if (task.State == TaskState.Failed || task.State == TaskState.Error)
+            {
+               CoreServiceFactory.CoreService.ErrorService.ProcessError(new VimException(
+                  "Core_BaseCmdlet_TaskFailed",
+                  ErrorCategory.InvalidResult,
+                  $"The task '{task.Name}' failed.",
+                  target: task,
+                  connectionServerId: client.ConnectionId));
+            }
+            else if (task.Result != null)
+            {
+               DoWrite(task.Result, client.ConnectionId);
+            }
+         }
+         return null;
+      }
+   }
+}
