@@ -30,7 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement
    /// A custom attribute defined on one server; a null TargetType means the attribute applies to
    /// all target kinds.
    /// </summary>
-   public interface CustomAttribute : VmwNamObj
+   public interface CustomAttribute : VmwNamObj, Sdk.Types.V1.VIObjectCore
    {
       #region Properties
 

@@ -6,6 +6,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
     public enum HAIsolationResponse
     {
         /// <summary>
+        /// No response is given; not accepted where a response is set.
+        /// </summary>
+        None,
+
+        /// <summary>
         /// The virtual machine is powered off.
         /// </summary>
         PowerOff,

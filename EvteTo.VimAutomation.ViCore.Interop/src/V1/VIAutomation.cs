@@ -1,6 +1,7 @@
 using System;
 using EvteTo.VimAutomation.ViCore.Interop.V1.IdentityBroker;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Appliance;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1
 {
@@ -89,5 +90,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       /// Gets the service of the certificates of the server and its hosts.
       /// </summary>
       CertificatesService CertificatesService { get; }
+
+      /// <summary>
+      /// Gets the service of the services of the server's appliance.
+      /// </summary>
+      ServicesService ApplianceServicesService { get; }
    }
 }

@@ -23,6 +23,21 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
    public abstract class BaseCmdlet : SdkBaseCmdlet.BaseCmdlet
    {
       /// <summary>
+      /// The name of the operation of the cmdlet, shown in confirmation and progress messages.
+      /// </summary>
+      protected string _opName;
+
+      /// <summary>
+      /// Keeps the objects the cmdlet has written, to report the names asked for that were not found.
+      /// </summary>
+      protected readonly OutputHelper _outputHelper = new OutputHelper();
+
+      /// <summary>
+      /// Gets the helper that writes the errors and warnings of the cmdlet.
+      /// </summary>
+      protected SdkBaseCmdlet.MessageHelper MessageHelper => _messageHelper;
+
+      /// <summary>
       /// Gets or sets the servers to work on; cmdlets that take them as a parameter override it.
       /// </summary>
       public virtual VIServer[] Server { get; set; }
@@ -130,34 +145,82 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
          isServerParameterObnOnly = parameters.IsServerParameterObnOnly;
       }
 
-      /// <inheritdoc />
+      /// <summary>
+      /// Checks the parameters, then runs the work once per connection with the objects of that connection;
+      /// the output of workers is recorded before it is written.
+      /// </summary>
       protected override void ProcessRecordErrorHandled()
       {
-         if (TryValidateParameterListEx_OnProcessRecord())
+         if (!TryValidateParameterListEx_OnProcessRecord())
+         {
+            return;
+         }
+         if (!(this is SdkBaseCmdlet.ParallelConnectionExecutor executor))
          {
             base.ProcessRecordErrorHandled();
+            return;
+         }
+         foreach (var pair in GetWorkPerConnection())
+         {
+            var sink = new ThreadSafeList();
+            var tasks = executor.CreateWorker(sink, pair.Left.Uid, pair.Right).Execute();
+            foreach (var item in sink.TakeAll())
+            {
+               _outputHelper.Add(item);
+               executor.WriteOutput(item);
+            }
+            WriteTaskOutput(tasks, pair.Left.Uid);
          }
       }
 
-      /// <summary>
-      /// Runs the work on the client of the connection and writes its output; the tasks are handled here, so
-      /// none are returned.
-      /// </summary>
-      protected sealed override List<SdkInterop.Task.TaskInterop> DoWork(VIConnection connection, List<SdkInterop.VIObjectCoreInterop> moList)
+      private List<Pair<VIConnection, List<SdkInterop.VIObjectCoreInterop>>> GetWorkPerConnection()
       {
-         var client = ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(connection.Uid);
-         var tasks = DoWork(client, moList.Select(MoHelper.ConvertToVersion<VIObjectCoreInterop>).ToList());
+         GetMoListFromCmdletParameter(out var moList, out _, out _);
+         var connections = GetConnectionListFromParameter() ?? new List<VIConnection>();
+         var result = new List<Pair<VIConnection, List<SdkInterop.VIObjectCoreInterop>>>();
+         if (moList == null)
+         {
+            result.AddRange(connections.Select(connection => new Pair<VIConnection, List<SdkInterop.VIObjectCoreInterop>>(connection, new List<SdkInterop.VIObjectCoreInterop>())));
+            return result;
+         }
+         var explicitServers = ConnectionListFromParameter != null;
+         foreach (var group in moList.Where(mo => mo != null).GroupBy(mo => DistinguishedName.GetConnectionDn(mo.Uid)))
+         {
+            var connection = connections.FirstOrDefault(c => c.Uid == group.Key);
+            if (connection == null && !explicitServers)
+            {
+               try
+               {
+                  connection = CoreServiceFactory.CoreService.ConnectionService.GetConnection(group.Key);
+               }
+               catch (ViServerConnectionException ex)
+               {
+                  CoreServiceFactory.CoreService.ErrorService.ProcessErrorEnsureNonTerminating(ex);
+               }
+            }
+            if (connection != null)
+            {
+               result.Add(new Pair<VIConnection, List<SdkInterop.VIObjectCoreInterop>>(connection, group.ToList()));
+            }
+         }
+         return result;
+      }
+
+      private void WriteTaskOutput(IEnumerable<SdkInterop.Task.TaskInterop> taskList, string connectionId)
+      {
+         var tasks = taskList?.ToList();
          if (tasks == null || tasks.Count == 0)
          {
-            return null;
+            return;
          }
          if (ShouldRunAsync)
          {
             foreach (var task in tasks)
             {
-               DoWrite(task, client.ConnectionId);
+               _outputHelper.Add(task);
+               DoWrite(task, connectionId);
             }
-            return null;
+            return;
          }
          CoreServiceFactory.CoreService.TaskService.WaitForTask(tasks, null);
          foreach (var task in tasks)
@@ -169,13 +232,24 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
                   ErrorCategory.InvalidResult,
                   $"The task '{task.Name}' failed.",
                   target: task,
-                  connectionServerId: client.ConnectionId));
+                  connectionServerId: connectionId));
             }
             else if (task.Result != null)
             {
-               DoWrite(task.Result, client.ConnectionId);
+               _outputHelper.Add(task.Result);
+               DoWrite(task.Result, connectionId);
             }
          }
+      }
+
+      /// <summary>
+      /// Runs the work on the client of the connection and writes its output; the tasks are handled here, so
+      /// none are returned.
+      /// </summary>
+      protected sealed override List<SdkInterop.Task.TaskInterop> DoWork(VIConnection connection, List<SdkInterop.VIObjectCoreInterop> moList)
+      {
+         var client = ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(connection.Uid);
+         WriteTaskOutput(DoWork(client, moList.Select(MoHelper.ConvertToVersion<VIObjectCoreInterop>).ToList()), client.ConnectionId);
          return null;
       }
    }

@@ -36,6 +36,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       ApiInfo GetApiInfo();
 
       /// <summary>
+      /// Gets the servers linked with the server, each as its address and its instance id.
+      /// </summary>
+      string[][] GetLinkedServers();
+
+      /// <summary>
       /// Gets the client of the server's internal SOAP API of version 5.0.
       /// </summary>
       object GetInternalVimService50Client();

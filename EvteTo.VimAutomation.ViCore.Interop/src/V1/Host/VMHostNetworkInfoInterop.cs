@@ -1,9 +1,0 @@
-namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
-{
-   /// <summary>
-   /// The interop view of VMHostNetworkInfo.
-   /// </summary>
-   public interface VMHostNetworkInfoInterop : EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostNetworkInfo, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
-   {
-   }
-}
