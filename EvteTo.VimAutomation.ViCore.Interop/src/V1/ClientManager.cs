@@ -20,27 +20,27 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       /// <summary>
       /// TODO
       /// </summary>
-      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string user, string password, string sessionId, CredentialPromptCallback credentialPromptCallback, ServerConnectedCallback callback);
+      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string user, string password, string sessionId, CredentialPromptCallback credentialPromptCallback, ServerConnectedCallback callback = null);
 
       /// <summary>
       /// TODO
       /// </summary>
-      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string user, string password, string sessionId, IServerCertificateValidationHandler certificateValidator, CredentialPromptCallback credentialPromptCallback, ServerConnectedCallback callback);
+      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string user, string password, string sessionId, IServerCertificateValidationHandler certificateValidator, CredentialPromptCallback credentialPromptCallback, ServerConnectedCallback callback = null);
 
       /// <summary>
       /// TODO
       /// </summary>
-      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string user, string password, string sessionId, SamlSecurityContext samlSecurityContext, IServerCertificateValidationHandler certificateValidator, CredentialPromptCallback credentialPromptCallback, ServerConnectedCallback callback);
+      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string user, string password, string sessionId, SamlSecurityContext samlSecurityContext, IServerCertificateValidationHandler certificateValidator, CredentialPromptCallback credentialPromptCallback, ServerConnectedCallback callback = null);
 
       /// <summary>
       /// TODO
       /// </summary>
-      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, VcfOAuthSecurityContext vcfOAuthSecurityContext, IServerCertificateValidationHandler certificateValidator, ServerConnectedCallback callback);
+      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, VcfOAuthSecurityContext vcfOAuthSecurityContext, IServerCertificateValidationHandler certificateValidator, ServerConnectedCallback callback = null);
 
       /// <summary>
       /// TODO
       /// </summary>
-      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string apiToken, IServerCertificateValidationHandler certificateValidator, ServerConnectedCallback callback);
+      List<VIServerInterop> ConnectViServer( IList<string> server, int? port, string protocol, string apiToken, IServerCertificateValidationHandler certificateValidator, ServerConnectedCallback callback = null);
 
       /// <summary>
       /// TODO

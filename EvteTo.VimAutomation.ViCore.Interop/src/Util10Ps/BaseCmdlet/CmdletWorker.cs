@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using SdkBaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using SdkInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
@@ -23,6 +24,11 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
          : base(outputSink, connectionId, moList?.Cast<SdkInterop.VIObjectCoreInterop>().ToList())
       {
       }
+
+      /// <summary>
+      /// Gets the client of the connection worked on.
+      /// </summary>
+      protected VIAutomation Client => ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(ConnectionId);
 
       /// <summary>
       /// Does the work and returns the tasks it started.
