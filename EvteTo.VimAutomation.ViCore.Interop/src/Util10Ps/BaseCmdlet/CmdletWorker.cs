@@ -31,6 +31,23 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
       protected VIAutomation Client => ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(ConnectionId);
 
       /// <summary>
+      /// Writes an object to the output; with enumerateCollection the items of a collection are written one
+      /// by one.
+      /// </summary>
+      protected void WriteOutput(object obj, bool enumerateCollection)
+      {
+         if (enumerateCollection && obj is System.Collections.IEnumerable items && !(obj is string))
+         {
+            foreach (var item in items)
+            {
+               WriteOutput(item);
+            }
+            return;
+         }
+         WriteOutput(obj);
+      }
+
+      /// <summary>
       /// Does the work and returns the tasks it started.
       /// </summary>
       protected abstract List<TaskInterop> DoWork(List<VIObjectCoreInterop> moList);

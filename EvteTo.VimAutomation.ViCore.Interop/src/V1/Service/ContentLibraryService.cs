@@ -43,5 +43,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       TaskInterop SetContentLibraryItem( ContentLibraryItemInterop contentLibraryItem, InventoryItemInterop sourceEntity);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      ContentLibraryInterop GetContentLibraryById(string libraryId);
    }
 }

@@ -258,5 +258,40 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       void StopPrivRecorder();
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      RoleInterop[] GetRole(string[] name, string[] idFilter);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      PrivilegeInterop[] GetPrivilege(bool collectGroups, bool collectItems, string[] name, string[] id);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      TaggingService TaggingService { get; }
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      List<FolderInterop> GetFolder(string[] id, string[] name, List<VIContainerInterop> containers, bool recurse);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<FolderInterop> GetFolder(List<VIContainerInterop> containers, bool recurse, string[] id, string[] name, FolderType[] folderTypeFilter);
+
+      /// <summary>
+      /// Gets all virtual machines of the server.
+      /// </summary>
+      IEnumerable<VirtualMachineInterop> GetVMStream();
+
+      /// <summary>
+      /// Gets the virtual machines whose names match the given names (wildcards allowed).
+      /// </summary>
+      IEnumerable<VirtualMachineInterop> GetVMStreamByName(string[] name);
    }
 }

@@ -21,5 +21,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       VISamlSecurityContextInterop CreateSamlSecurityContext( Uri vCenterStsUrl, string username, SecureString password, X509Certificate2 clientCertificate, IServerCertificateValidationHandler certificateValidationCallback);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      VISamlSecurityContextInterop CreateSamlSecurityContext(Uri vCenterApiUrl, OAuth2SecurityContext oAuth2SecurityContext, IServerCertificateValidationHandler certificateValidationCallback);
    }
 }

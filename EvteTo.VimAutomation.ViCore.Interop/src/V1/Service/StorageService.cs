@@ -32,5 +32,20 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       IEnumerable<DatastoreClusterInterop> GetDatastoreClusterStream( string[] idList, string[] nameFilter);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<DatastoreClusterInterop> GetDatastoreClusterStream(string[] idFilter, string[] nameFilter, VIContainer[] containerFilter, VirtualMachine[] vmFilter, Template[] templateFilter);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<DatastoreInterop> GetDatastore(IList<VIObjectCoreInterop> objectList, string[] idList, IList<string> nameList, bool refresh);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<DatastoreClusterInterop> GetDatastoreCluster(string[] idList, string[] nameFilter);
    }
 }

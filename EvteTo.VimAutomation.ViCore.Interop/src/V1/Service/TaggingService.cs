@@ -28,5 +28,15 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       IEnumerable<TagCategoryInterop> GetCategory(string[] name = null);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<TagInterop> GetTag(string[] name, TagCategoryInterop[] categoryList);
+
+      /// <summary>
+      /// Gets the tags of the given ids.
+      /// </summary>
+      IEnumerable<TagInterop> GetTagById(params string[] id);
    }
 }

@@ -32,5 +32,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       TaskInterop GetTaskById(string id);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      TaskInterop[] GetTask(TaskState? state);
    }
 }

@@ -143,5 +143,15 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       TaskInterop NewVirtualNetworkAdapter(VirtualMachineInterop vm, string macAddress, VirtualPortGroupBaseInterop portgroup, bool startConnected, bool wakeOnLan, Types.V1.VirtualDevice.VirtualNetworkAdapterType type, bool isRequestedAsync);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<T> GetVirtualDevice<T>(VirtualMachineInterop vm);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<NetworkAdapterInterop> GetVirtualNetworkAdapter(IEnumerable<string> parentUidList, IEnumerable<string> dnFilterList, string[] nameFilter, string[] idFilterList);
    }
 }

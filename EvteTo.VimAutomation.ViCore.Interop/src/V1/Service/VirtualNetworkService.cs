@@ -137,5 +137,40 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       HostVirtualNicInterop SetVMHostNetworkAdapter(HostVirtualNicInterop nic, string ipAddress, string subnetMask, string macAddress, int? mtu, bool useDhcp, bool? useForVMotion, bool? faultToleranceLoggingEnabled, bool? ipv6ThroughDhcp, bool? automaticIPv6, string[] ipv6, bool? ipv6Enabled, bool? managementTrafficEnabled, bool? vsanTrafficEnabled, bool? provisioningEnabled, bool? vSphereReplicationEnabled, bool? vSphereReplicationNFCEnabled, bool? vSphereBackupNFCEnabled );
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<VirtualSwitchInterop> GetVirtualSwitch(VMHostInterop host);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      VMHostNetworkInfoInterop GetVmHostNetwork(VMHostInterop host);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      NicTeamingVirtualPortGroupPolicyInterop GetNicTeamingPolicy(VirtualPortGroupInterop virtualPortGroup);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      DistributedSwitchInterop GetDistributedSwitchById(string id);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<VirtualPortGroupInterop> GetVirtualPortGroup(string virtualSwitchKey, string networkSystemId, string hostId, string name = null);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      IEnumerable<VirtualPortGroupBaseInterop> GetVirtualPortGroup(string[] nameList, string[] idList, List<VIObjectInterop> containerList, bool standard, bool distributed, IList<TagInterop> tagList);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      PhysicalNicInterop SetVMHostNetworkAdapter(PhysicalNicInterop nic, bool? isDuplex, int? bitRatePerSecMb);
    }
 }

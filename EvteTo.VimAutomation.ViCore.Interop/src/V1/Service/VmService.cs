@@ -92,5 +92,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// TODO
       /// </summary>
       TaskInterop MoveVM(VirtualMachineInterop vmToMove, VIContainerInterop uiDestination, StorageResourceInterop destinationDatastore, VirtualDiskStorageFormat? diskStorageFormat, AdvancedOption[] advancedOption, bool isRequestedAsync, VMotionPriority? vMotionPriority, List<NetworkInterop> network = null, List<NetworkAdapterInterop> networkAdapter = null, List<VirtualPortGroupBaseInterop> portGroup = null, FolderContainerInterop inventoryLocation = null, StoragePolicyInterop storagePolicy = null);
+
+      /// <summary>
+      /// TODO
+      /// </summary>
+      SnapshotInterop RenameSnapshot(SnapshotInterop snapshot, string name, string description);
    }
 }
