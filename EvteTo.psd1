@@ -10,7 +10,10 @@
         'EvteTo.VimAutomation.Common.dll',
         'EvteTo.Vcf.Sso.Interop.V1.dll',
         'EvteTo.Vcf.Sso.Impl.dll',
-        'EvteTo.ImageBuilder.dll'
+        'EvteTo.ImageBuilder.dll',
+        'EvteTo.VimAutomation.ViCore.Types.V1.dll',
+        'EvteTo.VimAutomation.ViCore.Interop.dll',
+        'EvteTo.VimAutomation.License.Interop.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()
