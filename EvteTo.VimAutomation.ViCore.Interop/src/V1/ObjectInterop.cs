@@ -1,4 +1,3 @@
-using System;
 using SdkInterop = EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1

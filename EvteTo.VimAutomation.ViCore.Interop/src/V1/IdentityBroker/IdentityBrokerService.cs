@@ -1,53 +1,46 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Interop.V1.IdentityBroker;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Collections.Generic;
-using System.Management.Automation;
 using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.IdentityBroker
 {
    /// <summary>
-   /// TODO
+   /// The identity broker service of a client, given by the core service.
    /// </summary>
    public interface IdentityBrokerService
    {
       /// <summary>
-      /// TODO
+      /// Gets oauth 2 client by ids.
       /// </summary>
       IEnumerable<OAuth2ClientInterop> GetOauth2ClientByIds(IList<string> oauthClientIds);
 
       /// <summary>
-      /// TODO
+      /// Gets oauth 2 clients.
       /// </summary>
       IEnumerable<OAuth2ClientInterop> GetOauth2Clients(IList<string> oauthClientName);
 
       /// <summary>
-      /// TODO
+      /// Creates the o auth 2 client.
       /// </summary>
-      OAuth2ClientInterop NewOAuth2Client( string clientId, string name, SecureString secret, string[] scope, int? accessTokenTimeToLiveMinutes, int? refreshTokenTimeToLiveMinutes, int? refreshTokenIdleTimeToLiveMinutes, string[] grantTypes, string[] redirectUris, string[] postLogoutRedirectUris, string[] ruleSetNames, bool? pkceEnforced, bool? publicClient, int? secretTimeToLiveMinutes);
+      OAuth2ClientInterop NewOAuth2Client(string clientId, string name, SecureString secret, string[] scope, int? accessTokenTimeToLiveMinutes, int? refreshTokenTimeToLiveMinutes, int? refreshTokenIdleTimeToLiveMinutes, string[] grantTypes, string[] redirectUris, string[] postLogoutRedirectUris, string[] ruleSetNames, bool? pkceEnforced, bool? publicClient, int? secretTimeToLiveMinutes);
 
       /// <summary>
-      /// TODO
+      /// Removes the o auth 2 client.
       /// </summary>
-      void RemoveOAuth2Client( string[] ids, System.Func<string, string, bool> shouldProcessCallback);
+      void RemoveOAuth2Client(string[] ids, System.Func<string, string, bool> shouldProcessCallback);
 
       /// <summary>
-      /// TODO
+      /// Changes the o auth 2 client.
       /// </summary>
-      IEnumerable<OAuth2ClientInterop> SetOAuth2Client( string[] clientIds, System.Func<string, string, bool> shouldProcessCallback, string name, SecureString secret, string[] scope, int? accessTokenTimeToLiveMinutes, int? refreshTokenTimeToLiveMinutes, int? refreshTokenIdleTimeToLiveMinutes, string[] grantTypes, string[] redirectUris, string[] postLogoutRedirectUris, string[] ruleSetNames, bool? pkceEnforced, bool? publicClient, int? secretTimeToLiveInMinutes);
+      IEnumerable<OAuth2ClientInterop> SetOAuth2Client(string[] clientIds, System.Func<string, string, bool> shouldProcessCallback, string name, SecureString secret, string[] scope, int? accessTokenTimeToLiveMinutes, int? refreshTokenTimeToLiveMinutes, int? refreshTokenIdleTimeToLiveMinutes, string[] grantTypes, string[] redirectUris, string[] postLogoutRedirectUris, string[] ruleSetNames, bool? pkceEnforced, bool? publicClient, int? secretTimeToLiveInMinutes);
 
       /// <summary>
-      /// TODO
+      /// Starts the o auth 2 client secret rotation.
       /// </summary>
-      IEnumerable<OAuth2ClientInterop> StartOAuth2ClientSecretRotation( string[] clientIds, int? primarySecretAutoRetireDurationInMinutes, SecureString secondarySecret, System.Func<string, string, bool> shouldProcessCallback);
+      IEnumerable<OAuth2ClientInterop> StartOAuth2ClientSecretRotation(string[] clientIds, int? primarySecretAutoRetireDurationInMinutes, SecureString secondarySecret, System.Func<string, string, bool> shouldProcessCallback);
 
       /// <summary>
-      /// TODO
+      /// Completes the o auth 2 client secret rotation.
       /// </summary>
-      IEnumerable<OAuth2ClientInterop> CompleteOAuth2ClientSecretRotation( string[] clientIds, System.Func<string, string, bool> shouldProcessCallback);
+      IEnumerable<OAuth2ClientInterop> CompleteOAuth2ClientSecretRotation(string[] clientIds, System.Func<string, string, bool> shouldProcessCallback);
    }
 }

@@ -1,105 +1,93 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Certificates;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Certificates;
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The certificates service of a client, given by the core service.
    /// </summary>
    public interface CertificatesService
    {
       /// <summary>
-      /// TODO
+      /// Gets the name.
       /// </summary>
       string Name { get; }
 
       /// <summary>
-      /// TODO
+      /// Adds the hosts trusted certificate.
       /// </summary>
-      IEnumerable<TrustedCertificateInfoInterop> AddHostsTrustedCertificate( IEnumerable<VMHostInterop> hosts, string[] pemCertificateOrChain, X509Certificate2[] x509Certificate, X509Chain[] x509Chains);
+      IEnumerable<TrustedCertificateInfoInterop> AddHostsTrustedCertificate(IEnumerable<VMHostInterop> hosts, string[] pemCertificateOrChain, X509Certificate2[] x509Certificate, X509Chain[] x509Chains);
 
       /// <summary>
-      /// TODO
+      /// Adds the vc trusted certificate.
       /// </summary>
-      IEnumerable<TrustedCertificateInfoInterop> AddVcTrustedCertificate( string[] pemCertificateOrChain, X509Certificate2[] x509Certificate, X509Chain[] x509Chains);
+      IEnumerable<TrustedCertificateInfoInterop> AddVcTrustedCertificate(string[] pemCertificateOrChain, X509Certificate2[] x509Certificate, X509Chain[] x509Chains);
 
       /// <summary>
-      /// TODO
+      /// Gets hosts machine certificates.
       /// </summary>
       IEnumerable<ViMachineCertificateInfoInterop> GetHostsMachineCertificates(IEnumerable<VMHostInterop> hosts);
 
       /// <summary>
-      /// TODO
+      /// Gets hosts trusted certificates.
       /// </summary>
       IEnumerable<TrustedCertificateInfoInterop> GetHostsTrustedCertificates(IEnumerable<VMHostInterop> hosts);
 
       /// <summary>
-      /// TODO
+      /// Gets machine certificates.
       /// </summary>
       IEnumerable<ViMachineCertificateInfoInterop> GetMachineCertificates(string[] ids);
 
       /// <summary>
-      /// TODO
+      /// Gets trusted certificates.
       /// </summary>
       IEnumerable<TrustedCertificateInfoInterop> GetTrustedCertificates(string[] ids);
 
       /// <summary>
-      /// TODO
+      /// Gets vc machine certificates.
       /// </summary>
       IEnumerable<ViMachineCertificateInfoInterop> GetVcMachineCertificates();
 
       /// <summary>
-      /// TODO
+      /// Gets vc trusted certificates.
       /// </summary>
       IEnumerable<TrustedCertificateInfoInterop> GetVcTrustedCertificates();
 
       /// <summary>
-      /// TODO
+      /// Creates the host certificate signing request.
       /// </summary>
-      ViMachineCertificateRequestInfoInterop NewHostCertificateSigningRequest( VMHostInterop host);
+      ViMachineCertificateRequestInfoInterop NewHostCertificateSigningRequest(VMHostInterop host);
 
       /// <summary>
-      /// TODO
+      /// Creates the host certificate signing request.
       /// </summary>
-      ViMachineCertificateRequestInfoInterop NewHostCertificateSigningRequest( VMHostInterop host, string country, string locality, string org, string orgUnit, string stateOrProvince, string commonName);
+      ViMachineCertificateRequestInfoInterop NewHostCertificateSigningRequest(VMHostInterop host, string country, string locality, string org, string orgUnit, string stateOrProvince, string commonName);
 
       /// <summary>
-      /// TODO
+      /// Creates the vc certificate signing request.
       /// </summary>
-      ViMachineCertificateRequestInfoInterop NewVcCertificateSigningRequest( string country, string email, string locality, string org, string orgUnit, string stateOrProvince, string commonName, uint? keySize, string[] altName);
+      ViMachineCertificateRequestInfoInterop NewVcCertificateSigningRequest(string country, string email, string locality, string org, string orgUnit, string stateOrProvince, string commonName, uint? keySize, string[] altName);
 
       /// <summary>
-      /// TODO
+      /// Removes the trusted certificate.
       /// </summary>
       void RemoveTrustedCertificate(TrustedCertificateInfoInterop trustedCertificateInfo);
 
       /// <summary>
-      /// TODO
+      /// Changes the host machine certificate.
       /// </summary>
-      ViMachineCertificateInfoInterop SetHostMachineCertificate( VMHostInterop host, string pemCertificate, string pemKey, X509Certificate2 x509Certificate, AsymmetricAlgorithm key);
+      ViMachineCertificateInfoInterop SetHostMachineCertificate(VMHostInterop host, string pemCertificate, string pemKey, X509Certificate2 x509Certificate, AsymmetricAlgorithm key);
 
       /// <summary>
-      /// TODO
+      /// Changes the vc machine certificate.
       /// </summary>
-      ViMachineCertificateInfoInterop SetVcMachineCertificate( string pemCertificate, string pemKey, X509Certificate2 x509Certificate, AsymmetricAlgorithm key);
+      ViMachineCertificateInfoInterop SetVcMachineCertificate(string pemCertificate, string pemKey, X509Certificate2 x509Certificate, AsymmetricAlgorithm key);
 
       /// <summary>
-      /// TODO
+      /// Accumulate x 509 certificate 2.
       /// </summary>
       IEnumerable<X509Certificate2> AccumulateX509Certificate2(string[] pemCertificateOrChain, X509Certificate2[] x509Certificate, X509Chain[] x509Chains);
    }

@@ -1,33 +1,22 @@
-using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
-using EvteTo.VimAutomation.Common.Util10.Certificate;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
-using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Linq;
-using System.Security.Cryptography.X509Certificates;
-
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The CIS service of a client, given by the core service.
    /// </summary>
    public interface CisService
    {
       /// <summary>
-      /// TODO
+      /// Gets whether the client is connected.
       /// </summary>
       bool IsConnected { get; }
 
       /// <summary>
-      /// TODO
+      /// Disconnects from it.
       /// </summary>
       void Disconnect();
 
       /// <summary>
-      /// TODO
+      /// Closes the client.
       /// </summary>
       void CloseClient();
    }

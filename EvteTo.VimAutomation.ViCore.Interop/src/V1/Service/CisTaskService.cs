@@ -1,51 +1,44 @@
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using System;
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
-using System.Linq;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The CIS task service of a client, given by the core service.
    /// </summary>
    public interface CisTaskService
    {
       /// <summary>
-      /// TODO
+      /// Gets tasks.
       /// </summary>
       IEnumerable<CisTaskInterop> GetTasks();
 
       /// <summary>
-      /// TODO
+      /// Gets the task.
       /// </summary>
       CisTaskInterop GetTask(string id);
 
       /// <summary>
-      /// TODO
+      /// Gets tasks.
       /// </summary>
       IEnumerable<CisTaskInterop> GetTasks (IEnumerable<string> ids);
 
       /// <summary>
-      /// TODO
+      /// Cancels the task.
       /// </summary>
       void CancelTask(string id);
 
       /// <summary>
-      /// TODO
+      /// Registers a service whose tasks are followed, with the lowest API version that has them.
       /// </summary>
       void RegisterTaskService(string serviceId, int minApiMajorVersion);
 
       /// <summary>
-      /// TODO
+      /// Registers a service whose tasks are followed, with the lowest API version that has them.
       /// </summary>
       void RegisterTaskService(string serviceId, int minApiMajorVersion, int minApiMinorVersion);
 
       /// <summary>
-      /// TODO
+      /// Registers a service whose tasks are followed, with the lowest API version that has them.
       /// </summary>
       void RegisterTaskService(string serviceId, int minApiMajorVersion, int minApiMinorVersion, int minApiRevisionVersion);
    }

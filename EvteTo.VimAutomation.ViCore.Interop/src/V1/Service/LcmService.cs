@@ -1,116 +1,103 @@
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Lcm;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Types.V1.Lcm;
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-using System.Text.RegularExpressions;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The LCM service of a client, given by the core service.
    /// </summary>
    public interface LcmService
    {
       /// <summary>
-      /// TODO
+      /// Gets the component.
       /// </summary>
       ComponentInterop GetComponent(ComponentInterop component);
 
       /// <summary>
-      /// TODO
+      /// Gets the base image.
       /// </summary>
       BaseImageInterop GetBaseImage(BaseImageInterop baseImage);
 
       /// <summary>
-      /// TODO
+      /// Gets the add on.
       /// </summary>
       AddOnInterop GetAddOn(AddOnInterop addOn);
 
       /// <summary>
-      /// TODO
+      /// Gets the package.
       /// </summary>
       PackageInterop GetPackage(PackageInterop package);
 
       /// <summary>
-      /// TODO
+      /// Remediates the cluster.
       /// </summary>
       TaskInterop RemediateCluster(ClusterInterop cluster, bool isEulaAccepted, bool isRequestedAsync);
 
       /// <summary>
-      /// TODO
+      /// Gets the cluster health.
       /// </summary>
       ClusterHealthInterop GetClusterHealth(ClusterInterop cluster);
 
       /// <summary>
-      /// TODO
+      /// Gets the cluster compliance.
       /// </summary>
       ClusterComplianceInterop GetClusterCompliance(ClusterInterop cluster);
 
       /// <summary>
-      /// TODO
+      /// Enables the cluster lcm.
       /// </summary>
       void EnableClusterLcm(ClusterInterop cluster);
 
       /// <summary>
-      /// TODO
+      /// Changes the desired state.
       /// </summary>
       void SetDesiredState(ClusterInterop cluster, BaseImageInterop baseImage, AddOnInterop addOn, IEnumerable<ComponentInterop> components, IEnumerable<string> removedComponents, PackageInterop firmwareAddOn, bool baseImageSpecified, bool addOnSpecified, bool componentsSpecified, bool removedComponentsSpecified, bool firmwareAddOnSpecified);
 
       /// <summary>
-      /// TODO
+      /// Changes the software specification.
       /// </summary>
       void SetSoftwareSpecification(ClusterInterop cluster, LcmSoftwareSpecificationInterop softwareSpecification);
 
       /// <summary>
-      /// TODO
+      /// Exports the desired state.
       /// </summary>
       TaskInterop ExportDesiredState(VMHostInterop vmHost, string destination, bool exportIsoImage, bool exportOfflineBundle);
 
       /// <summary>
-      /// TODO
+      /// Gets depot overrides.
       /// </summary>
       IEnumerable<Uri> GetDepotOverrides(ClusterInterop cluster);
 
       /// <summary>
-      /// TODO
+      /// Changes the depot override.
       /// </summary>
       void SetDepotOverride(ClusterInterop cluster, IEnumerable<Uri> uris);
 
       /// <summary>
-      /// TODO
+      /// Changes the VM host desired state.
       /// </summary>
       void SetVMHostDesiredState(VMHostInterop vmHost, BaseImageInterop baseImage, AddOnInterop addOn, IEnumerable<ComponentInterop> components, IEnumerable<string> removedComponents, PackageInterop firmwareAddon, bool baseImageSpecified, bool addOnSpecified, bool componentsSpecified, bool removedComponentsSpecified, bool firmwareAddonSpecified);
 
       /// <summary>
-      /// TODO
+      /// Changes the software specification.
       /// </summary>
       void SetSoftwareSpecification(VMHostInterop vmHost, LcmSoftwareSpecificationInterop softwareSpecification);
 
       /// <summary>
-      /// TODO
+      /// Gets depot overrides.
       /// </summary>
       IEnumerable<Uri> GetDepotOverrides(VMHostInterop vmhost);
 
       /// <summary>
-      /// TODO
+      /// Changes depot overrides.
       /// </summary>
       void SetDepotOverrides(VMHostInterop vmhost, IEnumerable<Uri> uris);
 
       /// <summary>
-      /// TODO
+      /// Gets removed components keys.
       /// </summary>
       string[] GetRemovedComponentsKeys(BaseImageInterop baseImage, string[] removedComponents);
    }

@@ -1,28 +1,24 @@
-using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using System;
-using System.Collections;
-using System.Collections.Generic;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The mo cache service of a client, given by the core service.
    /// </summary>
    public interface MoCacheService
    {
       /// <summary>
-      /// TODO
+      /// Clears the cache.
       /// </summary>
       void ClearCache();
 
       /// <summary>
-      /// TODO
+      /// Adds the to cache.
       /// </summary>
       void AddToCache(string id, VIObjectInterop item);
 
       /// <summary>
-      /// TODO
+      /// Invalidate cache by type.
       /// </summary>
       void InvalidateCacheByType(Type[] types);
    }

@@ -1,40 +1,31 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Types.V1;
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Management.Automation;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The task service of a client, given by the core service.
    /// </summary>
    public interface TaskService
    {
       /// <summary>
-      /// TODO
+      /// Waits for the for task terminating.
       /// </summary>
       void WaitForTaskTerminating(TaskInterop task, ProgressCallback progressCallback);
 
       /// <summary>
-      /// TODO
+      /// Waits for the for task.
       /// </summary>
       void WaitForTask(TaskInterop task, ProgressCallback progressCallback);
 
       /// <summary>
-      /// TODO
+      /// Gets the task by id.
       /// </summary>
       TaskInterop GetTaskById(string id);
 
       /// <summary>
-      /// TODO
+      /// Gets the task.
       /// </summary>
       TaskInterop[] GetTask(TaskState? state);
    }

@@ -1,175 +1,149 @@
-using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
-using EvteTo.VimAutomation.Common.Types.V1;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Interop;
-using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
-using EvteTo.VimAutomation.ViCore.Types;
-using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.ViCore.Types.V1.Host;
 using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking;
-using EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic;
-using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
-using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
-using System.Linq;
-using System.Management.Automation;
-using System.Security.Authentication;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The virtual network service of a client, given by the core service.
    /// </summary>
    public interface VirtualNetworkService
    {
       /// <summary>
-      /// TODO
+      /// Gets the virtual switch.
       /// </summary>
       IEnumerable<VirtualSwitchInterop> GetVirtualSwitch(VirtualMachineInterop vm);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual switch.
       /// </summary>
       IEnumerable<VirtualSwitchBaseInterop> GetVirtualSwitch(string[] nameList, string[] idList, List<VIObjectInterop> containerList, bool standard, bool distributed);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual switch.
       /// </summary>
       IEnumerable<VirtualSwitchBaseInterop> GetVirtualSwitch(List<string> simpleIdList, List<VIObjectInterop> containerList, bool standard, bool distributed);
 
       /// <summary>
-      /// TODO
+      /// Moves the virtual network adapter.
       /// </summary>
       HostNicInterop MoveVirtualNetworkAdapter(HostVirtualNicInterop virtualNic, VirtualPortGroupBase distributedPortGroup);
 
       /// <summary>
-      /// TODO
+      /// Changes the vm host network.
       /// </summary>
       VMHostNetworkInfoInterop SetVmHostNetwork(VMHostNetworkInfoInterop network, string consoleGatewayDevice, string consoleGateway, string vmKernelGateway, string vmKernelGatewayDevice, string domainName, string hostName, bool? dnsFromDhcp, string dnsDhcpAdapter, string[] dnsAddress, string[] searchDomain, bool? ipv6Enabled, string consoleV6Gateway, string consoleV6GatewayDevice, string vmKernelV6Gateway, string vmKernelV6GatewayDevice);
 
       /// <summary>
-      /// TODO
+      /// Removes the virtual switch.
       /// </summary>
       void RemoveVirtualSwitch(VirtualSwitchInterop vswitch);
 
       /// <summary>
-      /// TODO
+      /// Gets the distributed switch by id.
       /// </summary>
-      IEnumerable<DistributedSwitchInterop> GetDistributedSwitchById( string[] idList);
+      IEnumerable<DistributedSwitchInterop> GetDistributedSwitchById(string[] idList);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       IEnumerable<VirtualPortGroupBaseInterop> GetVirtualPortGroup(string[] nameList, string[] idList, List<VIObjectInterop> containerList, bool standard, bool distributed);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       IEnumerable<VirtualPortGroupBaseInterop> GetVirtualPortGroup(List<string> simpleIdList, List<VIObjectInterop> containerList, bool standard, bool distributed);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       IEnumerable<VirtualPortGroupInterop> GetVirtualPortGroup(VirtualMachineInterop vm);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       IEnumerable<VirtualPortGroupInterop> GetVirtualPortGroup(VMHostInterop vmHost);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       IEnumerable<VirtualPortGroupInterop> GetVirtualPortGroup(VirtualSwitchInterop virtualSwitch, string name);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       VirtualPortGroupInterop GetVirtualPortGroup(string uid);
 
       /// <summary>
-      /// TODO
+      /// Gets the distributed portgroup by id.
       /// </summary>
       DistributedPortGroupInterop GetDistributedPortgroupById(string id);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual portgroup base by network id.
       /// </summary>
       IEnumerable<VirtualPortGroupBaseInterop> GetVirtualPortgroupBaseByNetworkId(string id);
 
       /// <summary>
-      /// TODO
+      /// Gets the nic teaming policy.
       /// </summary>
       NicTeamingVirtualSwitchPolicyInterop GetNicTeamingPolicy(VirtualSwitchInterop virtualSwitch);
 
       /// <summary>
-      /// TODO
+      /// Changes the VM host network adapter.
       /// </summary>
       HostVirtualNicInterop SetVMHostNetworkAdapter(HostVirtualNicInterop nic, string ipAddress, string subnetMask, string macAddress, int? mtu, bool useDhcp, bool? useForVMotion, bool? faultToleranceLoggingEnabled, bool? ipv6ThroughDhcp, bool? automaticIPv6, string[] ipv6, bool? ipv6Enabled, bool? managementTrafficEnabled, bool? vsanTrafficEnabled, bool? provisioningEnabled, bool? vSphereReplicationEnabled, bool? vSphereReplicationNFCEnabled, bool? vSphereBackupNFCEnabled, bool? vsanWitnessEnabled, bool? vsanStargeClusterClientEnabled, bool? nvmeTcpEnabled, bool? nvmeRdmaEnabled);
 
       /// <summary>
-      /// TODO
+      /// Changes the VM host network adapter.
       /// </summary>
       HostVirtualNicInterop SetVMHostNetworkAdapter(HostVirtualNicInterop nic, string ipAddress, string subnetMask, string macAddress, int? mtu, bool useDhcp, bool? useForVMotion, bool? faultToleranceLoggingEnabled, bool? ipv6ThroughDhcp, bool? automaticIPv6, string[] ipv6, bool? ipv6Enabled, bool? managementTrafficEnabled);
 
       /// <summary>
-      /// TODO
+      /// Changes the VM host network adapter.
       /// </summary>
       HostVirtualNicInterop SetVMHostNetworkAdapter(HostVirtualNicInterop nic, string ipAddress, string subnetMask, string macAddress, int? mtu, bool useDhcp, bool? useForVMotion, bool? faultToleranceLoggingEnabled, bool? ipv6ThroughDhcp, bool? automaticIPv6, string[] ipv6, bool? ipv6Enabled, bool? managementTrafficEnabled, bool? vsanTrafficEnabled);
 
       /// <summary>
-      /// TODO
+      /// Changes the VM host network adapter.
       /// </summary>
       HostVirtualNicInterop SetVMHostNetworkAdapter(HostVirtualNicInterop nic, string ipAddress, string subnetMask, string macAddress, int? mtu, bool useDhcp, bool? useForVMotion, bool? faultToleranceLoggingEnabled, bool? ipv6ThroughDhcp, bool? automaticIPv6, string[] ipv6, bool? ipv6Enabled, bool? managementTrafficEnabled, bool? vsanTrafficEnabled, bool? provisioningEnabled, bool? vSphereReplicationEnabled, bool? vSphereReplicationNFCEnabled, bool? vSphereBackupNFCEnabled );
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual switch.
       /// </summary>
       IEnumerable<VirtualSwitchInterop> GetVirtualSwitch(VMHostInterop host);
 
       /// <summary>
-      /// TODO
+      /// Gets the vm host network.
       /// </summary>
       VMHostNetworkInfoInterop GetVmHostNetwork(VMHostInterop host);
 
       /// <summary>
-      /// TODO
+      /// Gets the nic teaming policy.
       /// </summary>
       NicTeamingVirtualPortGroupPolicyInterop GetNicTeamingPolicy(VirtualPortGroupInterop virtualPortGroup);
 
       /// <summary>
-      /// TODO
+      /// Gets the distributed switch by id.
       /// </summary>
       DistributedSwitchInterop GetDistributedSwitchById(string id);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       IEnumerable<VirtualPortGroupInterop> GetVirtualPortGroup(string virtualSwitchKey, string networkSystemId, string hostId, string name = null);
 
       /// <summary>
-      /// TODO
+      /// Gets the virtual port group.
       /// </summary>
       IEnumerable<VirtualPortGroupBaseInterop> GetVirtualPortGroup(string[] nameList, string[] idList, List<VIObjectInterop> containerList, bool standard, bool distributed, IList<TagInterop> tagList);
 
       /// <summary>
-      /// TODO
+      /// Changes the VM host network adapter.
       /// </summary>
       PhysicalNicInterop SetVMHostNetworkAdapter(PhysicalNicInterop nic, bool? isDuplex, int? bitRatePerSecMb);
    }

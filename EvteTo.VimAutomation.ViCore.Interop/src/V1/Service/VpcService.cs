@@ -1,58 +1,51 @@
 using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
-using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 {
    /// <summary>
-   /// TODO
+   /// The VPC service of a client, given by the core service.
    /// </summary>
    public interface VpcService
    {
       /// <summary>
-      /// TODO
+      /// Gets the name.
       /// </summary>
       string Name { get; }
 
       /// <summary>
-      /// TODO
+      /// List vm persistent ids.
       /// </summary>
       IEnumerable<string> ListVMPersistentIds(IEnumerable<ProjectInterop> projects, IEnumerable<VpcInterop> vpcs);
 
       /// <summary>
-      /// TODO
+      /// Gets the external ip 4 vpc subnet port.
       /// </summary>
       string GetExternalIp4VpcSubnetPort(string projectId, string vpcId, string subnetId, string portId);
 
       /// <summary>
-      /// TODO
+      /// Changes the external ip 4 vpc subnet port.
       /// </summary>
       void SetExternalIp4VpcSubnetPort(string projectId, string vpcId, string subnetId, string portId, bool unassignExternalIp);
 
       /// <summary>
-      /// TODO
+      /// Changes the defined external ip 4 vpc subnet port.
       /// </summary>
       void SetDefinedExternalIp4VpcSubnetPort(string projectId, string vpcId, string subnetId, string portId, string externalIp);
 
       /// <summary>
-      /// TODO
+      /// Gets the vnic backing subnet id.
       /// </summary>
       string GetVnicBackingSubnetId(Subnet subnet);
 
       /// <summary>
-      /// TODO
+      /// Gets the project name.
       /// </summary>
       string GetProjectName(string projectId);
 
       /// <summary>
-      /// TODO
+      /// Gets the vpc name.
       /// </summary>
       string GetVpcName(string projectId, string vpcId);
    }

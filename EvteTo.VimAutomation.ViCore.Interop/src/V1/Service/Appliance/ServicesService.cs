@@ -1,46 +1,41 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Appliance.Services;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Appliance;
 using EvteTo.VimAutomation.ViCore.Types.V1.Appliance.Services;
-using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service.Appliance
 {
    /// <summary>
-   /// TODO
+   /// The services service of a client, given by the core service.
    /// </summary>
    public interface ServicesService
    {
       /// <summary>
-      /// TODO
+      /// Gets the name.
       /// </summary>
       string Name { get; }
 
       /// <summary>
-      /// TODO
+      /// Gets the appliance services of the given ids, or by name and state.
       /// </summary>
       IEnumerable<ViApplianceServiceInfoInterop> Get(string[] ids);
 
       /// <summary>
-      /// TODO
+      /// Gets the appliance services of the given ids, or by name and state.
       /// </summary>
       IEnumerable<ViApplianceServiceInfoInterop> Get(string[] name, ApplianceServiceState? state);
 
       /// <summary>
-      /// TODO
+      /// Restarts it.
       /// </summary>
       ViApplianceServiceInfoInterop Restart(ViApplianceServiceInfoInterop applianceService);
 
       /// <summary>
-      /// TODO
+      /// Starts it.
       /// </summary>
       ViApplianceServiceInfoInterop Start(ViApplianceServiceInfoInterop applianceService);
 
       /// <summary>
-      /// TODO
+      /// Stops it.
       /// </summary>
       ViApplianceServiceInfoInterop Stop(ViApplianceServiceInfoInterop applianceService);
    }
