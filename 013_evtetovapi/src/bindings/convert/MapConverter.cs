@@ -13,10 +13,7 @@ namespace evteto.vapi.bindings.convert
     using IDataValue = evteto.vapi.data.IDataValue;
     using StringValue = evteto.vapi.data.StringValue;
     using StructValue = evteto.vapi.data.StructValue;
-    using MsgUtil = evteto.vapi.core.MsgUtil;
-    using CoreResources = evteto.vapi.l10n.CoreResources;
     using RefUtil = evteto.vapi.util.reflection.RefUtil;
-    using App = evteto.vapi.core.ApplicationContext;
     using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using evteto.vapi.core;
-using evteto.vapi.message;
 using evteto.vapi.data;
 
 namespace evteto.vapi.data.impl

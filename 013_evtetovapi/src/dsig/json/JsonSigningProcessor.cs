@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using evteto.vapi.core.ExecutionContext;
+using static evteto.vapi.core.ExecutionContext;
 using evteto.vapi.security;
 using evteto.vapi.util;
 using evteto.vapi.bindings.convert.impl;

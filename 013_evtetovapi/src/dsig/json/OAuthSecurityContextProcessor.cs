@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.core.ExecutionContext;
+using static evteto.vapi.core.ExecutionContext;
 using evteto.vapi.protocol.common.json;
 using evteto.vapi.security;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.core.ExecutionContext;
+using static evteto.vapi.core.ExecutionContext;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.common.json;
 using evteto.vapi.security;

@@ -50,7 +50,7 @@ namespace evteto.vapi.inner.client
         /// <returns> the created {@link ApiProvider}, null if the {@link ProtocolCardinality} is multiple.</returns>
         private IApiProvider PrepareSharedApiProvider()
         {
-            if (protocol.GetApiProviderCardinality() == ProtocolCardinality.SINGLETON)
+            if (protocol.GetApiProviderCardinality() == ApiProviderCardinality.SINGLETON)
             {
                 // The shared provider is built for IService with no interface registered, so
                 // product details come from the IService assembly.

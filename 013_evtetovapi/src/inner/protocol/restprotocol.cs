@@ -5,7 +5,6 @@ using System.Reflection;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.convert;
 using evteto.vapi.bindings.convert.impl;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.client;
 using evteto.vapi.core;
@@ -127,7 +126,7 @@ namespace evteto.vapi.inner.protocol
             /// </summary>
             private readonly IUniTypeConverter<StructValue, StructType> skipUnsetFieldsStructConverter =
                     new CSharpClassStructConverter(
-                        skipUnsetFields: true);
+                        skipUnsetOptionalFields: true);
             private readonly IUniTypeConverter<IDataValue, MapType> structMapConverter =
                     new CSharpUtilMapStructValueMapConverter();
             private readonly CSharpUtilCalendarRfc3339DateTimeConverter rfc3339DateTimeConverter =

@@ -1,7 +1,6 @@
 namespace evteto.vapi.bindings.convert.impl
 {
     using BlobValue = evteto.vapi.data.BlobValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
 
     /// <summary>
     /// Converter for the native C# bytes[]. Internally used the vAPI binary

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using evteto.vapi.stdlib.client.message;
 using evteto.vapi.util.reflection;
 
 namespace evteto.vapi.bindings.convert.impl

@@ -1,7 +1,6 @@
 namespace evteto.vapi.bindings.convert.impl
 {
     using BooleanValue = evteto.vapi.data.BooleanValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
 
     /// <summary>
     /// Converter for the native C# boolean. Internally used the vAPI boolean

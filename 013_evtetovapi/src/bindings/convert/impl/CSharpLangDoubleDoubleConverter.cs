@@ -1,7 +1,6 @@
 namespace evteto.vapi.bindings.convert.impl
 {
     using DoubleValue = evteto.vapi.data.DoubleValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
    
     /// <summary>
     /// Converter for the native C# double. Internally uses the vapi double

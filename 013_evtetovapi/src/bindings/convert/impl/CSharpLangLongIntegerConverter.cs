@@ -1,7 +1,6 @@
 namespace evteto.vapi.bindings.convert.impl
 {
     using IntegerValue = evteto.vapi.data.IntegerValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
 
     /// <summary>
     /// Converter for the native C# Int64 type. Internally uses the vapi 

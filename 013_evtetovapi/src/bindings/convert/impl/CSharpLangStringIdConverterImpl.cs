@@ -1,7 +1,6 @@
 namespace evteto.vapi.bindings.convert.impl
 {
     using StringValue = evteto.vapi.data.StringValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
 
     /// <summary>
     /// Converter for the native C# string. Internally uses the vapi string 

@@ -1,11 +1,9 @@
-using evteto.vapi.stdlib.client.message;
 using System;
 using System.Text.RegularExpressions;
 
 namespace evteto.vapi.bindings.convert.impl
 {
     using StringValue = evteto.vapi.data.StringValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
     
     /// <summary>
     /// Converter for the native C# Uri class.

@@ -4,8 +4,6 @@ using System;
 namespace evteto.vapi.bindings.convert.impl
 {
     using StringValue = evteto.vapi.data.StringValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
-    using CoreResources = evteto.vapi.l10n.CoreResources;
     using DateTimeOffset = System.DateTimeOffset;
 
     /// <summary>

@@ -4,7 +4,6 @@ using System;
 namespace evteto.vapi.bindings.convert.impl
 {
     using StringValue = evteto.vapi.data.StringValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
     using DateTimeOffset = System.DateTimeOffset;
 
     /// <summary>

@@ -1,7 +1,6 @@
 namespace evteto.vapi.bindings.convert.impl
 {
     using SecretValue = evteto.vapi.data.SecretValue;
-    using ConvertUtil = evteto.vapi.bindings.convert.impl.ConvertUtil;
 
     /// <summary>
     /// Converter for the native C# char[]. Internally used the vAPI secret

@@ -1,11 +1,8 @@
 using evteto.vapi.core;
 using System;
-using evteto.vapi.l10n;
 
 namespace evteto.vapi.bindings.convert.impl
 {
-    using BaseResources = evteto.vapi.l10n.BaseResources;
-    using CoreResources = evteto.vapi.l10n.CoreResources;
 
     public sealed class ConvertUtil
     {
