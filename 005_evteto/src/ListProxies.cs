@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
@@ -15,13 +12,7 @@ namespace evteto {
 namespace vcenter {
 namespace utilization {
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.data;
-using evteto.vapi.definition;
-using evteto.vapi.runtime;
 using evteto.vapi.protocol.client;
 using System.Collections.Generic;
 using System;
@@ -46,22 +37,15 @@ using evteto.vapi.data;
 using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.complex;
-using evteto.vapi.bindings.complex.factory;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using System.Collections.Generic;
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.complex;
-using evteto.vapi.bindings.complex.factory;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.core;
-using evteto.vapi.runtime;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vcenter.utilization;
 /// <summary>

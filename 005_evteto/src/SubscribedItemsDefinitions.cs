@@ -5,8 +5,6 @@ namespace library {
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.inner.bindings;
 
 /// <summary>

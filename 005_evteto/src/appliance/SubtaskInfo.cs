@@ -1,7 +1,6 @@
 using System;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 
 namespace evteto.appliance {

@@ -1,9 +1,6 @@
 using System;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structure;
-using VapiStd = evteto.vapi.bindings.server;
-using ServerUtil = evteto.vapi.bindings.util.ServerUtil;
 
 namespace evteto.content {
     /// <summary>

@@ -3,8 +3,6 @@ using System.Net.Http;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 
 namespace evteto.content
 {

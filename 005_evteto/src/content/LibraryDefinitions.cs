@@ -6,11 +6,6 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.validator;
-using evteto.vapi.bindings.error;
-using evteto.vapi.lib.constraint;
 
 namespace evteto.content
 {

@@ -2,29 +2,12 @@ using System;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.std;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.data.serializers.jsonrpc;
 namespace evteto.content {
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.stream;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.std;
 /// <summary>
 /// The <c>com.evteto.content.local_library</c> module provides classes for
 /// managing content libraries that can be shared to a group of

@@ -3,29 +3,15 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.std;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.data.serializers.jsonrpc;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.type;
 namespace evteto.content {
 using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.converter;
-using evteto.vapi.bindings.error;
 using System.Collections.Generic;
 /// <summary>
 /// The classes in the <c>evteto.content.security_policies</c> module

@@ -3,30 +3,13 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.std;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.data.serializers.jsonrpc;
 namespace evteto.content {
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.stream;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.std;
 using System.Collections.Generic;
 /// <summary>
 /// The <c>com.evteto.content.security_policies_client</c> module provides

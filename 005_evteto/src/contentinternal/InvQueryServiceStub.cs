@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.std;
 using TypeReferenceImpl = evteto.vapi.bindings.type.TypeReferenceImpl;
-using ValidationError = evteto.vapi.bindings.error.ValidationError;
 using System.Threading.Tasks;
 
 // using statements for classes generated for specified package

@@ -1,16 +1,11 @@
 namespace evteto.contentinternal {
     using System;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.protocol;
     using System.Collections.Generic;
-    using evteto.vapi.bindings.description;
-    using evteto.vapi.bindings.util;
-    using evteto.vapi.stdlib.client.task;
     using evteto.vapi.bindings.client;
     
     /// 

@@ -1,12 +1,8 @@
 namespace evteto.contentinternal {
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.stdlib.client.task;
-    using evteto.vapi.bindings.description;
     
     
     /// 

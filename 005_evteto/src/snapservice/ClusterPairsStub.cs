@@ -5,14 +5,9 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.serializers.cleanjson;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rest.provider;
 
 namespace evteto.snapservice {
 using Tasks = System.Threading.Tasks;

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.util;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
-using evteto.vapi.protocol.server.transport;
-using evteto.vapi.lib.constants;
 
 namespace evteto.snapservice {
 /// <remarks>Enum of typical days in a week.</remarks>

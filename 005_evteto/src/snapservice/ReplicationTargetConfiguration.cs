@@ -1,13 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.stdlib;
 
 namespace evteto.snapservice {
     /// <summary>

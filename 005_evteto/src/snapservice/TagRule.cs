@@ -2,8 +2,6 @@ namespace evteto.snapservice {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
 

@@ -2,12 +2,10 @@ namespace evteto.snapservice {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
     using evteto.vapi.protocol;
     using evteto.vapi.core;
-    using evteto.vapi.interfaces;
 
     /// @exclude
     public class TasksDefinitions {

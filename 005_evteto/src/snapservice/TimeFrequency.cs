@@ -6,12 +6,7 @@
 
 namespace evteto.snapservice {
 using System.Collections.Generic;
-using com.evteto.vapi;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.enumeration;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 
 

@@ -5,15 +5,9 @@ namespace evteto.transfer {
     using System.Linq;
 
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.exception;
-    using evteto.vapi.lib;
-    using evteto.vapi.message;
     using evteto.vapi.protocol.client;
 
 

@@ -3,15 +3,9 @@ namespace evteto.vcenter {
     using System.Collections.Generic;
 
     using evteto.vapi.core;
-    using evteto.vapi.lib.constants;
     using evteto.vapi.data;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structref;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.data.validator;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol.client;
 
     /// <summary>

@@ -2,18 +2,10 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.length;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.task;
 using evteto.vapi.protocol.client;
 using System.Threading.Tasks;
-using evteto.vapi.cis.task;
 using evteto.vapi.bindings.type;
-using evteto.vapi.data.serializers.cleanjson;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -5,13 +5,8 @@ namespace evteto.vcenter {
   using System.Text.Json.Serialization;
   using evteto.vapi.core;
   using evteto.vapi.data;
-  using evteto.vapi.saml;
   using evteto.vapi.bindings;
-  using evteto.vapi.bindings.error;
-  using evteto.vapi.bindings.stub;
-  using evteto.vapi.bindings.server;
   using evteto.vapi.bindings.type;
-  using evteto.vapi.converter;
   using evteto.vapi.protocol.client;
 
   

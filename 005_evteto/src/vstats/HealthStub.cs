@@ -8,28 +8,20 @@ using System.Threading.Tasks;
 
 
 
-using com.evteto.cis;
 
 
 
-using com.evteto.cis.task;
-using evteto.vapi.lib.connect;
 
-using evteto.vapi.lib.constants;
 
 using evteto.vapi.protocol.client;
 
 using evteto.vapi.bindings;
 
-using evteto.vapi.bindings.error;
-
-using evteto.vapi.bindings.structref;
-
-using evteto.vapi.bindings.server;
 
 
 
-using evteto.vapi.bindings.stub;
+
+
 
 using evteto.vapi.core;
 
@@ -39,13 +31,11 @@ using evteto.vapi.provider;
 
 using evteto.vapi.security;
 
-using evteto.vapi.settings;
 
 using evteto.vapi.std;
 
 using evteto.vapi.std.errors;
 
-using evteto.vapi.metadata.metamodel;
 
 
 using evteto.vapi.bindings.client;

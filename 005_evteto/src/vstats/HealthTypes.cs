@@ -3,7 +3,6 @@ using System;
 
 using evteto.vapi.bindings;
 
-using evteto.vapi.bindings.error;
 
 using evteto.vapi.data;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 
-using evteto.vapi.bindings.error;
 
 using evteto.vapi.data;
 

@@ -1,6 +1,5 @@
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.std;

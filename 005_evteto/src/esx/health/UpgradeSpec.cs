@@ -6,7 +6,6 @@
 
 namespace evteto.esx.health {
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

@@ -1,6 +1,5 @@
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.std.errors;
 using evteto.vapi.std;

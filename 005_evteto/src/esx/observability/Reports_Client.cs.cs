@@ -1,6 +1,5 @@
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;

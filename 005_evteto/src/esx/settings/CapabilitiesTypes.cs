@@ -3,12 +3,8 @@ namespace evteto.esx.settings {
     using System;
 
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.helpers;
-    using evteto.vapi.bindings.server;
 
     using evteto.vapi.data;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.core;
     using evteto.vapi.protocol.client;
 

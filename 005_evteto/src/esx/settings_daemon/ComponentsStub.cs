@@ -3,12 +3,10 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.data.serializers.cleanjson;
 
 namespace evteto.esx.settings_daemon {
     using evteto.vapi.std.errors;

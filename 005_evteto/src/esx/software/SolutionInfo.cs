@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.provider;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.esx.software {
 

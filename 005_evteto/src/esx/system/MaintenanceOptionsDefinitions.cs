@@ -2,22 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structarray;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.rest;
-using evteto.vapi.lib.server;
-using evteto.vapi.message;
-using evteto.vapi.protocol.client.rest.provider;
 
 namespace evteto.esx.system {
 public class MaintenanceOptionsDefinitions {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 
 

@@ -1,17 +1,9 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi.data;
-using evteto.vapi.stdexceptions;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.authn;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 namespace evteto.snapservice.clusters {
 public class ProtectionGroupsTypes {

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.std;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 
 namespace evteto.snapservice.sites {

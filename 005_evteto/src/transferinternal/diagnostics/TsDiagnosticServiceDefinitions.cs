@@ -4,9 +4,6 @@ namespace evteto.transferinternal.diagnostics {
     using evteto.vapi.data;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structref;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     
     

@@ -5,11 +5,8 @@ namespace evteto.vcenter.deployment {
 
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
     using evteto.vapi.protocol.client;
     using evteto.vapi.std;
     using evteto.vapi.std.errors;

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 
 namespace evteto.vcenter.deployment {
     using evteto.vapi.bindings;
-    using VapiStruct = evteto.vapi.bindings.Structure;
     using VapiStructInstantiator = System.Func<evteto.vapi.data.StructValue, evteto.vapi.bindings.Structure>;
     using VapiStructType = evteto.vapi.bindings.type.StructType;
-    using ApiException = evteto.vapi.data.ApiException;
     using Collections = System.Collections;
     using dt = System.DateTimeOffset;
     using us = System.String;

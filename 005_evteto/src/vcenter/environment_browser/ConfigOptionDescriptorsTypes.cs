@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using vasu = evteto.vapi.std;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
 using evteto.vapi.data;
 

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.bindings.task;
-using evteto.vapi.bindings.util;
 using evteto.vapi.protocol.client;
 
 namespace evteto.vcenter.environment_browser{

@@ -1,8 +1,5 @@
-using com.evteto.vapi.protocol;
-using com.evteto.vapi.rest;
 using System;
 using System.Threading.Tasks;
-using vapi_rest = evteto.vapi.protocol.client.rest;
 using vapibindings = evteto.vapi.bindings;
 using vapiclient = evteto.vapi.bindings.client;
 

@@ -1,17 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.content;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.method;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.rest;
 using evteto.vapi.protocol;
 using evteto.vapi.provider;
 

@@ -6,19 +6,9 @@ namespace evteto.vcenter.identity
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.provider;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.stub;
-    using evteto.vapi.stdlib.client.authn_provider;
-    using evteto.vapi.stdlib.client.endpoint;
-    using evteto.vapi.stdlib.client.factories;
 
     /// <summary>
     /// Type descriptors used by the vAPI bindings to check and convert auth broker IdP data and

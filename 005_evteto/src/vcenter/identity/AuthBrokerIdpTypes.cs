@@ -1,9 +1,6 @@
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.data.serializers.cleanjson;
 using System;
 using System.Collections.Generic;
 

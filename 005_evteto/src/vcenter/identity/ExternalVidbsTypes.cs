@@ -1,12 +1,8 @@
 using System;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.core.cache;
 using evteto.vapi.protocol.client;
 
 

@@ -4,7 +4,6 @@ namespace evteto.vcenter.identity {
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
     using evteto.vapi.core;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol;
     using type = evteto.vapi.bindings.type;
 

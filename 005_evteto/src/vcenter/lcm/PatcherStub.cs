@@ -1,14 +1,10 @@
 using System;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.array;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.bindings.stub;
 using System.Threading.Tasks;
 
 

@@ -5,14 +5,9 @@ using StringBuilder = System.Text.StringBuilder;
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.client;
 

@@ -1,11 +1,8 @@
 using System;
-using evteto.vapi.bindings.@internal;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
-using evteto.vapi.typeconverter;
 
 namespace evteto.vcenter.namespace_management {
 public partial class ClustersTypes {

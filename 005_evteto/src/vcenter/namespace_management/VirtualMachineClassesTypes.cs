@@ -2,7 +2,6 @@ namespace evteto.vcenter.namespace_management
 {
     using System;
     using evteto.vapi.core;
-    using evteto.vapi.lib;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;

@@ -2,23 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stream;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.jsonrpc;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
 using evteto.vapi.protocol.client.msg;
-using evteto.vapi.protocol.server.msg;
 using evteto.vapi.std;
-using evteto.vapi.bindings.util;
 
 
 namespace evteto.vcenter.namespaces {

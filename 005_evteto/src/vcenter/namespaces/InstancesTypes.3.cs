@@ -6,11 +6,7 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
-using evteto.vapi.protocol.client.rest;
-using evteto.vapi.lib;
 
 public partial class InstancesTypes {
 

@@ -1,8 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
-using EvtetoVapiClient = evteto.vapi.bindings.Client;
-using EvtetoVapiBindingsGlobal = evteto.vapi.bindings.Global;
 using System.Text.Json;
 
 

@@ -4,12 +4,8 @@ namespace evteto.vcenter.ovf {
 
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
 
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
     using _StructClass = evteto.vcenter.ovf.StructDefinitions;
 
     /**

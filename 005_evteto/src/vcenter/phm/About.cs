@@ -1,7 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using EvtetoVapiClient = evteto.vapi.bindings.Client;
-using EvtetoVapiBindingsGlobal = evteto.vapi.bindings.Global;
 using System.Text.Json;
 
 

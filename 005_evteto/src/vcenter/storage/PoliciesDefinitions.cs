@@ -2,16 +2,8 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.data.validator;
 using evteto.vapi.provider;
-using evteto.vapi.lib.rest;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.typeconverter;
-using evteto.vapi.lib;
 using evteto.vapi.core;
-using evteto.vapi.data.definition;
 using evteto.vapi.protocol;
 
 namespace evteto.vcenter.storage {

@@ -1,10 +1,7 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.definition;
 using evteto.vapi.protocol;
 using evteto.vapi.core;
 

@@ -4,20 +4,11 @@ namespace evteto.vcenter.tokenservice {
     using System.Threading.Tasks;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.util;
     using evteto.vapi.data;
-    using evteto.vapi.stdlib.client.security;
-    using evteto.vapi.stdlib.client.task;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider.local;
-    using evteto.vapi.common;
     using evteto.vapi.security;
     using evteto.vapi.std;
-    using evteto.vapi.@internal.protocol.client.rest.authn;
-    using evteto.vapi.lib.rest;
 
     /// <summary>
     /// Wire definitions for the exchange operation. Member names are the exact field names sent and

@@ -4,16 +4,10 @@ namespace evteto.vcenter.tokenservice {
     using evteto.vapi.std;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.util;
     using evteto.vapi.data;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider.local;
     using evteto.vapi.security;
-    using evteto.vapi.lib.rest;
-    using evteto.vapi.@internal.protocol.client.rest.authn;
 
 
     /// <summary>

@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.argument;
-using evteto.vapi.bindings.converter;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.response;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 namespace evteto.vcenter.topology

@@ -1,13 +1,7 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cruntime;
 using evteto.vapi.protocol.client;
 using evteto.vapi.provider;
 using evteto.vcenter.vcha;

@@ -1,6 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

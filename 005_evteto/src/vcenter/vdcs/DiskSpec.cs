@@ -1,8 +1,5 @@
 using System;
 using evteto.vapi.core;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 namespace evteto.vcenter.vdcs {

@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
-using evteto.vapi.settings;
 
 namespace evteto.vcenter.vdcs {
 /// <summary>

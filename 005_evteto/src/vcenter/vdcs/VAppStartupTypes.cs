@@ -1,6 +1,4 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 
 namespace evteto.vcenter.vdcs {

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.definition;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.bindings;
 using evteto.vapi.core;

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.method;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.lib.connect;
 
 namespace evteto.vcenter.vdcs {
     /// <summary>

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.util;
 
 namespace evteto.vcenter.vm {
     /// <summary> The  {@code com.evteto.vcenter.VM.Tools} namespace defines structs and enumerations

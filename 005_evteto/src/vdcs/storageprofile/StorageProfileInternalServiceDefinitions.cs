@@ -1,16 +1,10 @@
 namespace evteto.vdcs.storageprofile {
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
-using evteto.vapi.rest;
 using evteto.vdcs.storageprofile;
 
 

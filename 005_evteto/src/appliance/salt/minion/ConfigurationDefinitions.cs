@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 
 
 namespace evteto.appliance.salt.minion {

@@ -3,10 +3,7 @@ namespace evteto.appliance.salt.minion {
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.method;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;

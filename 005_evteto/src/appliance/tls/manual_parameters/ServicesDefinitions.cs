@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ApiException = evteto.vapi.bindings.Error;
-using VapiInterface = evteto.vapi.bindings.VapiInterface;
-using VapiStruct = evteto.vapi.bindings.VapiStruct;
-using BindingsUtil = evteto.vapi.bindings.Util;
 using InvocationConfig = evteto.vapi.bindings.client.InvocationConfig;
 
 

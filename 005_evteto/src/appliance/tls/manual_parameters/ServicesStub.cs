@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using MethodResult = evteto.vapi.core.MethodResult;
-using ApiExceptions = evteto.vapi.bindings.ApiExceptions;
-using VapiInterface = evteto.vapi.bindings.VapiInterface;
-using VapiStruct = evteto.vapi.bindings.VapiStruct;
-using BindingsUtil = evteto.vapi.bindings.Util;
 using InvocationConfig = evteto.vapi.bindings.client.InvocationConfig;
 using Progress = evteto.vapi.std.Progress;
 

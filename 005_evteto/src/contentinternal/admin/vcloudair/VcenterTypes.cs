@@ -2,7 +2,6 @@ using System;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structref;
 namespace evteto.contentinternal.admin.vcloudair {
 /// <summary>
 /// Holds the data structures exchanged with the vCenter management service. Each one keeps its

@@ -6,12 +6,7 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.bindings.type;
-using CoreException = evteto.vapi.core.Exception;
 
 using System.Threading.Tasks;
 

@@ -1,6 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.std;

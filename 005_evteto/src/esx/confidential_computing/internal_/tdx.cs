@@ -11,8 +11,6 @@ using evteto.vapi.bindings.client;
 /// evidences of TDX Guests.
 /// </summary>
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.util;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

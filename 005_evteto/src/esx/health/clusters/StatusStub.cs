@@ -5,7 +5,6 @@ namespace evteto.esx.health.clusters {
     using evteto.vapi.core;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.server;
     
     /// <summary>
     /// The <c>Status</c> class provides methods to check whether the overall status

@@ -6,7 +6,6 @@ namespace evteto.esx.health.clusters {
     using evteto.vapi.core;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.bindings.type;
     
     /// <summary>

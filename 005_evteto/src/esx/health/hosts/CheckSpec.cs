@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 namespace evteto.esx.health.hosts
 {
-	using DataValue = evteto.vapi.data.DataValue;
 	using ExecutionContext = evteto.vapi.core.ExecutionContext;
 	using MethodResult = evteto.vapi.core.MethodResult;
 	using StructValue = evteto.vapi.data.StructValue;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.core;
 
 namespace evteto.esx.health.hosts

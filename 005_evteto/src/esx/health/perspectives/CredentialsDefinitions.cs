@@ -7,7 +7,6 @@ namespace evteto.esx.health.perspectives {
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.protocol.client;
-    using evteto.vapi.lib;
 
     public class CredentialsDefinitions{
         /// <summary>

@@ -1,11 +1,7 @@
 using core = evteto.vapi.core;
-using lib = evteto.vapi.lib;
 using data = evteto.vapi.data;
 using bindings = evteto.vapi.bindings;
 using collections = System.Collections.Generic;
-using evteto.vapi.data.validator;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 
 namespace evteto.esx.settings.depots

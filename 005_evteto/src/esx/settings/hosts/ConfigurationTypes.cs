@@ -1,22 +1,12 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using System.Runtime.CompilerServices;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.validator;
 using evteto.vapi.protocol.client;
-using evteto.vapi.lib.activity;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.loader;
 using evteto.vapi.security;
 using evteto.vapi.std;
-using evteto.vapi.core.method;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings.type;
 

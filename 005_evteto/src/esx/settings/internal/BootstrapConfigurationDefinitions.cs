@@ -6,13 +6,8 @@ namespace evteto.esx.settings.@internal {
     using System.Collections.Generic;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.data.validator;
 
     /// <summary>
     /// Binding metadata for the bootstrap configuration interface: one lazily built struct type per

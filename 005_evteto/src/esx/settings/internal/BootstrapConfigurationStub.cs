@@ -4,14 +4,10 @@ namespace evteto.esx.settings.@internal {
 
     using System;
     using System.Collections.Generic;
-    using evteto.vapi.bindings.task;
     using evteto.vapi.core;
     using evteto.vapi.data;
     using BootstrapConfigurationDefinitions = evteto.esx.settings.@internal.BootstrapConfigurationDefinitions;
-    using evteto.vapi.lib;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
 
     /// <summary>

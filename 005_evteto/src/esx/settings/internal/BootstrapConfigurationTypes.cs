@@ -6,7 +6,6 @@ namespace evteto.esx.settings.@internal
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
     /// <summary>
     /// Binding classes for the structures of the bootstrap configuration interface.

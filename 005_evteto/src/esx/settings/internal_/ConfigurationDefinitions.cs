@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.task;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 namespace evteto.esx.settings.internal_ {
     /// <summary>

@@ -2,12 +2,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 using evteto.esx.settings;
 using evteto.esx.settings.notifications_;

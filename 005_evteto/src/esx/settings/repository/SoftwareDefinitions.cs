@@ -5,12 +5,9 @@ namespace evteto.esx.settings.repository
     using System.Collections.Concurrent;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structure;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
 	
 	/// <summary>
 	/// Holds the wire type descriptions for the repository software service: one StructType per

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 using evteto.vapi.data;
 
-using evteto.vapi.stdlib.client.task;
 
 namespace evteto.esx.vm.modules
 {

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 
 using evteto.vapi.data;
 
-using evteto.vapi.stdlib.client.task;
 
 namespace evteto.esx.vm.modules
 {

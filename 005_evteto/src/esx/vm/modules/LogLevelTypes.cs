@@ -1,13 +1,8 @@
 using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.authn;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.esx.vm.modules{
 public class LogLevelTypes {

@@ -4,9 +4,6 @@ using System.Dynamic;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 
 

@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using evteto.snapservice.clusters.virtual_machines.disks;
 using evteto.snapservice.snapshots;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 namespace evteto.snapservice.clusters.virtual_machines {

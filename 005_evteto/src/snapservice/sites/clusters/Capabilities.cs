@@ -4,7 +4,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.reflection;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -2,9 +2,6 @@ using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.server;
 
 
 namespace evteto.transferinternal.diagnostics.model {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 
 
 namespace evteto.transferinternal.diagnostics.model {

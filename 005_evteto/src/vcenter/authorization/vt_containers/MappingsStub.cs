@@ -3,10 +3,6 @@ using System.Collections.Generic;
 
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.array;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using System.Threading.Tasks;
 using evteto.vapi.data;

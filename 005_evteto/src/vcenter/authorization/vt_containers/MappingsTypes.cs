@@ -1,6 +1,4 @@
 using System;
-using evteto.vapi.bindings.enumeration;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings;
 using System.Collections.Generic;
 

@@ -3,8 +3,6 @@ namespace evteto.vcenter.certificate_management.vcenter {
     using System;
     using System.Collections.Generic;
 
-    using evteto.vapi.bindings.description;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
 

@@ -2,15 +2,9 @@ using System;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
-using evteto.vapi.met;
 using evteto.vapi.protocol.client;
-using Stub_Execution_Context = evteto.vapi.bindings.stub.ExecutionContext;
 
 namespace evteto.vcenter.certificate_management.vcenter {
     /// <summary>

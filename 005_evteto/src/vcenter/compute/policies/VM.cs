@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.@internal;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.common;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
 using evteto.vapi.protocol.client;
 using System.Threading.Tasks;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.typeconverter;
-using Ops = evteto.vapi.protocol.client.rest.client;
 
 namespace evteto.vcenter.compute.policies {
     /// <summary>

@@ -3,15 +3,9 @@ namespace evteto.vcenter.compute.policies
 	using System;
 	using System.Collections.Generic;
 	using evteto.vapi.bindings;
-	using evteto.vapi.bindings.error;
-	using evteto.vapi.bindings.stub;
-	using evteto.vapi.bindings.structref;
 	using evteto.vapi.data;
 	using evteto.vapi.protocol;
 	using evteto.vapi.core;
-	using evteto.vapi.lib;
-	using evteto.vapi.lib.constants;
-	using evteto.vapi.lib.converters;
 
 
 	public sealed class CreateResult : evteto.vapi.bindings.IStaticStructure {

@@ -4,18 +4,6 @@ namespace evteto.vcenter.deployment.migrate {
     using System.Reflection;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.response;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.converter;
-    using evteto.vapi.lib.invocation;
-    using evteto.vapi.lib.load;
-    using evteto.vapi.lib.log;
-    using evteto.vapi.lib.rest;
     using evteto.vapi.protocol.client;
     using evteto.vapi.data;
     using evteto.vapi.bindings.type;

@@ -5,9 +5,6 @@ using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 
 namespace evteto.vcenter.host.maintenance {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vcenter.host.@maintenance;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 

@@ -2,18 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
-using evteto.vapi.bindings.stub;
 using evteto.vapi.std;
 
 namespace evteto.vcenter.host.storage {
 
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.protocol.client;
-    using evteto.vapi.rest.client;
 
     /// <summary>
     /// Client proxy for the "com.evteto.vcenter.host.storage.memory_tiered_devices" interface.

@@ -4,10 +4,8 @@ namespace evteto.vcenter.lcm.deployment {
 
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using constraint = evteto.vapi.data.constraint;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bindings.structure;
     using evteto.vapi.protocol.client;
     using VapiStruct = evteto.vapi.data.StructValue;
     using VapiError = evteto.vapi.data.ErrorValue;

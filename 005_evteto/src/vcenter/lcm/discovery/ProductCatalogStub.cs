@@ -3,18 +3,9 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.rest;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.authn;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.lib.constants;
 
 using evteto.vapi.std.errors;
-using evteto.vapi.lib;
 using evteto.vcenter.lcm;
 using evteto.vcenter.lcm.interop;
 using evteto.vcenter.lcm.interop.interop_validation;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.callback;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.std;
 namespace evteto.vcenter.namespace_management.backup {
 

@@ -4,10 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.authn;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

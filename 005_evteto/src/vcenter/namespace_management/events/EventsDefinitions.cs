@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using evteto.vapi.std;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.lib;
 
 
 

@@ -2,12 +2,7 @@ using System;
 using System.Resources;
 using System.Collections.Generic;
 
-using com.evteto.cis;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors_client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 using evteto.vapi.data;
 

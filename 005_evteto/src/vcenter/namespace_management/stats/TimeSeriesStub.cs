@@ -4,8 +4,6 @@ namespace evteto.vcenter.namespace_management.stats {
     using System.Linq;
     using System.Threading.Tasks;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

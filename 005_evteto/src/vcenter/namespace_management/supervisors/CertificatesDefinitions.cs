@@ -3,22 +3,9 @@ using System.Collections.Generic;
 using System.Runtime.Versioning;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.introspect;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.jsonrpc;
-using evteto.vapi.lib.load;
-using evteto.vapi.lib.log;
-using evteto.vapi.lib.rest;
-using evteto.vapi.stdlib.client.introspection;
-using evteto.vapi.stdlib.client.introspection.impl;
-using evteto.vapi.bindings.introspection;
-using evteto.vapi.bindings.error;
 
 namespace evteto.vcenter.namespace_management.supervisors {
 /// <summary>

@@ -1,17 +1,8 @@
 using System;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
-    using evteto.vapi.exception;
     using evteto.vapi.core;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.converter;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.invoke;
-    using evteto.vapi.lib.visitor;
     using evteto.vapi.protocol.client;
     using evteto.vapi.security;
 

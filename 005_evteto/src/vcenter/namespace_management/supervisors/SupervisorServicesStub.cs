@@ -4,7 +4,6 @@ using evteto.vapi.std;
 using evteto.vapi;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.protocol.client;
@@ -12,7 +11,6 @@ using System.Threading.Tasks;
 using evteto.vapi.std.errors;
 using VapiErrors_ = evteto.vapi.std.errors;
 
-using evteto.vapi.lib;
 
 namespace evteto.vcenter.namespace_management.supervisors
 {

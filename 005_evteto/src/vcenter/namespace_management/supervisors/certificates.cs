@@ -1,9 +1,7 @@
 using System;
-using evteto.vapi.version;
 using Newtonsoft.Json.Linq;
 using evteto.vapi.std;
 using evteto.vapi.core;
-using evteto.vapi.lib.convert;
 namespace evteto.vcenter.namespace_management.supervisors
 {
 }

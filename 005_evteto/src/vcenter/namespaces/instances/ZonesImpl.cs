@@ -3,26 +3,18 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 namespace evteto.vcenter.namespaces.instances {
-    using ContainerAttribute = evteto.vapi.bindings.ContainerAttribute;
-    using ContainerFieldNameAttribute = evteto.vapi.bindings.ContainerFieldNameAttribute;
-    using StructAttribute = evteto.vapi.bindings.StructAttribute;
-    using StructFieldNameAttribute = evteto.vapi.bindings.StructFieldNameAttribute;
     using TypeConverter = evteto.vapi.bindings.TypeConverter;
-    using VAPIException = evteto.vapi.bindings.VAPIException;
     using StructValueBuilder = evteto.vapi.bindings.StructValueBuilder;
     using InvocationConfig = evteto.vapi.bindings.client.InvocationConfig;
     using IApiProvider = evteto.vapi.core.IApiProvider;
     using InterfaceIdentifier = evteto.vapi.core.InterfaceIdentifier;
     using MethodIdentifier = evteto.vapi.core.MethodIdentifier;
-    using ExecutionContext = evteto.vapi.data.ExecutionContext;
     using ConstraintValidator = evteto.vapi.data.ConstraintValidator;
     using StructValue = evteto.vapi.data.StructValue;
     using VoidType = evteto.vapi.bindings.type.VoidType;
     using Type = evteto.vapi.bindings.type.IType;
     using IType = evteto.vapi.bindings.type.IType;
-    using GenericType = evteto.vapi.bindings.type.GenericType;
     using OptionalType = evteto.vapi.bindings.type.OptionalType;
-    using ReferenceType = evteto.vapi.bindings.type.ReferenceType;
     using StructType = evteto.vapi.bindings.type.StructType;
     using TypeReference = evteto.vapi.bindings.type.TypeReferenceImpl;
 

@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.core;
-using evteto.vapi.lib.connect;
-using evteto.vapi.multiplexer;
 using evteto.vapi.std;
 
 namespace evteto.vcenter.vm.guest {

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.exception;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.protocol.client;
 using evteto.vapi.bindings.client;
 

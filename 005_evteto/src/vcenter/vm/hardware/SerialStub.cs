@@ -3,11 +3,7 @@ namespace evteto.vcenter.vm.hardware {
     using System.Collections.Generic;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.util;
-    using evteto.vapi.bindings.metadata;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.error;
     using evteto.vapi.bindings.type;
     using evteto.vapi.std.errors;
     using System.Threading.Tasks;

@@ -3,10 +3,6 @@ namespace evteto.cis.license.subscription.entitlement {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.data;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.enumtype;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structtype;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

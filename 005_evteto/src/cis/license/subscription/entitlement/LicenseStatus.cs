@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 
 
 namespace evteto.cis.license.subscription.entitlement

@@ -5,14 +5,9 @@ namespace evteto.cis.license.subscription.entitlement {
 
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structure;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.cis.authn;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol.client;
     using evteto.vapi.security;
     using evteto.vapi.std;

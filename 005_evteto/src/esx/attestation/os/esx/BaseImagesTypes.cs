@@ -1,13 +1,8 @@
 using System;
 using System.Linq;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

@@ -1,6 +1,5 @@
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
 using System;
 using evteto.esx.settings.clusters.configuration.drafts;

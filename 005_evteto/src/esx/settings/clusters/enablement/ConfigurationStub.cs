@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.helpers;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;

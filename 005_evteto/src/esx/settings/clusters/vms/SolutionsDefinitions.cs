@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
-using evteto.vapi.data.value;
-using evteto.vapi.lib;
-using evteto.vapi.stdlib.client.factories;
 
 
 namespace evteto.esx.settings.clusters.vms {

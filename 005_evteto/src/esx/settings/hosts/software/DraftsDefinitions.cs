@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 
 namespace evteto.esx.settings.hosts.software {

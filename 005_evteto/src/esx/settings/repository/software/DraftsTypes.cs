@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
 using evteto.vapi.protocol;
-using evteto.vapi.provider.local;
 namespace evteto.esx.settings.repository.software {
 public class DraftsTypes {
 

@@ -6,11 +6,8 @@ using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.data;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.esx.trusted_infrastructure.hardware.tpm;
 
 namespace evteto.esx.trusted_infrastructure.hardware.tpm {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 
 using evteto.snapservice.clusters.virtual_machines;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

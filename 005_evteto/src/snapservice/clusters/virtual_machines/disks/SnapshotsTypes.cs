@@ -1,12 +1,9 @@
 using System;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 namespace evteto.snapservice.clusters.virtual_machines.disks {

@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.vcenter.consumption_domains.zones.cluster {
 public class UsageTypes {

@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.helpers;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 using evteto.vapi.security;
 using System;
 using System.Threading.Tasks;

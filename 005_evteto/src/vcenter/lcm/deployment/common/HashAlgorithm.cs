@@ -2,12 +2,9 @@ namespace evteto.vcenter.lcm.deployment.common {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.structs;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bindings.error;
     using evteto.vapi.data;
     using evteto.vapi.core;
-    using evteto.vapi.stdlib.client.exception;
 
 
     /// <summary>

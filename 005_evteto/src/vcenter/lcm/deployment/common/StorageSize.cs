@@ -4,7 +4,6 @@ using evteto.vcenter.lcm.deployment.common;
 using evteto.vapi.bindings;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.stdlib.client.attribute;
 
 
 namespace evteto.vcenter.lcm.deployment.common {

@@ -14,10 +14,6 @@ namespace evteto.vcenter.lcm.deployment.migration_upgrade {
     /// migration fails.</para>
     /// </summary>
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.std;

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.data;
-using evteto.vapi.data.validator;
 using evteto.vapi.protocol;
 using evteto.vapi.core;
-using evteto.vapi.dispatcher;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings.type;

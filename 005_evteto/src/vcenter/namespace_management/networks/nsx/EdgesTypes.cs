@@ -2,20 +2,9 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
     using evteto.vapi.std;
     
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.input;
-    using evteto.vapi.bindings.output;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
-    using evteto.vapi.bindings.util;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.common;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.rest;
     using evteto.vapi.protocol;
     using evteto.vapi.protocol.client;
     using evteto.vapi.provider;

@@ -4,11 +4,8 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 namespace evteto.vcenter.namespace_management.networks.service {
 /**

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.definition;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.validator;
 
 namespace evteto.vcenter.namespace_management.supervisors.metrics {
 /**

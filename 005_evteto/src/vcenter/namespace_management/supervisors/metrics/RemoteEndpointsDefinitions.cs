@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure.meta;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.data.serializers.cleanjson;
 using evteto.vapi.core;
 namespace evteto.vcenter.namespace_management.supervisors.metrics {
         /// <summary>

@@ -5,11 +5,8 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structure;
 namespace evteto.vcenter.namespace_management.supervisors.metrics
 {
     /// <summary>

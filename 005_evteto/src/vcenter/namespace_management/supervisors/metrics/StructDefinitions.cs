@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib.constants;
 using evteto.vapi.security;
 
 namespace evteto.vcenter.namespace_management.supervisors.metrics {

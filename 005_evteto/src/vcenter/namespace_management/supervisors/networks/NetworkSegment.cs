@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.stdlib;
 using evteto.vapi.core;
-using evteto.vapi.stdlib.client.factories;
 
 namespace evteto.vcenter.namespace_management.supervisors.networks {
 /// <summary>

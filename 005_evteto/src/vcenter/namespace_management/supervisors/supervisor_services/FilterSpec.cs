@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
 using evteto.vapi.core;
-using evteto.vapi.lib.constants;
 
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 

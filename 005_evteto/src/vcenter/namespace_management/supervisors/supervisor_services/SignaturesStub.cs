@@ -1,8 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 
@@ -14,7 +12,6 @@ using evteto.vapi.std.errors;
 
 
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stream;
 
 
 namespace evteto.vcenter.namespace_management.supervisors.supervisor_services {

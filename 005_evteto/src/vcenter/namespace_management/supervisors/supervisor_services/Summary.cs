@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using evteto.vapi.core;
-using evteto.vapi.lib.constants;
 
 
 
@@ -11,7 +10,6 @@ using evteto.vapi.lib.constants;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 

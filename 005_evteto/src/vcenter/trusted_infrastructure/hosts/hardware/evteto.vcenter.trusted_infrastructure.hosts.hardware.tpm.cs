@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.core;
 using evteto.vapi.std;
-using evteto.vapi.data.serializers.cleanjson;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
 
 namespace evteto.vcenter.trusted_infrastructure.hosts.hardware
 {

@@ -4,7 +4,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.exception;
 
 
 

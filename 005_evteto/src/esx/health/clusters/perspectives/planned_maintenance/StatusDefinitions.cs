@@ -7,7 +7,6 @@ namespace evteto.esx.health.clusters.perspectives.planned_maintenance {
     using evteto.vapi.core;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.bindings.type;
     
     /// <summary>

@@ -3,7 +3,6 @@ namespace evteto.esx.health.clusters.perspectives.planned_maintenance {
     using evteto.vapi.core;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.server;
     
     
     /// <summary>

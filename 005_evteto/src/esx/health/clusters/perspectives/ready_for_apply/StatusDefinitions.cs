@@ -8,7 +8,6 @@ namespace evteto.esx.health.clusters.perspectives.ready_for_apply {
     using evteto.vapi.core;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.bindings.type;
     
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;

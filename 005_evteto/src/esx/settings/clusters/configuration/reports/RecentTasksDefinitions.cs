@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.data.validator;
-using evteto.vapi.lib;
 using evteto.vapi.core;
 using System.Text.Json.Serialization;
 using bn = evteto.vapi.bindings;

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.rest.invoke;
-using m=evteto.vapi.bindings.MethodIdentifier;
 using t=evteto.vapi.bindings.type;
 using d=evteto.vapi.data;
 

@@ -5,7 +5,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 
 namespace evteto.esx.settings.clusters.software.drafts {
-    using DataValue = evteto.vapi.data.DataValue;
     using StructType = evteto.vapi.bindings.type.StructType;
     using StructValue = evteto.vapi.data.StructValue;
 

@@ -2,19 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.typeconverter;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.activation;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.jsonrpc;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
-using evteto.vapi.stdlib.client.task;
 
 
 namespace evteto.esx.settings.clusters.software.reports {

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 namespace evteto.esx.settings.clusters.software.reports {
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
 using evteto.vapi.data;
 

@@ -5,9 +5,7 @@ namespace evteto.esx.settings.hosts.software.drafts {
     using evteto.vapi.data;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.data.serializers.cov;
 
     /// <summary>
     /// The <code>evteto.esx.settings.hosts.software.drafts.DisplayNameStub</code> class is the

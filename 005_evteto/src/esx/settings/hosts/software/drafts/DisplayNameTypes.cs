@@ -1,12 +1,8 @@
 using System;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.util;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.data.serializers.cov;
 using evteto.vapi.protocol;
 
 

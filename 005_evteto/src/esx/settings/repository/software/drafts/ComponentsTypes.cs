@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.esx.settings.repository.software.drafts
 {

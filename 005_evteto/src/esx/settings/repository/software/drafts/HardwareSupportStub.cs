@@ -3,10 +3,7 @@ namespace evteto.esx.settings.repository.software.drafts {
 	using System.Collections.Generic;
 	using evteto.vapi.bindings;
 	using evteto.vapi.bindings.client;
-	using evteto.vapi.bindings.data;
-	using evteto.vapi.bindings.error;
 	using evteto.vapi.bindings.type;
-	using evteto.vapi.bindings.server;
 	using evteto.vapi.core;
 	using evteto.vapi.data;
 	using evteto.vapi.protocol;

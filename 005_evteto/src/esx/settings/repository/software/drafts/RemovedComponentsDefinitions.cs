@@ -1,14 +1,10 @@
 namespace evteto.esx.settings.repository.software.drafts {
 	using evteto.vapi.bindings;
-	using evteto.vapi.bindings.stub;
 	using evteto.vapi.bindings.type;
 	using evteto.vapi.data;
-	using evteto.vapi.data.serializers.cleanjson;
-	using evteto.vapi.lib;
 	using evteto.vapi.core;
 	using System;
 	using System.Collections.Generic;
-	using evteto.vapi.protocol.client.rest;
 
 
 	/// <summary>

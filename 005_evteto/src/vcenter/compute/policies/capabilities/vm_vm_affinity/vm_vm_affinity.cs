@@ -5,14 +5,9 @@ using System.Linq;
 
 using evteto.vcenter.compute.policies;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.description;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 using evteto.vapi.provider;
 

@@ -2,10 +2,7 @@ using System;
 using System.Reflection;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.stdlib;
 using evteto.vapi.core;
-using evteto.vapi.stdlib.client.factories;
 
 namespace evteto.vcenter.namespace_management.supervisors.networks.workload {
 /// <summary>

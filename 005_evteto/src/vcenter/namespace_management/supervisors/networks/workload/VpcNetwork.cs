@@ -4,10 +4,7 @@ using System.Linq;
 using System.Reflection;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.stdlib;
 using evteto.vapi.core;
-using evteto.vapi.stdlib.client.factories;
 
 namespace evteto.vcenter.namespace_management.supervisors.networks.workload {
 /// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.runtime.impl;
 using evteto.vapi.std;
 using evteto.vapi.data;
 

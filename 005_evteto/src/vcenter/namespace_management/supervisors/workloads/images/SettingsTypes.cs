@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.info;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
 using evteto.vapi.data;
 
 namespace evteto.vcenter.namespace_management.supervisors.workloads.images {

@@ -3,12 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.helper;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 using System.Security;
 

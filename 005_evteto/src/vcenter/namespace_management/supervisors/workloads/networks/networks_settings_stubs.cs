@@ -2,12 +2,7 @@ namespace evteto.vcenter.namespace_management.supervisors.workloads.networks {
 using System;
 using System.Runtime.CompilerServices;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.helper;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 using System.Security;
 

@@ -4,7 +4,6 @@ namespace evteto.esx.settings.clusters.software.alternative_images.software
 {
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bindings.error;
     using evteto.vapi.core;
     using evteto.vapi.data;
 

@@ -6,9 +6,7 @@ namespace evteto.esx.settings.clusters.software.alternative_images.software
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using evteto.vapi.arguments;
     using evteto.vapi.data;
-    using evteto.vapi.data.serializers.cfg;
 
 
 

@@ -1,5 +1,4 @@
 #pragma warning disable 1591
-using evteto.vapi.stdlib.client.constants;
 namespace evteto.esx.settings.clusters.software.drafts.software {
 using System;
 using System.Collections;
@@ -8,27 +7,16 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.Structure;
-using evteto.vapi.bindings.Enumeration;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 
 
 using System.Collections.Generic;
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.std.errors;
 
 public class BaseImageDefinitions {

@@ -1,20 +1,11 @@
 #pragma warning disable 1591
-using evteto.vapi.stdlib.client.constants;
 namespace evteto.esx.settings.clusters.software.drafts.software {
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.Structure;
-using evteto.vapi.bindings.Enumeration;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 
 

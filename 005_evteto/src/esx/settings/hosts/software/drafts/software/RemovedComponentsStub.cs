@@ -1,13 +1,10 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.util;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.std;
 using System.Collections.Generic;
 using System;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.skeleton;
 using System.Threading.Tasks;
 namespace evteto.esx.settings.hosts.software.drafts.software
 {

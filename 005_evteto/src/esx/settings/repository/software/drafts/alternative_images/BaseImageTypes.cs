@@ -1,7 +1,5 @@
 namespace evteto.esx.settings.repository.software.drafts.alternative_images {
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.enumeration;
-    using evteto.vapi.bindings.structure;
     
     
     public class BaseImageTypes {

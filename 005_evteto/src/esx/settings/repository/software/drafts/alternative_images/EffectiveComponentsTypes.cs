@@ -1,6 +1,5 @@
 using evteto.vapi.bindings;
 using evteto.vapi.data;
-using evteto.vapi.bindings.server;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings.type;
 using System;

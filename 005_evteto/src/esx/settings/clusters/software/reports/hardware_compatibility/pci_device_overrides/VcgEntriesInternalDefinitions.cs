@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.pci_device_overrides {

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
+
+namespace evteto.vcenter.inventory {
+/// <summary>
+/// Service interface of NetworkStub: the calls of the service, each also in an Async form and with progress and invocation settings.
+/// </summary>
+public interface Network : evteto.vapi.bindings.IService {
+System.Collections.Generic.Dictionary<string, evteto.vcenter.inventory.NetworkTypes.Info> Find(System.Collections.Generic.List<string> networks);
+System.Collections.Generic.Dictionary<string, evteto.vcenter.inventory.NetworkTypes.Info> Find(System.Collections.Generic.List<string> networks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, evteto.vcenter.inventory.NetworkTypes.Info>> FindAsync(System.Collections.Generic.List<string> networks);
+System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, evteto.vcenter.inventory.NetworkTypes.Info>> FindAsync(System.Collections.Generic.List<string> networks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+}
+}
