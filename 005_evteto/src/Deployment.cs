@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using stdErr = evteto.vapi.std.errors;
 
-namespace evteto {
+namespace evteto.vcenter {
 /// <summary>
 /// Service interface of DeploymentStub: the calls of the service, each also in an Async form and with progress and invocation settings.
 /// </summary>

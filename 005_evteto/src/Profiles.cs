@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using evteto.vapi.std.errors;
 using VapiStruct = evteto.vapi.data.StructValue;
 
-namespace evteto {
+namespace evteto.appliance.tls {
 /// <summary>
 /// Service interface of ProfilesStub: the calls of the service, each also in an Async form and with progress and invocation settings.
 /// </summary>

@@ -5,7 +5,7 @@ using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.bindings.type;
 
-namespace evteto.vcenter {
+namespace evteto.vcenter.trusted_infrastructure {
 /// <summary>
 /// Service interface of TrustAuthorityClustersStub: the calls of the service, each also in an Async form and with progress and invocation settings.
 /// </summary>

@@ -13,7 +13,7 @@ namespace evteto.snapservice.info {
 /// <summary>
 /// Get takes no arguments, so it needs no site, cluster or other identifier.
 /// </summary>
-public interface About : IService
+public partial interface About : IService
 {
     @AboutTypes.Info Get();
     @AboutTypes.Info Get(Action<Progress> _progress, InvocationConfig _invocationConfig);

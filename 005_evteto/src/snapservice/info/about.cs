@@ -32,7 +32,7 @@ namespace evteto.snapservice.info {
     * <p>Service providing information about the Data Service itself, deployed on the
     * appliance.</p>
     */
-    public interface About {
+    public partial interface About {
 
     }
 

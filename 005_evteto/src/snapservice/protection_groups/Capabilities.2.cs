@@ -13,7 +13,7 @@ namespace evteto.snapservice.protection_groups {
 /// <summary>
 /// Capability lookup keyed only by protection group identifier, without a cluster argument.
 /// </summary>
-public interface Capabilities : IService
+public partial interface Capabilities : IService
 {
     @CapabilityTypes.CapabilityInfo Get(string pg);
     @CapabilityTypes.CapabilityInfo Get(string pg, Action<Progress> _progress, InvocationConfig _invocationConfig);

@@ -26,7 +26,7 @@ namespace evteto.snapservice.protection_groups {
     * that Protection Group's target(s).</p>
     * <p>Get support and protection capability information for a specific <code>ProtectionGroup</code>.</p>
     */
-    public interface Capabilities {
+    public partial interface Capabilities {
 
     }
 
