@@ -1,4 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.Serialization;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.std.errors;
 
 namespace evteto.content {
 /// <summary>

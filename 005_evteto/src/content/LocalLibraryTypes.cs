@@ -2,6 +2,7 @@ using System;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 namespace evteto.content {
 using System;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 namespace evteto.content {
 using System;

@@ -10,7 +10,7 @@ using evteto.vapi.core;
 using evteto.vapi.protocol.client;
 
 namespace evteto.snapservice {
-using Tasks = System.Threading.Tasks;
+using TaskTypes = System.Threading.Tasks;
 
 /// <summary>
 /// Client binding for the service interface "com.evteto.snapservice.cluster_pairs". Each operation
@@ -63,7 +63,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         return InvokeMethod<ClusterPairsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _argsBuilder.Build(), ClusterPairsDefinitions.listInput.Value, ClusterPairsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig, _progress);
     }
 
-    public Tasks.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter) {
+    public TaskTypes.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter) {
         return ListAsync(filter, null, null);
     }
 
@@ -72,7 +72,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
     /// Asynchronous twin of List. The method name, input and output definitions, and error list
     /// must stay identical to the synchronous form, so both paths report failures the same way.
     /// </summary>
-    public Tasks.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+    public TaskTypes.Task<ClusterPairsTypes.ListResult> ListAsync(ClusterPairsTypes.FilterSpec filter, Action<Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.listInput.Value, converter);
         _argsBuilder.AddStructField("filter", filter);
         return InvokeMethodAsync<ClusterPairsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _argsBuilder.Build(), ClusterPairsDefinitions.listInput.Value, ClusterPairsDefinitions.listOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))}, _invocationConfig, _progress);
@@ -104,7 +104,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         return InvokeMethod<ClusterPairsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder.Build(), ClusterPairsDefinitions.get_Input.Value, ClusterPairsDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unsupported.Value;}))}, _invocationConfig, _progress);
     }
 
-    public Tasks.Task<ClusterPairsTypes.Info> GetAsync(string cp) {
+    public TaskTypes.Task<ClusterPairsTypes.Info> GetAsync(string cp) {
         return GetAsync(cp, null, null);
     }
 
@@ -113,7 +113,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
     /// Asynchronous twin of Get. Keep its method name, definitions and error list equal to the
     /// synchronous one.
     /// </summary>
-    public Tasks.Task<ClusterPairsTypes.Info> GetAsync(string cp, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+    public TaskTypes.Task<ClusterPairsTypes.Info> GetAsync(string cp, Action<Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.get_Input.Value, converter);
         _argsBuilder.AddStructField("cp", cp);
         return InvokeMethodAsync<ClusterPairsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argsBuilder.Build(), ClusterPairsDefinitions.get_Input.Value, ClusterPairsDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unsupported.Value;}))}, _invocationConfig, _progress);
@@ -145,7 +145,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
         return InvokeMethod<string>(new MethodIdentifier(interfaceId, "create_precheck$task"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, new StringType(), new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);
     }
 
-    public Tasks.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec) {
+    public TaskTypes.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec) {
         return CreatePrecheckAsync(spec, null, null);
     }
 
@@ -154,7 +154,7 @@ public class ClusterPairsStub : evteto.vapi.bindings.Stub, ClusterPairs, evteto.
     /// Asynchronous twin of CreatePrecheck. The method name, output definition and error list must
     /// match it exactly.
     /// </summary>
-    public Tasks.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+    public TaskTypes.Task<PrecheckResult> CreatePrecheckAsync(ClusterPairsTypes.CreateSpec spec, Action<Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(ClusterPairsDefinitions.createPrecheckInput.Value, converter);
         _argsBuilder.AddStructField("spec", spec);
         return InvokeMethodAsync<PrecheckResult>(new MethodIdentifier(interfaceId, "create_precheck"), _argsBuilder.Build(), ClusterPairsDefinitions.createPrecheckInput.Value, ClusterPairsDefinitions.createPrecheckOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.alreadyExists.Value;}))}, _invocationConfig, _progress);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 namespace evteto.vcenter.deployment {
     using evteto.vapi.bindings;
-    using VapiStructInstantiator = System.Func<evteto.vapi.data.StructValue, evteto.vapi.bindings.Structure>;
     using VapiStructType = evteto.vapi.bindings.type.StructType;
     using Collections = System.Collections;
     using dt = System.DateTimeOffset;

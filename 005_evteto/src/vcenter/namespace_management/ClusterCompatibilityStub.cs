@@ -7,8 +7,6 @@ namespace evteto.vcenter.namespace_management
   using global::evteto.vapi.data;
   using global::evteto.vapi.std;
   using global::evteto.vapi.bindings.client;
-  using global::evteto.vapi.bindings.error;
-  using global::evteto.vapi.bindings.stub;
   using global::evteto.vapi.bindings.type;
   using global::evteto.vapi.std.errors;
   using StructDefinitions = global::evteto.vapi.std.errors.StructDefinitions;

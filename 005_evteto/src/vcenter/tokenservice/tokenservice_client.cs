@@ -4,6 +4,7 @@ namespace evteto.vcenter.tokenservice {
     using evteto.vapi.std;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
+    using evteto.vapi.bindings.type;
     using evteto.vapi.bindings.client;
     using evteto.vapi.data;
     using evteto.vapi.protocol;

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 

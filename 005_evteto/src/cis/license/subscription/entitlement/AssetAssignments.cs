@@ -1,6 +1,5 @@
 
 namespace evteto.cis.license.subscription.entitlement {
-using static evteto.vapi.bindings.data.TypeConversionUtil.Helper;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,5 +1,4 @@
 namespace evteto.cis.license.subscription.entitlement {
-    using static evteto.vapi.bindings.data.TypeConversionUtil.Helper;
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
