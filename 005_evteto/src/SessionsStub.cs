@@ -105,7 +105,7 @@ var _argValue = new StructValueBuilder(SessionsDefinitions.createInput.Value , c
            return (char[]) InvokeMethod<char[]>(new MethodIdentifier(interfaceId , "create"), _argValue , SessionsDefinitions.createInput.Value, SessionsDefinitions.createOutput.Value,
                               new List<IType>() 
                                 { 
-                                    new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.unauthenticated.Value))},
+                                    new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                               _invocationConfig, _progress);
 }
 
@@ -159,7 +159,7 @@ public Task<char[]> CreateAsync()
             return InvokeMethodAsync<char[]>(new MethodIdentifier(interfaceId , "create"), _argValue , SessionsDefinitions.createInput.Value, SessionsDefinitions.createOutput.Value, 
                    new List<IType>() 
                      { 
-                         new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.unauthenticated.Value))},
+                         new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                    _invocationConfig, _progress);
 }
 
@@ -201,7 +201,7 @@ var _argValue = new StructValueBuilder(SessionsDefinitions.deleteInput.Value , c
            InvokeMethod<Object>(new MethodIdentifier(interfaceId , "delete"), _argValue , SessionsDefinitions.deleteInput.Value, SessionsDefinitions.deleteOutput.Value,
                               new List<IType>() 
                                 { 
-                                    new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.serviceUnavailable.Value))},
+                                    new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value))},
                               _invocationConfig, _progress);
 }
 
@@ -253,7 +253,7 @@ public Task DeleteAsync()
             return InvokeMethodAsync<Object>(new MethodIdentifier(interfaceId , "delete"), _argValue , SessionsDefinitions.deleteInput.Value, SessionsDefinitions.deleteOutput.Value, 
                    new List<IType>() 
                      { 
-                         new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.serviceUnavailable.Value))},
+                         new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value))},
                    _invocationConfig, _progress);
 }
 
@@ -302,7 +302,7 @@ var _argValue = new StructValueBuilder(SessionsDefinitions.get_Input.Value , con
            return (SessionsTypes.Info) InvokeMethod<SessionsTypes.Info>(new MethodIdentifier(interfaceId , "get"), _argValue , SessionsDefinitions.get_Input.Value, SessionsDefinitions.get_Output.Value,
                               new List<IType>() 
                                 { 
-                                    new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.serviceUnavailable.Value))},
+                                    new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value))},
                               _invocationConfig, _progress);
 }
 
@@ -353,7 +353,7 @@ public Task<SessionsTypes.Info> GetAsync()
             return InvokeMethodAsync<SessionsTypes.Info>(new MethodIdentifier(interfaceId , "get"), _argValue , SessionsDefinitions.get_Input.Value, SessionsDefinitions.get_Output.Value, 
                    new List<IType>() 
                      { 
-                         new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  StructDefinitions.serviceUnavailable.Value))},
+                         new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl( new Lazy<IType>(() =>  evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value))},
                    _invocationConfig, _progress);
 }
     }

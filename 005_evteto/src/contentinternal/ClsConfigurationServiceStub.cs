@@ -72,7 +72,7 @@ namespace evteto.contentinternal {
             _getInputValue.AddStructField("config_name", configName);
             // The last list names the declared error types the call can report: only notFound
             // here.
-            return this.InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "get"), _getInputValue, ClsConfigurationServiceDefinitions.get_Input.Value, ClsConfigurationServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; }))}, _invocationConfig, _progress);
+            return this.InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "get"), _getInputValue, ClsConfigurationServiceDefinitions.get_Input.Value, ClsConfigurationServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }))}, _invocationConfig, _progress);
         }
 
 
@@ -101,7 +101,7 @@ namespace evteto.contentinternal {
             StructValueBuilder _getInputValue = new StructValueBuilder(ClsConfigurationServiceDefinitions.get_Input.Value, converter);
             _getInputValue.AddStructField("config_name", configName);
             // Same shape as the sync Get, so changes to the inputs or errors must be made in both.
-            return this.InvokeMethodAsync<string>(new MethodIdentifier(this.interfaceId, "get"), _getInputValue, ClsConfigurationServiceDefinitions.get_Input.Value, ClsConfigurationServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; }))}, _invocationConfig, _progress);
+            return this.InvokeMethodAsync<string>(new MethodIdentifier(this.interfaceId, "get"), _getInputValue, ClsConfigurationServiceDefinitions.get_Input.Value, ClsConfigurationServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }))}, _invocationConfig, _progress);
         }
 
 
@@ -135,7 +135,7 @@ namespace evteto.contentinternal {
             _setInputValue.AddStructField("config_value", configValue);
             // Declared errors are notFound and invalidArgument, matching the exceptions listed
             // above; object is used because the result type is void.
-            this.InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "set"), _setInputValue, ClsConfigurationServiceDefinitions.set_Input.Value, ClsConfigurationServiceDefinitions.set_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; }))}, _invocationConfig, _progress);
+            this.InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "set"), _setInputValue, ClsConfigurationServiceDefinitions.set_Input.Value, ClsConfigurationServiceDefinitions.set_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }))}, _invocationConfig, _progress);
         }
 
 
@@ -170,7 +170,7 @@ namespace evteto.contentinternal {
             _setInputValue.AddStructField("config_name", configName);
             _setInputValue.AddStructField("config_value", configValue);
             // Keep in step with the sync Set: same fields and the same declared errors.
-            return this.InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "set"), _setInputValue, ClsConfigurationServiceDefinitions.set_Input.Value, ClsConfigurationServiceDefinitions.set_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; }))}, _invocationConfig, _progress);
+            return this.InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "set"), _setInputValue, ClsConfigurationServiceDefinitions.set_Input.Value, ClsConfigurationServiceDefinitions.set_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })), new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }))}, _invocationConfig, _progress);
         }
 
 

@@ -55,10 +55,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "query"), inputValue, InvQueryServiceDefinitions.queryInput.Value, InvQueryServiceDefinitions.queryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -79,10 +79,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "query"), inputValue, InvQueryServiceDefinitions.queryInput.Value, InvQueryServiceDefinitions.queryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
         
@@ -101,10 +101,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "synchronized_query"), inputValue, InvQueryServiceDefinitions.synchronizedQueryInput.Value, InvQueryServiceDefinitions.synchronizedQueryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -121,10 +121,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "synchronized_query"), inputValue, InvQueryServiceDefinitions.synchronizedQueryInput.Value, InvQueryServiceDefinitions.synchronizedQueryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
         
@@ -142,10 +142,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<string>(new MethodIdentifier(interfaceId, "query_xml"), inputValue, InvQueryServiceDefinitions.queryXmlInput.Value, InvQueryServiceDefinitions.queryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -162,10 +162,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<string>(new MethodIdentifier(interfaceId, "query_xml"), inputValue, InvQueryServiceDefinitions.queryXmlInput.Value, InvQueryServiceDefinitions.queryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
         
@@ -184,10 +184,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<string>(new MethodIdentifier(interfaceId, "synchronized_query_xml"), inputValue, InvQueryServiceDefinitions.synchronizedQueryXmlInput.Value, InvQueryServiceDefinitions.synchronizedQueryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -204,10 +204,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<string>(new MethodIdentifier(interfaceId, "synchronized_query_xml"), inputValue, InvQueryServiceDefinitions.synchronizedQueryXmlInput.Value, InvQueryServiceDefinitions.synchronizedQueryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
     }

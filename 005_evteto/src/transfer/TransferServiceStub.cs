@@ -140,7 +140,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       // Only GetItemState and the item calls after it declare notFound as an expected error type;
       // CreateSession, ReleaseSession and RenewSession pass null, so a notFound reply to those is
       // not mapped through this list.
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       return base.InvokeMethod<TransferItemState>(new MethodIdentifier(interfaceId, "get_item_state"), _argBuilder, TransferServiceDefinitions.getItemStateInput.Value, TransferServiceDefinitions.getItemStateOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
 
@@ -155,7 +155,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       _argBuilder = new StructValueBuilder(TransferServiceDefinitions.getItemStateInput.Value, converter);
       _argBuilder.AddStructField("session_id", sessionId);
       _argBuilder.AddStructField("item_name", itemName);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       return base.InvokeMethodAsync<TransferItemState>(new MethodIdentifier(interfaceId, "get_item_state"), _argBuilder, TransferServiceDefinitions.getItemStateInput.Value, TransferServiceDefinitions.getItemStateOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
 
@@ -169,7 +169,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       StructValueBuilder _argBuilder;
       _argBuilder = new StructValueBuilder(TransferServiceDefinitions.getItemStatesInput.Value, converter);
       _argBuilder.AddStructField("session_id", sessionId);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // The output is read as a list of item states for the whole session; an unknown session
       // surfaces as notFound, as declared above.
       return base.InvokeMethod<List<TransferItemState>>(new MethodIdentifier(interfaceId, "get_item_states"), _argBuilder, TransferServiceDefinitions.getItemStatesInput.Value, TransferServiceDefinitions.getItemStatesOutput.Value, _errorTypes, _invocationConfig, _progress);
@@ -185,7 +185,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       StructValueBuilder _argBuilder;
       _argBuilder = new StructValueBuilder(TransferServiceDefinitions.getItemStatesInput.Value, converter);
       _argBuilder.AddStructField("session_id", sessionId);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // Async twin of GetItemStates with the same declared error type.
       return base.InvokeMethodAsync<List<TransferItemState>>(new MethodIdentifier(interfaceId, "get_item_states"), _argBuilder, TransferServiceDefinitions.getItemStatesInput.Value, TransferServiceDefinitions.getItemStatesOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
@@ -203,7 +203,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       // The whole items list is sent in one call; this stub does not split it or check for
       // duplicates or an empty list.
       _argBuilder.AddStructField("items", items);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // Result discarded; add_items returns nothing, and only notFound is declared as an expected
       // error.
       base.InvokeMethod<object>(new MethodIdentifier(interfaceId, "add_items"), _argBuilder, TransferServiceDefinitions.addItemsInput.Value, TransferServiceDefinitions.addItemsOutput.Value, _errorTypes, _invocationConfig, _progress);
@@ -220,7 +220,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       _argBuilder = new StructValueBuilder(TransferServiceDefinitions.addItemsInput.Value, converter);
       _argBuilder.AddStructField("session_id", sessionId);
       _argBuilder.AddStructField("items", items);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // Async twin of AddItems; the Task must be awaited to see a notFound or other failure.
       return base.InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "add_items"), _argBuilder, TransferServiceDefinitions.addItemsInput.Value, TransferServiceDefinitions.addItemsOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
@@ -238,7 +238,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       // Items are removed by name, so the names sent here must match the names the items were
       // added under.
       _argBuilder.AddStructField("item_names", itemNames);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       base.InvokeMethod<object>(new MethodIdentifier(interfaceId, "remove_items"), _argBuilder, TransferServiceDefinitions.removeItemsInput.Value, TransferServiceDefinitions.removeItemsOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
 
@@ -253,7 +253,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       _argBuilder = new StructValueBuilder(TransferServiceDefinitions.removeItemsInput.Value, converter);
       _argBuilder.AddStructField("session_id", sessionId);
       _argBuilder.AddStructField("item_names", itemNames);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // Async twin of RemoveItems with the same declared error type.
       return base.InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "remove_items"), _argBuilder, TransferServiceDefinitions.removeItemsInput.Value, TransferServiceDefinitions.removeItemsOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
@@ -272,7 +272,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       // Sets a single source endpoint for one named item. Unlike targets, there is no add or
       // remove for sources, only set.
       _argBuilder.AddStructField("source", source);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       base.InvokeMethod<object>(new MethodIdentifier(interfaceId, "set_item_source"), _argBuilder, TransferServiceDefinitions.setItemSourceInput.Value, TransferServiceDefinitions.setItemSourceOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
 
@@ -288,7 +288,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       _argBuilder.AddStructField("session_id", sessionId);
       _argBuilder.AddStructField("item_name", itemName);
       _argBuilder.AddStructField("source", source);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // Async twin of SetItemSource; field names must stay in step with the synchronous version.
       return base.InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "set_item_source"), _argBuilder, TransferServiceDefinitions.setItemSourceInput.Value, TransferServiceDefinitions.setItemSourceOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
@@ -307,7 +307,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       // Targets are added as full endpoints, but RemoveItemTargets takes only their URIs. This
       // means a target's URI is what identifies it when it is removed.
       _argBuilder.AddStructField("targets", targets);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       base.InvokeMethod<object>(new MethodIdentifier(interfaceId, "add_item_targets"), _argBuilder, TransferServiceDefinitions.addItemTargetsInput.Value, TransferServiceDefinitions.addItemTargetsOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
 
@@ -323,7 +323,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       _argBuilder.AddStructField("session_id", sessionId);
       _argBuilder.AddStructField("item_name", itemName);
       _argBuilder.AddStructField("targets", targets);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // Async twin of AddItemTargets with the same declared error type.
       return base.InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "add_item_targets"), _argBuilder, TransferServiceDefinitions.addItemTargetsInput.Value, TransferServiceDefinitions.addItemTargetsOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
@@ -342,7 +342,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       // Targets are named by Uri here, not by TransferEndpoint, so a URI must match one given in
       // an earlier AddItemTargets endpoint for that item.
       _argBuilder.AddStructField("target_uris", targetUris);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       base.InvokeMethod<object>(new MethodIdentifier(interfaceId, "remove_item_targets"), _argBuilder, TransferServiceDefinitions.removeItemTargetsInput.Value, TransferServiceDefinitions.removeItemTargetsOutput.Value, _errorTypes, _invocationConfig, _progress);
    }
 
@@ -358,7 +358,7 @@ public class TransferServiceStub : evteto.vapi.bindings.Stub, TransferService, e
       _argBuilder.AddStructField("session_id", sessionId);
       _argBuilder.AddStructField("item_name", itemName);
       _argBuilder.AddStructField("target_uris", targetUris);
-      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) };
+      List<IType> _errorTypes = new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) };
       // Async twin of RemoveItemTargets; notFound covers a missing session or item.
       return base.InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "remove_item_targets"), _argBuilder, TransferServiceDefinitions.removeItemTargetsInput.Value, TransferServiceDefinitions.removeItemTargetsOutput.Value, _errorTypes, _invocationConfig, _progress);
    }

@@ -51,13 +51,13 @@ namespace evteto.vcenter {
             // needed, not when the stub is built. Keep this list in step with ListAsync below,
             // since both describe the same remote "list" operation.
             return InvokeMethod<FoundationLoadBalancersTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), inputValueBuilder, FoundationLoadBalancersDefinitions.listInput.Value, FoundationLoadBalancersDefinitions.listOutput.Value, new List<IType>(){       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.invalidArgument.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthorized.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthenticated.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.error.Value; })
+                () => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })
             ),}, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<FoundationLoadBalancersTypes.ListResult> ListAsync(FoundationLoadBalancersTypes.FilterSpec filter) {
@@ -71,13 +71,13 @@ namespace evteto.vcenter {
             // synchronously before the task is returned, so a failure there surfaces from this
             // call, not from awaiting the task.
             return InvokeMethodAsync<FoundationLoadBalancersTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), inputValueBuilder, FoundationLoadBalancersDefinitions.listInput.Value, FoundationLoadBalancersDefinitions.listOutput.Value, new List<IType>(){       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.invalidArgument.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthorized.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthenticated.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.error.Value; })
+                () => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })
             ),}, _invocationConfig, _progress);
         }
 
@@ -95,13 +95,13 @@ namespace evteto.vcenter {
             // Unlike list, get declares not found instead of invalid argument, since it addresses
             // a single load balancer by identifier. Keep the error list identical in GetAsync.
             return InvokeMethod<FoundationLoadBalancersTypes.Info>(new MethodIdentifier(interfaceId, "get"), inputValueBuilder, FoundationLoadBalancersDefinitions.get_Input.Value, FoundationLoadBalancersDefinitions.get_Output.Value, new List<IType>(){       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.notFound.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthorized.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthenticated.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.error.Value; })
+                () => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })
             ),}, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<FoundationLoadBalancersTypes.Info> GetAsync(string foundationLoadBalancer) {
@@ -112,13 +112,13 @@ namespace evteto.vcenter {
             StructValueBuilder inputValueBuilder = new StructValueBuilder(FoundationLoadBalancersDefinitions.get_Input.Value, converter);
             inputValueBuilder.AddStructField("foundation_load_balancer", foundationLoadBalancer);
             return InvokeMethodAsync<FoundationLoadBalancersTypes.Info>(new MethodIdentifier(interfaceId, "get"), inputValueBuilder, FoundationLoadBalancersDefinitions.get_Input.Value, FoundationLoadBalancersDefinitions.get_Output.Value, new List<IType>(){       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.notFound.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthorized.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthenticated.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.error.Value; })
+                () => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })
             ),}, _invocationConfig, _progress);
         }
 
@@ -140,19 +140,19 @@ namespace evteto.vcenter {
             // or be unavailable. The async form below must declare the same seven errors in the
             // same set.
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "reset_password"), inputValueBuilder, FoundationLoadBalancersDefinitions.resetPasswordInput.Value, FoundationLoadBalancersDefinitions.resetPasswordOutput.Value, new List<IType>(){       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.notFound.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.invalidArgument.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.notAllowedInCurrentState.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.serviceUnavailable.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthorized.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthenticated.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.error.Value; })
+                () => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })
             ),}, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task ResetPasswordAsync(string foundationLoadBalancer, FoundationLoadBalancersTypes.PasswordSpec password) {
@@ -166,19 +166,19 @@ namespace evteto.vcenter {
             // The returned Task carries no result; completion or a declared error is the only
             // outcome the caller observes.
             return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "reset_password"), inputValueBuilder, FoundationLoadBalancersDefinitions.resetPasswordInput.Value, FoundationLoadBalancersDefinitions.resetPasswordOutput.Value, new List<IType>(){       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.notFound.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.invalidArgument.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.notAllowedInCurrentState.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.serviceUnavailable.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthorized.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.unauthenticated.Value; }
+                () => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; }
             )),       new TypeReferenceImpl(new Lazy<IType>(
-                () => { return StructDefinitions.error.Value; })
+                () => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })
             ),}, _invocationConfig, _progress);
         }
     }

@@ -12,7 +12,13 @@ namespace evteto.vapi.bindings
         private static readonly TypeConverter converter = new TypeConverter();
 
         /// <summary>Converts a native value to a data value of the given type.</summary>
-        public static IDataValue ToDataValue(object value, IType type)
+        public static IDataValue ToDataValue(this object value, IType type)
+        {
+            return converter.ConvertToVapi(value, type);
+        }
+
+        /// <summary>Converts a native value of a known class to a data value of the given type.</summary>
+        public static IDataValue ToDataValue<T>(T value, IType type)
         {
             return converter.ConvertToVapi(value, type);
         }

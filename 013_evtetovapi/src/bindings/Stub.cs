@@ -46,12 +46,20 @@ namespace evteto.vapi.bindings
         }
 
         /// <summary>Calls a method and waits for its result.</summary>
-        protected T InvokeMethod<T>(MethodIdentifier methodId, StructValueBuilder input, StructType inputType, IType outputType,
-            IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<Progress> progress)
+        protected T InvokeMethod<T>(MethodIdentifier methodId, StructValueBuilder inputValue, StructType inputType, IType outputType,
+            IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<Progress> ExecutionProgress)
+        {
+            return InvokeMethod<T>(methodId, inputValue != null ? inputValue.GetStructValue() : null, inputType, outputType,
+                errorTypes, invocationConfig, ExecutionProgress);
+        }
+
+        /// <summary>Calls a method with its input structure and waits for its result.</summary>
+        protected T InvokeMethod<T>(MethodIdentifier methodId, StructValue inputValue, StructType inputType, IType outputType,
+            IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<Progress> progress)
         {
             try
             {
-                return InvokeMethodAsync<T>(methodId, input, inputType, outputType, errorTypes, invocationConfig, progress).GetAwaiter().GetResult();
+                return InvokeMethodAsync<T>(methodId, inputValue, inputType, outputType, errors, invocationConfig, progress).GetAwaiter().GetResult();
             }
             catch (AggregateException ex) when (ex.InnerExceptions.Count == 1)
             {
@@ -60,10 +68,18 @@ namespace evteto.vapi.bindings
         }
 
         /// <summary>Calls a method.</summary>
-        protected async Task<T> InvokeMethodAsync<T>(MethodIdentifier methodId, StructValueBuilder input, StructType inputType, IType outputType,
-            IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<Progress> progress)
+        protected Task<T> InvokeMethodAsync<T>(MethodIdentifier methodId, StructValueBuilder inputValue, StructType inputType, IType outputType,
+            IEnumerable<IType> errorTypes, InvocationConfig invocationConfig, Action<Progress> ExecutionProgress)
         {
-            StructValue inputValue = input != null ? input.GetStructValue() : new StructValue(inputType.Name);
+            return InvokeMethodAsync<T>(methodId, inputValue != null ? inputValue.GetStructValue() : null, inputType, outputType,
+                errorTypes, invocationConfig, ExecutionProgress);
+        }
+
+        /// <summary>Calls a method with its input structure.</summary>
+        protected async Task<T> InvokeMethodAsync<T>(MethodIdentifier methodId, StructValue inputValue, StructType inputType, IType outputType,
+            IEnumerable<IType> errors, InvocationConfig invocationConfig, Action<Progress> progress)
+        {
+            StructValue input = inputValue ?? new StructValue(inputType.Name);
             ExecutionContext ctx = invocationConfig != null && invocationConfig.ExecutionContext != null
                 ? invocationConfig.ExecutionContext : new ExecutionContext();
             Action<IDataValue> progressHandle = value =>
@@ -74,12 +90,12 @@ namespace evteto.vapi.bindings
                 }
             };
             MethodResult result = await apiProvider.InvokeAsync(methodId.InterfaceId.Name, methodId.MethodName,
-                inputValue, ctx, progressHandle).ConfigureAwait(false);
+                input, ctx, progressHandle).ConfigureAwait(false);
             if (result.Success)
             {
                 return converter.ConvertToCSharp<T>(result.Output, outputType);
             }
-            throw ToException(result.Error, errorTypes);
+            throw ToException(result.Error, errors);
         }
 
         private Exception ToException(ErrorValue error, IEnumerable<IType> errorTypes)
@@ -120,11 +136,11 @@ namespace evteto.vapi.bindings
         private readonly StructValue structValue;
 
         /// <summary>Creates a builder of a structure of the given type.</summary>
-        public StructValueBuilder(StructType structType, ITypeConverter converter)
+        public StructValueBuilder(StructType typeDefinition, ITypeConverter converter)
         {
-            this.structType = structType;
+            this.structType = typeDefinition;
             this.converter = converter ?? new TypeConverter();
-            this.structValue = new StructValue(structType.Name);
+            this.structValue = new StructValue(typeDefinition.Name);
         }
 
         /// <summary>Converts a native value to the field's type and sets the field.</summary>

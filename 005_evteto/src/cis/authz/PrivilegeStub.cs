@@ -53,13 +53,13 @@ namespace evteto.cis.authz {
             // errors for the call.
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "create"), _valueForCreateMethod, PrivilegeDefinitions.createInput.Value, PrivilegeDefinitions.createOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.alreadyExists.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.invalidArgument.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -78,13 +78,13 @@ namespace evteto.cis.authz {
             _valueForCreateMethod.AddStructField("create_spec", createSpec);
             return  InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "create"), _valueForCreateMethod, PrivilegeDefinitions.createInput.Value, PrivilegeDefinitions.createOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.alreadyExists.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.invalidArgument.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -104,10 +104,10 @@ namespace evteto.cis.authz {
             _valueForGetMethod.AddStructField("id", id);
             return InvokeMethod<PrivilegeTypes.Info>(new MethodIdentifier(interfaceId, "get"), _valueForGetMethod, PrivilegeDefinitions.get_Input.Value, PrivilegeDefinitions.get_Output.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -121,10 +121,10 @@ namespace evteto.cis.authz {
             _valueForGetMethod.AddStructField("id", id);
             return  InvokeMethodAsync<PrivilegeTypes.Info>(new MethodIdentifier(interfaceId, "get"), _valueForGetMethod, PrivilegeDefinitions.get_Input.Value, PrivilegeDefinitions.get_Output.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -145,10 +145,10 @@ namespace evteto.cis.authz {
             _valueForUpdateMethod.AddStructField("update_spec", updateSpec);
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "update"), _valueForUpdateMethod, PrivilegeDefinitions.updateInput.Value, PrivilegeDefinitions.updateOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -163,10 +163,10 @@ namespace evteto.cis.authz {
             _valueForUpdateMethod.AddStructField("update_spec", updateSpec);
             return  InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "update"), _valueForUpdateMethod, PrivilegeDefinitions.updateInput.Value, PrivilegeDefinitions.updateOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -185,10 +185,10 @@ namespace evteto.cis.authz {
             _valueForDeleteMethod.AddStructField("id", id);
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "delete"), _valueForDeleteMethod, PrivilegeDefinitions.deleteInput.Value, PrivilegeDefinitions.deleteOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -202,10 +202,10 @@ namespace evteto.cis.authz {
             _valueForDeleteMethod.AddStructField("id", id);
             return  InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "delete"), _valueForDeleteMethod, PrivilegeDefinitions.deleteInput.Value, PrivilegeDefinitions.deleteOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -222,7 +222,7 @@ namespace evteto.cis.authz {
             StructValueBuilder _valueForListMethod = new StructValueBuilder(PrivilegeDefinitions.listInput.Value, converter);
             return InvokeMethod<List<string>>(new MethodIdentifier(interfaceId, "list"), _valueForListMethod, PrivilegeDefinitions.listInput.Value, PrivilegeDefinitions.listOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -235,7 +235,7 @@ namespace evteto.cis.authz {
             StructValueBuilder _valueForListMethod = new StructValueBuilder(PrivilegeDefinitions.listInput.Value, converter);
             return  InvokeMethodAsync<List<string>>(new MethodIdentifier(interfaceId, "list"), _valueForListMethod, PrivilegeDefinitions.listInput.Value, PrivilegeDefinitions.listOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -255,7 +255,7 @@ namespace evteto.cis.authz {
             _valueForQueryMethod.AddStructField("query_spec", querySpec);
             return InvokeMethod<List<string>>(new MethodIdentifier(interfaceId, "query"), _valueForQueryMethod, PrivilegeDefinitions.queryInput.Value, PrivilegeDefinitions.queryOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -269,7 +269,7 @@ namespace evteto.cis.authz {
             _valueForQueryMethod.AddStructField("query_spec", querySpec);
             return  InvokeMethodAsync<List<string>>(new MethodIdentifier(interfaceId, "query"), _valueForQueryMethod, PrivilegeDefinitions.queryInput.Value, PrivilegeDefinitions.queryOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -287,7 +287,7 @@ namespace evteto.cis.authz {
             // against the batch spec come from the remote side.
             return InvokeMethod<List<List<string>>>(new MethodIdentifier(interfaceId, "batch_query"), _valueForBatchQueryMethod, PrivilegeDefinitions.batchQueryInput.Value, PrivilegeDefinitions.batchQueryOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -301,7 +301,7 @@ namespace evteto.cis.authz {
             _valueForBatchQueryMethod.AddStructField("query_specs", querySpecs);
             return  InvokeMethodAsync<List<List<string>>>(new MethodIdentifier(interfaceId, "batch_query"), _valueForBatchQueryMethod, PrivilegeDefinitions.batchQueryInput.Value, PrivilegeDefinitions.batchQueryOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -324,7 +324,7 @@ namespace evteto.cis.authz {
             bool? _taskResult = null;
             _taskResult = InvokeMethod<bool>(new MethodIdentifier(interfaceId, "has_privileges"), _valueForHasPrivilegesMethod, PrivilegeDefinitions.hasPrivilegesInput.Value, PrivilegeDefinitions.hasPrivilegesOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -347,7 +347,7 @@ namespace evteto.cis.authz {
             _valueForHasPrivilegesMethod.AddStructField("privilege_ids", privilegeIds);
             return  InvokeMethodAsync<bool>(new MethodIdentifier(interfaceId, "has_privileges"), _valueForHasPrivilegesMethod, PrivilegeDefinitions.hasPrivilegesInput.Value, PrivilegeDefinitions.hasPrivilegesOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -370,7 +370,7 @@ namespace evteto.cis.authz {
             // to the specs inside the batch is decided by the remote side, not by this code.
             return InvokeMethod<List<bool>>(new MethodIdentifier(interfaceId, "batch_has_privileges"), _valueForBatchHasPrivilegesMethod, PrivilegeDefinitions.batchHasPrivilegesInput.Value, PrivilegeDefinitions.batchHasPrivilegesOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);
@@ -385,7 +385,7 @@ namespace evteto.cis.authz {
             _valueForBatchHasPrivilegesMethod.AddStructField("privilege_ids", privilegeIds);
             return  InvokeMethodAsync<List<bool>>(new MethodIdentifier(interfaceId, "batch_has_privileges"), _valueForBatchHasPrivilegesMethod, PrivilegeDefinitions.batchHasPrivilegesInput.Value, PrivilegeDefinitions.batchHasPrivilegesOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                 },
              _invocationConfig, _progress);

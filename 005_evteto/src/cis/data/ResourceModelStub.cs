@@ -56,10 +56,10 @@ namespace evteto.cis.data {
                 ResourceModelDefinitions.queryInput.Value,
                 ResourceModelDefinitions.queryOutput.Value,
                 new List<IType> {
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.timedOut.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
                     }, _invocationConfig, _progress);
         }
     
@@ -82,10 +82,10 @@ namespace evteto.cis.data {
                 ResourceModelDefinitions.queryInput.Value,
                 ResourceModelDefinitions.queryOutput.Value,
                 new List<IType> {
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.timedOut.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.timedOut.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
                     }, _invocationConfig, _progress);
         }
     }

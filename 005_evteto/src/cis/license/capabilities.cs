@@ -157,7 +157,7 @@ public class CapabilitiesStub : evteto.vapi.bindings.Stub, Capabilities {
     public CapabilitiesTypes.Info Get(Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _inputValue = new StructValueBuilder(CapabilitiesDefinitions.get_Input.Value, converter);
         return InvokeMethod<CapabilitiesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _inputValue, CapabilitiesDefinitions.get_Input.Value, CapabilitiesDefinitions.get_Output.Value, new List<IType> {
-            new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+            new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig, _progress);
     }
 
@@ -172,7 +172,7 @@ public class CapabilitiesStub : evteto.vapi.bindings.Stub, Capabilities {
     public Task<CapabilitiesTypes.Info> GetAsync(Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _inputValue = new StructValueBuilder(CapabilitiesDefinitions.get_Input.Value, converter);
         return InvokeMethodAsync<CapabilitiesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _inputValue, CapabilitiesDefinitions.get_Input.Value, CapabilitiesDefinitions.get_Output.Value, new List<IType> {
-            new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+            new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig, _progress);
     }
 }

@@ -30,9 +30,9 @@ namespace evteto.esx.confidential_computing {
             // are not interchangeable.
             return InvokeMethod<SgxTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, @"get"), _argsBuilder, SgxDefinitions.get_Input.Value, SgxDefinitions.get_Output.Value,
                 new List<evteto.vapi.bindings.type.IType>() {
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.error.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.resourceInaccessible.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.unauthenticated.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                 }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task<SgxTypes.Info> GetAsync() {
@@ -44,9 +44,9 @@ namespace evteto.esx.confidential_computing {
             // definitions and error list.
             return InvokeMethodAsync<SgxTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, @"get"), _argsBuilder, SgxDefinitions.get_Input.Value, SgxDefinitions.get_Output.Value,
                 new List<evteto.vapi.bindings.type.IType>() {
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.error.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.resourceInaccessible.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.unauthenticated.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
                 }, _invocationConfig, _progress);
         }
         public void CompleteRegistration() {
@@ -58,9 +58,9 @@ namespace evteto.esx.confidential_computing {
             // discarded, so success is signalled only by the absence of a thrown failure.
             InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, @"complete_registration"), _argsBuilder, SgxDefinitions.completeRegistrationInput.Value, SgxDefinitions.completeRegistrationOutput.Value,
                 new List<evteto.vapi.bindings.type.IType>() {
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.error.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.unsupported.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
                 }, _invocationConfig, _progress);
         }
         public System.Threading.Tasks.Task CompleteRegistrationAsync() {
@@ -73,9 +73,9 @@ namespace evteto.esx.confidential_computing {
             // the same failures.
             return InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(interfaceId, @"complete_registration"), _argsBuilder, SgxDefinitions.completeRegistrationInput.Value, SgxDefinitions.completeRegistrationOutput.Value,
                 new List<evteto.vapi.bindings.type.IType>() {
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.error.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.unsupported.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
                 }, _invocationConfig, _progress);
         }
     }

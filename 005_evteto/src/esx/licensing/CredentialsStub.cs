@@ -130,16 +130,16 @@ namespace evteto.esx.licensing
             // not when the list is built.
             return base.InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "create"), _argsBuilder, CredentialsDefinitions.createInput.Value, CredentialsDefinitions.createOutput.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unableToAllocateResource.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 
@@ -226,16 +226,16 @@ namespace evteto.esx.licensing
             // types and error list. Any change to one of them should be made to both.
             return base.InvokeMethodAsync<string>(new MethodIdentifier(this.interfaceId, "create"), _argsBuilder, CredentialsDefinitions.createInput.Value, CredentialsDefinitions.createOutput.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unableToAllocateResource.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 
@@ -294,13 +294,13 @@ namespace evteto.esx.licensing
             // operation.
             base.InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "delete"), _argsBuilder, CredentialsDefinitions.deleteInput.Value, CredentialsDefinitions.deleteOutput.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 
@@ -356,13 +356,13 @@ namespace evteto.esx.licensing
             // void. The error list must stay the same as in the synchronous Delete.
             return base.InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "delete"), _argsBuilder, CredentialsDefinitions.deleteInput.Value, CredentialsDefinitions.deleteOutput.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 
@@ -428,13 +428,13 @@ namespace evteto.esx.licensing
             // only on first use.
             return base.InvokeMethod<CredentialsTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _argsBuilder, CredentialsDefinitions.get_Input.Value, CredentialsDefinitions.get_Output.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 
@@ -495,13 +495,13 @@ namespace evteto.esx.licensing
             // Unauthenticated) as the synchronous Get.
             return base.InvokeMethodAsync<CredentialsTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _argsBuilder, CredentialsDefinitions.get_Input.Value, CredentialsDefinitions.get_Output.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 
@@ -550,10 +550,10 @@ namespace evteto.esx.licensing
             // no NotFound is listed, since no identifier is supplied.
             return base.InvokeMethod<CredentialsTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), _argsBuilder, CredentialsDefinitions.listInput.Value, CredentialsDefinitions.listOutput.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 
@@ -600,10 +600,10 @@ namespace evteto.esx.licensing
             // Must keep the same types and error list as the synchronous List call.
             return base.InvokeMethodAsync<CredentialsTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), _argsBuilder, CredentialsDefinitions.listInput.Value, CredentialsDefinitions.listOutput.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
 
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 
                 }))
 

@@ -50,8 +50,8 @@ public class RegistrationStub : evteto.vapi.bindings.Stub, Registration {
       // The field name "spec" must match the name in set_Input, or the input struct will not
       // validate against that definition.
       spec_Builder.AddStructField("spec", spec);
-      InvokeMethod<object>(new MethodIdentifier(interfaceId,"set"), spec_Builder, RegistrationDefinitions.set_Input.Value, RegistrationDefinitions.set_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+      InvokeMethod<object>(new MethodIdentifier(interfaceId,"set"), spec_Builder, RegistrationDefinitions.set_Input.Value, RegistrationDefinitions.set_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
     }
 
     public Task SetAsync(RegistrationTypes.SetSpec spec) {
@@ -65,8 +65,8 @@ public class RegistrationStub : evteto.vapi.bindings.Stub, Registration {
     public Task SetAsync(RegistrationTypes.SetSpec spec, Action<Progress> _progress, InvocationConfig _invocationConfig) {
       StructValueBuilder spec_Builder = new StructValueBuilder(RegistrationDefinitions.set_Input.Value, converter);
       spec_Builder.AddStructField("spec", spec);
-      return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId,"set"), spec_Builder, RegistrationDefinitions.set_Input.Value, RegistrationDefinitions.set_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+      return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId,"set"), spec_Builder, RegistrationDefinitions.set_Input.Value, RegistrationDefinitions.set_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
     }
 
     public RegistrationTypes.Info Get() {
@@ -79,8 +79,8 @@ public class RegistrationStub : evteto.vapi.bindings.Stub, Registration {
     /// </summary>
     public RegistrationTypes.Info Get(Action<Progress> _progress, InvocationConfig _invocationConfig) {
       StructValueBuilder __input_Builder = new StructValueBuilder(RegistrationDefinitions.get_Input.Value, converter);
-      return InvokeMethod<RegistrationTypes.Info>(new MethodIdentifier(interfaceId,"get"), __input_Builder, RegistrationDefinitions.get_Input.Value, RegistrationDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+      return InvokeMethod<RegistrationTypes.Info>(new MethodIdentifier(interfaceId,"get"), __input_Builder, RegistrationDefinitions.get_Input.Value, RegistrationDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
     }
 
     public Task<RegistrationTypes.Info> GetAsync() {
@@ -92,8 +92,8 @@ public class RegistrationStub : evteto.vapi.bindings.Stub, Registration {
     /// </summary>
     public Task<RegistrationTypes.Info> GetAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
       StructValueBuilder __input_Builder = new StructValueBuilder(RegistrationDefinitions.get_Input.Value, converter);
-      return InvokeMethodAsync<RegistrationTypes.Info>(new MethodIdentifier(interfaceId,"get"), __input_Builder, RegistrationDefinitions.get_Input.Value, RegistrationDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+      return InvokeMethodAsync<RegistrationTypes.Info>(new MethodIdentifier(interfaceId,"get"), __input_Builder, RegistrationDefinitions.get_Input.Value, RegistrationDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
     }
 
     public void Delete() {
@@ -106,8 +106,8 @@ public class RegistrationStub : evteto.vapi.bindings.Stub, Registration {
     /// </summary>
     public void Delete(Action<Progress> _progress, InvocationConfig _invocationConfig) {
       StructValueBuilder __input_Builder = new StructValueBuilder(RegistrationDefinitions.deleteInput.Value, converter);
-      InvokeMethod<object>(new MethodIdentifier(interfaceId,"delete"), __input_Builder, RegistrationDefinitions.deleteInput.Value, RegistrationDefinitions.deleteOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+      InvokeMethod<object>(new MethodIdentifier(interfaceId,"delete"), __input_Builder, RegistrationDefinitions.deleteInput.Value, RegistrationDefinitions.deleteOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
     }
 
     public Task DeleteAsync() {
@@ -119,8 +119,8 @@ public class RegistrationStub : evteto.vapi.bindings.Stub, Registration {
     /// </summary>
     public Task DeleteAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
       StructValueBuilder __input_Builder = new StructValueBuilder(RegistrationDefinitions.deleteInput.Value, converter);
-      return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId,"delete"), __input_Builder, RegistrationDefinitions.deleteInput.Value, RegistrationDefinitions.deleteOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
+      return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId,"delete"), __input_Builder, RegistrationDefinitions.deleteInput.Value, RegistrationDefinitions.deleteOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))}, _invocationConfig, _progress);
     }
 }
 

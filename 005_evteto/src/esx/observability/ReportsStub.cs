@@ -44,10 +44,10 @@ public class ReportsStub : evteto.vapi.bindings.Stub, Reports, evteto.vapi.bindi
             // anything outside it is not among the declared errors. Keep this list in step with
             // GetAsync.
             return InvokeMethod<ReportsTypes.Info>(new MethodIdentifier(interfaceId, "get"), builder, ReportsDefinitions.get_Input.Value, ReportsDefinitions.get_Output.Value, new List<IType> {
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;}))
              }, _invocationConfig, _progress);
         }
 
@@ -65,10 +65,10 @@ public class ReportsStub : evteto.vapi.bindings.Stub, Reports, evteto.vapi.bindi
             builder.AddStructField("report", report);
             builder.AddStructField("params", params_);
             return InvokeMethodAsync<ReportsTypes.Info>(new MethodIdentifier(interfaceId, "get"), builder, ReportsDefinitions.get_Input.Value, ReportsDefinitions.get_Output.Value, new List<IType> {
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;}))
              }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -88,10 +88,10 @@ public class ReportsStub : evteto.vapi.bindings.Stub, Reports, evteto.vapi.bindi
             // list declares invalidArgument instead of notFound, so a bad filter is reported as a
             // typed error. Keep this list in step with ListAsync.
             return InvokeMethod<ReportsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), builder, ReportsDefinitions.listInput.Value, ReportsDefinitions.listOutput.Value, new List<IType> {
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
              }, _invocationConfig, _progress);
         }
 
@@ -108,10 +108,10 @@ public class ReportsStub : evteto.vapi.bindings.Stub, Reports, evteto.vapi.bindi
             builder.AddStructField("filter", filter);
             builder.AddStructField("type", type);
             return InvokeMethodAsync<ReportsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), builder, ReportsDefinitions.listInput.Value, ReportsDefinitions.listOutput.Value, new List<IType> {
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}))
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))
              }, _invocationConfig, _progress);
         }
 }

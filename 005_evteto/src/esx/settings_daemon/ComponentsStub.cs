@@ -47,22 +47,22 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, IService { 
         // lazily, only when first needed.
         return InvokeMethod<String>(new MethodIdentifier(this.interfaceId, "apply$task"), applyInputBuilder, ComponentsDefinitions.applyInput.Value, new evteto.vapi.bindings.type.StringType(), new List<IType>{
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.internalServerError.Value;
+                return evteto.vapi.std.errors.StructDefinitions.internalServerError.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.notAllowedInCurrentState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.serviceUnavailable.Value;
+                return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.timedOut.Value;
+                return evteto.vapi.std.errors.StructDefinitions.timedOut.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             }))
             }, _invocationConfig, _progress);
     }

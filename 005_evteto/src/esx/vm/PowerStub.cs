@@ -157,16 +157,16 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // The input definition passed here must be the same one the builder was created with,
             // and the output definition decides how the reply is converted to PowerTypes.Info. If
@@ -239,16 +239,16 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // This mirrors the blocking Get call but returns a task instead of waiting. The input
             // and output definitions and the error list must stay identical in both, so that sync
@@ -320,22 +320,22 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.alreadyInDesiredState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // The operation has no result to return, so the call uses object as the result type
             // and discards the returned value. Success is signalled only by the absence of an
@@ -406,22 +406,22 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.alreadyInDesiredState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // The returned task completes when the remote call ends. It carries the error types
             // listed above rather than returning them.
@@ -477,19 +477,19 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // There is no result to return, so the value from InvokeMethod is ignored. Errors
             // arrive as exceptions.
@@ -549,19 +549,19 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // The task completes when the switch-off call ends. Errors surface when the task is
             // awaited.
@@ -617,22 +617,22 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notAllowedInCurrentState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // There is no result to return, so the value from InvokeMethod is ignored. Errors
             // arrive as exceptions.
@@ -692,22 +692,22 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notAllowedInCurrentState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // The task completes when the reset call ends. Errors surface when the task is
             // awaited.
@@ -762,22 +762,22 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notAllowedInCurrentState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // There is no result to return, so the value from InvokeMethod is ignored. Errors
             // arrive as exceptions.
@@ -837,22 +837,22 @@ namespace evteto.esx.vm {
             System.Collections.Generic.IEnumerable<IType> errorDefinitions = new System.Collections.Generic.List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.notAllowedInCurrentState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.resourceBusy.Value;
+                return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() =>
             {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }))};
             // The task completes when the suspend call ends. Errors surface when the task is
             // awaited.

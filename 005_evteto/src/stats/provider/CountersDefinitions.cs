@@ -23,8 +23,8 @@ namespace evteto.stats.provider
             // Field types are wrapped in TypeReferenceImpl over a Lazy so the referenced
             // descriptor is only resolved when the field is first checked, not while this one is
             // being built.
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             // Null means no extra constraint checks run beyond the field types themselves.
             List<ConstraintValidator> validators = null;
@@ -37,8 +37,8 @@ namespace evteto.stats.provider
             // The type field is limited to the members of CountersTypes.Type; conversion goes
             // through EnumType.
             fields.Add("type", new EnumType(typeof(CountersTypes.Type)));
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.stats.provider.counters.type_info", fields, typeof(CountersTypes.TypeInfo), validators, false, new List<String> { });
@@ -48,8 +48,8 @@ namespace evteto.stats.provider
         {
             var fields = new Dictionary<string, IType>();
             fields.Add("unit", new EnumType(typeof(CountersTypes.Unit)));
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.stats.provider.counters.unit_info", fields, typeof(CountersTypes.UnitInfo), validators, false, new List<String> { });
@@ -59,8 +59,8 @@ namespace evteto.stats.provider
         {
             var fields = new Dictionary<string, IType>();
             fields.Add("unit_factor", new EnumType(typeof(CountersTypes.UnitFactor)));
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.stats.provider.counters.unit_factor_info", fields, typeof(CountersTypes.UnitFactorInfo), validators, false, new List<String> { });
@@ -70,8 +70,8 @@ namespace evteto.stats.provider
         {
             var fields = new Dictionary<string, IType>();
             fields.Add("rollup", new EnumType(typeof(CountersTypes.Rollup)));
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.stats.provider.counters.rollup_info", fields, typeof(CountersTypes.RollupInfo), validators, false, new List<String> { });
@@ -83,8 +83,8 @@ namespace evteto.stats.provider
             // Unlike the other *_info structs, the type here is a free string rather than an enum,
             // so any value passes the type check.
             fields.Add("type", new StringType());
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.stats.provider.counters.resource_id_type_info", fields, typeof(CountersTypes.ResourceIdTypeInfo), validators, false, new List<String> { });
@@ -98,8 +98,8 @@ namespace evteto.stats.provider
             // The parent key is optional; a top-level resource identifier leaves it unset.
             fields.Add("parent", new OptionalType(new StringType()));
             fields.Add("query_options", new EnumType(typeof(CountersTypes.QueryCapabilities)));
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.stats.provider.counters.resource_id_def", fields, typeof(CountersTypes.ResourceIdDef), validators, false, new List<String> { });
@@ -119,8 +119,8 @@ namespace evteto.stats.provider
             fields.Add("unit_factor_info_secondary", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => unitFactorInfo.Value))));
             // Rollups is a plain list, so an empty list is a valid value.
             fields.Add("rollups", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => rollupInfo.Value))));
-            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
-            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)));
+            fields.Add("label", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
 
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.stats.provider.counters.metadata", fields, typeof(CountersTypes.Metadata), validators, false, new List<String> { });

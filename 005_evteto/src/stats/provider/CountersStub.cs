@@ -42,9 +42,9 @@ namespace evteto.stats.provider {
             return this.InvokeMethod<CountersTypes.ListResult >(
                                     new MethodIdentifier(interfaceId, "list"),_inputValue.Value,
                                     CountersDefinitions.listInput.Value,
-                                    CountersDefinitions.listOutput.Value, new List<IType >(){new TypeReferenceImpl(new Lazy<IType >(() => StructDefinitions.serviceUnavailable.Value)),
-                                           new TypeReferenceImpl(new Lazy<IType >(() => StructDefinitions.unauthenticated.Value)),
-                                           new TypeReferenceImpl(new Lazy<IType >(() => StructDefinitions.unauthorized.Value))},_invocationConfig,_progress);
+                                    CountersDefinitions.listOutput.Value, new List<IType >(){new TypeReferenceImpl(new Lazy<IType >(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                                           new TypeReferenceImpl(new Lazy<IType >(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                                           new TypeReferenceImpl(new Lazy<IType >(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},_invocationConfig,_progress);
         }
 
         ///Asynchronous Method to return all the supported metrics
@@ -73,9 +73,9 @@ namespace evteto.stats.provider {
             return this.InvokeMethodAsync<CountersTypes.ListResult >(
                                     new MethodIdentifier(interfaceId, "list"),_inputValue.Value,
                                     CountersDefinitions.listInput.Value,
-                                    CountersDefinitions.listOutput.Value,  new List<IType >(){new TypeReferenceImpl(new Lazy<IType >(() => StructDefinitions.serviceUnavailable.Value)),
-                                           new TypeReferenceImpl(new Lazy<IType >(() => StructDefinitions.unauthenticated.Value)),
-                                           new TypeReferenceImpl(new Lazy<IType >(() => StructDefinitions.unauthorized.Value))},_invocationConfig,_progress);
+                                    CountersDefinitions.listOutput.Value,  new List<IType >(){new TypeReferenceImpl(new Lazy<IType >(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                                           new TypeReferenceImpl(new Lazy<IType >(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                                           new TypeReferenceImpl(new Lazy<IType >(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},_invocationConfig,_progress);
         }
     }
 }

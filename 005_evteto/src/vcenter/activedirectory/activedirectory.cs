@@ -156,7 +156,7 @@ namespace evteto.vcenter.activedirectory {
             // Join declares alreadyInDesiredState, notFound, unauthenticated, unauthorized and
             // error; the result type is object because the output is void.
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "join"), _argumentBuilder, ActiveDirectoryDefinitions.join_Input.Value, ActiveDirectoryDefinitions.join_Output.Value
-                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))       }
+                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))       }
                 , _invocationConfig, _progress);
 
         }
@@ -173,7 +173,7 @@ namespace evteto.vcenter.activedirectory {
             var _argumentBuilder = new StructValueBuilder(ActiveDirectoryDefinitions.join_Input.Value, converter);
             _argumentBuilder.AddStructField("domain_spec", domainSpec);
             await InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "join"), _argumentBuilder, ActiveDirectoryDefinitions.join_Input.Value, ActiveDirectoryDefinitions.join_Output.Value
-                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))       }
+                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))       }
                 , _invocationConfig, _progress);
 
         }
@@ -189,7 +189,7 @@ namespace evteto.vcenter.activedirectory {
         public ActiveDirectoryTypes.StatusInfo Status(System.Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var _argumentBuilder = new StructValueBuilder(ActiveDirectoryDefinitions.statusInput.Value, converter);
             return InvokeMethod<ActiveDirectoryTypes.StatusInfo>(new MethodIdentifier(interfaceId, "status"), _argumentBuilder, ActiveDirectoryDefinitions.statusInput.Value, ActiveDirectoryDefinitions.statusOutput.Value
-                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))       }
+                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))       }
                 , _invocationConfig, _progress);
 
         }
@@ -201,7 +201,7 @@ namespace evteto.vcenter.activedirectory {
         public async Task<ActiveDirectoryTypes.StatusInfo> StatusAsync(System.Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var _argumentBuilder = new StructValueBuilder(ActiveDirectoryDefinitions.statusInput.Value, converter);
             return await InvokeMethodAsync<ActiveDirectoryTypes.StatusInfo>(new MethodIdentifier(interfaceId, "status"), _argumentBuilder, ActiveDirectoryDefinitions.statusInput.Value, ActiveDirectoryDefinitions.statusOutput.Value
-                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))       }
+                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))       }
                 , _invocationConfig, _progress);
 
         }
@@ -218,7 +218,7 @@ namespace evteto.vcenter.activedirectory {
             var _argumentBuilder = new StructValueBuilder(ActiveDirectoryDefinitions.leaveInput.Value, converter);
             _argumentBuilder.AddStructField("user_spec", userSpec);
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "leave"), _argumentBuilder, ActiveDirectoryDefinitions.leaveInput.Value, ActiveDirectoryDefinitions.leaveOutput.Value
-                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))       }
+                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))       }
                 , _invocationConfig, _progress);
 
         }
@@ -234,7 +234,7 @@ namespace evteto.vcenter.activedirectory {
             var _argumentBuilder = new StructValueBuilder(ActiveDirectoryDefinitions.leaveInput.Value, converter);
             _argumentBuilder.AddStructField("user_spec", userSpec);
             await InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "leave"), _argumentBuilder, ActiveDirectoryDefinitions.leaveInput.Value, ActiveDirectoryDefinitions.leaveOutput.Value
-                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))       }
+                , new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyInDesiredState.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))        , new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))       }
                 , _invocationConfig, _progress);
 
         }

@@ -66,9 +66,9 @@ namespace evteto.vcenter.devices {
                 DynamicDirectPathIoDeviceDefinitions.get_Input.Value,
                 DynamicDirectPathIoDeviceDefinitions.get_Output.Value,
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),  // unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),  // unauthorized
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; }))  // not_found
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),  // unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),  // unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }))  // not_found
                 },
                 _invocationConfig,
                 _progress
@@ -100,9 +100,9 @@ namespace evteto.vcenter.devices {
                 DynamicDirectPathIoDeviceDefinitions.get_Input.Value,
                 DynamicDirectPathIoDeviceDefinitions.get_Output.Value,
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),  // unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),  // unauthorized
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; }))  // not_found
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),  // unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),  // unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; }))  // not_found
                 },
                 _invocationConfig,
                 _progress

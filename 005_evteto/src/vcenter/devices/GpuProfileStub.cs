@@ -58,9 +58,9 @@ namespace evteto.vcenter.devices {
                 GpuProfileDefinitions.get_Input.Value,
                 GpuProfileDefinitions.get_Output.Value,
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),  // unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),  // not_found
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; }))  // invalid_argument
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),  // unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),  // not_found
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }))  // invalid_argument
                 },
                 _invocationConfig,
                 _progress
@@ -89,9 +89,9 @@ namespace evteto.vcenter.devices {
                 GpuProfileDefinitions.get_Input.Value,
                 GpuProfileDefinitions.get_Output.Value,
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),  // unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),  // not_found
-                    new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; }))  // invalid_argument
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),  // unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),  // not_found
+                    new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; }))  // invalid_argument
                 },
                 _invocationConfig,
                 _progress

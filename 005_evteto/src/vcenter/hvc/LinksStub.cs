@@ -57,22 +57,22 @@ namespace  evteto.vcenter.hvc {
                         // when the runtime first needs it, such as when an error comes back. This
                         // also means building the list does not force every error definition to
                         // load.
-                        return StructDefinitions.alreadyExists.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.invalidArgument.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unsupported.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unverifiedPeer.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unverifiedPeer.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -92,22 +92,22 @@ namespace  evteto.vcenter.hvc {
             return  (Task<String>) InvokeMethodAsync<String>(new MethodIdentifier(this.interfaceId, "create"), _argBuilder, LinksDefinitions.createInput.Value, LinksDefinitions.createOutput.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.alreadyExists.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.invalidArgument.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unsupported.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unverifiedPeer.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unverifiedPeer.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -127,13 +127,13 @@ namespace  evteto.vcenter.hvc {
             InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "delete"), _argBuilder, LinksDefinitions.deleteInput.Value, LinksDefinitions.deleteOutput.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -150,13 +150,13 @@ namespace  evteto.vcenter.hvc {
             return  (Task) InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "delete"), _argBuilder, LinksDefinitions.deleteInput.Value, LinksDefinitions.deleteOutput.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -177,13 +177,13 @@ namespace  evteto.vcenter.hvc {
             InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "delete_with_credentials"), _argBuilder, LinksDefinitions.deleteWithCredentialsInput.Value, LinksDefinitions.deleteWithCredentialsOutput.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -199,13 +199,13 @@ namespace  evteto.vcenter.hvc {
             return  (Task) InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "delete_with_credentials"), _argBuilder, LinksDefinitions.deleteWithCredentialsInput.Value, LinksDefinitions.deleteWithCredentialsOutput.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -223,7 +223,7 @@ namespace  evteto.vcenter.hvc {
             return (List<LinksTypes.Summary>) InvokeMethod<List<LinksTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), _argBuilder, LinksDefinitions.listInput.Value, LinksDefinitions.listOutput.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -237,7 +237,7 @@ namespace  evteto.vcenter.hvc {
             return  (Task<List<LinksTypes.Summary>>) InvokeMethodAsync<List<LinksTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), _argBuilder, LinksDefinitions.listInput.Value, LinksDefinitions.listOutput.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -259,16 +259,16 @@ namespace  evteto.vcenter.hvc {
             return (LinksTypes.Info) InvokeMethod<LinksTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _argBuilder, LinksDefinitions.get_Input.Value, LinksDefinitions.get_Output.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.resourceBusy.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
                     }))
                 }, _invocationConfig, _progress);
         }
@@ -283,16 +283,16 @@ namespace  evteto.vcenter.hvc {
             return  (Task<LinksTypes.Info>) InvokeMethodAsync<LinksTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _argBuilder, LinksDefinitions.get_Input.Value, LinksDefinitions.get_Output.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.error.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.error.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.notFound.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.unauthorized.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                     })),
                     new TypeReferenceImpl(new Lazy<IType>(() => {
-                        return StructDefinitions.resourceBusy.Value;
+                        return evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value;
                     }))
                 }, _invocationConfig, _progress);
         }

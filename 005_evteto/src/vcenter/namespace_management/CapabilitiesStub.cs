@@ -32,7 +32,7 @@ public class CapabilitiesStub : Stub, Capabilities {
         StructValueBuilder inputValueBuilder = new StructValueBuilder(CapabilitiesDefinitions.get_Input.Value, converter);
         // Only the error, unauthenticated and unauthorized error types are declared for mapping
         // into typed exceptions.
-        return InvokeMethod<CapabilitiesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), inputValueBuilder, CapabilitiesDefinitions.get_Input.Value, CapabilitiesDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
+        return InvokeMethod<CapabilitiesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), inputValueBuilder, CapabilitiesDefinitions.get_Input.Value, CapabilitiesDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
     }
 
     public Task<CapabilitiesTypes.Info> GetAsync() {
@@ -42,7 +42,7 @@ public class CapabilitiesStub : Stub, Capabilities {
     public Task<CapabilitiesTypes.Info> GetAsync(Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         StructValueBuilder inputValueBuilder = new StructValueBuilder(CapabilitiesDefinitions.get_Input.Value, converter);
         // Same request as Get, but completes through a Task rather than blocking.
-        return InvokeMethodAsync<CapabilitiesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), inputValueBuilder, CapabilitiesDefinitions.get_Input.Value, CapabilitiesDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
+        return InvokeMethodAsync<CapabilitiesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), inputValueBuilder, CapabilitiesDefinitions.get_Input.Value, CapabilitiesDefinitions.get_Output.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))}, _invocationConfig, _progress);
     }
 
 }

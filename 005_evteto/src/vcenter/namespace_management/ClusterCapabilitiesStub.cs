@@ -40,16 +40,16 @@ namespace evteto.vcenter.namespace_management
             // outside error, notFound, unauthenticated or unauthorized has no matching type here.
             return InvokeMethod<ClusterCapabilitiesTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argBuilder, ClusterCapabilitiesDefinitions.get_Input.Value, ClusterCapabilitiesDefinitions.get_Output.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }
             , _invocationConfig, _progress);
@@ -65,16 +65,16 @@ namespace evteto.vcenter.namespace_management
             // to one must be made to the other, or the two paths will disagree.
             return InvokeMethodAsync<ClusterCapabilitiesTypes.Info>(new MethodIdentifier(interfaceId, "get"), _argBuilder, ClusterCapabilitiesDefinitions.get_Input.Value, ClusterCapabilitiesDefinitions.get_Output.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }
             , _invocationConfig, _progress);
@@ -93,16 +93,16 @@ namespace evteto.vcenter.namespace_management
             // to the caller.
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "update"), _argBuilder, ClusterCapabilitiesDefinitions.updateInput.Value, ClusterCapabilitiesDefinitions.updateOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }
             , _invocationConfig, _progress);
@@ -121,16 +121,16 @@ namespace evteto.vcenter.namespace_management
             // definitions, same four error types.
             return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "update"), _argBuilder, ClusterCapabilitiesDefinitions.updateInput.Value, ClusterCapabilitiesDefinitions.updateOutput.Value, new List<IType>() {
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<IType>(() =>  {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))
             }
             , _invocationConfig, _progress);

@@ -140,8 +140,8 @@ namespace evteto.vcenter.namespace_management {
                   {"content_type", new OptionalType(new EnumType(typeof(VersionsTypes.ContentType)))},
                   {"vsphere_apps_check_result", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => { return vsphereAppsCheckResult.Value; })))},
                   {"carvel_apps_check_result", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => { return carvelAppsCheckResult.Value; })))},
-                  {"warning_messages", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.localizableMessage.Value; }))))},
-                  {"error_messages", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.localizableMessage.Value; }))))},
+                  {"warning_messages", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.StructDefinitions.localizableMessage.Value; }))))},
+                  {"error_messages", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.StructDefinitions.localizableMessage.Value; }))))},
               };
               // Capacity 2 matches the two union validators added below: one keyed on "status",
               // one keyed on "content_type".

@@ -59,11 +59,11 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "create"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.createInput.Value,VirtualMachineClassesDefinitions.createOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.alreadyExists.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.invalidArgument.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public System.Threading.Tasks.Task CreateAsync(VirtualMachineClassesTypes.CreateSpec spec) {
@@ -81,11 +81,11 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "create"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.createInput.Value,VirtualMachineClassesDefinitions.createOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.alreadyExists.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.invalidArgument.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public void Update(System.String vmClass, VirtualMachineClassesTypes.UpdateSpec spec) {
@@ -105,13 +105,13 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "update"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.updateInput.Value,VirtualMachineClassesDefinitions.updateOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.alreadyExists.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.invalidArgument.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notAllowedInCurrentState.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notFound.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public System.Threading.Tasks.Task UpdateAsync(System.String vmClass, VirtualMachineClassesTypes.UpdateSpec spec) {
@@ -128,13 +128,13 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "update"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.updateInput.Value,VirtualMachineClassesDefinitions.updateOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.alreadyExists.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.invalidArgument.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notAllowedInCurrentState.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notFound.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public VirtualMachineClassesTypes.Info Get(System.String vmClass) {
@@ -151,10 +151,10 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "get"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.get_Input.Value,VirtualMachineClassesDefinitions.get_Output.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notFound.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public System.Threading.Tasks.Task<VirtualMachineClassesTypes.Info> GetAsync(System.String vmClass) {
@@ -172,10 +172,10 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "get"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.get_Input.Value,VirtualMachineClassesDefinitions.get_Output.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notFound.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public System.Collections.Generic.List<VirtualMachineClassesTypes.Info> List() {
@@ -193,9 +193,9 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "list"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.listInput.Value,VirtualMachineClassesDefinitions.listOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public System.Threading.Tasks.Task<System.Collections.Generic.List<VirtualMachineClassesTypes.Info>> ListAsync() {
@@ -212,9 +212,9 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "list"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.listInput.Value,VirtualMachineClassesDefinitions.listOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
         }, _invocationConfig,_progress);
     }
     public void Delete(System.String vmClass) {
@@ -233,12 +233,12 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "delete"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.deleteInput.Value,VirtualMachineClassesDefinitions.deleteOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.resourceInUse.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notFound.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notAllowedInCurrentState.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.resourceInUse.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
         }, _invocationConfig,_progress);
     }
     public System.Threading.Tasks.Task DeleteAsync(System.String vmClass) {
@@ -255,12 +255,12 @@ public class VirtualMachineClassesStub : Stub, VirtualMachineClasses, IService {
         "delete"), 
         invokeBuilder, 
         VirtualMachineClassesDefinitions.deleteInput.Value,VirtualMachineClassesDefinitions.deleteOutput.Value, new List<IType> { 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.error.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.resourceInUse.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notFound.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthenticated.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.unauthorized.Value)), 
-             new TypeReferenceImpl(new Lazy<IType>( () => StructDefinitions.notAllowedInCurrentState.Value))
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.resourceInUse.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), 
+             new TypeReferenceImpl(new Lazy<IType>( () => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value))
         }, _invocationConfig,_progress);
     }
 }

@@ -44,7 +44,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
         // The error list names the typed errors this call may map a server reply to; start accepts
         // notFound, notAllowedInCurrentState, timedOut and error. Each type sits behind a Lazy so
         // its definition is only built when first needed, not when the list is created.
-        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "start"), _svb, ServiceDefinitions.startInput.Value, ServiceDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "start"), _svb, ServiceDefinitions.startInput.Value, ServiceDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
         return ;
     }
 
@@ -59,7 +59,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
     public Task StartAsync(string service, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _svb = new StructValueBuilder(ServiceDefinitions.startInput.Value, this.converter);
         _svb.AddStructField("service", service);
-        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "start"), _svb, ServiceDefinitions.startInput.Value, ServiceDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "start"), _svb, ServiceDefinitions.startInput.Value, ServiceDefinitions.startOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
     }
 
     public void Stop(string service) {
@@ -71,7 +71,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
         _svb.AddStructField("service", service);
         // Stop maps only notFound, error and notAllowedInCurrentState; unlike start and restart it
         // lists no timedOut, so a timeout reply is not mapped to that typed error here.
-        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "stop"), _svb, ServiceDefinitions.stopInput.Value, ServiceDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
+        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "stop"), _svb, ServiceDefinitions.stopInput.Value, ServiceDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
         return ;
     }
 
@@ -82,7 +82,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
     public Task StopAsync(string service, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _svb = new StructValueBuilder(ServiceDefinitions.stopInput.Value, this.converter);
         _svb.AddStructField("service", service);
-        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "stop"), _svb, ServiceDefinitions.stopInput.Value, ServiceDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "stop"), _svb, ServiceDefinitions.stopInput.Value, ServiceDefinitions.stopOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
     }
 
     public void Restart(string service) {
@@ -95,7 +95,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
         // Restart maps the same four errors as start, listed in a different order. If a new error
         // is added on the server side, it must be added to both the blocking and asynchronous
         // forms to keep them matching.
-        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "restart"), _svb, ServiceDefinitions.restartInput.Value, ServiceDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "restart"), _svb, ServiceDefinitions.restartInput.Value, ServiceDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
         return ;
     }
 
@@ -106,7 +106,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
     public Task RestartAsync(string service, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _svb = new StructValueBuilder(ServiceDefinitions.restartInput.Value, this.converter);
         _svb.AddStructField("service", service);
-        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "restart"), _svb, ServiceDefinitions.restartInput.Value, ServiceDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "restart"), _svb, ServiceDefinitions.restartInput.Value, ServiceDefinitions.restartOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.timedOut.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
     }
 
     public ServiceTypes.Info Get(string service) {
@@ -120,7 +120,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
         _svb.AddStructField("service", service);
         // Get maps only notFound and error; a reply of any other error type is not turned into one
         // of these typed errors.
-        return base.InvokeMethod<ServiceTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _svb, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethod<ServiceTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _svb, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
     }
 
     public Task<ServiceTypes.Info> GetAsync(string service) {
@@ -130,7 +130,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
     public Task<ServiceTypes.Info> GetAsync(string service, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _svb = new StructValueBuilder(ServiceDefinitions.get_Input.Value, this.converter);
         _svb.AddStructField("service", service);
-        return base.InvokeMethodAsync<ServiceTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _svb, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethodAsync<ServiceTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), _svb, ServiceDefinitions.get_Input.Value, ServiceDefinitions.get_Output.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
     }
 
     public void Update(string service, ServiceTypes.UpdateSpec spec) {
@@ -144,7 +144,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
         _svb.AddStructField("service", service);
         _svb.AddStructField("spec", spec);
         // Update maps notFound, error and notAllowedInCurrentState, the same set as stop.
-        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "update"), _svb, ServiceDefinitions.updateInput.Value, ServiceDefinitions.updateOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
+        base.InvokeMethod<System.Object>(new MethodIdentifier(this.interfaceId, "update"), _svb, ServiceDefinitions.updateInput.Value, ServiceDefinitions.updateOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
         return ;
     }
 
@@ -156,7 +156,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
         StructValueBuilder _svb = new StructValueBuilder(ServiceDefinitions.updateInput.Value, this.converter);
         _svb.AddStructField("service", service);
         _svb.AddStructField("spec", spec);
-        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "update"), _svb, ServiceDefinitions.updateInput.Value, ServiceDefinitions.updateOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethodAsync<System.Object>(new MethodIdentifier(this.interfaceId, "update"), _svb, ServiceDefinitions.updateInput.Value, ServiceDefinitions.updateOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;})),new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;}))}, _invocationConfig, _progress);
     }
 
     public Dictionary<string,ServiceTypes.Info> ListDetails() {
@@ -170,7 +170,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
         StructValueBuilder _svb = new StructValueBuilder(ServiceDefinitions.listDetailsInput.Value, this.converter);
         // List_details takes no arguments, so the builder is sent with no fields added; it maps
         // only error, since no service name is given that could be not found.
-        return base.InvokeMethod<Dictionary<string,ServiceTypes.Info>>(new MethodIdentifier(this.interfaceId, "list_details"), _svb, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethod<Dictionary<string,ServiceTypes.Info>>(new MethodIdentifier(this.interfaceId, "list_details"), _svb, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
     }
 
     public Task<Dictionary<string,ServiceTypes.Info>> ListDetailsAsync() {
@@ -179,7 +179,7 @@ public class ServiceStub : Stub, evteto.vcenter.services.Service {
 
     public Task<Dictionary<string,ServiceTypes.Info>> ListDetailsAsync(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _svb = new StructValueBuilder(ServiceDefinitions.listDetailsInput.Value, this.converter);
-        return base.InvokeMethodAsync<Dictionary<string,ServiceTypes.Info>>(new MethodIdentifier(this.interfaceId, "list_details"), _svb, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
+        return base.InvokeMethodAsync<Dictionary<string,ServiceTypes.Info>>(new MethodIdentifier(this.interfaceId, "list_details"), _svb, ServiceDefinitions.listDetailsInput.Value, ServiceDefinitions.listDetailsOutput.Value, new List<IType>{new TypeReferenceImpl(new Lazy<IType>(()=>{return evteto.vapi.std.errors.StructDefinitions.error.Value;}))}, _invocationConfig, _progress);
     }
 }
 }

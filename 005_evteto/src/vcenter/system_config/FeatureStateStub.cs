@@ -83,9 +83,9 @@ public Dictionary<string, FeatureStateTypes.Status> Get(List<string> features, A
         FeatureStateDefinitions.get_Input.Value,
         FeatureStateDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -138,9 +138,9 @@ public Task<Dictionary<string, FeatureStateTypes.Status>> GetAsync(List<string> 
         FeatureStateDefinitions.get_Input.Value,
         FeatureStateDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
         },
         _invocationConfig, _progress);
 }

@@ -103,8 +103,8 @@ public PscRegistrationTypes.Info Get(Action<evteto.vapi.std.Progress> _progress,
         PscRegistrationDefinitions.get_Input.Value,
         PscRegistrationDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -132,8 +132,8 @@ public Task<PscRegistrationTypes.Info> GetAsync(Action<evteto.vapi.std.Progress>
         PscRegistrationDefinitions.get_Input.Value,
         PscRegistrationDefinitions.get_Output.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -190,10 +190,10 @@ public void Repoint(evteto.vcenter.deployment.RemotePscSpec spec, Action<evteto.
         PscRegistrationDefinitions.repointInput.Value,
         PscRegistrationDefinitions.repointOutput.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }
@@ -251,10 +251,10 @@ public Task RepointAsync(evteto.vcenter.deployment.RemotePscSpec spec, Action<ev
         PscRegistrationDefinitions.repointInput.Value,
         PscRegistrationDefinitions.repointOutput.Value,
         new List<IType>() {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
         },
         _invocationConfig, _progress);
 }

@@ -84,11 +84,11 @@ namespace evteto.vcenter.tagging
             return InvokeMethod<CategoriesTypes.ListResult>(resource, builder,
                                         CategoriesDefinitions.listInput.Value,
                                         CategoriesDefinitions.listOutput.Value,
-                                        new List<IType>{ new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                                        new List<IType>{ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                                         _invocationConfig,
                                         _progress);
         }
@@ -136,11 +136,11 @@ new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value
             return InvokeMethodAsync<CategoriesTypes.ListResult>(resource, builder,
                                         CategoriesDefinitions.listInput.Value,
                                         CategoriesDefinitions.listOutput.Value,
-                                        new List<IType>{ new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                                        new List<IType>{ new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                                         _invocationConfig,
                                         _progress);
         }

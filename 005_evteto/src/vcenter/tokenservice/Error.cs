@@ -69,7 +69,7 @@ namespace evteto.vcenter.tokenservice {
         /// call here goes through it.
         /// </summary>
         public virtual evteto.vapi.bindings.type.StructType _GetType() {
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
         }
 
         ///
@@ -130,7 +130,7 @@ namespace evteto.vcenter.tokenservice {
         /// as an error rather than a data structure.
         /// </summary>
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.ErrorValue(((evteto.vapi.bindings.type.StructType)StructDefinitions.error.Value).Name);
+            return new evteto.vapi.data.ErrorValue(((evteto.vapi.bindings.type.StructType)evteto.vapi.std.errors.StructDefinitions.error.Value).Name);
         }
 
 

@@ -44,7 +44,7 @@ namespace evteto.vcenter.tokenservice {
         }
 
         public override StructType _GetType() {
-            return StructDefinitions.invalidRequest.Value;
+            return evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value;
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace evteto.vcenter.tokenservice {
         private static StructValue CreateEmptyStructValue() {
             // The value's name comes from the invalid_request type definition, which is what
             // _HasTypeNameOf later matches against.
-            return new ErrorValue((StructDefinitions.invalidRequest.Value).Name);
+            return new ErrorValue((evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value).Name);
         }
     }
     

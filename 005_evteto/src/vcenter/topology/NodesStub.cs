@@ -37,7 +37,7 @@ namespace evteto.vcenter.topology {
             builder.AddStructField("filter", filter);
             // The error list names the standard errors this call may decode into typed exceptions.
             // List can report invalid argument (for example a bad filter) but not not-found.
-            return InvokeMethod<List<NodesTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), builder, NodesDefinitions.listInput.Value, NodesDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)) }, _invocationConfig, _progress);
+            return InvokeMethod<List<NodesTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), builder, NodesDefinitions.listInput.Value, NodesDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)) }, _invocationConfig, _progress);
         }
         public Task<List<NodesTypes.Summary>> ListAsync(NodesTypes.FilterSpec filter) {
             return ListAsync(filter, null, null);
@@ -49,7 +49,7 @@ namespace evteto.vcenter.topology {
         public Task<List<NodesTypes.Summary>> ListAsync(NodesTypes.FilterSpec filter, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder builder = new StructValueBuilder(NodesDefinitions.listInput.Value, converter);
             builder.AddStructField("filter", filter);
-            return InvokeMethodAsync<List<NodesTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), builder, NodesDefinitions.listInput.Value, NodesDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)) }, _invocationConfig, _progress);
+            return InvokeMethodAsync<List<NodesTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), builder, NodesDefinitions.listInput.Value, NodesDefinitions.listOutput.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)) }, _invocationConfig, _progress);
         }
         public NodesTypes.Info Get(string node) {
             return Get(node, null, null);
@@ -61,7 +61,7 @@ namespace evteto.vcenter.topology {
             builder.AddStructField("node", node);
             // Get swaps invalid argument for not-found, which covers an identifier that names no
             // appliance.
-            return InvokeMethod<NodesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), builder, NodesDefinitions.get_Input.Value, NodesDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) }, _invocationConfig, _progress);
+            return InvokeMethod<NodesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), builder, NodesDefinitions.get_Input.Value, NodesDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) }, _invocationConfig, _progress);
         }
         public Task<NodesTypes.Info> GetAsync(string node) {
             return GetAsync(node, null, null);
@@ -72,7 +72,7 @@ namespace evteto.vcenter.topology {
         public Task<NodesTypes.Info> GetAsync(string node, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             StructValueBuilder builder = new StructValueBuilder(NodesDefinitions.get_Input.Value, converter);
             builder.AddStructField("node", node);
-            return InvokeMethodAsync<NodesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), builder, NodesDefinitions.get_Input.Value, NodesDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)) }, _invocationConfig, _progress);
+            return InvokeMethodAsync<NodesTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), builder, NodesDefinitions.get_Input.Value, NodesDefinitions.get_Output.Value, new List<IType>() { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)) }, _invocationConfig, _progress);
         }
     }
 }

@@ -67,11 +67,11 @@ namespace evteto.vcenter.topology {
             // resolved lazily so the error definitions load only when the call is made.
             InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "create"), _invocationParamsBuilder, ReplicationAgreementDefinitions.createInput.Value, ReplicationAgreementDefinitions.createOutput.Value, new List<IType>() {
                         new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthenticated.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthorized.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.invalidArgument.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                                 }))
                     }, _invocationConfig, _progress);
         }
@@ -109,11 +109,11 @@ namespace evteto.vcenter.topology {
             // error types are the same as for the synchronous call.
             return InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "create"), _invocationParamsBuilder, ReplicationAgreementDefinitions.createInput.Value, ReplicationAgreementDefinitions.createOutput.Value, new List<IType>() {
                         new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthenticated.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthorized.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.invalidArgument.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                                 }))
                     }, _invocationConfig, _progress);
         }
@@ -148,11 +148,11 @@ namespace evteto.vcenter.topology {
             // action. The declared errors are the same as for create.
             InvokeMethod<object>(new MethodIdentifier(this.interfaceId, "delete"), _invocationParamsBuilder, ReplicationAgreementDefinitions.deleteInput.Value, ReplicationAgreementDefinitions.deleteOutput.Value, new List<IType>() {
                         new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthenticated.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthorized.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.invalidArgument.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                                 }))
                     }, _invocationConfig, _progress);
         }
@@ -186,11 +186,11 @@ namespace evteto.vcenter.topology {
             // error types are the same.
             return InvokeMethodAsync<object>(new MethodIdentifier(this.interfaceId, "delete"), _invocationParamsBuilder, ReplicationAgreementDefinitions.deleteInput.Value, ReplicationAgreementDefinitions.deleteOutput.Value, new List<IType>() {
                         new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthenticated.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.unauthorized.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                                 })),new TypeReferenceImpl(new Lazy<IType>(() => {
-                                    return StructDefinitions.invalidArgument.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                                 }))
                     }, _invocationConfig, _progress);
         }

@@ -25,6 +25,11 @@ namespace evteto.vapi.bindings.type
             this.target = target;
         }
 
+        /// <summary>Creates a reference to the type the function yields on first use.</summary>
+        public TypeReferenceImpl(Func<IType> target) : this(new Lazy<IType>(target))
+        {
+        }
+
         /// <summary>The referenced type.</summary>
         public IType Resolve()
         {

@@ -61,10 +61,10 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethod<String>(new MethodIdentifier(interfaceId, "create"), _inputValue,
                 MemberDefinitions.createInput.Value, MemberDefinitions.createOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidElementType.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInaccessible.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -86,10 +86,10 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethodAsync<String>(new MethodIdentifier(interfaceId, "create"), _inputValue, 
                 MemberDefinitions.createInput.Value, MemberDefinitions.createOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidElementType.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInaccessible.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidElementType.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -107,7 +107,7 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethod<MemberTypes.Info>(new MethodIdentifier(interfaceId, "get"), _inputValue,
                 MemberDefinitions.get_Input.Value, MemberDefinitions.get_Output.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -125,7 +125,7 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethodAsync<MemberTypes.Info>(new MethodIdentifier(interfaceId, "get"), _inputValue, 
                 MemberDefinitions.get_Input.Value, MemberDefinitions.get_Output.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -143,7 +143,7 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethod<List<string>>(new MethodIdentifier(interfaceId, "list"), _inputValue,
                 MemberDefinitions.listInput.Value, MemberDefinitions.listOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -161,7 +161,7 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethodAsync<List<string>>(new MethodIdentifier(interfaceId, "list"), _inputValue, 
                 MemberDefinitions.listInput.Value, MemberDefinitions.listOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -180,8 +180,8 @@ namespace evteto.contentinternal.replication.group_ {
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "delete"), _inputValue,
                 MemberDefinitions.deleteInput.Value, MemberDefinitions.deleteOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -199,8 +199,8 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "delete"), _inputValue, 
                 MemberDefinitions.deleteInput.Value, MemberDefinitions.deleteOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -218,8 +218,8 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethod<List<MemberTypes.Info>>(new MethodIdentifier(interfaceId, "find"), _inputValue,
                 MemberDefinitions.findInput.Value, MemberDefinitions.findOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -236,8 +236,8 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethodAsync<List<MemberTypes.Info>>(new MethodIdentifier(interfaceId, "find"), _inputValue, 
                 MemberDefinitions.findInput.Value, MemberDefinitions.findOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -256,9 +256,9 @@ namespace evteto.contentinternal.replication.group_ {
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "replicate"), _inputValue,
                 MemberDefinitions.replicateInput.Value, MemberDefinitions.replicateOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInaccessible.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value))
                     }, _invocationConfig, _progress);
         }
 
@@ -276,9 +276,9 @@ namespace evteto.contentinternal.replication.group_ {
             return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "replicate"), _inputValue, 
                 MemberDefinitions.replicateInput.Value, MemberDefinitions.replicateOutput.Value, 
                 new List<IType>{ 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInaccessible.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value))
                     }, _invocationConfig, _progress);
         }
     }

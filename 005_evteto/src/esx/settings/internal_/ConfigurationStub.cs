@@ -80,9 +80,9 @@ namespace evteto.esx.settings.internal_
                                         getInputValue,
                                         ConfigurationDefinitions.get_Input.Value,
                                         ConfigurationDefinitions.get_Output.Value,
-                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.notFound.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.serviceUnavailable.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.unauthenticated.Value))},
+                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                                         _invocationConfig, _progress);
         }
 
@@ -130,9 +130,9 @@ namespace evteto.esx.settings.internal_
                                         getInputValue,
                                         ConfigurationDefinitions.get_Input.Value,
                                         ConfigurationDefinitions.get_Output.Value,
-                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.notFound.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.serviceUnavailable.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.unauthenticated.Value))},
+                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                                         _invocationConfig, _progress);
         }
 
@@ -176,9 +176,9 @@ namespace evteto.esx.settings.internal_
                                         checkSoftwareInputValue,
                                         ConfigurationDefinitions.checkSoftwareInput.Value,
                                         ConfigurationDefinitions.checkSoftwareOutput.Value,
-                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.error.Value)),
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.serviceUnavailable.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.unauthenticated.Value))},
+                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                                         _invocationConfig, _progress);
         }
 
@@ -222,9 +222,9 @@ namespace evteto.esx.settings.internal_
                                         checkSoftwareInputValue,
                                         ConfigurationDefinitions.checkSoftwareInput.Value,
                                         ConfigurationDefinitions.checkSoftwareOutput.Value,
-                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.error.Value)),
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.serviceUnavailable.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.unauthenticated.Value))},
+                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                                         _invocationConfig, _progress);
         }
 
@@ -251,9 +251,9 @@ namespace evteto.esx.settings.internal_
                                         patchConfigInputValue,
                                         ConfigurationDefinitions.patchConfigInput.Value,
                                         new StringType(),
-                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.notFound.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.serviceUnavailable.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.unauthenticated.Value))},
+                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                                         _invocationConfig, _progress);
         }
 
@@ -275,9 +275,9 @@ namespace evteto.esx.settings.internal_
                                         syncOnUpgradeInputValue,
                                         ConfigurationDefinitions.syncOnUpgradeInput.Value,
                                         new StringType(),
-                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.error.Value)),
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.serviceUnavailable.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.unauthenticated.Value))},
+                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                                         _invocationConfig, _progress);
         }
 
@@ -301,10 +301,10 @@ namespace evteto.esx.settings.internal_
                                         remediateAddedHostsInputValue,
                                         ConfigurationDefinitions.remediateAddedHostsInput.Value,
                                         new StringType(),
-                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.notFound.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.notAllowedInCurrentState.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.serviceUnavailable.Value)), 
-                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> StructDefinitions.unauthenticated.Value))},
+                                        new List<IType>(){new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                            new TypeReferenceImpl(new System.Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value))},
                                         _invocationConfig, _progress);
         }
 

@@ -59,12 +59,12 @@ namespace evteto.esx.settings.repository {
             // error types listed here are passed to the runtime for this call.
             this.InvokeMethod<Object>(
                 new MethodIdentifier(interfaceId, "delete"), _builder, SoftwareDefinitions.deleteInput.Value, SoftwareDefinitions.deleteOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInUse.Value)),  // ResourceInUse
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInUse.Value)),  // ResourceInUse
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -83,12 +83,12 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("software_spec", softwareSpec);
             return this.InvokeMethodAsync<Object>(
                 new MethodIdentifier(interfaceId, "delete"), _builder, SoftwareDefinitions.deleteInput.Value, SoftwareDefinitions.deleteOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInUse.Value)),  // ResourceInUse
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInUse.Value)),  // ResourceInUse
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -107,11 +107,11 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("software_spec", softwareSpec);
             return this.InvokeMethod<SoftwareTypes.Info>(
                 new MethodIdentifier(interfaceId, "get"), _builder, SoftwareDefinitions.get_Input.Value, SoftwareDefinitions.get_Output.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -127,11 +127,11 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("software_spec", softwareSpec);
             return this.InvokeMethodAsync<SoftwareTypes.Info>(
                 new MethodIdentifier(interfaceId, "get"), _builder, SoftwareDefinitions.get_Input.Value, SoftwareDefinitions.get_Output.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -156,10 +156,10 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("sort", sort);
             return this.InvokeMethod<SoftwareTypes.ListResult>(
                 new MethodIdentifier(interfaceId, "list"), _builder, SoftwareDefinitions.listInput.Value, SoftwareDefinitions.listOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -177,10 +177,10 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("sort", sort);
             return this.InvokeMethodAsync<SoftwareTypes.ListResult>(
                 new MethodIdentifier(interfaceId, "list"), _builder, SoftwareDefinitions.listInput.Value, SoftwareDefinitions.listOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -202,11 +202,11 @@ namespace evteto.esx.settings.repository {
             // the return value is dropped. The same holds for Delete.
             this.InvokeMethod<Object>(
                 new MethodIdentifier(interfaceId, "update"), _builder, SoftwareDefinitions.updateInput.Value, SoftwareDefinitions.updateOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -223,11 +223,11 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("spec", spec);
             return this.InvokeMethodAsync<Object>(
                 new MethodIdentifier(interfaceId, "update"), _builder, SoftwareDefinitions.updateInput.Value, SoftwareDefinitions.updateOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -246,11 +246,11 @@ namespace evteto.esx.settings.repository {
             // with exportOutput, or the response cannot be converted to it.
             return this.InvokeMethod<Dictionary<SoftwareTypes.ExportType, System.Uri>>(
                 new MethodIdentifier(interfaceId, "export"), _builder, SoftwareDefinitions.exportInput.Value, SoftwareDefinitions.exportOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -264,11 +264,11 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("spec", spec);
             return this.InvokeMethodAsync<Dictionary<SoftwareTypes.ExportType, System.Uri>>(
                 new MethodIdentifier(interfaceId, "export"), _builder, SoftwareDefinitions.exportInput.Value, SoftwareDefinitions.exportOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -290,12 +290,12 @@ namespace evteto.esx.settings.repository {
             // alphabetical order by error name, the same as in the other calls.
             return this.InvokeMethod<String>(
                 new MethodIdentifier(interfaceId, "copy"), _builder, SoftwareDefinitions.copyInput.Value, SoftwareDefinitions.copyOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),  // AlreadyExists
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),  // AlreadyExists
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -312,12 +312,12 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("spec", spec);
             return this.InvokeMethodAsync<String>(
                 new MethodIdentifier(interfaceId, "copy"), _builder, SoftwareDefinitions.copyInput.Value, SoftwareDefinitions.copyOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),  // AlreadyExists
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),  // AlreadyExists
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -339,13 +339,13 @@ namespace evteto.esx.settings.repository {
             // it the longest error list of any call here.
             return this.InvokeMethod<String>(
                 new MethodIdentifier(interfaceId, "edit"), _builder, SoftwareDefinitions.editInput.Value, SoftwareDefinitions.editOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),  // AlreadyExists
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInUse.Value)),  // ResourceInUse
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),  // AlreadyExists
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInUse.Value)),  // ResourceInUse
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -362,13 +362,13 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("spec", spec);
             return this.InvokeMethodAsync<String>(
                 new MethodIdentifier(interfaceId, "edit"), _builder, SoftwareDefinitions.editInput.Value, SoftwareDefinitions.editOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),  // AlreadyExists
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),  // NotFound
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceInUse.Value)),  // ResourceInUse
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),  // AlreadyExists
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),  // NotFound
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceInUse.Value)),  // ResourceInUse
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -388,11 +388,11 @@ namespace evteto.esx.settings.repository {
             // NotFound nor ResourceInUse.
             return this.InvokeMethod<SoftwareTypes.CheckResult>(
                 new MethodIdentifier(interfaceId, "check_repository"), _builder, SoftwareDefinitions.checkRepositoryInput.Value, SoftwareDefinitions.checkRepositoryOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),  // InvalidArgument
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),  // InvalidArgument
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 
@@ -408,11 +408,11 @@ namespace evteto.esx.settings.repository {
             _builder.AddStructField("spec", spec);
             return this.InvokeMethodAsync<SoftwareTypes.CheckResult>(
                 new MethodIdentifier(interfaceId, "check_repository"), _builder, SoftwareDefinitions.checkRepositoryInput.Value, SoftwareDefinitions.checkRepositoryOutput.Value, new List<IType>(){
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),  // Error
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),  // InvalidArgument
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),  // Unauthenticated
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),  // Unauthorized
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),  // Error
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),  // InvalidArgument
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),  // ServiceUnavailable
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),  // Unauthenticated
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),  // Unauthorized
                 }, _invocationConfig, _progress);
         }
 	}

@@ -16,7 +16,7 @@ namespace evteto.vcenter.authorization.vt_containers {
         public static readonly Lazy<StructType> info = new Lazy<StructType>(() => {
                 var fields = new Dictionary<String, IType>() {
                     {"vtcontainer", new IdType("com.evteto.vcenter.authorization.VtContainer")},
-                    {"object", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value))}};
+                    {"object", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))}};
                 List<ConstraintValidator> validators = null;
                 var type = new StructType("com.evteto.vcenter.authorization.vt_containers.mappings.info", fields, typeof(MappingsTypes.Info), validators, false, new List<String>() { });
 
@@ -77,7 +77,7 @@ namespace evteto.vcenter.authorization.vt_containers {
         public static readonly Lazy<StructType> createSpec = new Lazy<StructType>(() => {
                 var fields = new Dictionary<String, IType>() {
                     {"vtcontainer", new IdType("com.evteto.vcenter.authorization.VtContainer")},
-                    {"object", new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.dynamicID.Value))}};
+                    {"object", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.dynamicID.Value))}};
                 List<ConstraintValidator> validators = null;
                 var type = new StructType("com.evteto.vcenter.authorization.vt_containers.mappings.create_spec", fields, typeof(MappingsTypes.CreateSpec), validators, false, new List<String>() { });
 

@@ -71,7 +71,7 @@ namespace evteto.vcenter.cluster.edrs {
                     structFields.Add("hosts_to_remove", new OptionalType(
                         new SetType(new IdType("HostSystem"))));
                     structFields.Add("no_action_reasons", new OptionalType(
-                        new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)))));
+                        new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
                     // Unlike hosts_to_remove, hosts is required, so a reply always carries a set,
                     // which may be empty.
                     structFields.Add("hosts", new SetType(new IdType("HostSystem")));

@@ -35,9 +35,9 @@ namespace evteto.vcenter.consumption_domains.zone_associations {
             _invokeStructValueBuilder.AddStructField("filter", filter);
             // Only the unauthenticated, unauthorized and generic error types are registered for
             // this method.
-            return base.InvokeMethod<ClusterTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), _invokeStructValueBuilder, ClusterDefinitions.listInput.Value, ClusterDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;}
-                )), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}
-                )), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;}
+            return base.InvokeMethod<ClusterTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), _invokeStructValueBuilder, ClusterDefinitions.listInput.Value, ClusterDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}
+                )), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}
+                )), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;}
                 ))}
                 , _invocationConfig, _progress);
         }
@@ -54,9 +54,9 @@ namespace evteto.vcenter.consumption_domains.zone_associations {
             // This builds the same input as the synchronous List, under the same filter field
             // name.
             _invokeStructValueBuilder.AddStructField("filter", filter);
-            return base.InvokeMethodAsync<ClusterTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), _invokeStructValueBuilder, ClusterDefinitions.listInput.Value, ClusterDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;}
-                )), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;}
-                )), new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;}
+            return base.InvokeMethodAsync<ClusterTypes.ListResult>(new MethodIdentifier(this.interfaceId, "list"), _invokeStructValueBuilder, ClusterDefinitions.listInput.Value, ClusterDefinitions.listOutput.Value, new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}
+                )), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}
+                )), new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;}
                 ))}
                 , _invocationConfig, _progress);
         }

@@ -52,7 +52,7 @@ public class ModulesStub : Stub, Modules, IService {
         // The server's error struct is the only declared error type for this call.
         return this.InvokeMethod<List<ModulesTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
             listBuilder, ModulesDefinitions.listInput.Value, ModulesDefinitions.listOutput.Value,
-            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))},
+            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))},
             _invocationConfig,
             _progress);
     }
@@ -72,7 +72,7 @@ public class ModulesStub : Stub, Modules, IService {
         StructValueBuilder listBuilder = new StructValueBuilder(ModulesDefinitions.listInput.Value, converter);
         return this.InvokeMethodAsync<List<ModulesTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
             listBuilder, ModulesDefinitions.listInput.Value, ModulesDefinitions.listOutput.Value,
-            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))},
+            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))},
             _invocationConfig,
             _progress);
     }

@@ -49,10 +49,10 @@ public class DirectPathDevicesStub : Stub, DirectPathDevices, IService {
         // The error list names the only server error types this call maps to typed errors: generic
         // error, not-found, unauthenticated and unauthorized.
         return InvokeMethod<DirectPathDevicesTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _inputValue, DirectPathDevicesDefinitions.listInput.Value, DirectPathDevicesDefinitions.listOutput.Value, new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                 }, _invocationConfig, _progress);
     }
 
@@ -73,10 +73,10 @@ public class DirectPathDevicesStub : Stub, DirectPathDevices, IService {
         _inputValue.AddStructField("iteration_spec", iterationSpec);
         _inputValue.AddStructField("list_details", listDetails);
         return InvokeMethodAsync<DirectPathDevicesTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _inputValue, DirectPathDevicesDefinitions.listInput.Value, DirectPathDevicesDefinitions.listOutput.Value, new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                 }, _invocationConfig, _progress);
     }
 
@@ -98,11 +98,11 @@ public class DirectPathDevicesStub : Stub, DirectPathDevices, IService {
         // operation also declares invalid-argument, so server errors of that kind map to a typed
         // failure here.
         return InvokeMethod<string>(new MethodIdentifier(interfaceId, "configure$task"), _inputValue, DirectPathDevicesDefinitions.configureInput.Value, new StringType(), new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                 }, _invocationConfig, _progress);
     }
 

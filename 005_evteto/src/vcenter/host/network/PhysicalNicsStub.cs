@@ -42,9 +42,9 @@ namespace evteto.vcenter.host.network
             // error, notFound and unauthenticated. The field names added above must match the keys
             // declared in get_Input or the builder will not line up with the input type.
             return InvokeMethod<PhysicalNicsTypes.Info>(new MethodIdentifier(interfaceId, "get"), get_DispatchParamsBuilder, PhysicalNicsDefinitions.get_Input.Value, PhysicalNicsDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 }, _invocationConfig, _progress);
         }
  
@@ -60,9 +60,9 @@ namespace evteto.vcenter.host.network
             // The same input type, output type and error list as the blocking Get are used, so
             // changes to one overload must be mirrored in the other.
             return InvokeMethodAsync<PhysicalNicsTypes.Info>(new MethodIdentifier(interfaceId, "get"), get_DispatchParamsBuilder, PhysicalNicsDefinitions.get_Input.Value, PhysicalNicsDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>() {
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 }, _invocationConfig, _progress);
         }
 
@@ -79,9 +79,9 @@ namespace evteto.vcenter.host.network
             // List reports the same three error kinds as Get; adding an error type on the server
             // side needs a matching entry here to surface as a typed error.
             return InvokeMethod<PhysicalNicsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), list_DispatchParamsBuilder, PhysicalNicsDefinitions.listInput.Value, PhysicalNicsDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>() {
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 }, _invocationConfig, _progress);
         }
  
@@ -97,9 +97,9 @@ namespace evteto.vcenter.host.network
             // This mirrors the blocking List; keep the method name "list" and the definitions in
             // step with it.
             return InvokeMethodAsync<PhysicalNicsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), list_DispatchParamsBuilder, PhysicalNicsDefinitions.listInput.Value, PhysicalNicsDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType>() {
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
 }, _invocationConfig, _progress);
         }
     }

@@ -17,7 +17,7 @@ public class SyncDefinitions {
     public static System.Lazy<StructType> remediationStatus = new System.Lazy<StructType>(() => {
         Dictionary<String, IType> fields = new Dictionary<String,IType>();
         // status_message is optional, so a remediation status may carry no message.
-        fields.Add("status_message", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.localizableMessage.Value)))) ;
+        fields.Add("status_message", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))) ;
         return new StructType("com.evteto.vcenter.hvc.links.sync.remediation_status", fields, typeof(SyncTypes.RemediationStatus), null, false, new List<string>());
     }
     );

@@ -55,19 +55,19 @@ namespace evteto.vcenter.lcm.deployment
                 new List<IType> {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthorized.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthenticated.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.invalidArgument.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.error.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.error.Value)
                     )
                 },
                 _invocationConfig,
@@ -100,19 +100,19 @@ namespace evteto.vcenter.lcm.deployment
                 new List<IType> {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthorized.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthenticated.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.invalidArgument.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.error.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.error.Value)
                     )
                 },
                 _invocationConfig,
@@ -142,15 +142,15 @@ namespace evteto.vcenter.lcm.deployment
                 new List<IType> {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthorized.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthenticated.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.error.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.error.Value)
                     )
                 },
                 _invocationConfig,
@@ -181,15 +181,15 @@ namespace evteto.vcenter.lcm.deployment
                 new List<IType> {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthorized.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthenticated.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.error.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.error.Value)
                     )
                 },
                 _invocationConfig,

@@ -43,15 +43,15 @@ namespace evteto.vcenter.lcm.deployment
                 new List<IType> {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.error.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.error.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthenticated.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthorized.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)
                     )
                 },
                 _invocationConfig,
@@ -79,15 +79,15 @@ namespace evteto.vcenter.lcm.deployment
                 new List<IType> {
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.error.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.error.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthenticated.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)
                     ),
                     new TypeReferenceImpl(
                         new System.Lazy<IType>(
-                            () => StructDefinitions.unauthorized.Value)
+                            () => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)
                     )
                 },
                 _invocationConfig,

@@ -60,7 +60,7 @@ public class ClustersDefinitions {
         // Lazy reference to the standard localizable message type, resolved only when this field
         // is first checked.
         fields.Add("error_message", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => {
-            return StructDefinitions.localizableMessage.Value;
+            return evteto.vapi.std.StructDefinitions.localizableMessage.Value;
         }))));
         List<ConstraintValidator> validators = null;
         validators = new List<ConstraintValidator>(1);

@@ -36,13 +36,13 @@ public class TopologyStub : Stub, Topology {
             TopologyDefinitions.get_Input.Value,
             TopologyDefinitions.get_Output.Value,
             new List<IType>() {new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))},
             _invocationConfig,
             _progress
@@ -65,13 +65,13 @@ public class TopologyStub : Stub, Topology {
             TopologyDefinitions.get_Input.Value,
             TopologyDefinitions.get_Output.Value,
             new List<IType>() {new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))},
             _invocationConfig,
             _progress

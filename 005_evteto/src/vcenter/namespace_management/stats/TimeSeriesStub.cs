@@ -84,22 +84,22 @@ namespace evteto.vcenter.namespace_management.stats {
             // error of a type not listed here is not mapped to one of these classes. Each
             // definition is wrapped in a lazy reference, so it is resolved only when needed.
             return InvokeMethod<List<TimeSeriesTypes.TimeSeries>>(new MethodIdentifier(interfaceId, "get"), _ARG_CREATE_HELPER, TimeSeriesDefinitions.get_Input.Value, TimeSeriesDefinitions.get_Output.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unsupported.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthorized.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
             }
             ))}, _invocationConfig, _progress);
         }
@@ -153,22 +153,22 @@ namespace evteto.vcenter.namespace_management.stats {
             StructValueBuilder _ARG_CREATE_HELPER = new StructValueBuilder(TimeSeriesDefinitions.get_Input.Value, converter);
             _ARG_CREATE_HELPER.AddStructField("spec", spec);
             return InvokeMethodAsync<List<TimeSeriesTypes.TimeSeries>>(new MethodIdentifier(interfaceId, "get"), _ARG_CREATE_HELPER, TimeSeriesDefinitions.get_Input.Value, TimeSeriesDefinitions.get_Output.Value, new List<IType>(){ new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unsupported.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             }
             )), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthorized.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
             }
             ))}, _invocationConfig, _progress);
         }

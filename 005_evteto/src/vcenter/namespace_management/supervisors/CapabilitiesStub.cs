@@ -95,15 +95,15 @@ namespace evteto.vcenter.namespace_management.supervisors {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
                     // Each error type sits behind a Lazy so the standard error definitions are
                     // only built when the first error has to be matched.
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))}, _invocationConfig, _progress);
         }
 
@@ -148,15 +148,15 @@ namespace evteto.vcenter.namespace_management.supervisors {
             // path differs, and errors surface through the returned task.
             return InvokeMethodAsync<CapabilitiesTypes.ListResult>(_resolvedMethodId, _argsBuilder, CapabilitiesDefinitions.listInput.Value, CapabilitiesDefinitions.listOutput.Value, new List<IType> {
                 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))}, _invocationConfig, _progress);
         }
     }

@@ -63,13 +63,13 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // when needed. Precheck lists invalidArgument and unsupported, which Get, List and Delete
         // do not.
         return InvokeMethod<System.String> (new MethodIdentifier(interfaceId, "precheck"), inputValueBuilder, SupervisorServicesDefinitions.precheckInput.Value, SupervisorServicesDefinitions.precheckOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)))), _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -92,13 +92,13 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // This error list must stay identical to the one in the synchronous Precheck, or the two
         // forms will report the same server failure differently.
         return InvokeMethodAsync<System.String> (new MethodIdentifier(interfaceId, "precheck"), inputValueBuilder, SupervisorServicesDefinitions.precheckInput.Value, SupervisorServicesDefinitions.precheckOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)))), _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -120,11 +120,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // This call maps five error types. It has no invalidArgument and no
         // notAllowedInCurrentState entry, unlike Precheck.
         return InvokeMethod<SupervisorServicesTypes.PrecheckResult> (new MethodIdentifier(interfaceId, "get_precheck_result"), inputValueBuilder, SupervisorServicesDefinitions.getPrecheckResultInput.Value, SupervisorServicesDefinitions.getPrecheckResultOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)))), _invocationConfig, _progress);
     }
 
     public Task<SupervisorServicesTypes.PrecheckResult> GetPrecheckResultAsync(System.String supervisor, System.String supervisorService, System.String targetVersion)
@@ -142,11 +142,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         inputValueBuilder.AddStructField("supervisor_service", supervisorService);
         inputValueBuilder.AddStructField("target_version", targetVersion);
         return InvokeMethodAsync<SupervisorServicesTypes.PrecheckResult> (new MethodIdentifier(interfaceId, "get_precheck_result"), inputValueBuilder, SupervisorServicesDefinitions.getPrecheckResultInput.Value, SupervisorServicesDefinitions.getPrecheckResultOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)))), _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -170,13 +170,13 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // This is the only operation that maps alreadyExists, which covers creating a duplicate.
         // Here error comes first in the list rather than last.
         InvokeMethod<Object> (new MethodIdentifier(interfaceId, "create"), inputValueBuilder, SupervisorServicesDefinitions.createInput.Value, SupervisorServicesDefinitions.createOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public Task CreateAsync(System.String supervisor, SupervisorServicesTypes.CreateSpec spec)
@@ -195,13 +195,13 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         inputValueBuilder.AddStructField("spec", spec);
         // Keep this list equal to the one in the synchronous Create.
         return InvokeMethodAsync<Object> (new MethodIdentifier(interfaceId, "create"), inputValueBuilder, SupervisorServicesDefinitions.createInput.Value, SupervisorServicesDefinitions.createOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.alreadyExists.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     /// <summary>
@@ -219,11 +219,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // The list result type decides how an empty set of services comes back. This stub passes
         // it through without changes.
         return InvokeMethod<SupervisorServicesTypes.ListResult> (new MethodIdentifier(interfaceId, "list"), inputValueBuilder, SupervisorServicesDefinitions.listInput.Value, SupervisorServicesDefinitions.listOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public Task<SupervisorServicesTypes.ListResult> ListAsync(System.String supervisor)
@@ -239,11 +239,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         StructValueBuilder inputValueBuilder = new StructValueBuilder(SupervisorServicesDefinitions.listInput.Value, this.converter);
         inputValueBuilder.AddStructField("supervisor", supervisor);
         return InvokeMethodAsync<SupervisorServicesTypes.ListResult> (new MethodIdentifier(interfaceId, "list"), inputValueBuilder, SupervisorServicesDefinitions.listInput.Value, SupervisorServicesDefinitions.listOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public SupervisorServicesTypes.Info Get(System.String supervisor, System.String supervisorService)
@@ -263,11 +263,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // Maps notFound, which covers an unknown supervisor or service. It does not map
         // invalidArgument.
         return InvokeMethod<SupervisorServicesTypes.Info> (new MethodIdentifier(interfaceId, "get"), inputValueBuilder, SupervisorServicesDefinitions.get_Input.Value, SupervisorServicesDefinitions.get_Output.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public Task<SupervisorServicesTypes.Info> GetAsync(System.String supervisor, System.String supervisorService)
@@ -284,11 +284,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         inputValueBuilder.AddStructField("supervisor", supervisor);
         inputValueBuilder.AddStructField("supervisor_service", supervisorService);
         return InvokeMethodAsync<SupervisorServicesTypes.Info> (new MethodIdentifier(interfaceId, "get"), inputValueBuilder, SupervisorServicesDefinitions.get_Input.Value, SupervisorServicesDefinitions.get_Output.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public void Delete(System.String supervisor, System.String supervisorService)
@@ -307,11 +307,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // The result is discarded. Deleting a service that is not present is reported through the
         // notFound mapping when the server returns that error.
         InvokeMethod<Object> (new MethodIdentifier(interfaceId, "delete"), inputValueBuilder, SupervisorServicesDefinitions.deleteInput.Value, SupervisorServicesDefinitions.deleteOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public Task DeleteAsync(System.String supervisor, System.String supervisorService)
@@ -328,11 +328,11 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         inputValueBuilder.AddStructField("supervisor", supervisor);
         inputValueBuilder.AddStructField("supervisor_service", supervisorService);
         return InvokeMethodAsync<Object> (new MethodIdentifier(interfaceId, "delete"), inputValueBuilder, SupervisorServicesDefinitions.deleteInput.Value, SupervisorServicesDefinitions.deleteOutput.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public void Set(System.String supervisor, System.String supervisorService, SupervisorServicesTypes.SetSpec spec)
@@ -353,12 +353,12 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         // Update maps invalidArgument for a bad spec, but not alreadyExists, which only Create
         // maps.
         InvokeMethod<Object> (new MethodIdentifier(interfaceId, "set"), inputValueBuilder, SupervisorServicesDefinitions.set_Input.Value, SupervisorServicesDefinitions.set_Output.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
     public Task SetAsync(System.String supervisor, System.String supervisorService, SupervisorServicesTypes.SetSpec spec)
@@ -377,12 +377,12 @@ public class SupervisorServicesStub : evteto.vapi.bindings.Stub, SupervisorServi
         inputValueBuilder.AddStructField("supervisor_service", supervisorService);
         inputValueBuilder.AddStructField("spec", spec);
         return InvokeMethodAsync<Object> (new MethodIdentifier(interfaceId, "set"), inputValueBuilder, SupervisorServicesDefinitions.set_Input.Value, SupervisorServicesDefinitions.set_Output.Value, new List<IType>(Arrays.AsList(
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-            new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+            new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)))), _invocationConfig, _progress);
     }
 
 }

@@ -29,10 +29,10 @@ namespace evteto.vcenter.namespace_management.supervisors {
                 new MethodIdentifier(interfaceId, "get"),
                 _argsBuilder.GetStructValue(), TopologyDefinitions.get_Input.Value, TopologyDefinitions.get_Output.Value,
                 new List<evteto.vapi.bindings.type.IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                 }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -52,10 +52,10 @@ namespace evteto.vcenter.namespace_management.supervisors {
                 new MethodIdentifier(interfaceId, "get"),
                 _argsBuilder.GetStructValue(), TopologyDefinitions.get_Input.Value, TopologyDefinitions.get_Output.Value,
                 new List<evteto.vapi.bindings.type.IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                    new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                    new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                 }, _invocationConfig, _progress);
         }
     }

@@ -174,19 +174,19 @@ namespace evteto.vcenter.phm.hardware_support_managers {
                ManagedHostsDefinitions.updateOutput.Value,
                new List<IType>() {
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.notFound.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.invalidArgument.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.unauthenticated.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.error.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.error.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.serviceUnavailable.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                    })),
                 },
                 _invocationConfig,
@@ -211,19 +211,19 @@ namespace evteto.vcenter.phm.hardware_support_managers {
                ManagedHostsDefinitions.updateOutput.Value,
                new List<IType>() {
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.notFound.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.invalidArgument.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.unauthenticated.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.error.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.error.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.serviceUnavailable.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                    })),
                 },
                 _invocationConfig,
@@ -248,13 +248,13 @@ namespace evteto.vcenter.phm.hardware_support_managers {
                ManagedHostsDefinitions.listOutput.Value,
                new List<IType>() {
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.notFound.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.unauthenticated.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.error.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.error.Value;
                    })),
                 },
                 _invocationConfig,
@@ -278,13 +278,13 @@ namespace evteto.vcenter.phm.hardware_support_managers {
                ManagedHostsDefinitions.listOutput.Value,
                new List<IType>() {
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.notFound.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.unauthenticated.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                    })),
                    new TypeReferenceImpl(new Lazy<IType>(() => {
-                       return StructDefinitions.error.Value;
+                       return evteto.vapi.std.errors.StructDefinitions.error.Value;
                    })),
                 },
                 _invocationConfig,

@@ -115,10 +115,10 @@ public class OsgiSettingsStub : Stub, OsgiSettings, IService
         builder.AddStructField("plugin", plugin);
         return base.InvokeMethod<OsgiSettingsTypes.Info>(new MethodIdentifier(interfaceId, "get"), builder, OsgiSettingsDefinitions.get_Input.Value, OsgiSettingsDefinitions.get_Output.Value, new List<IType>() {
 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 }))
 , new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
 }))
 }, _invocationConfig, _progress);
     }
@@ -135,10 +135,10 @@ new TypeReferenceImpl(new Lazy<IType>(() => {
         builder.AddStructField("plugin", plugin);
         return base.InvokeMethodAsync<OsgiSettingsTypes.Info>(new MethodIdentifier(interfaceId, "get"), builder, OsgiSettingsDefinitions.get_Input.Value, OsgiSettingsDefinitions.get_Output.Value, new List<IType>() {
 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 }))
 , new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
 }))
 }, _invocationConfig, _progress);
     }
@@ -170,13 +170,13 @@ new TypeReferenceImpl(new Lazy<IType>(() => {
         builder.AddStructField("spec", spec);
         return base.InvokeMethod<OsgiSettingsTypes.UpdateResult>(new MethodIdentifier(interfaceId, "update"), builder, OsgiSettingsDefinitions.updateInput.Value, OsgiSettingsDefinitions.updateOutput.Value, new List<IType>() {
 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 }))
 , new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 }))
 , new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
 }))
 }, _invocationConfig, _progress);
     }
@@ -194,13 +194,13 @@ new TypeReferenceImpl(new Lazy<IType>(() => {
         builder.AddStructField("spec", spec);
         return base.InvokeMethodAsync<OsgiSettingsTypes.UpdateResult>(new MethodIdentifier(interfaceId, "update"), builder, OsgiSettingsDefinitions.updateInput.Value, OsgiSettingsDefinitions.updateOutput.Value, new List<IType>() {
 new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
 }))
 , new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
 }))
 , new TypeReferenceImpl(new Lazy<IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
 }))
 }, _invocationConfig, _progress);
     }

@@ -119,14 +119,14 @@ public class TicketsStub : evteto.vapi.bindings.Stub, Tickets {
         structValueBuilder, 
         TicketsDefinitions.createInput.Value,
         TicketsDefinitions.createOutput.Value, new System.Collections.Generic.List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.resourceInaccessible.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
         }, _invocationConfig, _progress);
     }
 
@@ -149,14 +149,14 @@ public class TicketsStub : evteto.vapi.bindings.Stub, Tickets {
         structValueBuilder, 
         TicketsDefinitions.createInput.Value,
         TicketsDefinitions.createOutput.Value, new System.Collections.Generic.List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.resourceInaccessible.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.resourceInaccessible.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
         }, _invocationConfig, _progress);
     }
 

@@ -63,14 +63,14 @@ namespace evteto.vcenter.vm.data_sets {
             // exceptions, so an error added here must also exist in StructDefinitions.
             this.InvokeMethod<object>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "set"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unableToAllocateResource.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
         public Task SetAsync(System.String vm, System.String dataSet, System.String key, System.String value_) {
@@ -91,14 +91,14 @@ namespace evteto.vcenter.vm.data_sets {
             _inputValue.AddStructField("value", value_);
             return this.InvokeMethodAsync<object>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "set"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unableToAllocateResource.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.set_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
 
@@ -119,11 +119,11 @@ namespace evteto.vcenter.vm.data_sets {
             // either one.
             return this.InvokeMethod<System.String>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
         public Task<System.String> GetAsync(System.String vm, System.String dataSet, System.String key) {
@@ -141,11 +141,11 @@ namespace evteto.vcenter.vm.data_sets {
             // field names, or the two forms diverge on the wire.
             return this.InvokeMethodAsync<System.String>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "get"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Input.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.get_Output.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
 
@@ -165,12 +165,12 @@ namespace evteto.vcenter.vm.data_sets {
             // invalidArgument, so it differs from both Set and Get.
             this.InvokeMethod<object>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
         public Task DeleteAsync(System.String vm, System.String dataSet, System.String key) {
@@ -188,12 +188,12 @@ namespace evteto.vcenter.vm.data_sets {
             // the same typed faults whichever form they use.
             return this.InvokeMethodAsync<object>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "delete"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.deleteOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
 
@@ -213,11 +213,11 @@ namespace evteto.vcenter.vm.data_sets {
             // the server itself raises one.
             return this.InvokeMethod<System.Collections.Generic.HashSet<System.String>>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.listInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.listOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.listInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.listOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
         public Task<System.Collections.Generic.HashSet<System.String>> ListAsync(System.String vm, System.String dataSet) {
@@ -234,11 +234,11 @@ namespace evteto.vcenter.vm.data_sets {
             // is the same HashSet of keys.
             return this.InvokeMethodAsync<System.Collections.Generic.HashSet<System.String>>(
                 new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
-                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.listInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.listOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value) )
-,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value) )
+                _inputValue, evteto.vcenter.vm.data_sets.EntriesDefinitions.listInput.Value, evteto.vcenter.vm.data_sets.EntriesDefinitions.listOutput.Value, new List<IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value) )
+,new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value) )
 }, _invocationConfig, _progress);
         }
 

@@ -157,12 +157,12 @@ namespace evteto.vcenter.vm.modules
                                _argumentBuilder,
                                LogLevelDefinitions.set_Input.Value,
                                LogLevelDefinitions.set_Output.Value, new List<IType>() {
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                                }, _invocationConfig, _progress); 
         }
 
@@ -190,12 +190,12 @@ namespace evteto.vcenter.vm.modules
                                _argumentBuilder,
                                LogLevelDefinitions.set_Input.Value,
                                LogLevelDefinitions.set_Output.Value, new List<IType>() {
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                                }, _invocationConfig, _progress); 
         }
 
@@ -264,12 +264,12 @@ namespace evteto.vcenter.vm.modules
                                _argumentBuilder,
                                LogLevelDefinitions.deleteInput.Value,
                                LogLevelDefinitions.deleteOutput.Value, new List<IType>() {
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                                }, _invocationConfig, _progress); 
         }
 
@@ -294,12 +294,12 @@ namespace evteto.vcenter.vm.modules
                                _argumentBuilder,
                                LogLevelDefinitions.deleteInput.Value,
                                LogLevelDefinitions.deleteOutput.Value, new List<IType>() {
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unsupported.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notAllowedInCurrentState.Value)),
-                                   new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value)),
+                                   new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                                }, _invocationConfig, _progress); 
         }
 

@@ -54,10 +54,10 @@ namespace evteto.cis.license.subscription.entitlement {
                     EntitlementsDefinitions.updateInput.Value,
                     new StringType(),
                     new List<IType>{
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                     },
                     _invocationConfig,
                     _progress);
@@ -84,9 +84,9 @@ namespace evteto.cis.license.subscription.entitlement {
                     EntitlementsDefinitions.deleteInput.Value,
                     EntitlementsDefinitions.deleteOutput.Value,
                     new List<IType>{
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                     },
                     _invocationConfig,
                     _progress);
@@ -113,9 +113,9 @@ namespace evteto.cis.license.subscription.entitlement {
                     EntitlementsDefinitions.deleteInput.Value,
                     EntitlementsDefinitions.deleteOutput.Value,
                     new List<IType>{
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                        new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                     },
                     _invocationConfig,
                     _progress);

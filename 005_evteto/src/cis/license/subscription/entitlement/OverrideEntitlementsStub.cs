@@ -52,10 +52,10 @@ namespace evteto.cis.license.subscription.entitlement {
             // method or fail to resolve.
             return InvokeMethod<String>(new evteto.vapi.core.MethodIdentifier(interfaceId, "assign$task"),
                         builder, OverrideEntitlementsDefinitions.assignInput.Value, new evteto.vapi.bindings.type.StringType(), new List<IType> {
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value))
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                             }, _invocationConfig, _progress);
         }
     
@@ -77,10 +77,10 @@ namespace evteto.cis.license.subscription.entitlement {
             builder.AddStructField("spec", spec);
             return InvokeMethod<String>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update$task"),
                         builder, OverrideEntitlementsDefinitions.updateInput.Value, new evteto.vapi.bindings.type.StringType(), new List<IType> {
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value))
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                             }, _invocationConfig, _progress);
         }
     
@@ -99,10 +99,10 @@ namespace evteto.cis.license.subscription.entitlement {
             builder.AddStructField("spec", spec);
             return InvokeMethod<String>(new evteto.vapi.core.MethodIdentifier(interfaceId, "unassign$task"),
                         builder, OverrideEntitlementsDefinitions.unassignInput.Value, new evteto.vapi.bindings.type.StringType(), new List<IType> {
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
-                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value))
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
+                                new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))
                             }, _invocationConfig, _progress);
         }
     }

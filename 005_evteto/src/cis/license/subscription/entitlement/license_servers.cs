@@ -73,7 +73,7 @@ namespace evteto.cis.license.subscription.entitlement {
                 _params,
                 LicenseServersDefinitions.deleteInput.Value,
                 LicenseServersDefinitions.deleteOutput.Value,
-                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},   
+                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},   
                 _invocationConfig, 
                 _progress
             );
@@ -98,7 +98,7 @@ namespace evteto.cis.license.subscription.entitlement {
                 _params,
                 LicenseServersDefinitions.deleteInput.Value,
                 LicenseServersDefinitions.deleteOutput.Value,
-                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                 _invocationConfig, 
                 _progress
             );

@@ -113,10 +113,10 @@ public class AuditRecordsStub : Stub , AuditRecords, IService{
         // mapped this way.
         return InvokeMethod<List<Info> >(new MethodIdentifier(this.interfaceId, "list"), listInputValue, 
         AuditRecordsDefinitions.listInput.Value as StructType, AuditRecordsDefinitions.listOutput.Value, new List<IType>() {
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.notFound.Value;})),
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.serviceUnavailable.Value;})),
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.unauthenticated.Value;})),
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.unauthorized.Value;}))}, 
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, 
         _invocationConfig, _progress);
     }
 
@@ -173,10 +173,10 @@ public class AuditRecordsStub : Stub , AuditRecords, IService{
         // differs, and its result comes back as a Task.
         return InvokeMethodAsync<List<Info> >(new MethodIdentifier(this.interfaceId, "list"), listInputValue, 
         AuditRecordsDefinitions.listInput.Value as StructType,AuditRecordsDefinitions.listOutput.Value, new List<IType>() {
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.notFound.Value;})),
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.serviceUnavailable.Value;})),
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.unauthenticated.Value;})),
-        new TypeReferenceImpl(new Lazy<IType>(()=>{ return StructDefinitions.unauthorized.Value;}))}, 
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})),
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+        new TypeReferenceImpl(new Lazy<IType>(()=>{ return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;}))}, 
         _invocationConfig, _progress);
     }
 

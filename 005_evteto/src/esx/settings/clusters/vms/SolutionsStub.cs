@@ -119,12 +119,12 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // StructDefinitions is only read when an entry is first resolved, not when the list is
         // built.
         return InvokeMethod<SolutionsTypes.SolutionInfo>(new MethodIdentifier(interfaceId, "get"), Select_builder, SolutionsDefinitions.get_Input.Value, SolutionsDefinitions.get_Output.Value, new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 
@@ -171,12 +171,12 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // Same method name, input and output definitions and error list as the synchronous Get.
         // Only the invocation returns a Task instead of blocking.
         return InvokeMethodAsync<SolutionsTypes.SolutionInfo>(new MethodIdentifier(interfaceId, "get"), Select_builder, SolutionsDefinitions.get_Input.Value, SolutionsDefinitions.get_Output.Value, new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 
@@ -252,12 +252,12 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // The expected error structures include notFound alongside the generic, availability,
         // authentication, authorization and unsupported errors.
         return InvokeMethod<SolutionsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), List_builder, SolutionsDefinitions.listInput.Value, SolutionsDefinitions.listOutput.Value, new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 
@@ -308,12 +308,12 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // Asynchronous form of "list". It uses the same definitions and error list as the blocking
         // call.
         return InvokeMethodAsync<SolutionsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), List_builder, SolutionsDefinitions.listInput.Value, SolutionsDefinitions.listOutput.Value, new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 
@@ -406,13 +406,13 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // applied configuration, and must track that task to learn the outcome. invalidArgument is
         // added to the expected errors here.
         return InvokeMethod<string>(new MethodIdentifier(interfaceId, "set$task"), Set_builder, SolutionsDefinitions.set_Input.Value, new StringType(), new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 
@@ -496,13 +496,13 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // Also a "$task" call, so it returns a task identifier string. The expected errors match
         // those of Set.
         return InvokeMethod<string>(new MethodIdentifier(interfaceId, "delete$task"), Delete_builder, SolutionsDefinitions.deleteInput.Value, new StringType(), new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 
@@ -597,14 +597,14 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // ties that error to configuration that has not been staged in the cluster. The call
         // returns a task identifier string.
         return InvokeMethod<string>(new MethodIdentifier(interfaceId, "apply$task"), Apply_builder, SolutionsDefinitions.applyInput.Value, new StringType(), new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notAllowedInCurrentState.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 
@@ -694,13 +694,13 @@ public class SolutionsStub : evteto.vapi.bindings.Stub, Solutions, evteto.vapi.b
         // A "$task" call that returns the identifier of the compliance-check task. The compliance
         // result itself is not returned by this call.
         return InvokeMethod<string>(new MethodIdentifier(interfaceId, "check_compliance$task"), checkCompliance_builder, SolutionsDefinitions.checkComplianceInput.Value, new StringType(), new List<IType> {
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.notFound.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.serviceUnavailable.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; })),
-            new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.notFound.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+            new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unsupported.Value; }))}, _invocationConfig, _progress);
 
     }
 

@@ -99,12 +99,12 @@ namespace evteto.snapservice.reports.clusters.virtual_machines {
                 new MethodIdentifier(interfaceId, "list"), inputBuilder__,
                 SnapshotsDefinitions.listInput.Value, SnapshotsDefinitions.listOutput.Value, 
                 new List<evteto.vapi.bindings.type.IType> { 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
           }, _invocationConfig, _progress);
         }
 
@@ -151,12 +151,12 @@ namespace evteto.snapservice.reports.clusters.virtual_machines {
                 new MethodIdentifier(interfaceId, "list"), inputBuilder__,
                 SnapshotsDefinitions.listInput.Value, SnapshotsDefinitions.listOutput.Value, 
                 new List<evteto.vapi.bindings.type.IType> { 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
           }, _invocationConfig, _progress);
       }
 
@@ -220,13 +220,13 @@ namespace evteto.snapservice.reports.clusters.virtual_machines {
                 new MethodIdentifier(interfaceId, "list_status_aggregated_by_time_slice"), inputBuilder__,
                 SnapshotsDefinitions.listStatusAggregatedByTimeSliceInput.Value, SnapshotsDefinitions.listStatusAggregatedByTimeSliceOutput.Value, 
                 new List<evteto.vapi.bindings.type.IType> { 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unsupported.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value))
           }, _invocationConfig, _progress);
         }
 
@@ -267,13 +267,13 @@ namespace evteto.snapservice.reports.clusters.virtual_machines {
                 new MethodIdentifier(interfaceId, "list_status_aggregated_by_time_slice"), inputBuilder__,
                 SnapshotsDefinitions.listStatusAggregatedByTimeSliceInput.Value, SnapshotsDefinitions.listStatusAggregatedByTimeSliceOutput.Value, 
                 new List<evteto.vapi.bindings.type.IType> { 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unsupported.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value))
           }, _invocationConfig, _progress);
       }
 
@@ -337,13 +337,13 @@ namespace evteto.snapservice.reports.clusters.virtual_machines {
                 new MethodIdentifier(interfaceId, "list_status_aggregated_by_virtual_machine"), inputBuilder__,
                 SnapshotsDefinitions.listStatusAggregatedByVirtualMachineInput.Value, SnapshotsDefinitions.listStatusAggregatedByVirtualMachineOutput.Value, 
                 new List<evteto.vapi.bindings.type.IType> { 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unsupported.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value))
           }, _invocationConfig, _progress);
         }
 
@@ -385,13 +385,13 @@ namespace evteto.snapservice.reports.clusters.virtual_machines {
                 new MethodIdentifier(interfaceId, "list_status_aggregated_by_virtual_machine"), inputBuilder__,
                 SnapshotsDefinitions.listStatusAggregatedByVirtualMachineInput.Value, SnapshotsDefinitions.listStatusAggregatedByVirtualMachineOutput.Value, 
                 new List<evteto.vapi.bindings.type.IType> { 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)), 
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.unsupported.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), 
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value))
           }, _invocationConfig, _progress);
       }
     }

@@ -83,10 +83,10 @@ namespace evteto.vcenter.compute.policies.capabilities {
             // These are the error types the stub can map for set; invalidArgument is listed here
             // but not for get, because only set carries caller input.
             var restElements = new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))
             };
             // Set has no result, so the object type argument only satisfies the generic signature.
             InvokeMethod<object>(new MethodIdentifier(interfaceId, "set"), builder, FamilyDefinitions.set_Input.Value, FamilyDefinitions.set_Output.Value, restElements, _invocationConfig, _progress);
@@ -104,10 +104,10 @@ namespace evteto.vcenter.compute.policies.capabilities {
             var builder = new StructValueBuilder(FamilyDefinitions.set_Input.Value, converter);
             builder.AddStructField("spec", spec);
             var restElements = new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.invalidArgument.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))
             };
             return InvokeMethodAsync<object>(new MethodIdentifier(interfaceId, "set"), builder, FamilyDefinitions.set_Input.Value, FamilyDefinitions.set_Output.Value, restElements, _invocationConfig, _progress);
         }
@@ -121,9 +121,9 @@ namespace evteto.vcenter.compute.policies.capabilities {
             var builder = new StructValueBuilder(FamilyDefinitions.get_Input.Value, converter);
             // Unlike set, no invalidArgument is expected here, since get sends no arguments.
             var restElements = new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))
             };
             return InvokeMethod<FamilyTypes.Spec>(new MethodIdentifier(interfaceId, "get"), builder, FamilyDefinitions.get_Input.Value, FamilyDefinitions.get_Output.Value, restElements, _invocationConfig, _progress);
         }
@@ -138,9 +138,9 @@ namespace evteto.vcenter.compute.policies.capabilities {
         public System.Threading.Tasks.Task<FamilyTypes.Spec> GetAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
             var builder = new StructValueBuilder(FamilyDefinitions.get_Input.Value, converter);
             var restElements = new List<IType>() {
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.error.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthenticated.Value; })),
-                new TypeReferenceImpl(new Lazy<IType>(() => { return StructDefinitions.unauthorized.Value; }))
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value; })),
+                new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; }))
             };
             return InvokeMethodAsync<FamilyTypes.Spec>(new MethodIdentifier(interfaceId, "get"), builder, FamilyDefinitions.get_Input.Value, FamilyDefinitions.get_Output.Value, restElements, _invocationConfig, _progress);
         }

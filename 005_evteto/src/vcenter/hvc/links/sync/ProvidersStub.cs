@@ -33,7 +33,7 @@ namespace evteto.vcenter.hvc.links.sync {
             listInputValue.AddStructField("link", link);
             // Only error and unauthorized are declared for list. Error types left out of this list
             // are not mapped to their typed forms for this call.
-            return InvokeMethod<global::System.Collections.Generic.List<ProvidersTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), listInputValue, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+            return InvokeMethod<global::System.Collections.Generic.List<ProvidersTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), listInputValue, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
         }
         public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<ProvidersTypes.Summary>> ListAsync(String link) {
             return this.ListAsync(link, null, null);
@@ -41,7 +41,7 @@ namespace evteto.vcenter.hvc.links.sync {
         public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<ProvidersTypes.Summary>> ListAsync(String link, global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             StructValueBuilder listInputValue = new StructValueBuilder(ProvidersDefinitions.listInput.Value, this.converter);
             listInputValue.AddStructField("link", link);
-            return InvokeMethodAsync<global::System.Collections.Generic.List<ProvidersTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), listInputValue, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+            return InvokeMethodAsync<global::System.Collections.Generic.List<ProvidersTypes.Summary>>(new MethodIdentifier(this.interfaceId, "list"), listInputValue, ProvidersDefinitions.listInput.Value, ProvidersDefinitions.listOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
         }
         public ProvidersTypes.Info Get(String link, String provider) {
             return this.Get(link, provider, null, null);
@@ -52,7 +52,7 @@ namespace evteto.vcenter.hvc.links.sync {
             getInputValue.AddStructField("provider", provider);
             // Get also declares notFound, unlike List, because it addresses one named provider on
             // the link.
-            return InvokeMethod<ProvidersTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), getInputValue, ProvidersDefinitions.get_Input.Value, ProvidersDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+            return InvokeMethod<ProvidersTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), getInputValue, ProvidersDefinitions.get_Input.Value, ProvidersDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
         }
         public global::System.Threading.Tasks.Task<ProvidersTypes.Info> GetAsync(String link, String provider) {
             return this.GetAsync(link, provider, null, null);
@@ -61,7 +61,7 @@ namespace evteto.vcenter.hvc.links.sync {
             StructValueBuilder getInputValue = new StructValueBuilder(ProvidersDefinitions.get_Input.Value, this.converter);
             getInputValue.AddStructField("link", link);
             getInputValue.AddStructField("provider", provider);
-            return InvokeMethodAsync<ProvidersTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), getInputValue, ProvidersDefinitions.get_Input.Value, ProvidersDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
+            return InvokeMethodAsync<ProvidersTypes.Info>(new MethodIdentifier(this.interfaceId, "get"), getInputValue, ProvidersDefinitions.get_Input.Value, ProvidersDefinitions.get_Output.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)) }, _invocationConfig, _progress);
         }
         public void Start(String link, String provider, ProvidersTypes.Credentials credentials) {
             this.Start(link, provider, credentials, null, null);
@@ -76,7 +76,7 @@ namespace evteto.vcenter.hvc.links.sync {
             // The result is discarded because start returns nothing. Besides error, notFound and
             // unauthorized, this operation also declares resourceBusy, so a sync that cannot start
             // yet is reported as that typed error.
-            InvokeMethod<Object>(new MethodIdentifier(this.interfaceId, "start"), startInputValue, ProvidersDefinitions.startInput.Value, ProvidersDefinitions.startOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceBusy.Value)) }, _invocationConfig, _progress);
+            InvokeMethod<Object>(new MethodIdentifier(this.interfaceId, "start"), startInputValue, ProvidersDefinitions.startInput.Value, ProvidersDefinitions.startOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value)) }, _invocationConfig, _progress);
         }
         public global::System.Threading.Tasks.Task StartAsync(String link, String provider, ProvidersTypes.Credentials credentials) {
             return this.StartAsync(link, provider, credentials, null, null);
@@ -88,7 +88,7 @@ namespace evteto.vcenter.hvc.links.sync {
             startInputValue.AddStructField("credentials", credentials);
             // Uses Object as the result type, as the blocking form does; the returned Task
             // completes once the service accepts or rejects the start.
-            return InvokeMethodAsync<Object>(new MethodIdentifier(this.interfaceId, "start"), startInputValue, ProvidersDefinitions.startInput.Value, ProvidersDefinitions.startOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.resourceBusy.Value)) }, _invocationConfig, _progress);
+            return InvokeMethodAsync<Object>(new MethodIdentifier(this.interfaceId, "start"), startInputValue, ProvidersDefinitions.startInput.Value, ProvidersDefinitions.startOutput.Value, new List<IType> { new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.resourceBusy.Value)) }, _invocationConfig, _progress);
         }
     }
 }

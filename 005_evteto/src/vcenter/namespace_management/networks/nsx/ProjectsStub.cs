@@ -41,9 +41,9 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
             StructValueBuilder _inputValue = new StructValueBuilder(ProjectsDefinitions.listInput.Value, converter);
             _inputValue.AddStructField("filter", filter);
             return InvokeMethod<ProjectsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _inputValue, ProjectsDefinitions.listInput.Value, ProjectsDefinitions.listOutput.Value, new List<IType>() { 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), 
                 }, _invocationConfig, _progress);
         }
 
@@ -59,9 +59,9 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
             StructValueBuilder _inputValue = new StructValueBuilder(ProjectsDefinitions.listInput.Value, converter);
             _inputValue.AddStructField("filter", filter);
             return InvokeMethodAsync<ProjectsTypes.ListResult>(new MethodIdentifier(interfaceId, "list"), _inputValue, ProjectsDefinitions.listInput.Value, ProjectsDefinitions.listOutput.Value, new List<IType>() { 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), 
                 }, _invocationConfig, _progress);
         }
 
@@ -80,10 +80,10 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
             StructValueBuilder _inputValue = new StructValueBuilder(ProjectsDefinitions.get_Input.Value, converter);
             _inputValue.AddStructField("project", project);
             return InvokeMethod<ProjectsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _inputValue, ProjectsDefinitions.get_Input.Value, ProjectsDefinitions.get_Output.Value, new List<IType>() { 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), 
                 }, _invocationConfig, _progress);
         }
 
@@ -98,10 +98,10 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
             StructValueBuilder _inputValue = new StructValueBuilder(ProjectsDefinitions.get_Input.Value, converter);
             _inputValue.AddStructField("project", project);
             return InvokeMethodAsync<ProjectsTypes.Info>(new MethodIdentifier(interfaceId, "get"), _inputValue, ProjectsDefinitions.get_Input.Value, ProjectsDefinitions.get_Output.Value, new List<IType>() { 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.notFound.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})), 
-                new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.notFound.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})), 
+                new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})), 
                 }, _invocationConfig, _progress);
         }
     }

@@ -31,7 +31,7 @@ namespace evteto.vcenter.namespace_management.networks.nsx {
             // The reasons list is optional, and its element type is resolved lazily through a type
             // reference. Because of that, the message struct does not need to be built before this
             // one.
-            fieldDefinitionMap.Add("incompatibility_reasons", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.localizableMessage.Value)))));
+            fieldDefinitionMap.Add("incompatibility_reasons", new OptionalType(new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)))));
             List<ConstraintValidator> validators = null;
             // The type name given here is the one used to match incoming values to
             // EdgesTypes.Summary. Changing it breaks that mapping.

@@ -42,19 +42,19 @@ public class PrechecksStub : evteto.vapi.bindings.Stub, Prechecks, evteto.vapi.b
         // this list cannot be mapped to one of these types.
         InvokeMethod<System.Object>(new MethodIdentifier(interfaceId, "run"), _in, 
            PrechecksDefinitions.runInput.Value, PrechecksDefinitions.runOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.error.Value;
+       return evteto.vapi.std.errors.StructDefinitions.error.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unsupported.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.notAllowedInCurrentState.Value;
+       return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.notFound.Value;
+       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthenticated.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthorized.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.invalidArgument.Value;
+       return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
     }))}, _invocationConfig, _progress);
     }
 
@@ -73,19 +73,19 @@ public class PrechecksStub : evteto.vapi.bindings.Stub, Prechecks, evteto.vapi.b
         _in.AddStructField("spec", spec);
         return InvokeMethodAsync<System.Object>(new MethodIdentifier(interfaceId, "run"), _in, 
            PrechecksDefinitions.runInput.Value, PrechecksDefinitions.runOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.error.Value;
+       return evteto.vapi.std.errors.StructDefinitions.error.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unsupported.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unsupported.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.notAllowedInCurrentState.Value;
+       return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.notFound.Value;
+       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthenticated.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthorized.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.invalidArgument.Value;
+       return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
     }))}, _invocationConfig, _progress);
     }
 
@@ -105,13 +105,13 @@ public class PrechecksStub : evteto.vapi.bindings.Stub, Prechecks, evteto.vapi.b
         // wrong state errors.
         return InvokeMethod<PrechecksTypes.Info>(new MethodIdentifier(interfaceId, "get"), _in, 
            PrechecksDefinitions.get_Input.Value, PrechecksDefinitions.get_Output.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.notFound.Value;
+       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.error.Value;
+       return evteto.vapi.std.errors.StructDefinitions.error.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthenticated.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthorized.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
     }))}, _invocationConfig, _progress);
     }
 
@@ -132,13 +132,13 @@ public class PrechecksStub : evteto.vapi.bindings.Stub, Prechecks, evteto.vapi.b
         // operation.
         return InvokeMethodAsync<PrechecksTypes.Info>(new MethodIdentifier(interfaceId, "get"), _in, 
            PrechecksDefinitions.get_Input.Value, PrechecksDefinitions.get_Output.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.notFound.Value;
+       return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.error.Value;
+       return evteto.vapi.std.errors.StructDefinitions.error.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthenticated.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
     })), new TypeReferenceImpl(new Lazy<IType>(() => {
-       return StructDefinitions.unauthorized.Value;
+       return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
     }))}, _invocationConfig, _progress);
     }
 }

@@ -65,10 +65,10 @@ namespace evteto.vcenter.vm.storage.policy {
                                ComplianceDefinitions.get_Input.Value,
                                ComplianceDefinitions.get_Output.Value,
                                new List<IType> {
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                                }
                                ,
                                _invocationConfig, _progress);
@@ -97,10 +97,10 @@ namespace evteto.vcenter.vm.storage.policy {
                                ComplianceDefinitions.get_Input.Value,
                                ComplianceDefinitions.get_Output.Value,
                                new List<IType> {
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                                }
                                ,
                                _invocationConfig, _progress);
@@ -133,10 +133,10 @@ namespace evteto.vcenter.vm.storage.policy {
                                ComplianceDefinitions.checkInput.Value,
                                ComplianceDefinitions.checkOutput.Value,
                                new List<IType> {
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                                }
                                ,
                                _invocationConfig, _progress);
@@ -166,10 +166,10 @@ namespace evteto.vcenter.vm.storage.policy {
                                ComplianceDefinitions.checkInput.Value,
                                ComplianceDefinitions.checkOutput.Value,
                                new List<IType> {
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.error.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.serviceUnavailable.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), 
-                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => StructDefinitions.unauthorized.Value)),
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), 
+                                       new TypeReferenceImpl(new global::System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
                                }
                                ,
                                _invocationConfig, _progress);

@@ -90,8 +90,8 @@ public class NotificationsStub : Stub, Notifications {
                 NotificationsDefinitions.notifyInput.Value,
                 NotificationsDefinitions.notifyOutput.Value,
                 new List<IType>() {
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.unauthorized.Value; })),
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.error.Value; }))
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; }))
                 },
                 _invocationConfig,
                 _progress);
@@ -142,8 +142,8 @@ public class NotificationsStub : Stub, Notifications {
                 NotificationsDefinitions.notifyInput.Value,
                 NotificationsDefinitions.notifyOutput.Value,
                 new List<IType>() {
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.unauthorized.Value; })),
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.error.Value; }))
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; }))
                 },
                 _invocationConfig,
                 _progress);

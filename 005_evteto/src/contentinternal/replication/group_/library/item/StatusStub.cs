@@ -126,7 +126,7 @@ namespace evteto.contentinternal.replication.group_.library.item {
             // Only NotFound and InvalidArgument are passed as typed errors for this operation. The
             // result map is keyed by item id, and on a destination one key can hold several
             // entries.
-            return this.InvokeMethod<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.contentinternal.replication.group_.library.item.StatusTypes.Info>>>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), _invokeBuilder, StatusDefinitions.get_Input.Value, StatusDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>{new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value))},  _invocationConfig, _progress);
+            return this.InvokeMethod<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.contentinternal.replication.group_.library.item.StatusTypes.Info>>>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), _invokeBuilder, StatusDefinitions.get_Input.Value, StatusDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>{new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value))},  _invocationConfig, _progress);
         }
         /// <summary>
         /// <p>Retrieves the propagation status of library items.</p>
@@ -200,7 +200,7 @@ namespace evteto.contentinternal.replication.group_.library.item {
             _invokeBuilder.AddStructField("item_ids", itemIds);
             // Same method id, result type and error list as the sync path. Only the invoke call
             // differs, and it returns a Task.
-            return this.InvokeMethodAsync<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.contentinternal.replication.group_.library.item.StatusTypes.Info>>>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), _invokeBuilder, StatusDefinitions.get_Input.Value, StatusDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>{new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.notFound.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => StructDefinitions.invalidArgument.Value))},  _invocationConfig, _progress);
+            return this.InvokeMethodAsync<System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.contentinternal.replication.group_.library.item.StatusTypes.Info>>>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), _invokeBuilder, StatusDefinitions.get_Input.Value, StatusDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>{new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)), new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value))},  _invocationConfig, _progress);
         }
     }
 }

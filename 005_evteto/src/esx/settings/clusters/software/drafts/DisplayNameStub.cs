@@ -62,15 +62,15 @@ namespace evteto.esx.settings.clusters.software.drafts {
             // reference, so its struct type is resolved only when needed. The result is typed by
             // get_Output, which resolves to the Info schema.
             return InvokeMethod<DisplayNameTypes.Info>(new MethodIdentifier(interfaceId, "get"), _inputBuilder, DisplayNameDefinitions.get_Input.Value, DisplayNameDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.error.Value;
+              return evteto.vapi.std.errors.StructDefinitions.error.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.notFound.Value;
+              return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.serviceUnavailable.Value;
+              return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthenticated.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthorized.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
            }))}, _invocationConfig, _progress);
         }
         /// <summary>
@@ -99,15 +99,15 @@ namespace evteto.esx.settings.clusters.software.drafts {
             _inputBuilder.AddStructField("draft",draft);
             // Uses the same error list and types as Get. Only the invocation is awaited.
             return await InvokeMethodAsync<DisplayNameTypes.Info>(new MethodIdentifier(interfaceId, "get"), _inputBuilder, DisplayNameDefinitions.get_Input.Value, DisplayNameDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.error.Value;
+              return evteto.vapi.std.errors.StructDefinitions.error.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.notFound.Value;
+              return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.serviceUnavailable.Value;
+              return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthenticated.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthorized.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
            }))}, _invocationConfig, _progress);
         }
         /// <summary>
@@ -137,15 +137,15 @@ namespace evteto.esx.settings.clusters.software.drafts {
             _inputBuilder.AddStructField("spec",spec);
             // set_Output is void, so the call is typed as Object and its result is discarded.
             InvokeMethod<Object>(new MethodIdentifier(interfaceId, "set"), _inputBuilder, DisplayNameDefinitions.set_Input.Value, DisplayNameDefinitions.set_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.error.Value;
+              return evteto.vapi.std.errors.StructDefinitions.error.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.notFound.Value;
+              return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.serviceUnavailable.Value;
+              return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthenticated.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthorized.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
            }))}, _invocationConfig, _progress);
         }
         /// <summary>
@@ -178,15 +178,15 @@ namespace evteto.esx.settings.clusters.software.drafts {
             // Uses the same error list as Set. Awaiting lets service errors reach the caller
             // through the Task.
             await InvokeMethodAsync<Object>(new MethodIdentifier(interfaceId, "set"), _inputBuilder, DisplayNameDefinitions.set_Input.Value, DisplayNameDefinitions.set_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.error.Value;
+              return evteto.vapi.std.errors.StructDefinitions.error.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.notFound.Value;
+              return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.serviceUnavailable.Value;
+              return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthenticated.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
            })),new TypeReferenceImpl(new Lazy<IType>(() => {
-              return StructDefinitions.unauthorized.Value;
+              return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
            }))}, _invocationConfig, _progress);
         }
     }

@@ -25,7 +25,7 @@ public class EndorsementKeysDefinitions {
         var fields = new Dictionary<string, IType>() {
             {"public_key", new StringType()},
             {"health", new EnumType(typeof(EndorsementKeysTypes.Health))},
-            {"details", new ListType(new TypeReferenceImpl(() => StructDefinitions.localizableMessage.Value))},
+            {"details", new ListType(new TypeReferenceImpl(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))},
         };
         return new StructType("com.evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.endorsement_keys.info", fields, typeof(EndorsementKeysTypes.Info), null, false, new List<string>());
     });

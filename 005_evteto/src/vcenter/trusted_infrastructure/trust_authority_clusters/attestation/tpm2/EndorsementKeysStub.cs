@@ -42,7 +42,7 @@ public class EndorsementKeysStub : Stub, EndorsementKeys, IService {
         _in.AddStructField("cluster", cluster);
         // The return type is StringType, the task identifier, not listOutput; the listed error
         // types are the ones this call may map into typed exceptions.
-        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "list$task"), _in, EndorsementKeysDefinitions.listInput.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => StructDefinitions.error.Value),new TypeReferenceImpl(() => StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => StructDefinitions.notFound.Value),new TypeReferenceImpl(() => StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
+        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "list$task"), _in, EndorsementKeysDefinitions.listInput.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.error.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
     }
 
     public string Create_Task(string cluster, EndorsementKeysTypes.CreateSpec spec) {
@@ -56,7 +56,7 @@ public class EndorsementKeysStub : Stub, EndorsementKeys, IService {
         _in.AddStructField("spec", spec);
         // Create is the only operation that also declares alreadyExists, for adding a name the
         // cluster already has.
-        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "create$task"), _in, EndorsementKeysDefinitions.createInput.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => StructDefinitions.alreadyExists.Value),new TypeReferenceImpl(() => StructDefinitions.error.Value),new TypeReferenceImpl(() => StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => StructDefinitions.notFound.Value),new TypeReferenceImpl(() => StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
+        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "create$task"), _in, EndorsementKeysDefinitions.createInput.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.alreadyExists.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.error.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
     }
 
     public string Delete_Task(string cluster, string name) {
@@ -71,7 +71,7 @@ public class EndorsementKeysStub : Stub, EndorsementKeys, IService {
         var _in = new StructValueBuilder(EndorsementKeysDefinitions.deleteInput.Value, converter);
         _in.AddStructField("cluster", cluster);
         _in.AddStructField("name", name);
-        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "delete$task"), _in, EndorsementKeysDefinitions.deleteInput.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => StructDefinitions.error.Value),new TypeReferenceImpl(() => StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => StructDefinitions.notFound.Value),new TypeReferenceImpl(() => StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
+        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "delete$task"), _in, EndorsementKeysDefinitions.deleteInput.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.error.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
     }
 
     public string Get_Task(string cluster, string name) {
@@ -83,7 +83,7 @@ public class EndorsementKeysStub : Stub, EndorsementKeys, IService {
         var _in = new StructValueBuilder(EndorsementKeysDefinitions.get_Input.Value, converter);
         _in.AddStructField("cluster", cluster);
         _in.AddStructField("name", name);
-        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "get$task"), _in, EndorsementKeysDefinitions.get_Input.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => StructDefinitions.error.Value),new TypeReferenceImpl(() => StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => StructDefinitions.notFound.Value),new TypeReferenceImpl(() => StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
+        return InvokeMethod<string>(new MethodIdentifier(this.interfaceId, "get$task"), _in, EndorsementKeysDefinitions.get_Input.Value, new StringType(), new List<IType>(){new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.error.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value),new TypeReferenceImpl(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)}, _invocationConfig, _progress);
     }
 
 }

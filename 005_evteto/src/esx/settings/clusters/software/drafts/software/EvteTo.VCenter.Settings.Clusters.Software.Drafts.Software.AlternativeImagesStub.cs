@@ -59,22 +59,22 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
                     // Each error type sits behind a Lazy so its definition is only built when the
                     // runtime actually needs it, such as when a reported error has to be matched.
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
                     // The same five error kinds are declared for every operation in this stub;
                     // adding one here without adding it to the other methods would make their
                     // error handling differ.
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
             // The cast relies on createOutput describing a string result; if that definition
@@ -103,19 +103,19 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
             new evteto.vapi.core.MethodIdentifier(this.interfaceId, "delete"),
             deleteInputValue, AlternativeImagesDefinitions.deleteInput.Value, AlternativeImagesDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType> {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
         }
@@ -139,19 +139,19 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
             new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"),
             getInputValue, AlternativeImagesDefinitions.get_Input.Value, AlternativeImagesDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType> {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
             // The cast depends on get_Output describing an AlternativeImageInfo.
@@ -175,19 +175,19 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
             new evteto.vapi.core.MethodIdentifier(this.interfaceId, "list"),
             listInputValue, AlternativeImagesDefinitions.listInput.Value, AlternativeImagesDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType> {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
             // The cast depends on listOutput describing a ListResult.
@@ -218,19 +218,19 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
             new evteto.vapi.core.MethodIdentifier(this.interfaceId, "create"),
             createInputValue, AlternativeImagesDefinitions.createInput.Value, AlternativeImagesDefinitions.createOutput.Value, new List<evteto.vapi.bindings.type.IType> {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
             // The task is handed back as is; the result and any declared error come through when
@@ -257,19 +257,19 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
             new evteto.vapi.core.MethodIdentifier(this.interfaceId, "delete"),
             deleteInputValue, AlternativeImagesDefinitions.deleteInput.Value, AlternativeImagesDefinitions.deleteOutput.Value, new List<evteto.vapi.bindings.type.IType> {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
             return (_methodCallback);
@@ -294,19 +294,19 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
             new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"),
             getInputValue, AlternativeImagesDefinitions.get_Input.Value, AlternativeImagesDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType> {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
             return (_methodCallback);
@@ -330,19 +330,19 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
             new evteto.vapi.core.MethodIdentifier(this.interfaceId, "list"),
             listInputValue, AlternativeImagesDefinitions.listInput.Value, AlternativeImagesDefinitions.listOutput.Value, new List<evteto.vapi.bindings.type.IType> {
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.serviceUnavailable.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),
                 new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 })),
             }, _invocationConfig, _progress);
             return (_methodCallback);
