@@ -16,6 +16,7 @@ namespace EvteTo.StandIn
         {
             yield return new RestServer();
             yield return new ImageFactoryServer();
+            yield return new CisServer();
         }
 
         /// <summary>
