@@ -1,5 +1,5 @@
 // Stand-in for the vAPI JSON-RPC endpoint (settings kind "Cis", POST /api) that the generated bindings
-// (parts 005 and 013) call: the tagging categories and tags, and sessions, kept in memory.
+// (parts 005 and 013) call: the tagging categories and tags, sessions and the token exchange, kept in memory.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -24,6 +24,8 @@ namespace EvteTo.StandIn
         private const string CategoryService = "com.evteto.cis.tagging.category";
         private const string TagService = "com.evteto.cis.tagging.tag";
         private const string SessionService = "com.evteto.cis.session";
+        private const string TokenService = "com.evteto.vcenter.tokenservice.token_exchange";
+        private const string TokenExchangeGrant = "urn:ietf:params:oauth:grant-type:token-exchange";
 
         private readonly object _lock = new object();
         private readonly Dictionary<string, JsonObject> _categories = new Dictionary<string, JsonObject>();
@@ -88,6 +90,7 @@ namespace EvteTo.StandIn
                     {
                         result = serviceId == CategoryService ? Category(operationId, input)
                             : serviceId == TagService ? Tag(operationId, input)
+                            : serviceId == TokenService ? Exchange(operationId, input, user)
                             : throw new Fault("operation_not_found", "Unknown service " + serviceId + ".");
                     }
                 }
@@ -98,12 +101,12 @@ namespace EvteTo.StandIn
                 {
                     ["error"] = new JsonObject
                     {
-                        ["name"] = Errors + fault.Kind,
+                        ["name"] = fault.Name,
                         ["value"] = new JsonObject
                         {
                             ["messages"] = new JsonArray(new JsonObject
                             {
-                                ["id"] = "vapi.std.errors." + fault.Kind,
+                                ["id"] = fault.Name,
                                 ["default_message"] = fault.Message,
                                 ["args"] = new JsonArray()
                             })
@@ -122,12 +125,9 @@ namespace EvteTo.StandIn
                 string user = (string)security["userName"];
                 return _login.Check(user, (string)security["password"]) ? user : null;
             }
+            string token = scheme == "session_id" ? (string)security["sessionId"] : scheme == "oauth" ? (string)security["accessToken"] : null;
             string user2;
-            if (scheme == "session_id" && security["sessionId"] != null && _sessions.TryGetValue((string)security["sessionId"], out user2))
-            {
-                return user2;
-            }
-            return null;
+            return token != null && _sessions.TryGetValue(token, out user2) ? user2 : null;
         }
 
         private JsonObject Session(string operation, string user, JsonObject security)
@@ -139,7 +139,7 @@ namespace EvteTo.StandIn
             switch (operation)
             {
                 case "create":
-                    string token = _login.Issue(user);
+                    string token = Guid.NewGuid().ToString("N");
                     _sessions[token] = user;
                     return Output(token);
                 case "delete":
@@ -149,6 +149,30 @@ namespace EvteTo.StandIn
                 default:
                     throw new Fault("operation_not_found", "Unknown operation " + operation + ".");
             }
+        }
+
+        private JsonObject Exchange(string operation, JsonObject input, string user)
+        {
+            if (operation != "exchange")
+            {
+                throw new Fault("operation_not_found", "Unknown operation " + operation + ".");
+            }
+            var spec = Required<JsonObject>(input, "spec");
+            string subject = Required<string>(spec, "subject_token");
+            string subjectType = Required<string>(spec, "subject_token_type");
+            string owner;
+            if (Required<string>(spec, "grant_type") != TokenExchangeGrant || !_sessions.TryGetValue(subject, out owner) || owner != user)
+            {
+                throw new Fault("invalid_grant", "The grant or the subject token is not valid.", "com.evteto.vcenter.tokenservice.invalid_grant");
+            }
+            string token = Guid.NewGuid().ToString("N");
+            _sessions[token] = user;
+            return Output(new JsonObject
+            {
+                ["access_token"] = token,
+                ["issued_token_type"] = (string)spec["requested_token_type"] ?? subjectType,
+                ["token_type"] = "Bearer"
+            });
         }
 
         private JsonObject Category(string operation, JsonObject input)
@@ -322,12 +346,12 @@ namespace EvteTo.StandIn
 
         private sealed class Fault : Exception
         {
-            public Fault(string kind, string message) : base(message)
+            public Fault(string kind, string message, string name = null) : base(message)
             {
-                Kind = kind;
+                Name = name ?? Errors + kind;
             }
 
-            public string Kind { get; }
+            public string Name { get; }
         }
     }
 }
