@@ -7,10 +7,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Log;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Utils;
-using EvteTo.Binding.ProtocolMetadata.MetadataAssist;
 using EvteTo.Binding.OpenApi.Model;
 
 /// <summary>

@@ -9,7 +9,6 @@ using System.Net.Http.Headers;
 using System.Threading;
 using System.Threading.Tasks;
 using FileParameter = EvteTo.Binding.OpenApi.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

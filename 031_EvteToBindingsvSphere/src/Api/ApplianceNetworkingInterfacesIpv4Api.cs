@@ -6,7 +6,6 @@ using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

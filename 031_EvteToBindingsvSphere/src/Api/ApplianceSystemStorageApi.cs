@@ -6,7 +6,6 @@ using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

@@ -2,7 +2,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 

@@ -5,11 +5,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Bindings.vSphere.Http;
 
 namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>

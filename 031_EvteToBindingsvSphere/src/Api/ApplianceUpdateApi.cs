@@ -8,7 +8,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using EvteTo.Binding.OpenApi.Client;
 
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.vSphere.Client;
 
     /// <summary>
     /// Wraps the appliance update endpoints, with a blocking and an asynchronous form of each call.

@@ -9,8 +9,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Bindings.vSphere.Converter;
 
 using EvteTo.Bindings.vSphere.Model;
 

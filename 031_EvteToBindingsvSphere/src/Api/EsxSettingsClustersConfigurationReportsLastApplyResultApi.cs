@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Net.Mime;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serialization.DataBinding;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.vSphere.Model;
 

@@ -9,8 +9,6 @@ using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
-using EvteTo.Binding.OpenApi.Client.Serialization;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

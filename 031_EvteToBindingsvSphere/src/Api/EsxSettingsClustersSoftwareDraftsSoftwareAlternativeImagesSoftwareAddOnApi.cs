@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

@@ -8,7 +8,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

@@ -9,9 +9,6 @@ using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Http;
-using EvteTo.Binding.OpenApi.Client.Extension;
-using EvteTo.Binding.OpenApi.Client.Http.Request;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Mime;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json;

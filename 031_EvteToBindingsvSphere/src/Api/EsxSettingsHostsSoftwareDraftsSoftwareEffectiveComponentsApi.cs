@@ -10,7 +10,6 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Extensions;
 using System.Threading.Tasks;
 using System.Linq;
 using System.Net.Http;

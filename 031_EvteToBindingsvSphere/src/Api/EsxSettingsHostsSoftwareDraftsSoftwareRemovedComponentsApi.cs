@@ -3,9 +3,7 @@ using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 using Newtonsoft.Json;
-using EvteTo.Bindings.vSphere.Converters;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Http;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

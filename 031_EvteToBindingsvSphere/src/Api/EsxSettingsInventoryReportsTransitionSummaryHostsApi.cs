@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Client;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;

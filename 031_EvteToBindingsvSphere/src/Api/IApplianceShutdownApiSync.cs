@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Json;
 
 using EvteTo.Bindings.vSphere.Model;
 

@@ -1,7 +1,6 @@
 using System;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Json;
 
 using EvteTo.Bindings.vSphere.Model;
 

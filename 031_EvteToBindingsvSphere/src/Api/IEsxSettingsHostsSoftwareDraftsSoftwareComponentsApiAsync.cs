@@ -11,7 +11,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.vSphere;
-    using EvteTo.Bindings.vSphere.Client;
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Threading;
     using System.Threading.Tasks;
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.Common;
     using EvteTo.Binding.OpenApi.Client;
     /// <summary>
     ///  

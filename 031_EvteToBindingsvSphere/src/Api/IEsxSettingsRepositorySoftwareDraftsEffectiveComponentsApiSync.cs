@@ -3,7 +3,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Collections.Generic;
     using System.Collections.Concurrent;
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.Common;
     using EvteTo.Binding.OpenApi.Client;
     /// <summary>
     ///  

@@ -5,7 +5,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Binding.OpenApi.Client;

@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Threading.Tasks;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Core;
 
     /// <summary>
     /// Asynchronous operations on a supervisor's remote metrics endpoints. Every method takes an

@@ -3,7 +3,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Net.Http;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Core;
 
     /// <summary>
     /// Blocking counterpart of the remote metrics endpoints async interface; method names and

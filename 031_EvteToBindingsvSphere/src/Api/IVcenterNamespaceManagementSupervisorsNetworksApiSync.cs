@@ -3,7 +3,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Net.Http;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Core;
 
     /// <summary>
     /// Blocking counterpart of the networks async interface, with the same operations and argument

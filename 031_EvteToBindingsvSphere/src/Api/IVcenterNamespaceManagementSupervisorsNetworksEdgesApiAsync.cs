@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Collections.Generic;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Core;
 
     /// <summary>
     /// Asynchronous operations on a supervisor's network edges: create, list and update only, with

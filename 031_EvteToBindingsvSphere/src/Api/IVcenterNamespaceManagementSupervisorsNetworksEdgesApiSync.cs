@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Collections.Generic;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Core;
 
     /// <summary>
     /// Blocking counterpart of the edges async interface, offering create, list and update.

@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Threading.Tasks;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Core;
 
     /// <summary>
     /// Asynchronous storage resource checks for a supervisor: create a check and read its result,

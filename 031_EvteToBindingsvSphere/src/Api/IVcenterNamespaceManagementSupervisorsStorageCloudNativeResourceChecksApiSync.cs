@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.vSphere.Api {
 	using EvteTo.Binding.OpenApi.Client;
-	using EvteTo.Binding.OpenApi.Utils;
 	using System.Net.Http;
 	using Newtonsoft.Json;
 	using EvteTo.Bindings.vSphere.Model;

@@ -3,7 +3,6 @@ namespace EvteTo.Bindings.vSphere.Api {
 	using System.Linq;
 	using System.Collections.Generic;
 	using EvteTo.Binding.OpenApi.Client;
-	using EvteTo.Binding.OpenApi.Utils;
 	using System.Threading;
 	using System.Threading.Tasks;
 	using System.Net.Http;

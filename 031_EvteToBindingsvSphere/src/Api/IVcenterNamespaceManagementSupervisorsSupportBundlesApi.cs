@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.vSphere.Api {
 	using EvteTo.Binding.OpenApi.Client;
-	using EvteTo.Binding.OpenApi.Utils;
 	using System.Threading;
 	using System.Threading.Tasks;
 	using System.Net.Http;

@@ -1,7 +1,6 @@
 namespace EvteTo.Bindings.vSphere.Api {
 	using System;
 	using EvteTo.Binding.OpenApi.Client;
-	using EvteTo.Binding.OpenApi.Utils;
 	using System.Threading;
 	using System.Threading.Tasks;
 	using System.Net.Http;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Common;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;

@@ -5,7 +5,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.vSphere.Client;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Authentication;
 using EvteTo.Bindings.vSphere.Model;

@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serialization;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.vSphere.Model;

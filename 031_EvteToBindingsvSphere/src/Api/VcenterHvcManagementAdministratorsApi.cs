@@ -1,4 +1,3 @@
-using OpenApiDateConverter = EvteTo.Binding.OpenApi.Client.OpenApiDateConverter;
 
 using System;
 using System.Collections.Generic;

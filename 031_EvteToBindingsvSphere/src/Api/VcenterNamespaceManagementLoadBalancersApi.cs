@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Attributes;
 
 using EvteTo.Bindings.vSphere.Model;
 

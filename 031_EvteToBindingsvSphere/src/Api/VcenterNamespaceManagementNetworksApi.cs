@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Bindings.vSphere.Converters;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>

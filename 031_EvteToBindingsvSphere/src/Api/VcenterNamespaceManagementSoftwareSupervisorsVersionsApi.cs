@@ -2,8 +2,6 @@ namespace EvteTo.Bindings.vSphere.Api
 {
     using System;
     using System.Collections.Generic;
-    using EvteTo.Bindings.vSphere.Client;
-    using EvteTo.Bindings.vSphere.Converters;
     using EvteTo.Bindings.vSphere.Model;
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints

@@ -4,7 +4,6 @@ using System.Net.Http;
 
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 

@@ -10,8 +10,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.InteropServices;
 using System.Web;
-using EvteTo.Bindings.vSphere.Client;
-using EvteTo.Bindings.vSphere.Extensions;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

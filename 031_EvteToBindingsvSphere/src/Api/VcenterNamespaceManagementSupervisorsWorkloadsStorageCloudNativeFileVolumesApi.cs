@@ -13,9 +13,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Extensions;
 
 namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>

@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
 using EvteTo.Bindings.vSphere.Model;
 using Model = EvteTo.Bindings.vSphere.Model;
 

@@ -5,7 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.Binding.OpenApi.Client.Interceptors;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Security;
 using System.Runtime.InteropServices;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Mime;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

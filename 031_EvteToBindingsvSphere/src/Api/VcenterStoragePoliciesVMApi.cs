@@ -10,7 +10,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Serialization;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {

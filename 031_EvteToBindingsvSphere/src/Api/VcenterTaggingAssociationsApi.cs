@@ -11,7 +11,6 @@ using JsonSubTypes;
 using System.Runtime.InteropServices;
 
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Client;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

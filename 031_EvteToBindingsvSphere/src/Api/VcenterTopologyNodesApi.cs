@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using FileParameter = EvteTo.Binding.OpenApi.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

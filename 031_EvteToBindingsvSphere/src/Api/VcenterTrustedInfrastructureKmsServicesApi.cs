@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Bindings.vSphere.Client;
 using System.Security;
 using System.Runtime.InteropServices;
 

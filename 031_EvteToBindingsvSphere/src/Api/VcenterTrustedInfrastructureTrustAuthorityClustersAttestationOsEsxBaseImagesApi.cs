@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.Extensions;
 using EvteTo.Bindings.vSphere.Model;
 #pragma warning disable 1591
 

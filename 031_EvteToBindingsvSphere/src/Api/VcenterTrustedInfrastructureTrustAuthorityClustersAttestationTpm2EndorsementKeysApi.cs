@@ -2,10 +2,7 @@ using System;
 using System.Security;
 using System.Threading.Tasks;
 
-using EvteTo.Bindings.vSphere.Client;
 using VM = EvteTo.Bindings.vSphere;
-using QUALALIA = EvteTo.Bindings.vSphere.Client;
-using VML = EvteTo.Bindings.vSphere.LocalTypes;
 using VMM = EvteTo.Bindings.vSphere.Model;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;

@@ -9,7 +9,6 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
-using IApiRequestOptionsBuilder = EvteTo.Binding.OpenApi.Client.IApiRequestOptionsBuilder;
 using RequestOptions = EvteTo.Binding.OpenApi.Client.RequestOptions;
 
 namespace EvteTo.Bindings.vSphere.Api

@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Api;
 
 namespace EvteTo.Bindings.vSphere.Api
 {

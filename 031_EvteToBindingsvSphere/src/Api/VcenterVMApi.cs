@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Net.Http;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 using Newtonsoft.Json;
 using EvteTo.Bindings.vSphere.Model;
 

@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using System.Net.Mime;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

@@ -1,6 +1,5 @@
 using System;
 using FileParameter = EvteTo.Binding.OpenApi.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.vSphere.Model;

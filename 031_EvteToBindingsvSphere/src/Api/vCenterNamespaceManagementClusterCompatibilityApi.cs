@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json; 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Ext;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api

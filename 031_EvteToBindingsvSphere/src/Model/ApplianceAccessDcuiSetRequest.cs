@@ -9,7 +9,6 @@ using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using SystemDynamic = System.Dynamic;
-using EvteToJsonSubTypes = EvteTo.Binding.OpenApi.Serialization.JsonSubTypes;
 using NewtonsoftJsonLinq = Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.vSphere.Model {

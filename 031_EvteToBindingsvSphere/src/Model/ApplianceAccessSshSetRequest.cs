@@ -9,8 +9,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Converters;
-    using EvteTo.Binding.OpenApi.Model.Display;
 
     /// <summary>
     /// Request body that turns remote shell access on or off. Fields not declared here are kept in

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.JsonConverters;
 using System.Dynamic;
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using System.ComponentModel;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.JsonConverters;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -16,8 +16,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Linq;
     using System.Text;
     using System.Runtime.Serialization;
-    using EvteTo.Binding.OpenApi.Model.Enum.Base;
-    using EvteTo.Binding.OpenApi.Model.Enum.Base.Verifier;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 

@@ -13,8 +13,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System;
     using System.Collections.Generic;
     using System.Dynamic;
-    using EvteTo.Binding.OpenApi.Model.Enum.Base;
-    using EvteTo.Binding.OpenApi.Model.Enum.Base.Verifier;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 

@@ -6,7 +6,6 @@ using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonConverter = Newtonsoft.Json.JsonConverter;
-using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
 #pragma warning disable 1591
 namespace EvteTo.Bindings.vSphere.Model

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
 #pragma warning disable 1591
 

@@ -3,12 +3,8 @@ using Newtonsoft.Json.Converters;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Core;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.BindingType;
-using EvteTo.Binding.OpenApi.Model.Option;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 
 #pragma warning disable 108 // Hiding inherited member.
 

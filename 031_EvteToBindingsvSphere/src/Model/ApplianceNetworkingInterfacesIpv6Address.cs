@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using System.Linq;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -10,7 +9,6 @@ using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.TypeConverter;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

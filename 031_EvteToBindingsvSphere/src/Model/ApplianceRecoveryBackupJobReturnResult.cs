@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.HttpNetCore;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

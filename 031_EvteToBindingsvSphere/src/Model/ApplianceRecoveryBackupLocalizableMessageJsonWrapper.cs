@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.HttpNetCore;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;

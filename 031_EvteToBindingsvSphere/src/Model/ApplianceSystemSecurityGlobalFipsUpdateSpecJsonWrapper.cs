@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization.Newtonsoft;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 

@@ -1,19 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using EvteTo.Binding.OpenApi.Attribute;
-using EvteTo.Binding.OpenApi.Convert;
-using EvteTo.Binding.OpenApi.Convert.Exception;
-using EvteTo.Binding.OpenApi.Metadata;
-using EvteTo.Binding.OpenApi.Metadata.Model;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization.Newtonsoft;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Serialization;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Rest;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Serialization.Op;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

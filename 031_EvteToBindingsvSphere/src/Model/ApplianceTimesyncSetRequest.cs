@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.vSphere.Executor.Common;
-using EvteTo.Bindings.vSphere.Executor;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -6,12 +6,10 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
-using IJsonSerializable = EvteTo.Binding.OpenApi.Model.IJsonSerializable;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using IValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
 using JsonSerializer = System.Text.Json.JsonSerializer;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Result;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using TypeConverter = EvteTo.Binding.OpenApi.Runtime.Client.TypeConverter;
 using EnumConverter = Newtonsoft.Json.Converters.StringEnumConverter;
 using System.Dynamic;
 using Component = EvteTo.Binding.OpenApi.Model.IJsonWrapper;

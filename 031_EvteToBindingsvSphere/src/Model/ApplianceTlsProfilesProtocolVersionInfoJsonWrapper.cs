@@ -9,7 +9,6 @@ using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Net.Http;
-using Range = EvteTo.Binding.OpenApi.Model.Range;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -13,7 +13,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Net.Http;
 using System.Runtime.Serialization;
-using Range = EvteTo.Binding.OpenApi.Model.Range;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

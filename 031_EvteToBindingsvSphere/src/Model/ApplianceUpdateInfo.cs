@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Core;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Dynamic;

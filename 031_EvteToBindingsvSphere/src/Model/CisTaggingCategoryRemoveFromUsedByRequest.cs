@@ -9,7 +9,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Linq;
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// The contract name sets the type name used in serialization and has to stay stable.

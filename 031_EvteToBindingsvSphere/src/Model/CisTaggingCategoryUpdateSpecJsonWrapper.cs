@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// A wrapper over the JSON string to be used whenever raw json is needed to be assigned to the model object.

@@ -11,7 +11,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Text;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
-    using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Converter.OpenAPIDateConverter;
 
     /// <summary>
     /// The CisTaggingTagCreateSpec structure defines the information that can be  provided to create a tag using create method.

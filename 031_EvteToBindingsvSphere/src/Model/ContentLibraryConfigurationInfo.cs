@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using vapidotnet.converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -11,8 +11,6 @@ using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Rest;
-using Attribute = EvteTo.Binding.OpenApi.Model.Attribute;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -8,12 +8,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
-using EvteTo.Binding.OpenApi.Model.Enum;
-using EvteTo.Binding.OpenApi.Model.Json;
-using EvteTo.Binding.OpenApi.Model.Json.Converter;
-using EvteTo.Binding.OpenApi.Model.Json.Fallback;
-using EvteTo.Binding.OpenApi.Model.Json.Serializer;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
 

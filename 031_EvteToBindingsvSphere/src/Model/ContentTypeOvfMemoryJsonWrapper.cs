@@ -1,5 +1,4 @@
 using System;
-using OpenApiDateConverter = EvteTo.Binding.OpenApi.Client.OpenApiDateConverter;
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
@@ -9,7 +8,6 @@ using JsonSubTypes;
 using Newtonsoft.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using OpenApiDateTime = global::System.DateTime;
 

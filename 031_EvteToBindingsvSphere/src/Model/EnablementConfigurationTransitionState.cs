@@ -9,9 +9,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Convert;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Transport;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// DataContract name carries the dotted API type name. JSON property names come from the

@@ -10,7 +10,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Net.Http;
 
 using AbstractOpenAPISchema = EvteTo.Binding.OpenApi.Model;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Converter.DateSerializer;
 using IJsonWrapper = EvteTo.Binding.OpenApi.Model.IJsonWrapper;
 namespace EvteTo.Bindings.vSphere.Model
 {

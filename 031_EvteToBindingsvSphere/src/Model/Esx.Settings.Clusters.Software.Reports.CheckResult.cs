@@ -12,7 +12,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 
 using AbstractOpenAPISchema = EvteTo.Binding.OpenApi.Model;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Converter.DateSerializer;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>

@@ -6,11 +6,9 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Text;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Client.Serializations.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Extension.Helpers;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -6,9 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Serializers;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 

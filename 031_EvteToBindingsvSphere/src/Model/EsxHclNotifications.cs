@@ -16,12 +16,7 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.vSphere.Data;
-using EvteTo.Binding.vSphere.Model;
-using EvteTo.Binding.vSphere.Model.Attributes;
-using EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Serialization.Attributes;
 
     /// <summary>
     /// Esx configuration notifications

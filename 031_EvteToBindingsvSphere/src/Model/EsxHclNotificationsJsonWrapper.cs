@@ -13,10 +13,6 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.vSphere.Data;
-using EvteTo.Binding.vSphere.Model.Attributes;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Serialization.Attributes;
 
     /// <summary>
     /// Esx configuration notifications

@@ -5,7 +5,6 @@ using System.Dynamic;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Helpers;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Helpers;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 

@@ -10,8 +10,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.RuntimeBackend.GuardRails;
-using EvteTo.Binding.OpenApi.RuntimeBackend.JsonUtils;
 namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>

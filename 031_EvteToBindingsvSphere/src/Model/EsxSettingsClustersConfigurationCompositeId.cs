@@ -6,7 +6,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

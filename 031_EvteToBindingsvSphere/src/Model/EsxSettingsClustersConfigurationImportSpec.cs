@@ -16,7 +16,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Text;
-    using EvteTo.Binding.OpenApi.Common.Path;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.vSphere;

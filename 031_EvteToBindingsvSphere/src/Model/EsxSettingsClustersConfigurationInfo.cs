@@ -9,8 +9,6 @@ using System.Text;
 // NOTE: The following usings are required for attributes specified in the OpenAPI template
 // JsonProperty and JsonConverter attribute requires reference to the following namespaces
 using Newtonsoft.Json;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 // NOTE: The following usings are required for attributes specified in the OpenAPI template
 using EvteTo.Binding.OpenApi.Model;

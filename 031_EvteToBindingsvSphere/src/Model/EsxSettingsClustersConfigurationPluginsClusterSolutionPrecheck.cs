@@ -1,8 +1,4 @@
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Core.Serialization;
-using EvteTo.Binding.OpenApi.Core.Utils;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
 using System;

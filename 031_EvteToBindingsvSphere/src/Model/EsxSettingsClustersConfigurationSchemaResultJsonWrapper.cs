@@ -6,9 +6,6 @@ using System.Dynamic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.RestRuntime.Formatter;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Runtime.Converters;
 
 
 namespace EvteTo.Bindings.vSphere.Model{

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Converters;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
 

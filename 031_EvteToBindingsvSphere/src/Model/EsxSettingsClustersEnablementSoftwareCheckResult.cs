@@ -9,9 +9,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Convert;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Transport;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Check results. This structure should permit instances of any JSON-ish map&amp;gt;array&amp;gt;string structure, or key/value pairs at depth 2, and probably whatever depth suffices for the current purposes.#### Example Resource Path  &#x60;/api/vcenter/settings/clusters/{cluster}/software/checks/{check_id}&#x60;, &#x60;/api/vcenter/settings/clusters/{cluster}/software/checks&#x60;, &#x60;/api/vcenter/settings/clusters/{cluster}/software/checks?action&#x3D;query&#x60;, and &#x60;/api/vcenter/settings/clusters/{cluster}/software/checks?action&#x3D;get&#x60;

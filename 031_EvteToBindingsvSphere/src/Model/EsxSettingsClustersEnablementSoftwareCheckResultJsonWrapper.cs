@@ -3,11 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Model.Models;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 using System;
-using static EvteTo.Bindings.vSphere.Utility.Constants;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

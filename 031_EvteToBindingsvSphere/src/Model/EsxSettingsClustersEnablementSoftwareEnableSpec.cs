@@ -9,10 +9,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using EvteTo.Binding.OpenApi.Model.Models;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using static EvteTo.Bindings.vSphere.Utility.Constants;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -3,12 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Model.Models;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 using System;
 using System.Collections.Generic;
-using static EvteTo.Bindings.vSphere.Utility.Constants;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -6,7 +6,6 @@ using System.Text;
 using System.ComponentModel.DataAnnotations;
 
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Converters;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.ComponentModel.DataAnnotations;
 
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

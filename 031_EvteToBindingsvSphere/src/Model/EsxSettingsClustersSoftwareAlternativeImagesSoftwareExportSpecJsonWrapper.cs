@@ -2,7 +2,6 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     using System;
 	using Newtonsoft.Json;
-    using Evteto.Binding.Ansc;
     using EvteTo.Bindings;
     using EvteTo.Bindings.vSphere.Model;
     using Newtonsoft.Json.Converters;
@@ -10,7 +9,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Linq;
     using System.Collections.Generic;
     using System.Dynamic;
-    using Evteto.Binding.Ansc;
 	  using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model;
 	using System.Net.Http;

@@ -6,10 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Collections;
     using System.Collections.Generic;
     using System.Dynamic;
-    using EvteTo.Binding.OpenApi.Client.Runtime.JsonConverter;
-    using EvteTo.Binding.OpenApi.Converter;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -10,10 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Text;
-    using EvteTo.Binding.OpenApi.Client.Runtime.JsonConverter;
-    using EvteTo.Binding.OpenApi.Converter;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

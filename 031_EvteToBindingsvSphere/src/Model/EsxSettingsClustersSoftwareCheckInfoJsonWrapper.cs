@@ -7,10 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Dynamic;
-    using EvteTo.Binding.OpenApi.Client.Runtime.JsonConverter;
-    using EvteTo.Binding.OpenApi.Converter;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -4,8 +4,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Dynamic;
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Converters;
-    using EvteTo.Binding.OpenApi.Model.Refcounting;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -5,8 +5,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Linq;
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Converters;
-    using EvteTo.Binding.OpenApi.Model.Refcounting;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -12,7 +12,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using VmbVError = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
-using VmbVErrorBuilder = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult.ValidationResultBuilder;
 
 #pragma warning disable 108, 114
 

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using VmbVError = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
-using VmbVErrorBuilder = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult.ValidationResultBuilder;
 
 #pragma warning disable 108, 114
 

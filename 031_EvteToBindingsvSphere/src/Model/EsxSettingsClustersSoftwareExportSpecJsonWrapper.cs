@@ -15,7 +15,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Runtime.CompilerServices;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
     /// <summary>
     /// Holds raw JSON text in place of typed values. Every typed property throws, so callers can

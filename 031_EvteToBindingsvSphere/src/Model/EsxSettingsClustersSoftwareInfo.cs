@@ -16,7 +16,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Runtime.CompilerServices;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
     
     /// <summary>

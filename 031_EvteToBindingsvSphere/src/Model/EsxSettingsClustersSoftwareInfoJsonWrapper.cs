@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Runtime.CompilerServices;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
     /// <summary>
     /// Carries raw JSON text for the software info. The typed display name cannot be read or

@@ -13,8 +13,6 @@ using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Protocol.Json;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

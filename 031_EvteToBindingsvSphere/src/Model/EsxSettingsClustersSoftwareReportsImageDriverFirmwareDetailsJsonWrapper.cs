@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using system = EvteTo.Binding.OpenApi.Schema.sys;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;

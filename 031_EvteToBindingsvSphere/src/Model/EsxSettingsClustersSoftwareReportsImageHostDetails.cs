@@ -3,7 +3,6 @@ using System.Text;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using system = EvteTo.Binding.OpenApi.Schema.sys;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -12,7 +12,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol.Rest.PropertyStyler;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

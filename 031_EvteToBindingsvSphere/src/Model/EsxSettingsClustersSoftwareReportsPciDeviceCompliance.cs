@@ -11,7 +11,6 @@ using JsonSubTypes;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol.Rest.PropertyStyler;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

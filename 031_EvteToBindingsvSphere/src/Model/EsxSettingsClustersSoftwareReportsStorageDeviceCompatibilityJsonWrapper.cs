@@ -4,14 +4,10 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
-using System.Collections.Generic.Polyfills;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Polymorphism;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Support;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -3,7 +3,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
-using System.Collections.Generic.Polyfills;
 using System.Dynamic;
 using System.Linq;
 using System.Text;
@@ -11,9 +10,6 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Polymorphism;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Support;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -12,8 +12,6 @@ using Newtonsoft.Json.Utilities;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Library.Converter;
-using EvteTo.Binding.vSphere.Converter;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.vSphere;
 

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
 using System.Security.Cryptography;

@@ -7,9 +7,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.Model.RestClient;
-using EvteTo.Binding.OpenApi.Model.RestClient.NetHttpClient;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 

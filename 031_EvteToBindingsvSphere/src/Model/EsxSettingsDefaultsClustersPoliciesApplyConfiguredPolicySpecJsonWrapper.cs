@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.Model.RestClient;
-using EvteTo.Binding.OpenApi.Model.RestClient.NetHttpClient;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 

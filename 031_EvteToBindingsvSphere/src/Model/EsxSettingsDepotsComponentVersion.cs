@@ -10,8 +10,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Text;
     using System.Text.Json;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.ConstraintValidators.Builtin;
-    using EvteTo.Binding.OpenApi.Model.ConstraintValidators.EvteTo;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.vSphere.Model;
 

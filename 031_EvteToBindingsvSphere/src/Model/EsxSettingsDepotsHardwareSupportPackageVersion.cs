@@ -1,8 +1,6 @@
 namespace EvteTo.Bindings.vSphere.Model
 {
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.vSphere.Help;
-    using EvteTo.Bindings.vSphere.Binding;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;

@@ -10,7 +10,6 @@ using System.Text;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Validation.ObjectValidation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Validation.ObjectValidation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

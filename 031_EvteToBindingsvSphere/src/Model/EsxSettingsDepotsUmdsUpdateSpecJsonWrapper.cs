@@ -12,10 +12,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq.Expressions;
-    using Evteto.Binding.OpenApi.Lib.SerDes;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Barrel;
 
 
 

@@ -14,10 +14,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Text;
-    using Evteto.Binding.OpenApi.Lib.SerDes;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Barrel;
 
 
 

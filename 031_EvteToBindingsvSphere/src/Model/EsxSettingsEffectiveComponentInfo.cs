@@ -10,7 +10,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using JsonSubTypes;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Model.Converter;
     
     /// <summary>
     /// Information about effective component

@@ -6,15 +6,9 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.OpenApi.Attributes;
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Internal.Json;
-    using EvtetoBindError = EvteTo.Binding.OpenApi.EvtetoBindException.BindError;
-    using EvtetoBindErrorImpl = EvteTo.Binding.OpenApi.EvtetoBindException.BindErrorImpl;
-    using EvtetoBindException = EvteTo.Binding.OpenApi.EvtetoBindException;
-    using EvtetoMessageResolver = EvteTo.Binding.OpenApi.Message.MessageResolver;
 
     /// <summary>
     /// Hardware module details.

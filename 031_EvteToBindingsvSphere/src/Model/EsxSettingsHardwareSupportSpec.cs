@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Runtime.Serialization;
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Response;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

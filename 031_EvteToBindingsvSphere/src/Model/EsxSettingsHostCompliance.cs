@@ -11,7 +11,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.VapiUtil;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -18,7 +18,6 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utils;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

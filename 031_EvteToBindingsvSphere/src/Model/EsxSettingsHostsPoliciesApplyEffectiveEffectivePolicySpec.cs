@@ -14,7 +14,6 @@ using System.Text;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using OpenAPIDateConverter = EvteTo.Bindings.vSphere.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

@@ -11,7 +11,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Annotation;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -10,9 +10,6 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Json;
-using EvteTo.Binding.OpenApi.Json.AntiCorruption;
-using EvteTo.Binding.OpenApi.RestClient;
 
 using VapiStdLocalizableMessage = EvteTo.Binding.Vcenter.Vapi.StdLocalizableMessage;
 namespace EvteTo.Bindings.vSphere.Model {

@@ -12,7 +12,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 
-using VapiStdLocalizableMessage = EvteTo.Binding.Vcenter.Vapi.StdLocalizableMessage;
 namespace EvteTo.Bindings.vSphere.Model {
 
   /// <summary>

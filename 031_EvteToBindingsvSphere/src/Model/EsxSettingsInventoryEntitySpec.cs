@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json.Serialization.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Utilities;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

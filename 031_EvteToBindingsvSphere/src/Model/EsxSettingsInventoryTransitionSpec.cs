@@ -6,12 +6,10 @@ using System.Text;
 using System.Dynamic;
 using System;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Client;
 
-using static EvteTo.Binding.OpenApi.Client.RestApiClient;
 namespace EvteTo.Bindings.vSphere.Model
 {
     [DataContract(Name = "Esx.Settings.Inventory.TransitionSpec")]

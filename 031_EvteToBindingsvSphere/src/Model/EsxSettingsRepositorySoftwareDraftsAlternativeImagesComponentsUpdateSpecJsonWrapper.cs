@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.ErrorHandling;
-using EvteTo.Binding.OpenApi.SerializationUtils;
-using EvteTo.Binding.OpenApi.Layers;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enum;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

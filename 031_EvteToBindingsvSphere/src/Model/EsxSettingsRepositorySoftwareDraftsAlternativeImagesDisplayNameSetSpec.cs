@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.ErrorHandling;
-using EvteTo.Binding.OpenApi.SerializationUtils;
-using EvteTo.Binding.OpenApi.Layers;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enum;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -19,8 +19,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using System.Collections;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Lib;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Meta;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using static System.StringComparison;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Meta;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using static System.StringComparison;

@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.vSphere.Model
 {
-    using static EvteTo.Bindings.vSphere.EnumConverters;
     using System;
     using System.Text;
     using System.Linq;
@@ -12,7 +11,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Linq;
     using System.Runtime.Serialization;
     using EvteTo.Bindings.vSphere;
-    using EvteToToolsPkgInfo = Model.EvteToToolsPkgInfo;
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;

@@ -17,14 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
   using System.Xml.Serialization;
   using System.Xml.XPath;
   using EvteTo.Binding.OpenApi;
-  using EvteTo.Binding.OpenApi.Enums;
-  using EvteTo.Binding.OpenApi.Http;
-  using EvteTo.Binding.OpenApi.Http.Request;
-  using EvteTo.Binding.OpenApi.Http.Response;
-  using EvteTo.Binding.OpenApi.Http.Response.Body;
   using EvteTo.Binding.OpenApi.Model;
-  using EvteTo.Binding.OpenApi.Provider;
-  using EvteTo.Binding.OpenApi.Serializer;
   /// <summary>
   /// Stands in for a typed validation result when only raw JSON text is at hand; the text is kept
   /// as given and is never parsed.

@@ -21,14 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
   using System.Xml.Serialization;
   using System.Xml.XPath;
   using EvteTo.Binding.OpenApi;
-  using EvteTo.Binding.OpenApi.Enums;
-  using EvteTo.Binding.OpenApi.Http;
-  using EvteTo.Binding.OpenApi.Http.Request;
-  using EvteTo.Binding.OpenApi.Http.Response;
-  using EvteTo.Binding.OpenApi.Http.Response.Body;
   using EvteTo.Binding.OpenApi.Model;
-  using EvteTo.Binding.OpenApi.Provider;
-  using EvteTo.Binding.OpenApi.Serializer;
   /// <summary>
   /// Filter with one optional flag; unknown JSON properties land in the extension data and are
   /// exposed through AdditionalProperties.

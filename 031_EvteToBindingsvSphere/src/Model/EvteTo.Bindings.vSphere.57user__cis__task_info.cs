@@ -10,7 +10,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Core;
 using System.Runtime.CompilerServices;
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using JsonSubTypesLib = JsonSubTypes.JsonSubTypes;
 namespace EvteTo.Bindings.vSphere.Model
 {
      ///<summary>

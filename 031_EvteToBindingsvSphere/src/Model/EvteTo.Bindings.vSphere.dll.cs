@@ -8,7 +8,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Provider;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     

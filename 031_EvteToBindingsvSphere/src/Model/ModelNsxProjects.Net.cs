@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Text;
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Extensions;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>

@@ -12,13 +12,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 using System.Runtime.CompilerServices;
 using System.Dynamic;
-using static EvteTo.Binding.OpenApi.Model.Operator.CollectionAbstractValueFactory;
-using static EvteTo.Binding.OpenApi.Model.Operator.DictionaryAbstractValueFactory;
-using static EvteTo.Binding.OpenApi.Model.Operator.CollectionModelValueFactory;
-using static EvteTo.Binding.OpenApi.Model.Operator.DictionaryModelValueFactory;
-using static EvteTo.Binding.OpenApi.Model.Operator.ModelValueFactory;
-using static EvteTo.Binding.OpenApi.Model.Json.JsonAbstractValueFactory;
-using static EvteTo.Binding.OpenApi.Model.Json.JsonModelValueFactory;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

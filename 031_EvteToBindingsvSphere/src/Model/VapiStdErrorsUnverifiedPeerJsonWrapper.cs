@@ -4,7 +4,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Attributes;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -10,7 +10,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Attributes;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

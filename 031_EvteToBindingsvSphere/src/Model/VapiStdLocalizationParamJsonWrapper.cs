@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Attributes;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

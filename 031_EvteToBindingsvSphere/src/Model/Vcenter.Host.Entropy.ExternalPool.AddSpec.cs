@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Llcs;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 

@@ -1,6 +1,4 @@
-using Pair = EvteTo.Binding.OpenApi.Model.Pair;
 
-using EvteTo.Binding.OpenApi.Exceptions;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -5,7 +5,6 @@ using System.Linq;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.RuleModel;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

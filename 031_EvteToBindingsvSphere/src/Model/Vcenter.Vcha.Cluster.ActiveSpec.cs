@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.RuleModel;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wraps raw JSON text so it can stand where a filter spec is expected; every typed property

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wraps raw JSON text for a permission record; all typed properties throw and only the text is

@@ -1,14 +1,8 @@
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Bindings.vSphere.Model.Enumerated;
-using EvteTo.Bindings.vSphere.Query;
-using EvteTo.Bindings.vSphere.Helpers;
 using EvteTo.Bindings.vSphere;
-using EvteTo.Bindings.vSphere.Trackers;
 
 using System;
 using System.Collections.Generic;

@@ -11,8 +11,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using System.Dynamic;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Runtime.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.Serialization;

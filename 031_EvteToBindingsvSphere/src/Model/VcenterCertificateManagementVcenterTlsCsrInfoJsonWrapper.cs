@@ -5,8 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Wrappers;
-using EvteTo.Binding.OpenApi.SerDes;
 using EvtetoBindingCommonModel = EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.vSphere.Model {

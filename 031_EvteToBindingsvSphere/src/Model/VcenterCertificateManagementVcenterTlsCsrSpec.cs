@@ -4,7 +4,6 @@ using System.Dynamic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EnumConverter = EvteTo.Binding.OpenApi.SerDes.EnumConverter;
 
 namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>

@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;

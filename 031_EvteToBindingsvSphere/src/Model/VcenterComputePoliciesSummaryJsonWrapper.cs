@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using JsonConverter = Newtonsoft.Json.JsonConverter;
 using JsonSerializationException = Newtonsoft.Json.JsonSerializationException;
 using JsonSerializer = Newtonsoft.Json.JsonSerializer;
-using JsonSubTypes = JsonSubTypes.JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

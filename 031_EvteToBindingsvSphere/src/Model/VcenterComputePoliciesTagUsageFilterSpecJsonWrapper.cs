@@ -6,7 +6,6 @@ using JsonSerializationException = Newtonsoft.Json.JsonSerializationException;
 using JsonSerializer = Newtonsoft.Json.JsonSerializer;
 using JsonReader = Newtonsoft.Json.JsonReader;
 using JsonWriter = Newtonsoft.Json.JsonWriter;
-using JsonSubTypes = JsonSubTypes.JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.ComponentModel.DataAnnotations;

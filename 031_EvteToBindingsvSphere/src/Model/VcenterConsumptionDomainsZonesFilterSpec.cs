@@ -4,7 +4,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Validation.Attributes;
 using System.Text;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Attributes;
 using Newtonsoft.Json;
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Core.Util;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Text;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Core.Util;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Linq;

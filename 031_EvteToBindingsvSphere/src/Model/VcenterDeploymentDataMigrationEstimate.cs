@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 	using Newtonsoft.Json.Linq;
 
-	using EvteTo.Bindings.vSphere.Exception;
 
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
@@ -173,7 +172,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 
 	using Newtonsoft.Json.Linq;
 
-	using EvteTo.Bindings.vSphere.Exception;
 
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;

@@ -15,7 +15,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json.Converters;
     using JsonSubTypes;
-    using EvteTo.Binding.OpenApi.Core.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

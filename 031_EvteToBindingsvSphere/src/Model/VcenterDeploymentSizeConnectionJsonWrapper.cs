@@ -5,11 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Constants;
-using EvteTo.Binding.OpenApi.Core;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Response;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

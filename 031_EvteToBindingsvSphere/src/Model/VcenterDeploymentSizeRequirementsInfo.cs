@@ -9,11 +9,8 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Constants;
-using EvteTo.Binding.OpenApi.Core;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Response;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

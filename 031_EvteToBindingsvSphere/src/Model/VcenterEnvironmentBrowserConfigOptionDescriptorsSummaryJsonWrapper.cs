@@ -9,7 +9,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utilities;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Stands in for a summary when only raw JSON is available; every typed property throws, so

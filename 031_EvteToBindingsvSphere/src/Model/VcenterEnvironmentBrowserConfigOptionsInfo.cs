@@ -12,7 +12,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utilities;
 namespace EvteTo.Bindings.vSphere.Model { 
     /// <summary>
     /// The Vcenter.EnvironmentBrowser.ConfigOptions.Info structure Structure representing a ConfigOption DataObject.

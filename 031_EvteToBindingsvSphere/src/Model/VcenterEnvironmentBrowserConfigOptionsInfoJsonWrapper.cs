@@ -9,7 +9,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utilities;
 namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterEnvironmentBrowserConfigOptionsInfoJsonWrapper : VcenterEnvironmentBrowserConfigOptionsInfo , IJsonWrapper {
 

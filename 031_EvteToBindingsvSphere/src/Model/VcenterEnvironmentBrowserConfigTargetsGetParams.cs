@@ -12,7 +12,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utilities;
 namespace EvteTo.Bindings.vSphere.Model { 
     /// <summary>
     /// The Method.VcenterEnvironmentBrowserConfigTargetsGetParams structure contains arguments required for the com.evteto.vcenter.environment_browser_operations.config_targets.VirtualMachineConfigTarget.#invoke operation.

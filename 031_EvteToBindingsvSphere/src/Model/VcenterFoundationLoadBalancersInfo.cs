@@ -10,7 +10,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json.Converters;
     using System.Dynamic;
-    using EvteTo.Binding.OpenApi.Polymorphism;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.ODataUtils;
-using EvteTo.Binding.OpenApi.Rest.ApiSession;
-using EvteTo.Binding.OpenApi.Rest.Attributes;
-using EvteTo.Binding.OpenApi.Rest.Definition;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

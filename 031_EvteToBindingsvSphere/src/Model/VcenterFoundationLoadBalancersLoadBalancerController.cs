@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using RestUtil = EvteTo.Binding.OpenApi.Rest.Util.RestUtil;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -3,7 +3,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Runtime.Serializer;
 
 using System.Runtime.Serialization;
 

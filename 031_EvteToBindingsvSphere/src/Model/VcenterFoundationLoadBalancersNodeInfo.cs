@@ -9,7 +9,6 @@ using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Util;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -7,7 +7,6 @@ using System.Dynamic;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Util;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

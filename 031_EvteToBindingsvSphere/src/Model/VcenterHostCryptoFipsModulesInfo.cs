@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using OpenApiDateConverter = EvteTo.Binding.OpenApi.Converters.OpenApiDateConverter;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -13,7 +12,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using Newtonsoft.Json.Serialization;
-using EvteTo.Binding.OpenApi.Helpers;
 
 namespace EvteTo.Bindings.vSphere.Model
 { 

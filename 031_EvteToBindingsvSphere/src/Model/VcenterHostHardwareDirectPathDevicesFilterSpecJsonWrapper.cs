@@ -8,9 +8,6 @@ using System.Collections;
 using System.Dynamic;
 
 namespace EvteTo.Bindings.vSphere.Model {
-    using VerifyResult = EvteTo.Bindings.vSphere.Model.VerifyResult;
-    using Waiter_Info_State = EvteTo.Bindings.vSphere.Model.Waiter_InfoState;
-    using TestResult = EvteTo.Bindings.vSphere.Model.TestResult;
 /// <summary>
 /// Subclass that carries raw JSON text in place of typed fields; ToJson returns that text unchanged
 /// and every overridden property throws NotSupportedException on get or set.

@@ -11,9 +11,6 @@ using System.Dynamic;
 
 namespace EvteTo.Bindings.vSphere.Model {
 
-    using VerifyResult = EvteTo.Bindings.vSphere.Model.VerifyResult;
-    using Waiter_Info_State = EvteTo.Bindings.vSphere.Model.Waiter_InfoState;
-    using TestResult = EvteTo.Bindings.vSphere.Model.TestResult;
 /// <summary>
 /// Contract names follow the dotted API type name; DataMember names below are the snake_case wire
 /// keys.

@@ -8,9 +8,6 @@ using System.Collections;
 using System.Dynamic;
 
 namespace EvteTo.Bindings.vSphere.Model {
-    using VerifyResult = EvteTo.Bindings.vSphere.Model.VerifyResult;
-    using Waiter_Info_State = EvteTo.Bindings.vSphere.Model.Waiter_InfoState;
-    using TestResult = EvteTo.Bindings.vSphere.Model.TestResult;
 /// <summary>
 /// Raw-JSON subclass of the Info model: every data property throws, and only ToJson and GetJson
 /// expose the stored text.

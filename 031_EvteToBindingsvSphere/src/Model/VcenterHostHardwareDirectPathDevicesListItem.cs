@@ -7,8 +7,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Log;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Attribute;
 
 #pragma warning disable CS1591
 namespace EvteTo.Bindings.vSphere.Model

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using OpenApiJsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;

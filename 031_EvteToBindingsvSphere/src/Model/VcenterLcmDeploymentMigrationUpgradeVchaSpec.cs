@@ -18,11 +18,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Endpoint;
 using EvteTo.Bindings.vSphere.Model;
 
 #pragma warning disable 108, 168

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Vapi = EvteTo.Binding.OpenApi.VAPI;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

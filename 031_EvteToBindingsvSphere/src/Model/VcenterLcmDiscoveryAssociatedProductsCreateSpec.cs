@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Vapi = EvteTo.Binding.OpenApi.VAPI;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

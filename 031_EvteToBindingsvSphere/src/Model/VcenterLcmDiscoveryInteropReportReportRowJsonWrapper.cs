@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.DotNetCore.Json;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using VoidType = EvteTo.Binding.OpenApi.Model.Void;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -1,7 +1,6 @@
 using CompilerServices = System.Runtime.CompilerServices;
 using System;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Runtime;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Runtime;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 

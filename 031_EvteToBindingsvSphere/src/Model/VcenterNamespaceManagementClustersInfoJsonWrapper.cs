@@ -7,7 +7,6 @@ using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

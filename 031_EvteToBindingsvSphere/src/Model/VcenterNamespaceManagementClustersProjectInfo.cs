@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Exception;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.CompilerServices;
 using System.Dynamic;

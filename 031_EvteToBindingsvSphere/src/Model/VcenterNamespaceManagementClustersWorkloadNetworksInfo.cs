@@ -11,8 +11,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using static EvteTo.Binding.OpenApi.Model.ErrorConstants;
-    using static EvteTo.Bindings.vSphere.Model.ErrorConstants;
 
 
     /// <summary>

@@ -12,7 +12,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Request/response body for the "Vcenter.NamespaceManagement.InfrastructurePolicies.MatchSpec"

@@ -9,7 +9,6 @@ using System.Dynamic;
 using System.Text.RegularExpressions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 namespace EvteTo.Bindings.vSphere.Model {
 	/// <summary>
 	/// Stands in for a MatchSpec whose JSON text is already known; ToJson returns that text as

@@ -13,7 +13,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Body for the "Vcenter.NamespaceManagement.InfrastructurePolicies.SetSpec" contract: ties a

@@ -10,7 +10,6 @@ using System.Dynamic;
 using System.Text.RegularExpressions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 namespace EvteTo.Bindings.vSphere.Model {
 	/// <summary>
 	/// Carries pre-built SetSpec JSON text; serialization returns the text unchanged and the typed

@@ -11,7 +11,6 @@ using System.Dynamic;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Body for the "Vcenter.NamespaceManagement.InfrastructurePolicies.StringMatchSpec" contract:

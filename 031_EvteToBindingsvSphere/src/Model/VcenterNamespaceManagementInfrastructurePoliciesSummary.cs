@@ -10,7 +10,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

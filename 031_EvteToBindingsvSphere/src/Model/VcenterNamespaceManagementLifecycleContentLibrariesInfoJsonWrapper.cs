@@ -16,8 +16,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Constraints;
-using EvteTo.Binding.OpenApi.Runtime.Converter.Serialization;
 
 
 namespace EvteTo.Bindings.vSphere.Model

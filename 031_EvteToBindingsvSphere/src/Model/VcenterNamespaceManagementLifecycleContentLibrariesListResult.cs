@@ -15,8 +15,6 @@ using System.Runtime.Serialization;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Constraints;
-using EvteTo.Binding.OpenApi.Runtime.Converter.Serialization;
 
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Net.Http;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Binding;
-using EvteTo.Binding.OpenApi.Binding.Validation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.Serialization;

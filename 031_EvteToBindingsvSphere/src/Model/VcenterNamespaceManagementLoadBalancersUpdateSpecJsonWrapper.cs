@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ValidationCode = EvteTo.Binding.OpenApi.Model.Validation.ValidationCode;
-using EvteTo.Binding.OpenApi.Utility;
 
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;

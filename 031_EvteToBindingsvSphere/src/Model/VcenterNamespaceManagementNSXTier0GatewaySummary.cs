@@ -9,10 +9,7 @@ using System.Text;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ValidationCode = EvteTo.Binding.OpenApi.Model.Validation.ValidationCode;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -13,7 +13,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo;
 using EvteTo.Binding;
-using EvteTo.Binding.OpenApi.Utility;
 
 #pragma warning disable  CS0108
 #pragma warning disable SYSLIB0011

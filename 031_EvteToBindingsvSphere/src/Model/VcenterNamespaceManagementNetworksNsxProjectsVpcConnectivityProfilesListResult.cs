@@ -8,7 +8,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Dynamic;
-    using EvteTo.Binding.OpenApi.Model.Functional;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.ComponentModel.DataAnnotations;
     using Newtonsoft.Json.Linq;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Text;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Json.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using ValidationResult = System.ComponentModel.DataAnnotations.ValidationResult;

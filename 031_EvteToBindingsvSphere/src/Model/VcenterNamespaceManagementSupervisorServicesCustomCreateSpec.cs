@@ -1,5 +1,4 @@
 namespace EvteTo.Bindings.vSphere.Model {
-    using static EvteTo.Binding.OpenApi.Constants;
 
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;

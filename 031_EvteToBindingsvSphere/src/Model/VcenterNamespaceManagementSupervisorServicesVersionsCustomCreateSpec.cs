@@ -8,7 +8,6 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Rest.Util;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using IExtensionData = EvteTo.Binding.OpenApi.Model.IExtensionData;
-using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 using JsonSubTypes = JsonSubTypes.JsonSubtypes;
 
 namespace EvteTo.Bindings.vSphere.Model

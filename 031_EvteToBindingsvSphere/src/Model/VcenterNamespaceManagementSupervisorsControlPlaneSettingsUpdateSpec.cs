@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using System;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -5,7 +5,6 @@ using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using System.Runtime.CompilerServices;
 using System;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

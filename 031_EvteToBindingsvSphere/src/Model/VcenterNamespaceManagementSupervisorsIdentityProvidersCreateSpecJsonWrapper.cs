@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Context;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Bindings.vSphere.Fault;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model

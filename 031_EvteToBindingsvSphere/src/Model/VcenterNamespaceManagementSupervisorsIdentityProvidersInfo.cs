@@ -9,10 +9,7 @@ using System.Net.Http;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Context;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Bindings.vSphere.Fault;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model

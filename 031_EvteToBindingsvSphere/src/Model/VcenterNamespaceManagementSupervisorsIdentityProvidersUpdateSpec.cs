@@ -22,8 +22,6 @@ using System.Dynamic;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

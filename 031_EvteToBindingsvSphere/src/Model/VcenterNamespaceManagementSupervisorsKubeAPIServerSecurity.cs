@@ -10,13 +10,8 @@ using System.Net.Http.Headers;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Fault;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Encoding;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Encoder;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -7,13 +7,8 @@ using System.Dynamic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Fault;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Encoding;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Runtime.Protocol.Encoder;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

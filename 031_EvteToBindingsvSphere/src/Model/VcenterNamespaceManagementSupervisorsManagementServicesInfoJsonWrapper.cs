@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using JsonConverter = Newtonsoft.Json.JsonConverter;
-using JsonSubTypes = JsonSubTypes.JsonSubTypes;
 using JsonWriter = Newtonsoft.Json.JsonWriter;
 using JsonReader = Newtonsoft.Json.JsonReader;
 using JsonSerializer = Newtonsoft.Json.JsonSerializer;

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using System.Text;
 using EvteTo.Binding.OpenApi;
 using JsonConverter = Newtonsoft.Json.JsonConverter;
-using JsonSubTypes = JsonSubTypes.JsonSubTypes;
 using JsonWriter = Newtonsoft.Json.JsonWriter;
 using JsonReader = Newtonsoft.Json.JsonReader;
 using JsonSerializer = Newtonsoft.Json.JsonSerializer;

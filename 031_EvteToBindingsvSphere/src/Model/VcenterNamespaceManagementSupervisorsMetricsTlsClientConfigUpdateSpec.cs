@@ -12,7 +12,6 @@ using JsonSubTypes;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Rules;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Rest.OpenApiConstraints;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Dynamic;
     using System.Text;

@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     using Newtonsoft.Json.Converters;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Rest.OpenApiConstraints;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 

@@ -9,11 +9,7 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Rest;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Validators.Constraints;
 
 namespace EvteTo.Bindings.vSphere.Model {
     using System.Runtime.Serialization;

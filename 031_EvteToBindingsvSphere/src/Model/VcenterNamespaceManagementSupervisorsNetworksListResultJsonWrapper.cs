@@ -10,9 +10,6 @@ using System.Security.Cryptography;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Http;
-using EvteTo.Binding.OpenApi.Model.Execution;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Core;
 using EvteTo.Binding.OpenApi.Model;
 using System.Dynamic;
 using System.ComponentModel.DataAnnotations;

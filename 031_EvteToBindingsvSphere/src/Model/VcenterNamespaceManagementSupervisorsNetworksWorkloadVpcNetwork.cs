@@ -12,7 +12,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.Serialization.JsonDateConverter;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -9,8 +9,6 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utils;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -7,8 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utils;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -16,8 +16,6 @@ using System.Text;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumerator;
-using EvteTo.Binding.OpenApi.Serialization;
     [System.Runtime.Serialization.DataContractAttribute(Name = "Vcenter.NamespaceManagement.Supervisors.SupervisorServices.PrecheckResult")]
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult : IExtensionData, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult>, IValidatableObject  {
 [Newtonsoft.Json.JsonExtensionDataAttribute]

@@ -14,8 +14,6 @@ using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumerator;
-using EvteTo.Binding.OpenApi.Serialization;
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult, IJsonWrapper  {
     private readonly string _jsonString;
     public VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResultJsonWrapper(string jsonString) {

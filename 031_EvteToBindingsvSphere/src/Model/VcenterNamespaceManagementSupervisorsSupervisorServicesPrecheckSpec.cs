@@ -16,8 +16,6 @@ using System.Text;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumerator;
-using EvteTo.Binding.OpenApi.Serialization;
     [System.Runtime.Serialization.DataContractAttribute(Name = "Vcenter.NamespaceManagement.Supervisors.SupervisorServices.PrecheckSpec")]
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec : IExtensionData, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec>, IValidatableObject  {
 [Newtonsoft.Json.JsonExtensionDataAttribute]

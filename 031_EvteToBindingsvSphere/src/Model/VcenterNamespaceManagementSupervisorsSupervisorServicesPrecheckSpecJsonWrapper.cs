@@ -14,8 +14,6 @@ using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumerator;
-using EvteTo.Binding.OpenApi.Serialization;
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec, IJsonWrapper  {
     private readonly string _jsonString;
     public VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpecJsonWrapper(string jsonString) {

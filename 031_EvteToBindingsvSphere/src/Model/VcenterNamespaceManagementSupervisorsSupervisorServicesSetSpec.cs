@@ -16,8 +16,6 @@ using System.Text;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumerator;
-using EvteTo.Binding.OpenApi.Serialization;
     [System.Runtime.Serialization.DataContractAttribute(Name = "Vcenter.NamespaceManagement.Supervisors.SupervisorServices.SetSpec")]
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec : IExtensionData, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec>, IValidatableObject  {
 [Newtonsoft.Json.JsonExtensionDataAttribute]

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

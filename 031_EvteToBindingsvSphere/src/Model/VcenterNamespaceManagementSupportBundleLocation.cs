@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Core.JSON;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

@@ -11,7 +11,6 @@ using System.Dynamic;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

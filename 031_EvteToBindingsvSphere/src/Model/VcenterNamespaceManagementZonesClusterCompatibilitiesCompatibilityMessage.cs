@@ -11,7 +11,6 @@ using System.Dynamic;
 using System.Transactions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using IContext = EvteTo.Binding.OpenApi.Context.IContext;
 
 namespace EvteTo.Bindings.vSphere.Model  {
     /// <summary>

@@ -5,8 +5,6 @@ using System.Collections.ObjectModel;
 using System.Dynamic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using OpenApiDateConverter = EvteTo.Binding.OpenApi.Runtime.Json.OpenApiDateConverter;
-using JsonSubTypes = EvteTo.Binding.OpenApi.Runtime.Json.JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 
 
@@ -15,7 +13,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 using JsonConverter = Newtonsoft.Json.JsonConverter;
-using IOpenApiBindingObject = EvteTo.Binding.OpenApi.Model.IOpenApiBindingObject;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -7,8 +7,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using OpenApiDateConverter = EvteTo.Binding.OpenApi.Runtime.Json.OpenApiDateConverter;
-using JsonSubTypes = EvteTo.Binding.OpenApi.Runtime.Json.JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 
 
@@ -18,7 +16,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 using JsonConverter = Newtonsoft.Json.JsonConverter;
-using IOpenApiBindingObject = EvteTo.Binding.OpenApi.Model.IOpenApiBindingObject;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -10,7 +10,6 @@ using System.Runtime.Serialization.Formatters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

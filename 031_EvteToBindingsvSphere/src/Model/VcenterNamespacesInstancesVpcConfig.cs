@@ -7,12 +7,10 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Com.EvteTo.Vapi.Std.Errors;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
-using vAPIClientRuntimeCSharp = EvteTo.Binding.OpenApi.Vapi.Runtime.ProtocolClient;
 
 #pragma warning disable CS1591
 namespace EvteTo.Bindings.vSphere.Model {

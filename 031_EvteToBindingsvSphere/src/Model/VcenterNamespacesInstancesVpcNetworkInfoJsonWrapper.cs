@@ -8,7 +8,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Request body json wrapper for {@link VcenterNamespacesInstancesVpcNetworkInfo} Only used when overload with

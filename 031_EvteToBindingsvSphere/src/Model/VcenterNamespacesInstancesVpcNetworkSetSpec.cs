@@ -11,7 +11,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Updated information about a VPC network provided during VPC network set.

@@ -8,9 +8,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
-using OpenApiSerializableAttribute = EvteTo.Binding.OpenApi.Model.OpenApiSerializableAttribute;
-using Range = EvteTo.Binding.OpenApi.Model.Validation.Range;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

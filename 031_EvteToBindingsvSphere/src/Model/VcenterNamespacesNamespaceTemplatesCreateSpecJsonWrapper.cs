@@ -4,7 +4,6 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Serialization;
 using System;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -7,7 +7,6 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Serialization;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 

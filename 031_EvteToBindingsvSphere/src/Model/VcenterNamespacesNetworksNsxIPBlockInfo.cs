@@ -8,9 +8,7 @@ using System.Linq;
 using System.Text;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Client.Attribute;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 using System.Runtime.Serialization;
 
 namespace EvteTo.Bindings.vSphere.Model {

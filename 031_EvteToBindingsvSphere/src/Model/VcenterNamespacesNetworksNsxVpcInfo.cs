@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Bindings.vSphere.Utility;
     using System.Collections.Generic;
     using Newtonsoft.Json.Linq;
     using System.Dynamic;

@@ -9,8 +9,6 @@ using System.ComponentModel;
 using System.Dynamic;
 using System.Text;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Metadata.Attribute;
-using EvteTo.Binding.OpenApi.Metadata.Encoding;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;

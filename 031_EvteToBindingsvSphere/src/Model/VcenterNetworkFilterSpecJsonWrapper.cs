@@ -17,7 +17,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.vSphere.Client;
 
 
 

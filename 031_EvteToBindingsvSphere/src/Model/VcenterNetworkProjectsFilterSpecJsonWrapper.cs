@@ -16,7 +16,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.vSphere.Client;
 
 
 

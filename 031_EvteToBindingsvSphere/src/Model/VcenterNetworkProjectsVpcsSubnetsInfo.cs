@@ -7,7 +7,6 @@ using System.Dynamic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Core.OpenAPIDateConverter;
 using Validations = EvteTo.Binding.OpenApi.Model.Validation;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

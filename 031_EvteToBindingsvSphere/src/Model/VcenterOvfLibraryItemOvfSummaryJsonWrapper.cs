@@ -11,7 +11,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections.Generic;
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Error;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -15,7 +15,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Runtime.Serialization;
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Error;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

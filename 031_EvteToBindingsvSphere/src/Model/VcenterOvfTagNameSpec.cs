@@ -3,9 +3,7 @@ using System.Linq;
 using System.Text;
 using EvteTo.Binding;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Fault;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Mutation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -16,9 +14,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using EvteTo.Bindings.vSphere;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.StubConfigurations;
-using EvteTo.Bindings.vSphere.Stubs;
-using EvteTo.Bindings.vSphere.Structs;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -9,7 +9,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Protocol.Json;
 
     /// <summary>
     /// Body of a resource pool update request; null members are still written to JSON because

@@ -9,7 +9,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Protocol.Json;
 
     /// <summary>
     /// Address, identity and credentials for reaching a management server.

@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Protocol.Json;
 
     /// <summary>
     /// Stands in for a service locator when the JSON text must pass through unchanged; only the raw

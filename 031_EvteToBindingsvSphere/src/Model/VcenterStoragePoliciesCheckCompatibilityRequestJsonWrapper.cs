@@ -7,7 +7,6 @@ using Newtonsoft.Json.Converters;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
-using EvteTo.Binding.formats;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

@@ -9,8 +9,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using static EvteTo.Binding.OpenApi.Model.MapWrapper;
-using static EvteTo.Binding.OpenApi.Model.TagMapWrapper;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

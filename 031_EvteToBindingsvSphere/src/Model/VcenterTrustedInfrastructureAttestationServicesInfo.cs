@@ -10,7 +10,6 @@ using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using JsonSubTypes;
 #pragma warning restore CS0105
 

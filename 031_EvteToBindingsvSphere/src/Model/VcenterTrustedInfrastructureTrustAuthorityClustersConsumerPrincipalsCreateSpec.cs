@@ -7,7 +7,6 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 
 namespace EvteTo.Bindings.vSphere.Model

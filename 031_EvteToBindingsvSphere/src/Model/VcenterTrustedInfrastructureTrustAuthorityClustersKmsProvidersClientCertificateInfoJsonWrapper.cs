@@ -6,12 +6,7 @@ using System.Dynamic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using static EvteTo.Binding.OpenApi.Constants;
-using static EvteTo.Binding.OpenApi.Model.JsonWrapper;
-using static EvteTo.Binding.OpenApi.Utils;
-using OpenApiMethods = EvteTo.Binding.OpenApi.Methods;
 
-using EvteTo.Binding.OpenApi.EvtetoExceptions;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;

@@ -12,8 +12,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Runtime;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -9,8 +9,6 @@ using System.Dynamic;
 using System.Linq.Expressions;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Runtime;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

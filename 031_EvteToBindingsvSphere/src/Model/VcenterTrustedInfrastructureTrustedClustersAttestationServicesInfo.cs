@@ -8,8 +8,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Text.RegularExpressions;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Attributes;
-using EvteTo.Binding.OpenApi.Client.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.vSphere.Model {

@@ -3,7 +3,6 @@ using System.Text.RegularExpressions;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Provider;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model

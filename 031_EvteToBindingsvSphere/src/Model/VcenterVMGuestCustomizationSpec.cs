@@ -11,8 +11,6 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Rest;
-using EvteTo.Binding.OpenApi.Units;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Core.JsonConverters;
 using EvteTo.Binding.OpenApi.Model;
 using System.Collections.Generic;
 using System.Dynamic;

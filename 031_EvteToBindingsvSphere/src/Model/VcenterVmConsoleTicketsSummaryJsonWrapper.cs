@@ -11,7 +11,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model

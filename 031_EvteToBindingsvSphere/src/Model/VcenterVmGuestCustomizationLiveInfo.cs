@@ -8,8 +8,6 @@ using System.Text;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Data;
-using EvteTo.Binding.OpenApi.Model.Instance;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Data;
-using EvteTo.Binding.OpenApi.Model.Instance;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -7,13 +7,8 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Dynamic;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Client.Execution;
-using EvteTo.Binding.OpenApi.Client.Metadata;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Metadata;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.UnitTestHelper;
 
 
 namespace EvteTo.Bindings.vSphere.Model

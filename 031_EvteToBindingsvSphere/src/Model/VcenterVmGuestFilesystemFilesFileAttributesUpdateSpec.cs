@@ -10,9 +10,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializers.Serialization;
-using EvteTo.Binding.OpenApi.DataTypes;
-using EvteTo.Bindings.vSphere.StubFactory;
 using EvteTo.Bindings.vSphere.Model;
 
 

@@ -7,9 +7,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializers.Serialization;
-using EvteTo.Binding.OpenApi.DataTypes;
-using EvteTo.Bindings.vSphere.StubFactory;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model

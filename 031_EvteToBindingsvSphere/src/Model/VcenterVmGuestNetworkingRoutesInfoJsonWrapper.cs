@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Runtime.Converters;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol.Client;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

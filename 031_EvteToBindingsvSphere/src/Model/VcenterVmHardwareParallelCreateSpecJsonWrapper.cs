@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol.Client;
 using System.Dynamic;
 namespace EvteTo.Bindings.vSphere.Model
 {

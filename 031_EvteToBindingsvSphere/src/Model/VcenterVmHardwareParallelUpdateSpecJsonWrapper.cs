@@ -7,12 +7,8 @@ using System;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Util;
-using Operation = EvteTo.Binding.OpenApi.Protocol.Operation;
 
 namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>

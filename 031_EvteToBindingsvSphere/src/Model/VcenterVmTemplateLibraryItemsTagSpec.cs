@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Linq;
     using JsonSubTypes;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

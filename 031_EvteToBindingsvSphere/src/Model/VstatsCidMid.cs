@@ -8,7 +8,6 @@ using System.Text;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Exception;
 using System.Dynamic;
 
 using System.Runtime.Serialization;

@@ -7,7 +7,6 @@ using System.Linq;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Exception;
 using System.Dynamic;
 
 using EvteTo.Binding.OpenApi.Model;

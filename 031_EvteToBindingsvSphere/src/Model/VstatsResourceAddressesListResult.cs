@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Text;
-    using EvteTo.Bindings.vSphere.Core;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;

@@ -3,7 +3,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using System.Collections.Generic;
-    using EvteTo.Bindings.vSphere.Core;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -2,10 +2,6 @@ using System.Net.Http;
 
 using Newtonsoft.Json;
 
-using EvteTo.Binding.OpenApi.definition;
-using EvteTo.Binding.OpenApi.provider;
-using EvteTo.Binding.OpenApi.rest;
-using EvteTo.Runtime;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -20,11 +20,7 @@ using Newtonsoft.Json.Schema;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Rest.OpenApi.RequestInternals;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
-using EvteTo.Rest.OpenApi;
-using EvteTo.Strongtyped.OpenApi;
 
 #pragma warning disable 1591
 
