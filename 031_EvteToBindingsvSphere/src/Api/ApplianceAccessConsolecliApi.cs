@@ -5,6 +5,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceAccessConsolecliApi : IApplianceAccessConsolecliApiSync, IApplianceAccessConsolecliApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceAccessConsolecliApi : System.IDisposable, IApplianceAccessConsolecliApi, IApplianceAccessConsolecliApiSync, global::EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceAccessConsolecliApiAsync {
         /// <summary>
         /// Initializes a new instance of the <see cref="ApplianceAccessConsolecliApi" /> class

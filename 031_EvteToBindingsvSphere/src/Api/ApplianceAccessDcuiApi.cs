@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceAccessDcuiApi : IApplianceAccessDcuiApiSync, IApplianceAccessDcuiApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceAccessDcuiApi : IDisposable, IApplianceAccessDcuiApi, IApplianceAccessDcuiApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceAccessDcuiApiAsync
     {
         /// <summary>

@@ -8,6 +8,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceHealthCheckSettingsApi : IApplianceHealthCheckSettingsApiSync, IApplianceHealthCheckSettingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API endpoints used
     /// to manage ApplianceHealthCheckSettings.
     /// </summary>

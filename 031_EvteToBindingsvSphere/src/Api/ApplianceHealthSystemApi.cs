@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceHealthSystemApi : IApplianceHealthSystemApiSync, IApplianceHealthSystemApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceHealthSystemApi : IDisposable, IApplianceHealthSystemApi, IApplianceHealthSystemApiSync, IApiAccessor, IApplianceHealthSystemApiAsync
     {
 

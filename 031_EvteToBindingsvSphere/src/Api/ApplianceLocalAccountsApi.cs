@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceLocalAccountsApi : IApplianceLocalAccountsApiSync, IApplianceLocalAccountsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceLocalAccountsApi : IDisposable, IApplianceLocalAccountsApi, IApplianceLocalAccountsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceLocalAccountsApiAsync
     {
         /// <summary>

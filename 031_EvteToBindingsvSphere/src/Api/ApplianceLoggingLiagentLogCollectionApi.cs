@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceLoggingLiagentLogCollectionApi : IApplianceLoggingLiagentLogCollectionApiSync, IApplianceLoggingLiagentLogCollectionApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceLoggingLiagentLogCollectionApi : IDisposable, IApplianceLoggingLiagentLogCollectionApi, IApplianceLoggingLiagentLogCollectionApiSync, IApiAccessor, IApplianceLoggingLiagentLogCollectionApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceNetworkingDnsDomainsApi : IApplianceNetworkingDnsDomainsApiSync, IApplianceNetworkingDnsDomainsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceNetworkingDnsDomainsApi : IDisposable, IApplianceNetworkingDnsDomainsApi, IApplianceNetworkingDnsDomainsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceNetworkingDnsDomainsApiAsync
     {
         /// <summary>

@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceNetworkingDnsHostnameApi : IApplianceNetworkingDnsHostnameApiSync, IApplianceNetworkingDnsHostnameApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceNetworkingDnsHostnameApi : IDisposable, IApplianceNetworkingDnsHostnameApi, IApplianceNetworkingDnsHostnameApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceNetworkingDnsHostnameApiAsync
     {
         /// <summary>

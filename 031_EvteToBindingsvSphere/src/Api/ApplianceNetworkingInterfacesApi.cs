@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceNetworkingInterfacesApi : IApplianceNetworkingInterfacesApiSync, IApplianceNetworkingInterfacesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceNetworkingInterfacesApi : IDisposable, IApplianceNetworkingInterfacesApi, IApplianceNetworkingInterfacesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceNetworkingInterfacesApiAsync
     {
         /// <summary>

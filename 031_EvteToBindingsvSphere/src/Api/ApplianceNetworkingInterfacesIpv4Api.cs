@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceNetworkingInterfacesIpv4Api : IApplianceNetworkingInterfacesIpv4ApiSync, IApplianceNetworkingInterfacesIpv4ApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceNetworkingInterfacesIpv4Api : IDisposable, IApplianceNetworkingInterfacesIpv4Api, IApplianceNetworkingInterfacesIpv4ApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceNetworkingInterfacesIpv4ApiAsync
     {
 

@@ -7,6 +7,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceNetworkingInterfacesIpv6Api : IApplianceNetworkingInterfacesIpv6ApiSync, IApplianceNetworkingInterfacesIpv6ApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceNetworkingInterfacesIpv6Api : IDisposable, IApplianceNetworkingInterfacesIpv6Api, IApplianceNetworkingInterfacesIpv6ApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceNetworkingInterfacesIpv6ApiAsync
     {
         /// <summary>

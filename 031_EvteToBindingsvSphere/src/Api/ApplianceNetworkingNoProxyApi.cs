@@ -18,6 +18,13 @@ namespace EvteTo.Bindings.vSphere.Api
       
       
       
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceNetworkingNoProxyApi : IApplianceNetworkingNoProxyApiSync, IApplianceNetworkingNoProxyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class ApplianceNetworkingNoProxyApi : IDisposable, IApplianceNetworkingNoProxyApi, IApplianceNetworkingNoProxyApiSync, IApiAccessor, IApplianceNetworkingNoProxyApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceNetworkingProxyApi : IApplianceNetworkingProxyApiSync, IApplianceNetworkingProxyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceNetworkingProxyApi : IDisposable, IApplianceNetworkingProxyApi, IApplianceNetworkingProxyApiSync, IApiAccessor, IApplianceNetworkingProxyApiAsync
     {
         /// <summary>

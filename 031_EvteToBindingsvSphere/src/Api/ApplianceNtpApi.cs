@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceNtpApi : IApplianceNtpApiSync, IApplianceNtpApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceNtpApi : IDisposable, IApplianceNtpApi, IApplianceNtpApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceNtpApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceRecoveryApi : IApplianceRecoveryApiSync, IApplianceRecoveryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceRecoveryApi : IDisposable, IApplianceRecoveryApi, IApplianceRecoveryApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceRecoveryApiAsync
     {
         /// <summary>

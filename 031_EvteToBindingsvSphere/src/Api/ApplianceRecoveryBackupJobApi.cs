@@ -13,6 +13,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+	/// <summary>
+	/// Represents a collection of functions to interact with the API endpoints
+	/// </summary>
+	public interface IApplianceRecoveryBackupJobApi : IApplianceRecoveryBackupJobApiSync, IApplianceRecoveryBackupJobApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+	{
+	}
+
 	public class ApplianceRecoveryBackupJobApi : IDisposable, IApplianceRecoveryBackupJobApi, IApplianceRecoveryBackupJobApiSync, IApiAccessor, IApplianceRecoveryBackupJobApiAsync
 	{
 		/// <summary>

@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceRecoveryBackupJobDetailsApi : IApplianceRecoveryBackupJobDetailsApiSync, IApplianceRecoveryBackupJobDetailsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceRecoveryBackupJobDetailsApi : IDisposable, IApplianceRecoveryBackupJobDetailsApi, IApplianceRecoveryBackupJobDetailsApiSync, IApiAccessor, IApplianceRecoveryBackupJobDetailsApiAsync
     {
         /// <summary>

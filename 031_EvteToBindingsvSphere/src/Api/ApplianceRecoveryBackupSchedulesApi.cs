@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceRecoveryBackupSchedulesApi : IApplianceRecoveryBackupSchedulesApiSync, IApplianceRecoveryBackupSchedulesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceRecoveryBackupSchedulesApi : IDisposable, IApplianceRecoveryBackupSchedulesApi, IApplianceRecoveryBackupSchedulesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceRecoveryBackupSchedulesApiAsync
     {
         /// <summary>

@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceRecoveryReconciliationJobApi : IApplianceRecoveryReconciliationJobApiSync, IApplianceRecoveryReconciliationJobApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceRecoveryReconciliationJobApi : IDisposable, IApplianceRecoveryReconciliationJobApi, IApplianceRecoveryReconciliationJobApiSync, IApiAccessor, IApplianceRecoveryReconciliationJobApiAsync
     {
         /// <summary>

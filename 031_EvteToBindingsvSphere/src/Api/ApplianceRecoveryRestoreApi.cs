@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceRecoveryRestoreApi : IApplianceRecoveryRestoreApiSync, IApplianceRecoveryRestoreApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceRecoveryRestoreApi : IDisposable, IApplianceRecoveryRestoreApi, IApplianceRecoveryRestoreApiSync, IApiAccessor, IApplianceRecoveryRestoreApiAsync
     {
         /// <summary>

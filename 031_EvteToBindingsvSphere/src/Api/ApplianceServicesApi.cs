@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceServicesApi : IApplianceServicesApiSync, IApplianceServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceServicesApi : IDisposable, IApplianceServicesApi, IApplianceServicesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceServicesApiAsync
     {
         /// <summary>

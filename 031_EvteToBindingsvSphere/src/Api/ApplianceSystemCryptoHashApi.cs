@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceSystemCryptoHashApi : IApplianceSystemCryptoHashApiSync, IApplianceSystemCryptoHashApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceSystemCryptoHashApi : IDisposable, IApplianceSystemCryptoHashApi, IApplianceSystemCryptoHashApiSync, IApiAccessor, IApplianceSystemCryptoHashApiAsync
     {
         

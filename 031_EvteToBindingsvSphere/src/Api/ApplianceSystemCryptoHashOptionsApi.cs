@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceSystemCryptoHashOptionsApi : IApplianceSystemCryptoHashOptionsApiSync, IApplianceSystemCryptoHashOptionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceSystemCryptoHashOptionsApi : IDisposable, IApplianceSystemCryptoHashOptionsApi, IApplianceSystemCryptoHashOptionsApiSync, IApiAccessor, IApplianceSystemCryptoHashOptionsApiAsync
     {
         

@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceSystemUptimeApi : IApplianceSystemUptimeApiSync, IApplianceSystemUptimeApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceSystemUptimeApi : IDisposable, IApplianceSystemUptimeApi, IApplianceSystemUptimeApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceSystemUptimeApiAsync
     {
         /// <summary>

@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceSystemVersionApi : IApplianceSystemVersionApiSync, IApplianceSystemVersionApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceSystemVersionApi : IDisposable, IApplianceSystemVersionApi, IApplianceSystemVersionApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceSystemVersionApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceTimesyncApi : IApplianceTimesyncApiSync, IApplianceTimesyncApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceTimesyncApi : IDisposable, IApplianceTimesyncApi, IApplianceTimesyncApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceTimesyncApiAsync
     {
         /// <summary>

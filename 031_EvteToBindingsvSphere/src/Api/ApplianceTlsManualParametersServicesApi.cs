@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceTlsManualParametersServicesApi : IApplianceTlsManualParametersServicesApiSync, IApplianceTlsManualParametersServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceTlsManualParametersServicesApi : IDisposable, IApplianceTlsManualParametersServicesApi, IApplianceTlsManualParametersServicesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IApplianceTlsManualParametersServicesApiAsync
     {
         ///<inheritdoc />

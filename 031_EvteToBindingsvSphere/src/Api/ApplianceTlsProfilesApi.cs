@@ -5,6 +5,13 @@ using System.Net.Http;
 
 namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceTlsProfilesApi : IApplianceTlsProfilesApiSync, IApplianceTlsProfilesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Wraps the profile listing and single-profile read endpoints. Each operation comes in four
     /// forms: synchronous or asynchronous, returning the body only or the full response. The
     /// body-only forms only unwrap Data from the full-response forms.

@@ -5,6 +5,13 @@ using System.Net.Http;
 
 namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceTlsProfilesGlobalApi : IApplianceTlsProfilesGlobalApiSync, IApplianceTlsProfilesGlobalApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Global TLS settings: a read covering all profiles, and a write that starts a background task
     /// and returns that task's reference instead of the saved settings. Each operation has the same
     /// four forms as the per-profile API.

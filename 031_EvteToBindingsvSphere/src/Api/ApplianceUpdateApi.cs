@@ -10,6 +10,47 @@ namespace EvteTo.Bindings.vSphere.Api
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceUpdateApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Cancel any pending update operation on the appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void ApplianceUpdateCancel();
+
+        /// <summary>
+        /// Cancel any pending update operation on the appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ApiResponse<Object> ApplianceUpdateCancelWithHttpInfo();
+
+        /// <summary>
+        /// Get information about the staged update spec.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApplianceUpdateInfo</returns>
+        EvteTo.Bindings.vSphere.Model.ApplianceUpdateInfo ApplianceUpdateGet();
+
+        /// <summary>
+        /// Get information about the staged update spec.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of ApplianceUpdateInfo</returns>
+        ApiResponse<EvteTo.Bindings.vSphere.Model.ApplianceUpdateInfo> ApplianceUpdateGetWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceUpdateApi : IApplianceUpdateApiSync, IApplianceUpdateApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Wraps the appliance update endpoints, with a blocking and an asynchronous form of each call.
     /// Each WithHttpInfo form builds the headers, sends the request, then passes the response to
     /// ExceptionFactory, which may turn it into a thrown error. Each plain form returns only the

@@ -12,6 +12,349 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceUpdatePendingApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Collects information about  upgradeable\n * components as a prerequisite for vCenter Server appliance\n * update. For separately upgradable appliance components applies\n * to the vCenter Server appliance itself, the Platform Services\n * Controller appliance, and user-configurable appliances (vCenter\n * Server Update Manager, vSphere Auto Deploy and vSphere ESXi Dump\n * Collector). For unified appliance components applies to the\n * vCenter Server components themselves.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 7.0.0</param>
+        /// <param name="component">Identifier of the components to query for available upgrades./ If absent or undefined, this operation will gather all upgradeable components.</param>
+        /// <returns>ApplianceUpdatePendingInfo</returns>
+        ApplianceUpdatePendingInfo ApplianceUpdatePendingGet(string version, string component = null);
+
+        /// <summary>
+        /// Collects information about  upgradeable\n * components as a prerequisite for vCenter Server appliance\n * update. For separately upgradable appliance components applies\n * to the vCenter Server appliance itself, the Platform Services\n * Controller appliance, and user-configurable appliances (vCenter\n * Server Update Manager, vSphere Auto Deploy and vSphere ESXi Dump\n * Collector). For unified appliance components applies to the\n * vCenter Server components themselves.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 7.0.0</param>
+        /// <param name="component">Identifier of the components to query for available upgrades./ If absent or undefined, this operation will gather all upgradeable components.</param>
+        /// <returns>ApiResponse of ApplianceUpdatePendingInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceUpdatePendingInfo> ApplianceUpdatePendingGetWithHttpInfo(string version, string component = null);
+
+        /// <summary>
+        /// Installs one or more pending updates to vCenter Server appliance components that hosted the on the\n * vCenter Server appliance itself. Once installed, the updates are\n * not applied until the system reboots.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingInstallRequest"></param>
+        /// <returns></returns>
+        void ApplianceUpdatePendingInstall(string version, ApplianceUpdatePendingInstallRequest applianceUpdatePendingInstallRequest);
+
+        /// <summary>
+        /// Installs one or more pending updates to vCenter Server appliance components that hosted the on the\n * vCenter Server appliance itself. Once installed, the updates are\n * not applied until the system reboots.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingInstallRequest"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ApplianceUpdatePendingInstallWithHttpInfo(string version, ApplianceUpdatePendingInstallRequest applianceUpdatePendingInstallRequest);
+
+        /// <summary>
+        /// Returns a list of available updates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="sourceType">One of the Source types.</param>
+        /// <param name="url">For the REMOTE source type, the user can provide a specific URL where the update may be found. This parameter is only used for vCenter Server appliances that use update packages. This parameter has no meaning for REMOTE repository based updating and will be ignored.</param>
+        /// <param name="enableListMajorUpgradeVersions">A major upgrade is an upgrade between two different releases such as 6.0-&gt;6.5 or 6.5-&gt;6.7. If EnableListMajorUpgradeVersions is unset or is false, the server returns the short package descriptors in ApplianceUpdateSummary for patches and minor upgrades that match 6.x. If true, the server returns the full complete update package descriptors in ApplianceUpdateSummary for the latest applicable major upgrade direct from 6.x applicable  to that appliance. Major upgrades (&gt;=7.0) will still be dated in 7.0 as a major upgrade is the latest version of vCenter available currently. These package descriptors can be fed into the install and stage_and_install command. If there are multiple different major upgrades available, only the latest applicable one  will be returned in the list. For example, both 7.0 and 8.0 upgrade packages may be available. EnableListMajorUpgradeVersions is false, the package descriptors in ApplianceUpdateSummary that match 8.0 will be returned in the list. The 7.0 upgrade package descriptors containing links to update-packages that contain 7.0 package descriptors will not be returned in the list. If you wanted to perform major upgrade from 6.7-&gt;7.0, you would have to select the appropriate version to invoke the JSONRPC command appliance.update.pending.stage_and_install method on the 7.0 version of vCenter vCSA appliance.  If EnableListMajorUpgradeVersions was true then the latest full package descriptors are retreived so that the caller could have chosen a vCSA 8.0 update to upgrade their 6.7 vCSA to 8.0  with\\nan invocation to  the the JSONRPC command appliance.update.pending.stage_and_install method on the 6.7 version of vCenter vCSA appliance. Generally as of 7.0.0, only one major update source per vCenter Server appliance will be returned when EnableListMajorUpgradeVersions are used except for the case of the \\''FILES\\\" URL type. The FILES URL type lists the double stage download of downloading the update-package, which has contents of package descriptors that may support downloading other updates for other parts of VCSA. The  htt. If there are multiple different major upgrades available, for example 7.0 and 8.0 upgrade packages may be available. If the current vCSA appliance is 6.7, EnableListMajorUpgradeVersions is false, then the update package descriptors in ApplianceUpdateSummary that match 8.0 source will be returned in the list. Default: false.</param>
+        /// <returns>List&lt;ApplianceUpdateSummary&gt;</returns>
+        List<ApplianceUpdateSummary> ApplianceUpdatePendingList(string sourceType, string url = null, bool? enableListMajorUpgradeVersions = null);
+
+        /// <summary>
+        /// Returns a list of available updates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="sourceType">One of the Source types.</param>
+        /// <param name="url">For the REMOTE source type, the user can provide a specific URL where the update may be found. This parameter is only used for vCenter Server appliances that use update packages. This parameter has no meaning for REMOTE repository based updating and will be ignored.</param>
+        /// <param name="enableListMajorUpgradeVersions">A major upgrade is an upgrade between two different releases such as 6.0-&gt;6.5 or 6.5-&gt;6.7. If EnableListMajorUpgradeVersions is unset or is false, the server returns the short package descriptors in ApplianceUpdateSummary for patches and minor upgrades that match 6.x. If true, the server returns the full complete update package descriptors in ApplianceUpdateSummary for the latest applicable major upgrade direct from 6.x applicable  to that appliance. Major upgrades (&gt;=7.0) will still be dated in 7.0 as a major upgrade is the latest version of vCenter available currently. These package descriptors can be fed into the install and stage_and_install command. If there are multiple different major upgrades available, only the latest applicable one  will be returned in the list. For example, both 7.0 and 8.0 upgrade packages may be available. EnableListMajorUpgradeVersions is false, the package descriptors in ApplianceUpdateSummary that match 8.0 will be returned in the list. The 7.0 upgrade package descriptors containing links to update-packages that contain 7.0 package descriptors will not be returned in the list. If you wanted to perform major upgrade from 6.7-&gt;7.0, you would have to select the appropriate version to invoke the JSONRPC command appliance.update.pending.stage_and_install method on the 7.0 version of vCenter vCSA appliance.  If EnableListMajorUpgradeVersions was true then the latest full package descriptors are retreived so that the caller could have chosen a vCSA 8.0 update to upgrade their 6.7 vCSA to 8.0  with\\nan invocation to  the the JSONRPC command appliance.update.pending.stage_and_install method on the 6.7 version of vCenter vCSA appliance. Generally as of 7.0.0, only one major update source per vCenter Server appliance will be returned when EnableListMajorUpgradeVersions are used except for the case of the \\''FILES\\\" URL type. The FILES URL type lists the double stage download of downloading the update-package, which has contents of package descriptors that may support downloading other updates for other parts of VCSA. The  htt. If there are multiple different major upgrades available, for example 7.0 and 8.0 upgrade packages may be available. If the current vCSA appliance is 6.7, EnableListMajorUpgradeVersions is false, then the update package descriptors in ApplianceUpdateSummary that match 8.0 source will be returned in the list. Default: false.</param>
+        /// <returns>ApiResponse of List&lt;ApplianceUpdateSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<ApplianceUpdateSummary>> ApplianceUpdatePendingListWithHttpInfo(string sourceType, string url = null, bool? enableListMajorUpgradeVersions = null);
+
+        /// <summary>
+        /// Retrieves a list of upgradeable components for a particular major upgrade version of vCenter Server appliance. For example,  version 8.x major upgrades are performed on 7.x  vCenter Server appliances. But, in the case of \&quot;FILES\&quot; datasource base updates from 7.0 to 8.0 can be performed on a 7.0-&gt;8.0 intermediary version to possible fetch\\nthe final 8.0  update package. Same concept applies to later major upgrades from vCSA version 9.0 to 10.0 in 9.0-&gt;10.0 intermediary version of vSCA  9.0 to fetch  the final 10.0 update package in later minor update releases of 10.0 vCSA. ApplianceUpdatePendingListUpgradeableComponents should be run on the correct version of vCenter Server as in the example above. APIs: see ApplianceUpdatePendingList with EnableListMajorUpgradeVersions param which may generate update packages such as  an 8.0 update package to the 7.0 final vCSA  appliance version. This VMODL2/JSONRPC method lists the components of the update packages that are available so that selected update packages can be fed into APIs such as ApplianceUpdatePendingInstall and ApplianceUpdatePendingStageAndInstall which may be just one or all of the update-packages available for that major update. The \\''FILES\\\" data source type for vCSA 7.0.0 allowed for downloading updates of vCSA 8.0 to be performed from the final 7.0 vCSA appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 8.x</param>
+        /// <returns>List&lt;ApplianceUpdatePendingUpgradeableComponent&gt;</returns>
+        List<ApplianceUpdatePendingUpgradeableComponent> ApplianceUpdatePendingListUpgradeableComponents(string version);
+
+        /// <summary>
+        /// Retrieves a list of upgradeable components for a particular major upgrade version of vCenter Server appliance. For example,  version 8.x major upgrades are performed on 7.x  vCenter Server appliances. But, in the case of \&quot;FILES\&quot; datasource base updates from 7.0 to 8.0 can be performed on a 7.0-&gt;8.0 intermediary version to possible fetch\\nthe final 8.0  update package. Same concept applies to later major upgrades from vCSA version 9.0 to 10.0 in 9.0-&gt;10.0 intermediary version of vSCA  9.0 to fetch  the final 10.0 update package in later minor update releases of 10.0 vCSA. ApplianceUpdatePendingListUpgradeableComponents should be run on the correct version of vCenter Server as in the example above. APIs: see ApplianceUpdatePendingList with EnableListMajorUpgradeVersions param which may generate update packages such as  an 8.0 update package to the 7.0 final vCSA  appliance version. This VMODL2/JSONRPC method lists the components of the update packages that are available so that selected update packages can be fed into APIs such as ApplianceUpdatePendingInstall and ApplianceUpdatePendingStageAndInstall which may be just one or all of the update-packages available for that major update. The \\''FILES\\\" data source type for vCSA 7.0.0 allowed for downloading updates of vCSA 8.0 to be performed from the final 7.0 vCSA appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 8.x</param>
+        /// <returns>ApiResponse of List&lt;ApplianceUpdatePendingUpgradeableComponent&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<ApplianceUpdatePendingUpgradeableComponent>> ApplianceUpdatePendingListUpgradeableComponentsWithHttpInfo(string version);
+
+        /// <summary>
+        /// Initiates a pre-installation test of the updates at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingPrecheckRequest"> (optional)</param>
+        /// <returns>ApplianceUpdatePendingPrecheckResult</returns>
+        ApplianceUpdatePendingPrecheckResult ApplianceUpdatePendingPrecheck(string version, ApplianceUpdatePendingPrecheckRequest applianceUpdatePendingPrecheckRequest = null);
+
+        /// <summary>
+        /// Initiates a pre-installation test of the updates at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingPrecheckRequest"> (optional)</param>
+        /// <returns>ApiResponse of ApplianceUpdatePendingPrecheckResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceUpdatePendingPrecheckResult> ApplianceUpdatePendingPrecheckWithHttpInfo(string version, ApplianceUpdatePendingPrecheckRequest applianceUpdatePendingPrecheckRequest = null);
+
+        /// <summary>
+        /// Rolls back pending update of the appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns></returns>
+        void ApplianceUpdatePendingRollback();
+
+        /// <summary>
+        /// Rolls back pending update of the appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ApplianceUpdatePendingRollbackWithHttpInfo();
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages at the source specified in the update request. The update is staged for installation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageRequest"> (optional)</param>
+        /// <returns></returns>
+        void ApplianceUpdatePendingStage(string version, ApplianceUpdatePendingStageRequest applianceUpdatePendingStageRequest = null);
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages at the source specified in the update request. The update is staged for installation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageRequest"> (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ApplianceUpdatePendingStageWithHttpInfo(string version, ApplianceUpdatePendingStageRequest applianceUpdatePendingStageRequest = null);
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages, at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageAndInstallRequest"></param>
+        /// <returns></returns>
+        void ApplianceUpdatePendingStageAndInstall(string version, ApplianceUpdatePendingStageAndInstallRequest applianceUpdatePendingStageAndInstallRequest);
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages, at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageAndInstallRequest"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ApplianceUpdatePendingStageAndInstallWithHttpInfo(string version, ApplianceUpdatePendingStageAndInstallRequest applianceUpdatePendingStageAndInstallRequest);
+
+        /// <summary>
+        /// Retrieves a list of notifications to the administrator about problems that may affect the update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingValidateRequest"></param>
+        /// <returns>ApplianceNotifications</returns>
+        ApplianceNotifications ApplianceUpdatePendingValidate(string version, ApplianceUpdatePendingValidateRequest applianceUpdatePendingValidateRequest);
+
+        /// <summary>
+        /// Retrieves a list of notifications to the administrator about problems that may affect the update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingValidateRequest"></param>
+        /// <returns>ApiResponse of ApplianceNotifications</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceNotifications> ApplianceUpdatePendingValidateWithHttpInfo(string version, ApplianceUpdatePendingValidateRequest applianceUpdatePendingValidateRequest);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Collects information about  upgradeable\n * components as a prerequisite for vCenter Server appliance\n * update. For separately upgradable appliance components applies\n * to the vCenter Server appliance itself, the Platform Services\n * Controller appliance, and user-configurable appliances (vCenter\n * Server Update Manager, vSphere Auto Deploy and vSphere ESXi Dump\n * Collector). For unified appliance components applies to the\n * vCenter Server components themselves.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 7.0.0</param>
+        /// <param name="component">Identifier of the components to query for available upgrades./ If absent or undefined, this operation will gather all upgradeable components.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApplianceUpdatePendingInfo</returns>
+        System.Threading.Tasks.Task<ApplianceUpdatePendingInfo> ApplianceUpdatePendingGetAsync(string version, string component = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Collects information about  upgradeable\n * components as a prerequisite for vCenter Server appliance\n * update. For separately upgradable appliance components applies\n * to the vCenter Server appliance itself, the Platform Services\n * Controller appliance, and user-configurable appliances (vCenter\n * Server Update Manager, vSphere Auto Deploy and vSphere ESXi Dump\n * Collector). For unified appliance components applies to the\n * vCenter Server components themselves.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 7.0.0</param>
+        /// <param name="component">Identifier of the components to query for available upgrades./ If absent or undefined, this operation will gather all upgradeable components.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (ApplianceUpdatePendingInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceUpdatePendingInfo>> ApplianceUpdatePendingGetWithHttpInfoAsync(string version, string component = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Installs one or more pending updates to vCenter Server appliance components that hosted the on the\n * vCenter Server appliance itself. Once installed, the updates are\n * not applied until the system reboots.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingInstallRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task ApplianceUpdatePendingInstallAsync(string version, ApplianceUpdatePendingInstallRequest applianceUpdatePendingInstallRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Installs one or more pending updates to vCenter Server appliance components that hosted the on the\n * vCenter Server appliance itself. Once installed, the updates are\n * not applied until the system reboots.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingInstallRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ApplianceUpdatePendingInstallWithHttpInfoAsync(string version, ApplianceUpdatePendingInstallRequest applianceUpdatePendingInstallRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns a list of available updates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="sourceType">One of the Source types.</param>
+        /// <param name="url">For the REMOTE source type, the user can provide a specific URL where the update may be found. This parameter is only used for vCenter Server appliances that use update packages. This parameter has no meaning for REMOTE repository based updating and will be ignored.</param>
+        /// <param name="enableListMajorUpgradeVersions">A major upgrade is an upgrade between two different releases such as 6.0-&gt;6.5 or 6.5-&gt;6.7. If EnableListMajorUpgradeVersions is unset or is false, the server returns the short package descriptors in ApplianceUpdateSummary for patches and minor upgrades that match 6.x. If true, the server returns the full complete update package descriptors in ApplianceUpdateSummary for the latest applicable major upgrade direct from 6.x applicable  to that appliance. Major upgrades (&gt;=7.0) will still be dated in 7.0 as a major upgrade is the latest version of vCenter available currently. These package descriptors can be fed into the install and stage_and_install command. If there are multiple different major upgrades available, only the latest applicable one  will be returned in the list. For example, both 7.0 and 8.0 upgrade packages may be available. EnableListMajorUpgradeVersions is false, the package descriptors in ApplianceUpdateSummary that match 8.0 will be returned in the list. The 7.0 upgrade package descriptors containing links to update-packages that contain 7.0 package descriptors will not be returned in the list. If you wanted to perform major upgrade from 6.7-&gt;7.0, you would have to select the appropriate version to invoke the JSONRPC command appliance.update.pending.stage_and_install method on the 7.0 version of vCenter vCSA appliance.  If EnableListMajorUpgradeVersions was true then the latest full package descriptors are retreived so that the caller could have chosen a vCSA 8.0 update to upgrade their 6.7 vCSA to 8.0  with\\nan invocation to  the the JSONRPC command appliance.update.pending.stage_and_install method on the 6.7 version of vCenter vCSA appliance. Generally as of 7.0.0, only one major update source per vCenter Server appliance will be returned when EnableListMajorUpgradeVersions are used except for the case of the \\''FILES\\\" URL type. The FILES URL type lists the double stage download of downloading the update-package, which has contents of package descriptors that may support downloading other updates for other parts of VCSA. The  htt. If there are multiple different major upgrades available, for example 7.0 and 8.0 upgrade packages may be available. If the current vCSA appliance is 6.7, EnableListMajorUpgradeVersions is false, then the update package descriptors in ApplianceUpdateSummary that match 8.0 source will be returned in the list. Default: false.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;ApplianceUpdateSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<ApplianceUpdateSummary>> ApplianceUpdatePendingListAsync(string sourceType, string url = null, bool? enableListMajorUpgradeVersions = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns a list of available updates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="sourceType">One of the Source types.</param>
+        /// <param name="url">For the REMOTE source type, the user can provide a specific URL where the update may be found. This parameter is only used for vCenter Server appliances that use update packages. This parameter has no meaning for REMOTE repository based updating and will be ignored.</param>
+        /// <param name="enableListMajorUpgradeVersions">A major upgrade is an upgrade between two different releases such as 6.0-&gt;6.5 or 6.5-&gt;6.7. If EnableListMajorUpgradeVersions is unset or is false, the server returns the short package descriptors in ApplianceUpdateSummary for patches and minor upgrades that match 6.x. If true, the server returns the full complete update package descriptors in ApplianceUpdateSummary for the latest applicable major upgrade direct from 6.x applicable  to that appliance. Major upgrades (&gt;=7.0) will still be dated in 7.0 as a major upgrade is the latest version of vCenter available currently. These package descriptors can be fed into the install and stage_and_install command. If there are multiple different major upgrades available, only the latest applicable one  will be returned in the list. For example, both 7.0 and 8.0 upgrade packages may be available. EnableListMajorUpgradeVersions is false, the package descriptors in ApplianceUpdateSummary that match 8.0 will be returned in the list. The 7.0 upgrade package descriptors containing links to update-packages that contain 7.0 package descriptors will not be returned in the list. If you wanted to perform major upgrade from 6.7-&gt;7.0, you would have to select the appropriate version to invoke the JSONRPC command appliance.update.pending.stage_and_install method on the 7.0 version of vCenter vCSA appliance.  If EnableListMajorUpgradeVersions was true then the latest full package descriptors are retreived so that the caller could have chosen a vCSA 8.0 update to upgrade their 6.7 vCSA to 8.0  with\\nan invocation to  the the JSONRPC command appliance.update.pending.stage_and_install method on the 6.7 version of vCenter vCSA appliance. Generally as of 7.0.0, only one major update source per vCenter Server appliance will be returned when EnableListMajorUpgradeVersions are used except for the case of the \\''FILES\\\" URL type. The FILES URL type lists the double stage download of downloading the update-package, which has contents of package descriptors that may support downloading other updates for other parts of VCSA. The  htt. If there are multiple different major upgrades available, for example 7.0 and 8.0 upgrade packages may be available. If the current vCSA appliance is 6.7, EnableListMajorUpgradeVersions is false, then the update package descriptors in ApplianceUpdateSummary that match 8.0 source will be returned in the list. Default: false.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;ApplianceUpdateSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<ApplianceUpdateSummary>>> ApplianceUpdatePendingListWithHttpInfoAsync(string sourceType, string url = null, bool? enableListMajorUpgradeVersions = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieves a list of upgradeable components for a particular major upgrade version of vCenter Server appliance. For example,  version 8.x major upgrades are performed on 7.x  vCenter Server appliances. But, in the case of \&quot;FILES\&quot; datasource base updates from 7.0 to 8.0 can be performed on a 7.0-&gt;8.0 intermediary version to possible fetch\\nthe final 8.0  update package. Same concept applies to later major upgrades from vCSA version 9.0 to 10.0 in 9.0-&gt;10.0 intermediary version of vSCA  9.0 to fetch  the final 10.0 update package in later minor update releases of 10.0 vCSA. ApplianceUpdatePendingListUpgradeableComponents should be run on the correct version of vCenter Server as in the example above. APIs: see ApplianceUpdatePendingList with EnableListMajorUpgradeVersions param which may generate update packages such as  an 8.0 update package to the 7.0 final vCSA  appliance version. This VMODL2/JSONRPC method lists the components of the update packages that are available so that selected update packages can be fed into APIs such as ApplianceUpdatePendingInstall and ApplianceUpdatePendingStageAndInstall which may be just one or all of the update-packages available for that major update. The \\''FILES\\\" data source type for vCSA 7.0.0 allowed for downloading updates of vCSA 8.0 to be performed from the final 7.0 vCSA appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 8.x</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;ApplianceUpdatePendingUpgradeableComponent&gt;</returns>
+        System.Threading.Tasks.Task<List<ApplianceUpdatePendingUpgradeableComponent>> ApplianceUpdatePendingListUpgradeableComponentsAsync(string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieves a list of upgradeable components for a particular major upgrade version of vCenter Server appliance. For example,  version 8.x major upgrades are performed on 7.x  vCenter Server appliances. But, in the case of \&quot;FILES\&quot; datasource base updates from 7.0 to 8.0 can be performed on a 7.0-&gt;8.0 intermediary version to possible fetch\\nthe final 8.0  update package. Same concept applies to later major upgrades from vCSA version 9.0 to 10.0 in 9.0-&gt;10.0 intermediary version of vSCA  9.0 to fetch  the final 10.0 update package in later minor update releases of 10.0 vCSA. ApplianceUpdatePendingListUpgradeableComponents should be run on the correct version of vCenter Server as in the example above. APIs: see ApplianceUpdatePendingList with EnableListMajorUpgradeVersions param which may generate update packages such as  an 8.0 update package to the 7.0 final vCSA  appliance version. This VMODL2/JSONRPC method lists the components of the update packages that are available so that selected update packages can be fed into APIs such as ApplianceUpdatePendingInstall and ApplianceUpdatePendingStageAndInstall which may be just one or all of the update-packages available for that major update. The \\''FILES\\\" data source type for vCSA 7.0.0 allowed for downloading updates of vCSA 8.0 to be performed from the final 7.0 vCSA appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version to which to upgrade. The version string corresponds to the major, minor, and patch numbers of the required version. For example, 8.x</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;ApplianceUpdatePendingUpgradeableComponent&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<ApplianceUpdatePendingUpgradeableComponent>>> ApplianceUpdatePendingListUpgradeableComponentsWithHttpInfoAsync(string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Initiates a pre-installation test of the updates at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingPrecheckRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApplianceUpdatePendingPrecheckResult</returns>
+        System.Threading.Tasks.Task<ApplianceUpdatePendingPrecheckResult> ApplianceUpdatePendingPrecheckAsync(string version, ApplianceUpdatePendingPrecheckRequest applianceUpdatePendingPrecheckRequest = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Initiates a pre-installation test of the updates at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingPrecheckRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (ApplianceUpdatePendingPrecheckResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceUpdatePendingPrecheckResult>> ApplianceUpdatePendingPrecheckWithHttpInfoAsync(string version, ApplianceUpdatePendingPrecheckRequest applianceUpdatePendingPrecheckRequest = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Rolls back pending update of the appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task ApplianceUpdatePendingRollbackAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Rolls back pending update of the appliance.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ApplianceUpdatePendingRollbackWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages at the source specified in the update request. The update is staged for installation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task ApplianceUpdatePendingStageAsync(string version, ApplianceUpdatePendingStageRequest applianceUpdatePendingStageRequest = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages at the source specified in the update request. The update is staged for installation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ApplianceUpdatePendingStageWithHttpInfoAsync(string version, ApplianceUpdatePendingStageRequest applianceUpdatePendingStageRequest = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages, at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageAndInstallRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task ApplianceUpdatePendingStageAndInstallAsync(string version, ApplianceUpdatePendingStageAndInstallRequest applianceUpdatePendingStageAndInstallRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Downloads the update, including all the necessary RPM packages, at the source specified in the update request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingStageAndInstallRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ApplianceUpdatePendingStageAndInstallWithHttpInfoAsync(string version, ApplianceUpdatePendingStageAndInstallRequest applianceUpdatePendingStageAndInstallRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieves a list of notifications to the administrator about problems that may affect the update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingValidateRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApplianceNotifications</returns>
+        System.Threading.Tasks.Task<ApplianceNotifications> ApplianceUpdatePendingValidateAsync(string version, ApplianceUpdatePendingValidateRequest applianceUpdatePendingValidateRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieves a list of notifications to the administrator about problems that may affect the update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="version">Version of vCenter Server appliance update. This must correspond to a version string returned by VersionString/.</param>
+        /// <param name="applianceUpdatePendingValidateRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (ApplianceNotifications)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<ApplianceNotifications>> ApplianceUpdatePendingValidateWithHttpInfoAsync(string version, ApplianceUpdatePendingValidateRequest applianceUpdatePendingValidateRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceUpdatePendingApi : IDisposable, IApplianceUpdatePendingApi
     {
         /// <summary>

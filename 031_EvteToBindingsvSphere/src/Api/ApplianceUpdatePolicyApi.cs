@@ -13,6 +13,92 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceUpdatePolicyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information about the currently configured update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApplianceUpdatePolicyInfo</returns>
+        vSphere.Model.ApplianceUpdatePolicyInfo ApplianceUpdatePolicyGet();
+
+        /// <summary>
+        /// Returns information about the currently configured update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of ApplianceUpdatePolicyInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<vSphere.Model.ApplianceUpdatePolicyInfo> ApplianceUpdatePolicyGetWithHttpInfo();
+
+        /// <summary>
+        /// Updates the appliance update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="applianceUpdatePolicyConfig"> </param>
+        /// <returns></returns>
+        void ApplianceUpdatePolicySet(vSphere.Model.ApplianceUpdatePolicyConfig applianceUpdatePolicyConfig);
+
+        /// <summary>
+        /// Updates the appliance update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="applianceUpdatePolicyConfig"> </param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ApplianceUpdatePolicySetWithHttpInfo(vSphere.Model.ApplianceUpdatePolicyConfig applianceUpdatePolicyConfig);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceUpdatePolicyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information about the currently configured update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        System.Threading.Tasks.Task<vSphere.Model.ApplianceUpdatePolicyInfo> ApplianceUpdatePolicyGetAsync(CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the currently configured update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (ApplianceUpdatePolicyInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<vSphere.Model.ApplianceUpdatePolicyInfo>> ApplianceUpdatePolicyGetWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates the appliance update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="applianceUpdatePolicyConfig"> </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task ApplianceUpdatePolicySetAsync(vSphere.Model.ApplianceUpdatePolicyConfig applianceUpdatePolicyConfig, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates the appliance update policy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="applianceUpdatePolicyConfig"> </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ApplianceUpdatePolicySetWithHttpInfoAsync(vSphere.Model.ApplianceUpdatePolicyConfig applianceUpdatePolicyConfig, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceUpdatePolicyApi : IApplianceUpdatePolicyApiSync, IApplianceUpdatePolicyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceUpdatePolicyApi : IDisposable, IApplianceUpdatePolicyApi, IApplianceUpdatePolicyApiSync, IApiAccessor, IApplianceUpdatePolicyApiAsync
     {
         /// <summary>

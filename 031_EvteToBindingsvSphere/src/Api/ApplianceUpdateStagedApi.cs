@@ -13,6 +13,88 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IApplianceUpdateStagedApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Delete the appliance update staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns></returns>
+        void ApplianceUpdateStagedDelete();
+
+        /// <summary>
+        /// Delete the appliance update staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ApplianceUpdateStagedDeleteWithHttpInfo();
+
+        /// <summary>
+        /// Returns the status of the staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApplianceUpdateStagedInfo</returns>
+        vSphere.Model.ApplianceUpdateStagedInfo ApplianceUpdateStagedGet();
+
+        /// <summary>
+        /// Returns the status of the staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of ApplianceUpdateStagedInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<vSphere.Model.ApplianceUpdateStagedInfo> ApplianceUpdateStagedGetWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceUpdateStagedApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Delete the appliance update staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task ApplianceUpdateStagedDeleteAsync(CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete the appliance update staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ApplianceUpdateStagedDeleteWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the status of the staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        System.Threading.Tasks.Task<vSphere.Model.ApplianceUpdateStagedInfo> ApplianceUpdateStagedGetAsync(CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the status of the staged configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (ApplianceUpdateStagedInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<vSphere.Model.ApplianceUpdateStagedInfo>> ApplianceUpdateStagedGetWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceUpdateStagedApi : IApplianceUpdateStagedApiSync, IApplianceUpdateStagedApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ApplianceUpdateStagedApi : IDisposable, IApplianceUpdateStagedApi, IApplianceUpdateStagedApiSync, IApiAccessor, IApplianceUpdateStagedApiAsync
     {
         /// <summary>

@@ -14,6 +14,131 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface ICisSessionApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create a session
+        /// It is recommended that client specifies the session duration when creating a session. Currently the default session timeout is around 30 minutes if the session life time is not provided. However, the default timeout may change in the future.  Authentication with username and SAML bearer token is not supported. Authentication with username and password is supported.    NOTE: Authenticating with HoK tokens is not supported by the current openapi generators.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string CisSessionCreate();
+
+        /// <summary>
+        /// Create a session
+        /// It is recommended that client specifies the session duration when creating a session. Currently the default session timeout is around 30 minutes if the session life time is not provided. However, the default timeout may change in the future.  Authentication with username and SAML bearer token is not supported. Authentication with username and password is supported.    NOTE: Authenticating with HoK tokens is not supported by the current openapi generators.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > CisSessionCreateWithHttpInfo();
+
+        /// <summary>
+        /// Delete session
+        /// If the API call is successful, the session will be invalidated and the client should clear the session auth session id value.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns></returns>
+        void CisSessionDelete();
+
+        /// <summary>
+        /// Delete session
+        /// If the API call is successful, the session will be invalidated and the client should clear the session auth session id value.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< object > CisSessionDeleteWithHttpInfo();
+
+        /// <summary>
+        /// Get session data
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>CisSessionInfo</returns>
+        EvteTo.Bindings.vSphere.Model.CisSessionInfo CisSessionGet();
+
+        /// <summary>
+        /// Get session data
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of CisSessionInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.CisSessionInfo > CisSessionGetWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface ICisSessionApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create a session
+        /// It is recommended that client specifies the session duration when creating a session. Currently the default session timeout is around 30 minutes if the session life time is not provided. However, the default timeout may change in the future.  Authentication with username and SAML bearer token is not supported. Authentication with username and password is supported.    NOTE: Authenticating with HoK tokens is not supported by the current openapi generators.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> CisSessionCreateAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a session
+        /// It is recommended that client specifies the session duration when creating a session. Currently the default session timeout is around 30 minutes if the session life time is not provided. However, the default timeout may change in the future.  Authentication with username and SAML bearer token is not supported. Authentication with username and password is supported.    NOTE: Authenticating with HoK tokens is not supported by the current openapi generators.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> CisSessionCreateWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete session
+        /// If the API call is successful, the session will be invalidated and the client should clear the session auth session id value.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task CisSessionDeleteAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete session
+        /// If the API call is successful, the session will be invalidated and the client should clear the session auth session id value.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> CisSessionDeleteWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get session data
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of CisSessionInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.CisSessionInfo> CisSessionGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get session data
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (CisSessionInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.CisSessionInfo>> CisSessionGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface ICisSessionApi : ICisSessionApiSync, ICisSessionApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class CisSessionApi : IDisposable, ICisSessionApi, ICisSessionApiSync, IApiAccessor, ICisSessionApiAsync
     {
         /// <summary>

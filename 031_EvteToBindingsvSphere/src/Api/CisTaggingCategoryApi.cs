@@ -10,6 +10,318 @@ namespace EvteTo.Bindings.vSphere.Api
     using JsonSubTypes;
     using System.ComponentModel.DataAnnotations;
     
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface ICisTaggingCategoryApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Add the category to the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        void CisTaggingCategoryAddToUsedBy(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryAddToUsedByRequest cisTaggingCategoryAddToUsedByRequest);
+
+        /// <summary>
+        /// Add the category to the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> CisTaggingCategoryAddToUsedByWithHttpInfo(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryAddToUsedByRequest cisTaggingCategoryAddToUsedByRequest);
+
+        /// <summary>
+        /// Creates the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string CisTaggingCategoryCreate(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryCreateSpec cisTaggingCategoryCreateSpec);
+
+        /// <summary>
+        /// Creates the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> CisTaggingCategoryCreateWithHttpInfo(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryCreateSpec cisTaggingCategoryCreateSpec);
+
+        /// <summary>
+        /// Deletes the specified category.  This operation will fail if Category is in use.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be deleted. </param>
+        void CisTaggingCategoryDelete(string categoryId);
+
+        /// <summary>
+        /// Deletes the specified category.  This operation will fail if Category is in use.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be deleted. </param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> CisTaggingCategoryDeleteWithHttpInfo(string categoryId);
+
+        /// <summary>
+        /// Returns a category model that contains all attributes of the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be returned. </param>
+        /// <returns>CisTaggingCategoryModel</returns>
+        EvteTo.Bindings.vSphere.Model.CisTaggingCategoryModel CisTaggingCategoryGet(string categoryId);
+
+        /// <summary>
+        /// Returns a category model that contains all attributes of the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be returned. </param>
+        /// <returns>ApiResponse of CisTaggingCategoryModel</returns>
+        ApiResponse<EvteTo.Bindings.vSphere.Model.CisTaggingCategoryModel> CisTaggingCategoryGetWithHttpInfo(string categoryId);
+
+        /// <summary>
+        /// Returns the identifiers of all categories that exist in the system.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List</returns>
+        List<string> CisTaggingCategoryList();
+
+        /// <summary>
+        /// Returns the identifiers of all categories that exist in the system.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List</returns>
+        ApiResponse<List<string>> CisTaggingCategoryListWithHttpInfo();
+
+        /// <summary>
+        /// Returns the identifiers of all categories that have been used by other categories.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List</returns>
+        List<string> CisTaggingCategoryListUsedCategories(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryListUsedCategoriesRequest cisTaggingCategoryListUsedCategoriesRequest);
+
+        /// <summary>
+        /// Returns the identifiers of all categories that have been used by other categories.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List</returns>
+        ApiResponse<List<string>> CisTaggingCategoryListUsedCategoriesWithHttpInfo(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryListUsedCategoriesRequest cisTaggingCategoryListUsedCategoriesRequest);
+
+        /// <summary>
+        /// Remove the category from the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        void CisTaggingCategoryRemoveFromUsedBy(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryRemoveFromUsedByRequest cisTaggingCategoryRemoveFromUsedByRequest);
+
+        /// <summary>
+        /// Remove the category from the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> CisTaggingCategoryRemoveFromUsedByWithHttpInfo(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryRemoveFromUsedByRequest cisTaggingCategoryRemoveFromUsedByRequest);
+
+        /// <summary>
+        /// Specifies whether category&#39;s new tags can inherit security policies from tags in parent categories.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category. </param>
+        void CisTaggingCategoryRevokePropagatingPermissions(string categoryId);
+
+        /// <summary>
+        /// Specifies whether category&#39;s new tags can inherit security policies from tags in parent categories.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category. </param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> CisTaggingCategoryRevokePropagatingPermissionsWithHttpInfo(string categoryId);
+
+        /// <summary>
+        /// Updates an existing category. This API can modify the category name, description, cardinality and the associable entities.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be updated. </param>
+        void CisTaggingCategoryUpdate(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryUpdateSpec cisTaggingCategoryUpdateSpec);
+
+        /// <summary>
+        /// Updates an existing category. This API can modify the category name, description, cardinality and the associable entities.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be updated. </param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> CisTaggingCategoryUpdateWithHttpInfo(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryUpdateSpec cisTaggingCategoryUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface ICisTaggingCategoryApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Add the category to the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task CisTaggingCategoryAddToUsedByAsync(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryAddToUsedByRequest cisTaggingCategoryAddToUsedByRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Add the category to the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> CisTaggingCategoryAddToUsedByWithHttpInfoAsync(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryAddToUsedByRequest cisTaggingCategoryAddToUsedByRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Creates the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> CisTaggingCategoryCreateAsync(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryCreateSpec cisTaggingCategoryCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Creates the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> CisTaggingCategoryCreateWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryCreateSpec cisTaggingCategoryCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified category.  This operation will fail if Category is in use.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be deleted. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task CisTaggingCategoryDeleteAsync(string categoryId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified category.  This operation will fail if Category is in use.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be deleted. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> CisTaggingCategoryDeleteWithHttpInfoAsync(string categoryId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns a category model that contains all attributes of the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be returned. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of CisTaggingCategoryModel</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.CisTaggingCategoryModel> CisTaggingCategoryGetAsync(string categoryId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns a category model that contains all attributes of the specified category.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be returned. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (CisTaggingCategoryModel)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.vSphere.Model.CisTaggingCategoryModel>> CisTaggingCategoryGetWithHttpInfoAsync(string categoryId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the identifiers of all categories that exist in the system.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List</returns>
+        System.Threading.Tasks.Task<List<string>> CisTaggingCategoryListAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the identifiers of all categories that exist in the system.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<string>>> CisTaggingCategoryListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the identifiers of all categories that have been used by other categories.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List</returns>
+        System.Threading.Tasks.Task<List<string>> CisTaggingCategoryListUsedCategoriesAsync(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryListUsedCategoriesRequest cisTaggingCategoryListUsedCategoriesRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the identifiers of all categories that have been used by other categories.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<string>>> CisTaggingCategoryListUsedCategoriesWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.CisTaggingCategoryListUsedCategoriesRequest cisTaggingCategoryListUsedCategoriesRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Remove the category from the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task CisTaggingCategoryRemoveFromUsedByAsync(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryRemoveFromUsedByRequest cisTaggingCategoryRemoveFromUsedByRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Remove the category from the used-by categories of another.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category that gets used by the other category. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> CisTaggingCategoryRemoveFromUsedByWithHttpInfoAsync(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryRemoveFromUsedByRequest cisTaggingCategoryRemoveFromUsedByRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Specifies whether category&#39;s new tags can inherit security policies from tags in parent categories.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task CisTaggingCategoryRevokePropagatingPermissionsAsync(string categoryId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Specifies whether category&#39;s new tags can inherit security policies from tags in parent categories.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> CisTaggingCategoryRevokePropagatingPermissionsWithHttpInfoAsync(string categoryId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates an existing category. This API can modify the category name, description, cardinality and the associable entities.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be updated. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task CisTaggingCategoryUpdateAsync(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryUpdateSpec cisTaggingCategoryUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates an existing category. This API can modify the category name, description, cardinality and the associable entities.  Deprecated This is a Deprecated API, and will be removed in a future version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="categoryId">Identifier of the category to be updated. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> CisTaggingCategoryUpdateWithHttpInfoAsync(string categoryId, EvteTo.Bindings.vSphere.Model.CisTaggingCategoryUpdateSpec cisTaggingCategoryUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface ICisTaggingCategoryApi : ICisTaggingCategoryApiSync, ICisTaggingCategoryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class CisTaggingCategoryApi : IDisposable, ICisTaggingCategoryApi, ICisTaggingCategoryApiSync, IApiAccessor, ICisTaggingCategoryApiAsync
     {
         /// <summary>

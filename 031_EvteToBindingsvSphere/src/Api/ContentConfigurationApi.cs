@@ -20,6 +20,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentConfigurationApi : IContentConfigurationApiSync, IContentConfigurationApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentConfigurationApi : IDisposable, IContentConfigurationApi, IContentConfigurationApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IContentConfigurationApiAsync
     {
         /// <summary>

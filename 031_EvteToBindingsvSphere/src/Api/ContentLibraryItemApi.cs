@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     using Newtonsoft.Json.Linq;
 
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IContentLibraryItemApi : IContentLibraryItemApiSync, IContentLibraryItemApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// 
     /// </summary>
     public class ContentLibraryItemApi : IDisposable, IContentLibraryItemApi, IContentLibraryItemApiSync, IApiAccessor, IContentLibraryItemApiAsync

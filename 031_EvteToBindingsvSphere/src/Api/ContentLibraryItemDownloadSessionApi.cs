@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentLibraryItemDownloadSessionApi : IContentLibraryItemDownloadSessionApiSync, IContentLibraryItemDownloadSessionApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentLibraryItemDownloadSessionApi : IDisposable, IContentLibraryItemDownloadSessionApi, IContentLibraryItemDownloadSessionApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IContentLibraryItemDownloadSessionApiAsync
     {
         /// <summary>

@@ -7,6 +7,13 @@ using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IContentLibraryItemDownloadsessionFileApi : IContentLibraryItemDownloadsessionFileApiSync, IContentLibraryItemDownloadsessionFileApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the file endpoints of one content library download session. Each operation has
     /// four forms: blocking and asynchronous, each returning either the bare data or the full
     /// response. Every form checks its arguments, builds the headers, adds the session key when one

@@ -11,6 +11,13 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IContentLibraryItemStorageApi : IContentLibraryItemStorageApiSync, IContentLibraryItemStorageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class ContentLibraryItemStorageApi : IDisposable, IContentLibraryItemStorageApi
     {
         [System.Obsolete("Use public ContentLibraryItemStorageApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]

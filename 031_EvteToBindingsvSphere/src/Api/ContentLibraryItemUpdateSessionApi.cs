@@ -19,6 +19,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentLibraryItemUpdateSessionApi : IContentLibraryItemUpdateSessionApiSync, IContentLibraryItemUpdateSessionApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentLibraryItemUpdateSessionApi : IDisposable, IContentLibraryItemUpdateSessionApi, IContentLibraryItemUpdateSessionApiSync, Client.IApiAccessor, IContentLibraryItemUpdateSessionApiAsync
     {
         /// <summary>

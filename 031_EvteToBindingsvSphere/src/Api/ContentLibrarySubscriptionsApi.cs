@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentLibrarySubscriptionsApi : IContentLibrarySubscriptionsApiSync, IContentLibrarySubscriptionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentLibrarySubscriptionsApi : IDisposable, IContentLibrarySubscriptionsApi, IContentLibrarySubscriptionsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IContentLibrarySubscriptionsApiAsync
     {
         /// <summary>

@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentLibraryUsagesApi : IContentLibraryUsagesApiSync, IContentLibraryUsagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentLibraryUsagesApi : IDisposable, IContentLibraryUsagesApi, IContentLibraryUsagesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IContentLibraryUsagesApiAsync
     {
         #pragma warning disable 1591

@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentLocalLibraryApi : IContentLocalLibraryApiSync, IContentLocalLibraryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentLocalLibraryApi : IDisposable, IContentLocalLibraryApi, IContentLocalLibraryApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IContentLocalLibraryApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentSubscribedLibraryApi : IContentSubscribedLibraryApiSync, IContentSubscribedLibraryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentSubscribedLibraryApi : IDisposable, IContentSubscribedLibraryApi, IContentSubscribedLibraryApiSync, IApiAccessor, IContentSubscribedLibraryApiAsync
     {
         /// <summary>

@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentTrustedCertificatesApi : IContentTrustedCertificatesApiSync, IContentTrustedCertificatesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentTrustedCertificatesApi : IDisposable, IContentTrustedCertificatesApi, IContentTrustedCertificatesApiSync, IApiAccessor, IContentTrustedCertificatesApiAsync
     {
 

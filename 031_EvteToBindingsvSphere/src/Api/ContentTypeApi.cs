@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IContentTypeApi : IContentTypeApiSync, IContentTypeApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class ContentTypeApi : IDisposable, EvteTo.Bindings.vSphere.Api.IContentTypeApi, EvteTo.Bindings.vSphere.Api.IContentTypeApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, EvteTo.Bindings.vSphere.Api.IContentTypeApiAsync
     {
         /// <summary>

@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxHclCompatibilityDataApi : IEsxHclCompatibilityDataApiSync, IEsxHclCompatibilityDataApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxHclCompatibilityDataApi : IDisposable, EvteTo.Bindings.vSphere.Api.IEsxHclCompatibilityDataApi, EvteTo.Bindings.vSphere.Api.IEsxHclCompatibilityDataApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, EvteTo.Bindings.vSphere.Api.IEsxHclCompatibilityDataApiAsync
     {
         /// <summary>

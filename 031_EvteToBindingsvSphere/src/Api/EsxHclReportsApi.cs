@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxHclReportsApi : IEsxHclReportsApiSync, IEsxHclReportsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxHclReportsApi : IDisposable, IEsxHclReportsApi, IEsxHclReportsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxHclReportsApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxHostsSoftwareApi : IEsxHostsSoftwareApiSync, IEsxHostsSoftwareApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxHostsSoftwareApi : IDisposable, IEsxHostsSoftwareApi, IEsxHostsSoftwareApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxHostsSoftwareApiAsync
     {
         /// <summary>

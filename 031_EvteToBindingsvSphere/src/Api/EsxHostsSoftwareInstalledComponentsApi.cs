@@ -5,6 +5,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxHostsSoftwareInstalledComponentsApi : IEsxHostsSoftwareInstalledComponentsApiSync, IEsxHostsSoftwareInstalledComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxHostsSoftwareInstalledComponentsApi : System.IDisposable, IEsxHostsSoftwareInstalledComponentsApi, IEsxHostsSoftwareInstalledComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxHostsSoftwareInstalledComponentsApiAsync
     {
         /// <summary>

@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
           /// <summary>
           /// Represents a collection of functions to interact with the API endpoints
           /// </summary>
+          public interface IEsxSettingsClustersConfigurationApi : IEsxSettingsClustersConfigurationApiSync, IEsxSettingsClustersConfigurationApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+          {
+          }
+
+          /// <summary>
+          /// Represents a collection of functions to interact with the API endpoints
+          /// </summary>
           public class EsxSettingsClustersConfigurationApi : System.IDisposable, IEsxSettingsClustersConfigurationApi, IEsxSettingsClustersConfigurationApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersConfigurationApiAsync
           {
                #pragma warning disable 0618

@@ -11,6 +11,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersConfigurationAuditRecordsApi : IEsxSettingsClustersConfigurationAuditRecordsApiSync, IEsxSettingsClustersConfigurationAuditRecordsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     ///     Represents a collection of functions to interact with the API endpoints
     /// </summary>
     public class EsxSettingsClustersConfigurationAuditRecordsApi : IDisposable, IEsxSettingsClustersConfigurationAuditRecordsApi, IEsxSettingsClustersConfigurationAuditRecordsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersConfigurationAuditRecordsApiAsync

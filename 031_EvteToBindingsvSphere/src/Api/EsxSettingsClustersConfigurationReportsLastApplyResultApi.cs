@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersConfigurationReportsLastApplyResultApi : IEsxSettingsClustersConfigurationReportsLastApplyResultApiSync, IEsxSettingsClustersConfigurationReportsLastApplyResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersConfigurationReportsLastApplyResultApi : IDisposable, IEsxSettingsClustersConfigurationReportsLastApplyResultApi, IEsxSettingsClustersConfigurationReportsLastApplyResultApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersConfigurationReportsLastApplyResultApiAsync
     {
         /// <summary>

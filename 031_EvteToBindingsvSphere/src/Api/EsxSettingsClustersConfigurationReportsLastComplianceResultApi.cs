@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersConfigurationReportsLastComplianceResultApi : IEsxSettingsClustersConfigurationReportsLastComplianceResultApiSync, IEsxSettingsClustersConfigurationReportsLastComplianceResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersConfigurationReportsLastComplianceResultApi : IDisposable, IEsxSettingsClustersConfigurationReportsLastComplianceResultApi, IEsxSettingsClustersConfigurationReportsLastComplianceResultApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersConfigurationReportsLastComplianceResultApiAsync
     {
         /// <summary>

@@ -5,6 +5,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.vSphere.Model;
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersConfigurationReportsLastPrecheckResultApi : IEsxSettingsClustersConfigurationReportsLastPrecheckResultApiSync, IEsxSettingsClustersConfigurationReportsLastPrecheckResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the last-precheck-result report of one host cluster; each call is offered as a
     /// blocking and an awaitable variant, and the plain variants return only the deserialized body
     /// of the WithHttpInfo variants.

@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersConfigurationSchemaApi : IEsxSettingsClustersConfigurationSchemaApiSync, IEsxSettingsClustersConfigurationSchemaApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersConfigurationSchemaApi : IDisposable, IEsxSettingsClustersConfigurationSchemaApi
     {
         /// <summary>

@@ -13,6 +13,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersDepotOverridesApi : IEsxSettingsClustersDepotOverridesApiSync, IEsxSettingsClustersDepotOverridesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersDepotOverridesApi : IDisposable, IEsxSettingsClustersDepotOverridesApi, IEsxSettingsClustersDepotOverridesApiSync, IApiAccessor, IEsxSettingsClustersDepotOverridesApiAsync
     {
         /// <summary>

@@ -70,6 +70,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersEnablementSoftwareApi : IEsxSettingsClustersEnablementSoftwareApiSync, IEsxSettingsClustersEnablementSoftwareApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersEnablementSoftwareApi : IDisposable, IEsxSettingsClustersEnablementSoftwareApi, IEsxSettingsClustersEnablementSoftwareApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersEnablementSoftwareApiAsync
     {
         ///<inheritdoc/>

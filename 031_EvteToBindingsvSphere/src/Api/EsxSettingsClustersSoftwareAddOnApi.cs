@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareAddOnApi : IEsxSettingsClustersSoftwareAddOnApiSync, IEsxSettingsClustersSoftwareAddOnApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareAddOnApi : IDisposable, IEsxSettingsClustersSoftwareAddOnApi, IEsxSettingsClustersSoftwareAddOnApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareAddOnApiAsync
     {
         #pragma warning disable 0618

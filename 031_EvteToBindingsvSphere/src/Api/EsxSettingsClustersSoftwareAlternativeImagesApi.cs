@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesApi : IEsxSettingsClustersSoftwareAlternativeImagesApiSync, IEsxSettingsClustersSoftwareAlternativeImagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareAlternativeImagesApi : IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesApi, IEsxSettingsClustersSoftwareAlternativeImagesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesApiAsync
     {
         #pragma warning disable 0618

@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesDisplayNameApi : IEsxSettingsClustersSoftwareAlternativeImagesDisplayNameApiSync, IEsxSettingsClustersSoftwareAlternativeImagesDisplayNameApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareAlternativeImagesDisplayNameApi : IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesDisplayNameApi, IEsxSettingsClustersSoftwareAlternativeImagesDisplayNameApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesDisplayNameApiAsync
     {
         /// <summary>

@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesSelectionCriteriaApi : IEsxSettingsClustersSoftwareAlternativeImagesSelectionCriteriaApiSync, IEsxSettingsClustersSoftwareAlternativeImagesSelectionCriteriaApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareAlternativeImagesSelectionCriteriaApi : IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesSelectionCriteriaApi, IEsxSettingsClustersSoftwareAlternativeImagesSelectionCriteriaApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesSelectionCriteriaApiAsync
     {
         /// <summary>

@@ -12,6 +12,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImageApi : IEsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImageApiSync, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents the API for interacting with EsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImage.
     /// </summary>
     public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImageApi : IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImageApi, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImageApiSync, IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareBaseImageApiAsync

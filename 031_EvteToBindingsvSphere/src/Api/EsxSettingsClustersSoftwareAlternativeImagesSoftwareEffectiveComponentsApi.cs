@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesSoftwareEffectiveComponentsApi : IEsxSettingsClustersSoftwareAlternativeImagesSoftwareEffectiveComponentsApiSync, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareEffectiveComponentsApi : System.IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareEffectiveComponentsApi, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareEffectiveComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareEffectiveComponentsApiAsync
     {
         /// <summary>

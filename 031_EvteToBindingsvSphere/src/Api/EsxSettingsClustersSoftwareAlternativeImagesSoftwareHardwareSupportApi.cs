@@ -6,6 +6,13 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApi : IEsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApiSync, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// Represents a collection of functions to interact with the API endpoints
     public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApi : IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApi, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareHardwareSupportApiAsync
     {

@@ -8,6 +8,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api 
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApi : IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiSync, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApi : IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApi, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiSync, IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareRemovedComponentsApiAsync
     {
         /// <summary>

@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareAlternativeImagesSoftwareSolutionsApi : IEsxSettingsClustersSoftwareAlternativeImagesSoftwareSolutionsApiSync, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareSolutionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareSolutionsApi : System.IDisposable, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareSolutionsApi, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareSolutionsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareAlternativeImagesSoftwareSolutionsApiAsync
     {
         /// <summary>

@@ -13,6 +13,13 @@ using System.Runtime.InteropServices;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareApi : IEsxSettingsClustersSoftwareApiSync, IEsxSettingsClustersSoftwareApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersSoftwareApi : IDisposable, IEsxSettingsClustersSoftwareApi, IEsxSettingsClustersSoftwareApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsApi : IEsxSettingsClustersSoftwareDraftsApiSync, IEsxSettingsClustersSoftwareDraftsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareDraftsApi : IDisposable, IEsxSettingsClustersSoftwareDraftsApi, IEsxSettingsClustersSoftwareDraftsApiSync, IApiAccessor, IEsxSettingsClustersSoftwareDraftsApiAsync
     {
         /// <summary>

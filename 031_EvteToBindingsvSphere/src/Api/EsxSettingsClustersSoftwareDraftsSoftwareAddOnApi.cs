@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareAddOnApi : IEsxSettingsClustersSoftwareDraftsSoftwareAddOnApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareAddOnApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareDraftsSoftwareAddOnApi : IDisposable, IEsxSettingsClustersSoftwareDraftsSoftwareAddOnApi, IEsxSettingsClustersSoftwareDraftsSoftwareAddOnApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareDraftsSoftwareAddOnApiAsync
     {
         /// <summary>

@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi : IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi : IDisposable, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApiAsync
     {
         /// <summary>

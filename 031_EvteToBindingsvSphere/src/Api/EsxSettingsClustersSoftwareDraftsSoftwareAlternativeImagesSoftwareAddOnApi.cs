@@ -12,6 +12,13 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi : IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
         /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -10,6 +10,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApi : IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApi : IDisposable, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApi, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApiSync, IApiAccessor, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApiAsync
 
     {

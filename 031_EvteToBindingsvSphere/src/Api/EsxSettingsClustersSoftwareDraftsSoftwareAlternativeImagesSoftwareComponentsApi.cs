@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     
     
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi : IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// 
     /// </summary>
     public class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi : IDisposable, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApiSync, IApiAccessor, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApiAsync

@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApi : IEsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApi : IDisposable, IEsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApi, IEsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApiSync, IApiAccessor, IEsxSettingsClustersSoftwareDraftsSoftwareEffectiveComponentsApiAsync
     {
         /// <summary>

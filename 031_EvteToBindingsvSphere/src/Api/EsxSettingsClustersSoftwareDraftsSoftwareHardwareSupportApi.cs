@@ -11,6 +11,13 @@ using HttpMethod = System.Net.Http.HttpMethod;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareHardwareSupportApi : IEsxSettingsClustersSoftwareDraftsSoftwareHardwareSupportApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareHardwareSupportApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersSoftwareDraftsSoftwareHardwareSupportApi : IDisposable, IEsxSettingsClustersSoftwareDraftsSoftwareHardwareSupportApi, IEsxSettingsClustersSoftwareDraftsSoftwareHardwareSupportApiSync, IApiAccessor, IEsxSettingsClustersSoftwareDraftsSoftwareHardwareSupportApiAsync
 
     {

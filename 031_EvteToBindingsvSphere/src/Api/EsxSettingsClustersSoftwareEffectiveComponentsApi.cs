@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareEffectiveComponentsApi : IEsxSettingsClustersSoftwareEffectiveComponentsApiSync, IEsxSettingsClustersSoftwareEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareEffectiveComponentsApi : IDisposable, IEsxSettingsClustersSoftwareEffectiveComponentsApi, IEsxSettingsClustersSoftwareEffectiveComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareEffectiveComponentsApiAsync
     {
         /// <summary>

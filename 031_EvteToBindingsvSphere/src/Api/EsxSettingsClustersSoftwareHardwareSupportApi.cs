@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareHardwareSupportApi : IEsxSettingsClustersSoftwareHardwareSupportApiSync, IEsxSettingsClustersSoftwareHardwareSupportApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareHardwareSupportApi : IDisposable, IEsxSettingsClustersSoftwareHardwareSupportApi, IEsxSettingsClustersSoftwareHardwareSupportApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareHardwareSupportApiAsync
     {
         /// <summary>

@@ -13,6 +13,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareRecommendationsApi : IEsxSettingsClustersSoftwareRecommendationsApiSync, IEsxSettingsClustersSoftwareRecommendationsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersSoftwareRecommendationsApi : IDisposable, IEsxSettingsClustersSoftwareRecommendationsApi, IEsxSettingsClustersSoftwareRecommendationsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareRecommendationsApiAsync
     {
         /// <summary>

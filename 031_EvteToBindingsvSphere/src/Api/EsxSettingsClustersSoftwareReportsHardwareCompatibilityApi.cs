@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareReportsHardwareCompatibilityApi : IEsxSettingsClustersSoftwareReportsHardwareCompatibilityApiSync, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityApi : IDisposable, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityApi, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityApiAsync
     {
         /// <summary>

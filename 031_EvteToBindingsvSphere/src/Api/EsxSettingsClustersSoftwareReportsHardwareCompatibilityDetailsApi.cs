@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareReportsHardwareCompatibilityDetailsApi : IEsxSettingsClustersSoftwareReportsHardwareCompatibilityDetailsApiSync, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityDetailsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityDetailsApi : IDisposable, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityDetailsApi, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityDetailsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityDetailsApiAsync
     {
         /// <summary>

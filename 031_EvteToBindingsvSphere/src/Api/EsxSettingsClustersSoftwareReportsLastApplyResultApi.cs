@@ -7,6 +7,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareReportsLastApplyResultApi : IEsxSettingsClustersSoftwareReportsLastApplyResultApiSync, IEsxSettingsClustersSoftwareReportsLastApplyResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareReportsLastApplyResultApi : IDisposable, IEsxSettingsClustersSoftwareReportsLastApplyResultApi, IEsxSettingsClustersSoftwareReportsLastApplyResultApiSync, IApiAccessor, IEsxSettingsClustersSoftwareReportsLastApplyResultApiAsync
     {
         /// <summary>

@@ -12,6 +12,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareReportsLastCheckResultApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Precheck the result of the last software updates report. Precheck the results for last successful report generated for the desired software defined for a cluster. To get the latest result, new reports will have to be generated via the POST /rest/esx/settings/clusters/{cluster}/software/reports?action=scan API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <returns><see cref="EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult"/></returns>
+        EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult EsxSettingsClustersSoftwareReportsLastCheckResultGet(string cluster);
+
+        /// <summary>
+        /// Precheck the result of the last software updates report. Precheck the results for last successful report generated for the desired software defined for a cluster. To get the latest result, new reports will have to be generated via the POST /rest/esx/settings/clusters/{cluster}/software/reports?action=scan API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <returns>ApiResponse of <see cref="EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult"/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult> EsxSettingsClustersSoftwareReportsLastCheckResultGetWithHttpInfo(string cluster);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareReportsLastCheckResultApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Precheck the result of the last software updates report. Precheck the results for last successful report generated for the desired software defined for a cluster. To get the latest result, new reports will have to be generated via the POST /rest/esx/settings/clusters/{cluster}/software/reports?action=scan API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of <see cref="EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult"/></returns>
+        System.Threading.Tasks.Task<EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult> EsxSettingsClustersSoftwareReportsLastCheckResultGetAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Precheck the result of the last software updates report. Precheck the results for last successful report generated for the desired software defined for a cluster. To get the latest result, new reports will have to be generated via the POST /rest/esx/settings/clusters/{cluster}/software/reports?action=scan API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (<see cref="EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult"/>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult>> EsxSettingsClustersSoftwareReportsLastCheckResultGetWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareReportsLastCheckResultApi : IEsxSettingsClustersSoftwareReportsLastCheckResultApiSync, IEsxSettingsClustersSoftwareReportsLastCheckResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareReportsLastCheckResultApi : IDisposable, IEsxSettingsClustersSoftwareReportsLastCheckResultApi, IEsxSettingsClustersSoftwareReportsLastCheckResultApiSync, IApiAccessor, IEsxSettingsClustersSoftwareReportsLastCheckResultApiAsync
     {
         /// <summary>

@@ -12,6 +12,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareSoftwareSpecMetadataApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Metadata about metdata/integrity.xml wrt the software-spec. This API can be used to retreive detailed metadata about the metadata/integrity.xml file which was used to create a XML VIB software-spec. This model also provides a string version of the metadata/integrity.xml file as &#x60;metadataXml&#x60;. IMPORTANT This API is applicable only for vSphere version 7.0.1.0 and above.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <returns><see cref="EsxSettingsSoftwareSpecMetadata"/></returns>
+        EsxSettingsSoftwareSpecMetadata EsxSettingsClustersSoftwareSoftwareSpecMetadataGet(string cluster);
+
+        /// <summary>
+        /// Metadata about metdata/integrity.xml wrt the software-spec. This API can be used to retreive detailed metadata about the metadata/integrity.xml file which was used to create a XML VIB software-spec. This model also provides a string version of the metadata/integrity.xml file as &#x60;metadataXml&#x60;. IMPORTANT This API is applicable only for vSphere version 7.0.1.0 and above.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <returns>ApiResponse of <see cref="EsxSettingsSoftwareSpecMetadata"/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsSoftwareSpecMetadata> EsxSettingsClustersSoftwareSoftwareSpecMetadataGetWithHttpInfo(string cluster);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareSoftwareSpecMetadataApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Metadata about metdata/integrity.xml wrt the software-spec. This API can be used to retreive detailed metadata about the metadata/integrity.xml file which was used to create a XML VIB software-spec. This model also provides a string version of the metadata/integrity.xml file as &#x60;metadataXml&#x60;. IMPORTANT This API is applicable only for vSphere version 7.0.1.0 and above.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of <see cref="EsxSettingsSoftwareSpecMetadata"/></returns>
+        System.Threading.Tasks.Task<EsxSettingsSoftwareSpecMetadata> EsxSettingsClustersSoftwareSoftwareSpecMetadataGetAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Metadata about metdata/integrity.xml wrt the software-spec. This API can be used to retreive detailed metadata about the metadata/integrity.xml file which was used to create a XML VIB software-spec. This model also provides a string version of the metadata/integrity.xml file as &#x60;metadataXml&#x60;. IMPORTANT This API is applicable only for vSphere version 7.0.1.0 and above.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (<see cref="EsxSettingsSoftwareSpecMetadata"/>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsSoftwareSpecMetadata>> EsxSettingsClustersSoftwareSoftwareSpecMetadataGetWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareSoftwareSpecMetadataApi : IEsxSettingsClustersSoftwareSoftwareSpecMetadataApiSync, IEsxSettingsClustersSoftwareSoftwareSpecMetadataApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareSoftwareSpecMetadataApi : IDisposable, IEsxSettingsClustersSoftwareSoftwareSpecMetadataApi, IEsxSettingsClustersSoftwareSoftwareSpecMetadataApiSync, IApiAccessor, IEsxSettingsClustersSoftwareSoftwareSpecMetadataApiAsync
     {
         /// <summary>

@@ -13,6 +13,219 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersSoftwareSolutionsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Deletes software solutions specification of a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <returns>string</returns>
+        string EsxSettingsClustersSoftwareSolutionsDeleteTask(string cluster, string solution);
+
+        /// <summary>
+        /// Deletes software solutions specification of a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsClustersSoftwareSolutionsDeleteTaskWithHttpInfo(string cluster, string solution);
+
+        /// <summary>
+        /// Returns the software solution information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <returns>EsxSettingsSolutionInfo</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo EsxSettingsClustersSoftwareSolutionsGet(string cluster, string solution);
+
+        /// <summary>
+        /// Returns the software solution information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <returns>ApiResponse of EsxSettingsSolutionInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo > EsxSettingsClustersSoftwareSolutionsGetWithHttpInfo(string cluster, string solution);
+
+        /// <summary>
+        /// Returns all the software solutions in desired state. Information about software solutions including identifier, vendor and version will be returned. Note that a package given out by vendor can be a collection e.g AMD SVM will be vendor supplied collection.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster whose desired state specification of software solutions is to be returned.</param>
+        /// <returns>Dictionary&lt;string, EsxSettingsSolutionInfo&gt;</returns>
+        Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo> EsxSettingsClustersSoftwareSolutionsList(string cluster);
+
+        /// <summary>
+        /// Returns all the software solutions in desired state. Information about software solutions including identifier, vendor and version will be returned. Note that a package given out by vendor can be a collection e.g AMD SVM will be vendor supplied collection.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster whose desired state specification of software solutions is to be returned.</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, EsxSettingsSolutionInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo>> EsxSettingsClustersSoftwareSolutionsListWithHttpInfo(string cluster);
+
+        /// <summary>
+        /// Sets software solutions specification for a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="esxSettingsSolutionSpec"></param>
+        /// <returns>string</returns>
+        string EsxSettingsClustersSoftwareSolutionsSetTask(string cluster, string solution, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionSpec esxSettingsSolutionSpec);
+
+        /// <summary>
+        /// Sets software solutions specification for a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="esxSettingsSolutionSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsClustersSoftwareSolutionsSetTaskWithHttpInfo(string cluster, string solution, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionSpec esxSettingsSolutionSpec);
+
+        /// <summary>
+        /// Updates software solutions specification for a cluster with provided software solutions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec"></param>
+        /// <returns>string</returns>
+        string EsxSettingsClustersSoftwareSolutionsUpdateTask(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec);
+
+        /// <summary>
+        /// Updates software solutions specification for a cluster with provided software solutions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsClustersSoftwareSolutionsUpdateTaskWithHttpInfo(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareSolutionsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Deletes software solutions specification of a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersSoftwareSolutionsDeleteTaskAsync(string cluster, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes software solutions specification of a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsClustersSoftwareSolutionsDeleteTaskWithHttpInfoAsync(string cluster, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the software solution information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsSolutionInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo> EsxSettingsClustersSoftwareSolutionsGetAsync(string cluster, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the software solution information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsSolutionInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo>> EsxSettingsClustersSoftwareSolutionsGetWithHttpInfoAsync(string cluster, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns all the software solutions in desired state. Information about software solutions including identifier, vendor and version will be returned. Note that a package given out by vendor can be a collection e.g AMD SVM will be vendor supplied collection.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster whose desired state specification of software solutions is to be returned.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary&lt;string, EsxSettingsSolutionInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo>> EsxSettingsClustersSoftwareSolutionsListAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns all the software solutions in desired state. Information about software solutions including identifier, vendor and version will be returned. Note that a package given out by vendor can be a collection e.g AMD SVM will be vendor supplied collection.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster whose desired state specification of software solutions is to be returned.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, EsxSettingsSolutionInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo>>> EsxSettingsClustersSoftwareSolutionsListWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets software solutions specification for a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="esxSettingsSolutionSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersSoftwareSolutionsSetTaskAsync(string cluster, string solution, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionSpec esxSettingsSolutionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets software solutions specification for a cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="solution">Identifier of the solution.</param>
+        /// <param name="esxSettingsSolutionSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsClustersSoftwareSolutionsSetTaskWithHttpInfoAsync(string cluster, string solution, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionSpec esxSettingsSolutionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates software solutions specification for a cluster with provided software solutions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersSoftwareSolutionsUpdateTaskAsync(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates software solutions specification for a cluster with provided software solutions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster to which the desired state specification of software solutions is associated.</param>
+        /// <param name="esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsClustersSoftwareSolutionsUpdateTaskWithHttpInfoAsync(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec esxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareSolutionsApi : IEsxSettingsClustersSoftwareSolutionsApiSync, IEsxSettingsClustersSoftwareSolutionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersSoftwareSolutionsApi : IDisposable, IEsxSettingsClustersSoftwareSolutionsApi, IEsxSettingsClustersSoftwareSolutionsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareSolutionsApiAsync
     {
         /// <summary>

@@ -10,6 +10,143 @@ using Task = System.Threading.Tasks.Task;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersVmsLifecycleHooksApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Lists all the processed and pending lifecycle hooks for the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="solution"></param>
+        /// <returns>EsxSettingsClustersVmsLifecycleHooksListResult</returns>
+        EsxSettingsClustersVmsLifecycleHooksListResult EsxSettingsClustersVmsLifecycleHooksList(string cluster, string solution);
+
+        /// <summary>
+        /// Lists all the processed and pending lifecycle hooks for the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="solution"></param>
+        /// <returns>ApiResponse of EsxSettingsClustersVmsLifecycleHooksListResult</returns>
+        OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksListResult > EsxSettingsClustersVmsLifecycleHooksListWithHttpInfo(string cluster, string solution);
+
+        /// <summary>
+        /// Acknowledges that the installation script has been executed for lifecycle hooks and they should be marked as processed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksProcessedHookSpec"></param>
+        /// <returns></returns>
+        void EsxSettingsClustersVmsLifecycleHooksMarkAsProcessed(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec esxSettingsClustersVmsLifecycleHooksProcessedHookSpec);
+
+        /// <summary>
+        /// Acknowledges that the installation script has been executed for lifecycle hooks and they should be marked as processed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksProcessedHookSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        OpenApi.Client.ApiResponse<Object> EsxSettingsClustersVmsLifecycleHooksMarkAsProcessedWithHttpInfo(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec esxSettingsClustersVmsLifecycleHooksProcessedHookSpec);
+
+        /// <summary>
+        /// Processes the dynamic update in the given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec"></param>
+        /// <returns></returns>
+        void EsxSettingsClustersVmsLifecycleHooksProcessDynamicUpdate(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec);
+
+        /// <summary>
+        /// Processes the dynamic update in the given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        OpenApi.Client.ApiResponse<Object> EsxSettingsClustersVmsLifecycleHooksProcessDynamicUpdateWithHttpInfo(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersVmsLifecycleHooksApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Lists all the processed and pending lifecycle hooks for the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="solution"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsClustersVmsLifecycleHooksListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksListResult> EsxSettingsClustersVmsLifecycleHooksListAsync(string cluster, string solution, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Lists all the processed and pending lifecycle hooks for the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="solution"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsClustersVmsLifecycleHooksListResult)</returns>
+        System.Threading.Tasks.Task<OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksListResult >> EsxSettingsClustersVmsLifecycleHooksListWithHttpInfoAsync(string cluster, string solution, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Acknowledges that the installation script has been executed for lifecycle hooks and they should be marked as processed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksProcessedHookSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsClustersVmsLifecycleHooksMarkAsProcessedAsync(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec esxSettingsClustersVmsLifecycleHooksProcessedHookSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Acknowledges that the installation script has been executed for lifecycle hooks and they should be marked as processed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksProcessedHookSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<OpenApi.Client.ApiResponse<Object>> EsxSettingsClustersVmsLifecycleHooksMarkAsProcessedWithHttpInfoAsync(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec esxSettingsClustersVmsLifecycleHooksProcessedHookSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Processes the dynamic update in the given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsClustersVmsLifecycleHooksProcessDynamicUpdateAsync(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Processes the dynamic update in the given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster"></param>
+        /// <param name="esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<OpenApi.Client.ApiResponse<Object>> EsxSettingsClustersVmsLifecycleHooksProcessDynamicUpdateWithHttpInfoAsync(string cluster, EvteTo.Bindings.vSphere.Model.EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec esxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersVmsLifecycleHooksApi : IEsxSettingsClustersVmsLifecycleHooksApiSync, IEsxSettingsClustersVmsLifecycleHooksApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Calls the endpoints that list, mark as processed and dynamically update
     /// the lifecycle hooks of virtual machines in a cluster. </summary>
     public class EsxSettingsClustersVmsLifecycleHooksApi : IDisposable, IEsxSettingsClustersVmsLifecycleHooksApi, IEsxSettingsClustersVmsLifecycleHooksApiSync, OpenApi.Client.IApiAccessor, IEsxSettingsClustersVmsLifecycleHooksApiAsync

@@ -19,6 +19,565 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersVmsSolutionsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Applies the specified vSphere Lifecycle Manager image definition from the vSphere Lifecycle
+        /// Manager desired configuration as a vSphere Lifecycle Configuration Manager solutions
+        /// specification to the vSphere Lifecycle Configuration Manager desired configuration of a
+        /// cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsApplySpec Specification of the vSphere Lifecycle
+        /// Manager image definition of vSphere Lifecycle Configuration Manager solutions.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsApplySpec - Specification of the vSphere Lifecycle Manager image
+        /// definition of vSphere Lifecycle Configuration Manager solutions.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string EsxSettingsClustersVmsSolutionsApplyTask(string cluster, EsxSettingsClustersVmsSolutionsApplySpec esxSettingsClustersVmsSolutionsApplySpec);
+
+        /// <summary>
+        /// Applies the specified vSphere Lifecycle Manager image definition from the vSphere Lifecycle
+        /// Manager desired configuration as a vSphere Lifecycle Configuration Manager solutions
+        /// specification to the vSphere Lifecycle Configuration Manager desired configuration of a
+        /// cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsApplySpec Specification of the vSphere Lifecycle
+        /// Manager image definition of vSphere Lifecycle Configuration Manager solutions.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsApplySpec - Specification of the vSphere Lifecycle Manager image
+        /// definition of vSphere Lifecycle Configuration Manager solutions.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> EsxSettingsClustersVmsSolutionsApplyTaskWithHttpInfo(string cluster, EsxSettingsClustersVmsSolutionsApplySpec esxSettingsClustersVmsSolutionsApplySpec);
+
+        /// <summary>
+        /// Checks compliance on the specified software solutions in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster with the vSphere Lifecycle Manager image
+        /// definition in the vSphere Lifecycle Manager desired configuration.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec Specification of the
+        /// solutions to check compliance on.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec - Specification of the solutions to check
+        /// compliance on.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string EsxSettingsClustersVmsSolutionsCheckComplianceTask(string cluster, EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec);
+
+        /// <summary>
+        /// Checks compliance on the specified software solutions in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster with the vSphere Lifecycle Manager image
+        /// definition in the vSphere Lifecycle Manager desired configuration.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec Specification of the
+        /// solutions to check compliance on.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec - Specification of the solutions to check
+        /// compliance on.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> EsxSettingsClustersVmsSolutionsCheckComplianceTaskWithHttpInfo(string cluster, EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec);
+
+        /// <summary>
+        /// Removes a specified software solution from the vSphere Lifecycle Configuration Manager
+        /// desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string EsxSettingsClustersVmsSolutionsDeleteTask(string cluster, string solution);
+
+        /// <summary>
+        /// Removes a specified software solution from the vSphere Lifecycle Configuration Manager
+        /// desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> EsxSettingsClustersVmsSolutionsDeleteTaskWithHttpInfo(string cluster, string solution);
+
+        /// <summary>
+        /// Returns information about the specified solution in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.solution_info.Info Information about the
+        /// solution.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>EsxSettingsClustersVmsSolutionsSolutionInfo</returns>
+        EsxSettingsClustersVmsSolutionsSolutionInfo EsxSettingsClustersVmsSolutionsGet(string cluster, string solution);
+
+        /// <summary>
+        /// Returns information about the specified solution in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.solution_info.Info Information about the
+        /// solution.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of EsxSettingsClustersVmsSolutionsSolutionInfo</returns>
+        ApiResponse<EsxSettingsClustersVmsSolutionsSolutionInfo> EsxSettingsClustersVmsSolutionsGetWithHttpInfo(string cluster, string solution);
+
+        /// <summary>
+        /// Returns information about solutions in the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solutions List of solutions whose information should be returned. If unspecified,
+        /// information about all solutions is returned.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.list_result.Result Information about
+        /// solutions.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if a requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solutions - List of solutions whose information should be returned. If unspecified, information
+        /// about all solutions is returned. (optional)
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>EsxSettingsClustersVmsSolutionsListResult</returns>
+        EsxSettingsClustersVmsSolutionsListResult EsxSettingsClustersVmsSolutionsList(string cluster, List<string> solutions = null);
+
+        /// <summary>
+        /// Returns information about solutions in the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solutions List of solutions whose information should be returned. If unspecified,
+        /// information about all solutions is returned.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.list_result.Result Information about
+        /// solutions.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if a requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solutions - List of solutions whose information should be returned. If unspecified, information
+        /// about all solutions is returned. (optional)
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of EsxSettingsClustersVmsSolutionsListResult</returns>
+        ApiResponse<EsxSettingsClustersVmsSolutionsListResult> EsxSettingsClustersVmsSolutionsListWithHttpInfo(string cluster, List<string> solutions = null);
+
+        /// <summary>
+        /// Merges the specified vSphere Lifecycle Manager image definition from an add-on, a EvteTo
+        /// Partner software version, or a EvteTo Partner solution as a vSphere Lifecycle Configuration
+        /// Manager solution specification to the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a vSphere Lifecycle Configuration Manager software
+        /// solution.
+        /// Parameters: esxSettingsClustersVmsSolutionSpec Specification of how to set a solution in the
+        /// vSphere Lifecycle Configuration Manager desired configuration of a cluster.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a vSphere Lifecycle Configuration Manager software solution.
+        /// esxSettingsClustersVmsSolutionSpec - Specification of how to set a solution in the vSphere
+        /// Lifecycle Configuration Manager desired configuration of a cluster.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string EsxSettingsClustersVmsSolutionsSetTask(string cluster, string solution, EsxSettingsClustersVmsSolutionSpec esxSettingsClustersVmsSolutionSpec);
+
+        /// <summary>
+        /// Merges the specified vSphere Lifecycle Manager image definition from an add-on, a EvteTo
+        /// Partner software version, or a EvteTo Partner solution as a vSphere Lifecycle Configuration
+        /// Manager solution specification to the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a vSphere Lifecycle Configuration Manager software
+        /// solution.
+        /// Parameters: esxSettingsClustersVmsSolutionSpec Specification of how to set a solution in the
+        /// vSphere Lifecycle Configuration Manager desired configuration of a cluster.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a vSphere Lifecycle Configuration Manager software solution.
+        /// esxSettingsClustersVmsSolutionSpec - Specification of how to set a solution in the vSphere
+        /// Lifecycle Configuration Manager desired configuration of a cluster.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> EsxSettingsClustersVmsSolutionsSetTaskWithHttpInfo(string cluster, string solution, EsxSettingsClustersVmsSolutionSpec esxSettingsClustersVmsSolutionSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersVmsSolutionsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Applies the specified vSphere Lifecycle Manager image definition from the vSphere Lifecycle
+        /// Manager desired configuration as a vSphere Lifecycle Configuration Manager solutions
+        /// specification to the vSphere Lifecycle Configuration Manager desired configuration of a
+        /// cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsApplySpec Specification of the vSphere Lifecycle
+        /// Manager image definition of vSphere Lifecycle Configuration Manager solutions.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsApplySpec - Specification of the vSphere Lifecycle Manager image
+        /// definition of vSphere Lifecycle Configuration Manager solutions.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersVmsSolutionsApplyTaskAsync(string cluster, EsxSettingsClustersVmsSolutionsApplySpec esxSettingsClustersVmsSolutionsApplySpec, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Applies the specified vSphere Lifecycle Manager image definition from the vSphere Lifecycle
+        /// Manager desired configuration as a vSphere Lifecycle Configuration Manager solutions
+        /// specification to the vSphere Lifecycle Configuration Manager desired configuration of a
+        /// cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsApplySpec Specification of the vSphere Lifecycle
+        /// Manager image definition of vSphere Lifecycle Configuration Manager solutions.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsApplySpec - Specification of the vSphere Lifecycle Manager image
+        /// definition of vSphere Lifecycle Configuration Manager solutions.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsClustersVmsSolutionsApplyTaskWithHttpInfoAsync(string cluster, EsxSettingsClustersVmsSolutionsApplySpec esxSettingsClustersVmsSolutionsApplySpec, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Checks compliance on the specified software solutions in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster with the vSphere Lifecycle Manager image
+        /// definition in the vSphere Lifecycle Manager desired configuration.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec Specification of the
+        /// solutions to check compliance on.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec - Specification of the solutions to check
+        /// compliance on.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersVmsSolutionsCheckComplianceTaskAsync(string cluster, EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Checks compliance on the specified software solutions in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster with the vSphere Lifecycle Manager image
+        /// definition in the vSphere Lifecycle Manager desired configuration.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec Specification of the
+        /// solutions to check compliance on.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec - Specification of the solutions to check
+        /// compliance on.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsClustersVmsSolutionsCheckComplianceTaskWithHttpInfoAsync(string cluster, EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec esxSettingsClustersVmsSolutionsCheckComplianceFilterSpec, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Removes a specified software solution from the vSphere Lifecycle Configuration Manager
+        /// desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersVmsSolutionsDeleteTaskAsync(string cluster, string solution, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Removes a specified software solution from the vSphere Lifecycle Configuration Manager
+        /// desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsClustersVmsSolutionsDeleteTaskWithHttpInfoAsync(string cluster, string solution, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns information about the specified solution in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.solution_info.Info Information about the
+        /// solution.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsClustersVmsSolutionsSolutionInfo</returns>
+        System.Threading.Tasks.Task<EsxSettingsClustersVmsSolutionsSolutionInfo> EsxSettingsClustersVmsSolutionsGetAsync(string cluster, string solution, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns information about the specified solution in the vSphere Lifecycle Configuration
+        /// Manager desired configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a solution.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.solution_info.Info Information about the
+        /// solution.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a solution.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsClustersVmsSolutionsSolutionInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EsxSettingsClustersVmsSolutionsSolutionInfo>> EsxSettingsClustersVmsSolutionsGetWithHttpInfoAsync(string cluster, string solution, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns information about solutions in the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solutions List of solutions whose information should be returned. If unspecified,
+        /// information about all solutions is returned.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.list_result.Result Information about
+        /// solutions.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if a requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solutions - List of solutions whose information should be returned. If unspecified, information
+        /// about all solutions is returned. (optional)
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsClustersVmsSolutionsListResult</returns>
+        System.Threading.Tasks.Task<EsxSettingsClustersVmsSolutionsListResult> EsxSettingsClustersVmsSolutionsListAsync(string cluster, List<string> solutions = null, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns information about solutions in the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solutions List of solutions whose information should be returned. If unspecified,
+        /// information about all solutions is returned.
+        /// Return: evteto.esx.settings.clusters.vms.solutions.list_result.Result Information about
+        /// solutions.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.not_found if a requested solution does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solutions - List of solutions whose information should be returned. If unspecified, information
+        /// about all solutions is returned. (optional)
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsClustersVmsSolutionsListResult)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EsxSettingsClustersVmsSolutionsListResult>> EsxSettingsClustersVmsSolutionsListWithHttpInfoAsync(string cluster, List<string> solutions = null, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Merges the specified vSphere Lifecycle Manager image definition from an add-on, a EvteTo
+        /// Partner software version, or a EvteTo Partner solution as a vSphere Lifecycle Configuration
+        /// Manager solution specification to the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a vSphere Lifecycle Configuration Manager software
+        /// solution.
+        /// Parameters: esxSettingsClustersVmsSolutionSpec Specification of how to set a solution in the
+        /// vSphere Lifecycle Configuration Manager desired configuration of a cluster.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a vSphere Lifecycle Configuration Manager software solution.
+        /// esxSettingsClustersVmsSolutionSpec - Specification of how to set a solution in the vSphere
+        /// Lifecycle Configuration Manager desired configuration of a cluster.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersVmsSolutionsSetTaskAsync(string cluster, string solution, EsxSettingsClustersVmsSolutionSpec esxSettingsClustersVmsSolutionSpec, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Merges the specified vSphere Lifecycle Manager image definition from an add-on, a EvteTo
+        /// Partner software version, or a EvteTo Partner solution as a vSphere Lifecycle Configuration
+        /// Manager solution specification to the vSphere Lifecycle Configuration Manager desired
+        /// configuration of a cluster.
+        ///
+        /// Parameters: cluster Identifier for a cluster.
+        /// Parameters: solution Identifier for a vSphere Lifecycle Configuration Manager software
+        /// solution.
+        /// Parameters: esxSettingsClustersVmsSolutionSpec Specification of how to set a solution in the
+        /// vSphere Lifecycle Configuration Manager desired configuration of a cluster.
+        /// Return: com.evteto.cis.task The  will contain a  if the
+        /// task is finished successfully, or a generic  if the operation fails on the
+        /// server side.
+        /// Throws: com.evteto.vapi.std.errors.not_found if the requested cluster does not exist.
+        /// Throws: com.evteto.vapi.std.errors.unauthenticated if no user is authenticated.
+        /// Throws: com.evteto.vapi.std.errors.unauthorized if the user lacks the permissions
+        /// </summary>
+        /// cluster - Identifier for a cluster.
+        /// solution - Identifier for a vSphere Lifecycle Configuration Manager software solution.
+        /// esxSettingsClustersVmsSolutionSpec - Specification of how to set a solution in the vSphere
+        /// Lifecycle Configuration Manager desired configuration of a cluster.
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsClustersVmsSolutionsSetTaskWithHttpInfoAsync(string cluster, string solution, EsxSettingsClustersVmsSolutionSpec esxSettingsClustersVmsSolutionSpec, CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersVmsSolutionsApi : IEsxSettingsClustersVmsSolutionsApiSync, IEsxSettingsClustersVmsSolutionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersVmsSolutionsApi : IDisposable, IEsxSettingsClustersVmsSolutionsApi,
         IEsxSettingsClustersVmsSolutionsApiSync, IApiAccessor, IEsxSettingsClustersVmsSolutionsApiAsync
     {

@@ -14,6 +14,155 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsClustersVmsTransitionApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Starts a task that enables the transition solution on the cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionEnableSpec"></param>
+        /// <returns>string</returns>
+        string EsxSettingsClustersVmsTransitionEnableTask(string cluster, string solution, EsxSettingsClustersVmsTransitionEnableSpec esxSettingsClustersVmsTransitionEnableSpec);
+
+        /// <summary>
+        /// Starts a task that enables the transition solution on the cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionEnableSpec"></param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsClustersVmsTransitionEnableTaskWithHttpInfo(string cluster, string solution, EsxSettingsClustersVmsTransitionEnableSpec esxSettingsClustersVmsTransitionEnableSpec);
+
+        /// <summary>
+        /// Starts a task that sets up the cluster for multi-source transitions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionMultiSourceEnableSpec"></param>
+        /// <returns>string</returns>
+        string EsxSettingsClustersVmsTransitionMultiSourceEnableTask(string cluster, string solution, EsxSettingsClustersVmsTransitionMultiSourceEnableSpec esxSettingsClustersVmsTransitionMultiSourceEnableSpec);
+
+        /// <summary>
+        /// Starts a task that sets up the cluster for multi-source transitions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionMultiSourceEnableSpec"></param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsClustersVmsTransitionMultiSourceEnableTaskWithHttpInfo(string cluster, string solution, EsxSettingsClustersVmsTransitionMultiSourceEnableSpec esxSettingsClustersVmsTransitionMultiSourceEnableSpec);
+
+        /// <summary>
+        /// Starts a task that transitions the VMs of the cluster with the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionTransitionSpec"></param>
+        /// <returns>string</returns>
+        string EsxSettingsClustersVmsTransitionTransitionTask(string cluster, string solution, EsxSettingsClustersVmsTransitionTransitionSpec esxSettingsClustersVmsTransitionTransitionSpec);
+
+        /// <summary>
+        /// Starts a task that transitions the VMs of the cluster with the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionTransitionSpec"></param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsClustersVmsTransitionTransitionTaskWithHttpInfo(string cluster, string solution, EsxSettingsClustersVmsTransitionTransitionSpec esxSettingsClustersVmsTransitionTransitionSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersVmsTransitionApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Starts a task that enables the transition solution on the cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionEnableSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersVmsTransitionEnableTaskAsync(string cluster, string solution, EsxSettingsClustersVmsTransitionEnableSpec esxSettingsClustersVmsTransitionEnableSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Starts a task that enables the transition solution on the cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionEnableSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsClustersVmsTransitionEnableTaskWithHttpInfoAsync(string cluster, string solution, EsxSettingsClustersVmsTransitionEnableSpec esxSettingsClustersVmsTransitionEnableSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Starts a task that sets up the cluster for multi-source transitions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionMultiSourceEnableSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersVmsTransitionMultiSourceEnableTaskAsync(string cluster, string solution, EsxSettingsClustersVmsTransitionMultiSourceEnableSpec esxSettingsClustersVmsTransitionMultiSourceEnableSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Starts a task that sets up the cluster for multi-source transitions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionMultiSourceEnableSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsClustersVmsTransitionMultiSourceEnableTaskWithHttpInfoAsync(string cluster, string solution, EsxSettingsClustersVmsTransitionMultiSourceEnableSpec esxSettingsClustersVmsTransitionMultiSourceEnableSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Starts a task that transitions the VMs of the cluster with the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionTransitionSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsClustersVmsTransitionTransitionTaskAsync(string cluster, string solution, EsxSettingsClustersVmsTransitionTransitionSpec esxSettingsClustersVmsTransitionTransitionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Starts a task that transitions the VMs of the cluster with the given solution.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the appliance will be transitioned.</param>
+        /// <param name="solution">Transition solution identifier</param>
+        /// <param name="esxSettingsClustersVmsTransitionTransitionSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsClustersVmsTransitionTransitionTaskWithHttpInfoAsync(string cluster, string solution, EsxSettingsClustersVmsTransitionTransitionSpec esxSettingsClustersVmsTransitionTransitionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersVmsTransitionApi : IEsxSettingsClustersVmsTransitionApiSync, IEsxSettingsClustersVmsTransitionApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsClustersVmsTransitionApi : IDisposable, IEsxSettingsClustersVmsTransitionApi, IEsxSettingsClustersVmsTransitionApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersVmsTransitionApiAsync
     {
 

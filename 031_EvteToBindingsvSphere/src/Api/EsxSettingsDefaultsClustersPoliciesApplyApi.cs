@@ -8,6 +8,136 @@ using System.Threading.Tasks;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsClustersPoliciesApplyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieve ESX settings configured default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// To set the configured policy, see it&#x27;s corresponding &lt;PUT&gt;
+        /// method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <returns>EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec EsxSettingsDefaultsClustersPoliciesApplyGet();
+
+        /// <summary>
+        /// Retrieve ESX settings configured default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// To set the configured policy, see it&#x27;s corresponding &lt;PUT&gt;
+        /// method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <returns>ApiResponse of EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec> EsxSettingsDefaultsClustersPoliciesApplyGetWithHttpInfo();
+
+        /// <summary>
+        /// Set ESX settings configured default policy for clusters to apply at
+        /// a global level.
+        /// </summary>
+        /// <remarks>
+        /// To retrieve the currently configured policy, see it&#x27;s
+        /// corresponding &lt;GET&gt; method. To retrieve the currently effective
+        /// policy, see the corresponding  effective &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec"></param>
+        void EsxSettingsDefaultsClustersPoliciesApplySet(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec);
+
+        /// <summary>
+        /// Set ESX settings configured default policy for clusters to apply at
+        /// a global level.
+        /// </summary>
+        /// <remarks>
+        /// To retrieve the currently configured policy, see it&#x27;s
+        /// corresponding &lt;GET&gt; method. To retrieve the currently effective
+        /// policy, see the corresponding  effective &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> EsxSettingsDefaultsClustersPoliciesApplySetWithHttpInfo(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsClustersPoliciesApplyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieve ESX settings configured default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// To set the configured policy, see it&#x27;s corresponding &lt;PUT&gt;
+        /// method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec> EsxSettingsDefaultsClustersPoliciesApplyGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieve ESX settings configured default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// To set the configured policy, see it&#x27;s corresponding &lt;PUT&gt;
+        /// method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec>> EsxSettingsDefaultsClustersPoliciesApplyGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Set ESX settings configured default policy for clusters to apply at
+        /// a global level.
+        /// </summary>
+        /// <remarks>
+        /// To retrieve the currently configured policy, see it&#x27;s
+        /// corresponding &lt;GET&gt; method. To retrieve the currently effective
+        /// policy, see the corresponding  effective &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <param name="esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec"></param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsDefaultsClustersPoliciesApplySetAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Set ESX settings configured default policy for clusters to apply at
+        /// a global level.
+        /// </summary>
+        /// <remarks>
+        /// To retrieve the currently configured policy, see it&#x27;s
+        /// corresponding &lt;GET&gt; method. To retrieve the currently effective
+        /// policy, see the corresponding  effective &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <param name="esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec"></param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> EsxSettingsDefaultsClustersPoliciesApplySetWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsClustersPoliciesApplyApi : IEsxSettingsDefaultsClustersPoliciesApplyApiSync, IEsxSettingsDefaultsClustersPoliciesApplyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the configured default apply policy for clusters. It reads it with GET and
     /// replaces it with PUT, both on one fixed path. Every call merges the global configuration
     /// with this instance's configuration, sends the session key header only when one is set, and

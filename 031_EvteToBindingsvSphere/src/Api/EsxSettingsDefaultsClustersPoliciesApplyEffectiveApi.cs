@@ -8,6 +8,99 @@ using System.Threading.Tasks;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsClustersPoliciesApplyEffectiveApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieve ESX settings effective default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// The effective policy describes what defaults will be taken
+        /// for policy properties that are left &lt;unset&gt; in the configured
+        /// polic typically because they were not managed by the previous
+        /// default configured policy.
+        /// to update the configured policy, see the corresponding &lt;PUT&gt;
+        /// method. To retrieve the configured default policy, see the
+        /// corresponding &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <returns>EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec EsxSettingsDefaultsClustersPoliciesApplyEffectiveGet();
+
+        /// <summary>
+        /// Retrieve ESX settings effective default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// The effective policy describes what defaults will be taken
+        /// for policy properties that are left &lt;unset&gt; in the configured
+        /// polic typically because they were not managed by the previous
+        /// default configured policy.
+        /// to update the configured policy, see the corresponding &lt;PUT&gt;
+        /// method. To retrieve the configured default policy, see the
+        /// corresponding &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <returns>ApiResponse of EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec> EsxSettingsDefaultsClustersPoliciesApplyEffectiveGetWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsClustersPoliciesApplyEffectiveApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieve ESX settings effective default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// The effective policy describes what defaults will be taken
+        /// for policy properties that are left &lt;unset&gt; in the configured
+        /// polic typically because they were not managed by the previous
+        /// default configured policy.
+        /// to update the configured policy, see the corresponding &lt;PUT&gt;
+        /// method. To retrieve the configured default policy, see the
+        /// corresponding &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec> EsxSettingsDefaultsClustersPoliciesApplyEffectiveGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieve ESX settings effective default policy for clusters to apply
+        /// at a global level.
+        /// </summary>
+        /// <remarks>
+        /// The effective policy describes what defaults will be taken
+        /// for policy properties that are left &lt;unset&gt; in the configured
+        /// polic typically because they were not managed by the previous
+        /// default configured policy.
+        /// to update the configured policy, see the corresponding &lt;PUT&gt;
+        /// method. To retrieve the configured default policy, see the
+        /// corresponding &lt;GET&gt; method.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec>> EsxSettingsDefaultsClustersPoliciesApplyEffectiveGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsClustersPoliciesApplyEffectiveApi : IEsxSettingsDefaultsClustersPoliciesApplyEffectiveApiSync, IEsxSettingsDefaultsClustersPoliciesApplyEffectiveApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Read-only client for the effective default apply policy, with GET only. It shares the
     /// construction, header and error handling rules of the configured-policy client, but uses the
     /// path suffix "/effective".

@@ -14,6 +14,89 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDefaultsHostsPoliciesApplyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Generation status for system configuration as multiple host policies
+        /// </summary>
+        /// <returns>EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec EsxSettingsDefaultsHostsPoliciesApplyGet();
+
+        /// <summary>
+        /// Generation status for system configuration as multiple host policies
+        /// </summary>
+        /// <returns>ApiResponse of EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec> EsxSettingsDefaultsHostsPoliciesApplyGetWithHttpInfo();
+
+        /// <summary>
+        /// Sets configured policy assignment to the hosts.
+        ///
+        /// If a new host is added after the call, the policy is not applied to that host. However, {@term{&#x60;check&#x60;}} operation includes the new host.  Some policies implements {@term{&#x60;checkCompliance&#x60;}} operation. Refer to {@term{&#x60;checkCompliance&#x60;}} {@term{&#x60;operation&#x60;}}. Check the policy documentation to see if policy supports {@term{&#x60;checkCompliance&#x60;}}.
+        /// </summary>
+        /// <param name="esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec"></param>
+        /// <returns></returns>
+        void EsxSettingsDefaultsHostsPoliciesApplySet(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec);
+
+        /// <summary>
+        /// Sets configured policy assignment to the hosts.
+        ///
+        /// If a new host is added after the call, the policy is not applied to that host. However, {@term{&#x60;check&#x60;}} operation includes the new host.  Some policies implements {@term{&#x60;checkCompliance&#x60;}} operation. Refer to {@term{&#x60;checkCompliance&#x60;}} {@term{&#x60;operation&#x60;}}. Check the policy documentation to see if policy supports {@term{&#x60;checkCompliance&#x60;}}.
+        /// </summary>
+        /// <param name="esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsDefaultsHostsPoliciesApplySetWithHttpInfo(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsHostsPoliciesApplyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Generation status for system configuration as multiple host policies
+        /// </summary>
+        /// <returns>Task of EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec> EsxSettingsDefaultsHostsPoliciesApplyGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Generation status for system configuration as multiple host policies
+        /// </summary>
+        /// <returns>Task of ApiResponse (EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec>> EsxSettingsDefaultsHostsPoliciesApplyGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets configured policy assignment to the hosts.
+        ///
+        /// If a new host is added after the call, the policy is not applied to that host. However, {@term{&#x60;check&#x60;}} operation includes the new host.  Some policies implements {@term{&#x60;checkCompliance&#x60;}} operation. Refer to {@term{&#x60;checkCompliance&#x60;}} {@term{&#x60;operation&#x60;}}. Check the policy documentation to see if policy supports {@term{&#x60;checkCompliance&#x60;}}.
+        /// </summary>
+        /// <param name="esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec"></param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsDefaultsHostsPoliciesApplySetAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets configured policy assignment to the hosts.
+        ///
+        /// If a new host is added after the call, the policy is not applied to that host. However, {@term{&#x60;check&#x60;}} operation includes the new host.  Some policies implements {@term{&#x60;checkCompliance&#x60;}} operation. Refer to {@term{&#x60;checkCompliance&#x60;}} {@term{&#x60;operation&#x60;}}. Check the policy documentation to see if policy supports {@term{&#x60;checkCompliance&#x60;}}.
+        /// </summary>
+        /// <param name="esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec"></param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsDefaultsHostsPoliciesApplySetWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec esxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDefaultsHostsPoliciesApplyApi : IEsxSettingsDefaultsHostsPoliciesApplyApiSync, IEsxSettingsDefaultsHostsPoliciesApplyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDefaultsHostsPoliciesApplyApi : IDisposable, IEsxSettingsDefaultsHostsPoliciesApplyApi, IEsxSettingsDefaultsHostsPoliciesApplyApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsDefaultsHostsPoliciesApplyApiAsync
     {
         /// <summary>

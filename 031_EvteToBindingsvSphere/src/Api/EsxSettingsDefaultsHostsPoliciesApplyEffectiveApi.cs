@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDefaultsHostsPoliciesApplyEffectiveApi : IEsxSettingsDefaultsHostsPoliciesApplyEffectiveApiSync, IEsxSettingsDefaultsHostsPoliciesApplyEffectiveApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDefaultsHostsPoliciesApplyEffectiveApi : IDisposable, IEsxSettingsDefaultsHostsPoliciesApplyEffectiveApi, IEsxSettingsDefaultsHostsPoliciesApplyEffectiveApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsDefaultsHostsPoliciesApplyEffectiveApiAsync
     {
         /// <summary>

@@ -11,6 +11,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDepotContentBaseImagesApi : IEsxSettingsDepotContentBaseImagesApiSync, IEsxSettingsDepotContentBaseImagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Provides methods to list the base images in the content of a depot.
     /// </summary>
     public class EsxSettingsDepotContentBaseImagesApi : IDisposable, IEsxSettingsDepotContentBaseImagesApi, IEsxSettingsDepotContentBaseImagesApiSync, IApiAccessor, IEsxSettingsDepotContentBaseImagesApiAsync

@@ -9,6 +9,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDepotContentBaseImagesVersionsApi : IEsxSettingsDepotContentBaseImagesVersionsApiSync, IEsxSettingsDepotContentBaseImagesVersionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Provides methods to get version information about the base images in the content of a depot.
     /// </summary>
     public class EsxSettingsDepotContentBaseImagesVersionsApi : IDisposable, IEsxSettingsDepotContentBaseImagesVersionsApi, IEsxSettingsDepotContentBaseImagesVersionsApiSync, IApiAccessor, IEsxSettingsDepotContentBaseImagesVersionsApiAsync

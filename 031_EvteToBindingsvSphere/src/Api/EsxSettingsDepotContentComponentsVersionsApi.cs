@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDepotContentComponentsVersionsApi : IEsxSettingsDepotContentComponentsVersionsApiSync, IEsxSettingsDepotContentComponentsVersionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDepotContentComponentsVersionsApi : IDisposable, IEsxSettingsDepotContentComponentsVersionsApi, IEsxSettingsDepotContentComponentsVersionsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsDepotContentComponentsVersionsApiAsync
     {
         /// <summary>

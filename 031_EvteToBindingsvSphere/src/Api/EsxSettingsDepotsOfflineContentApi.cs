@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDepotsOfflineContentApi : IEsxSettingsDepotsOfflineContentApiSync, IEsxSettingsDepotsOfflineContentApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDepotsOfflineContentApi : IDisposable, IEsxSettingsDepotsOfflineContentApi, IEsxSettingsDepotsOfflineContentApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsDepotsOfflineContentApiAsync
     {
         /// <summary>

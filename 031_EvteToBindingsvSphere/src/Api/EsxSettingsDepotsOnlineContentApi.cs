@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDepotsOnlineContentApi : IEsxSettingsDepotsOnlineContentApiSync, IEsxSettingsDepotsOnlineContentApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDepotsOnlineContentApi : IDisposable, IEsxSettingsDepotsOnlineContentApi, IEsxSettingsDepotsOnlineContentApiSync, IApiAccessor, IEsxSettingsDepotsOnlineContentApiAsync
     {
         /// <summary>

@@ -12,6 +12,93 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDepotsSyncScheduleApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns the current sync schedule information defined for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsSyncScheduleSpec</returns>
+        EsxSettingsDepotsSyncScheduleSpec EsxSettingsDepotsSyncScheduleGet();
+
+        /// <summary>
+        /// Returns the current sync schedule information defined for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of EsxSettingsDepotsSyncScheduleSpec</returns>
+        ApiResponse<EsxSettingsDepotsSyncScheduleSpec> EsxSettingsDepotsSyncScheduleGetWithHttpInfo();
+
+        /// <summary>
+        /// Defines the sync schedule for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsSyncScheduleSpec"> (optional)</param>
+        /// <returns></returns>
+        void EsxSettingsDepotsSyncScheduleSet(EsxSettingsDepotsSyncScheduleSpec esxSettingsDepotsSyncScheduleSpec = null);
+
+        /// <summary>
+        /// Defines the sync schedule for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsSyncScheduleSpec"> (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> EsxSettingsDepotsSyncScheduleSetWithHttpInfo(EsxSettingsDepotsSyncScheduleSpec esxSettingsDepotsSyncScheduleSpec = null);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDepotsSyncScheduleApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns the current sync schedule information defined for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsSyncScheduleSpec</returns>
+        System.Threading.Tasks.Task<EsxSettingsDepotsSyncScheduleSpec> EsxSettingsDepotsSyncScheduleGetAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the current sync schedule information defined for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsSyncScheduleSpec)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EsxSettingsDepotsSyncScheduleSpec>> EsxSettingsDepotsSyncScheduleGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Defines the sync schedule for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsSyncScheduleSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsDepotsSyncScheduleSetAsync(EsxSettingsDepotsSyncScheduleSpec esxSettingsDepotsSyncScheduleSpec = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Defines the sync schedule for the system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsSyncScheduleSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> EsxSettingsDepotsSyncScheduleSetWithHttpInfoAsync(EsxSettingsDepotsSyncScheduleSpec esxSettingsDepotsSyncScheduleSpec = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDepotsSyncScheduleApi : IEsxSettingsDepotsSyncScheduleApiSync, IEsxSettingsDepotsSyncScheduleApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDepotsSyncScheduleApi : IDisposable, IEsxSettingsDepotsSyncScheduleApi, IEsxSettingsDepotsSyncScheduleApiSync, IApiAccessor, IEsxSettingsDepotsSyncScheduleApiAsync
     {
         /// <summary>

@@ -13,6 +13,187 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDepotsUmdsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns></returns>
+        void EsxSettingsDepotsUmdsDelete();
+
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsDepotsUmdsDeleteWithHttpInfo();
+
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string EsxSettingsDepotsUmdsDeleteTask();
+
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> EsxSettingsDepotsUmdsDeleteTaskWithHttpInfo();
+
+        /// <summary>
+        /// Returns information about the current depot URLs.  Requires  `VcIntegrity.Depots.View` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>EsxSettingsDepotsUmdsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsInfo EsxSettingsDepotsUmdsGet();
+
+        /// <summary>
+        /// Returns information about the current depot URLs.  Requires  `VcIntegrity.Depots.View` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of EsxSettingsDepotsUmdsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsInfo> EsxSettingsDepotsUmdsGetWithHttpInfo();
+
+        /// <summary>
+        /// Sets the current depot URLs.  Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsSetSpec">The @term:specification for the URLs that will be set for the depots.</param>
+        /// <returns></returns>
+        void EsxSettingsDepotsUmdsSet(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsSetSpec esxSettingsDepotsUmdsSetSpec);
+
+        /// <summary>
+        /// Sets the current depot URLs.  Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsSetSpec">The @term:specification for the URLs that will be set for the depots.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsDepotsUmdsSetWithHttpInfo(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsSetSpec esxSettingsDepotsUmdsSetSpec);
+
+        /// <summary>
+        /// Updates sub-fields of the current depot URLs.  New field values from the `UpdateSpec` that are empty or not specified are unchanged. Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsUpdateSpec">The @term:specification for the URLs that will be updated for the depots.</param>
+        /// <returns></returns>
+        void EsxSettingsDepotsUmdsUpdate(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsUpdateSpec esxSettingsDepotsUmdsUpdateSpec);
+
+        /// <summary>
+        /// Updates sub-fields of the current depot URLs.  New field values from the `UpdateSpec` that are empty or not specified are unchanged. Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsUpdateSpec">The @term:specification for the URLs that will be updated for the depots.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsDepotsUmdsUpdateWithHttpInfo(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsUpdateSpec esxSettingsDepotsUmdsUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDepotsUmdsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsDepotsUmdsDeleteAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsDepotsUmdsDeleteWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsDepotsUmdsDeleteTaskAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete the current depot URLs.  Requires  `VcIntegrity.Depots.Remove` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsDepotsUmdsDeleteTaskWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the current depot URLs.  Requires  `VcIntegrity.Depots.View` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsDepotsUmdsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsInfo> EsxSettingsDepotsUmdsGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the current depot URLs.  Requires  `VcIntegrity.Depots.View` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsDepotsUmdsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsInfo>> EsxSettingsDepotsUmdsGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets the current depot URLs.  Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsSetSpec">The @term:specification for the URLs that will be set for the depots.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsDepotsUmdsSetAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsSetSpec esxSettingsDepotsUmdsSetSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets the current depot URLs.  Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsSetSpec">The @term:specification for the URLs that will be set for the depots.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsDepotsUmdsSetWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsSetSpec esxSettingsDepotsUmdsSetSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates sub-fields of the current depot URLs.  New field values from the `UpdateSpec` that are empty or not specified are unchanged. Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsUpdateSpec">The @term:specification for the URLs that will be updated for the depots.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsDepotsUmdsUpdateAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsUpdateSpec esxSettingsDepotsUmdsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates sub-fields of the current depot URLs.  New field values from the `UpdateSpec` that are empty or not specified are unchanged. Requires  `VcIntegrity.Depots.Set` privilege on the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="esxSettingsDepotsUmdsUpdateSpec">The @term:specification for the URLs that will be updated for the depots.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsDepotsUmdsUpdateWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsUpdateSpec esxSettingsDepotsUmdsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsDepotsUmdsApi : IEsxSettingsDepotsUmdsApiSync, IEsxSettingsDepotsUmdsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDepotsUmdsApi : IDisposable, IEsxSettingsDepotsUmdsApi, IEsxSettingsDepotsUmdsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsDepotsUmdsApiAsync
     {
         /// <summary>

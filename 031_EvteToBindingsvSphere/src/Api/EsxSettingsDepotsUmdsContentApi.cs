@@ -10,6 +10,45 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsDepotsUmdsContentApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get UMDS base image. Gets information about the current UMDS base image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>EsxSettingsDepotsUmdsContentInfo</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsContentInfo EsxSettingsDepotsUmdsContentGet();
+
+        /// <summary>
+        /// Get UMDS base image. Gets information about the current UMDS base image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of EsxSettingsDepotsUmdsContentInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsContentInfo> EsxSettingsDepotsUmdsContentGetWithHttpInfo();
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get UMDS base image. Gets information about the current UMDS base image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsDepotsUmdsContentInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsContentInfo> EsxSettingsDepotsUmdsContentGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get UMDS base image. Gets information about the current UMDS base image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (EsxSettingsDepotsUmdsContentInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsContentInfo>> EsxSettingsDepotsUmdsContentGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsDepotsUmdsContentApi : IDisposable, IEsxSettingsDepotsUmdsContentApi
     {
         /// <summary>

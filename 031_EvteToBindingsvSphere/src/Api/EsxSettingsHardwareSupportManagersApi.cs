@@ -11,6 +11,45 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHardwareSupportManagersApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information about the installed hardware support managers on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List&lt;EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo&gt;</returns>
+        List<EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo> EsxSettingsHardwareSupportManagersList();
+
+        /// <summary>
+        /// Returns information about the installed hardware support managers on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List&lt;EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo>> EsxSettingsHardwareSupportManagersListWithHttpInfo();
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information about the installed hardware support managers on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo&gt;</returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo>> EsxSettingsHardwareSupportManagersListAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the installed hardware support managers on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (List&lt;EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo>>> EsxSettingsHardwareSupportManagersListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHardwareSupportManagersApi : IDisposable, IEsxSettingsHardwareSupportManagersApi
     {
         /// <summary>

@@ -16,6 +16,69 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHardwareSupportManagersPackagesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information about all optional packages from the specified hardware support manager.
+        ///  Invoke this REST API in three steps. First, call this API to get the list of packages. Next, call com.evteto.esx.settings.hardware_support.managers.packages.versions.list(string, string) to get the list of package versions for a specific package. Finally, call com.evteto.esx.settings.hardware_support.managers.packages.versions.get(String,String,String,PackageInfo.VersionsFilterSpec) to get information about a specific version of a package.
+        /// </summary>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="filter"> Filter specification for selecting packages with com.evteto.esx.settings.hardware_support.managers.packages.FilterSpec.metadata_search_mode None default metadata_search_mode is assumed. PackageInfo.FilterSpec.hardware_information, PackageInfo.FilterSpec.tags,PackageInfo.FilterSpec.maintenance_mode_required and PackageInfo.FilterSpec.reboot_required are_included>.</param>
+        /// <returns>List&lt;PackageInfo&gt;</returns>
+        List<EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo> EsxSettingsHardwareSupportManagersPackagesList(string manager, EsxSettingsHardwareSupportManagersPackagesFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesFilterSpec));
+
+        /// <summary>
+        /// Returns information about all optional packages from the specified hardware support manager.
+        ///  Invoke this REST API in three steps. First, call this API to get the list of packages. Next, call com.evteto.esx.settings.hardware_support.managers.packages.versions.list(string, string) to get the list of package versions for a specific package. Finally, call com.evteto.esx.settings.hardware_support.managers.packages.versions.get(String,String,String,PackageInfo.VersionsFilterSpec) to get information about a specific version of a package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">A server-side exception.</exception>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="filter"> Filter specification for selecting packages with com.evteto.esx.settings.hardware_support.managers.packages.FilterSpec.metadata_search_mode None default metadata_search_mode is assumed. PackageInfo.FilterSpec.hardware_information, PackageInfo.FilterSpec.tags,PackageInfo.FilterSpec.maintenance_mode_required and PackageInfo.FilterSpec.reboot_required are_included>.</param>
+        /// <returns>ApiResponse of List&lt;PackageInfo&gt;</returns>
+        ApiResponse<List<EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo>> EsxSettingsHardwareSupportManagersPackagesListWithHttpInfo(string manager, EsxSettingsHardwareSupportManagersPackagesFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesFilterSpec));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHardwareSupportManagersPackagesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information about all optional packages from the specified hardware support manager.
+        ///  Invoke this REST API in three steps. First, call this API to get the list of packages. Next, call com.evteto.esx.settings.hardware_support.managers.packages.versions.list(string, string) to get the list of package versions for a specific package. Finally, call com.evteto.esx.settings.hardware_support.managers.packages.versions.get(String,String,String,PackageInfo.VersionsFilterSpec) to get information about a specific version of a package.
+        /// </summary>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="filter"> Filter specification for selecting packages with com.evteto.esx.settings.hardware_support.managers.packages.FilterSpec.metadata_search_mode None default metadata_search_mode is assumed. PackageInfo.FilterSpec.hardware_information, PackageInfo.FilterSpec.tags,PackageInfo.FilterSpec.maintenance_mode_required and PackageInfo.FilterSpec.reboot_required are_included>.</param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of List&lt;PackageInfo&gt;</returns>
+        System.Threading.Tasks.Task<List<EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo>> EsxSettingsHardwareSupportManagersPackagesListAsync(string manager, EsxSettingsHardwareSupportManagersPackagesFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesFilterSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about all optional packages from the specified hardware support manager.
+        ///  Invoke this REST API in three steps. First, call this API to get the list of packages. Next, call com.evteto.esx.settings.hardware_support.managers.packages.versions.list(string, string) to get the list of package versions for a specific package. Finally, call com.evteto.esx.settings.hardware_support.managers.packages.versions.get(String,String,String,PackageInfo.VersionsFilterSpec) to get information about a specific version of a package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">A server-side exception.</exception>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="filter"> Filter specification for selecting packages with com.evteto.esx.settings.hardware_support.managers.packages.FilterSpec.metadata_search_mode None default metadata_search_mode is assumed. PackageInfo.FilterSpec.hardware_information, PackageInfo.FilterSpec.tags,PackageInfo.FilterSpec.maintenance_mode_required and PackageInfo.FilterSpec.reboot_required are_included>.</param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;PackageInfo&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo>>> EsxSettingsHardwareSupportManagersPackagesListWithHttpInfoAsync(string manager, EsxSettingsHardwareSupportManagersPackagesFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesFilterSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHardwareSupportManagersPackagesApi : IEsxSettingsHardwareSupportManagersPackagesApiSync, IEsxSettingsHardwareSupportManagersPackagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHardwareSupportManagersPackagesApi : IDisposable, IEsxSettingsHardwareSupportManagersPackagesApi, IEsxSettingsHardwareSupportManagersPackagesApiSync, IApiAccessor, IEsxSettingsHardwareSupportManagersPackagesApiAsync
     {
         /// <summary>

@@ -14,6 +14,73 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHardwareSupportManagersPackagesVersionsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information about a specific version of a package.
+        /// </summary>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="pkg"> Package identifier.</param>
+        /// <param name="version"> Package version identifier.</param>
+        /// <param name="filter"> Filter Spec for selecting fields in the PackageInfo.versions.list::PackageInfo record.</param>
+        /// <returns>PackageInfo</returns>
+        EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfo EsxSettingsHardwareSupportManagersPackagesVersionsGet(string manager, string pkg, string version, EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec));
+
+        /// <summary>
+        /// Returns information about a specific version of a package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">A server-side exception.</exception>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="pkg"> Package identifier.</param>
+        /// <param name="version"> Package version identifier.</param>
+        /// <param name="filter"> Filter Spec for selecting fields in the PackageInfo.versions.list::PackageInfo record.</param>
+        /// <returns>ApiResponse of PackageInfo</returns>
+        ApiResponse<EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfo> EsxSettingsHardwareSupportManagersPackagesVersionsGetWithHttpInfo(string manager, string pkg, string version, EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHardwareSupportManagersPackagesVersionsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information about a specific version of a package.
+        /// </summary>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="pkg"> Package identifier.</param>
+        /// <param name="version"> Package version identifier.</param>
+        /// <param name="filter"> Filter Spec for selecting fields in the PackageInfo.versions.list::PackageInfo record.</param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of PackageInfo</returns>
+        System.Threading.Tasks.Task<EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfo> EsxSettingsHardwareSupportManagersPackagesVersionsGetAsync(string manager, string pkg, string version, EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about a specific version of a package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">A server-side exception.</exception>
+        /// <param name="manager"> Identifier for the hardware support manager produced by the hardware support manager provider.</param>
+        /// <param name="pkg"> Package identifier.</param>
+        /// <param name="version"> Package version identifier.</param>
+        /// <param name="filter"> Filter Spec for selecting fields in the PackageInfo.versions.list::PackageInfo record.</param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (PackageInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EsxSettingsHardwareSupportManagersPackagesVersionsPackageInfo>> EsxSettingsHardwareSupportManagersPackagesVersionsGetWithHttpInfoAsync(string manager, string pkg, string version, EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec filter = default(EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHardwareSupportManagersPackagesVersionsApi : IEsxSettingsHardwareSupportManagersPackagesVersionsApiSync, IEsxSettingsHardwareSupportManagersPackagesVersionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHardwareSupportManagersPackagesVersionsApi : IDisposable, IEsxSettingsHardwareSupportManagersPackagesVersionsApi, IEsxSettingsHardwareSupportManagersPackagesVersionsApiSync, IApiAccessor, IEsxSettingsHardwareSupportManagersPackagesVersionsApiAsync
     {
         /// <summary>

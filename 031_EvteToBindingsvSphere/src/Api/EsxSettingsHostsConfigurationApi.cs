@@ -11,6 +11,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsConfigurationApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Configuration extract This method is used to extract the configuration from the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <returns>EsxSettingsHostsConfigurationExtractResult</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsHostsConfigurationExtractResult EsxSettingsHostsConfigurationExtract(string host);
+
+        /// <summary>
+        /// Configuration extract This method is used to extract the configuration from the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <returns>ApiResponse of EsxSettingsHostsConfigurationExtractResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsConfigurationExtractResult> EsxSettingsHostsConfigurationExtractWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsConfigurationApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Configuration extract This method is used to extract the configuration from the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsConfigurationExtractResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsConfigurationExtractResult> EsxSettingsHostsConfigurationExtractAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Configuration extract This method is used to extract the configuration from the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsConfigurationExtractResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsConfigurationExtractResult>> EsxSettingsHostsConfigurationExtractWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsConfigurationApi : IEsxSettingsHostsConfigurationApiSync, IEsxSettingsHostsConfigurationApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsConfigurationApi : IDisposable, IEsxSettingsHostsConfigurationApi, IEsxSettingsHostsConfigurationApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsConfigurationApiAsync
     {
         /// <summary>

@@ -7,6 +7,195 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsDepotOverridesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Add a depot override to the specified host and to the cluster the host is a member of,
+        /// if any. Note that in order for the host to take this override into account, the host
+        /// should not be configured to receive its software specification from its cluster. Refer
+        /// to the ESXSettings.Host-Configuration.UpdateCluster and ESXSettings.Host-Configuration.ResetCluster
+        /// methods for more information about configuring the source of the host&#39;s software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host to which this depot override should be added</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <returns></returns>
+        void EsxSettingsHostsDepotOverridesAdd(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot);
+
+        /// <summary>
+        /// Add a depot override to the specified host and to the cluster the host is a member of,
+        /// if any. Note that in order for the host to take this override into account, the host
+        /// should not be configured to receive its software specification from its cluster. Refer
+        /// to the ESXSettings.Host-Configuration.UpdateCluster and ESXSettings.Host-Configuration.ResetCluster
+        /// methods for more information about configuring the source of the host&#39;s software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host to which this depot override should be added</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsHostsDepotOverridesAddWithHttpInfo(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot);
+
+        /// <summary>
+        /// Get specifications for all depot overrides added to the specified host and depot
+        /// overrides added to the cluster the host is a member of, if any. The depot overrides
+        /// will be in effect when the host is a configured to receive its software specification
+        /// from the cluster in one of the following two scenarios: If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to UPDATE: the host will take depot overrides from both the cluster and the
+        /// host into account when fetching software alert information. If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to RESET: the host will only take depot overrides from the host and ignore
+        /// any such overrides configured on the cluster when fetching software alert information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier for the host whose depot override information should be returned</param>
+        /// <returns>EsxSettingsHostsDepotOverridesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsHostsDepotOverridesInfo EsxSettingsHostsDepotOverridesGet(string host);
+
+        /// <summary>
+        /// Get specifications for all depot overrides added to the specified host and depot
+        /// overrides added to the cluster the host is a member of, if any. The depot overrides
+        /// will be in effect when the host is a configured to receive its software specification
+        /// from the cluster in one of the following two scenarios: If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to UPDATE: the host will take depot overrides from both the cluster and the
+        /// host into account when fetching software alert information. If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to RESET: the host will only take depot overrides from the host and ignore
+        /// any such overrides configured on the cluster when fetching software alert information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier for the host whose depot override information should be returned</param>
+        /// <returns>ApiResponse of EsxSettingsHostsDepotOverridesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsDepotOverridesInfo> EsxSettingsHostsDepotOverridesGetWithHttpInfo(string host);
+
+        /// <summary>
+        /// Remove a depot override from the specified host and from the cluster the host is
+        /// a member of, if any. Note that result of this operation will not affect depot overrides
+        /// from the cluster if the host is configured to ignore cluster depot override information
+        /// through ESXSettings.Host-Configuration.ClusterConfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host from which this depot override should be removed</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <returns></returns>
+        void EsxSettingsHostsDepotOverridesRemove(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot);
+
+        /// <summary>
+        /// Remove a depot override from the specified host and from the cluster the host is
+        /// a member of, if any. Note that result of this operation will not affect depot overrides
+        /// from the cluster if the host is configured to ignore cluster depot override information
+        /// through ESXSettings.Host-Configuration.ClusterConfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host from which this depot override should be removed</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsHostsDepotOverridesRemoveWithHttpInfo(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsDepotOverridesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Add a depot override to the specified host and to the cluster the host is a member of,
+        /// if any. Note that in order for the host to take this override into account, the host
+        /// should not be configured to receive its software specification from its cluster. Refer
+        /// to the ESXSettings.Host-Configuration.UpdateCluster and ESXSettings.Host-Configuration.ResetCluster
+        /// methods for more information about configuring the source of the host&#39;s software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host to which this depot override should be added</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsHostsDepotOverridesAddAsync(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Add a depot override to the specified host and to the cluster the host is a member of,
+        /// if any. Note that in order for the host to take this override into account, the host
+        /// should not be configured to receive its software specification from its cluster. Refer
+        /// to the ESXSettings.Host-Configuration.UpdateCluster and ESXSettings.Host-Configuration.ResetCluster
+        /// methods for more information about configuring the source of the host&#39;s software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host to which this depot override should be added</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsHostsDepotOverridesAddWithHttpInfoAsync(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get specifications for all depot overrides added to the specified host and depot
+        /// overrides added to the cluster the host is a member of, if any. The depot overrides
+        /// will be in effect when the host is a configured to receive its software specification
+        /// from the cluster in one of the following two scenarios: If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to UPDATE: the host will take depot overrides from both the cluster and the
+        /// host into account when fetching software alert information. If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to RESET: the host will only take depot overrides from the host and ignore
+        /// any such overrides configured on the cluster when fetching software alert information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier for the host whose depot override information should be returned</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsDepotOverridesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsDepotOverridesInfo> EsxSettingsHostsDepotOverridesGetAsync(string host, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get specifications for all depot overrides added to the specified host and depot
+        /// overrides added to the cluster the host is a member of, if any. The depot overrides
+        /// will be in effect when the host is a configured to receive its software specification
+        /// from the cluster in one of the following two scenarios: If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to UPDATE: the host will take depot overrides from both the cluster and the
+        /// host into account when fetching software alert information. If ESXSettings.Host-Configuration.ClusterConfig
+        /// is set to RESET: the host will only take depot overrides from the host and ignore
+        /// any such overrides configured on the cluster when fetching software alert information.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier for the host whose depot override information should be returned</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsDepotOverridesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsDepotOverridesInfo>> EsxSettingsHostsDepotOverridesGetWithHttpInfoAsync(string host, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Remove a depot override from the specified host and from the cluster the host is
+        /// a member of, if any. Note that result of this operation will not affect depot overrides
+        /// from the cluster if the host is configured to ignore cluster depot override information
+        /// through ESXSettings.Host-Configuration.ClusterConfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host from which this depot override should be removed</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsHostsDepotOverridesRemoveAsync(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Remove a depot override from the specified host and from the cluster the host is
+        /// a member of, if any. Note that result of this operation will not affect depot overrides
+        /// from the cluster if the host is configured to ignore cluster depot override information
+        /// through ESXSettings.Host-Configuration.ClusterConfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host from which this depot override should be removed</param>
+        /// <param name="esxSettingsHostsDepotOverridesDepot"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsHostsDepotOverridesRemoveWithHttpInfoAsync(string host, EsxSettingsHostsDepotOverridesDepot esxSettingsHostsDepotOverridesDepot, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsDepotOverridesApi : IEsxSettingsHostsDepotOverridesApiSync, IEsxSettingsHostsDepotOverridesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// EsxSettingsHostsDepotOverrides
     /// </summary>
     public class EsxSettingsHostsDepotOverridesApi : IDisposable, IEsxSettingsHostsDepotOverridesApi, IEsxSettingsHostsDepotOverridesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsDepotOverridesApiAsync

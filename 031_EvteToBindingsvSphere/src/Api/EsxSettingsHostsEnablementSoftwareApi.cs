@@ -11,6 +11,102 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsEnablementSoftwareApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be checked.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareCheckSpec"> (optional)</param>
+        /// <returns>string</returns>
+        string EsxSettingsHostsEnablementSoftwareCheckTask(string host, EsxSettingsHostsEnablementSoftwareCheckSpec esxSettingsHostsEnablementSoftwareCheckSpec = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be checked.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareCheckSpec"> (optional)</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> EsxSettingsHostsEnablementSoftwareCheckTaskWithHttpInfo(string host, EsxSettingsHostsEnablementSoftwareCheckSpec esxSettingsHostsEnablementSoftwareCheckSpec = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be modified.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareEnableSpec"> (optional)</param>
+        /// <returns>string</returns>
+        string EsxSettingsHostsEnablementSoftwareEnableTask(string host, EsxSettingsHostsEnablementSoftwareEnableSpec esxSettingsHostsEnablementSoftwareEnableSpec = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be modified.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareEnableSpec"> (optional)</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> EsxSettingsHostsEnablementSoftwareEnableTaskWithHttpInfo(string host, EsxSettingsHostsEnablementSoftwareEnableSpec esxSettingsHostsEnablementSoftwareEnableSpec = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be queried.</param>
+        EsxSettingsHostsEnablementSoftwareInfo EsxSettingsHostsEnablementSoftwareGet(string host);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be queried.</param>
+        /// <returns>ApiResponse of EsxSettingsHostsEnablementSoftwareInfo</returns>
+        ApiResponse<EsxSettingsHostsEnablementSoftwareInfo> EsxSettingsHostsEnablementSoftwareGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsEnablementSoftwareApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be checked.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareCheckSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsEnablementSoftwareCheckTaskAsync(string host, EsxSettingsHostsEnablementSoftwareCheckSpec esxSettingsHostsEnablementSoftwareCheckSpec = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be checked.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareCheckSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsHostsEnablementSoftwareCheckTaskWithHttpInfoAsync(string host, EsxSettingsHostsEnablementSoftwareCheckSpec esxSettingsHostsEnablementSoftwareCheckSpec = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be modified.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareEnableSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsEnablementSoftwareEnableTaskAsync(string host, EsxSettingsHostsEnablementSoftwareEnableSpec esxSettingsHostsEnablementSoftwareEnableSpec = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be modified.</param>
+        /// <param name="esxSettingsHostsEnablementSoftwareEnableSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsHostsEnablementSoftwareEnableTaskWithHttpInfoAsync(string host, EsxSettingsHostsEnablementSoftwareEnableSpec esxSettingsHostsEnablementSoftwareEnableSpec = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be queried.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsEnablementSoftwareInfo</returns>
+        System.Threading.Tasks.Task<EsxSettingsHostsEnablementSoftwareInfo> EsxSettingsHostsEnablementSoftwareGetAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the ESX host to be queried.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsEnablementSoftwareInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsHostsEnablementSoftwareInfo>> EsxSettingsHostsEnablementSoftwareGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsEnablementSoftwareApi : IEsxSettingsHostsEnablementSoftwareApiSync, IEsxSettingsHostsEnablementSoftwareApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsEnablementSoftwareApi : IDisposable, IEsxSettingsHostsEnablementSoftwareApi, IEsxSettingsHostsEnablementSoftwareApiSync, IApiAccessor, IEsxSettingsHostsEnablementSoftwareApiAsync
     {
         /// <summary>

@@ -10,6 +10,100 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsPoliciesApplyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get apply policies for the host in the cluster. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <returns>EsxSettingsHostsPoliciesApplyConfiguredPolicySpec</returns>
+        EsxSettingsHostsPoliciesApplyConfiguredPolicySpec EsxSettingsHostsPoliciesApplyGet(string host);
+
+        /// <summary>
+        /// Get apply policies for the host in the cluster. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <returns>ApiResponse of EsxSettingsHostsPoliciesApplyConfiguredPolicySpec</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EsxSettingsHostsPoliciesApplyConfiguredPolicySpec > EsxSettingsHostsPoliciesApplyGetWithHttpInfo(string host);
+
+        /// <summary>
+        /// Sets the policies on the host. A task in the Task Service will be created for this operation. Set policies to the host. Policies with null value will not be changed. A task is created to perform this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        void EsxSettingsHostsPoliciesApplySet(string host, EsxSettingsHostsPoliciesApplyConfiguredPolicySpec esxSettingsHostsPoliciesApplyConfiguredPolicySpec);
+
+        /// <summary>
+        /// Sets the policies on the host. A task in the Task Service will be created for this operation. Set policies to the host. Policies with null value will not be changed. A task is created to perform this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> EsxSettingsHostsPoliciesApplySetWithHttpInfo(string host, EsxSettingsHostsPoliciesApplyConfiguredPolicySpec esxSettingsHostsPoliciesApplyConfiguredPolicySpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsPoliciesApplyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get apply policies for the host in the cluster. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsPoliciesApplyConfiguredPolicySpec</returns>
+        System.Threading.Tasks.Task<EsxSettingsHostsPoliciesApplyConfiguredPolicySpec> EsxSettingsHostsPoliciesApplyGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get apply policies for the host in the cluster. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsPoliciesApplyConfiguredPolicySpec)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsHostsPoliciesApplyConfiguredPolicySpec>> EsxSettingsHostsPoliciesApplyGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets the policies on the host. A task in the Task Service will be created for this operation. Set policies to the host. Policies with null value will not be changed. A task is created to perform this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsHostsPoliciesApplySetAsync(string host, EsxSettingsHostsPoliciesApplyConfiguredPolicySpec esxSettingsHostsPoliciesApplyConfiguredPolicySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets the policies on the host. A task in the Task Service will be created for this operation. Set policies to the host. Policies with null value will not be changed. A task is created to perform this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsHostsPoliciesApplySetWithHttpInfoAsync(string host, EsxSettingsHostsPoliciesApplyConfiguredPolicySpec esxSettingsHostsPoliciesApplyConfiguredPolicySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsPoliciesApplyApi : IEsxSettingsHostsPoliciesApplyApiSync, IEsxSettingsHostsPoliciesApplyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsPoliciesApplyApi : IDisposable, IEsxSettingsHostsPoliciesApplyApi, IEsxSettingsHostsPoliciesApplyApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsPoliciesApplyApiAsync
     {
         #region Synchronous Operations

@@ -10,6 +10,67 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsPoliciesApplyEffectiveApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get apply policies for the host in the cluster. : Returns an error if policies have HOST or CLUSTER effective observability. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <returns>EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec</returns>
+        EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec EsxSettingsHostsPoliciesApplyEffectiveGet(string host);
+
+        /// <summary>
+        /// Get apply policies for the host in the cluster. : Returns an error if policies have HOST or CLUSTER effective observability. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <returns>ApiResponse of EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec > EsxSettingsHostsPoliciesApplyEffectiveGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsPoliciesApplyEffectiveApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get apply policies for the host in the cluster. : Returns an error if policies have HOST or CLUSTER effective observability. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec</returns>
+        System.Threading.Tasks.Task<EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec> EsxSettingsHostsPoliciesApplyEffectiveGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get apply policies for the host in the cluster. : Returns an error if policies have HOST or CLUSTER effective observability. For the policies with missing configuration, returns the default configuration..
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ESXi Host</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec>> EsxSettingsHostsPoliciesApplyEffectiveGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsPoliciesApplyEffectiveApi : IEsxSettingsHostsPoliciesApplyEffectiveApiSync, IEsxSettingsHostsPoliciesApplyEffectiveApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsPoliciesApplyEffectiveApi : IDisposable, IEsxSettingsHostsPoliciesApplyEffectiveApi, IEsxSettingsHostsPoliciesApplyEffectiveApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsPoliciesApplyEffectiveApiAsync
     {
         #region Synchronous Operations

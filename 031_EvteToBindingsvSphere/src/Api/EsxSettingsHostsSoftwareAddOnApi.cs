@@ -14,6 +14,69 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsSoftwareAddOnApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieve information about the add-ons associated with an ESX host&#39;s desired software specification
+        /// </summary>
+        /// <remarks>
+        /// The desired software specification associated with an ESX host might include zero or more add-ons.
+        /// Clients can use this method to query the add-ons included in an ESX host&#39;s desired software specification.
+        /// <pre>Required privilege:</pre><ul><li>VcIntegrity.Lifecycle.ViewStatus</li></ul>
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host. The parameter&lt;tt&gt;host&lt;/tt&gt; must be an identifier for the resource type&lt;tt&gt;HostSystem&lt;/tt&gt;. (required)</param>
+        /// <returns>EsxSettingsAddOnInfo</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo EsxSettingsHostsSoftwareAddOnGet(string host);
+
+        /// <summary>
+        /// Retrieve information about the add-ons associated with an ESX host&#39;s desired software specification
+        /// </summary>
+        /// <remarks>
+        /// The desired software specification associated with an ESX host might include zero or more add-ons.
+        /// Clients can use this method to query the add-ons included in an ESX host&#39;s desired software specification.
+        /// <pre>Required privilege:</pre><ul><li>VcIntegrity.Lifecycle.ViewStatus</li></ul>
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host. The parameter&lt;tt&gt;host&lt;/tt&gt; must be an identifier for the resource type&lt;tt&gt;HostSystem&lt;/tt&gt;. (required)</param>
+        /// <returns>ApiResponse of EsxSettingsAddOnInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo> EsxSettingsHostsSoftwareAddOnGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieve information about the add-ons associated with an ESX host&#39;s desired software specification
+        /// </summary>
+        /// <remarks>
+        /// The desired software specification associated with an ESX host might include zero or more add-ons.
+        /// Clients can use this method to query the add-ons included in an ESX host&#39;s desired software specification.
+        /// <pre>Required privilege:</pre><ul><li>VcIntegrity.Lifecycle.ViewStatus</li></ul>
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host. The parameter&lt;tt&gt;host&lt;/tt&gt; must be an identifier for the resource type&lt;tt&gt;HostSystem&lt;/tt&gt;. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsAddOnInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo> EsxSettingsHostsSoftwareAddOnGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieve information about the add-ons associated with an ESX host&#39;s desired software specification
+        /// </summary>
+        /// <remarks>
+        /// The desired software specification associated with an ESX host might include zero or more add-ons.
+        /// Clients can use this method to query the add-ons included in an ESX host&#39;s desired software specification.
+        /// <pre>Required privilege:</pre><ul><li>VcIntegrity.Lifecycle.ViewStatus</li></ul>
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host. The parameter&lt;tt&gt;host&lt;/tt&gt; must be an identifier for the resource type&lt;tt&gt;HostSystem&lt;/tt&gt;. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsAddOnInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnInfo>> EsxSettingsHostsSoftwareAddOnGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsSoftwareAddOnApi : IDisposable, IEsxSettingsHostsSoftwareAddOnApi
     {
         #pragma warning disable CS0809

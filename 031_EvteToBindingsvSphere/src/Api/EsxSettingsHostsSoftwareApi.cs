@@ -12,6 +12,155 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsSoftwareApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Apply storedSoftwareSpec onto the host. The host can be in either maintenance mode or a powered-on state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host identifier.</param>
+        /// <param name="esxSettingsHostsSoftwareApplySpec">Specification for the apply operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsSoftwareApplyTaskAsync(string host, EsxSettingsHostsSoftwareApplySpec esxSettingsHostsSoftwareApplySpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Apply storedSoftwareSpec onto the host. The host can be in either maintenance mode or a powered-on state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host identifier.</param>
+        /// <param name="esxSettingsHostsSoftwareApplySpec">Specification for the apply operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsHostsSoftwareApplyTaskWithHttpInfoAsync(string host, EsxSettingsHostsSoftwareApplySpec esxSettingsHostsSoftwareApplySpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Check software compliance status (against HCL) of the ESX specified
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Specifies the host whose compliance is to be checked.</param>
+        /// <param name="esxSettingsHostsSoftwareCheckSpec">Specification for the check operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsSoftwareCheckTaskAsync(string host, EsxSettingsHostsSoftwareCheckSpec esxSettingsHostsSoftwareCheckSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Check software compliance status (against HCL) of the ESX specified
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Specifies the host whose compliance is to be checked.</param>
+        /// <param name="esxSettingsHostsSoftwareCheckSpec">Specification for the check operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsHostsSoftwareCheckTaskWithHttpInfoAsync(string host, EsxSettingsHostsSoftwareCheckSpec esxSettingsHostsSoftwareCheckSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get software.offline-bundle the host will be running after the next host reboot (if applicable).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The host name of the host from which to retrieve the software.offline-bundle the host will be running after the next host reboot (if applicable). </param>
+        /// <param name="esxSettingsHostsSoftwareExportSpec">Software specification to export.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary&lt;string, string&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, string>> EsxSettingsHostsSoftwareExportAsync(string host, EsxSettingsHostsSoftwareExportSpec esxSettingsHostsSoftwareExportSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get software.offline-bundle the host will be running after the next host reboot (if applicable).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The host name of the host from which to retrieve the software.offline-bundle the host will be running after the next host reboot (if applicable). </param>
+        /// <param name="esxSettingsHostsSoftwareExportSpec">Software specification to export.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, string&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<Dictionary<string, string>>> EsxSettingsHostsSoftwareExportWithHttpInfoAsync(string host, EsxSettingsHostsSoftwareExportSpec esxSettingsHostsSoftwareExportSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get software.offline-bundle the host will be running after the next host reboot (if applicable).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The host name of the host from which to retrieve the software.offline-bundle the host will be running after the next host reboot (if applicable).</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsSoftwareInfo</returns>
+        System.Threading.Tasks.Task<EsxSettingsSoftwareInfo> EsxSettingsHostsSoftwareGetAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get software.offline-bundle the host will be running after the next host reboot (if applicable).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The host name of the host from which to retrieve the software.offline-bundle the host will be running after the next host reboot (if applicable).</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsSoftwareInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EsxSettingsSoftwareInfo>> EsxSettingsHostsSoftwareGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get display name of the software.offline-bundle the host will be running after the next host reboot (if applicable).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The host name of the host from which to retrieve the display name of the software.offline-bundle the host will be running after the next host reboot (if applicable). </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsSoftwareInfo</returns>
+        System.Threading.Tasks.Task<EsxSettingsHostsSoftwareInfo> EsxSettingsHostsSoftwareGetDisplayNameAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get display name of the software.offline-bundle the host will be running after the next host reboot (if applicable).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The host name of the host from which to retrieve the display name of the software.offline-bundle the host will be running after the next host reboot (if applicable). </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsSoftwareInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EsxSettingsHostsSoftwareInfo>> EsxSettingsHostsSoftwareGetDisplayNameWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Scan software compliance status (against HCL) of the ESX specified
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Specifies the host whose compliance is to be checked.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsSoftwareScanTaskAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Scan software compliance status (against HCL) of the ESX specified
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Specifies the host whose compliance is to be checked.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsHostsSoftwareScanTaskWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Stages software specified by storedSoftwareSpec onto the host. The host must be in powered-on state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host identifier.</param>
+        /// <param name="esxSettingsHostsSoftwareStageSpec">Specification for the stage operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsSoftwareStageTaskAsync(string host, EsxSettingsHostsSoftwareStageSpec esxSettingsHostsSoftwareStageSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Stages software specified by storedSoftwareSpec onto the host. The host must be in powered-on state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host identifier.</param>
+        /// <param name="esxSettingsHostsSoftwareStageSpec">Specification for the stage operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsHostsSoftwareStageTaskWithHttpInfoAsync(string host, EsxSettingsHostsSoftwareStageSpec esxSettingsHostsSoftwareStageSpec, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareApi : IEsxSettingsHostsSoftwareApiSync, IEsxSettingsHostsSoftwareApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsSoftwareApi : IDisposable, IEsxSettingsHostsSoftwareApi, IEsxSettingsHostsSoftwareApiSync, IApiAccessor, IEsxSettingsHostsSoftwareApiAsync
     {
         /// <summary>

@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsSoftwareBaseImageApi : IEsxSettingsHostsSoftwareBaseImageApiSync, IEsxSettingsHostsSoftwareBaseImageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsSoftwareBaseImageApi : IDisposable, IEsxSettingsHostsSoftwareBaseImageApi
     {
         #pragma warning disable CS0809

@@ -13,6 +13,13 @@ using Newtonsoft.Json.Converters;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareCommitsApi : IEsxSettingsHostsSoftwareCommitsApiSync, IEsxSettingsHostsSoftwareCommitsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
 	/// <summary>
 	/// Represents a collection of functions to interact with the API endpoints of CIS APIs operating on ESX hosts of a vCenter Server.
 	/// </summary>

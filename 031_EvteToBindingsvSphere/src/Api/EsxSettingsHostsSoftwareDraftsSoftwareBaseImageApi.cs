@@ -7,6 +7,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareDraftsSoftwareBaseImageApi : IEsxSettingsHostsSoftwareDraftsSoftwareBaseImageApiSync, IEsxSettingsHostsSoftwareDraftsSoftwareBaseImageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the base image of one draft of one host's image settings, over the management
     /// service's web interface. Every operation comes in four forms: plain and WithHttpInfo, each
     /// blocking and async. The plain forms only unwrap or discard the response of the WithHttpInfo

@@ -21,6 +21,101 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        Dictionary<string, EsxSettingsEffectiveComponentInfo> EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsList(string host, string draft);
+
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Dictionary<string, EsxSettingsEffectiveComponentInfo> > EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsListWithHttpInfo(string host, string draft);
+
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        Dictionary<string, EsxSettingsEffectiveComponentInfo> EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsListWithRemovedComponents(string host, string draft);
+
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Dictionary<string, EsxSettingsEffectiveComponentInfo> > EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsListWithRemovedComponentsWithHttpInfo(string host, string draft);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>Task of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EsxSettingsEffectiveComponentInfo>> EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsListAsync(string host, string draft, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EsxSettingsEffectiveComponentInfo>>> EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsListWithHttpInfoAsync(string host, string draft, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>Task of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EsxSettingsEffectiveComponentInfo>> EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsListWithRemovedComponentsAsync(string host, string draft, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get effective components Returns effective component collection of the software specification specified by the draft. This operation does not exclude removed components from result. Clients can use &#39;with-removed-components&#39; query parameter to indicate the ESX Server draft to include components marked for removal.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="draft">Identifier of the draft.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EsxSettingsEffectiveComponentInfo>>> EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsListWithRemovedComponentsWithHttpInfoAsync(string host, string draft, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApi : IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApiSync, IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApi : IDisposable, IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApi, IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsSoftwareDraftsSoftwareEffectiveComponentsApiAsync
     {
 

@@ -10,6 +10,193 @@ namespace EvteTo.Bindings.vSphere.Api
      /// <summary>
      /// Represents a collection of functions to interact with the API endpoints
      /// </summary>
+     public interface IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+     {
+        #region Synchronous Operations
+        /// <summary>
+        /// Remove component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <returns></returns>
+        void EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsDelete(string host, string draft, string component);
+
+        /// <summary>
+        /// Remove component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsDeleteWithHttpInfo(string host, string draft, string component);
+
+        /// <summary>
+        /// Get component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <returns>EsxSettingsComponentInfo</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsGet(string host, string draft, string component);
+
+        /// <summary>
+        /// Get component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <returns>ApiResponse of EsxSettingsComponentInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsGetWithHttpInfo(string host, string draft, string component);
+
+        /// <summary>
+        /// List names of all components in removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <returns>Dictionary<string, EsxSettingsComponentInfo></returns>
+        Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsList(string host, string draft);
+
+        /// <summary>
+        /// List names of all components in removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <returns>ApiResponse of Dictionary<string, EsxSettingsComponentInfo></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo>> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsListWithHttpInfo(string host, string draft);
+
+        /// <summary>
+        /// Add component to removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <returns></returns>
+        void EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsSet(string host, string draft, string component);
+
+        /// <summary>
+        /// Add component to removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsSetWithHttpInfo(string host, string draft, string component);
+        #endregion Synchronous Operations
+     }
+
+     /// <summary>
+     /// Represents a collection of functions to interact with the API endpoints
+     /// </summary>
+     public interface IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+     {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Remove component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsDeleteAsync(string host, string draft, string component, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Remove component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsDeleteWithHttpInfoAsync(string host, string draft, string component, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsComponentInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsGetAsync(string host, string draft, string component, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get component from removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsComponentInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo>> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsGetWithHttpInfoAsync(string host, string draft, string component, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// List names of all components in removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary<string, EsxSettingsComponentInfo></returns>
+        System.Threading.Tasks.Task<Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo>> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsListAsync(string host, string draft, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// List names of all components in removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary<string, EsxSettingsComponentInfo>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo>>> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsListWithHttpInfoAsync(string host, string draft, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Add component to removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsSetAsync(string host, string draft, string component, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Add component to removed-components
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="draft"></param>
+        /// <param name="component">Component name</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsSetWithHttpInfoAsync(string host, string draft, string component, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+     }
+
+     /// <summary>
+     /// Represents a collection of functions to interact with the API endpoints
+     /// </summary>
+     public interface IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApi : IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApiSync, IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+     {
+     }
+
+     /// <summary>
+     /// Represents a collection of functions to interact with the API endpoints
+     /// </summary>
      public class EsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApi : IDisposable, IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApi, IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsSoftwareDraftsSoftwareRemovedComponentsApiAsync
      {
          /// <summary>

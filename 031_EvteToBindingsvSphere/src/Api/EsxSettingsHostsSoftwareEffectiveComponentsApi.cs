@@ -13,6 +13,105 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareEffectiveComponentsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component. This API returns results for those effective components whose required ESXi apiVersion is not greater than target host&#39;s apiVersion.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <returns>Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        Dictionary<string, EsxSettingsEffectiveComponentInfo> EsxSettingsHostsSoftwareEffectiveComponentsList(string host);
+
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        ApiResponse<Dictionary<string, EsxSettingsEffectiveComponentInfo>> EsxSettingsHostsSoftwareEffectiveComponentsListWithHttpInfo(string host);
+
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component. This API returns results for those effective components whose required ESXi apiVersion is not greater than target host&#39;s apiVersion.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <returns>Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        Dictionary<string, EsxSettingsEffectiveComponentInfo> EsxSettingsHostsSoftwareEffectiveComponentsListWithRemovedComponents(string host);
+
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        ApiResponse<Dictionary<string, EsxSettingsEffectiveComponentInfo>> EsxSettingsHostsSoftwareEffectiveComponentsListWithRemovedComponentsWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareEffectiveComponentsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component. This API returns results for those effective components whose required ESXi apiVersion is not greater than target host&#39;s apiVersion.
+        ///
+        /// The Task wraps DCli execution, since it can throw instances of ApiException or an exception thrown by an external caller. The user should await or otherwise query that Task, calling IsFaulted, IsCanceled or IsCompletedSuccessfully as required, in order to access various Exceptions or function results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EsxSettingsEffectiveComponentInfo>> EsxSettingsHostsSoftwareEffectiveComponentsListAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component.
+        ///
+        /// The ApiResponse wraps the HTTP Response from DCli execution, possily containing the function results. The task wraps the DCli execution, since it can throw instances of ApiException or an exception thrown by an external caller. The user should await or otherwise query that Task, calling IsFaulted, IsCanceled or IsCompletedSuccessfully as required, in order to access various Exceptions or function results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<Dictionary<string, EsxSettingsEffectiveComponentInfo>>> EsxSettingsHostsSoftwareEffectiveComponentsListWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component. This API returns results for those effective components whose required ESXi apiVersion is not greater than target host&#39;s apiVersion.
+        ///
+        /// The Task wraps DCli execution, since it can throw instances of ApiException or an exception thrown by an external caller. The user should await or otherwise query that Task, calling IsFaulted, IsCanceled or IsCompletedSuccessfully as required, in order to access various Exceptions or function results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EsxSettingsEffectiveComponentInfo>> EsxSettingsHostsSoftwareEffectiveComponentsListWithRemovedComponentsAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get effective components on a host For each effective component, return the component name, version, required ESXi apiVersion, display name, description, list of components that the effective components depend on, list of VIBs that comprises the component, list of VIB that notify the component of an operation that the VIB is going to perform or has performed, and blocked components for the component.
+        ///
+        /// The ApiResponse wraps the HTTP Response from DCli execution, possily containing the function results. The task wraps the DCli execution, since it can throw instances of ApiException or an exception thrown by an external caller. The user should await or otherwise query that Task, calling IsFaulted, IsCanceled or IsCompletedSuccessfully as required, in order to access various Exceptions or function results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host for which to list components. Target host should be in maintenance mode.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, EsxSettingsEffectiveComponentInfo&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<Dictionary<string, EsxSettingsEffectiveComponentInfo>>> EsxSettingsHostsSoftwareEffectiveComponentsListWithRemovedComponentsWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareEffectiveComponentsApi : IEsxSettingsHostsSoftwareEffectiveComponentsApiSync, IEsxSettingsHostsSoftwareEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API endpoints related to the EsxSettings.Hosts.Software.EffectiveComponents 
     /// </summary>
     public class EsxSettingsHostsSoftwareEffectiveComponentsApi : IDisposable, IEsxSettingsHostsSoftwareEffectiveComponentsApi, IEsxSettingsHostsSoftwareEffectiveComponentsApiSync, IApiAccessor, IEsxSettingsHostsSoftwareEffectiveComponentsApiAsync

@@ -17,6 +17,103 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsSoftwareRecommendationsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Start software-recommendation generation on a host.  Warning: The body of this API is not documented for now under APIC tool limitation, but it would be good enough for client should care.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <returns>string</returns>
+        string EsxSettingsHostsSoftwareRecommendationsGenerateTask(string host);
+
+        /// <summary>
+        /// Start software-recommendation generation on a host.  Warning: The body of this API is not documented for now under APIC tool limitation, but it would be good enough for client should care.
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> EsxSettingsHostsSoftwareRecommendationsGenerateTaskWithHttpInfo(string host);
+
+        /// <summary>
+        /// retrieve last generated software recommendations.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <returns>EsxSettingsHostsSoftwareRecommendationsInfo</returns>
+        EsxSettingsHostsSoftwareRecommendationsInfo EsxSettingsHostsSoftwareRecommendationsGet(string host);
+
+        /// <summary>
+        /// retrieve last generated software recommendations.
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <returns>ApiResponse of EsxSettingsHostsSoftwareRecommendationsInfo</returns>
+        ApiResponse<EsxSettingsHostsSoftwareRecommendationsInfo> EsxSettingsHostsSoftwareRecommendationsGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareRecommendationsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Start software-recommendation generation on a host.  Warning: The body of this API is not documented for now under APIC tool limitation, but it would be good enough for client should care.
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsSoftwareRecommendationsGenerateTaskAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Start software-recommendation generation on a host.  Warning: The body of this API is not documented for now under APIC tool limitation, but it would be good enough for client should care.
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> EsxSettingsHostsSoftwareRecommendationsGenerateTaskWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// retrieve last generated software recommendations.
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsSoftwareRecommendationsInfo</returns>
+        System.Threading.Tasks.Task<EsxSettingsHostsSoftwareRecommendationsInfo> EsxSettingsHostsSoftwareRecommendationsGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// retrieve last generated software recommendations.
+        ///
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsSoftwareRecommendationsInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EsxSettingsHostsSoftwareRecommendationsInfo>> EsxSettingsHostsSoftwareRecommendationsGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareRecommendationsApi : IEsxSettingsHostsSoftwareRecommendationsApiSync, IEsxSettingsHostsSoftwareRecommendationsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsSoftwareRecommendationsApi : IDisposable, IEsxSettingsHostsSoftwareRecommendationsApi, IEsxSettingsHostsSoftwareRecommendationsApiSync, IApiAccessor, IEsxSettingsHostsSoftwareRecommendationsApiAsync
     {
 

@@ -13,6 +13,101 @@ namespace EvteTo.Bindings.vSphere.Api
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
     
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareRemovedComponentsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get information about a specific removed component. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="component">Identifier of the component to removed.</param>
+        /// <returns>EsxSettingsComponentInfo</returns>
+        EsxSettingsComponentInfo EsxSettingsHostsSoftwareRemovedComponentsGet(string host, string component);
+
+        /// <summary>
+        /// Get information about a specific removed component. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="component">Identifier of the component to removed.</param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of EsxSettingsComponentInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsComponentInfo> EsxSettingsHostsSoftwareRemovedComponentsGetWithHttpInfo(string host, string component);
+
+        /// <summary>
+        /// List of removed components. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <returns>Dictionary<string, EsxSettingsComponentInfo></returns>
+        Dictionary<string, EsxSettingsComponentInfo> EsxSettingsHostsSoftwareRemovedComponentsList(string host);
+
+        /// <summary>
+        /// List of removed components. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of Dictionary<string, EsxSettingsComponentInfo></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EsxSettingsComponentInfo>> EsxSettingsHostsSoftwareRemovedComponentsListWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareRemovedComponentsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get information about a specific removed component. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="component">Identifier of the component to removed.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsComponentInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo> EsxSettingsHostsSoftwareRemovedComponentsGetAsync(string host, string component, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get information about a specific removed component. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="component">Identifier of the component to removed.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (EsxSettingsComponentInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo>> EsxSettingsHostsSoftwareRemovedComponentsGetWithHttpInfoAsync(string host, string component, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// List of removed components. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary<string, EsxSettingsComponentInfo></returns>
+        System.Threading.Tasks.Task<Dictionary<string, EsxSettingsComponentInfo>> EsxSettingsHostsSoftwareRemovedComponentsListAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// List of removed components. Removed components consist of components that were able to be remediated but are no longer desired to be on the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (Dictionary<string, EsxSettingsComponentInfo>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EsxSettingsComponentInfo>>> EsxSettingsHostsSoftwareRemovedComponentsListWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareRemovedComponentsApi : IEsxSettingsHostsSoftwareRemovedComponentsApiSync, IEsxSettingsHostsSoftwareRemovedComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsHostsSoftwareRemovedComponentsApi : IDisposable, IEsxSettingsHostsSoftwareRemovedComponentsApi, IEsxSettingsHostsSoftwareRemovedComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsSoftwareRemovedComponentsApiAsync
     {
         /// <summary>

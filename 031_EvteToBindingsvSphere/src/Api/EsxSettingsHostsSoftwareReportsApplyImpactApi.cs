@@ -12,6 +12,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
     
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsApplyImpactApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get impacts of applying the host software configuration against the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <returns>EsxSettingsHostsSoftwareReportsApplyImpactHostImpact</returns>
+        EsxSettingsHostsSoftwareReportsApplyImpactHostImpact EsxSettingsHostsSoftwareReportsApplyImpactGet(string host);
+
+        /// <summary>
+        /// Get impacts of applying the host software configuration against the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of EsxSettingsHostsSoftwareReportsApplyImpactHostImpact</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EsxSettingsHostsSoftwareReportsApplyImpactHostImpact> EsxSettingsHostsSoftwareReportsApplyImpactGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsApplyImpactApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get impacts of applying the host software configuration against the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsSoftwareReportsApplyImpactHostImpact</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsApplyImpactHostImpact> EsxSettingsHostsSoftwareReportsApplyImpactGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get impacts of applying the host software configuration against the host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (EsxSettingsHostsSoftwareReportsApplyImpactHostImpact)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsApplyImpactHostImpact>> EsxSettingsHostsSoftwareReportsApplyImpactGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsApplyImpactApi : IEsxSettingsHostsSoftwareReportsApplyImpactApiSync, IEsxSettingsHostsSoftwareReportsApplyImpactApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsHostsSoftwareReportsApplyImpactApi : IDisposable, IEsxSettingsHostsSoftwareReportsApplyImpactApi, IEsxSettingsHostsSoftwareReportsApplyImpactApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsSoftwareReportsApplyImpactApiAsync
     {
         /// <summary>

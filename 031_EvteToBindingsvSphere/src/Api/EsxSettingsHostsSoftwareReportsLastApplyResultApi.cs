@@ -12,6 +12,63 @@ using EvteTo.Bindings.vSphere.Model;
  namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsLastApplyResultApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieve the result of last software apply for a host.Retrieves the result of a successful software apply operation on the specified host. This API is used to verify whether the last time the apply operation was executed on the specified host, it was successful, or to retrieve the results of a successful apply operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <returns>EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult EsxSettingsHostsSoftwareReportsLastApplyResultGet(string host);
+
+        /// <summary>
+        /// Retrieve the result of last software apply for a host.Retrieves the result of a successful software apply operation on the specified host. This API is used to verify whether the last time the apply operation was executed on the specified host, it was successful, or to retrieve the results of a successful apply operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <returns>ApiResponse of EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult > EsxSettingsHostsSoftwareReportsLastApplyResultGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsLastApplyResultApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieve the result of last software apply for a host.Retrieves the result of a successful software apply operation on the specified host. This API is used to verify whether the last time the apply operation was executed on the specified host, it was successful, or to retrieve the results of a successful apply operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult> EsxSettingsHostsSoftwareReportsLastApplyResultGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieve the result of last software apply for a host.Retrieves the result of a successful software apply operation on the specified host. This API is used to verify whether the last time the apply operation was executed on the specified host, it was successful, or to retrieve the results of a successful apply operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult>> EsxSettingsHostsSoftwareReportsLastApplyResultGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsLastApplyResultApi : IEsxSettingsHostsSoftwareReportsLastApplyResultApiSync, IEsxSettingsHostsSoftwareReportsLastApplyResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the last software apply result of a host. Every constructor leaves Configuration
     /// set to the global configuration merged with the caller's values, so a constructed instance
     /// never has a null Configuration.

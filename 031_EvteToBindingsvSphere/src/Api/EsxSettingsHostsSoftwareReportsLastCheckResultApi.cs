@@ -12,6 +12,63 @@ using EvteTo.Bindings.vSphere.Model;
  namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsLastCheckResultApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieve the result of the last software checker operation for a host.This API is used to verify whether the last time the check software operation was executed on the specified host, it was successful, or to retrieve the results of a successful check software operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <returns>EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult EsxSettingsHostsSoftwareReportsLastCheckResultGet(string host);
+
+        /// <summary>
+        /// Retrieve the result of the last software checker operation for a host.This API is used to verify whether the last time the check software operation was executed on the specified host, it was successful, or to retrieve the results of a successful check software operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <returns>ApiResponse of EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult > EsxSettingsHostsSoftwareReportsLastCheckResultGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsLastCheckResultApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieve the result of the last software checker operation for a host.This API is used to verify whether the last time the check software operation was executed on the specified host, it was successful, or to retrieve the results of a successful check software operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult> EsxSettingsHostsSoftwareReportsLastCheckResultGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieve the result of the last software checker operation for a host.This API is used to verify whether the last time the check software operation was executed on the specified host, it was successful, or to retrieve the results of a successful check software operation in the past.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Host system identifier.  The parameter must be an identifier for the resource type: HostSystem.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult>> EsxSettingsHostsSoftwareReportsLastCheckResultGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareReportsLastCheckResultApi : IEsxSettingsHostsSoftwareReportsLastCheckResultApiSync, IEsxSettingsHostsSoftwareReportsLastCheckResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the last software check result of a host. It is built the same way as the apply
     /// result client, and every constructor leaves Configuration as the global configuration merged
     /// with the caller's values.

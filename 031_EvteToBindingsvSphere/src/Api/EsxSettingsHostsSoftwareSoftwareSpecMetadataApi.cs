@@ -10,6 +10,67 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsSoftwareSoftwareSpecMetadataApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get information about the software specification of the host.
+        ///  Retrieves the software/firmware specification of the host. The software specification could either be specified/customized by the user or the vCenter Server Appliance auto-generates/upgrades (applicable to EvteTo vCenter Server 7.0 Update 1 and later) the host software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ID of the host whose software specification is requested.</param>
+        /// <returns>Information about the software specification of the host (defined privileges: Host.Lifecycle.ManageFirmware, Host.Config.Firmware, or System.View for vSphere Lifecyle Manager&#x27;s Manage Firmware privilege).</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsSoftwareSpecMetadata EsxSettingsHostsSoftwareSoftwareSpecMetadataGet(string host);
+
+        /// <summary>
+        /// Get information about the software specification of the host.
+        ///  Retrieves the software/firmware specification of the host. The software specification could either be specified/customized by the user or the vCenter Server Appliance auto-generates/upgrades (applicable to EvteTo vCenter Server 7.0 Update 1 and later) the host software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ID of the host whose software specification is requested.</param>
+        /// <returns>ApiResponse of EsxSettingsSoftwareSpecMetadata</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsSoftwareSpecMetadata> EsxSettingsHostsSoftwareSoftwareSpecMetadataGetWithHttpInfo(string host);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareSoftwareSpecMetadataApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get information about the software specification of the host.
+        ///  Retrieves the software/firmware specification of the host. The software specification could either be specified/customized by the user or the vCenter Server Appliance auto-generates/upgrades (applicable to EvteTo vCenter Server 7.0 Update 1 and later) the host software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ID of the host whose software specification is requested.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Bindings.vSphere.Model.EsxSettingsSoftwareSpecMetadata</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsSoftwareSpecMetadata> EsxSettingsHostsSoftwareSoftwareSpecMetadataGetAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get information about the software specification of the host.
+        ///  Retrieves the software/firmware specification of the host. The software specification could either be specified/customized by the user or the vCenter Server Appliance auto-generates/upgrades (applicable to EvteTo vCenter Server 7.0 Update 1 and later) the host software specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">ID of the host whose software specification is requested.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsSoftwareSpecMetadata)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsSoftwareSpecMetadata>> EsxSettingsHostsSoftwareSoftwareSpecMetadataGetWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareSoftwareSpecMetadataApi : IEsxSettingsHostsSoftwareSoftwareSpecMetadataApiSync, IEsxSettingsHostsSoftwareSoftwareSpecMetadataApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class   EsxSettingsHostsSoftwareSoftwareSpecMetadataApi : IDisposable, IEsxSettingsHostsSoftwareSoftwareSpecMetadataApi, IEsxSettingsHostsSoftwareSoftwareSpecMetadataApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsSoftwareSoftwareSpecMetadataApiAsync
     {
         /// <summary>

@@ -18,6 +18,229 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsHostsSoftwareSolutionsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Deletes software solutions on a host.
+        ///
+        /// &lt;p&gt;Deletes software solutions..&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X DELETE&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="solution"></param>
+        /// <returns>string</returns>
+        string EsxSettingsHostsSoftwareSolutionsDeleteTask(string host, string solution);
+
+        /// <summary>
+        /// Deletes software solutions on a host.
+        ///
+        /// &lt;p&gt;Deletes software solutions..&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X DELETE&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="solution"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsHostsSoftwareSolutionsDeleteTaskWithHttpInfo(string host, string solution);
+
+        /// <summary>
+        /// Returns the details of a solution.
+        ///
+        /// &lt;p&gt;Returns the details of a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution</param>
+        /// <returns>EsxSettingsSolutionInfo</returns>
+        EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo EsxSettingsHostsSoftwareSolutionsGet(string host, string solution);
+
+        /// <summary>
+        /// Returns the details of a solution.
+        ///
+        /// &lt;p&gt;Returns the details of a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution</param>
+        /// <returns>ApiResponse of EsxSettingsSolutionInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo > EsxSettingsHostsSoftwareSolutionsGetWithHttpInfo(string host, string solution);
+
+        /// <summary>
+        /// Returns information about all the software solutions on a host.
+        ///
+        /// &lt;p&gt;Returns information about all the software solutions on a host.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <returns>Dictionary&lt;string, EsxSettingsSolutionInfo&gt;</returns>
+        Dictionary<string, EsxSettingsSolutionInfo> EsxSettingsHostsSoftwareSolutionsList(string host);
+
+        /// <summary>
+        /// Returns information about all the software solutions on a host.
+        ///
+        /// &lt;p&gt;Returns information about all the software solutions on a host.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, EsxSettingsSolutionInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Dictionary<string, EsxSettingsSolutionInfo> > EsxSettingsHostsSoftwareSolutionsListWithHttpInfo(string host);
+
+        /// <summary>
+        /// Updates a solution.
+        ///
+        /// &lt;p&gt;Update a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X PUT&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; --data @setSolution.json &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted.&lt;em&gt;This parameter must identify a valid host.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution on the host. &lt;em&gt;This parameter must identify a solution.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="esxSettingsSolutionSpec">Defines the solution being updated.</param>
+        /// <returns>string</returns>
+        string EsxSettingsHostsSoftwareSolutionsSetTask(string host, string solution, EsxSettingsSolutionSpec esxSettingsSolutionSpec);
+
+        /// <summary>
+        /// Updates a solution.
+        ///
+        /// &lt;p&gt;Update a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X PUT&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; --data @setSolution.json &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted.&lt;em&gt;This parameter must identify a valid host.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution on the host. &lt;em&gt;This parameter must identify a solution.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="esxSettingsSolutionSpec">Defines the solution being updated.</param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > EsxSettingsHostsSoftwareSolutionsSetTaskWithHttpInfo(string host, string solution, EsxSettingsSolutionSpec esxSettingsSolutionSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareSolutionsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Deletes software solutions on a host.
+        ///
+        /// &lt;p&gt;Deletes software solutions..&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X DELETE&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="solution"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsSoftwareSolutionsDeleteTaskAsync(string host, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes software solutions on a host.
+        ///
+        /// &lt;p&gt;Deletes software solutions..&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X DELETE&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host"></param>
+        /// <param name="solution"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsHostsSoftwareSolutionsDeleteTaskWithHttpInfoAsync(string host, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the details of a solution.
+        ///
+        /// &lt;p&gt;Returns the details of a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EsxSettingsSolutionInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo> EsxSettingsHostsSoftwareSolutionsGetAsync(string host, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the details of a solution.
+        ///
+        /// &lt;p&gt;Returns the details of a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EsxSettingsSolutionInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionInfo>> EsxSettingsHostsSoftwareSolutionsGetWithHttpInfoAsync(string host, string solution, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about all the software solutions on a host.
+        ///
+        /// &lt;p&gt;Returns information about all the software solutions on a host.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary&lt;string, EsxSettingsSolutionInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EsxSettingsSolutionInfo>> EsxSettingsHostsSoftwareSolutionsListAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about all the software solutions on a host.
+        ///
+        /// &lt;p&gt;Returns information about all the software solutions on a host.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X GET&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted. <em>This parameter must identify a valid host.&lt;/em/&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, EsxSettingsSolutionInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EsxSettingsSolutionInfo>>> EsxSettingsHostsSoftwareSolutionsListWithHttpInfoAsync(string host, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates a solution.
+        ///
+        /// &lt;p&gt;Update a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X PUT&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; --data @setSolution.json &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted.&lt;em&gt;This parameter must identify a valid host.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution on the host. &lt;em&gt;This parameter must identify a solution.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="esxSettingsSolutionSpec">Defines the solution being updated.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsHostsSoftwareSolutionsSetTaskAsync(string host, string solution, EsxSettingsSolutionSpec esxSettingsSolutionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates a solution.
+        ///
+        /// &lt;p&gt;Update a solution.&lt;/p&gt;
+        /// ##### cURL Request Example ##### &lt;pre&gt;curl -X PUT&lt;br&gt;-H &amp;quot;Authorization:&lt;session-id&gt;&amp;quot;&lt;br&gt;-H &amp;quot;Content-Type:application/json&amp;quot;&lt;br&gt; --data @setSolution.json &lt;https://&lt;vc-address&gt;:&lt;vc-port&gt;/rest/esx/settings/hosts/42271d3a-8043-7b44-5f6d-e897e82ec01b/software/solutions/esx-base&gt;&lt;/pre&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">The identifier of the host on which the software solutions are hosted.&lt;em&gt;This parameter must identify a valid host.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="solution">The identifier of the solution on the host. &lt;em&gt;This parameter must identify a solution.&lt;/em&gt;&lt;em&gt;Required privileges: Host.Config.NetworkConfig&lt;/em&gt;</param>
+        /// <param name="esxSettingsSolutionSpec">Defines the solution being updated.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsHostsSoftwareSolutionsSetTaskWithHttpInfoAsync(string host, string solution, EsxSettingsSolutionSpec esxSettingsSolutionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsHostsSoftwareSolutionsApi : IEsxSettingsHostsSoftwareSolutionsApiSync, IEsxSettingsHostsSoftwareSolutionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsHostsSoftwareSolutionsApi : IDisposable, IEsxSettingsHostsSoftwareSolutionsApi, IEsxSettingsHostsSoftwareSolutionsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsHostsSoftwareSolutionsApiAsync
     {
         /// <summary>

@@ -7,6 +7,101 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsInventoryApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryApplyTaskAsync(EsxSettingsInventoryApplySpec esxSettingsInventoryApplySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryApplyTaskWithHttpInfoAsync(EsxSettingsInventoryApplySpec esxSettingsInventoryApplySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryAssignEntitiesTaskAsync(EsxSettingsInventoryAssignEntitiesSpec esxSettingsInventoryAssignEntitiesSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryAssignEntitiesTaskWithHttpInfoAsync(EsxSettingsInventoryAssignEntitiesSpec esxSettingsInventoryAssignEntitiesSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryCheckTaskAsync(EsxSettingsInventoryCheckSpec esxSettingsInventoryCheckSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryCheckTaskWithHttpInfoAsync(EsxSettingsInventoryCheckSpec esxSettingsInventoryCheckSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryExtractInstalledImageTaskAsync(EsxSettingsInventoryExtractInstalledImageSpec esxSettingsInventoryExtractInstalledImageSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryExtractInstalledImageTaskWithHttpInfoAsync(EsxSettingsInventoryExtractInstalledImageSpec esxSettingsInventoryExtractInstalledImageSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryScanTaskAsync(EsxSettingsInventoryScanSpec esxSettingsInventoryScanSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryScanTaskWithHttpInfoAsync(EsxSettingsInventoryScanSpec esxSettingsInventoryScanSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryStageTaskAsync(EsxSettingsInventoryStageSpec esxSettingsInventoryStageSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryStageTaskWithHttpInfoAsync(EsxSettingsInventoryStageSpec esxSettingsInventoryStageSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryTransitionTaskAsync(EsxSettingsInventoryTransitionSpec esxSettingsInventoryTransitionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryTransitionTaskWithHttpInfoAsync(EsxSettingsInventoryTransitionSpec esxSettingsInventoryTransitionSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> EsxSettingsInventoryUpdateVumCapabilityTaskAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> EsxSettingsInventoryUpdateVumCapabilityTaskWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsInventoryApi : IEsxSettingsInventoryApiSync, IEsxSettingsInventoryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsInventoryApi : IDisposable, IEsxSettingsInventoryApi, IEsxSettingsInventoryApiSync, IApiAccessor, IEsxSettingsInventoryApiAsync
     {
         /// <summary>

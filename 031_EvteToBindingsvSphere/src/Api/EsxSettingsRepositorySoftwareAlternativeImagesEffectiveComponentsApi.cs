@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi : IEsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApiSync, IEsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi : IDisposable, IEsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi, IEsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApiAsync
     {
         /// <summary>

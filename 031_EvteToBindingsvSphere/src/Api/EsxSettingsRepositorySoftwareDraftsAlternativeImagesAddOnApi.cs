@@ -7,6 +7,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesAddOnApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesAddOnApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesAddOnApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesAddOnApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesAddOnApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesAddOnApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesAddOnApiAsync
     {
         /// <summary>

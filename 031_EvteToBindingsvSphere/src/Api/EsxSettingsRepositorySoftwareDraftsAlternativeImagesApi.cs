@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesApiSync, IApiAccessor, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesApiAsync
     {
         /// <summary>

@@ -7,6 +7,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApiSync, IApiAccessor, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesBaseImageApiAsync
     {
         /// <remarks>

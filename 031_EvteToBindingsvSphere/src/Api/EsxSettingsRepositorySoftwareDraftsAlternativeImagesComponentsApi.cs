@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApiAsync
     {
         /// <summary>

@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApiSync, IApiAccessor, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApiAsync
     {
         /// <summary>

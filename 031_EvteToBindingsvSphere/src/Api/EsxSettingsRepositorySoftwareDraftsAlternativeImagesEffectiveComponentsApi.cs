@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApiAsync
     {
         /// <summary>

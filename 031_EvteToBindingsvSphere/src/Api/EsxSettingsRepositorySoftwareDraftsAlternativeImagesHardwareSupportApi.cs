@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApiAsync, IApiAccessor
     {
         /// <summary>

@@ -7,6 +7,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApiSync, IApiAccessor, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApiAsync
     {
         /// <summary>

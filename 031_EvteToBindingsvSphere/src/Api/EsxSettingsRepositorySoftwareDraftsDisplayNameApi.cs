@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsDisplayNameApi : IEsxSettingsRepositorySoftwareDraftsDisplayNameApiSync, IEsxSettingsRepositorySoftwareDraftsDisplayNameApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsDisplayNameApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsDisplayNameApi, IEsxSettingsRepositorySoftwareDraftsDisplayNameApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsRepositorySoftwareDraftsDisplayNameApiAsync
     {
         /// <summary>

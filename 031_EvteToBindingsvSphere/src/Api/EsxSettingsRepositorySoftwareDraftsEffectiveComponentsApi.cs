@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsEffectiveComponentsApi : IEsxSettingsRepositorySoftwareDraftsEffectiveComponentsApiSync, IEsxSettingsRepositorySoftwareDraftsEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsEffectiveComponentsApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsEffectiveComponentsApi, IEsxSettingsRepositorySoftwareDraftsEffectiveComponentsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsRepositorySoftwareDraftsEffectiveComponentsApiAsync
     {
         /// <summary>

@@ -8,6 +8,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsHardwareSupportApi : IEsxSettingsRepositorySoftwareDraftsHardwareSupportApiSync, IEsxSettingsRepositorySoftwareDraftsHardwareSupportApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// One object serves both the sync and async interfaces. Sync calls go through Client and async
     /// calls go through AsynchronousClient, which may be different instances.
     /// </summary>

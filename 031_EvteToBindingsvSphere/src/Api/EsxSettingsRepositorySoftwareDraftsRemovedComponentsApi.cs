@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsRemovedComponentsApi : IEsxSettingsRepositorySoftwareDraftsRemovedComponentsApiSync, IEsxSettingsRepositorySoftwareDraftsRemovedComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi : IDisposable, IEsxSettingsRepositorySoftwareDraftsRemovedComponentsApi, IEsxSettingsRepositorySoftwareDraftsRemovedComponentsApiSync, IApiAccessor, IEsxSettingsRepositorySoftwareDraftsRemovedComponentsApiAsync
     {
         /// <summary>

@@ -8,6 +8,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsRepositorySoftwareEffectiveComponentsApi : IEsxSettingsRepositorySoftwareEffectiveComponentsApiSync, IEsxSettingsRepositorySoftwareEffectiveComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Lists the components as they will be in the software specification once the base bits, external components, vendor 
     /// addons, solutions and patches from the software specification are applied. 
     /// </summary>

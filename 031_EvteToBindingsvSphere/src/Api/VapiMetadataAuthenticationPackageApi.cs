@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataAuthenticationPackageApi : IVapiMetadataAuthenticationPackageApiSync, IVapiMetadataAuthenticationPackageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataAuthenticationPackageApi : IDisposable, IVapiMetadataAuthenticationPackageApi, IVapiMetadataAuthenticationPackageApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataAuthenticationPackageApiAsync
     {
         /// <summary>

@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataAuthenticationServiceApi : IVapiMetadataAuthenticationServiceApiSync, IVapiMetadataAuthenticationServiceApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataAuthenticationServiceApi : IDisposable, IVapiMetadataAuthenticationServiceApi, IVapiMetadataAuthenticationServiceApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataAuthenticationServiceApiAsync
     {
         /// <summary>

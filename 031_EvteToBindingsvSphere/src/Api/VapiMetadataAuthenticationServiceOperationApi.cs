@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api{
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataAuthenticationServiceOperationApi : IVapiMetadataAuthenticationServiceOperationApiSync, IVapiMetadataAuthenticationServiceOperationApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataAuthenticationServiceOperationApi : IDisposable, IVapiMetadataAuthenticationServiceOperationApi, IVapiMetadataAuthenticationServiceOperationApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataAuthenticationServiceOperationApiAsync
     {
         /// <summary>

@@ -18,6 +18,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataCliCommandApi : IVapiMetadataCliCommandApiSync, IVapiMetadataCliCommandApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataCliCommandApi : IDisposable, IVapiMetadataCliCommandApi, IVapiMetadataCliCommandApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataCliCommandApiAsync
     {
         #pragma warning disable CS0612, CS0618

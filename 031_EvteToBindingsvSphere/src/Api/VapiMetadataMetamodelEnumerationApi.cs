@@ -24,6 +24,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataMetamodelEnumerationApi : IVapiMetadataMetamodelEnumerationApiSync, IVapiMetadataMetamodelEnumerationApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataMetamodelEnumerationApi : IDisposable, IVapiMetadataMetamodelEnumerationApi, IVapiMetadataMetamodelEnumerationApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataMetamodelEnumerationApiAsync
     {
         /// <summary>

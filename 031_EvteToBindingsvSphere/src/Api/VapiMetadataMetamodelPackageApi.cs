@@ -24,6 +24,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataMetamodelPackageApi : IVapiMetadataMetamodelPackageApiSync, IVapiMetadataMetamodelPackageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataMetamodelPackageApi : IDisposable, IVapiMetadataMetamodelPackageApi, IVapiMetadataMetamodelPackageApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataMetamodelPackageApiAsync
     {
         /// <summary>

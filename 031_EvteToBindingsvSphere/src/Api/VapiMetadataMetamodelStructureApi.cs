@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataMetamodelStructureApi : IVapiMetadataMetamodelStructureApiSync, IVapiMetadataMetamodelStructureApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataMetamodelStructureApi : IDisposable, IVapiMetadataMetamodelStructureApi, IVapiMetadataMetamodelStructureApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataMetamodelStructureApiAsync
     {
         /// <summary>

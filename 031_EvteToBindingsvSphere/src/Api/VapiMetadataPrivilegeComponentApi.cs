@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVapiMetadataPrivilegeComponentApi : IVapiMetadataPrivilegeComponentApiSync, IVapiMetadataPrivilegeComponentApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VapiMetadataPrivilegeComponentApi : IDisposable, IVapiMetadataPrivilegeComponentApi, IVapiMetadataPrivilegeComponentApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVapiMetadataPrivilegeComponentApiAsync
     {
         /// <summary>

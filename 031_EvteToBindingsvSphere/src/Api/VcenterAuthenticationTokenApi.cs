@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterAuthenticationTokenApi : IVcenterAuthenticationTokenApiSync, IVcenterAuthenticationTokenApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterAuthenticationTokenApi : IDisposable, IVcenterAuthenticationTokenApi, IVcenterAuthenticationTokenApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterAuthenticationTokenApiAsync
     {
         /// <summary>

@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterAuthorizationPermissionsApi : IVcenterAuthorizationPermissionsApiSync, IVcenterAuthorizationPermissionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public partial class VcenterAuthorizationPermissionsApi : IDisposable, IVcenterAuthorizationPermissionsApi, IVcenterAuthorizationPermissionsApiSync, IApiAccessor, IVcenterAuthorizationPermissionsApiAsync
     {
         #region Constructors

@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterAuthorizationPrivilegeChecksLatestApi : IVcenterAuthorizationPrivilegeChecksLatestApiSync, IVcenterAuthorizationPrivilegeChecksLatestApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterAuthorizationPrivilegeChecksLatestApi : IDisposable, IVcenterAuthorizationPrivilegeChecksLatestApi, IVcenterAuthorizationPrivilegeChecksLatestApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterAuthorizationPrivilegeChecksLatestApiAsync
     {
         /// <summary>

@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterAuthorizationPrivilegesApi : IVcenterAuthorizationPrivilegesApiSync, IVcenterAuthorizationPrivilegesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterAuthorizationPrivilegesApi : IDisposable, IVcenterAuthorizationPrivilegesApi, IVcenterAuthorizationPrivilegesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterAuthorizationPrivilegesApiAsync
     {
         /// <summary>

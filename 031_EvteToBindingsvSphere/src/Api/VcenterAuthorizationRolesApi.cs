@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterAuthorizationRolesApi : IVcenterAuthorizationRolesApiSync, IVcenterAuthorizationRolesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterAuthorizationRolesApi : IDisposable, IVcenterAuthorizationRolesApi, IVcenterAuthorizationRolesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterAuthorizationRolesApiAsync
     {
         /// <summary>

@@ -14,6 +14,170 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// vSphere TLS server certificate. Returns the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterCertificateManagementVcenterTlsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsInfo VcenterCertificateManagementVcenterTlsGet();
+
+        /// <summary>
+        /// vSphere TLS server certificate. Returns the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterCertificateManagementVcenterTlsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsInfo> VcenterCertificateManagementVcenterTlsGetWithHttpInfo();
+
+        /// <summary>
+        /// Generate and use VMCA-signed server certificate. Generates new server certificate signed by VMCA whether or not a server certificate is present in the store.
+        /// </summary>
+        /// <remarks>
+        /// Forces the generation of a new key pair and a VMCA-signed server certificate regardless of whether a server certificate is present in the VECS TRUSTED_ROOTS store.  This method is useful as an automation-friendly option to force vCenter Server to use a VMCA certificate as its server certificate without having to use the {@name #set} operation to perform the required two steps: first get the VMCA certificate, and then set it as vCenter Server\&#39;s certificate.  Note that, as with the {@name #set} operation, there is nothing preventing you from using this operation to overwrite the currently used server certificate with one signed by the VMCA.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsRenewRequest"> (optional)</param>
+        void VcenterCertificateManagementVcenterTlsRenew(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsRenewRequest vcenterCertificateManagementVcenterTlsRenewRequest = default(VcenterCertificateManagementVcenterTlsRenewRequest));
+
+        /// <summary>
+        /// Generate and use VMCA-signed server certificate. Generates new server certificate signed by VMCA whether or not a server certificate is present in the store.
+        /// </summary>
+        /// <remarks>
+        /// Forces the generation of a new key pair and a VMCA-signed server certificate regardless of whether a server certificate is present in the VECS TRUSTED_ROOTS store.  This method is useful as an automation-friendly option to force vCenter Server to use a VMCA certificate as its server certificate without having to use the {@name #set} operation to perform the required two steps: first get the VMCA certificate, and then set it as vCenter Server\&#39;s certificate.  Note that, as with the {@name #set} operation, there is nothing preventing you from using this operation to overwrite the currently used server certificate with one signed by the VMCA.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsRenewRequest"> (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterCertificateManagementVcenterTlsRenewWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsRenewRequest vcenterCertificateManagementVcenterTlsRenewRequest = default(VcenterCertificateManagementVcenterTlsRenewRequest));
+
+        /// <summary>
+        /// Use specified VMCA-signed certificate. Allows to use a specified VMCA-signed server certificate as the vCenter Server&#39;s TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsReplaceSpec"></param>
+        void VcenterCertificateManagementVcenterTlsReplaceVmcaSigned(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsReplaceSpec vcenterCertificateManagementVcenterTlsReplaceSpec);
+
+        /// <summary>
+        /// Use specified VMCA-signed certificate. Allows to use a specified VMCA-signed server certificate as the vCenter Server&#39;s TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsReplaceSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterCertificateManagementVcenterTlsReplaceVmcaSignedWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsReplaceSpec vcenterCertificateManagementVcenterTlsReplaceSpec);
+
+        /// <summary>
+        /// Set vSphere server TLS certificate. Sets the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsSpec"></param>
+        void VcenterCertificateManagementVcenterTlsSet(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsSpec vcenterCertificateManagementVcenterTlsSpec);
+
+        /// <summary>
+        /// Set vSphere server TLS certificate. Sets the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterCertificateManagementVcenterTlsSetWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsSpec vcenterCertificateManagementVcenterTlsSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// vSphere TLS server certificate. Returns the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterCertificateManagementVcenterTlsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsInfo> VcenterCertificateManagementVcenterTlsGetAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// vSphere TLS server certificate. Returns the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterCertificateManagementVcenterTlsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsInfo>> VcenterCertificateManagementVcenterTlsGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Generate and use VMCA-signed server certificate. Generates new server certificate signed by VMCA whether or not a server certificate is present in the store.
+        /// </summary>
+        /// <remarks>
+        /// Forces the generation of a new key pair and a VMCA-signed server certificate regardless of whether a server certificate is present in the VECS TRUSTED_ROOTS store.  This method is useful as an automation-friendly option to force vCenter Server to use a VMCA certificate as its server certificate without having to use the {@name #set} operation to perform the required two steps: first get the VMCA certificate, and then set it as vCenter Server\&#39;s certificate.  Note that, as with the {@name #set} operation, there is nothing preventing you from using this operation to overwrite the currently used server certificate with one signed by the VMCA.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsRenewRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterCertificateManagementVcenterTlsRenewAsync(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsRenewRequest vcenterCertificateManagementVcenterTlsRenewRequest = default(VcenterCertificateManagementVcenterTlsRenewRequest), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Generate and use VMCA-signed server certificate. Generates new server certificate signed by VMCA whether or not a server certificate is present in the store.
+        /// </summary>
+        /// <remarks>
+        /// Forces the generation of a new key pair and a VMCA-signed server certificate regardless of whether a server certificate is present in the VECS TRUSTED_ROOTS store.  This method is useful as an automation-friendly option to force vCenter Server to use a VMCA certificate as its server certificate without having to use the {@name #set} operation to perform the required two steps: first get the VMCA certificate, and then set it as vCenter Server\&#39;s certificate.  Note that, as with the {@name #set} operation, there is nothing preventing you from using this operation to overwrite the currently used server certificate with one signed by the VMCA.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsRenewRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterCertificateManagementVcenterTlsRenewWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsRenewRequest vcenterCertificateManagementVcenterTlsRenewRequest = default(VcenterCertificateManagementVcenterTlsRenewRequest), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Use specified VMCA-signed certificate. Allows to use a specified VMCA-signed server certificate as the vCenter Server&#39;s TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsReplaceSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterCertificateManagementVcenterTlsReplaceVmcaSignedAsync(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsReplaceSpec vcenterCertificateManagementVcenterTlsReplaceSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Use specified VMCA-signed certificate. Allows to use a specified VMCA-signed server certificate as the vCenter Server&#39;s TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsReplaceSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterCertificateManagementVcenterTlsReplaceVmcaSignedWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsReplaceSpec vcenterCertificateManagementVcenterTlsReplaceSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Set vSphere server TLS certificate. Sets the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterCertificateManagementVcenterTlsSetAsync(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsSpec vcenterCertificateManagementVcenterTlsSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Set vSphere server TLS certificate. Sets the vSphere TLS server certificate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterCertificateManagementVcenterTlsSetWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsSpec vcenterCertificateManagementVcenterTlsSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsApi : IVcenterCertificateManagementVcenterTlsApiSync, IVcenterCertificateManagementVcenterTlsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterCertificateManagementVcenterTlsApi : IDisposable, IVcenterCertificateManagementVcenterTlsApi, IVcenterCertificateManagementVcenterTlsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterCertificateManagementVcenterTlsApiAsync
     {
         /// <summary>

@@ -14,6 +14,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsCsrApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <returns>VcenterCertificateManagementVcenterTlsCsrInfo</returns>
+        VcenterCertificateManagementVcenterTlsCsrInfo VcenterCertificateManagementVcenterTlsCsrCreate(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec);
+
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <returns>ApiResponse of VcenterCertificateManagementVcenterTlsCsrInfo</returns>
+        ApiResponse<VcenterCertificateManagementVcenterTlsCsrInfo> VcenterCertificateManagementVcenterTlsCsrCreateWithHttpInfo(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsCsrApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterCertificateManagementVcenterTlsCsrInfo</returns>
+        System.Threading.Tasks.Task<VcenterCertificateManagementVcenterTlsCsrInfo> VcenterCertificateManagementVcenterTlsCsrCreateAsync(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterCertificateManagementVcenterTlsCsrInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterCertificateManagementVcenterTlsCsrInfo>> VcenterCertificateManagementVcenterTlsCsrCreateWithHttpInfoAsync(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsCsrApi : IVcenterCertificateManagementVcenterTlsCsrApiSync, IVcenterCertificateManagementVcenterTlsCsrApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterCertificateManagementVcenterTlsCsrApi : IDisposable, IVcenterCertificateManagementVcenterTlsCsrApi, IVcenterCertificateManagementVcenterTlsCsrApiSync, IApiAccessor, IVcenterCertificateManagementVcenterTlsCsrApiAsync
     {
         /// <summary>

@@ -15,6 +15,62 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterCertificateManagementVcenterVmcaRootApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a new non-VMCA certificate validating against the VMCA public root certificate. The new certificate will be effective immediately, overwriting any existing VMCA-issued certificate. \n        You must restart services after calling this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterVmcaRootCreateSpec">The document containing the new CA certificate and private key. Verification of the new certificate will be done as part of initialization. (optional)</param>
+        void VcenterCertificateManagementVcenterVmcaRootCreate(VcenterCertificateManagementVcenterVmcaRootCreateSpec vcenterCertificateManagementVcenterVmcaRootCreateSpec = default(VcenterCertificateManagementVcenterVmcaRootCreateSpec));
+
+        /// <summary>
+        /// Creates a new non-VMCA certificate validating against the VMCA public root certificate. The new certificate will be effective immediately, overwriting any existing VMCA-issued certificate. \n        You must restart services after calling this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterVmcaRootCreateSpec">The document containing the new CA certificate and private key. Verification of the new certificate will be done as part of initialization. (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterCertificateManagementVcenterVmcaRootCreateWithHttpInfo(VcenterCertificateManagementVcenterVmcaRootCreateSpec vcenterCertificateManagementVcenterVmcaRootCreateSpec = default(VcenterCertificateManagementVcenterVmcaRootCreateSpec));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterVmcaRootApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a new non-VMCA certificate validating against the VMCA public root certificate. The new certificate will be effective immediately, overwriting any existing VMCA-issued certificate. \n        You must restart services after calling this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterVmcaRootCreateSpec">The document containing the new CA certificate and private key. Verification of the new certificate will be done as part of initialization. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterCertificateManagementVcenterVmcaRootCreateAsync(VcenterCertificateManagementVcenterVmcaRootCreateSpec vcenterCertificateManagementVcenterVmcaRootCreateSpec = default(VcenterCertificateManagementVcenterVmcaRootCreateSpec), System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Creates a new non-VMCA certificate validating against the VMCA public root certificate. The new certificate will be effective immediately, overwriting any existing VMCA-issued certificate. \n        You must restart services after calling this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterVmcaRootCreateSpec">The document containing the new CA certificate and private key. Verification of the new certificate will be done as part of initialization. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterCertificateManagementVcenterVmcaRootCreateWithHttpInfoAsync(VcenterCertificateManagementVcenterVmcaRootCreateSpec vcenterCertificateManagementVcenterVmcaRootCreateSpec = default(VcenterCertificateManagementVcenterVmcaRootCreateSpec), System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterVmcaRootApi : IVcenterCertificateManagementVcenterVmcaRootApiSync, IVcenterCertificateManagementVcenterVmcaRootApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterCertificateManagementVcenterVmcaRootApi : IDisposable, IVcenterCertificateManagementVcenterVmcaRootApi, IVcenterCertificateManagementVcenterVmcaRootApiSync, IApiAccessor, IVcenterCertificateManagementVcenterVmcaRootApiAsync
     {
         /// <summary>

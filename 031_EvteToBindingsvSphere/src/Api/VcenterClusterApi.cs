@@ -16,6 +16,109 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterClusterApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information about the specified cluster. This operation returns information about both standalone clusters and clusters that are managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.<br>The parameter must be an identifier for the resource type: ClusterComputeResource.</br></param>
+        /// <returns>VcenterClusterInfo</returns>
+        VcenterClusterInfo VcenterClusterGet(string cluster);
+
+        /// <summary>
+        /// Returns information about the specified cluster. This operation returns information about both standalone clusters and clusters that are managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.<br>The parameter must be an identifier for the resource type: ClusterComputeResource.</br></param>
+        /// <returns>ApiResponse of VcenterClusterInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterClusterInfo> VcenterClusterGetWithHttpInfo(string cluster);
+
+        /// <summary>
+        /// Returns information about the clusters that match the VcenterClusterFilterSpec. This operation returns all available information for both standalone clusters and clusters managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="clusters">The clusters parameter can be used to request information about specific clusters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: ClusterComputeResource.</br></param>
+        /// <param name="names">The names can be used to request information about clusters with specific names.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br></param>
+        /// <param name="folders">The folders can be used to request information about clusters in specific folders.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Folder.</br></param>
+        /// <param name="datacenters">The datacenters can be used to request information about clusters in specific datacenters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Datacenter.</br></param>
+        /// <returns>List&lt;VcenterClusterSummary&gt;</returns>
+        List<VcenterClusterSummary> VcenterClusterList(List<string> clusters = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+
+        /// <summary>
+        /// Returns information about the clusters that match the VcenterClusterFilterSpec. This operation returns all available information for both standalone clusters and clusters managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="clusters">The clusters parameter can be used to request information about specific clusters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: ClusterComputeResource.</br></param>
+        /// <param name="names">The names can be used to request information about clusters with specific names.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br></param>
+        /// <param name="folders">The folders can be used to request information about clusters in specific folders.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Folder.</br></param>
+        /// <param name="datacenters">The datacenters can be used to request information about clusters in specific datacenters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Datacenter.</br></param>
+        /// <returns>ApiResponse of List&lt;VcenterClusterSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterClusterSummary>> VcenterClusterListWithHttpInfo(List<string> clusters = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterClusterApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information about the specified cluster. This operation returns information about both standalone clusters and clusters that are managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.<br>The parameter must be an identifier for the resource type: ClusterComputeResource.</br></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterClusterInfo</returns>
+        System.Threading.Tasks.Task<VcenterClusterInfo> VcenterClusterGetAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified cluster. This operation returns information about both standalone clusters and clusters that are managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Cluster identifier.<br>The parameter must be an identifier for the resource type: ClusterComputeResource.</br></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterClusterInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterClusterInfo>> VcenterClusterGetWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about the clusters that match the VcenterClusterFilterSpec. This operation returns all available information for both standalone clusters and clusters managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="clusters">The clusters parameter can be used to request information about specific clusters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: ClusterComputeResource.</br></param>
+        /// <param name="names">The names can be used to request information about clusters with specific names.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br></param>
+        /// <param name="folders">The folders can be used to request information about clusters in specific folders.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Folder.</br></param>
+        /// <param name="datacenters">The datacenters can be used to request information about clusters in specific datacenters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Datacenter.</br></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterClusterSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterClusterSummary>> VcenterClusterListAsync(List<string> clusters = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about the clusters that match the VcenterClusterFilterSpec. This operation returns all available information for both standalone clusters and clusters managed by a vLCM (vSphere Lifecycle Manager) desired-state image.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="clusters">The clusters parameter can be used to request information about specific clusters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: ClusterComputeResource.</br></param>
+        /// <param name="names">The names can be used to request information about clusters with specific names.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br></param>
+        /// <param name="folders">The folders can be used to request information about clusters in specific folders.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Folder.</br></param>
+        /// <param name="datacenters">The datacenters can be used to request information about clusters in specific datacenters.<br>If unset the operation will match all clusters available to the account used to connect to vCenter.</br><br>The parameter must contain identifiers for the resource type: Datacenter.</br></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterClusterSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterClusterSummary>>> VcenterClusterListWithHttpInfoAsync(List<string> clusters = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterClusterApi : IVcenterClusterApiSync, IVcenterClusterApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterClusterApi : IDisposable, IVcenterClusterApi, IVcenterClusterApiSync, IApiAccessor, IVcenterClusterApiAsync
     {
         /// <summary>

@@ -11,6 +11,199 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterComputePoliciesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a vCenter Server compute policy. Required privilege:  Global.Settings   You can also create policies using &#x60;/vcenter/storage/policies&#x60;.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterComputePoliciesCreateSpec">Body of the request</param>
+        /// <returns>string</returns>
+        string VcenterComputePoliciesCreate(Model.VcenterComputePoliciesCreateSpec vcenterComputePoliciesCreateSpec);
+
+        /// <summary>
+        /// Creates a vCenter Server compute policy. Required privilege:  Global.Settings   You can also create policies using &#x60;/vcenter/storage/policies&#x60;.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterComputePoliciesCreateSpec">Body of the request</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> VcenterComputePoliciesCreateWithHttpInfo(Model.VcenterComputePoliciesCreateSpec vcenterComputePoliciesCreateSpec);
+
+        /// <summary>
+        /// Deletes the specified compute policy. Required privilege: Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be deleted.</param>
+        /// <returns></returns>
+        void VcenterComputePoliciesDelete(string policy);
+
+        /// <summary>
+        /// Deletes the specified compute policy. Required privilege: Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be deleted.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterComputePoliciesDeleteWithHttpInfo(string policy);
+
+        /// <summary>
+        /// Returns information about the specified compute policy. Required privilege:  Global.Settings   When this API returns information about a tag-based policy (VM_HOST_RULE), it aggregates information about the tags used by the policy. See the note in \&quot;capability_vm_host_rule\&quot; for details.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy for which information should be retrieved.</param>
+        /// <returns>VcenterComputePoliciesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesInfo VcenterComputePoliciesGet(string policy);
+
+        /// <summary>
+        /// Returns information about the specified compute policy. Required privilege:  Global.Settings   When this API returns information about a tag-based policy (VM_HOST_RULE), it aggregates information about the tags used by the policy. See the note in \&quot;capability_vm_host_rule\&quot; for details.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy for which information should be retrieved.</param>
+        /// <returns>ApiResponse of VcenterComputePoliciesInfo</returns>
+        ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesInfo> VcenterComputePoliciesGetWithHttpInfo(string policy);
+
+        /// <summary>
+        /// Returns the list of compute policies that exist in this vCenter Server.  Each policy entry includes:  capability: The capability this policy is designed to support. This can be determined by calling the \&quot;Get a vCenter Server compute policy operation\&quot;.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>System.Collections.Generic.List&lt;VcenterComputePoliciesSummary&gt;</returns>
+        System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesSummary> VcenterComputePoliciesList();
+
+        /// <summary>
+        /// Returns the list of compute policies that exist in this vCenter Server.  Each policy entry includes:  capability: The capability this policy is designed to support. This can be determined by calling the \&quot;Get a vCenter Server compute policy operation\&quot;.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of System.Collections.Generic.List&lt;VcenterComputePoliciesSummary&gt;</returns>
+        ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesSummary>> VcenterComputePoliciesListWithHttpInfo();
+
+        /// <summary>
+        /// Updates specified compute policy. Only name and description can be modified and any change to policy type is not supported. Required privilege:  Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be updated.</param>
+        /// <param name="vcenterComputePoliciesUpdateSpec">Body of the request</param>
+        /// <returns></returns>
+        void VcenterComputePoliciesUpdate(string policy, Model.VcenterComputePoliciesUpdateSpec vcenterComputePoliciesUpdateSpec);
+
+        /// <summary>
+        /// Updates specified compute policy. Only name and description can be modified and any change to policy type is not supported. Required privilege:  Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be updated.</param>
+        /// <param name="vcenterComputePoliciesUpdateSpec">Body of the request</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterComputePoliciesUpdateWithHttpInfo(string policy, Model.VcenterComputePoliciesUpdateSpec vcenterComputePoliciesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterComputePoliciesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a vCenter Server compute policy. Required privilege:  Global.Settings   You can also create policies using &#x60;/vcenter/storage/policies&#x60;.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterComputePoliciesCreateSpec">Body of the request</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterComputePoliciesCreateAsync(Model.VcenterComputePoliciesCreateSpec vcenterComputePoliciesCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a vCenter Server compute policy. Required privilege:  Global.Settings   You can also create policies using &#x60;/vcenter/storage/policies&#x60;.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterComputePoliciesCreateSpec">Body of the request</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> VcenterComputePoliciesCreateWithHttpInfoAsync(Model.VcenterComputePoliciesCreateSpec vcenterComputePoliciesCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified compute policy. Required privilege: Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be deleted.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterComputePoliciesDeleteAsync(string policy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified compute policy. Required privilege: Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be deleted.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<object>> VcenterComputePoliciesDeleteWithHttpInfoAsync(string policy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified compute policy. Required privilege:  Global.Settings   When this API returns information about a tag-based policy (VM_HOST_RULE), it aggregates information about the tags used by the policy. See the note in \&quot;capability_vm_host_rule\&quot; for details.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy for which information should be retrieved.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterComputePoliciesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesInfo> VcenterComputePoliciesGetAsync(string policy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified compute policy. Required privilege:  Global.Settings   When this API returns information about a tag-based policy (VM_HOST_RULE), it aggregates information about the tags used by the policy. See the note in \&quot;capability_vm_host_rule\&quot; for details.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy for which information should be retrieved.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterComputePoliciesInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesInfo>> VcenterComputePoliciesGetWithHttpInfoAsync(string policy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the list of compute policies that exist in this vCenter Server.  Each policy entry includes:  capability: The capability this policy is designed to support. This can be determined by calling the \&quot;Get a vCenter Server compute policy operation\&quot;.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of System.Collections.Generic.List&lt;VcenterComputePoliciesSummary&gt;</returns>
+        System.Threading.Tasks.Task<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesSummary>> VcenterComputePoliciesListAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the list of compute policies that exist in this vCenter Server.  Each policy entry includes:  capability: The capability this policy is designed to support. This can be determined by calling the \&quot;Get a vCenter Server compute policy operation\&quot; (#GetPolicy).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (System.Collections.Generic.List&lt;VcenterComputePoliciesSummary&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesSummary>>> VcenterComputePoliciesListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates specified compute policy. Only name and description can be modified and any change to policy type is not supported. Required privilege:  Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be updated.</param>
+        /// <param name="vcenterComputePoliciesUpdateSpec">Body of the request</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterComputePoliciesUpdateAsync(string policy, Model.VcenterComputePoliciesUpdateSpec vcenterComputePoliciesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates specified compute policy. Only name and description can be modified and any change to policy type is not supported. Required privilege:  Global.Settings
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policy">Identifier of the policy to be updated.</param>
+        /// <param name="vcenterComputePoliciesUpdateSpec">Body of the request</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<object>> VcenterComputePoliciesUpdateWithHttpInfoAsync(string policy, Model.VcenterComputePoliciesUpdateSpec vcenterComputePoliciesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterComputePoliciesApi : IVcenterComputePoliciesApiSync, IVcenterComputePoliciesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterComputePoliciesApi : IDisposable, IVcenterComputePoliciesApi, IVcenterComputePoliciesApiSync, IApiAccessor, IVcenterComputePoliciesApiAsync
     {
         /// <summary>

@@ -18,6 +18,93 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterComputePoliciesCapabilitiesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get details about the given capability for compute policies and tags. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="capability">Name of the capability.</param>
+        /// <returns>VcenterComputePoliciesCapabilitiesInfo</returns>
+        VcenterComputePoliciesCapabilitiesInfo VcenterComputePoliciesCapabilitiesGet(string capability);
+
+        /// <summary>
+        /// Get details about the given capability for compute policies and tags. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="capability">Name of the capability.</param>
+        /// <returns>ApiResponse of VcenterComputePoliciesCapabilitiesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< VcenterComputePoliciesCapabilitiesInfo > VcenterComputePoliciesCapabilitiesGetWithHttpInfo(string capability);
+
+        /// <summary>
+        /// Get the list of capabilities that are supported by the system. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List&lt;VcenterComputePoliciesCapabilitiesSummary&gt;</returns>
+        List<VcenterComputePoliciesCapabilitiesSummary> VcenterComputePoliciesCapabilitiesList();
+
+        /// <summary>
+        /// Get the list of capabilities that are supported by the system. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List<VcenterComputePoliciesCapabilitiesSummary></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< List<VcenterComputePoliciesCapabilitiesSummary> > VcenterComputePoliciesCapabilitiesListWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterComputePoliciesCapabilitiesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get details about the given capability for compute policies and tags. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="capability">Name of the capability.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterComputePoliciesCapabilitiesInfo</returns>
+        System.Threading.Tasks.Task<VcenterComputePoliciesCapabilitiesInfo> VcenterComputePoliciesCapabilitiesGetAsync(string capability, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get details about the given capability for compute policies and tags. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="capability">Name of the capability.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterComputePoliciesCapabilitiesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterComputePoliciesCapabilitiesInfo>> VcenterComputePoliciesCapabilitiesGetWithHttpInfoAsync(string capability, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get the list of capabilities that are supported by the system. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterComputePoliciesCapabilitiesSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterComputePoliciesCapabilitiesSummary>> VcenterComputePoliciesCapabilitiesListAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get the list of capabilities that are supported by the system. This includes information about what compute policy templates could be associated with a given entity type based on the configured tags and tag categories and what tag values could be associated with the given capability.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List<VcenterComputePoliciesCapabilitiesSummary>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterComputePoliciesCapabilitiesSummary>>> VcenterComputePoliciesCapabilitiesListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterComputePoliciesCapabilitiesApi : IVcenterComputePoliciesCapabilitiesApiSync, IVcenterComputePoliciesCapabilitiesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterComputePoliciesCapabilitiesApi : IDisposable, IVcenterComputePoliciesCapabilitiesApi, IVcenterComputePoliciesCapabilitiesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterComputePoliciesCapabilitiesApiAsync
     {	
 		/// <summary>

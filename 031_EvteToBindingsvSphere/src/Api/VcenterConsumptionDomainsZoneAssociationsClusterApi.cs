@@ -12,6 +12,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterConsumptionDomainsZoneAssociationsClusterApi : IVcenterConsumptionDomainsZoneAssociationsClusterApiSync, IVcenterConsumptionDomainsZoneAssociationsClusterApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterConsumptionDomainsZoneAssociationsClusterApi : IDisposable, IVcenterConsumptionDomainsZoneAssociationsClusterApi, IVcenterConsumptionDomainsZoneAssociationsClusterApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterConsumptionDomainsZoneAssociationsClusterApiAsync
     {
         #nullable enable

@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterConsumptionDomainsZonesClusterAssociationsApi : IVcenterConsumptionDomainsZonesClusterAssociationsApiSync, IVcenterConsumptionDomainsZonesClusterAssociationsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterConsumptionDomainsZonesClusterAssociationsApi : IDisposable, IVcenterConsumptionDomainsZonesClusterAssociationsApi, IVcenterConsumptionDomainsZonesClusterAssociationsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterConsumptionDomainsZonesClusterAssociationsApiAsync
     {
     #pragma warning disable CS0169

@@ -17,6 +17,13 @@ using System.Runtime.InteropServices;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterContentRegistriesHarborApi : IVcenterContentRegistriesHarborApiSync, IVcenterContentRegistriesHarborApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterContentRegistriesHarborApi : IVcenterContentRegistriesHarborApi, IDisposable
     {
         /// <summary>

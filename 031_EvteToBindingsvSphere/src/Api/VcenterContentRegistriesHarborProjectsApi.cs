@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterContentRegistriesHarborProjectsApi : IVcenterContentRegistriesHarborProjectsApiSync, IVcenterContentRegistriesHarborProjectsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterContentRegistriesHarborProjectsApi : IDisposable, IVcenterContentRegistriesHarborProjectsApi, IVcenterContentRegistriesHarborProjectsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterContentRegistriesHarborProjectsApiAsync
     {
         /// <summary>

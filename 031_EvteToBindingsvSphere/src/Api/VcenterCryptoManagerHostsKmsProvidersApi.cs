@@ -13,6 +13,99 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterCryptoManagerHostsKmsProvidersApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get information about the specified key provider.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="provider">Name of the key provider.</param>
+        /// <returns>VcenterCryptoManagerHostsKmsProvidersInfo</returns>
+        VcenterCryptoManagerHostsKmsProvidersInfo VcenterCryptoManagerHostsKmsProvidersGet(string host, string provider);
+
+        /// <summary>
+        /// Get information about the specified key provider.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="provider">Name of the key provider.</param>
+        /// <returns>ApiResponse of VcenterCryptoManagerHostsKmsProvidersInfo</returns>
+        ApiResponse<VcenterCryptoManagerHostsKmsProvidersInfo> VcenterCryptoManagerHostsKmsProvidersGetWithHttpInfo(string host, string provider);
+
+        /// <summary>
+        /// Returns information about all key providers available on the specified host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="providers">Names of key providers to list.</param>
+        /// <param name="health">Health status to filter by.</param>
+        /// <param name="types">Types of key providers to list.</param>
+        /// <returns>List&lt;VcenterCryptoManagerHostsKmsProvidersSummary&gt;</returns>
+        List<VcenterCryptoManagerHostsKmsProvidersSummary> VcenterCryptoManagerHostsKmsProvidersList(string host, List<string> providers = default(List<string>), List<string> health = default(List<string>), List<string> types = default(List<string>));
+
+        /// <summary>
+        /// Returns information about all key providers available on the specified host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="providers">Names of key providers to list.</param>
+        /// <param name="health">Health status to filter by.</param>
+        /// <param name="types">Types of key providers to list.</param>
+        /// <returns>ApiResponse of List&lt;VcenterCryptoManagerHostsKmsProvidersSummary&gt;</returns>
+        ApiResponse<List<VcenterCryptoManagerHostsKmsProvidersSummary>> VcenterCryptoManagerHostsKmsProvidersListWithHttpInfo(string host, List<string> providers = default(List<string>), List<string> health = default(List<string>), List<string> types = default(List<string>));
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get information about the specified key provider.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="provider">Name of the key provider.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterCryptoManagerHostsKmsProvidersInfo</returns>
+        System.Threading.Tasks.Task<VcenterCryptoManagerHostsKmsProvidersInfo> VcenterCryptoManagerHostsKmsProvidersGetAsync(string host, string provider, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get information about the specified key provider.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="provider">Name of the key provider.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterCryptoManagerHostsKmsProvidersInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterCryptoManagerHostsKmsProvidersInfo>> VcenterCryptoManagerHostsKmsProvidersGetWithHttpInfoAsync(string host, string provider, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about all key providers available on the specified host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="providers">Names of key providers to list.</param>
+        /// <param name="health">Health status to filter by.</param>
+        /// <param name="types">Types of key providers to list.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterCryptoManagerHostsKmsProvidersSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterCryptoManagerHostsKmsProvidersSummary>> VcenterCryptoManagerHostsKmsProvidersListAsync(string host, List<string> providers = default(List<string>), List<string> health = default(List<string>), List<string> types = default(List<string>), CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about all key providers available on the specified host.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="host">Identifier of the host.</param>
+        /// <param name="providers">Names of key providers to list.</param>
+        /// <param name="health">Health status to filter by.</param>
+        /// <param name="types">Types of key providers to list.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterCryptoManagerHostsKmsProvidersSummary&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterCryptoManagerHostsKmsProvidersSummary>>> VcenterCryptoManagerHostsKmsProvidersListWithHttpInfoAsync(string host, List<string> providers = default(List<string>), List<string> health = default(List<string>), List<string> types = default(List<string>), CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterCryptoManagerHostsKmsProvidersApi : IDisposable, IVcenterCryptoManagerHostsKmsProvidersApi
     {
         /// <summary>

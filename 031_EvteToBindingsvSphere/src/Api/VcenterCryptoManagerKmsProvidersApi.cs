@@ -10,6 +10,261 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterCryptoManagerKmsProvidersApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create a KMS provider configuration. The API credentials and PKI information for the specified KMS provider will be created.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersCreateSpec">Specification for creating a KMS provider configuration.</param>
+        /// <returns></returns>
+        void VcenterCryptoManagerKmsProvidersCreate(VcenterCryptoManagerKmsProvidersCreateSpec vcenterCryptoManagerKmsProvidersCreateSpec);
+
+        /// <summary>
+        /// Create a KMS provider configuration. The API credentials and PKI information for the specified KMS provider will be created.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersCreateSpec">Specification for creating a KMS provider configuration.</param>
+        /// <returns>A <see cref="EvteTo.Binding.OpenApi.Client.ApiResponse<Object>" representing the HTTP response/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterCryptoManagerKmsProvidersCreateWithHttpInfo(VcenterCryptoManagerKmsProvidersCreateSpec vcenterCryptoManagerKmsProvidersCreateSpec);
+
+        /// <summary>
+        /// Delete a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <returns></returns>
+        void VcenterCryptoManagerKmsProvidersDelete(string provider);
+
+        /// <summary>
+        /// Delete a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <returns>A <see cref="EvteTo.Binding.OpenApi.Client.ApiResponse<Object>" representing the HTTP response/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterCryptoManagerKmsProvidersDeleteWithHttpInfo(string provider);
+
+        /// <summary>
+        /// Exports the key provider configuration. The exported configuration will contain the PKI information needed to securely import the configuration to a new vCenter using a different cluster name.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersExportSpec">Specification for exporting the key provider configuration.</param>
+        /// <returns>VcenterCryptoManagerKmsProvidersExportResult</returns>
+        VcenterCryptoManagerKmsProvidersExportResult VcenterCryptoManagerKmsProvidersExport(VcenterCryptoManagerKmsProvidersExportSpec vcenterCryptoManagerKmsProvidersExportSpec);
+
+        /// <summary>
+        /// Exports the key provider configuration. The exported configuration will contain the PKI information needed to securely import the configuration to a new vCenter using a different cluster name.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersExportSpec">Specification for exporting the key provider configuration.</param>
+        /// <returns>A <see cref="EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersExportResult>" representing the HTTP response/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersExportResult> VcenterCryptoManagerKmsProvidersExportWithHttpInfo(VcenterCryptoManagerKmsProvidersExportSpec vcenterCryptoManagerKmsProvidersExportSpec);
+
+        /// <summary>
+        /// Returns detailed configuration information.  Credentials are available only for the root and administrator user.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier KMS provider configuration.</param>
+        /// <returns>VcenterCryptoManagerKmsProvidersInfo</returns>
+        VcenterCryptoManagerKmsProvidersInfo VcenterCryptoManagerKmsProvidersGet(string provider);
+
+        /// <summary>
+        /// Returns detailed configuration information.  Credentials are available only for the root and administrator user.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier KMS provider configuration.</param>
+        /// <returns>A <see cref="EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersInfo>" representing the HTTP response/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersInfo> VcenterCryptoManagerKmsProvidersGetWithHttpInfo(string provider);
+
+        /// <summary>
+        /// Imports the key provider configuration. This API is used to import a new KMS provider orÂ a KMS provider that was exported from a different vCenter to this cluster. If the KMS provider already exists of the same type in the cluster or if the PKI information is invalid, the operation will fail.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersImportSpec">Import options.</param>
+        /// <returns>VcenterCryptoManagerKmsProvidersImportResult</returns>
+        VcenterCryptoManagerKmsProvidersImportResult VcenterCryptoManagerKmsProvidersImportProvider(VcenterCryptoManagerKmsProvidersImportSpec vcenterCryptoManagerKmsProvidersImportSpec);
+
+        /// <summary>
+        /// Imports the key provider configuration. This API is used to import a new KMS provider orÂ a KMS provider that was exported from a different vCenter to this cluster. If the KMS provider already exists of the same type in the cluster or if the PKI information is invalid, the operation will fail.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersImportSpec">Import options.</param>
+        /// <returns>A <see cref="EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersImportResult>" representing the HTTP response/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersImportResult> VcenterCryptoManagerKmsProvidersImportProviderWithHttpInfo(VcenterCryptoManagerKmsProvidersImportSpec vcenterCryptoManagerKmsProvidersImportSpec);
+
+        /// <summary>
+        /// Returns list of KMS provider configurations
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="providers">Unique identifiers of KMS providers configured.</param>
+        /// <param name="health">Filter by problem status. When returned empty, all KMS providers will be returned. (optional)</param>
+        /// <returns>List&lt;VcenterCryptoManagerKmsProvidersSummary&gt;</returns>
+        List<VcenterCryptoManagerKmsProvidersSummary> VcenterCryptoManagerKmsProvidersList(List<string> providers = default(List<string>), List<string> health = default(List<string>));
+
+        /// <summary>
+        /// Returns list of KMS provider configurations
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="providers">Unique identifiers of KMS providers configured.</param>
+        /// <param name="health">Filter by problem status. When returned empty, all KMS providers will be returned. (optional)</param>
+        /// <returns>A <see cref="EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterCryptoManagerKmsProvidersSummary>>" representing the HTTP response/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterCryptoManagerKmsProvidersSummary>> VcenterCryptoManagerKmsProvidersListWithHttpInfo(List<string> providers = default(List<string>), List<string> health = default(List<string>));
+
+        /// <summary>
+        /// Update a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <param name="vcenterCryptoManagerKmsProvidersUpdateSpec">Specification for updating KMS provider configuration.</param>
+        /// <returns></returns>
+        void VcenterCryptoManagerKmsProvidersUpdate(string provider, VcenterCryptoManagerKmsProvidersUpdateSpec vcenterCryptoManagerKmsProvidersUpdateSpec);
+
+        /// <summary>
+        /// Update a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <param name="vcenterCryptoManagerKmsProvidersUpdateSpec">Specification for updating KMS provider configuration.</param>
+        /// <returns>A <see cref="EvteTo.Binding.OpenApi.Client.ApiResponse<Object>" representing the HTTP response/></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterCryptoManagerKmsProvidersUpdateWithHttpInfo(string provider, VcenterCryptoManagerKmsProvidersUpdateSpec vcenterCryptoManagerKmsProvidersUpdateSpec);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create a KMS provider configuration. The API credentials and PKI information for the specified KMS provider will be created.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersCreateSpec">Specification for creating a KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterCryptoManagerKmsProvidersCreateAsync(VcenterCryptoManagerKmsProvidersCreateSpec vcenterCryptoManagerKmsProvidersCreateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Create a KMS provider configuration. The API credentials and PKI information for the specified KMS provider will be created.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersCreateSpec">Specification for creating a KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse<Object></returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterCryptoManagerKmsProvidersCreateWithHttpInfoAsync(VcenterCryptoManagerKmsProvidersCreateSpec vcenterCryptoManagerKmsProvidersCreateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Delete a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterCryptoManagerKmsProvidersDeleteAsync(string provider, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Delete a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse<Object></returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterCryptoManagerKmsProvidersDeleteWithHttpInfoAsync(string provider, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Exports the key provider configuration. The exported configuration will contain the PKI information needed to securely import the configuration to a new vCenter using a different cluster name.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersExportSpec">Specification for exporting the key provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterCryptoManagerKmsProvidersExportResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersExportResult> VcenterCryptoManagerKmsProvidersExportAsync(VcenterCryptoManagerKmsProvidersExportSpec vcenterCryptoManagerKmsProvidersExportSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Exports the key provider configuration. The exported configuration will contain the PKI information needed to securely import the configuration to a new vCenter using a different cluster name.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersExportSpec">Specification for exporting the key provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersExportResult></returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersExportResult>> VcenterCryptoManagerKmsProvidersExportWithHttpInfoAsync(VcenterCryptoManagerKmsProvidersExportSpec vcenterCryptoManagerKmsProvidersExportSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns detailed configuration information.  Credentials are available only for the root and administrator user.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterCryptoManagerKmsProvidersInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersInfo> VcenterCryptoManagerKmsProvidersGetAsync(string provider, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns detailed configuration information.  Credentials are available only for the root and administrator user.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersInfo></returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersInfo>> VcenterCryptoManagerKmsProvidersGetWithHttpInfoAsync(string provider, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Imports the key provider configuration. This API is used to import a new KMS provider orÂ a KMS provider that was exported from a different vCenter to this cluster. If the KMS provider already exists of the same type in the cluster or if the PKI information is invalid, the operation will fail.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersImportSpec">Import options.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterCryptoManagerKmsProvidersImportResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersImportResult> VcenterCryptoManagerKmsProvidersImportProviderAsync(VcenterCryptoManagerKmsProvidersImportSpec vcenterCryptoManagerKmsProvidersImportSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Imports the key provider configuration. This API is used to import a new KMS provider orÂ a KMS provider that was exported from a different vCenter to this cluster. If the KMS provider already exists of the same type in the cluster or if the PKI information is invalid, the operation will fail.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCryptoManagerKmsProvidersImportSpec">Import options.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersImportResult></returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterCryptoManagerKmsProvidersImportResult>> VcenterCryptoManagerKmsProvidersImportProviderWithHttpInfoAsync(VcenterCryptoManagerKmsProvidersImportSpec vcenterCryptoManagerKmsProvidersImportSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns list of KMS provider configurations
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="providers">Unique identifiers of KMS providers configured.</param>
+        /// <param name="health">Filter by problem status. When returned empty, all KMS providers will be returned. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterCryptoManagerKmsProvidersSummary&gt;</returns>
+        System.Threading.Tasks.Task<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersSummary>> VcenterCryptoManagerKmsProvidersListAsync(List<string> providers = default(List<string>), List<string> health = default(List<string>), System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns list of KMS provider configurations
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="providers">Unique identifiers of KMS providers configured.</param>
+        /// <param name="health">Filter by problem status. When returned empty, all KMS providers will be returned. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterCryptoManagerKmsProvidersSummary>></returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterCryptoManagerKmsProvidersSummary>>> VcenterCryptoManagerKmsProvidersListWithHttpInfoAsync(List<string> providers = default(List<string>), List<string> health = default(List<string>), System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <param name="vcenterCryptoManagerKmsProvidersUpdateSpec">Specification for updating KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterCryptoManagerKmsProvidersUpdateAsync(string provider, VcenterCryptoManagerKmsProvidersUpdateSpec vcenterCryptoManagerKmsProvidersUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update a KMS provider configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="provider">Unique Identifier of KMS provider configuration.</param>
+        /// <param name="vcenterCryptoManagerKmsProvidersUpdateSpec">Specification for updating KMS provider configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse<Object></returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterCryptoManagerKmsProvidersUpdateWithHttpInfoAsync(string provider, VcenterCryptoManagerKmsProvidersUpdateSpec vcenterCryptoManagerKmsProvidersUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterCryptoManagerKmsProvidersApi : IDisposable, IVcenterCryptoManagerKmsProvidersApi
     {
         /// <summary>

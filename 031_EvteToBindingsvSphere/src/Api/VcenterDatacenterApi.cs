@@ -13,6 +13,177 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterDatacenterApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a datacenter in the root of vCenter Server&#39;s inventory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDatacenterCreateSpec"></param>
+        /// <returns>string</returns>
+        string VcenterDatacenterCreate(EvteTo.Bindings.vSphere.Model.VcenterDatacenterCreateSpec vcenterDatacenterCreateSpec);
+
+        /// <summary>
+        /// Creates a datacenter in the root of vCenter Server&#39;s inventory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDatacenterCreateSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > VcenterDatacenterCreateWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterDatacenterCreateSpec vcenterDatacenterCreateSpec);
+
+        /// <summary>
+        /// Removes an empty datacenter, or removes a datacenter and all of its contained objects.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Identifier for the datacenter to be removed.</param>
+        /// <param name="force"> (optional, default to false)</param>
+        /// <returns></returns>
+        void VcenterDatacenterDelete(string datacenter, bool? force = default(bool? ));
+
+        /// <summary>
+        /// Removes an empty datacenter, or removes a datacenter and all of its contained objects.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Identifier for the datacenter to be removed.</param>
+        /// <param name="force"> (optional, default to false)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< object > VcenterDatacenterDeleteWithHttpInfo(string datacenter, bool? force = default(bool? ));
+
+        /// <summary>
+        /// Returns information about the specified datacenter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Datacenter identifier.</param>
+        /// <returns>VcenterDatacenterInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterDatacenterInfo VcenterDatacenterGet(string datacenter);
+
+        /// <summary>
+        /// Returns information about the specified datacenter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Datacenter identifier.</param>
+        /// <returns>ApiResponse of VcenterDatacenterInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterDatacenterInfo > VcenterDatacenterGetWithHttpInfo(string datacenter);
+
+        /// <summary>
+        /// Returns information about all datacenters in vCenter Server, optionally filtered.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <returns>List&lt;VcenterDatacenterSummary&gt;</returns>
+        List<EvteTo.Bindings.vSphere.Model.VcenterDatacenterSummary> VcenterDatacenterList(List<string> datacenters = default(List<string> ), List<string> names = default(List<string> ), List<string> folders = default(List<string> ));
+
+        /// <summary>
+        /// Returns information about all datacenters in vCenter Server, optionally filtered.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <returns>ApiResponse of List&lt;VcenterDatacenterSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< List<EvteTo.Bindings.vSphere.Model.VcenterDatacenterSummary> > VcenterDatacenterListWithHttpInfo(List<string> datacenters = default(List<string> ), List<string> names = default(List<string> ), List<string> folders = default(List<string> ));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatacenterApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a datacenter in the root of vCenter Server&#39;s inventory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDatacenterCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterDatacenterCreateAsync(EvteTo.Bindings.vSphere.Model.VcenterDatacenterCreateSpec vcenterDatacenterCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a datacenter in the root of vCenter Server&#39;s inventory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDatacenterCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterDatacenterCreateWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterDatacenterCreateSpec vcenterDatacenterCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes an empty datacenter, or removes a datacenter and all of its contained objects.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Identifier for the datacenter to be removed.</param>
+        /// <param name="force"> (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterDatacenterDeleteAsync(string datacenter, bool? force = default(bool? ), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes an empty datacenter, or removes a datacenter and all of its contained objects.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Identifier for the datacenter to be removed.</param>
+        /// <param name="force"> (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterDatacenterDeleteWithHttpInfoAsync(string datacenter, bool? force = default(bool? ), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified datacenter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Datacenter identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterDatacenterInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterDatacenterInfo> VcenterDatacenterGetAsync(string datacenter, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified datacenter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenter">Datacenter identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterDatacenterInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterDatacenterInfo>> VcenterDatacenterGetWithHttpInfoAsync(string datacenter, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about all datacenters in vCenter Server, optionally filtered.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterDatacenterSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.VcenterDatacenterSummary>> VcenterDatacenterListAsync(List<string> datacenters = default(List<string> ), List<string> names = default(List<string> ), List<string> folders = default(List<string> ), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about all datacenters in vCenter Server, optionally filtered.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterDatacenterSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterDatacenterSummary>>> VcenterDatacenterListWithHttpInfoAsync(List<string> datacenters = default(List<string> ), List<string> names = default(List<string> ), List<string> folders = default(List<string> ), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatacenterApi : IVcenterDatacenterApiSync, IVcenterDatacenterApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterDatacenterApi : IDisposable, EvteTo.Bindings.vSphere.Api.IVcenterDatacenterApi, EvteTo.Bindings.vSphere.Api.IVcenterDatacenterApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, EvteTo.Bindings.vSphere.Api.IVcenterDatacenterApiAsync
     {
         #pragma warning disable CS0067

@@ -10,6 +10,117 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>VcenterDatastoreInfo</returns>
+        VcenterDatastoreInfo VcenterDatastoreGet(string datastore);
+
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>ApiResponse of VcenterDatastoreInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterDatastoreInfo> VcenterDatastoreGetWithHttpInfo(string datastore);
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <returns>List<VcenterDatastoreSummary></returns>
+        List<VcenterDatastoreSummary> VcenterDatastoreList(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <returns>ApiResponse of List<VcenterDatastoreSummary></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterDatastoreSummary>> VcenterDatastoreListWithHttpInfo(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterDatastoreInfo</returns>
+        System.Threading.Tasks.Task<VcenterDatastoreInfo> VcenterDatastoreGetAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterDatastoreInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterDatastoreInfo>> VcenterDatastoreGetWithHttpInfoAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List<VcenterDatastoreSummary></returns>
+        System.Threading.Tasks.Task<List<VcenterDatastoreSummary>> VcenterDatastoreListAsync(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about visible (subject to permission checks)
+        /// datastores in vCenter matching the given filter values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of datastores that can match the filter. (optional)</param>
+        /// <param name="names">Names that datastores must have to match the filter (see &lt;code&gt;Summary.name&lt;/code&gt;). (optional)</param>
+        /// <param name="types">Types that datastores must have to match the filter (see &lt;code&gt;Summary.type&lt;/code&gt;). (optional)</param>
+        /// <param name="folders">Datacenters or folders that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="datacenters">Datacenters that must contain the datastore, directly or indirectly, to match   the filter. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List<VcenterDatastoreSummary>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterDatastoreSummary>>> VcenterDatastoreListWithHttpInfoAsync(List<string> datastores = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreApi : IVcenterDatastoreApiSync, IVcenterDatastoreApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Provides access to datastores in vCenter Server.
     /// </summary>
     public class VcenterDatastoreApi : IDisposable, IVcenterDatastoreApi, IVcenterDatastoreApiSync, IApiAccessor, IVcenterDatastoreApiAsync

@@ -9,6 +9,63 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreDefaultPolicyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>string</returns>
+        string VcenterDatastoreDefaultPolicyGet(string datastore);
+
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterDatastoreDefaultPolicyGetWithHttpInfo(string datastore);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreDefaultPolicyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterDatastoreDefaultPolicyGetAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterDatastoreDefaultPolicyGetWithHttpInfoAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreDefaultPolicyApi : IVcenterDatastoreDefaultPolicyApiSync, IVcenterDatastoreDefaultPolicyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Provides access to the default storage policy of datastores in vCenter Server.
     /// </summary>
     public class VcenterDatastoreDefaultPolicyApi : IDisposable, IVcenterDatastoreDefaultPolicyApi, IVcenterDatastoreDefaultPolicyApiSync, IApiAccessor, IVcenterDatastoreDefaultPolicyApiAsync

@@ -11,6 +11,175 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterDeploymentImportHistoryApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Cancel the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterDeploymentImportHistoryCancel();
+
+        /// <summary>
+        /// Cancel the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterDeploymentImportHistoryCancelWithHttpInfo();
+
+        /// <summary>
+        /// Retrieve the configuration import history.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterDeploymentImportHistoryInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryInfo VcenterDeploymentImportHistoryGet();
+
+        /// <summary>
+        /// Retrieve the configuration import history.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterDeploymentImportHistoryInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryInfo> VcenterDeploymentImportHistoryGetWithHttpInfo();
+
+        /// <summary>
+        /// Pause the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterDeploymentImportHistoryPause();
+
+        /// <summary>
+        /// Pause the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterDeploymentImportHistoryPauseWithHttpInfo();
+
+        /// <summary>
+        /// Resume the paused task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterDeploymentImportHistoryResume();
+
+        /// <summary>
+        /// Resume the paused task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterDeploymentImportHistoryResumeWithHttpInfo();
+
+        /// <summary>
+        /// Start the configuration import history task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentImportHistoryCreateSpec"> (optional)</param>
+        void VcenterDeploymentImportHistoryStart(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec vcenterDeploymentImportHistoryCreateSpec = default(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec));
+
+        /// <summary>
+        /// Start the configuration import history task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentImportHistoryCreateSpec"> (optional)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterDeploymentImportHistoryStartWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec vcenterDeploymentImportHistoryCreateSpec = default(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDeploymentImportHistoryApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Cancel the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterDeploymentImportHistoryCancelAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Cancel the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse with no expected return type</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterDeploymentImportHistoryCancelWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieve the configuration import history.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterDeploymentImportHistoryInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryInfo> VcenterDeploymentImportHistoryGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieve the configuration import history.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (VcenterDeploymentImportHistoryInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryInfo>> VcenterDeploymentImportHistoryGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Pause the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterDeploymentImportHistoryPauseAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Pause the task previously started using this API
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse with no expected return type</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterDeploymentImportHistoryPauseWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Resume the paused task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterDeploymentImportHistoryResumeAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Resume the paused task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse with no expected return type</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterDeploymentImportHistoryResumeWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Start the configuration import history task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentImportHistoryCreateSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterDeploymentImportHistoryStartAsync(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec vcenterDeploymentImportHistoryCreateSpec = default(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Start the configuration import history task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentImportHistoryCreateSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse with no expected return type</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterDeploymentImportHistoryStartWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec vcenterDeploymentImportHistoryCreateSpec = default(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDeploymentImportHistoryApi : IVcenterDeploymentImportHistoryApiSync, IVcenterDeploymentImportHistoryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterDeploymentImportHistoryApi : IDisposable, IVcenterDeploymentImportHistoryApi, IVcenterDeploymentImportHistoryApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterDeploymentImportHistoryApiAsync
     {
         /// <summary>

@@ -22,6 +22,157 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterDeploymentInstallApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Cancel the vCenter Server deployment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns></returns>
+        void VcenterDeploymentInstallCancel();
+
+        /// <summary>
+        /// Cancel the vCenter Server deployment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterDeploymentInstallCancelWithHttpInfo();
+
+        /// <summary>
+        /// Check the state of the upcoming install or clone or upgrade or migrate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <returns>VcenterDeploymentCheckInfo</returns>
+        VcenterDeploymentCheckInfo VcenterDeploymentInstallCheck(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec);
+
+        /// <summary>
+        /// Check the state of the upcoming install or clone or upgrade or migrate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <returns>ApiResponse of VcenterDeploymentCheckInfo</returns>
+        ApiResponse<VcenterDeploymentCheckInfo> VcenterDeploymentInstallCheckWithHttpInfo(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec);
+
+        /// <summary>
+        /// Retrieve the state of the in progress task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterDeploymentInstallInstallSpec</returns>
+        VcenterDeploymentInstallInstallSpec VcenterDeploymentInstallGet();
+
+        /// <summary>
+        /// Retrieve the state of the in progress task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterDeploymentInstallInstallSpec</returns>
+        ApiResponse<VcenterDeploymentInstallInstallSpec> VcenterDeploymentInstallGetWithHttpInfo();
+
+        /// <summary>
+        /// Start the install or clone or upgrade or migrate process asynchronously, and return immediately. You can then use the &#x60;get&#x60; command to retrieve the run results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <returns></returns>
+        void VcenterDeploymentInstallStart(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec);
+
+        /// <summary>
+        /// Start the install or clone or upgrade or migrate process asynchronously, and return immediately. You can then use the &#x60;get&#x60; command to retrieve the run results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterDeploymentInstallStartWithHttpInfo(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDeploymentInstallApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Cancel the vCenter Server deployment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterDeploymentInstallCancelAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Cancel the vCenter Server deployment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterDeploymentInstallCancelWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Check the state of the upcoming install or clone or upgrade or migrate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterDeploymentCheckInfo</returns>
+        System.Threading.Tasks.Task<VcenterDeploymentCheckInfo> VcenterDeploymentInstallCheckAsync(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Check the state of the upcoming install or clone or upgrade or migrate.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterDeploymentCheckInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterDeploymentCheckInfo>> VcenterDeploymentInstallCheckWithHttpInfoAsync(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Retrieve the state of the in progress task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterDeploymentInstallInstallSpec</returns>
+        System.Threading.Tasks.Task<VcenterDeploymentInstallInstallSpec> VcenterDeploymentInstallGetAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Retrieve the state of the in progress task
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterDeploymentInstallInstallSpec)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterDeploymentInstallInstallSpec>> VcenterDeploymentInstallGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Start the install or clone or upgrade or migrate process asynchronously, and return immediately. You can then use the &#x60;get&#x60; command to retrieve the run results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterDeploymentInstallStartAsync(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Start the install or clone or upgrade or migrate process asynchronously, and return immediately. You can then use the &#x60;get&#x60; command to retrieve the run results.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterDeploymentInstallInstallSpec">Spec for installing an  appliance</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterDeploymentInstallStartWithHttpInfoAsync(VcenterDeploymentInstallInstallSpec vcenterDeploymentInstallInstallSpec, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDeploymentInstallApi : IVcenterDeploymentInstallApiSync, IVcenterDeploymentInstallApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterDeploymentInstallApi : IDisposable, IVcenterDeploymentInstallApi, IVcenterDeploymentInstallApiSync, IApiAccessor, IVcenterDeploymentInstallApiAsync
     {
         /// <summary>

@@ -10,6 +10,56 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
 /// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterDeploymentInstallInitialConfigRemotePscThumbprintApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+    #region Synchronous Operations
+    /// <summary>
+    /// Get details of vCenter Server thumbprint Returns the SHA-1 thumbprint of the specified Platform Services Controller (PSC) node or vCenter Server.
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    string VcenterDeploymentInstallInitialConfigRemotePscThumbprintGet(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec spec);
+
+    /// <summary>
+    /// Get details of vCenter Server thumbprint Returns the SHA-1 thumbprint of the specified Platform Services Controller (PSC) node or vCenter Server.
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <returns>ApiResponse of string</returns>
+    ApiResponse<string> VcenterDeploymentInstallInitialConfigRemotePscThumbprintGetWithHttpInfo(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec spec);
+    #endregion Synchronous Operations
+}
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterDeploymentInstallInitialConfigRemotePscThumbprintApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+    #region Asynchronous Operations
+    /// <summary>
+    /// Get details of vCenter Server thumbprint Returns the SHA-1 thumbprint of the specified Platform Services Controller (PSC) node or vCenter Server.
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <returns>Task of string</returns>
+    System.Threading.Tasks.Task<string> VcenterDeploymentInstallInitialConfigRemotePscThumbprintGetAsync(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec spec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+    /// <summary>
+    /// Get details of vCenter Server thumbprint Returns the SHA-1 thumbprint of the specified Platform Services Controller (PSC) node or vCenter Server.
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <returns>Task of ApiResponse (string)</returns>
+    System.Threading.Tasks.Task<ApiResponse<string>> VcenterDeploymentInstallInitialConfigRemotePscThumbprintGetWithHttpInfoAsync(VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec spec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+    #endregion Asynchronous Operations
+}
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterDeploymentInstallInitialConfigRemotePscThumbprintApi : IVcenterDeploymentInstallInitialConfigRemotePscThumbprintApiSync, IVcenterDeploymentInstallInitialConfigRemotePscThumbprintApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+}
+
+/// <summary>
 /// Client for the deployment thumbprint endpoint. Every constructor sets Configuration, the
 /// synchronous and asynchronous clients and a non-null ExceptionFactory before any call can be
 /// made, so the request methods can read them without null checks.

@@ -10,6 +10,35 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
 /// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterDeploymentInstallPscReplicatedApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+    #region Asynchronous Operations
+    /// <summary>
+    /// Pre-check for:  - The deployment type for a replicated Platform Services Controller (PSC) and whether a step is possible.  - The deployment procedure is completed   If the procedure is successful, then you can move on to the next step.  If the procedure returns any error messages, you must fix the error and rerun this pre-check before moving on to the next step. Pre-check for:  - The deployment type for a replicated Platform Services Controller (PSC) and whether a step is possible.  - The deployment procedure is completed   If the procedure is successful, then you can move on to the next step.  If the procedure returns any error messages, you must fix the error and rerun this pre-check before moving on to the next step.
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <returns>Task of VcenterDeploymentCheckInfo</returns>
+    System.Threading.Tasks.Task<VcenterDeploymentCheckInfo> VcenterDeploymentInstallPscReplicatedCheckAsync(VcenterDeploymentReplicatedPscSpec vcenterDeploymentReplicatedPscSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+    /// <summary>
+    /// Pre-check for:  - The deployment type for a replicated Platform Services Controller (PSC) and whether a step is possible.  - The deployment procedure is completed   If the procedure is successful, then you can move on to the next step.  If the procedure returns any error messages, you must fix the error and rerun this pre-check before moving on to the next step. Pre-check for:  - The deployment type for a replicated Platform Services Controller (PSC) and whether a step is possible.  - The deployment procedure is completed   If the procedure is successful, then you can move on to the next step.  If the procedure returns any error messages, you must fix the error and rerun this pre-check before moving on to the next step.
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <returns>Task of ApiResponse (VcenterDeploymentCheckInfo)</returns>
+    System.Threading.Tasks.Task<ApiResponse<VcenterDeploymentCheckInfo>> VcenterDeploymentInstallPscReplicatedCheckWithHttpInfoAsync(VcenterDeploymentReplicatedPscSpec vcenterDeploymentReplicatedPscSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+    #endregion Asynchronous Operations
+}
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterDeploymentInstallPscReplicatedApi : IVcenterDeploymentInstallPscReplicatedApiSync, IVcenterDeploymentInstallPscReplicatedApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+}
+
+/// <summary>
 /// Client for the replicated-controller pre-check endpoint. Every constructor sets Configuration,
 /// both clients and a non-null ExceptionFactory before any call is made.
 /// </summary>

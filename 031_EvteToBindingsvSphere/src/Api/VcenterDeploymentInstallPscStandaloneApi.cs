@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterDeploymentInstallPscStandaloneApi : IVcenterDeploymentInstallPscStandaloneApiSync, IVcenterDeploymentInstallPscStandaloneApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterDeploymentInstallPscStandaloneApi : IDisposable, EvteTo.Bindings.vSphere.Api.IVcenterDeploymentInstallPscStandaloneApi, EvteTo.Bindings.vSphere.Api.IVcenterDeploymentInstallPscStandaloneApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, EvteTo.Bindings.vSphere.Api.IVcenterDeploymentInstallPscStandaloneApiAsync
     {
         /// <summary>

@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterDeploymentInstallRemotePscApi : IVcenterDeploymentInstallRemotePscApiSync, IVcenterDeploymentInstallRemotePscApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterDeploymentInstallRemotePscApi : IDisposable, EvteTo.Bindings.vSphere.Api.IVcenterDeploymentInstallRemotePscApi, EvteTo.Bindings.vSphere.Api.IVcenterDeploymentInstallRemotePscApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, EvteTo.Bindings.vSphere.Api.IVcenterDeploymentInstallRemotePscApiAsync
     {
         /// <summary>

@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterDeploymentSizeApi : IVcenterDeploymentSizeApiSync, IVcenterDeploymentSizeApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterDeploymentSizeApi : IDisposable, IVcenterDeploymentSizeApi, IVcenterDeploymentSizeApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterDeploymentSizeApiAsync
     {
         /// <summary>

@@ -24,6 +24,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterDeploymentUpgradeApi : IVcenterDeploymentUpgradeApiSync, IVcenterDeploymentUpgradeApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterDeploymentUpgradeApi : IDisposable, IVcenterDeploymentUpgradeApi, IVcenterDeploymentUpgradeApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterDeploymentUpgradeApiAsync
     {
         /// <summary>

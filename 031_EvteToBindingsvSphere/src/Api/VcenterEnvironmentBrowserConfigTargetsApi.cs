@@ -17,6 +17,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterEnvironmentBrowserConfigTargetsApi : IVcenterEnvironmentBrowserConfigTargetsApiSync, IVcenterEnvironmentBrowserConfigTargetsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterEnvironmentBrowserConfigTargetsApi : IDisposable, IVcenterEnvironmentBrowserConfigTargetsApi, IVcenterEnvironmentBrowserConfigTargetsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterEnvironmentBrowserConfigTargetsApiAsync
     {
         /// <summary>

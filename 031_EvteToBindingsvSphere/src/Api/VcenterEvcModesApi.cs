@@ -18,6 +18,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterEvcModesApi : IVcenterEvcModesApiSync, IVcenterEvcModesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// This class exposes EVC mode creation as a server task and a host compatibility check. It has
     /// the same construction, ownership and exception-factory rules as the config-targets client.
     /// </summary>

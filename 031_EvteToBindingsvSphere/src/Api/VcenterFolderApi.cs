@@ -10,6 +10,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterFolderApi : IVcenterFolderApiSync, IVcenterFolderApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Folder listing client for the /vcenter/folder endpoint. The same request is built in a
     /// blocking and an awaitable form, and both pass the response through ExceptionFactory before
     /// returning it.

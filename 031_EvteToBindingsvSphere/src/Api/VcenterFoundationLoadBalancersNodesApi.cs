@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterFoundationLoadBalancersNodesApi : IVcenterFoundationLoadBalancersNodesApiSync, IVcenterFoundationLoadBalancersNodesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterFoundationLoadBalancersNodesApi : IDisposable, IVcenterFoundationLoadBalancersNodesApi, IVcenterFoundationLoadBalancersNodesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterFoundationLoadBalancersNodesApiAsync
     {
         /// <summary>

@@ -18,6 +18,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterHostHardwareDirectPathDevicesApi : IVcenterHostHardwareDirectPathDevicesApiSync, IVcenterHostHardwareDirectPathDevicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterHostHardwareDirectPathDevicesApi : IDisposable, IVcenterHostHardwareDirectPathDevicesApi, IVcenterHostHardwareDirectPathDevicesApiSync, IApiAccessor, IVcenterHostHardwareDirectPathDevicesApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterHvcLinksApi : IVcenterHvcLinksApiSync, IVcenterHvcLinksApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the hybrid link endpoints under "/hvc/links". Each operation has four entry
     /// points: a blocking call and an async call that return only the data, and a blocking call and
     /// an async call that return the full ApiResponse. All four validate the same inputs, send the

@@ -18,6 +18,128 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterHvcManagementAdministratorsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// This command adds a new vSphere Administrator to the vSphere rights group. Users in the vSphere Administrator group will be able to authenticate to the HVC server as a vSphere Administrator.  A vSphere Administrator can create, update, and delete HVC links.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsAddRequest"></param>
+        void VcenterHvcManagementAdministratorsAdd(VcenterHvcManagementAdministratorsAddRequest vcenterHvcManagementAdministratorsAddRequest);
+
+        /// <summary>
+        /// This command adds a new vSphere Administrator to the vSphere rights group. Users in the vSphere Administrator group will be able to authenticate to the HVC server as a vSphere Administrator.  A vSphere Administrator can create, update, and delete HVC links.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsAddRequest"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterHvcManagementAdministratorsAddWithHttpInfo(VcenterHvcManagementAdministratorsAddRequest vcenterHvcManagementAdministratorsAddRequest);
+
+        /// <summary>
+        /// This command lists the user identities that are members of the vSphere Administrators group.
+        /// </summary>
+        /// <returns>List&lt;string&gt;</returns>
+        List<string> VcenterHvcManagementAdministratorsGet();
+
+        /// <summary>
+        /// This command lists the user identities that are members of the vSphere Administrators group.
+        /// </summary>
+        /// <returns>ApiResponse of List&lt;string&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<string>> VcenterHvcManagementAdministratorsGetWithHttpInfo();
+
+        /// <summary>
+        /// This command removes a user from the vSphere Administrator group. Users in the vSphere Administrator group will no longer be able to authenticate to the HVC server as a vSphere Administrator. If there are not other users in the vSphere Administrator group, then there will be no users that can authenticate to the HVC server.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsRemoveRequest"></param>
+        void VcenterHvcManagementAdministratorsRemove(VcenterHvcManagementAdministratorsRemoveRequest vcenterHvcManagementAdministratorsRemoveRequest);
+
+        /// <summary>
+        /// This command removes a user from the vSphere Administrator group. Users in the vSphere Administrator group will no longer be able to authenticate to the HVC server as a vSphere Administrator. If there are not other users in the vSphere Administrator group, then there will be no users that can authenticate to the HVC server.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsRemoveRequest"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterHvcManagementAdministratorsRemoveWithHttpInfo(VcenterHvcManagementAdministratorsRemoveRequest vcenterHvcManagementAdministratorsRemoveRequest);
+
+        /// <summary>
+        /// This command sets the user identities in the vSphere Administrator group, replacing any existing vSphere Administrator group members.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsSetRequest"></param>
+        void VcenterHvcManagementAdministratorsSet(VcenterHvcManagementAdministratorsSetRequest vcenterHvcManagementAdministratorsSetRequest);
+
+        /// <summary>
+        /// This command sets the user identities in the vSphere Administrator group, replacing any existing vSphere Administrator group members.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsSetRequest"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterHvcManagementAdministratorsSetWithHttpInfo(VcenterHvcManagementAdministratorsSetRequest vcenterHvcManagementAdministratorsSetRequest);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// This command adds a new vSphere Administrator to the vSphere rights group. Users in the vSphere Administrator group will be able to authenticate to the HVC server as a vSphere Administrator.  A vSphere Administrator can create, update, and delete HVC links.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsAddRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterHvcManagementAdministratorsAddAsync(VcenterHvcManagementAdministratorsAddRequest vcenterHvcManagementAdministratorsAddRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// This command adds a new vSphere Administrator to the vSphere rights group. Users in the vSphere Administrator group will be able to authenticate to the HVC server as a vSphere Administrator.  A vSphere Administrator can create, update, and delete HVC links.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsAddRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterHvcManagementAdministratorsAddWithHttpInfoAsync(VcenterHvcManagementAdministratorsAddRequest vcenterHvcManagementAdministratorsAddRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// This command lists the user identities that are members of the vSphere Administrators group.
+        /// </summary>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;string&gt;</returns>
+        System.Threading.Tasks.Task<List<string>> VcenterHvcManagementAdministratorsGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// This command lists the user identities that are members of the vSphere Administrators group.
+        /// </summary>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;string&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<string>>> VcenterHvcManagementAdministratorsGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// This command removes a user from the vSphere Administrator group. Users in the vSphere Administrator group will no longer be able to authenticate to the HVC server as a vSphere Administrator. If there are not other users in the vSphere Administrator group, then there will be no users that can authenticate to the HVC server.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsRemoveRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterHvcManagementAdministratorsRemoveAsync(VcenterHvcManagementAdministratorsRemoveRequest vcenterHvcManagementAdministratorsRemoveRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// This command removes a user from the vSphere Administrator group. Users in the vSphere Administrator group will no longer be able to authenticate to the HVC server as a vSphere Administrator. If there are not other users in the vSphere Administrator group, then there will be no users that can authenticate to the HVC server.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsRemoveRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterHvcManagementAdministratorsRemoveWithHttpInfoAsync(VcenterHvcManagementAdministratorsRemoveRequest vcenterHvcManagementAdministratorsRemoveRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// This command sets the user identities in the vSphere Administrator group, replacing any existing vSphere Administrator group members.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsSetRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterHvcManagementAdministratorsSetAsync(VcenterHvcManagementAdministratorsSetRequest vcenterHvcManagementAdministratorsSetRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// This command sets the user identities in the vSphere Administrator group, replacing any existing vSphere Administrator group members.
+        /// </summary>
+        /// <param name="vcenterHvcManagementAdministratorsSetRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterHvcManagementAdministratorsSetWithHttpInfoAsync(VcenterHvcManagementAdministratorsSetRequest vcenterHvcManagementAdministratorsSetRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterHvcManagementAdministratorsApi : IDisposable, IVcenterHvcManagementAdministratorsApi
     {
         /// <summary>

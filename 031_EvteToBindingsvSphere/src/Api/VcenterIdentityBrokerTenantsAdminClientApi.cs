@@ -17,6 +17,39 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterIdentityBrokerTenantsAdminClientApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Return the Admin Client for the given tenant
+        /// The caller needs the System.Read privilege on the System for this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tenant">Tenant Name </param>
+        /// <returns>VcenterIdentityBrokerTenantsTokenInfo</returns>
+        VcenterIdentityBrokerTenantsTokenInfo VcenterIdentityBrokerTenantsAdminClientGet(string tenant);
+
+        /// <summary>
+        /// Return the Admin Client for the given tenant
+        /// The caller needs the System.Read privilege on the System for this operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tenant">Tenant Name </param>
+        /// <returns>ApiResponse of VcenterIdentityBrokerTenantsTokenInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterIdentityBrokerTenantsTokenInfo> VcenterIdentityBrokerTenantsAdminClientGetWithHttpInfo(string tenant);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterIdentityBrokerTenantsAdminClientApi : IVcenterIdentityBrokerTenantsAdminClientApiSync, IVcenterIdentityBrokerTenantsAdminClientApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterIdentityBrokerTenantsAdminClientApi : IDisposable, IVcenterIdentityBrokerTenantsAdminClientApi, IVcenterIdentityBrokerTenantsAdminClientApiSync, IApiAccessor, IVcenterIdentityBrokerTenantsAdminClientApiAsync
     {
         /// <summary>

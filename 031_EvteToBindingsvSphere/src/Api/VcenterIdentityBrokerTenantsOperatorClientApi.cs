@@ -16,6 +16,59 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterIdentityBrokerTenantsOperatorClientApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get the operator client OAuth token information.  This API requires SystemConfiguration.TenantIdentityManagement  privilege.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterIdentityBrokerTenantsTokenInfo</returns>
+        Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo VcenterIdentityBrokerTenantsOperatorClientGet();
+
+        /// <summary>
+        /// Get the operator client OAuth token information.  This API requires SystemConfiguration.TenantIdentityManagement  privilege.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of VcenterIdentityBrokerTenantsTokenInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo > VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterIdentityBrokerTenantsOperatorClientApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get the operator client OAuth token information.  This API requires SystemConfiguration.TenantIdentityManagement  privilege.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterIdentityBrokerTenantsTokenInfo</returns>
+        System.Threading.Tasks.Task<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo> VcenterIdentityBrokerTenantsOperatorClientGetAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get the operator client OAuth token information.  This API requires SystemConfiguration.TenantIdentityManagement  privilege.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (VcenterIdentityBrokerTenantsTokenInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo>> VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterIdentityBrokerTenantsOperatorClientApi : IVcenterIdentityBrokerTenantsOperatorClientApiSync, IVcenterIdentityBrokerTenantsOperatorClientApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterIdentityBrokerTenantsOperatorClientApi : IDisposable, IVcenterIdentityBrokerTenantsOperatorClientApi, IVcenterIdentityBrokerTenantsOperatorClientApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterIdentityBrokerTenantsOperatorClientApiAsync
     {
         /// <summary>

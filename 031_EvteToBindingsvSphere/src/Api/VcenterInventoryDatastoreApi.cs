@@ -7,6 +7,61 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterInventoryDatastoreApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// List the identifiers and information of the datastores with the given identifiers. The response will not include information about datastores that do not exist..
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of the datastores for which information should be retrieved. (required)</param>
+        /// <returns>Dictionary&lt;string, VcenterInventoryDatastoreInfo&gt;</returns>
+        Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryDatastoreInfo> VcenterInventoryDatastoreFind(List<string> datastores);
+
+        /// <summary>
+        /// List the identifiers and information of the datastores with the given identifiers. The response will not include information about datastores that do not exist..
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of the datastores for which information should be retrieved. (required)</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, VcenterInventoryDatastoreInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryDatastoreInfo>> VcenterInventoryDatastoreFindWithHttpInfo(List<string> datastores);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterInventoryDatastoreApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// List the identifiers and information of the datastores with the given identifiers. The response will not include information about datastores that do not exist. Returns a Task of Dictionary&lt;string, VcenterInventoryDatastoreInfo&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of the datastores for which information should be retrieved. (required)</param>
+        /// <returns>Task of Dictionary&lt;string, VcenterInventoryDatastoreInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryDatastoreInfo>> VcenterInventoryDatastoreFindAsync(List<string> datastores, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// List the identifiers and information of the datastores with the given identifiers. The response will not include information about datastores that do not exist. Returns a Task of ApiResponse (Dictionary&lt;string, VcenterInventoryDatastoreInfo&gt;)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastores">Identifiers of the datastores for which information should be retrieved. (required)</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, VcenterInventoryDatastoreInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryDatastoreInfo>>> VcenterInventoryDatastoreFindWithHttpInfoAsync(List<string> datastores, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterInventoryDatastoreApi : IVcenterInventoryDatastoreApiSync, IVcenterInventoryDatastoreApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterInventoryDatastoreApi : IDisposable, IVcenterInventoryDatastoreApi, IVcenterInventoryDatastoreApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterInventoryDatastoreApiAsync
     {
         /// <summary>

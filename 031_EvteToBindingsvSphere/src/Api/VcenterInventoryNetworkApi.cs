@@ -7,6 +7,61 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterInventoryNetworkApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// List the identifiers and information of the networks with the given identifiers. The response will not include information about networks that do not exist.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of the networks for which information should be retrieved. (required)</param>
+        /// <returns>Dictionary&lt;string, VcenterInventoryNetworkInfo&gt;</returns>
+        Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryNetworkInfo> VcenterInventoryNetworkFind(List<string> networks);
+
+        /// <summary>
+        /// List the identifiers and information of the networks with the given identifiers. The response will not include information about networks that do not exist.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of the networks for which information should be retrieved. (required)</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, VcenterInventoryNetworkInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryNetworkInfo>> VcenterInventoryNetworkFindWithHttpInfo(List<string> networks);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterInventoryNetworkApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// List the identifiers and information of the networks with the given identifiers. The response will not include information about networks that do not exist. Returns a Task of Dictionary&lt;string, VcenterInventoryNetworkInfo&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of the networks for which information should be retrieved. (required)</param>
+        /// <returns>Task of Dictionary&lt;string, VcenterInventoryNetworkInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryNetworkInfo>> VcenterInventoryNetworkFindAsync(List<string> networks, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// List the identifiers and information of the networks with the given identifiers. The response will not include information about networks that do not exist. Returns a Task of ApiResponse (Dictionary&lt;string, VcenterInventoryNetworkInfo&gt;)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of the networks for which information should be retrieved. (required)</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, VcenterInventoryNetworkInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterInventoryNetworkInfo>>> VcenterInventoryNetworkFindWithHttpInfoAsync(List<string> networks, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterInventoryNetworkApi : IVcenterInventoryNetworkApiSync, IVcenterInventoryNetworkApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterInventoryNetworkApi : IDisposable, IVcenterInventoryNetworkApi, IVcenterInventoryNetworkApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterInventoryNetworkApiAsync
     {
         /// <summary>

@@ -7,6 +7,92 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterIsoImageApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Connects the content of an ISO image file to a CD-ROM drive of a virtual machine. Before using the mount operation, you must upload the necessary ISO image file to one of the datastores of the vCenter Server system.  This operation triggers an asynchronous task that returns once connection between VM and CDROM is established.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <param name="vcenterIsoImageMountRequest"></param>
+        /// <returns>A successful operation invocation. The content of this object represents the output values of this operation.</returns>
+        string VcenterIsoImageMount(EvteTo.Bindings.vSphere.Model.VcenterIsoImageMountRequest vcenterIsoImageMountRequest);
+
+        /// <summary>
+        /// Connects the content of an ISO image file to a CD-ROM drive of a virtual machine. Before using the mount operation, you must upload the necessary ISO image file to one of the datastores of the vCenter Server system.  This operation triggers an asynchronous task that returns once connection between VM and CDROM is established.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterIsoImageMountRequest"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > VcenterIsoImageMountWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterIsoImageMountRequest vcenterIsoImageMountRequest);
+
+        /// <summary>
+        /// Disconnects CD-ROM drive of a virtual machine from its ISO backing file.  This operation triggers an asynchronous task that returns once CDROM is disconnected from it VM.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <param name="vcenterIsoImageUnmountRequest"></param>
+        void VcenterIsoImageUnmount(EvteTo.Bindings.vSphere.Model.VcenterIsoImageUnmountRequest vcenterIsoImageUnmountRequest);
+
+        /// <summary>
+        /// Disconnects CD-ROM drive of a virtual machine from its ISO backing file.  This operation triggers an asynchronous task that returns once CDROM is disconnected from it VM.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterIsoImageUnmountRequest"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterIsoImageUnmountWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterIsoImageUnmountRequest vcenterIsoImageUnmountRequest);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterIsoImageApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Connects the content of an ISO image file to a CD-ROM drive of a virtual machine. Before using the mount operation, you must upload the necessary ISO image file to one of the datastores of the vCenter Server system.  This operation triggers an asynchronous task that returns once connection between VM and CDROM is established.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <param name="vcenterIsoImageMountRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterIsoImageMountAsync(EvteTo.Bindings.vSphere.Model.VcenterIsoImageMountRequest vcenterIsoImageMountRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Connects the content of an ISO image file to a CD-ROM drive of a virtual machine. Before using the mount operation, you must upload the necessary ISO image file to one of the datastores of the vCenter Server system.  This operation triggers an asynchronous task that returns once connection between VM and CDROM is established.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterIsoImageMountRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterIsoImageMountWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterIsoImageMountRequest vcenterIsoImageMountRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Disconnects CD-ROM drive of a virtual machine from its ISO backing file.  This operation triggers an asynchronous task that returns once CDROM is disconnected from it VM.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <param name="vcenterIsoImageUnmountRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterIsoImageUnmountAsync(EvteTo.Bindings.vSphere.Model.VcenterIsoImageUnmountRequest vcenterIsoImageUnmountRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Disconnects CD-ROM drive of a virtual machine from its ISO backing file.  This operation triggers an asynchronous task that returns once CDROM is disconnected from it VM.  The supplied Redentials can be obtained from vcenter-iso trigger API.  Note: Before this operation can be invoked on vCenter server system, Host should have a accessible ESXi VM trusted certificate. For do so, users should use POST call on &#x60;api/vcenter/certificate-management/vcenter/esxi-agency-defaults/vendor-devicegroups/task&#x60; along with the target host IP and trust the certificate. Using &#x60;api/vcenter/certificate-management/vcenter/trusted-root-chains&#x60; API users can fetch the roor certificate for validation and security needs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterIsoImageUnmountRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterIsoImageUnmountWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterIsoImageUnmountRequest vcenterIsoImageUnmountRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterIsoImageApi : IVcenterIsoImageApiSync, IVcenterIsoImageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterIsoImageApi : System.IDisposable, EvteTo.Bindings.vSphere.Api.IVcenterIsoImageApi, EvteTo.Bindings.vSphere.Api.IVcenterIsoImageApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, EvteTo.Bindings.vSphere.Api.IVcenterIsoImageApiAsync
     {
         private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;

@@ -12,6 +12,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// API to retrieve the planned downtime details about migrate or update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="duration">Duration (in seconds) to be checked for planned downtime. Sum of minimum required update or migrate downtime and additional planned downtime that user is expecting. This is an optional parameter and in case not specified the downtime window will be returned as 0.</param>
+        /// <returns>VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo VcenterLcmDeploymentMigrationUpgradePlannedDowntimeGet(long duration);
+
+        /// <summary>
+        /// API to retrieve the planned downtime details about migrate or update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="duration">Duration (in seconds) to be checked for planned downtime. Sum of minimum required update or migrate downtime and additional planned downtime that user is expecting. This is an optional parameter and in case not specified the downtime window will be returned as 0.</param>
+        /// <returns>ApiResponse of VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo > VcenterLcmDeploymentMigrationUpgradePlannedDowntimeGetWithHttpInfo(long duration);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// API to retrieve the planned downtime details about migrate or update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="duration">Duration (in seconds) to be checked for planned downtime. Sum of minimum required update or migrate downtime and additional planned downtime that user is expecting. This is an optional parameter and in case not specified the downtime window will be returned as 0.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo> VcenterLcmDeploymentMigrationUpgradePlannedDowntimeGetAsync(long duration, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// API to retrieve the planned downtime details about migrate or update operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="duration">Duration (in seconds) to be checked for planned downtime. Sum of minimum required update or migrate downtime and additional planned downtime that user is expecting. This is an optional parameter and in case not specified the downtime window will be returned as 0.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo>> VcenterLcmDeploymentMigrationUpgradePlannedDowntimeGetWithHttpInfoAsync(long duration, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApi : IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApiSync, IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterLcmDeploymentMigrationUpgradePlannedDowntimeApi : IDisposable, IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApi, IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterLcmDeploymentMigrationUpgradePlannedDowntimeApiAsync
     {
         /// <summary>

@@ -12,6 +12,59 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterLcmDeploymentMigrationUpgradeStatusApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// API to retrieve the status of the most recent migrate, or upgrade operation, including percentage complete if the operation is in progress.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterLcmDeploymentMigrationUpgradeStatusInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradeStatusInfo VcenterLcmDeploymentMigrationUpgradeStatusGet();
+
+        /// <summary>
+        /// API to retrieve the status of the most recent migrate, or upgrade operation, including percentage complete if the operation is in progress.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterLcmDeploymentMigrationUpgradeStatusInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradeStatusInfo > VcenterLcmDeploymentMigrationUpgradeStatusGetWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDeploymentMigrationUpgradeStatusApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// API to retrieve the status of the most recent migrate, or upgrade operation, including percentage complete if the operation is in progress.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterLcmDeploymentMigrationUpgradeStatusInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradeStatusInfo> VcenterLcmDeploymentMigrationUpgradeStatusGetAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// API to retrieve the status of the most recent migrate, or upgrade operation, including percentage complete if the operation is in progress.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterLcmDeploymentMigrationUpgradeStatusInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradeStatusInfo>> VcenterLcmDeploymentMigrationUpgradeStatusGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDeploymentMigrationUpgradeStatusApi : IVcenterLcmDeploymentMigrationUpgradeStatusApiSync, IVcenterLcmDeploymentMigrationUpgradeStatusApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterLcmDeploymentMigrationUpgradeStatusApi : IDisposable, IVcenterLcmDeploymentMigrationUpgradeStatusApi, IVcenterLcmDeploymentMigrationUpgradeStatusApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterLcmDeploymentMigrationUpgradeStatusApiAsync
     {
         /// <summary>

@@ -11,6 +11,145 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterLcmDeploymentRepositoryApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Gets the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterLcmDeploymentRepositoryInfo</returns>
+        VcenterLcmDeploymentRepositoryInfo VcenterLcmDeploymentRepositoryGet();
+
+        /// <summary>
+        /// Gets the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterLcmDeploymentRepositoryInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterLcmDeploymentRepositoryInfo> VcenterLcmDeploymentRepositoryGetWithHttpInfo();
+
+        /// <summary>
+        /// Updates the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDeploymentRepositorySpec">Specification to update the local Vcenter repository.</param>
+        /// <returns></returns>
+        void VcenterLcmDeploymentRepositorySet(VcenterLcmDeploymentRepositorySpec vcenterLcmDeploymentRepositorySpec);
+
+        /// <summary>
+        /// Updates the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDeploymentRepositorySpec">Specification to update the local Vcenter repository.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterLcmDeploymentRepositorySetWithHttpInfo(VcenterLcmDeploymentRepositorySpec vcenterLcmDeploymentRepositorySpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDeploymentRepositoryApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Gets the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of VcenterLcmDeploymentRepositoryInfo</returns>
+        System.Threading.Tasks.Task<VcenterLcmDeploymentRepositoryInfo> VcenterLcmDeploymentRepositoryGetAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Gets the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse (VcenterLcmDeploymentRepositoryInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterLcmDeploymentRepositoryInfo>> VcenterLcmDeploymentRepositoryGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDeploymentRepositorySpec">Specification to update the local Vcenter repository.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterLcmDeploymentRepositorySetAsync(VcenterLcmDeploymentRepositorySpec vcenterLcmDeploymentRepositorySpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates the VCenter local repository.
+        /// <p>
+        /// <strong>Note: </strong> This operation is only supported with local
+        /// VCenter deployment.
+        /// </p>
+        /// <p>
+        /// <strong>Note: </strong> Invalid if VCSA upgrading or migrating.
+        /// </p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDeploymentRepositorySpec">Specification to update the local Vcenter repository.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterLcmDeploymentRepositorySetWithHttpInfoAsync(VcenterLcmDeploymentRepositorySpec vcenterLcmDeploymentRepositorySpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDeploymentRepositoryApi : IVcenterLcmDeploymentRepositoryApiSync, IVcenterLcmDeploymentRepositoryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterLcmDeploymentRepositoryApi : IDisposable, IVcenterLcmDeploymentRepositoryApi, IVcenterLcmDeploymentRepositoryApiSync, IApiAccessor, IVcenterLcmDeploymentRepositoryApiAsync
     {
         [Obsolete("Use public VcenterLcmDeploymentRepositoryApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]

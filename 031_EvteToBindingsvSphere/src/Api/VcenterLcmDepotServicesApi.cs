@@ -19,6 +19,120 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterLcmDepotServicesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieves information about the services installed in vCenter ESX Agent Manager. Retrieves information about the services installed in vCenter ESX Agent Manager. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterLcmDepotServicesInfo</returns>
+        VcenterLcmDepotServicesInfo VcenterLcmDepotServicesGet();
+
+        /// <summary>
+        /// Retrieves information about the services installed in vCenter ESX Agent Manager. Retrieves information about the services installed in vCenter ESX Agent Manager. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterLcmDepotServicesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesInfo> VcenterLcmDepotServicesGetWithHttpInfo();
+
+        /// <summary>
+        /// Retrieves service registration information. Retrieves service registration information. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceType"> The serviceType of the service.</param>
+        /// <returns>VcenterLcmDepotServicesService</returns>
+        VcenterLcmDepotServicesService VcenterLcmDepotServicesGetServiceSpec(string serviceType);
+
+        /// <summary>
+        /// Retrieves service registration information. Retrieves service registration information. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceType"> The serviceType of the service.</param>
+        /// <returns>ApiResponse of VcenterLcmDepotServicesService</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesService> VcenterLcmDepotServicesGetServiceSpecWithHttpInfo(string serviceType);
+
+        /// <summary>
+        /// Sets the entry of one or more services. Sets the entry of one or more services. You can update the service spec for the specified services. The existing service spec for a service will be replaced by the new service spec. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDepotServicesSetSpec"> Specification of the service(s) to be set in the depot.</param>
+        void VcenterLcmDepotServicesSet(EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesSetSpec vcenterLcmDepotServicesSetSpec);
+
+        /// <summary>
+        /// Sets the entry of one or more services. Sets the entry of one or more services. You can update the service spec for the specified services. The existing service spec for a service will be replaced by the new service spec. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDepotServicesSetSpec"> Specification of the service(s) to be set in the depot.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterLcmDepotServicesSetWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesSetSpec vcenterLcmDepotServicesSetSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDepotServicesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieves information about the services installed in vCenter ESX Agent Manager. Retrieves information about the services installed in vCenter ESX Agent Manager. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of VcenterLcmDepotServicesInfo</returns>
+        System.Threading.Tasks.Task<VcenterLcmDepotServicesInfo> VcenterLcmDepotServicesGetAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieves information about the services installed in vCenter ESX Agent Manager. Retrieves information about the services installed in vCenter ESX Agent Manager. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse (VcenterLcmDepotServicesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesInfo>> VcenterLcmDepotServicesGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieves service registration information. Retrieves service registration information. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceType"> The serviceType of the service.</param>
+        /// <returns>Task of VcenterLcmDepotServicesService</returns>
+        System.Threading.Tasks.Task<VcenterLcmDepotServicesService> VcenterLcmDepotServicesGetServiceSpecAsync(string serviceType, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieves service registration information. Retrieves service registration information. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceType"> The serviceType of the service.</param>
+        /// <returns>Task of ApiResponse (VcenterLcmDepotServicesService)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesService>> VcenterLcmDepotServicesGetServiceSpecWithHttpInfoAsync(string serviceType, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Sets the entry of one or more services. Sets the entry of one or more services. You can update the service spec for the specified services. The existing service spec for a service will be replaced by the new service spec. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDepotServicesSetSpec"> Specification of the service(s) to be set in the depot.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterLcmDepotServicesSetAsync(EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesSetSpec vcenterLcmDepotServicesSetSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Sets the entry of one or more services. Sets the entry of one or more services. You can update the service spec for the specified services. The existing service spec for a service will be replaced by the new service spec. Starting in vSphere 8.0, the &#x60;vCenter ESX Agent Manager&#x60; service is deprecated. Go to EvteTo {code} and scan the source code in your environment to find constructs that use the deprecated API elements. Follow the recommendations in the deprecation messages provided in the API reference for each deprecated element when you update your code.     See Migrating from ESX Agent Manager to vSphere Lifecycle Manager image‐based Depot management.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDepotServicesSetSpec"> Specification of the service(s) to be set in the depot.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterLcmDepotServicesSetWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesSetSpec vcenterLcmDepotServicesSetSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDepotServicesApi : IVcenterLcmDepotServicesApiSync, IVcenterLcmDepotServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterLcmDepotServicesApi : IDisposable, IVcenterLcmDepotServicesApi, IVcenterLcmDepotServicesApiSync, IApiAccessor, IVcenterLcmDepotServicesApiAsync
 
     {

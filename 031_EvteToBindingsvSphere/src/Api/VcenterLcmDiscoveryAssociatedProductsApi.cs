@@ -7,6 +7,209 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterLcmDiscoveryAssociatedProductsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Instantiates a LCM Discovery:Associated-Products entry
+        ///  Creates a new LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsCreateSpec">specification for the new LCM Discovery:Associated-Products</param>
+        /// <returns>string</returns>
+        string VcenterLcmDiscoveryAssociatedProductsCreate(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsCreateSpec vcenterLcmDiscoveryAssociatedProductsCreateSpec);
+
+        /// <summary>
+        /// Instantiates a LCM Discovery:Associated-Products entry
+        ///  Creates a new LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsCreateSpec">specification for the new LCM Discovery:Associated-Products</param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > VcenterLcmDiscoveryAssociatedProductsCreateWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsCreateSpec vcenterLcmDiscoveryAssociatedProductsCreateSpec);
+
+        /// <summary>
+        /// Removes a LCM Discovery:Associated-Products entry
+        ///  Remove a LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns></returns>
+        void VcenterLcmDiscoveryAssociatedProductsDelete(string product);
+
+        /// <summary>
+        /// Removes a LCM Discovery:Associated-Products entry
+        ///  Remove a LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterLcmDiscoveryAssociatedProductsDeleteWithHttpInfo(string product);
+
+        /// <summary>
+        /// Returns information about the specified LCM Discovery:Associated-Products entry
+        ///  Returns information about the specified LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns>VcenterLcmDiscoveryProduct</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct VcenterLcmDiscoveryAssociatedProductsGet(string product);
+
+        /// <summary>
+        /// Returns information about the specified LCM Discovery:Associated-Products entry
+        ///  Returns information about the specified LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns>ApiResponse of VcenterLcmDiscoveryProduct</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct > VcenterLcmDiscoveryAssociatedProductsGetWithHttpInfo(string product);
+
+        /// <summary>
+        /// Returns information about each LCM Discovery:Associated-Products entry
+        ///  Returns information about each LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List<VcenterLcmDiscoveryProduct></returns>
+        List<EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct> VcenterLcmDiscoveryAssociatedProductsList();
+
+        /// <summary>
+        /// Returns information about each LCM Discovery:Associated-Products entry
+        ///  Returns information about each LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List<VcenterLcmDiscoveryProduct></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< List<EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct> > VcenterLcmDiscoveryAssociatedProductsListWithHttpInfo();
+
+        /// <summary>
+        /// Updates an existing LCM Discovery:Associated-Products entry
+        ///  Modifies an existing LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsUpdateSpec">specification for the modified LCM Discovery:Associated-Products</param>
+        /// <returns></returns>
+        void VcenterLcmDiscoveryAssociatedProductsUpdate(string product, EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsUpdateSpec vcenterLcmDiscoveryAssociatedProductsUpdateSpec);
+
+        /// <summary>
+        /// Updates an existing LCM Discovery:Associated-Products entry
+        ///  Modifies an existing LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsUpdateSpec">specification for the modified LCM Discovery:Associated-Products</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterLcmDiscoveryAssociatedProductsUpdateWithHttpInfo(string product, EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsUpdateSpec vcenterLcmDiscoveryAssociatedProductsUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDiscoveryAssociatedProductsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Instantiates a LCM Discovery:Associated-Products entry
+        ///  Creates a new LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsCreateSpec">specification for the new LCM Discovery:Associated-Products</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterLcmDiscoveryAssociatedProductsCreateAsync(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsCreateSpec vcenterLcmDiscoveryAssociatedProductsCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Instantiates a LCM Discovery:Associated-Products entry
+        ///  Creates a new LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsCreateSpec">specification for the new LCM Discovery:Associated-Products</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterLcmDiscoveryAssociatedProductsCreateWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsCreateSpec vcenterLcmDiscoveryAssociatedProductsCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Removes a LCM Discovery:Associated-Products entry
+        ///  Remove a LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterLcmDiscoveryAssociatedProductsDeleteAsync(string product, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Removes a LCM Discovery:Associated-Products entry
+        ///  Remove a LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterLcmDiscoveryAssociatedProductsDeleteWithHttpInfoAsync(string product, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified LCM Discovery:Associated-Products entry
+        ///  Returns information about the specified LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns>Task of VcenterLcmDiscoveryProduct</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct> VcenterLcmDiscoveryAssociatedProductsGetAsync(string product, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified LCM Discovery:Associated-Products entry
+        ///  Returns information about the specified LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <returns>Task of ApiResponse (VcenterLcmDiscoveryProduct)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct>> VcenterLcmDiscoveryAssociatedProductsGetWithHttpInfoAsync(string product, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about each LCM Discovery:Associated-Products entry
+        ///  Returns information about each LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of List<VcenterLcmDiscoveryProduct></returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct>> VcenterLcmDiscoveryAssociatedProductsListAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about each LCM Discovery:Associated-Products entry
+        ///  Returns information about each LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse (List<VcenterLcmDiscoveryProduct>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryProduct>>> VcenterLcmDiscoveryAssociatedProductsListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates an existing LCM Discovery:Associated-Products entry
+        ///  Modifies an existing LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsUpdateSpec">specification for the modified LCM Discovery:Associated-Products</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterLcmDiscoveryAssociatedProductsUpdateAsync(string product, EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsUpdateSpec vcenterLcmDiscoveryAssociatedProductsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates an existing LCM Discovery:Associated-Products entry
+        ///  Modifies an existing LCM Discovery:Associated-Products entry.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="product">Identifier of the product on which this policy applies to.</param>
+        /// <param name="vcenterLcmDiscoveryAssociatedProductsUpdateSpec">specification for the modified LCM Discovery:Associated-Products</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterLcmDiscoveryAssociatedProductsUpdateWithHttpInfoAsync(string product, EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsUpdateSpec vcenterLcmDiscoveryAssociatedProductsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterLcmDiscoveryAssociatedProductsApi : IVcenterLcmDiscoveryAssociatedProductsApiSync, IVcenterLcmDiscoveryAssociatedProductsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterLcmDiscoveryAssociatedProductsApi : IDisposable, IVcenterLcmDiscoveryAssociatedProductsApi, IVcenterLcmDiscoveryAssociatedProductsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterLcmDiscoveryAssociatedProductsApiAsync
     {
         [Obsolete("Use public VcenterLcmDiscoveryAssociatedProductsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementClustersApi : IVcenterNamespaceManagementClustersApiSync, IVcenterNamespaceManagementClustersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementClustersApi : IDisposable, IVcenterNamespaceManagementClustersApi, IVcenterNamespaceManagementClustersApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementClustersApiAsync
     {
         /// <summary>

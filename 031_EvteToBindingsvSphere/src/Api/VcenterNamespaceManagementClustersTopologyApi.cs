@@ -7,6 +7,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementClustersTopologyApi : IVcenterNamespaceManagementClustersTopologyApiSync, IVcenterNamespaceManagementClustersTopologyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementClustersTopologyApi : IDisposable, IVcenterNamespaceManagementClustersTopologyApi, IVcenterNamespaceManagementClustersTopologyApiSync, IApiAccessor, IVcenterNamespaceManagementClustersTopologyApiAsync
     {
         /// <summary>

@@ -9,6 +9,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementEdgeClusterCompatibilityApi : IVcenterNamespaceManagementEdgeClusterCompatibilityApiSync, IVcenterNamespaceManagementEdgeClusterCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// The CA1063 warning is suppressed because Dispose only releases the ApiClient this instance
     /// built; clients passed in through the last constructor are left to the caller.
     /// </summary>

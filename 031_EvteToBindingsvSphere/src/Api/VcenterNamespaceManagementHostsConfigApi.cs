@@ -8,6 +8,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementHostsConfigApi : IVcenterNamespaceManagementHostsConfigApiSync, IVcenterNamespaceManagementHostsConfigApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Dispose releases only the ApiClient this instance created; clients passed in are owned by
     /// the caller.
     /// </summary>

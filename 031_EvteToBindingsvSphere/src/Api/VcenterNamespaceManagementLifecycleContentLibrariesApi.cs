@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementLifecycleContentLibrariesApi : IVcenterNamespaceManagementLifecycleContentLibrariesApiSync, IVcenterNamespaceManagementLifecycleContentLibrariesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementLifecycleContentLibrariesApi : IDisposable, IVcenterNamespaceManagementLifecycleContentLibrariesApi, IVcenterNamespaceManagementLifecycleContentLibrariesApiSync, IApiAccessor, IVcenterNamespaceManagementLifecycleContentLibrariesApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementLoadBalancersApi : IVcenterNamespaceManagementLoadBalancersApiSync, IVcenterNamespaceManagementLoadBalancersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementLoadBalancersApi : IDisposable, IVcenterNamespaceManagementLoadBalancersApi, IVcenterNamespaceManagementLoadBalancersApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementLoadBalancersApiAsync
     {
         /// <summary>

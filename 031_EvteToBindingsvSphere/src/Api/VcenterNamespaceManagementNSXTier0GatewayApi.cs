@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     using System.Linq;
     using System.Net.Http;
     using System.Net.Http.Headers;
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNSXTier0GatewayApi : IVcenterNamespaceManagementNSXTier0GatewayApiSync, IVcenterNamespaceManagementNSXTier0GatewayApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterNamespaceManagementNSXTier0GatewayApi : IDisposable, IVcenterNamespaceManagementNSXTier0GatewayApi
     {
         #region Constructors

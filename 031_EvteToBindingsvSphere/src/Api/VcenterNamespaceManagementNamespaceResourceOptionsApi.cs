@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     using Newtonsoft.Json;
     using System.Net.Http;
     using System.Net.Http.Headers;
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNamespaceResourceOptionsApi : IVcenterNamespaceManagementNamespaceResourceOptionsApiSync, IVcenterNamespaceManagementNamespaceResourceOptionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterNamespaceManagementNamespaceResourceOptionsApi : IDisposable, IVcenterNamespaceManagementNamespaceResourceOptionsApi
     {
         #region Constructors

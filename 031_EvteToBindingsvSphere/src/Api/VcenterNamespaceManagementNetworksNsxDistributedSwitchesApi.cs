@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxDistributedSwitchesApi : IVcenterNamespaceManagementNetworksNsxDistributedSwitchesApiSync, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi : IDisposable, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesApi, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesApiAsync
     {
         /// <summary>

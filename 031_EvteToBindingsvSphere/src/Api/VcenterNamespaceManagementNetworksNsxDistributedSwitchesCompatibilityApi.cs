@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi : IVcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApiSync, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi : IDisposable, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApiAsync
     {
         /// <summary>

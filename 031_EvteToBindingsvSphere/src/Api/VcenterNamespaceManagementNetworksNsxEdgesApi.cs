@@ -18,6 +18,39 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxEdgesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns a list of NSX Edges which can be used for Namespace Management in vSphere.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Filter specification for NSX Edges to be returned. (optional)</param>
+        /// <param name="distributedSwitch">This API is deprecated and the request parameter be ignored. (optional, default to null)</param>
+        /// <returns>List&lt;VcenterNamespaceManagementNetworksNsxEdgesSummary&gt;</returns>
+        List<VcenterNamespaceManagementNetworksNsxEdgesSummary> VcenterNamespaceManagementNetworksNsxEdgesList(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec), List<string> distributedSwitch = null);
+
+        /// <summary>
+        /// Returns a list of NSX Edges which can be used for Namespace Management in vSphere.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Filter specification for NSX Edges to be returned. (optional)</param>
+        /// <param name="distributedSwitch">This API is deprecated and the request parameter be ignored. (optional, default to null)</param>
+        /// <returns>ApiResponse of List&lt;VcenterNamespaceManagementNetworksNsxEdgesSummary&gt;</returns>
+        ApiResponse<List<VcenterNamespaceManagementNetworksNsxEdgesSummary>> VcenterNamespaceManagementNetworksNsxEdgesListWithHttpInfo(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec), List<string> distributedSwitch = null);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxEdgesApi : IVcenterNamespaceManagementNetworksNsxEdgesApiSync, IVcenterNamespaceManagementNetworksNsxEdgesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxEdgesApi : IDisposable, IVcenterNamespaceManagementNetworksNsxEdgesApi, IVcenterNamespaceManagementNetworksNsxEdgesApiSync, IApiAccessor, IVcenterNamespaceManagementNetworksNsxEdgesApiAsync
     {
         /// <summary>

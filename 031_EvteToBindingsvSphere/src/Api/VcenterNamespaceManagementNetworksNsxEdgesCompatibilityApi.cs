@@ -18,6 +18,79 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns a list of results denoting the compatibility of NSX Edges being used to supervisors or potential supervisors. A status of
+        /// HY_PERATION may be delivered transiently. Poll until a final status is returned.
+        /// <br>Deprecated: This API is deprecated and is no longer supported</br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Filter specification for NSX Edges to be returned. The number of NSX Edge IDs that can be present in
+        /// NSXEdgesFilterSpec#edges is bounded. (optional)</param>
+        /// <param name="distributedSwitch">This API is deprecated and the request parameter be ignored. (optional, default to null)</param>
+        /// <returns>List&lt;VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary&gt;</returns>
+        List<VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary> VcenterNamespaceManagementNetworksNsxEdgesCompatibilityCheck(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec), List<string> distributedSwitch = null);
+
+        /// <summary>
+        /// Returns a list of results denoting the compatibility of NSX Edges being used to supervisors or potential supervisors. A status of
+        /// HY_PERATION may be delivered transiently. Poll until a final status is returned.
+        /// <br>Deprecated: This API is deprecated and is no longer supported</br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Filter specification for NSX Edges to be returned. The number of NSX Edge IDs that can be present in
+        /// NSXEdgesFilterSpec#edges is bounded. (optional)</param>
+        /// <param name="distributedSwitch">This API is deprecated and the request parameter be ignored. (optional, default to null)</param>
+        /// <returns>ApiResponse of List&lt;VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary&gt;</returns>
+        ApiResponse<List<VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary>> VcenterNamespaceManagementNetworksNsxEdgesCompatibilityCheckWithHttpInfo(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec), List<string> distributedSwitch = null);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns a list of results denoting the compatibility of NSX Edges being used to supervisors or potential supervisors. A status of
+        /// HY_PERATION may be delivered transiently. Poll until a final status is returned.
+        /// <br>Deprecated: This API is deprecated and is no longer supported</br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Filter specification for NSX Edges to be returned. The number of NSX Edge IDs that can be present in
+        /// NSXEdgesFilterSpec#edges is bounded. (optional)</param>
+        /// <param name="distributedSwitch">This API is deprecated and the request parameter be ignored. (optional, default to null)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary>> VcenterNamespaceManagementNetworksNsxEdgesCompatibilityCheckAsync(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec), List<string> distributedSwitch = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns a list of results denoting the compatibility of NSX Edges being used to supervisors or potential supervisors. A status of
+        /// HY_PERATION may be delivered transiently. Poll until a final status is returned.
+        /// <br>Deprecated: This API is deprecated and is no longer supported</br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Filter specification for NSX Edges to be returned. The number of NSX Edge IDs that can be present in
+        /// NSXEdgesFilterSpec#edges is bounded. (optional)</param>
+        /// <param name="distributedSwitch">This API is deprecated and the request parameter be ignored. (optional, default to null)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary>>> VcenterNamespaceManagementNetworksNsxEdgesCompatibilityCheckWithHttpInfoAsync(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxEdgesFilterSpec), List<string> distributedSwitch = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApi : IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApiSync, IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxEdgesCompatibilityApi : IDisposable, IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApi, IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApiSync, IApiAccessor, IVcenterNamespaceManagementNetworksNsxEdgesCompatibilityApiAsync
     {
         /// <summary>

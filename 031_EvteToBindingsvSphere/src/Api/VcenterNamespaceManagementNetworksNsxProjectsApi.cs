@@ -13,6 +13,103 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get information about the given namespaces NSX project.
+        ///  The method returns information about the NSX project mapped to the given WCP project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the namespaces project. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsInfo</returns>
+        VcenterNamespaceManagementNetworksNsxProjectsInfo VcenterNamespaceManagementNetworksNsxProjectsGet(string project);
+
+        /// <summary>
+        /// Get information about the given namespaces NSX project.
+        ///  The method returns information about the NSX project mapped to the given WCP project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the namespaces project. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementNetworksNsxProjectsInfo> VcenterNamespaceManagementNetworksNsxProjectsGetWithHttpInfo(string project);
+
+        /// <summary>
+        /// Status Information for the matched namespaces NSX project resources.
+        ///  The NSX project method returns information about all the NSX project resources that matched the specified filter criteria.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">The data structure containing the list of namespaces NSX project identifiers.
+        ///  If unset, the request gets you a list of namespaces NSX project under vCenter.
+        ///  This filter will return resources that match at least one of the specified identifiers.
+        ///  If you specify an empty set of identifiers, the request returns an empty result set.
+        ///  When you don't specify a filter, the result set contains the resource matching all of the resources for this type. The filter accepts the following: projects(:vcore:namespacemanagement:Project),. (optional)</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsListResult</returns>
+        VcenterNamespaceManagementNetworksNsxProjectsListResult VcenterNamespaceManagementNetworksNsxProjectsList(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec));
+
+        /// <summary>
+        /// Status Information for the matched namespaces NSX project resources.
+        ///  The NSX project method returns information about all the NSX project resources that matched the specified filter criteria.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">The data structure containing the list of namespaces NSX project identifiers.
+        ///  If unset, the request gets you a list of namespaces NSX project under vCenter.
+        ///  This filter will return resources that match at least one of the specified identifiers.
+        ///  If you specify an empty set of identifiers, the request returns an empty result set.
+        ///  When you don't specify a filter, the result set contains the resource matching all of the resources for this type. The filter accepts the following: projects(:vcore:namespacemanagement:Project),. (optional)</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementNetworksNsxProjectsListResult> VcenterNamespaceManagementNetworksNsxProjectsListWithHttpInfo(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec));
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get information about the given namespaces NSX project.
+        ///  The method returns information about the NSX project mapped to the given WCP project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the namespaces project. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsInfo</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementNetworksNsxProjectsInfo> VcenterNamespaceManagementNetworksNsxProjectsGetAsync(string project, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get information about the given namespaces NSX project.
+        ///  The method returns information about the NSX project mapped to the given WCP project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the namespaces project. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsInfo>> VcenterNamespaceManagementNetworksNsxProjectsGetWithHttpInfoAsync(string project, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Status Information for the matched namespaces NSX project resources.
+        ///  The NSX project method returns information about all the NSX project resources that matched the specified filter criteria.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">The data structure containing the list of namespaces NSX project identifiers.
+        ///  If unset, the request gets you a list of namespaces NSX project under vCenter.
+        ///  This filter will return resources that match at least one of the specified identifiers.
+        ///  If you specify an empty set of identifiers, the request returns an empty result set.
+        ///  When you don't specify a filter, the result set contains the resource matching all of the resources for this type. The filter accepts the following: projects(:vcore:namespacemanagement:Project),. (optional)</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsListResult</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementNetworksNsxProjectsListResult> VcenterNamespaceManagementNetworksNsxProjectsListAsync(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Status Information for the matched namespaces NSX project resources.
+        ///  The NSX project method returns information about all the NSX project resources that matched the specified filter criteria.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">The data structure containing the list of namespaces NSX project identifiers.
+        ///  If unset, the request gets you a list of namespaces NSX project under vCenter.
+        ///  This filter will return resources that match at least one of the specified identifiers.
+        ///  If you specify an empty set of identifiers, the request returns an empty result set.
+        ///  When you don't specify a filter, the result set contains the resource matching all of the resources for this type. The filter accepts the following: projects(:vcore:namespacemanagement:Project),. (optional)</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsListResult>> VcenterNamespaceManagementNetworksNsxProjectsListWithHttpInfoAsync(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec filter = default(VcenterNamespaceManagementNetworksNsxProjectsFilterSpec), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxProjectsApi : IDisposable, IVcenterNamespaceManagementNetworksNsxProjectsApi
     {
         /// <summary>

@@ -13,6 +13,47 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsCompatibilityApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Performs configuration checks on NSX project to ensure that the project is in a state where it can be enabled to support application deployment.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier for the namespaces project through which the existing NSX Project to be checked. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary</returns>
+        VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary VcenterNamespaceManagementNetworksNsxProjectsCompatibilityCheck(string project);
+
+        /// <summary>
+        /// Performs configuration checks on NSX project to ensure that the project is in a state where it can be enabled to support application deployment.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier for the namespaces project through which the existing NSX Project to be checked. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary> VcenterNamespaceManagementNetworksNsxProjectsCompatibilityCheckWithHttpInfo(string project);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Performs configuration checks on NSX project to ensure that the project is in a state where it can be enabled to support application deployment.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier for the namespaces project through which the existing NSX Project to be checked. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary> VcenterNamespaceManagementNetworksNsxProjectsCompatibilityCheckAsync(string project, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Performs configuration checks on NSX project to ensure that the project is in a state where it can be enabled to support application deployment.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier for the namespaces project through which the existing NSX Project to be checked. The parameter must be an identifier for the resource type: namespaces.Project.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary>> VcenterNamespaceManagementNetworksNsxProjectsCompatibilityCheckWithHttpInfoAsync(string project, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxProjectsCompatibilityApi : IDisposable, IVcenterNamespaceManagementNetworksNsxProjectsCompatibilityApi
     {
         /// <summary>

@@ -7,6 +7,105 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        ///  Returns the VpcConnectivityProfile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="profile">identifier of the VPC Connectivity profile</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesGet(string project, string profile);
+
+        /// <summary>
+        ///  Returns the VpcConnectivityProfile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="profile">identifier of the VPC Connectivity profile</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo> VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesGetWithHttpInfo(string project, string profile);
+
+        /// <summary>
+        ///  Returns the associated VC profile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="filter"> (optional)</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesList(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec filter = null);
+
+        /// <summary>
+        ///  Returns the associated VC profile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="filter"> (optional)</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult> VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListWithHttpInfo(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec filter = null);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        ///  Returns the VpcConnectivityProfile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="profile">identifier of the VPC Connectivity profile</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo> VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesGetAsync(string project, string profile, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        ///  Returns the VpcConnectivityProfile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="profile">identifier of the VPC Connectivity profile</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo>> VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesGetWithHttpInfoAsync(string project, string profile, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        ///  Returns the associated VC profile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="filter"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult> VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListAsync(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec filter = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        ///  Returns the associated VC profile.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">identifier of the project. </param>
+        /// <param name="filter"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult>> VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListWithHttpInfoAsync(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec filter = null, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApi : IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApiSync, IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApi : IDisposable, IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApi, IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApiSync, IApiAccessor, IVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesApiAsync
     {
         #region Constructors

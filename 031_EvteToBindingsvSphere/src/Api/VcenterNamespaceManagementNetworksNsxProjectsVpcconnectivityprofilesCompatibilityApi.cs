@@ -10,6 +10,76 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Check if the project&#39;s management connectivity profile is compatible
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Name of the Project that needs to be converted</param>
+        /// <param name="profile">Name of the gateway connectivity profile</param>
+        /// <param name="filter">Specification for filtering the compatibility check response (optional)</param>
+        /// <param name="zones">Specification for filtering the compatibility check response (optional)</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary</returns>
+        /// <return>VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary</return>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityCheck(string project, string profile, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec filter = null, List<string> zones = null);
+
+        /// <summary>
+        /// Check if the project&#39;s management connectivity profile is compatible
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Name of the Project that needs to be converted</param>
+        /// <param name="profile">Name of the gateway connectivity profile</param>
+        /// <param name="filter">Specification for filtering the compatibility check response (optional)</param>
+        /// <param name="zones">Specification for filtering the compatibility check response (optional)</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary> VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityCheckWithHttpInfo(string project, string profile, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec filter = null, List<string> zones = null);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Check if the project&#39;s management connectivity profile is compatible
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Name of the Project that needs to be converted</param>
+        /// <param name="profile">Name of the gateway connectivity profile</param>
+        /// <param name="filter">Specification for filtering the compatibility check response (optional)</param>
+        /// <param name="zones">Specification for filtering the compatibility check response (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary> VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityCheckAsync(string project, string profile, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec filter = null, List<string> zones = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Check if the project&#39;s management connectivity profile is compatible
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Name of the Project that needs to be converted</param>
+        /// <param name="profile">Name of the gateway connectivity profile</param>
+        /// <param name="filter">Specification for filtering the compatibility check response (optional)</param>
+        /// <param name="zones">Specification for filtering the compatibility check response (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary>> VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityCheckWithHttpInfoAsync(string project, string profile, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec filter = null, List<string> zones = null, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApi : IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApiSync, IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApi : IDisposable, IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApi, IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityApiAsync
     {
         #region Constructors

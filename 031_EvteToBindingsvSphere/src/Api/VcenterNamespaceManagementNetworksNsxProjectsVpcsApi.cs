@@ -2,6 +2,97 @@ using System;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Return information about the project workload network customization. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPC. (required parameter)</param>
+        /// <param name="vpc">Identifier of the VPC whose information is being requested. (required parameter)</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo VcenterNamespaceManagementNetworksNsxProjectsVpcsGet(string project, string vpc);
+
+        /// <summary>
+        /// Return information about the project workload network customization. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPC. (required parameter)</param>
+        /// <param name="vpc">Identifier of the VPC whose information is being requested. (required parameter)</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo> VcenterNamespaceManagementNetworksNsxProjectsVpcsGetWithHttpInfo(string project, string vpc);
+
+        /// <summary>
+        /// Provides a list of VPCs in the namespace. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPCs. (required parameter)</param>
+        /// <param name="filter">Specification used to filter the VPCs. (required parameter)</param>
+        /// <returns>VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult VcenterNamespaceManagementNetworksNsxProjectsVpcsList(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec filter);
+
+        /// <summary>
+        /// Provides a list of VPCs in the namespace. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPCs. (required parameter)</param>
+        /// <param name="filter">Specification used to filter the VPCs. (required parameter)</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult> VcenterNamespaceManagementNetworksNsxProjectsVpcsListWithHttpInfo(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec filter);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Return information about the project workload network customization. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPC. (required parameter)</param>
+        /// <param name="vpc">Identifier of the VPC whose information is being requested. (required parameter)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo> VcenterNamespaceManagementNetworksNsxProjectsVpcsGetAsync(string project, string vpc, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Return information about the project workload network customization. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPC. (required parameter)</param>
+        /// <param name="vpc">Identifier of the VPC whose information is being requested. (required parameter)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsInfo>> VcenterNamespaceManagementNetworksNsxProjectsVpcsGetWithHttpInfoAsync(string project, string vpc, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Provides a list of VPCs in the namespace. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPCs. (required parameter)</param>
+        /// <param name="filter">Specification used to filter the VPCs. (required parameter)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult> VcenterNamespaceManagementNetworksNsxProjectsVpcsListAsync(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec filter, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Provides a list of VPCs in the namespace. This API returns a result based on the NSX environment.
+        /// </summary>
+        /// <param name="project">Identifier of the project containing the VPCs. (required parameter)</param>
+        /// <param name="filter">Specification used to filter the VPCs. (required parameter)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsListResult>> VcenterNamespaceManagementNetworksNsxProjectsVpcsListWithHttpInfoAsync(string project, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec filter, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcsApi : IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiSync, IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterNamespaceManagementNetworksNsxProjectsVpcsApi : IDisposable, IVcenterNamespaceManagementNetworksNsxProjectsVpcsApi, IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementNetworksNsxProjectsVpcsApiAsync
     {
         [Obsolete("Use public VcenterNamespaceManagementNetworksNsxProjectsVpcsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]

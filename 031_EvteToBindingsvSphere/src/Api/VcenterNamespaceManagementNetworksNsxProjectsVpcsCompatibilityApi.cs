@@ -3,6 +3,53 @@ using System.Net.Http;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// This returns only the deserialized summary. Use the WithHttpInfo variant when the status
+        /// code or headers are needed.
+        /// </summary>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityCheck(string project, string vpc, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec filter);
+
+        /// <summary>
+        /// Each missing argument is reported as an ApiException with code 400 before any request is
+        /// built, so no network call is made. Empty strings pass this check.
+        /// </summary>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary> VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityCheckWithHttpInfo(string project, string vpc, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec filter);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// ConfigureAwait(false) avoids resuming on the caller's synchronization context, which
+        /// keeps blocking callers from deadlocking.
+        /// </summary>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary> VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityCheckAsync(string project, string vpc, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec filter, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// This mirrors the synchronous method step for step, so any change to headers or
+        /// parameters must be made in both.
+        /// </summary>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary>> VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityCheckWithHttpInfoAsync(string project, string vpc, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec filter, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApi : IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApiSync, IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApi : IDisposable, IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApi, IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityApiAsync
     {
         /// <summary>

@@ -14,6 +14,196 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareClustersApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get information about the named Kubernetes cluster. Get information about a cluster
+        /// that has been enabled for vSphere with Tanzu. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster for which the information should be retrieved.</param>
+        /// <returns>VcenterNamespaceManagementSoftwareClustersInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersInfo VcenterNamespaceManagementSoftwareClustersGet(string cluster);
+
+        /// <summary>
+        /// Get information about the named Kubernetes cluster. Get information about a cluster
+        /// that has been enabled for vSphere with Tanzu. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster for which the information should be retrieved.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSoftwareClustersInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersInfo> VcenterNamespaceManagementSoftwareClustersGetWithHttpInfo(string cluster);
+
+        /// <summary>
+        /// Lists vSphere with Tanzu-enabled clusters Currently the maximum number of vSphere
+        /// with Tanzu-enabled clusters is 1. Up to 10 vSphere with Tanzu can be configured
+        /// starting from the vSphere 7.0 U1. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List&lt;VcenterNamespaceManagementSoftwareClustersSummary&gt;</returns>
+        List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersSummary> VcenterNamespaceManagementSoftwareClustersList();
+
+        /// <summary>
+        /// Lists vSphere with Tanzu-enabled clusters Currently the maximum number of vSphere
+        /// with Tanzu-enabled clusters is 1. Up to 10 vSphere with Tanzu can be configured
+        /// starting from the vSphere 7.0 U1. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List&lt;VcenterNamespaceManagementSoftwareClustersSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersSummary>> VcenterNamespaceManagementSoftwareClustersListWithHttpInfo();
+
+        /// <summary>
+        /// Upgrade the control plane nodes in the named cluster. The upgrade is performed
+        /// in a rolling fashion, a control plane node at a time. The upgrade does not impact
+        /// the ESX cluster hosts. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster which is scheduled for software version upgrade.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareClustersUpgradeSpec">Upgrade specification including the target software version.</param>
+        void VcenterNamespaceManagementSoftwareClustersUpgrade(string cluster, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec vcenterNamespaceManagementSoftwareClustersUpgradeSpec);
+
+        /// <summary>
+        /// Upgrade the control plane nodes in the named cluster. The upgrade is performed
+        /// in a rolling fashion, a control plane node at a time. The upgrade does not impact
+        /// the ESX cluster hosts. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster which is scheduled for software version upgrade.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareClustersUpgradeSpec">Upgrade specification including the target software version.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSoftwareClustersUpgradeWithHttpInfo(string cluster, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec vcenterNamespaceManagementSoftwareClustersUpgradeSpec);
+
+        /// <summary>
+        /// Upgrade the control plane nodes of multiple clusters. The upgrade is performed
+        /// in a rolling fashion, control plane node at a time. The request is considered
+        /// successful regardless of whether upgrade the control plane nodes of the individual
+        /// clusters succeeds or fails. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="requestBody">Upgrade specifications keyed by cluster identifier.</param>
+        /// <returns>Dictionary&lt;string, VcenterNamespaceManagementSoftwareClustersResult&gt;</returns>
+        Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersResult> VcenterNamespaceManagementSoftwareClustersUpgradeMultiple(Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec> requestBody);
+
+        /// <summary>
+        /// Upgrade the control plane nodes of multiple clusters. The upgrade is performed
+        /// in a rolling fashion, control plane node at a time. The request is considered
+        /// successful regardless of whether upgrade the control plane nodes of the individual
+        /// clusters succeeds or fails. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="requestBody">Upgrade specifications keyed by cluster identifier.</param>
+        /// <returns>ApiResponse of Dictionary&lt;string, VcenterNamespaceManagementSoftwareClustersResult&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersResult>> VcenterNamespaceManagementSoftwareClustersUpgradeMultipleWithHttpInfo(Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec> requestBody);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareClustersApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get information about the named Kubernetes cluster. Get information about a cluster
+        /// that has been enabled for vSphere with Tanzu. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster for which the information should be retrieved.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSoftwareClustersInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersInfo> VcenterNamespaceManagementSoftwareClustersGetAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get information about the named Kubernetes cluster. Get information about a cluster
+        /// that has been enabled for vSphere with Tanzu. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster for which the information should be retrieved.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSoftwareClustersInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersInfo>> VcenterNamespaceManagementSoftwareClustersGetWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Lists vSphere with Tanzu-enabled clusters Currently the maximum number of vSphere
+        /// with Tanzu-enabled clusters is 1. Up to 10 vSphere with Tanzu can be configured
+        /// starting from the vSphere 7.0 U1. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterNamespaceManagementSoftwareClustersSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersSummary>> VcenterNamespaceManagementSoftwareClustersListAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Lists vSphere with Tanzu-enabled clusters Currently the maximum number of vSphere
+        /// with Tanzu-enabled clusters is 1. Up to 10 vSphere with Tanzu can be configured
+        /// starting from the vSphere 7.0 U1. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespaceManagementSoftwareClustersSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersSummary>>> VcenterNamespaceManagementSoftwareClustersListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Upgrade the control plane nodes in the named cluster. The upgrade is performed
+        /// in a rolling fashion, a control plane node at a time. The upgrade does not impact
+        /// the ESX cluster hosts. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster which is scheduled for software version upgrade.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareClustersUpgradeSpec">Upgrade specification including the target software version.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSoftwareClustersUpgradeAsync(string cluster, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec vcenterNamespaceManagementSoftwareClustersUpgradeSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Upgrade the control plane nodes in the named cluster. The upgrade is performed
+        /// in a rolling fashion, a control plane node at a time. The upgrade does not impact
+        /// the ESX cluster hosts. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster which is scheduled for software version upgrade.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareClustersUpgradeSpec">Upgrade specification including the target software version.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSoftwareClustersUpgradeWithHttpInfoAsync(string cluster, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec vcenterNamespaceManagementSoftwareClustersUpgradeSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Upgrade the control plane nodes of multiple clusters. The upgrade is performed
+        /// in a rolling fashion, control plane node at a time. The request is considered
+        /// successful regardless of whether upgrade the control plane nodes of the individual
+        /// clusters succeeds or fails. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="requestBody">Upgrade specifications keyed by cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of Dictionary&lt;string, VcenterNamespaceManagementSoftwareClustersResult&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersResult>> VcenterNamespaceManagementSoftwareClustersUpgradeMultipleAsync(Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec> requestBody, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Upgrade the control plane nodes of multiple clusters. The upgrade is performed
+        /// in a rolling fashion, control plane node at a time. The request is considered
+        /// successful regardless of whether upgrade the control plane nodes of the individual
+        /// clusters succeeds or fails. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="requestBody">Upgrade specifications keyed by cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, VcenterNamespaceManagementSoftwareClustersResult&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersResult>>> VcenterNamespaceManagementSoftwareClustersUpgradeMultipleWithHttpInfoAsync(Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersUpgradeSpec> requestBody, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareClustersApi : IVcenterNamespaceManagementSoftwareClustersApiSync, IVcenterNamespaceManagementSoftwareClustersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSoftwareClustersApi : IDisposable, IVcenterNamespaceManagementSoftwareClustersApi, IVcenterNamespaceManagementSoftwareClustersApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSoftwareClustersApiAsync
     {
         /// <summary>

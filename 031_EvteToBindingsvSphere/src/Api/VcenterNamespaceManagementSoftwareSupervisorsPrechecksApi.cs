@@ -6,6 +6,100 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieve the results of supervisor prechecks. Retrieve the results of supervisor prechecks. Filtering is optional.  By default, if checks have not been run on the supervisor, the API returns 200 (OK) and empty lists. Set onlyIfCompleted=true to return 404 (Not Found) when checks have not been run.  The API returns 404 if checks have been run in the past but have no results that match the filter. The same return codes are used if checks are currently being performed. The checks are atomic; either all results are available, or no results are available.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to check for user configuration issues.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec">Specification for what prechecks results to return. These parameters are used to filter the prechecks results. An absent ` <#if  vapiScope == &#39;odata&#39;> $filter </#if><#if  vapiScope != &#39;odata&#39;> filter </#if>` parameter is equivalent to asking for all matching results. (optional)</param>
+        /// <returns>VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo VcenterNamespaceManagementSoftwareSupervisorsPrechecksGet(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec = null);
+
+        /// <summary>
+        /// Retrieve the results of supervisor prechecks. Retrieve the results of supervisor prechecks. Filtering is optional.  By default, if checks have not been run on the supervisor, the API returns 200 (OK) and empty lists. Set onlyIfCompleted=true to return 404 (Not Found) when checks have not been run.  The API returns 404 if checks have been run in the past but have no results that match the filter. The same return codes are used if checks are currently being performed. The checks are atomic; either all results are available, or no results are available.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to check for user configuration issues.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec">Specification for what prechecks results to return. These parameters are used to filter the prechecks results. An absent ` <#if  vapiScope == &#39;odata&#39;> $filter </#if><#if  vapiScope != &#39;odata&#39;> filter </#if>` parameter is equivalent to asking for all matching results. (optional)</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo> VcenterNamespaceManagementSoftwareSupervisorsPrechecksGetWithHttpInfo(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec = null);
+
+        /// <summary>
+        /// Run prechecks on the supervisor. Examine the supervisor to detect user configuration issues that would prevent an upgrade from running. These conditions are similar to what would be detected by an upgrade precheck, but can be run out of band. Supervisor prechecks vs system prechecks:  Supervisor prechecks are driven by controllers on the wcp namespace. System prechecks are driven by the system updates subsystem commanding all services in the productLocker, such as ESXi, vCenter, PSCs and wcp.  Our focus is optimizing the supervisor use case -  prechecks on the wcp namespace could take longer because they could call other services like ESXi, vCenter depending on what and how the checks are written. System prechecks currently do not include checks on supervisor specific inputs, but supervisor prechecks do include checks based on system updates inputs (through an indirect API call to the software update subsystem to also get system precheck results first).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to run checks on.</param>
+        void VcenterNamespaceManagementSoftwareSupervisorsPrechecksRun(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec);
+
+        /// <summary>
+        /// Run prechecks on the supervisor. Examine the supervisor to detect user configuration issues that would prevent an upgrade from running. These conditions are similar to what would be detected by an upgrade precheck, but can be run out of band. Supervisor prechecks vs system prechecks:  Supervisor prechecks are driven by controllers on the wcp namespace. System prechecks are driven by the system updates subsystem commanding all services in the productLocker, such as ESXi, vCenter, PSCs and wcp.  Our focus is optimizing the supervisor use case -  prechecks on the wcp namespace could take longer because they could call other services like ESXi, vCenter depending on what and how the checks are written. System prechecks currently do not include checks on supervisor specific inputs, but supervisor prechecks do include checks based on system updates inputs (through an indirect API call to the software update subsystem to also get system precheck results first).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to run checks on.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSoftwareSupervisorsPrechecksRunWithHttpInfo(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieve the results of supervisor prechecks. Retrieve the results of supervisor prechecks. Filtering is optional.  By default, if checks have not been run on the supervisor, the API returns 200 (OK) and empty lists. Set onlyIfCompleted=true to return 404 (Not Found) when checks have not been run.  The API returns 404 if checks have been run in the past but have no results that match the filter. The same return codes are used if checks are currently being performed. The checks are atomic; either all results are available, or no results are available.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to check for user configuration issues.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec">Specification for what prechecks results to return. These parameters are used to filter the prechecks results. An absent ` <#if  vapiScope == &#39;odata&#39;> $filter </#if><#if  vapiScope != &#39;odata&#39;> filter </#if>` parameter is equivalent to asking for all matching results. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo> VcenterNamespaceManagementSoftwareSupervisorsPrechecksGetAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieve the results of supervisor prechecks. Retrieve the results of supervisor prechecks. Filtering is optional.  By default, if checks have not been run on the supervisor, the API returns 200 (OK) and empty lists. Set onlyIfCompleted=true to return 404 (Not Found) when checks have not been run.  The API returns 404 if checks have been run in the past but have no results that match the filter. The same return codes are used if checks are currently being performed. The checks are atomic; either all results are available, or no results are available.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to check for user configuration issues.</param>
+        /// <param name="vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec">Specification for what prechecks results to return. These parameters are used to filter the prechecks results. An absent ` <#if  vapiScope == &#39;odata&#39;> $filter </#if><#if  vapiScope != &#39;odata&#39;> filter </#if>` parameter is equivalent to asking for all matching results. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo>> VcenterNamespaceManagementSoftwareSupervisorsPrechecksGetWithHttpInfoAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Run prechecks on the supervisor. Examine the supervisor to detect user configuration issues that would prevent an upgrade from running. These conditions are similar to what would be detected by an upgrade precheck, but can be run out of band. Supervisor prechecks vs system prechecks:  Supervisor prechecks are driven by controllers on the wcp namespace. System prechecks are driven by the system updates subsystem commanding all services in the productLocker, such as ESXi, vCenter, PSCs and wcp.  Our focus is optimizing the supervisor use case -  prechecks on the wcp namespace could take longer because they could call other services like ESXi, vCenter depending on what and how the checks are written. System prechecks currently do not include checks on supervisor specific inputs, but supervisor prechecks do include checks based on system updates inputs (through an indirect API call to the software update subsystem to also get system precheck results first).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to run checks on.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSoftwareSupervisorsPrechecksRunAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Run prechecks on the supervisor. Examine the supervisor to detect user configuration issues that would prevent an upgrade from running. These conditions are similar to what would be detected by an upgrade precheck, but can be run out of band. Supervisor prechecks vs system prechecks:  Supervisor prechecks are driven by controllers on the wcp namespace. System prechecks are driven by the system updates subsystem commanding all services in the productLocker, such as ESXi, vCenter, PSCs and wcp.  Our focus is optimizing the supervisor use case -  prechecks on the wcp namespace could take longer because they could call other services like ESXi, vCenter depending on what and how the checks are written. System prechecks currently do not include checks on supervisor specific inputs, but supervisor prechecks do include checks based on system updates inputs (through an indirect API call to the software update subsystem to also get system precheck results first).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor to run checks on.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSoftwareSupervisorsPrechecksRunWithHttpInfoAsync(string supervisor , EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec vcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApi : IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApiSync, IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents the supervisor prechecks API.
     /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi : IDisposable, IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApi, IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSoftwareSupervisorsPrechecksApiAsync

@@ -17,6 +17,57 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsUpgradesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get final desired state of Supervisor upgrade.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of a Supervisor (.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo> VcenterNamespaceManagementSoftwareSupervisorsUpgradesGetAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get final desired state of Supervisor upgrade.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of a Supervisor (.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo>> VcenterNamespaceManagementSoftwareSupervisorsUpgradesGetWithHttpInfoAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get final desired state of Supervisor upgrade.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisors">Supervisor identifiers. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult> VcenterNamespaceManagementSoftwareSupervisorsUpgradesListAsync(List<string> supervisors = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Get final desired state of Supervisor upgrade.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisors">Supervisor identifiers. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult>> VcenterNamespaceManagementSoftwareSupervisorsUpgradesListWithHttpInfoAsync(List<string> supervisors = null, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsUpgradesApi : IVcenterNamespaceManagementSoftwareSupervisorsUpgradesApiSync, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesApi : IDisposable, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesApi, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesApiAsync
     {
         /// <summary>

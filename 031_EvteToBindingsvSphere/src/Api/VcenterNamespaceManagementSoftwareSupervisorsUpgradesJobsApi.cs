@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi : IVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApiSync, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi : IDisposable, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApiAsync
     {
         /// <summary>

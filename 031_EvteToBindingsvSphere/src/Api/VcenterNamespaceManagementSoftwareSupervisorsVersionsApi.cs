@@ -6,6 +6,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsVersionsApi : IVcenterNamespaceManagementSoftwareSupervisorsVersionsApiSync, IVcenterNamespaceManagementSoftwareSupervisorsVersionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsApi : IDisposable, IVcenterNamespaceManagementSoftwareSupervisorsVersionsApi, IVcenterNamespaceManagementSoftwareSupervisorsVersionsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSoftwareSupervisorsVersionsApiAsync
     {
         /// <summary>

@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi : IVcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApiSync, IVcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi : IDisposable, IVcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApiSync, IVcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApiAsync
     {
         #pragma warning disable CA2000

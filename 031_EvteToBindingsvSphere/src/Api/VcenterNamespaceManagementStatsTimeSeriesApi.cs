@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementStatsTimeSeriesApi : IVcenterNamespaceManagementStatsTimeSeriesApiSync, IVcenterNamespaceManagementStatsTimeSeriesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementStatsTimeSeriesApi : IDisposable, IVcenterNamespaceManagementStatsTimeSeriesApi, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementStatsTimeSeriesApiSync, IVcenterNamespaceManagementStatsTimeSeriesApiAsync
     {
         #pragma warning disable CA2000

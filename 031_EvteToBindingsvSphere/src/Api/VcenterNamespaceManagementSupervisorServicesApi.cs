@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorServicesApi : IVcenterNamespaceManagementSupervisorServicesApiSync, IVcenterNamespaceManagementSupervisorServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesApi : IDisposable, IVcenterNamespaceManagementSupervisorServicesApi, IVcenterNamespaceManagementSupervisorServicesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorServicesApiAsync
     {
         /// <summary>

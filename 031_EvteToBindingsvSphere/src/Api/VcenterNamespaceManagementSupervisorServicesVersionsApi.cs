@@ -24,6 +24,253 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorServicesVersionsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Activates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorServicesVersionsActivate(string supervisorService, string version);
+
+        /// <summary>
+        /// Activates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterNamespaceManagementSupervisorServicesVersionsActivateWithHttpInfo(string supervisorService, string version);
+
+        /// <summary>
+        /// Create a specific version of a supervisor service on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec"></param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorServicesVersionsCreate(string supervisorService, VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec);
+
+        /// <summary>
+        /// Create a specific version of a supervisor service on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterNamespaceManagementSupervisorServicesVersionsCreateWithHttpInfo(string supervisorService, VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec);
+
+        /// <summary>
+        /// Deactivates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorServicesVersionsDeactivate(string supervisorService, string version);
+
+        /// <summary>
+        /// Deactivates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterNamespaceManagementSupervisorServicesVersionsDeactivateWithHttpInfo(string supervisorService, string version);
+
+        /// <summary>
+        /// Deletes a particular version of the supervisor service from the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorServicesVersionsDelete(string supervisorService, string version);
+
+        /// <summary>
+        /// Deletes a particular version of the supervisor service from the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterNamespaceManagementSupervisorServicesVersionsDeleteWithHttpInfo(string supervisorService, string version);
+
+        /// <summary>
+        /// Returns the information about a particular version of a supervisor service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorServicesVersionsInfo</returns>
+        VcenterNamespaceManagementSupervisorServicesVersionsInfo VcenterNamespaceManagementSupervisorServicesVersionsGet(string supervisorService, string version);
+
+        /// <summary>
+        /// Returns the information about a particular version of a supervisor service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorServicesVersionsInfo</returns>
+        ApiResponse<VcenterNamespaceManagementSupervisorServicesVersionsInfo> VcenterNamespaceManagementSupervisorServicesVersionsGetWithHttpInfo(string supervisorService, string version);
+
+        /// <summary>
+        /// Returns a list of supervisor service versions registered on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <returns>List&lt;VcenterNamespaceManagementSupervisorServicesVersionsSummary&gt;</returns>
+        List<VcenterNamespaceManagementSupervisorServicesVersionsSummary> VcenterNamespaceManagementSupervisorServicesVersionsList(string supervisorService);
+
+        /// <summary>
+        /// Returns a list of supervisor service versions registered on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <returns>ApiResponse of List&lt;VcenterNamespaceManagementSupervisorServicesVersionsSummary&gt;</returns>
+        ApiResponse<List<VcenterNamespaceManagementSupervisorServicesVersionsSummary>> VcenterNamespaceManagementSupervisorServicesVersionsListWithHttpInfo(string supervisorService);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorServicesVersionsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Activates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorServicesVersionsActivateAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Activates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespaceManagementSupervisorServicesVersionsActivateWithHttpInfoAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a specific version of a supervisor service on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorServicesVersionsCreateAsync(string supervisorService, VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a specific version of a supervisor service on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespaceManagementSupervisorServicesVersionsCreateWithHttpInfoAsync(string supervisorService, VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deactivates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorServicesVersionsDeactivateAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deactivates the specified version of a supervisor service in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespaceManagementSupervisorServicesVersionsDeactivateWithHttpInfoAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes a particular version of the supervisor service from the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorServicesVersionsDeleteAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes a particular version of the supervisor service from the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespaceManagementSupervisorServicesVersionsDeleteWithHttpInfoAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the information about a particular version of a supervisor service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorServicesVersionsInfo</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementSupervisorServicesVersionsInfo> VcenterNamespaceManagementSupervisorServicesVersionsGetAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the information about a particular version of a supervisor service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="version">Version of the service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorServicesVersionsInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterNamespaceManagementSupervisorServicesVersionsInfo>> VcenterNamespaceManagementSupervisorServicesVersionsGetWithHttpInfoAsync(string supervisorService, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns a list of supervisor service versions registered on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterNamespaceManagementSupervisorServicesVersionsSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterNamespaceManagementSupervisorServicesVersionsSummary>> VcenterNamespaceManagementSupervisorServicesVersionsListAsync(string supervisorService, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns a list of supervisor service versions registered on the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisorService">Identifier of the supervisor service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespaceManagementSupervisorServicesVersionsSummary&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterNamespaceManagementSupervisorServicesVersionsSummary>>> VcenterNamespaceManagementSupervisorServicesVersionsListWithHttpInfoAsync(string supervisorService, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorServicesVersionsApi : IVcenterNamespaceManagementSupervisorServicesVersionsApiSync, IVcenterNamespaceManagementSupervisorServicesVersionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesVersionsApi : IDisposable, IVcenterNamespaceManagementSupervisorServicesVersionsApi, IVcenterNamespaceManagementSupervisorServicesVersionsApiSync, IApiAccessor, IVcenterNamespaceManagementSupervisorServicesVersionsApiAsync
     {
 

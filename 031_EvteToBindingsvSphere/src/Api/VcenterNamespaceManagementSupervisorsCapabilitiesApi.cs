@@ -11,6 +11,57 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCapabilitiesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns the list of capabilities specific to the Supervisor Cluster. Refer to &lt;code&gt;com.evteto.vcenter.namespace_management.Supervisors.Summary#getCapabilities&lt;/code&gt; for the list of summary parameters that are common to all capabilities of a Supervisor Cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor"> (required)</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec"> (optional)</param>
+        /// <returns>EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesListResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesListResult VcenterNamespaceManagementSupervisorsCapabilitiesList(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec vcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec = null);
+
+        /// <summary>
+        /// Returns the list of capabilities specific to the Supervisor Cluster. Refer to &lt;code&gt;com.evteto.vcenter.namespace_management.Supervisors.Summary#getCapabilities&lt;/code&gt; for the list of summary parameters that are common to all capabilities of a Supervisor Cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor"> (required)</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec"> (optional)</param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of VcenterNamespaceManagementSupervisorsCapabilitiesListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesListResult > VcenterNamespaceManagementSupervisorsCapabilitiesListWithHttpInfo(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec vcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec = null);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCapabilitiesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns the list of capabilities specific to the Supervisor Cluster. Refer to &lt;code&gt;com.evteto.vcenter.namespace_management.Supervisors.Summary#getCapabilities&lt;/code&gt; for the list of summary parameters that are common to all capabilities of a Supervisor Cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor"> (required)</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec"> (optional)</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesListResult>> VcenterNamespaceManagementSupervisorsCapabilitiesListWithHttpInfoAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec vcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCapabilitiesApi : IVcenterNamespaceManagementSupervisorsCapabilitiesApiSync, IVcenterNamespaceManagementSupervisorsCapabilitiesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsCapabilitiesApi : IDisposable, IVcenterNamespaceManagementSupervisorsCapabilitiesApi, IVcenterNamespaceManagementSupervisorsCapabilitiesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsCapabilitiesApiAsync
     {
         /// <summary>

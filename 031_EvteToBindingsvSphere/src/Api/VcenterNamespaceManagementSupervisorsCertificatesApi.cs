@@ -11,6 +11,105 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCertificatesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns the list of namespace management Supervisors having certificates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="filter">Specification of matching Supervisors for which certificate information  is to be returned. (optional)</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsCertificatesListResult</returns>
+        VcenterNamespaceManagementSupervisorsCertificatesListResult VcenterNamespaceManagementSupervisorsCertificatesList(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesFilterSpec filter = default(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec));
+
+        /// <summary>
+        /// Returns the list of namespace management Supervisors having certificates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="filter">Specification of matching Supervisors for which certificate information  is to be returned. (optional)</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsCertificatesListResult</returns>
+        ApiResponse<VcenterNamespaceManagementSupervisorsCertificatesListResult> VcenterNamespaceManagementSupervisorsCertificatesListWithHttpInfo(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesFilterSpec filter = default(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec));
+
+        /// <summary>
+        /// Set new certificates for kubernetes namespace in vSphere with Tanzu. Certificates are used by Supervisor Container Service to communicate securely outside the namespace   that is hosted by the Supervisor. Calling this method will be seamless and will not bring   the network down. If certificates are not provided command will fail.  Use GET /supervisors/certificate to get certificate for a given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec"></param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorsCertificatesUpdate(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec);
+
+        /// <summary>
+        /// Set new certificates for kubernetes namespace in vSphere with Tanzu. Certificates are used by Supervisor Container Service to communicate securely outside the namespace   that is hosted by the Supervisor. Calling this method will be seamless and will not bring   the network down. If certificates are not provided command will fail.  Use GET /supervisors/certificate to get certificate for a given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterNamespaceManagementSupervisorsCertificatesUpdateWithHttpInfo(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCertificatesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns the list of namespace management Supervisors having certificates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="filter">Specification of matching Supervisors for which certificate information  is to be returned. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsCertificatesListResult</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementSupervisorsCertificatesListResult> VcenterNamespaceManagementSupervisorsCertificatesListAsync(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesFilterSpec filter = default(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec), CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the list of namespace management Supervisors having certificates.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="filter">Specification of matching Supervisors for which certificate information  is to be returned. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsCertificatesListResult)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterNamespaceManagementSupervisorsCertificatesListResult>> VcenterNamespaceManagementSupervisorsCertificatesListWithHttpInfoAsync(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesFilterSpec filter = default(VcenterNamespaceManagementSupervisorsCertificatesFilterSpec), CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Set new certificates for kubernetes namespace in vSphere with Tanzu. Certificates are used by Supervisor Container Service to communicate securely outside the namespace   that is hosted by the Supervisor. Calling this method will be seamless and will not bring   the network down. If certificates are not provided command will fail.  Use GET /supervisors/certificate to get certificate for a given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsCertificatesUpdateAsync(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Set new certificates for kubernetes namespace in vSphere with Tanzu. Certificates are used by Supervisor Container Service to communicate securely outside the namespace   that is hosted by the Supervisor. Calling this method will be seamless and will not bring   the network down. If certificates are not provided command will fail.  Use GET /supervisors/certificate to get certificate for a given namespace.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifieir of the supervisor to be retrieved. (Required)</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespaceManagementSupervisorsCertificatesUpdateWithHttpInfoAsync(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesUpdateSpec, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCertificatesApi : IVcenterNamespaceManagementSupervisorsCertificatesApiSync, IVcenterNamespaceManagementSupervisorsCertificatesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsCertificatesApi : IDisposable, IVcenterNamespaceManagementSupervisorsCertificatesApi, IVcenterNamespaceManagementSupervisorsCertificatesApiSync, IApiAccessor, IVcenterNamespaceManagementSupervisorsCertificatesApiAsync
     {
         /// <summary>

@@ -2,6 +2,125 @@ using System;
 
 namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCertificatesKeySizesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieves the supported key sizes of certificate used to the secure
+        /// connection with the control plane of a Supervisor. The retrieved
+        /// key sizes list is the intersection between the certificate key sizes
+        /// supported of all Supervisors cluster Kubernetes service.  NOTE: The
+        /// result of <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesGet"/>
+        /// operator should be used as the value of key_size field in <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdate"/>
+        /// operator's specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <returns><see cref="EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo"/></returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo VcenterNamespaceManagementSupervisorsCertificatesKeySizesGet(string supervisor);
+
+        /// <summary>
+        /// Retrieves the supported key sizes of certificate used to the secure
+        /// connection with the control plane of a Supervisor. The retrieved
+        /// key sizes list is the intersection between the certificate key sizes
+        /// supported of all Supervisors cluster Kubernetes service.  NOTE: The
+        /// result of <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesGet"/>
+        /// operator should be used as the value of key_size field in <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdate"/>
+        /// operator's specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo> VcenterNamespaceManagementSupervisorsCertificatesKeySizesGetWithHttpInfo(string supervisor);
+
+        /// <summary>
+        /// Update the key size of certificate used to the secure connection with
+        /// the control plane of a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec">The update specification.</param>
+        /// <returns>void</returns>
+        void VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdate(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec);
+
+        /// <summary>
+        /// Update the key size of certificate used to the secure connection with
+        /// the control plane of a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec">The update specification.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateWithHttpInfo(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCertificatesKeySizesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieves the supported key sizes of certificate used to the secure
+        /// connection with the control plane of a Supervisor. The retrieved
+        /// key sizes list is the intersection between the certificate key sizes
+        /// supported of all Supervisors cluster Kubernetes service.  NOTE: The
+        /// result of <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesGet"/>
+        /// operator should be used as the value of key_size field in <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdate"/>
+        /// operator's specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo> VcenterNamespaceManagementSupervisorsCertificatesKeySizesGetAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Retrieves the supported key sizes of certificate used to the secure
+        /// connection with the control plane of a Supervisor. The retrieved
+        /// key sizes list is the intersection between the certificate key sizes
+        /// supported of all Supervisors cluster Kubernetes service.  NOTE: The
+        /// result of <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesGet"/>
+        /// operator should be used as the value of key_size field in <see cref="VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdate"/>
+        /// operator's specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo>> VcenterNamespaceManagementSupervisorsCertificatesKeySizesGetWithHttpInfoAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update the key size of certificate used to the secure connection with
+        /// the control plane of a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec">The update specification.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update the key size of certificate used to the secure connection with
+        /// the control plane of a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call.</exception>
+        /// <param name="supervisor">The Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec">The update specification.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateWithHttpInfoAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec vcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCertificatesKeySizesApi : IVcenterNamespaceManagementSupervisorsCertificatesKeySizesApiSync, IVcenterNamespaceManagementSupervisorsCertificatesKeySizesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// One client for both key-size operations on a Supervisor. Every call comes in a blocking form
     /// backed by Client and an asynchronous form backed by AsynchronousClient, and the two must
     /// build the same request. A change to headers, path or body in one form has to be repeated in

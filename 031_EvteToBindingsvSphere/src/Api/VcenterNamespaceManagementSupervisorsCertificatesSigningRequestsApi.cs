@@ -16,6 +16,53 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsCertificatesSigningRequestsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a certificate signing request. Creates a Certificate Signing Request (CSR) and sings it with the vSphere Authentication Proxy CA certificate. The CSR can be shared with Tanzu Kubernetes clusters with the trust-manager addon to provide them with a valid CA certificate and enable secure communication. HTTP body spec contains the client certificate that is used to sing the CSR. If not set, default certificate is used instead. The client certificate has higher priority over default certificate, so if both are set, the client certificate will be used. The client must hold an ID token or access token obtained from login with the SupervisorAuthentication scope. The credentials supplied with the ID token or access token generated from this endpoint can be used to administer the Supervisor. For example, we generate a new access token by refreshing an existing one with the SupervisorAuthentication scope.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec">The request specification</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult</returns>
+        VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreate(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec);
+
+        /// <summary>
+        /// Creates a certificate signing request. Creates a Certificate Signing Request (CSR) and sings it with the vSphere Authentication Proxy CA certificate. The CSR can be shared with Tanzu Kubernetes clusters with the trust-manager addon to provide them with a valid CA certificate and enable secure communication. HTTP body spec contains the client certificate that is used to sing the CSR. If not set, default certificate is used instead. The client certificate has higher priority over default certificate, so if both are set, the client certificate will be used. The client must hold an ID token or access token obtained from login with the SupervisorAuthentication scope. The credentials supplied with the ID token or access token generated from this endpoint can be used to administer the Supervisor. For example, we generate a new access token by refreshing an existing one with the SupervisorAuthentication scope.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec">The request specification</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult > VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateWithHttpInfo(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a certificate signing request. Creates a Certificate Signing Request (CSR) and sings it with the vSphere Authentication Proxy CA certificate. The CSR can be shared with Tanzu Kubernetes clusters with the trust-manager addon to provide them with a valid CA certificate and enable secure communication. HTTP body spec contains the client certificate that is used to sing the CSR. If not set, default certificate is used instead. The client certificate has higher priority over default certificate, so if both are set, the client certificate will be used. The client must hold an ID token or access token obtained from login with the SupervisorAuthentication scope. The credentials supplied with the ID token or access token generated from this endpoint can be used to administer the Supervisor. For example, we generate a new access token by refreshing an existing one with the SupervisorAuthentication scope.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec">The request specification</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult> VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateAsync(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a certificate signing request. Creates a Certificate Signing Request (CSR) and sings it with the vSphere Authentication Proxy CA certificate. The CSR can be shared with Tanzu Kubernetes clusters with the trust-manager addon to provide them with a valid CA certificate and enable secure communication. HTTP body spec contains the client certificate that is used to sing the CSR. If not set, default certificate is used instead. The client certificate has higher priority over default certificate, so if both are set, the client certificate will be used. The client must hold an ID token or access token obtained from login with the SupervisorAuthentication scope. The credentials supplied with the ID token or access token generated from this endpoint can be used to administer the Supervisor. For example, we generate a new access token by refreshing an existing one with the SupervisorAuthentication scope.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec">The request specification</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult>> VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateWithHttpInfoAsync(string supervisor, VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec vcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsApi : IDisposable, IVcenterNamespaceManagementSupervisorsCertificatesSigningRequestsApi
     {
         /// <summary>

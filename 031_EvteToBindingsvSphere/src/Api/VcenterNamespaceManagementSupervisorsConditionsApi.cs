@@ -16,6 +16,49 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsConditionsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get the conditions that occurred that have reference to health status. Hold the given status of the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <returns>List&lt;VcenterNamespaceManagementSupervisorsConditionsCondition&gt;</returns>
+        List<VcenterNamespaceManagementSupervisorsConditionsCondition> VcenterNamespaceManagementSupervisorsConditionsGet(string supervisor);
+
+        /// <summary>
+        /// Get the conditions that occurred that have reference to health status. Hold the given status of the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <returns>ApiResponse of List&lt;VcenterNamespaceManagementSupervisorsConditionsCondition&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< List<VcenterNamespaceManagementSupervisorsConditionsCondition> > VcenterNamespaceManagementSupervisorsConditionsGetWithHttpInfo(string supervisor);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get the conditions that occurred that have reference to health status. Hold the given status of the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterNamespaceManagementSupervisorsConditionsCondition&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterNamespaceManagementSupervisorsConditionsCondition>> VcenterNamespaceManagementSupervisorsConditionsGetAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get the conditions that occurred that have reference to health status. Hold the given status of the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Supervisor cluster identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespaceManagementSupervisorsConditionsCondition&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespaceManagementSupervisorsConditionsCondition>>> VcenterNamespaceManagementSupervisorsConditionsGetWithHttpInfoAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsConditionsApi : IDisposable, IVcenterNamespaceManagementSupervisorsConditionsApi
     {
         /// <summary>

@@ -11,6 +11,219 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor on which to configure Container image registry. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec">Specification for the container image registry to be created.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreate(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec);
+
+        /// <summary>
+        /// Create Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor on which to configure Container image registry. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec">Specification for the container image registry to be created.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo > VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateWithHttpInfo(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec);
+
+        /// <summary>
+        /// Delete Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be deleted. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry that has to be deleted. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorsContainerImageRegistriesDelete(string supervisor, string containerImageRegistry);
+
+        /// <summary>
+        /// Delete Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be deleted. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry that has to be deleted. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsContainerImageRegistriesDeleteWithHttpInfo(string supervisor, string containerImageRegistry);
+
+        /// <summary>
+        /// Get information on Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry whose information is to be read. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry configured on supervisor. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo VcenterNamespaceManagementSupervisorsContainerImageRegistriesGet(string supervisor, string containerImageRegistry);
+
+        /// <summary>
+        /// Get information on Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry whose information is to be read. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry configured on supervisor. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo > VcenterNamespaceManagementSupervisorsContainerImageRegistriesGetWithHttpInfo(string supervisor, string containerImageRegistry);
+
+        /// <summary>
+        /// Get list of container image registry configured on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry list to be retrieved. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <returns>List&lt;VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo&gt;</returns>
+        System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo> VcenterNamespaceManagementSupervisorsContainerImageRegistriesList(string supervisor);
+
+        /// <summary>
+        /// Get list of container image registry configured on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry list to be retrieved. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <returns>ApiResponse of List&lt;VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo> > VcenterNamespaceManagementSupervisorsContainerImageRegistriesListWithHttpInfo(string supervisor);
+
+        /// <summary>
+        /// Update Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be updated. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry to be updated. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec">Specification for the container image registry to be updated.</param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdate(string supervisor, string containerImageRegistry, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec);
+
+        /// <summary>
+        /// Update Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be updated. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry to be updated. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec">Specification for the container image registry to be updated.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateWithHttpInfo(string supervisor, string containerImageRegistry, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor on which to configure Container image registry. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec">Specification for the container image registry to be created.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo> VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Create Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor on which to configure Container image registry. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec">Specification for the container image registry to be created.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo>> VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateWithHttpInfoAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Delete Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be deleted. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry that has to be deleted. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsContainerImageRegistriesDeleteAsync(string supervisor, string containerImageRegistry, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Delete Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be deleted. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry that has to be deleted. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsContainerImageRegistriesDeleteWithHttpInfoAsync(string supervisor, string containerImageRegistry, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get information on Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry whose information is to be read. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry configured on supervisor. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo> VcenterNamespaceManagementSupervisorsContainerImageRegistriesGetAsync(string supervisor, string containerImageRegistry, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get information on Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry whose information is to be read. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry configured on supervisor. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo>> VcenterNamespaceManagementSupervisorsContainerImageRegistriesGetWithHttpInfoAsync(string supervisor, string containerImageRegistry, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get list of container image registry configured on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry list to be retrieved. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo&gt;</returns>
+        System.Threading.Tasks.Task<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo>> VcenterNamespaceManagementSupervisorsContainerImageRegistriesListAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get list of container image registry configured on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry list to be retrieved. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo>>> VcenterNamespaceManagementSupervisorsContainerImageRegistriesListWithHttpInfoAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be updated. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry to be updated. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec">Specification for the container image registry to be updated.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateAsync(string supervisor, string containerImageRegistry, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update Container image registry on supervisor
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor containing the container image registry to be updated. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="containerImageRegistry">Identifier of the container image registry to be updated. The parameter must be an identifier for the resource type: vcenter.namespace_management.supervisors.container_image_registries.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec">Specification for the container image registry to be updated.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateWithHttpInfoAsync(string supervisor, string containerImageRegistry, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec vcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApi : IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApiSync, IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsContainerImageRegistriesApi : IDisposable, IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApi, IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsContainerImageRegistriesApiAsync
     {
         [Obsolete("Use public VcenterNamespaceManagementSupervisorsContainerImageRegistriesApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]

@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi : IVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApiSync, IVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi : IDisposable, IVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi, IVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApiAsync    {
         /// <summary>
         /// Allows for extending request processing for <see cref="VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi"/> generated code.

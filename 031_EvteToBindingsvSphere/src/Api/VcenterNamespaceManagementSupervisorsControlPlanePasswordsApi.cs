@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsControlPlanePasswordsApi : IVcenterNamespaceManagementSupervisorsControlPlanePasswordsApiSync, IVcenterNamespaceManagementSupervisorsControlPlanePasswordsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi : IDisposable, IVcenterNamespaceManagementSupervisorsControlPlanePasswordsApi, IVcenterNamespaceManagementSupervisorsControlPlanePasswordsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsControlPlanePasswordsApiAsync    {
         /// <summary>
         /// Allows for extending request processing for <see cref="VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi"/> generated code.

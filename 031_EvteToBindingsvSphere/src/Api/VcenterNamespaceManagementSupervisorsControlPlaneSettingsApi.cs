@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsControlPlaneSettingsApi : IVcenterNamespaceManagementSupervisorsControlPlaneSettingsApiSync, IVcenterNamespaceManagementSupervisorsControlPlaneSettingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi : IDisposable, IVcenterNamespaceManagementSupervisorsControlPlaneSettingsApi, IVcenterNamespaceManagementSupervisorsControlPlaneSettingsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsControlPlaneSettingsApiAsync
     {
         /// <summary>

@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi : IVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApiSync, IVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi : IDisposable, IVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi, IVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsIdentityDomainsApi : IVcenterNamespaceManagementSupervisorsIdentityDomainsApiSync, IVcenterNamespaceManagementSupervisorsIdentityDomainsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsIdentityDomainsApi : IDisposable, IVcenterNamespaceManagementSupervisorsIdentityDomainsApi, IVcenterNamespaceManagementSupervisorsIdentityDomainsApiSync, IApiAccessor, IVcenterNamespaceManagementSupervisorsIdentityDomainsApiAsync
     {
         /// <summary>

@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsIdentityProvidersApi : IVcenterNamespaceManagementSupervisorsIdentityProvidersApiSync, IVcenterNamespaceManagementSupervisorsIdentityProvidersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsIdentityProvidersApi : IDisposable, IVcenterNamespaceManagementSupervisorsIdentityProvidersApi, IVcenterNamespaceManagementSupervisorsIdentityProvidersApiSync, IApiAccessor, IVcenterNamespaceManagementSupervisorsIdentityProvidersApiAsync 
     {
         /// <summary>

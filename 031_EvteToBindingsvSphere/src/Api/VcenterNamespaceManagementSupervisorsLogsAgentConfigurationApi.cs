@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi : IVcenterNamespaceManagementSupervisorsLogsAgentConfigurationApiSync, IVcenterNamespaceManagementSupervisorsLogsAgentConfigurationApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi :  IDisposable, IVcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi, IVcenterNamespaceManagementSupervisorsLogsAgentConfigurationApiSync, IApiAccessor, IVcenterNamespaceManagementSupervisorsLogsAgentConfigurationApiAsync
     {
         /// <summary>

@@ -15,6 +15,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsManagementServicesApi : IVcenterNamespaceManagementSupervisorsManagementServicesApiSync, IVcenterNamespaceManagementSupervisorsManagementServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsManagementServicesApi : IDisposable, IVcenterNamespaceManagementSupervisorsManagementServicesApi, IVcenterNamespaceManagementSupervisorsManagementServicesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsManagementServicesApiAsync
     {
         /// <summary>

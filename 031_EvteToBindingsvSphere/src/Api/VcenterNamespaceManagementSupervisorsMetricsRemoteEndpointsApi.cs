@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApi : IVcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApiSync, IVcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApi : IDisposable, IVcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApi, IVcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApiSync, IApiAccessor, IVcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsApiAsync
     {
         /// <summary>

@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsNetworksEdgesApi : IVcenterNamespaceManagementSupervisorsNetworksEdgesApiSync, IVcenterNamespaceManagementSupervisorsNetworksEdgesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsNetworksEdgesApi : IDisposable, IVcenterNamespaceManagementSupervisorsNetworksEdgesApi, IVcenterNamespaceManagementSupervisorsNetworksEdgesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsNetworksEdgesApiAsync
     {
         /// <summary>

@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi : IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiSync, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi : IDisposable, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApi, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsRecoveryRestoreJobsApiAsync {
         /// <summary>
         /// This placeholder never builds an exception. Every constructor replaces it with a

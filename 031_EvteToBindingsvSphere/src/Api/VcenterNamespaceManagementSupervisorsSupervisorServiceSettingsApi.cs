@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi : IVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApiSync, IVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public partial class VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi : IDisposable, IVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi, IVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApiAsync
     {
         /// <summary>

@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi : IVcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApiSync, IVcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi : IDisposable, IVcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi, IVcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApiSync, IApiAccessor, IVcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApiAsync
     {
         /// <summary>

@@ -18,6 +18,100 @@ namespace EvteTo.Bindings.vSphere.Api
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
     
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are retrieved. If this service is invoked on the Supervisor that associated with current session. The API server settings returned by this API are for this Supervisor.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo</returns>
+        VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsGet(string supervisor);
+
+        /// <summary>
+        /// Get namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are retrieved. If this service is invoked on the Supervisor that associated with current session. The API server settings returned by this API are for this Supervisor.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo</returns>
+        global::EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo> VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsGetWithHttpInfo(string supervisor);
+
+        /// <summary>
+        /// Update namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are updated. If this service is invoked on the Supervisor that associated with current session. The API server settings will be updated on this Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec">The settings to apply.</param>
+        void VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdate(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec);
+
+        /// <summary>
+        /// Update namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are updated. If this service is invoked on the Supervisor that associated with current session. The API server settings will be updated on this Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec">The settings to apply.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        global::EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateWithHttpInfo(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are retrieved. If this service is invoked on the Supervisor that associated with current session. The API server settings returned by this API are for this Supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo> VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsGetAsync(string supervisor, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are retrieved. If this service is invoked on the Supervisor that associated with current session. The API server settings returned by this API are for this Supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo)</returns>
+        System.Threading.Tasks.Task<global::EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo>> VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsGetWithHttpInfoAsync(string supervisor, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are updated. If this service is invoked on the Supervisor that associated with current session. The API server settings will be updated on this Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec">The settings to apply.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Update namespace management settings for the Kubernetes API server hosted on the control plane VMs. These API server settings can be applied to all Supervisor objects managedby vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor for which the API server settings are updated. If this service is invoked on the Supervisor that associated with current session. The API server settings will be updated on this Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec">The settings to apply.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<global::EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateWithHttpInfoAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi : IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApiSync, IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi : IDisposable, IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi, IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApiSync, global::EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApiAsync
     {
         /// <summary>

@@ -9,6 +9,100 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Gets the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo</returns>
+        VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsGet(String supervisor);
+
+        /// <summary>
+        /// Gets the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo</returns>
+        ApiResponse<VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo> VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsGetWithHttpInfo(String supervisor);
+
+        /// <summary>
+        /// Updates the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec">The settings to apply.</param>
+        void VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdate(String supervisor, VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec);
+
+        /// <summary>
+        /// Updates the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec">The settings to apply.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateWithHttpInfo(String supervisor, VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Gets the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo> VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsGetAsync(String supervisor, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Gets the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo>> VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsGetWithHttpInfoAsync(String supervisor, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec">The settings to apply.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateAsync(String supervisor, VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates the supervisor workload networking settings.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Decentralized identifier (DID) which uniquely identifies the Supervisor. When clients pass a value of this parameter, the parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor. The parameter must be an identifier for the resource type: com.evteto.vcenter.namespace_management.Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec">The settings to apply.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateWithHttpInfoAsync(String supervisor, VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi : IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApiSync, IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi : IDisposable, IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi, IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApiAsync
     {
         /// <summary>

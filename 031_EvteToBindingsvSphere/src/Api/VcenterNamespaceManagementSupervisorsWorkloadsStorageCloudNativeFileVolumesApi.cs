@@ -17,6 +17,97 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Lists the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesGet(string supervisor);
+
+        /// <summary>
+        /// Lists the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo> VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesGetWithHttpInfo(string supervisor);
+
+        /// <summary>
+        /// Updates the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec"></param>
+        /// <returns></returns>
+        void VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdate(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec);
+
+        /// <summary>
+        /// Updates the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateWithHttpInfo(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Lists the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo> VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesGetAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Lists the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo>> VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesGetWithHttpInfoAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec"></param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates the cloud native file volumes for a Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="supervisor">Identifier of the Supervisor.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec"></param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateWithHttpInfoAsync(string supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi : IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApiSync, IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// An API providing a list of the cloud native file volumes for a Supervisor.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi : IDisposable, IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi, IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApiAsync {

@@ -14,6 +14,110 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGet(String supervisor);
+
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo > VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGetWithHttpInfo(String supervisor);
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        void VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdate(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec);
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateWithHttpInfo(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGetAsync(String supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo>> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGetWithHttpInfoAsync(String supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateAsync(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateWithHttpInfoAsync(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi : IDisposable, IVcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi
     {
         /// <summary>

@@ -11,6 +11,135 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsZonesBindingsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        void VcenterNamespaceManagementSupervisorsZonesBindingsCreate(string supervisor, VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec vcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsZonesBindingsCreateWithHttpInfo(string supervisor, VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec vcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        void VcenterNamespaceManagementSupervisorsZonesBindingsDelete(string supervisor, string zone);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsZonesBindingsDeleteWithHttpInfo(string supervisor, string zone);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsZonesBindingsListResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsListResult VcenterNamespaceManagementSupervisorsZonesBindingsList(string supervisor);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsZonesBindingsListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsListResult> VcenterNamespaceManagementSupervisorsZonesBindingsListWithHttpInfo(string supervisor);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        void VcenterNamespaceManagementSupervisorsZonesBindingsSet(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec vcenterNamespaceManagementSupervisorsZonesBindingsSetSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsZonesBindingsSetWithHttpInfo(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec vcenterNamespaceManagementSupervisorsZonesBindingsSetSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        void VcenterNamespaceManagementSupervisorsZonesBindingsUpdate(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec vcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsZonesBindingsUpdateWithHttpInfo(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec vcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsZonesBindingsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsZonesBindingsCreateAsync(string supervisor, VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec vcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsZonesBindingsCreateWithHttpInfoAsync(string supervisor, VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec vcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsZonesBindingsDeleteAsync(string supervisor, string zone, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsZonesBindingsDeleteWithHttpInfoAsync(string supervisor, string zone, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsZonesBindingsListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsListResult> VcenterNamespaceManagementSupervisorsZonesBindingsListAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsZonesBindingsListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsListResult>> VcenterNamespaceManagementSupervisorsZonesBindingsListWithHttpInfoAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsZonesBindingsSetAsync(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec vcenterNamespaceManagementSupervisorsZonesBindingsSetSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsZonesBindingsSetWithHttpInfoAsync(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec vcenterNamespaceManagementSupervisorsZonesBindingsSetSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsZonesBindingsUpdateAsync(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec vcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the supervisor.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsZonesBindingsUpdateWithHttpInfoAsync(string supervisor, string zone, VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec vcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsZonesBindingsApi : IVcenterNamespaceManagementSupervisorsZonesBindingsApiSync, IVcenterNamespaceManagementSupervisorsZonesBindingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsZonesBindingsApi : IDisposable, IVcenterNamespaceManagementSupervisorsZonesBindingsApi, IVcenterNamespaceManagementSupervisorsZonesBindingsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementSupervisorsZonesBindingsApiAsync
     {
         /// <summary>

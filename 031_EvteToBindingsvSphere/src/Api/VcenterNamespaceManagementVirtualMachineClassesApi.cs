@@ -9,6 +9,176 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementVirtualMachineClassesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a namespace management virtual machine class. This method creates a namespace management virtual machine class on vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespaceManagementVirtualMachineClassesCreate(VcenterNamespaceManagementVirtualMachineClassesCreateSpec vcenterNamespaceManagementVirtualMachineClassesCreateSpec);
+
+        /// <summary>
+        /// Creates a namespace management virtual machine class. This method creates a namespace management virtual machine class on vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementVirtualMachineClassesCreateWithHttpInfo(VcenterNamespaceManagementVirtualMachineClassesCreateSpec vcenterNamespaceManagementVirtualMachineClassesCreateSpec);
+
+        /// <summary>
+        /// Deletes a namespace management virtual machine class. This method deletes a namespace management virtual machine class on vCenter Server if the virtual machine class spec exists and is not associated with any namespaces.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespaceManagementVirtualMachineClassesDelete(String vmClass);
+
+        /// <summary>
+        /// Deletes a namespace management virtual machine class. This method deletes a namespace management virtual machine class on vCenter Server if the virtual machine class spec exists and is not associated with any namespaces.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementVirtualMachineClassesDeleteWithHttpInfo(String vmClass);
+
+        /// <summary>
+        /// Returns the information about namespace management virtual machine class. This method returns the information about the specified custom virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterNamespaceManagementVirtualMachineClassesInfo</returns>
+        VcenterNamespaceManagementVirtualMachineClassesInfo VcenterNamespaceManagementVirtualMachineClassesGet(String vmClass);
+
+        /// <summary>
+        /// Returns the information about namespace management virtual machine class. This method returns the information about the specified custom virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterNamespaceManagementVirtualMachineClassesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementVirtualMachineClassesInfo> VcenterNamespaceManagementVirtualMachineClassesGetWithHttpInfo(String vmClass);
+
+        /// <summary>
+        /// Returns the list of the namespace management virtual machine classes. This method returns the list of the namespace management virtual machine classes.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List&lt;VcenterNamespaceManagementVirtualMachineClassesInfo&gt;</returns>
+        List<VcenterNamespaceManagementVirtualMachineClassesInfo> VcenterNamespaceManagementVirtualMachineClassesList();
+
+        /// <summary>
+        /// Returns the list of the namespace management virtual machine classes. This method returns the list of the namespace management virtual machine classes.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List&lt;VcenterNamespaceManagementVirtualMachineClassesInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespaceManagementVirtualMachineClassesInfo>> VcenterNamespaceManagementVirtualMachineClassesListWithHttpInfo();
+
+        /// <summary>
+        /// Updates the namespace management virtual machine class. This method updates the information about the specified namespace management virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespaceManagementVirtualMachineClassesUpdate(String vmClass, VcenterNamespaceManagementVirtualMachineClassesUpdateSpec vcenterNamespaceManagementVirtualMachineClassesUpdateSpec);
+
+        /// <summary>
+        /// Updates the namespace management virtual machine class. This method updates the information about the specified namespace management virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementVirtualMachineClassesUpdateWithHttpInfo(String vmClass, VcenterNamespaceManagementVirtualMachineClassesUpdateSpec vcenterNamespaceManagementVirtualMachineClassesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementVirtualMachineClassesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a namespace management virtual machine class. This method creates a namespace management virtual machine class on vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementVirtualMachineClassesCreateAsync(VcenterNamespaceManagementVirtualMachineClassesCreateSpec vcenterNamespaceManagementVirtualMachineClassesCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Creates a namespace management virtual machine class. This method creates a namespace management virtual machine class on vCenter Server.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementVirtualMachineClassesCreateWithHttpInfoAsync(VcenterNamespaceManagementVirtualMachineClassesCreateSpec vcenterNamespaceManagementVirtualMachineClassesCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deletes a namespace management virtual machine class. This method deletes a namespace management virtual machine class on vCenter Server if the virtual machine class spec exists and is not associated with any namespaces.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementVirtualMachineClassesDeleteAsync(String vmClass, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deletes a namespace management virtual machine class. This method deletes a namespace management virtual machine class on vCenter Server if the virtual machine class spec exists and is not associated with any namespaces.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementVirtualMachineClassesDeleteWithHttpInfoAsync(String vmClass, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the information about namespace management virtual machine class. This method returns the information about the specified custom virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementVirtualMachineClassesInfo</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementVirtualMachineClassesInfo> VcenterNamespaceManagementVirtualMachineClassesGetAsync(String vmClass, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the information about namespace management virtual machine class. This method returns the information about the specified custom virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementVirtualMachineClassesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementVirtualMachineClassesInfo>> VcenterNamespaceManagementVirtualMachineClassesGetWithHttpInfoAsync(String vmClass, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the list of the namespace management virtual machine classes. This method returns the list of the namespace management virtual machine classes.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterNamespaceManagementVirtualMachineClassesInfo&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterNamespaceManagementVirtualMachineClassesInfo>> VcenterNamespaceManagementVirtualMachineClassesListAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the list of the namespace management virtual machine classes. This method returns the list of the namespace management virtual machine classes.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespaceManagementVirtualMachineClassesInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespaceManagementVirtualMachineClassesInfo>>> VcenterNamespaceManagementVirtualMachineClassesListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates the namespace management virtual machine class. This method updates the information about the specified namespace management virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementVirtualMachineClassesUpdateAsync(String vmClass, VcenterNamespaceManagementVirtualMachineClassesUpdateSpec vcenterNamespaceManagementVirtualMachineClassesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Updates the namespace management virtual machine class. This method updates the information about the specified namespace management virtual machine class.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementVirtualMachineClassesUpdateWithHttpInfoAsync(String vmClass, VcenterNamespaceManagementVirtualMachineClassesUpdateSpec vcenterNamespaceManagementVirtualMachineClassesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementVirtualMachineClassesApi : IVcenterNamespaceManagementVirtualMachineClassesApiSync, IVcenterNamespaceManagementVirtualMachineClassesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementVirtualMachineClassesApi : IDisposable, IVcenterNamespaceManagementVirtualMachineClassesApi, IVcenterNamespaceManagementVirtualMachineClassesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespaceManagementVirtualMachineClassesApiAsync
     {
         /// <summary>

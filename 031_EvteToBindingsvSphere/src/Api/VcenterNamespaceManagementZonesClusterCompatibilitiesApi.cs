@@ -12,6 +12,67 @@ using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementZonesClusterCompatibilitiesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create cluster compatibilities Update info about cluster compatibilities in a namespace management zone. This API returns error in case of any failure.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="zone">Zone identifier.</param>
+        /// <param name="vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec">The specification for creating cluster compatibilities with a namespace management zone.</param>
+        /// <returns>VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult</returns>
+        VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult VcenterNamespaceManagementZonesClusterCompatibilitiesCreate(string zone, VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec);
+
+        /// <summary>
+        /// Create cluster compatibilities Update info about cluster compatibilities in a namespace management zone. This API returns error in case of any failure.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="zone">Zone identifier.</param>
+        /// <param name="vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec">The specification for creating cluster compatibilities with a namespace management zone.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult> VcenterNamespaceManagementZonesClusterCompatibilitiesCreateWithHttpInfo(string zone, VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementZonesClusterCompatibilitiesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create cluster compatibilities (asynchronously) Update info about cluster compatibilities in a namespace management zone. This API returns error in case of any failure.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="zone">Zone identifier.</param>
+        /// <param name="vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec">The specification for creating cluster compatibilities with a namespace management zone.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult</returns>
+        System.Threading.Tasks.Task<VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult> VcenterNamespaceManagementZonesClusterCompatibilitiesCreateAsync(string zone, VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Create cluster compatibilities (asynchronously) Update info about cluster compatibilities in a namespace management zone. This API returns error in case of any failure.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="zone">Zone identifier.</param>
+        /// <param name="vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec">The specification for creating cluster compatibilities with a namespace management zone.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult>> VcenterNamespaceManagementZonesClusterCompatibilitiesCreateWithHttpInfoAsync(string zone, VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec vcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementZonesClusterCompatibilitiesApi : IVcenterNamespaceManagementZonesClusterCompatibilitiesApiSync, IVcenterNamespaceManagementZonesClusterCompatibilitiesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the cluster-compatibilities endpoint of a namespace-management zone. The sync and
     /// async paths build identical requests, so a change to headers, path or body in one must be
     /// made in the other too.

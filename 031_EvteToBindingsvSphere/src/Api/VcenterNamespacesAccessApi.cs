@@ -14,6 +14,207 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespacesAccessApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be added. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessCreateSpec"></param>
+        /// <returns></returns>
+        void VcenterNamespacesAccessCreate(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessCreateSpec vcenterNamespacesAccessCreateSpec);
+
+        /// <summary>
+        /// Creates a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be added. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessCreateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespacesAccessCreateWithHttpInfo(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessCreateSpec vcenterNamespacesAccessCreateSpec);
+
+        /// <summary>
+        /// Removes permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be removed. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <returns></returns>
+        void VcenterNamespacesAccessDelete(string _Namespace, string domain, string subject, string type);
+
+        /// <summary>
+        /// Removes permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be removed. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespacesAccessDeleteWithHttpInfo(string _Namespace, string domain, string subject, string type);
+
+        /// <summary>
+        /// Retrieves information on vCenter namespace permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access information should be read. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <returns>VcenterNamespacesAccessInfo</returns>
+        VcenterNamespacesAccessInfo VcenterNamespacesAccessGet(string _Namespace, string domain, string subject, string type);
+
+        /// <summary>
+        /// Retrieves information on vCenter namespace permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access information should be read. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <returns>ApiResponse of VcenterNamespacesAccessInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespacesAccessInfo> VcenterNamespacesAccessGetWithHttpInfo(string _Namespace, string domain, string subject, string type);
+
+        /// <summary>
+        /// Sets a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be set. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessSetSpec"></param>
+        /// <returns></returns>
+        void VcenterNamespacesAccessSet(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessSetSpec vcenterNamespacesAccessSetSpec);
+
+        /// <summary>
+        /// Sets a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be set. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessSetSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespacesAccessSetWithHttpInfo(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessSetSpec vcenterNamespacesAccessSetSpec);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be added. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesAccessCreateAsync(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessCreateSpec vcenterNamespacesAccessCreateSpec, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be added. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespacesAccessCreateWithHttpInfoAsync(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessCreateSpec vcenterNamespacesAccessCreateSpec, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be removed. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesAccessDeleteAsync(string _Namespace, string domain, string subject, string type, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be removed. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespacesAccessDeleteWithHttpInfoAsync(string _Namespace, string domain, string subject, string type, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieves information on vCenter namespace permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access information should be read. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespacesAccessInfo</returns>
+        System.Threading.Tasks.Task<VcenterNamespacesAccessInfo> VcenterNamespacesAccessGetAsync(string _Namespace, string domain, string subject, string type, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieves information on vCenter namespace permissions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access information should be read. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespacesAccessInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespacesAccessInfo>> VcenterNamespacesAccessGetWithHttpInfoAsync(string _Namespace, string domain, string subject, string type, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be set. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessSetSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesAccessSetAsync(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessSetSpec vcenterNamespacesAccessSetSpec, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets a vCenter namespace permission.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="domain">Domain of the subject for whom the access control should be set. Usually domain means authentication source</param>
+        /// <param name="subject">Subject represents user name, group name or any other resource that identifies a principal in the security context.</param>
+        /// <param name="type">Domain type</param>
+        /// <param name="vcenterNamespacesAccessSetSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespacesAccessSetWithHttpInfoAsync(string _Namespace, string domain, string subject, string type, VcenterNamespacesAccessSetSpec vcenterNamespacesAccessSetSpec, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespacesAccessApi : IDisposable, IVcenterNamespacesAccessApi
     {
         /// <summary>

@@ -19,6 +19,204 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespacesInstancesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespacesInstancesCreate(VcenterNamespacesInstancesCreateSpec vcenterNamespacesInstancesCreateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterNamespacesInstancesCreateWithHttpInfo(VcenterNamespacesInstancesCreateSpec vcenterNamespacesInstancesCreateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespacesInstancesCreateV2(VcenterNamespacesInstancesCreateSpecV2 vcenterNamespacesInstancesCreateSpecV2);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterNamespacesInstancesCreateV2WithHttpInfo(VcenterNamespacesInstancesCreateSpecV2 vcenterNamespacesInstancesCreateSpecV2);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespacesInstancesDelete(string _Namespace);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterNamespacesInstancesDeleteWithHttpInfo(string _Namespace);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterNamespacesInstancesInfo</returns>
+        VcenterNamespacesInstancesInfo VcenterNamespacesInstancesGet(string _Namespace);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterNamespacesInstancesInfo</returns>
+        ApiResponse<VcenterNamespacesInstancesInfo> VcenterNamespacesInstancesGetWithHttpInfo(string _Namespace);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterNamespacesInstancesInfoV2</returns>
+        VcenterNamespacesInstancesInfoV2 VcenterNamespacesInstancesGetV2(string _Namespace);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterNamespacesInstancesInfoV2</returns>
+        ApiResponse<VcenterNamespacesInstancesInfoV2> VcenterNamespacesInstancesGetV2WithHttpInfo(string _Namespace);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List of VcenterNamespacesInstancesSummary</returns>
+        List<VcenterNamespacesInstancesSummary> VcenterNamespacesInstancesList();
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List of VcenterNamespacesInstancesSummary</returns>
+        ApiResponse<List<VcenterNamespacesInstancesSummary>> VcenterNamespacesInstancesListWithHttpInfo();
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List of VcenterNamespacesInstancesSummaryV2</returns>
+        List<VcenterNamespacesInstancesSummaryV2> VcenterNamespacesInstancesListV2();
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List of VcenterNamespacesInstancesSummaryV2</returns>
+        ApiResponse<List<VcenterNamespacesInstancesSummaryV2>> VcenterNamespacesInstancesListV2WithHttpInfo();
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>String</returns>
+        String VcenterNamespacesInstancesRegisterVM(string _Namespace, VcenterNamespacesInstancesRegisterVMSpec vcenterNamespacesInstancesRegisterVMSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of String</returns>
+        ApiResponse<String> VcenterNamespacesInstancesRegisterVMWithHttpInfo(string _Namespace, VcenterNamespacesInstancesRegisterVMSpec vcenterNamespacesInstancesRegisterVMSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespacesInstancesSet(string _Namespace, VcenterNamespacesInstancesSetSpec vcenterNamespacesInstancesSetSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterNamespacesInstancesSetWithHttpInfo(string _Namespace, VcenterNamespacesInstancesSetSpec vcenterNamespacesInstancesSetSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespacesInstancesUpdate(string _Namespace, VcenterNamespacesInstancesUpdateSpec vcenterNamespacesInstancesUpdateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterNamespacesInstancesUpdateWithHttpInfo(string _Namespace, VcenterNamespacesInstancesUpdateSpec vcenterNamespacesInstancesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesInstancesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesInstancesCreateAsync(VcenterNamespacesInstancesCreateSpec vcenterNamespacesInstancesCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespacesInstancesCreateWithHttpInfoAsync(VcenterNamespacesInstancesCreateSpec vcenterNamespacesInstancesCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesInstancesCreateV2Async(VcenterNamespacesInstancesCreateSpecV2 vcenterNamespacesInstancesCreateSpecV2, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespacesInstancesCreateV2WithHttpInfoAsync(VcenterNamespacesInstancesCreateSpecV2 vcenterNamespacesInstancesCreateSpecV2, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesInstancesDeleteAsync(string _Namespace, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespacesInstancesDeleteWithHttpInfoAsync(string _Namespace, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespacesInstancesInfo</returns>
+        System.Threading.Tasks.Task<VcenterNamespacesInstancesInfo> VcenterNamespacesInstancesGetAsync(string _Namespace, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespacesInstancesInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterNamespacesInstancesInfo>> VcenterNamespacesInstancesGetWithHttpInfoAsync(string _Namespace, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespacesInstancesInfoV2</returns>
+        System.Threading.Tasks.Task<VcenterNamespacesInstancesInfoV2> VcenterNamespacesInstancesGetV2Async(string _Namespace, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespacesInstancesInfoV2)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterNamespacesInstancesInfoV2>> VcenterNamespacesInstancesGetV2WithHttpInfoAsync(string _Namespace, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List of VcenterNamespacesInstancesSummary</returns>
+        System.Threading.Tasks.Task<List<VcenterNamespacesInstancesSummary>> VcenterNamespacesInstancesListAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List of VcenterNamespacesInstancesSummary)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterNamespacesInstancesSummary>>> VcenterNamespacesInstancesListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List of VcenterNamespacesInstancesSummaryV2</returns>
+        System.Threading.Tasks.Task<List<VcenterNamespacesInstancesSummaryV2>> VcenterNamespacesInstancesListV2Async(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List of VcenterNamespacesInstancesSummaryV2)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterNamespacesInstancesSummaryV2>>> VcenterNamespacesInstancesListV2WithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of String</returns>
+        System.Threading.Tasks.Task<String> VcenterNamespacesInstancesRegisterVMAsync(string _Namespace, VcenterNamespacesInstancesRegisterVMSpec vcenterNamespacesInstancesRegisterVMSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (String)</returns>
+        System.Threading.Tasks.Task<ApiResponse<String>> VcenterNamespacesInstancesRegisterVMWithHttpInfoAsync(string _Namespace, VcenterNamespacesInstancesRegisterVMSpec vcenterNamespacesInstancesRegisterVMSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesInstancesSetAsync(string _Namespace, VcenterNamespacesInstancesSetSpec vcenterNamespacesInstancesSetSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespacesInstancesSetWithHttpInfoAsync(string _Namespace, VcenterNamespacesInstancesSetSpec vcenterNamespacesInstancesSetSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesInstancesUpdateAsync(string _Namespace, VcenterNamespacesInstancesUpdateSpec vcenterNamespacesInstancesUpdateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterNamespacesInstancesUpdateWithHttpInfoAsync(string _Namespace, VcenterNamespacesInstancesUpdateSpec vcenterNamespacesInstancesUpdateSpec, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesInstancesApi : IVcenterNamespacesInstancesApiSync, IVcenterNamespacesInstancesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespacesInstancesApi : IDisposable, IVcenterNamespacesInstancesApi, IVcenterNamespacesInstancesApiSync, IApiAccessor, IVcenterNamespacesInstancesApiAsync
     {
         public ApiClient ApiClient { get; set; }

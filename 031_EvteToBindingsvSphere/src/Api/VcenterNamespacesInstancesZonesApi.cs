@@ -10,6 +10,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespacesInstancesZonesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Deletes the specified zone from the specified Namespaces&amp;#39; instance.
+        /// </summary>
+        /// <param name="_Namespace">identifier of the Namespaces instance </param>
+        /// <param name="zone">identifier of the zone </param>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        void VcenterNamespacesInstancesZonesDelete(string _Namespace, string zone);
+
+        /// <summary>
+        /// Deletes the specified zone from the specified Namespaces&amp;#39; instance.
+        /// </summary>
+        /// <param name="_Namespace">identifier of the Namespaces instance </param>
+        /// <param name="zone">identifier of the zone </param>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesInstancesZonesDeleteWithHttpInfo(string _Namespace, string zone);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesInstancesZonesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Deletes the specified zone from the specified Namespaces&amp;#39; instance.
+        /// </summary>
+        /// <param name="_Namespace">identifier of the Namespaces instance </param>
+        /// <param name="zone">identifier of the zone </param>
+        /// <param name="cancellationToken">Cancellation token.</param>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        System.Threading.Tasks.Task VcenterNamespacesInstancesZonesDeleteAsync(string _Namespace, string zone, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified zone from the specified Namespaces&amp;#39; instance.
+        /// </summary>
+        /// <param name="_Namespace">identifier of the Namespaces instance </param>
+        /// <param name="zone">identifier of the zone </param>
+        /// <param name="cancellationToken">Cancellation token.</param>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesInstancesZonesDeleteWithHttpInfoAsync(string _Namespace, string zone, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesInstancesZonesApi : IVcenterNamespacesInstancesZonesApiSync, IVcenterNamespacesInstancesZonesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespacesInstancesZonesApi : IDisposable, IVcenterNamespacesInstancesZonesApi, IVcenterNamespacesInstancesZonesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespacesInstancesZonesApiAsync
     {
         public ApiClient ApiClient { get; set; }

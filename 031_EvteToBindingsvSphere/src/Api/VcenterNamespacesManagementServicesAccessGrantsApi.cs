@@ -10,6 +10,223 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespacesManagementServicesAccessGrantsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Add an Access Grant for a VAPI Management Service, facilitating access to the specified Management Service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are created.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsCreateSpec"></param>
+        /// <returns></returns>
+        void VcenterNamespacesManagementServicesAccessGrantsCreate(string _Namespace, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsCreateSpec vcenterNamespacesManagementServicesAccessGrantsCreateSpec);
+
+        /// <summary>
+        /// Add an Access Grant for a VAPI Management Service, facilitating access to the specified Management Service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are created.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsCreateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Object > VcenterNamespacesManagementServicesAccessGrantsCreateWithHttpInfo(string _Namespace, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsCreateSpec vcenterNamespacesManagementServicesAccessGrantsCreateSpec);
+
+        /// <summary>
+        /// Removes the specified Access Grant.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are removed.</param>
+        /// <param name="accessGrant">Identifier of the Management Service Access Grant opf the Access Grant to be removed for the specified namespace.</param>
+        /// <returns></returns>
+        void VcenterNamespacesManagementServicesAccessGrantsDelete(string _Namespace, string accessGrant);
+
+        /// <summary>
+        /// Removes the specified Access Grant.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are removed.</param>
+        /// <param name="accessGrant">Identifier of the Management Service Access Grant opf the Access Grant to be removed for the specified namespace.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Object > VcenterNamespacesManagementServicesAccessGrantsDeleteWithHttpInfo(string _Namespace, string accessGrant);
+
+        /// <summary>
+        /// Return the ManagementServiceAccessGrant for the specified ID
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant for Management Service.</param>
+        /// <returns>EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo VcenterNamespacesManagementServicesAccessGrantsGet(string _Namespace, string accessGrant);
+
+        /// <summary>
+        /// Return the ManagementServiceAccessGrant for the specified ID
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant for Management Service.</param>
+        /// <returns>ApiResponse of EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo > VcenterNamespacesManagementServicesAccessGrantsGetWithHttpInfo(string _Namespace, string accessGrant);
+
+        /// <summary>
+        /// This API is used to return a summary of all the Access Grants that are present in this Supervisor. If you do not have permission to view a particular Management Service Access Grant, it will not be included in the response.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the Namespace for which to retrieve the list of Access Grants</param>
+        /// <param name="managementServices">Access Grants for this set of Management Services will be included in the output. If not specified, Access Grants for all Management Services will be included in the output. (optional, default to all The Access Grants for all Management Services will be returned.)</param>
+        /// <returns>EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult VcenterNamespacesManagementServicesAccessGrantsList(string _Namespace, List<string> managementServices = null);
+
+        /// <summary>
+        /// This API is used to return a summary of all the Access Grants that are present in this Supervisor. If you do not have permission to view a particular Management Service Access Grant, it will not be included in the response.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the Namespace for which to retrieve the list of Access Grants</param>
+        /// <param name="managementServices">Access Grants for this set of Management Services will be included in the output. If not specified, Access Grants for all Management Services will be included in the output. (optional, default to all The Access Grants for all Management Services will be returned.)</param>
+        /// <returns>ApiResponse of EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult > VcenterNamespacesManagementServicesAccessGrantsListWithHttpInfo(string _Namespace, List<string> managementServices = null);
+
+        /// <summary>
+        /// Updates Access Grant properties that will reflect in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which to update the Access Grant.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant to update. This Access Grant should already exist for the specified namespace.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsUpdateSpec"></param>
+        /// <returns></returns>
+        void VcenterNamespacesManagementServicesAccessGrantsUpdate(string _Namespace, string accessGrant, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsUpdateSpec vcenterNamespacesManagementServicesAccessGrantsUpdateSpec);
+
+        /// <summary>
+        /// Updates Access Grant properties that will reflect in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which to update the Access Grant.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant to update. This Access Grant should already exist for the specified namespace.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsUpdateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Object > VcenterNamespacesManagementServicesAccessGrantsUpdateWithHttpInfo(string _Namespace, string accessGrant, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsUpdateSpec vcenterNamespacesManagementServicesAccessGrantsUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesManagementServicesAccessGrantsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Add an Access Grant for a VAPI Management Service, facilitating access to the specified Management Service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are created.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesManagementServicesAccessGrantsCreateAsync(string _Namespace, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsCreateSpec vcenterNamespacesManagementServicesAccessGrantsCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Add an Access Grant for a VAPI Management Service, facilitating access to the specified Management Service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are created.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< Object >> VcenterNamespacesManagementServicesAccessGrantsCreateWithHttpInfoAsync(string _Namespace, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsCreateSpec vcenterNamespacesManagementServicesAccessGrantsCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Removes the specified Access Grant.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are removed.</param>
+        /// <param name="accessGrant">Identifier of the Management Service Access Grant opf the Access Grant to be removed for the specified namespace.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesManagementServicesAccessGrantsDeleteAsync(string _Namespace, string accessGrant, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Removes the specified Access Grant.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which management service Access Grants are removed.</param>
+        /// <param name="accessGrant">Identifier of the Management Service Access Grant opf the Access Grant to be removed for the specified namespace.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< Object >> VcenterNamespacesManagementServicesAccessGrantsDeleteWithHttpInfoAsync(string _Namespace, string accessGrant, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Return the ManagementServiceAccessGrant for the specified ID
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant for Management Service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo> VcenterNamespacesManagementServicesAccessGrantsGetAsync(string _Namespace, string accessGrant, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Return the ManagementServiceAccessGrant for the specified ID
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant for Management Service.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsInfo>> VcenterNamespacesManagementServicesAccessGrantsGetWithHttpInfoAsync(string _Namespace, string accessGrant, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// This API is used to return a summary of all the Access Grants that are present in this Supervisor. If you do not have permission to view a particular Management Service Access Grant, it will not be included in the response.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the Namespace for which to retrieve the list of Access Grants</param>
+        /// <param name="managementServices">Access Grants for this set of Management Services will be included in the output. If not specified, Access Grants for all Management Services will be included in the output. (optional, default to all The Access Grants for all Management Services will be returned.)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult> VcenterNamespacesManagementServicesAccessGrantsListAsync(string _Namespace, List<string> managementServices = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// This API is used to return a summary of all the Access Grants that are present in this Supervisor. If you do not have permission to view a particular Management Service Access Grant, it will not be included in the response.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the Namespace for which to retrieve the list of Access Grants</param>
+        /// <param name="managementServices">Access Grants for this set of Management Services will be included in the output. If not specified, Access Grants for all Management Services will be included in the output. (optional, default to all The Access Grants for all Management Services will be returned.)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsListResult>> VcenterNamespacesManagementServicesAccessGrantsListWithHttpInfoAsync(string _Namespace, List<string> managementServices = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Updates Access Grant properties that will reflect in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which to update the Access Grant.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant to update. This Access Grant should already exist for the specified namespace.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesManagementServicesAccessGrantsUpdateAsync(string _Namespace, string accessGrant, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsUpdateSpec vcenterNamespacesManagementServicesAccessGrantsUpdateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Updates Access Grant properties that will reflect in the Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="_Namespace">Identifier of the namespace for which to update the Access Grant.</param>
+        /// <param name="accessGrant">Identifier of the Access Grant to update. This Access Grant should already exist for the specified namespace.</param>
+        /// <param name="vcenterNamespacesManagementServicesAccessGrantsUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< Object >> VcenterNamespacesManagementServicesAccessGrantsUpdateWithHttpInfoAsync(string _Namespace, string accessGrant, EvteTo.Bindings.vSphere.Model.VcenterNamespacesManagementServicesAccessGrantsUpdateSpec vcenterNamespacesManagementServicesAccessGrantsUpdateSpec, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesManagementServicesAccessGrantsApi : IVcenterNamespacesManagementServicesAccessGrantsApiSync, IVcenterNamespacesManagementServicesAccessGrantsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespacesManagementServicesAccessGrantsApi : IDisposable, IVcenterNamespacesManagementServicesAccessGrantsApi, IVcenterNamespacesManagementServicesAccessGrantsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespacesManagementServicesAccessGrantsApiAsync
     {
         /// <summary>

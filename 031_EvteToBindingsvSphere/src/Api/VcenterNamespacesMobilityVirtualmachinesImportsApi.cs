@@ -11,6 +11,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespacesMobilityVirtualmachinesImportsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>string</returns>
+        string VcenterNamespacesMobilityVirtualmachinesImportsCreate(string _Namespace, VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec vcenterNamespacesMobilityVirtualmachinesImportsCreateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterNamespacesMobilityVirtualmachinesImportsCreateWithHttpInfo(string _Namespace, VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec vcenterNamespacesMobilityVirtualmachinesImportsCreateSpec);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterNamespacesMobilityVirtualmachinesImportsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsInfo VcenterNamespacesMobilityVirtualmachinesImportsGet(string _Namespace, string task);
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsInfo> VcenterNamespacesMobilityVirtualmachinesImportsGetWithHttpInfo(string _Namespace, string task);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesMobilityVirtualmachinesImportsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterNamespacesMobilityVirtualmachinesImportsCreateAsync(string _Namespace, VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec vcenterNamespacesMobilityVirtualmachinesImportsCreateSpec, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterNamespacesMobilityVirtualmachinesImportsCreateWithHttpInfoAsync(string _Namespace, VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec vcenterNamespacesMobilityVirtualmachinesImportsCreateSpec, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespacesMobilityVirtualmachinesImportsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsInfo> VcenterNamespacesMobilityVirtualmachinesImportsGetAsync(string _Namespace, string task, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespacesMobilityVirtualmachinesImportsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsInfo>> VcenterNamespacesMobilityVirtualmachinesImportsGetWithHttpInfoAsync(string _Namespace, string task, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesMobilityVirtualmachinesImportsApi : IVcenterNamespacesMobilityVirtualmachinesImportsApiSync, IVcenterNamespacesMobilityVirtualmachinesImportsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespacesMobilityVirtualmachinesImportsApi : IDisposable, IVcenterNamespacesMobilityVirtualmachinesImportsApi, IVcenterNamespacesMobilityVirtualmachinesImportsApiSync, IApiAccessor, IVcenterNamespacesMobilityVirtualmachinesImportsApiAsync
     {
         /// <summary>

@@ -22,6 +22,199 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespacesNamespaceSelfServiceApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create Supervisor Namespace. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service.As part of creating a new Supervisor Namespace, you can specify the details of the Namespace you want to create as a YAML. You can retrieve the YAML using the API call GET /api/vcenter/namespaces/default-configuration/{cluster}/yaml.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>void</returns>
+        void VcenterNamespacesNamespaceSelfServiceActivate(string cluster);
+
+        /// <summary>
+        /// Create Supervisor Namespace. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service.As part of creating a new Supervisor Namespace, you can specify the details of the Namespace you want to create as a YAML. You can retrieve the YAML using the API call GET /api/vcenter/namespaces/default-configuration/{cluster}/yaml.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesNamespaceSelfServiceActivateWithHttpInfo(string cluster);
+
+        /// <summary>
+        /// Create Supervisor Namespace from template. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service based on a specified template.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec  (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>void</returns>
+        void VcenterNamespacesNamespaceSelfServiceActivateWithTemplate(string cluster, VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec);
+
+        /// <summary>
+        /// Create Supervisor Namespace from template. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service based on a specified template.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec  (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesNamespaceSelfServiceActivateWithTemplateWithHttpInfo(string cluster, VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec);
+
+        /// <summary>
+        /// Deactivate Namespace Self-Service on a cluster. Deactivate Namespace Self-Service on a cluster. Deactivating Namespace Self-Service automatically deletes the Supervisor Namespaces that are running on that cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>void</returns>
+        void VcenterNamespacesNamespaceSelfServiceDeactivate(string cluster);
+
+        /// <summary>
+        /// Deactivate Namespace Self-Service on a cluster. Deactivate Namespace Self-Service on a cluster. Deactivating Namespace Self-Service automatically deletes the Supervisor Namespaces that are running on that cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesNamespaceSelfServiceDeactivateWithHttpInfo(string cluster);
+
+        /// <summary>
+        /// Retrieve Namespace Self-Service info on a cluster. Retrieve Namespace Self-Service info on a cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterNamespacesNamespaceSelfServiceInfo</returns>
+        VcenterNamespacesNamespaceSelfServiceInfo VcenterNamespacesNamespaceSelfServiceGet(string cluster);
+
+        /// <summary>
+        /// Retrieve Namespace Self-Service info on a cluster. Retrieve Namespace Self-Service info on a cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterNamespacesNamespaceSelfServiceInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespacesNamespaceSelfServiceInfo> VcenterNamespacesNamespaceSelfServiceGetWithHttpInfo(string cluster);
+
+        /// <summary>
+        /// Retrieve information of all clusters configured for Namespace Self-Service. Retrieve information of all clusters configured for Namespace Self-Service.This method was renamed to include the version suffix.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List&lt;VcenterNamespacesNamespaceSelfServiceSummary&gt;</returns>
+        List<VcenterNamespacesNamespaceSelfServiceSummary> VcenterNamespacesNamespaceSelfServiceList();
+
+        /// <summary>
+        /// Retrieve information of all clusters configured for Namespace Self-Service. Retrieve information of all clusters configured for Namespace Self-Service.This method was renamed to include the version suffix.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List&lt;VcenterNamespacesNamespaceSelfServiceSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespacesNamespaceSelfServiceSummary>> VcenterNamespacesNamespaceSelfServiceListWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesNamespaceSelfServiceApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create Supervisor Namespace. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service.As part of creating a new Supervisor Namespace, you can specify the details of the Namespace you want to create as a YAML. You can retrieve the YAML using the API call GET /api/vcenter/namespaces/default-configuration/{cluster}/yaml.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesNamespaceSelfServiceActivateAsync(string cluster, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Create Supervisor Namespace. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service.As part of creating a new Supervisor Namespace, you can specify the details of the Namespace you want to create as a YAML. You can retrieve the YAML using the API call GET /api/vcenter/namespaces/default-configuration/{cluster}/yaml.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesNamespaceSelfServiceActivateWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Create Supervisor Namespace from template. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service based on a specified template.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec  (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesNamespaceSelfServiceActivateWithTemplateAsync(string cluster, VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Create Supervisor Namespace from template. Create a new Supervisor Namespace for a cluster configured for Namespace Self-Service based on a specified template.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec  (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesNamespaceSelfServiceActivateWithTemplateWithHttpInfoAsync(string cluster, VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec vcenterNamespacesNamespaceSelfServiceActivateTemplateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Deactivate Namespace Self-Service on a cluster. Deactivate Namespace Self-Service on a cluster. Deactivating Namespace Self-Service automatically deletes the Supervisor Namespaces that are running on that cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesNamespaceSelfServiceDeactivateAsync(string cluster, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Deactivate Namespace Self-Service on a cluster. Deactivate Namespace Self-Service on a cluster. Deactivating Namespace Self-Service automatically deletes the Supervisor Namespaces that are running on that cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesNamespaceSelfServiceDeactivateWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Retrieve Namespace Self-Service info on a cluster. Retrieve Namespace Self-Service info on a cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of VcenterNamespacesNamespaceSelfServiceInfo</returns>
+        System.Threading.Tasks.Task<VcenterNamespacesNamespaceSelfServiceInfo> VcenterNamespacesNamespaceSelfServiceGetAsync(string cluster, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Retrieve Namespace Self-Service info on a cluster. Retrieve Namespace Self-Service info on a cluster.This method was renamed to include the version suffix.
+        ///  @param cluster Identifier of the cluster. (required)
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse (VcenterNamespacesNamespaceSelfServiceInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterNamespacesNamespaceSelfServiceInfo>> VcenterNamespacesNamespaceSelfServiceGetWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Retrieve information of all clusters configured for Namespace Self-Service. Retrieve information of all clusters configured for Namespace Self-Service.This method was renamed to include the version suffix.
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of List&lt;VcenterNamespacesNamespaceSelfServiceSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterNamespacesNamespaceSelfServiceSummary>> VcenterNamespacesNamespaceSelfServiceListAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Retrieve information of all clusters configured for Namespace Self-Service. Retrieve information of all clusters configured for Namespace Self-Service.This method was renamed to include the version suffix.
+        ///  @param cancellationToken Cancellation Token to cancel the request.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespacesNamespaceSelfServiceSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterNamespacesNamespaceSelfServiceSummary>>> VcenterNamespacesNamespaceSelfServiceListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesNamespaceSelfServiceApi : IVcenterNamespacesNamespaceSelfServiceApiSync, IVcenterNamespacesNamespaceSelfServiceApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespacesNamespaceSelfServiceApi : IDisposable, IVcenterNamespacesNamespaceSelfServiceApi, IVcenterNamespacesNamespaceSelfServiceApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespacesNamespaceSelfServiceApiAsync
     {
         /// <inheritdoc/>

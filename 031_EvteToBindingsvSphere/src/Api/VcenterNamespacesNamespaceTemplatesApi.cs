@@ -12,6 +12,301 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespacesNamespaceTemplatesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        void VcenterNamespacesNamespaceTemplatesCreate(string cluster, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec);
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesNamespaceTemplatesCreateWithHttpInfo(string cluster, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec);
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        void VcenterNamespacesNamespaceTemplatesCreateV2(string supervisor, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec);
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesNamespaceTemplatesCreateV2WithHttpInfo(string supervisor, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec);
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfo VcenterNamespacesNamespaceTemplatesGet(string cluster, string template);
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfo> VcenterNamespacesNamespaceTemplatesGetWithHttpInfo(string cluster, string template);
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfoV2 VcenterNamespacesNamespaceTemplatesGetV2(string supervisor, string template);
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfoV2> VcenterNamespacesNamespaceTemplatesGetV2WithHttpInfo(string supervisor, string template);
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified cluster. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the namespaces are to be enumerated. (required)</param>
+        List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummary> VcenterNamespacesNamespaceTemplatesList(string cluster);
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified cluster. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the namespaces are to be enumerated. (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummary>> VcenterNamespacesNamespaceTemplatesListWithHttpInfo(string cluster);
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified Supervisor. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the namespaces are to be enumerated. (required)</param>
+        List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummaryV2> VcenterNamespacesNamespaceTemplatesListV2(string supervisor);
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified Supervisor. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the namespaces are to be enumerated. (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummaryV2>> VcenterNamespacesNamespaceTemplatesListV2WithHttpInfo(string supervisor);
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        void VcenterNamespacesNamespaceTemplatesUpdate(string cluster, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec);
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesNamespaceTemplatesUpdateWithHttpInfo(string cluster, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec);
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        void VcenterNamespacesNamespaceTemplatesUpdateV2(string supervisor, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec);
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterNamespacesNamespaceTemplatesUpdateV2WithHttpInfo(string supervisor, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesNamespaceTemplatesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesNamespaceTemplatesCreateAsync(string cluster, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesNamespaceTemplatesCreateWithHttpInfoAsync(string cluster, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesNamespaceTemplatesCreateV2Async(string supervisor, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Create the desired namespace configuration on all Kubernetes masters in the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the desired namespace configuration is to be activated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesCreateSpec">The namespace-management/namespace-templates create request (required)</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesNamespaceTemplatesCreateV2WithHttpInfoAsync(string supervisor, VcenterNamespacesNamespaceTemplatesCreateSpec vcenterNamespacesNamespaceTemplatesCreateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        /// <returns>Task of VcenterNamespacesNamespaceTemplatesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfo> VcenterNamespacesNamespaceTemplatesGetAsync(string cluster, string template, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        /// <returns>Task of ApiResponse (VcenterNamespacesNamespaceTemplatesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfo>> VcenterNamespacesNamespaceTemplatesGetWithHttpInfoAsync(string cluster, string template, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        /// <returns>Task of VcenterNamespacesNamespaceTemplatesInfoV2</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfoV2> VcenterNamespacesNamespaceTemplatesGetV2Async(string supervisor, string template, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use GetV2_2 on namespace-management/supervisors API instead. Retrieve the configuration of the specified namespace template on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the specified namespace template is activated. (required)</param>
+        /// <param name="template">Identifier of the namespace template that should be retrieved. (required)</param>
+        /// <returns>Task of ApiResponse (VcenterNamespacesNamespaceTemplatesInfoV2)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesInfoV2>> VcenterNamespacesNamespaceTemplatesGetV2WithHttpInfoAsync(string supervisor, string template, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified cluster. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the namespaces are to be enumerated. (required)</param>
+        /// <returns>Task of List&lt;VcenterNamespacesNamespaceTemplatesSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummary>> VcenterNamespacesNamespaceTemplatesListAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified cluster. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster on which the namespaces are to be enumerated. (required)</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespacesNamespaceTemplatesSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummary>>> VcenterNamespacesNamespaceTemplatesListWithHttpInfoAsync(string cluster, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified Supervisor. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the namespaces are to be enumerated. (required)</param>
+        /// <returns>Task of List&lt;VcenterNamespacesNamespaceTemplatesSummaryV2&gt;</returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummaryV2>> VcenterNamespacesNamespaceTemplatesListV2Async(string supervisor, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use ListV2_2 on namespace-management/supervisors API instead. Returns information about the namespace templates present on the specified Supervisor. Only Kubernetes / namespace-management administrators will be allowed to perform the operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor on which the namespaces are to be enumerated. (required)</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNamespacesNamespaceTemplatesSummaryV2&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSummaryV2>>> VcenterNamespacesNamespaceTemplatesListV2WithHttpInfoAsync(string supervisor, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesNamespaceTemplatesUpdateAsync(string cluster, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cluster">Identifier of the cluster where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesNamespaceTemplatesUpdateWithHttpInfoAsync(string cluster, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespacesNamespaceTemplatesUpdateV2Async(string supervisor, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Deprecated. Use UpdateV2_2 on namespace-management/supervisors API instead. Update the desired configuration of a namespace template present on the specified Supervisor.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor where the specified namespace template is present. (required)</param>
+        /// <param name="template">Identifier of the namespace template that is to be updated. (required)</param>
+        /// <param name="vcenterNamespacesNamespaceTemplatesUpdateSpec">Namespace template update specification. (required)</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> VcenterNamespacesNamespaceTemplatesUpdateV2WithHttpInfoAsync(string supervisor, string template, VcenterNamespacesNamespaceTemplatesUpdateSpec vcenterNamespacesNamespaceTemplatesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesNamespaceTemplatesApi : IVcenterNamespacesNamespaceTemplatesApiSync, IVcenterNamespacesNamespaceTemplatesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespacesNamespaceTemplatesApi : IDisposable, IVcenterNamespacesNamespaceTemplatesApi, IVcenterNamespacesNamespaceTemplatesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterNamespacesNamespaceTemplatesApiAsync
     {
         /// <summary>

@@ -96,6 +96,13 @@ namespace EvteTo.Bindings.vSphere.Api
     }
 
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesNetworksNsxSubnetsApi : IVcenterNamespacesNetworksNsxSubnetsApiSync, IVcenterNamespacesNetworksNsxSubnetsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Constructors that take an HttpMessageInvoker build a single ApiClient that serves as both
     /// the blocking and the asynchronous client. The constructor that takes injected clients leaves
     /// ApiClient unset.

@@ -115,6 +115,13 @@ namespace EvteTo.Bindings.vSphere.Api
     }
 
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespacesUserInstancesApi : IVcenterNamespacesUserInstancesApiSync, IVcenterNamespacesUserInstancesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Invoker-based constructors create one ApiClient used for both blocking and asynchronous
     /// calls. Injected clients leave ApiClient null.
     /// </summary>

@@ -18,6 +18,65 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNetworkApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns the networks collection filtered by the query parameters. No Content-Type header is expected or required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of networks that can match the filter. (optional)</param>
+        /// <param name="names">Names of networks that can match the filter. If unset or empty, network with any name match the filter. (optional)</param>
+        /// <param name="types">Types of networks that can match the filter. If unset or empty, networks of any type match the filter. (optional)</param>
+        /// <param name="folders">Folders containing the networks that can match the filter. If unset or empty, networks in any folder match the filter. This parameter was added in vSphere API 7.0.2.00000. (optional)</param>
+        /// <param name="datacenters">Datacenters containing the networks that can match the filter. If unset or empty, networks in any datacenter match the filter. This parameter was added in vSphere API 8.0.2.00000. (optional)</param>
+        /// <returns>List&lt;VcenterNetworkSummary&gt;</returns>
+        List<EvteTo.Bindings.vSphere.Model.VcenterNetworkSummary> VcenterNetworkList(List<string> networks = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+
+        /// <summary>
+        /// Returns the networks collection filtered by the query parameters. No Content-Type header is expected or required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of networks that can match the filter. (optional)</param>
+        /// <param name="names">Names of networks that can match the filter. If unset or empty, network with any name match the filter. (optional)</param>
+        /// <param name="types">Types of networks that can match the filter. If unset or empty, networks of any type match the filter. (optional)</param>
+        /// <param name="folders">Folders containing the networks that can match the filter. If unset or empty, networks in any folder match the filter. This parameter was added in vSphere API 7.0.2.00000. (optional)</param>
+        /// <param name="datacenters">Datacenters containing the networks that can match the filter. If unset or empty, networks in any datacenter match the filter. This parameter was added in vSphere API 8.0.2.00000. (optional)</param>
+        /// <returns>ApiResponse of List&lt;VcenterNetworkSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNetworkSummary>> VcenterNetworkListWithHttpInfo(List<string> networks = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>));
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns the networks collection filtered by the query parameters. No Content-Type header is expected or required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of networks that can match the filter. (optional)</param>
+        /// <param name="names">Names of networks that can match the filter. If unset or empty, network with any name match the filter. (optional)</param>
+        /// <param name="types">Types of networks that can match the filter. If unset or empty, networks of any type match the filter. (optional)</param>
+        /// <param name="folders">Folders containing the networks that can match the filter. If unset or empty, networks in any folder match the filter. This parameter was added in vSphere API 7.0.2.00000. (optional)</param>
+        /// <param name="datacenters">Datacenters containing the networks that can match the filter. If unset or empty, networks in any datacenter match the filter. This parameter was added in vSphere API 8.0.2.00000. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterNetworkSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.VcenterNetworkSummary>> VcenterNetworkListAsync(List<string> networks = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the networks collection filtered by the query parameters. No Content-Type header is expected or required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="networks">Identifiers of networks that can match the filter. (optional)</param>
+        /// <param name="names">Names of networks that can match the filter. If unset or empty, network with any name match the filter. (optional)</param>
+        /// <param name="types">Types of networks that can match the filter. If unset or empty, networks of any type match the filter. (optional)</param>
+        /// <param name="folders">Folders containing the networks that can match the filter. If unset or empty, networks in any folder match the filter. This parameter was added in vSphere API 7.0.2.00000. (optional)</param>
+        /// <param name="datacenters">Datacenters containing the networks that can match the filter. If unset or empty, networks in any datacenter match the filter. This parameter was added in vSphere API 8.0.2.00000. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterNetworkSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterNetworkSummary>>> VcenterNetworkListWithHttpInfoAsync(List<string> networks = default(List<string>), List<string> names = default(List<string>), List<string> types = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNetworkApi : IDisposable, IVcenterNetworkApi
     {
         /// <summary>

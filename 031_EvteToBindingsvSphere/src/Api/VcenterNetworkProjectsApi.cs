@@ -18,6 +18,91 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNetworkProjectsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Gets detailed information about a NSX project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">The NSX project name or identifier.</param>
+        /// <returns>VcenterNetworkProjectsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsInfo VcenterNetworkProjectsGet(string project);
+
+        /// <summary>
+        /// Gets detailed information about a NSX project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">The NSX project name or identifier.</param>
+        /// <returns>ApiResponse of VcenterNetworkProjectsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsInfo> VcenterNetworkProjectsGetWithHttpInfo(string project);
+
+        /// <summary>
+        /// Returns the NSX projects collection filtered by the query parameters. No Content-Type header is expected or required. This API was added in vSphere API 9.0.0.0.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ids">Identifiers of projects that can match the filter. If unset or empty, projects with any identifier match the filter. (optional)</param>
+        /// <param name="names">Names of projects that can match the filter. If unset or empty, projects with any name match the filter.. (optional)</param>
+        /// <param name="externalIds">External identifiers of projects that can match the filter. If unset or empty, projects with any external identifier match the filter.. (optional)</param>
+        /// <returns>VcenterNetworkProjectsListResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsListResult VcenterNetworkProjectsList(List<string> ids = default(List<string>), List<string> names = default(List<string>), List<string> externalIds = default(List<string>));
+
+        /// <summary>
+        /// Returns the NSX projects collection filtered by the query parameters. No Content-Type header is expected or required. This API was added in vSphere API 9.0.0.0.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ids">Identifiers of projects that can match the filter. If unset or empty, projects with any identifier match the filter. (optional)</param>
+        /// <param name="names">Names of projects that can match the filter. If unset or empty, projects with any name match the filter.. (optional)</param>
+        /// <param name="externalIds">External identifiers of projects that can match the filter. If unset or empty, projects with any external identifier match the filter.. (optional)</param>
+        /// <returns>ApiResponse of VcenterNetworkProjectsListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsListResult> VcenterNetworkProjectsListWithHttpInfo(List<string> ids = default(List<string>), List<string> names = default(List<string>), List<string> externalIds = default(List<string>));
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Gets detailed information about a NSX project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">The NSX project name or identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNetworkProjectsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsInfo> VcenterNetworkProjectsGetAsync(string project, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets detailed information about a NSX project.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">The NSX project name or identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNetworkProjectsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsInfo>> VcenterNetworkProjectsGetWithHttpInfoAsync(string project, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the NSX projects collection filtered by the query parameters. No Content-Type header is expected or required. This API was added in vSphere API 9.0.0.0.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ids">Identifiers of projects that can match the filter. If unset or empty, projects with any identifier match the filter. (optional)</param>
+        /// <param name="names">Names of projects that can match the filter. If unset or empty, projects with any name match the filter.. (optional)</param>
+        /// <param name="externalIds">External identifiers of projects that can match the filter. If unset or empty, projects with any external identifier match the filter.. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNetworkProjectsListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsListResult> VcenterNetworkProjectsListAsync(List<string> ids = default(List<string>), List<string> names = default(List<string>), List<string> externalIds = default(List<string>), CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the NSX projects collection filtered by the query parameters. No Content-Type header is expected or required. This API was added in vSphere API 9.0.0.0.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ids">Identifiers of projects that can match the filter. If unset or empty, projects with any identifier match the filter. (optional)</param>
+        /// <param name="names">Names of projects that can match the filter. If unset or empty, projects with any name match the filter.. (optional)</param>
+        /// <param name="externalIds">External identifiers of projects that can match the filter. If unset or empty, projects with any external identifier match the filter.. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNetworkProjectsListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsListResult>> VcenterNetworkProjectsListWithHttpInfoAsync(List<string> ids = default(List<string>), List<string> names = default(List<string>), List<string> externalIds = default(List<string>), CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNetworkProjectsApi : IDisposable, IVcenterNetworkProjectsApi
     {
         /// <summary>

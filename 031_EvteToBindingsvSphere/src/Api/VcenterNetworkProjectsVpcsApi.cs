@@ -12,6 +12,99 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNetworkProjectsVpcsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Gets a VCF Project VPC Get spec
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="vpc">VCF Project VPC identifier</param>
+        /// <returns>VcenterNetworkProjectsVpcsInfo</returns>
+        VcenterNetworkProjectsVpcsInfo VcenterNetworkProjectsVpcsGet(string project, string vpc);
+
+        /// <summary>
+        /// Gets a VCF Project VPC Get spec
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="vpc">VCF Project VPC identifier</param>
+        /// <returns>ApiResponse of VcenterNetworkProjectsVpcsInfo</returns>
+        ApiResponse<VcenterNetworkProjectsVpcsInfo> VcenterNetworkProjectsVpcsGetWithHttpInfo(string project, string vpc);
+
+        /// <summary>
+        /// Lists the VCF Project VPCs
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="ids">Identifiers for Project VPCs (optional)</param>
+        /// <param name="names">Project VPC names (optional)</param>
+        /// <param name="externalIds">External keys for Project VPCs (optional)</param>
+        /// <returns>VcenterNetworkProjectsVpcsListResult</returns>
+        VcenterNetworkProjectsVpcsListResult VcenterNetworkProjectsVpcsList(string project, List<string> ids = null, List<string> names = null, List<string> externalIds = null);
+
+        /// <summary>
+        /// Lists the VCF Project VPCs
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="ids">Identifiers for Project VPCs (optional)</param>
+        /// <param name="names">Project VPC names (optional)</param>
+        /// <param name="externalIds">External keys for Project VPCs (optional)</param>
+        /// <returns>ApiResponse of VcenterNetworkProjectsVpcsListResult</returns>
+        ApiResponse<VcenterNetworkProjectsVpcsListResult> VcenterNetworkProjectsVpcsListWithHttpInfo(string project, List<string> ids = null, List<string> names = null, List<string> externalIds = null);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Gets a VCF Project VPC Get spec
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="vpc">VCF Project VPC identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNetworkProjectsVpcsInfo</returns>
+        System.Threading.Tasks.Task<VcenterNetworkProjectsVpcsInfo> VcenterNetworkProjectsVpcsGetAsync(string project, string vpc, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Gets a VCF Project VPC Get spec
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="vpc">VCF Project VPC identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNetworkProjectsVpcsInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterNetworkProjectsVpcsInfo>> VcenterNetworkProjectsVpcsGetWithHttpInfoAsync(string project, string vpc, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Lists the VCF Project VPCs
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="ids">Identifiers for Project VPCs (optional)</param>
+        /// <param name="names">Project VPC names (optional)</param>
+        /// <param name="externalIds">External keys for Project VPCs (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNetworkProjectsVpcsListResult</returns>
+        System.Threading.Tasks.Task<VcenterNetworkProjectsVpcsListResult> VcenterNetworkProjectsVpcsListAsync(string project, List<string> ids = null, List<string> names = null, List<string> externalIds = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Lists the VCF Project VPCs
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">VCF Project identifier</param>
+        /// <param name="ids">Identifiers for Project VPCs (optional)</param>
+        /// <param name="names">Project VPC names (optional)</param>
+        /// <param name="externalIds">External keys for Project VPCs (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNetworkProjectsVpcsListResult)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterNetworkProjectsVpcsListResult>> VcenterNetworkProjectsVpcsListWithHttpInfoAsync(string project, List<string> ids = null, List<string> names = null, List<string> externalIds = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNetworkProjectsVpcsApi : IDisposable, IVcenterNetworkProjectsVpcsApi
     {
         /// <summary>

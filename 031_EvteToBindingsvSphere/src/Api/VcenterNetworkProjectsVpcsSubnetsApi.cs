@@ -9,6 +9,107 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNetworkProjectsVpcsSubnetsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get information about a subnet Get information about a subnet with the specified identifier. The returned information will include both properties that the client specified when the subnet was created as well as properties that the system automatically generated during subnet realization.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="subnet">Identifier of the VPC subnet.</param>
+        /// <returns>VcenterNetworkProjectsVpcsSubnetsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsInfo VcenterNetworkProjectsVpcsSubnetsGet(string project, string vpc, string subnet);
+
+        /// <summary>
+        /// Get information about a subnet Get information about a subnet with the specified identifier. The returned information will include both properties that the client specified when the subnet was created as well as properties that the system automatically generated during subnet realization.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="subnet">Identifier of the VPC subnet.</param>
+        /// <returns>ApiResponse of VcenterNetworkProjectsVpcsSubnetsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsInfo> VcenterNetworkProjectsVpcsSubnetsGetWithHttpInfo(string project, string vpc, string subnet);
+
+        /// <summary>
+        /// Returns information about all VPC subnets located in the specified VPC satisfying specified filter criteria. This method does not return any subnets that were created on behalf of NSX (such as these for management network).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="ids">Identifiers of VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <param name="names">Names of VPC subnets that can match the filter. If unset or empty, matches any name. (optional)</param>
+        /// <param name="externalIds">Realization identifiers VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <returns>VcenterNetworkProjectsVpcsSubnetsListResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsListResult VcenterNetworkProjectsVpcsSubnetsList(string project, string vpc, List<string> ids = null, List<string> names = null, List<string> externalIds = null);
+
+        /// <summary>
+        /// Returns information about all VPC subnets located in the specified VPC satisfying specified filter criteria. This method does not return any subnets that were created on behalf of NSX (such as these for management network).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="ids">Identifiers of VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <param name="names">Names of VPC subnets that can match the filter. If unset or empty, matches any name. (optional)</param>
+        /// <param name="externalIds">Realization identifiers VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <returns>ApiResponse of VcenterNetworkProjectsVpcsSubnetsListResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsListResult> VcenterNetworkProjectsVpcsSubnetsListWithHttpInfo(string project, string vpc, List<string> ids = null, List<string> names = null, List<string> externalIds = null);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get information about a subnet Get information about a subnet with the specified identifier. The returned information will include both properties that the client specified when the subnet was created as well as properties that the system automatically generated during subnet realization.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="subnet">Identifier of the VPC subnet.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNetworkProjectsVpcsSubnetsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsInfo> VcenterNetworkProjectsVpcsSubnetsGetAsync(string project, string vpc, string subnet, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get information about a subnet Get information about a subnet with the specified identifier. The returned information will include both properties that the client specified when the subnet was created as well as properties that the system automatically generated during subnet realization.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="subnet">Identifier of the VPC subnet.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNetworkProjectsVpcsSubnetsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsInfo>> VcenterNetworkProjectsVpcsSubnetsGetWithHttpInfoAsync(string project, string vpc, string subnet, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about all VPC subnets located in the specified VPC satisfying specified filter criteria. This method does not return any subnets that were created on behalf of NSX (such as these for management network).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="ids">Identifiers of VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <param name="names">Names of VPC subnets that can match the filter. If unset or empty, matches any name. (optional)</param>
+        /// <param name="externalIds">Realization identifiers VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNetworkProjectsVpcsSubnetsListResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsListResult> VcenterNetworkProjectsVpcsSubnetsListAsync(string project, string vpc, List<string> ids = null, List<string> names = null, List<string> externalIds = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about all VPC subnets located in the specified VPC satisfying specified filter criteria. This method does not return any subnets that were created on behalf of NSX (such as these for management network).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="project">Identifier of the project whose VPCs are being queried.</param>
+        /// <param name="vpc">Identifier of the VPC whose subnets are being queried.</param>
+        /// <param name="ids">Identifiers of VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <param name="names">Names of VPC subnets that can match the filter. If unset or empty, matches any name. (optional)</param>
+        /// <param name="externalIds">Realization identifiers VPC subnets that can match the filter. If unset or empty, matches any identifier. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNetworkProjectsVpcsSubnetsListResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsListResult>> VcenterNetworkProjectsVpcsSubnetsListWithHttpInfoAsync(string project, string vpc, List<string> ids = null, List<string> names = null, List<string> externalIds = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNetworkProjectsVpcsSubnetsApi : IDisposable, IVcenterNetworkProjectsVpcsSubnetsApi
     {
         /// <summary>

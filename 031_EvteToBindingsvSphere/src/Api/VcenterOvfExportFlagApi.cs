@@ -9,6 +9,45 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterOvfExportFlagApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Exposes the ability to discover if OVF export is enabled when running the EvteTo vSphere API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List of VcenterOvfExportFlagInfo</returns>
+        List<EvteTo.Bindings.vSphere.Model.VcenterOvfExportFlagInfo> VcenterOvfExportFlagList();
+
+        /// <summary>
+        /// Exposes the ability to discover if OVF export is enabled when running the EvteTo vSphere API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List<VcenterOvfExportFlagInfo></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterOvfExportFlagInfo>> VcenterOvfExportFlagListWithHttpInfo();
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Exposes the ability to discover if OVF export is enabled when running the EvteTo vSphere API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List<VcenterOvfExportFlagInfo></returns>
+        System.Threading.Tasks.Task<List<EvteTo.Bindings.vSphere.Model.VcenterOvfExportFlagInfo>> VcenterOvfExportFlagListAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Exposes the ability to discover if OVF export is enabled when running the EvteTo vSphere API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List<VcenterOvfExportFlagInfo>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<EvteTo.Bindings.vSphere.Model.VcenterOvfExportFlagInfo>>> VcenterOvfExportFlagListWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterOvfExportFlagApi : IDisposable, IVcenterOvfExportFlagApi
     {
         /// <summary>

@@ -11,6 +11,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterOvfImportFlagApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns (in  response object) information about available import parameters including error conditions such as not enought privilage. Returns (in  response object) information about the default import flag and each parameter such as if it&#39;s required and it&#39;s validation conditions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="resourcePool"></param>
+        /// <returns>List<VcenterOvfImportFlagInfo></returns>
+        List<VcenterOvfImportFlagInfo> VcenterOvfImportFlagList(string resourcePool);
+
+        /// <summary>
+        /// Returns (in  response object) information about available import parameters including error conditions such as not enought privilage. Returns (in  response object) information about the default import flag and each parameter such as if it&#39;s required and it&#39;s validation conditions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="resourcePool"></param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse&lt;List<VcenterOvfImportFlagInfo>&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterOvfImportFlagInfo>> VcenterOvfImportFlagListWithHttpInfo(string resourcePool);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterOvfImportFlagApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns (in  response object) information about available import parameters including error conditions such as not enought privilage. Returns (in  response object) information about the default import flag and each parameter such as if it&#39;s required and it&#39;s validation conditions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="resourcePool"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List<VcenterOvfImportFlagInfo></returns>
+        System.Threading.Tasks.Task<List<VcenterOvfImportFlagInfo>> VcenterOvfImportFlagListAsync(string resourcePool, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns (in  response object) information about available import parameters including error conditions such as not enought privilage. Returns (in  response object) information about the default import flag and each parameter such as if it&#39;s required and it&#39;s validation conditions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="resourcePool"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (List<VcenterOvfImportFlagInfo>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterOvfImportFlagInfo>>> VcenterOvfImportFlagListWithHttpInfoAsync(string resourcePool, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterOvfImportFlagApi : IVcenterOvfImportFlagApiSync, IVcenterOvfImportFlagApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterOvfImportFlagApi : IDisposable, IVcenterOvfImportFlagApi, IVcenterOvfImportFlagApiSync, IApiAccessor, IVcenterOvfImportFlagApiAsync
     {
         /// <summary>

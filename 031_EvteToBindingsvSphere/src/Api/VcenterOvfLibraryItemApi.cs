@@ -13,6 +13,133 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterOvfLibraryItemApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates an OVF library item in existing library based on uploaded package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterOvfLibraryItemCreateRequest">Create result information.</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <returns>VcenterOvfLibraryItemCreateResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateResult VcenterOvfLibraryItemCreate(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateRequest vcenterOvfLibraryItemCreateRequest, string clientToken = null);
+
+        /// <summary>
+        /// Creates an OVF library item in existing library based on uploaded package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterOvfLibraryItemCreateRequest">Create result information.</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <returns>ApiResponse of VcenterOvfLibraryItemCreateResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateResult > VcenterOvfLibraryItemCreateWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateRequest vcenterOvfLibraryItemCreateRequest, string clientToken = null);
+
+        /// <summary>
+        /// Deploys an OVF library item to a resource pool.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package used to deploy the OVF library item.</param>
+        /// <param name="vcenterOvfLibraryItemDeployRequest">Deployment specification</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <returns>VcenterOvfLibraryItemDeploymentResult</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeploymentResult VcenterOvfLibraryItemDeploy(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeployRequest vcenterOvfLibraryItemDeployRequest, string clientToken = null);
+
+        /// <summary>
+        /// Deploys an OVF library item to a resource pool.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package used to deploy the OVF library item.</param>
+        /// <param name="vcenterOvfLibraryItemDeployRequest">Deployment specification</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <returns>ApiResponse of VcenterOvfLibraryItemDeploymentResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeploymentResult > VcenterOvfLibraryItemDeployWithHttpInfo(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeployRequest vcenterOvfLibraryItemDeployRequest, string clientToken = null);
+
+        /// <summary>
+        /// Filters the OVF descriptor based on given OVF descriptor filter specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package to be filtered.</param>
+        /// <param name="vcenterOvfLibraryItemFilterRequest">OVF descriptor filter specification</param>
+        /// <returns>VcenterOvfLibraryItemOvfSummary</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemOvfSummary VcenterOvfLibraryItemFilter(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemFilterRequest vcenterOvfLibraryItemFilterRequest);
+
+        /// <summary>
+        /// Filters the OVF descriptor based on given OVF descriptor filter specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package to be filtered.</param>
+        /// <param name="vcenterOvfLibraryItemFilterRequest">OVF descriptor filter specification</param>
+        /// <returns>ApiResponse of VcenterOvfLibraryItemOvfSummary</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemOvfSummary > VcenterOvfLibraryItemFilterWithHttpInfo(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemFilterRequest vcenterOvfLibraryItemFilterRequest);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates an OVF library item in existing library based on uploaded package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterOvfLibraryItemCreateRequest">Create result information.</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of VcenterOvfLibraryItemCreateResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateResult> VcenterOvfLibraryItemCreateAsync(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateRequest vcenterOvfLibraryItemCreateRequest, string clientToken = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates an OVF library item in existing library based on uploaded package.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterOvfLibraryItemCreateRequest">Create result information.</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterOvfLibraryItemCreateResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateResult>> VcenterOvfLibraryItemCreateWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateRequest vcenterOvfLibraryItemCreateRequest, string clientToken = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deploys an OVF library item to a resource pool.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package used to deploy the OVF library item.</param>
+        /// <param name="vcenterOvfLibraryItemDeployRequest">Deployment specification</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of VcenterOvfLibraryItemDeploymentResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeploymentResult> VcenterOvfLibraryItemDeployAsync(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeployRequest vcenterOvfLibraryItemDeployRequest, string clientToken = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deploys an OVF library item to a resource pool.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package used to deploy the OVF library item.</param>
+        /// <param name="vcenterOvfLibraryItemDeployRequest">Deployment specification</param>
+        /// <param name="clientToken">A token used to retry an unsuccessful request.</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterOvfLibraryItemDeploymentResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeploymentResult>> VcenterOvfLibraryItemDeployWithHttpInfoAsync(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeployRequest vcenterOvfLibraryItemDeployRequest, string clientToken = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Filters the OVF descriptor based on given OVF descriptor filter specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package to be filtered.</param>
+        /// <param name="vcenterOvfLibraryItemFilterRequest">OVF descriptor filter specification</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of VcenterOvfLibraryItemOvfSummary</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemOvfSummary> VcenterOvfLibraryItemFilterAsync(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemFilterRequest vcenterOvfLibraryItemFilterRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Filters the OVF descriptor based on given OVF descriptor filter specification.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="ovfLibraryItemId">Identifier of the OVF package to be filtered.</param>
+        /// <param name="vcenterOvfLibraryItemFilterRequest">OVF descriptor filter specification</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterOvfLibraryItemOvfSummary)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemOvfSummary>> VcenterOvfLibraryItemFilterWithHttpInfoAsync(string ovfLibraryItemId, EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemFilterRequest vcenterOvfLibraryItemFilterRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
     public class VcenterOvfLibraryItemApi : IDisposable, IVcenterOvfLibraryItemApi
     {
         /// <summary>

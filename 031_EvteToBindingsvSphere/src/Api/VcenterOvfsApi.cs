@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterOvfsApi : IVcenterOvfsApiSync, IVcenterOvfsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterOvfsApi : IDisposable, IVcenterOvfsApi, IVcenterOvfsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterOvfsApiAsync
     {
         /// <summary>

@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterPhmAboutApi : IVcenterPhmAboutApiSync, IVcenterPhmAboutApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterPhmAboutApi : IDisposable, IVcenterPhmAboutApi, IVcenterPhmAboutApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterPhmAboutApiAsync
     {
         /// <summary>

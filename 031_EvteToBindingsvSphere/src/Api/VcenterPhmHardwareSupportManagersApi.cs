@@ -17,6 +17,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterPhmHardwareSupportManagersApi : IVcenterPhmHardwareSupportManagersApiSync, IVcenterPhmHardwareSupportManagersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterPhmHardwareSupportManagersApi : IDisposable, IVcenterPhmHardwareSupportManagersApi, IVcenterPhmHardwareSupportManagersApiSync, IApiAccessor, IVcenterPhmHardwareSupportManagersApiAsync
     {
         /// <summary>

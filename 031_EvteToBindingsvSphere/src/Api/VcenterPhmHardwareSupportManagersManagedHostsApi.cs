@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterPhmHardwareSupportManagersManagedHostsApi : IVcenterPhmHardwareSupportManagersManagedHostsApiSync, IVcenterPhmHardwareSupportManagersManagedHostsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterPhmHardwareSupportManagersManagedHostsApi : IDisposable, IVcenterPhmHardwareSupportManagersManagedHostsApi, IVcenterPhmHardwareSupportManagersManagedHostsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterPhmHardwareSupportManagersManagedHostsApiAsync
     {
         /// <summary>

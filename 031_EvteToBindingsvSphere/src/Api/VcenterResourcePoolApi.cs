@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterResourcePoolApi : IVcenterResourcePoolApiSync, IVcenterResourcePoolApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterResourcePoolApi : IDisposable, IVcenterResourcePoolApi, IVcenterResourcePoolApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterResourcePoolApiAsync
     {
         /// <summary>

@@ -5,6 +5,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterStoragePoliciesApi : IVcenterStoragePoliciesApiSync, IVcenterStoragePoliciesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterStoragePoliciesApi : IDisposable, IVcenterStoragePoliciesApi, IVcenterStoragePoliciesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterStoragePoliciesApiAsync
     {
         /// <summary>

@@ -5,6 +5,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterStoragePoliciesComplianceApi : IVcenterStoragePoliciesComplianceApiSync, IVcenterStoragePoliciesComplianceApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterStoragePoliciesComplianceApi : IDisposable, IVcenterStoragePoliciesComplianceApi, IVcenterStoragePoliciesComplianceApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterStoragePoliciesComplianceApiAsync
     {
         /// <summary>

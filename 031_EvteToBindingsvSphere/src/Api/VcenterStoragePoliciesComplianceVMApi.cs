@@ -14,6 +14,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterStoragePoliciesComplianceVMApi : IVcenterStoragePoliciesComplianceVMApiSync, IVcenterStoragePoliciesComplianceVMApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for GET /vcenter/storage/policies/compliance/vm. Each call builds its headers and
     /// query, adds the session key when one is configured, sends the request, and then lets
     /// ExceptionFactory turn the response into an exception.

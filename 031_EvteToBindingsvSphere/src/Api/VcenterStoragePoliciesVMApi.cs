@@ -14,6 +14,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterStoragePoliciesVMApi : IVcenterStoragePoliciesVMApiSync, IVcenterStoragePoliciesVMApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for GET /vcenter/storage/policies/{policy}/vm. Each call fills the policy into the
     /// path, adds the session key when configured, and passes the response through
     /// ExceptionFactory.

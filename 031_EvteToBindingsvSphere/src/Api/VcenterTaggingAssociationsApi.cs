@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTaggingAssociationsApi : IVcenterTaggingAssociationsApiSync, IVcenterTaggingAssociationsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTaggingAssociationsApi : IDisposable, IVcenterTaggingAssociationsApi
     {
         /// <summary>

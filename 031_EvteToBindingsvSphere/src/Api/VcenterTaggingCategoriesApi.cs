@@ -18,6 +18,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTaggingCategoriesApi : IVcenterTaggingCategoriesApiSync, IVcenterTaggingCategoriesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTaggingCategoriesApi : IDisposable, IVcenterTaggingCategoriesApi
     {
         /// <summary>

@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTopologyNodesApi : IVcenterTopologyNodesApiSync, IVcenterTopologyNodesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTopologyNodesApi : IDisposable, IVcenterTopologyNodesApi
     {
         /// <summary>

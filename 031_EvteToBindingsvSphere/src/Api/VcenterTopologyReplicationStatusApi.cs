@@ -15,6 +15,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTopologyReplicationStatusApi : IVcenterTopologyReplicationStatusApiSync, IVcenterTopologyReplicationStatusApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterTopologyReplicationStatusApi : IDisposable, IVcenterTopologyReplicationStatusApi, IVcenterTopologyReplicationStatusApiSync, IApiAccessor, IVcenterTopologyReplicationStatusApiAsync
     {
         private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;

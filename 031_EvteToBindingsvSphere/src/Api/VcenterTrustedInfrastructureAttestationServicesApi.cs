@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureAttestationServicesApi : IVcenterTrustedInfrastructureAttestationServicesApiSync, IVcenterTrustedInfrastructureAttestationServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureAttestationServicesApi : IDisposable, IVcenterTrustedInfrastructureAttestationServicesApi, IVcenterTrustedInfrastructureAttestationServicesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureAttestationServicesApiAsync
     {
         #region Constructors

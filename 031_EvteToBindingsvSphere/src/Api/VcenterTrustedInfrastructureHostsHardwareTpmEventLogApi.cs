@@ -10,6 +10,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureHostsHardwareTpmEventLogApi : IVcenterTrustedInfrastructureHostsHardwareTpmEventLogApiSync, IVcenterTrustedInfrastructureHostsHardwareTpmEventLogApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi : IDisposable, IVcenterTrustedInfrastructureHostsHardwareTpmEventLogApi, IVcenterTrustedInfrastructureHostsHardwareTpmEventLogApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureHostsHardwareTpmEventLogApiAsync
     {
         /// <summary>

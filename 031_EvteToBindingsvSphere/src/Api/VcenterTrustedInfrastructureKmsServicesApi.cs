@@ -17,6 +17,13 @@ using System.Runtime.InteropServices;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureKmsServicesApi : IVcenterTrustedInfrastructureKmsServicesApiSync, IVcenterTrustedInfrastructureKmsServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API endpoints.
     /// </summary>
     public class VcenterTrustedInfrastructureKmsServicesApi : System.IDisposable, IVcenterTrustedInfrastructureKmsServicesApi, IVcenterTrustedInfrastructureKmsServicesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureKmsServicesApiAsync

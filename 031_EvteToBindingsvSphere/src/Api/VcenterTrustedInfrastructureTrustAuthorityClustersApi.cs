@@ -6,6 +6,13 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersApi : IVcenterTrustedInfrastructureTrustAuthorityClustersApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterTrustedInfrastructureTrustAuthorityClustersApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersApi, IVcenterTrustedInfrastructureTrustAuthorityClustersApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersApiAsync
     {
         /// <summary>

@@ -18,6 +18,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApi : IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApi, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApiSync, IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApiAsync
     {
         /// <summary>

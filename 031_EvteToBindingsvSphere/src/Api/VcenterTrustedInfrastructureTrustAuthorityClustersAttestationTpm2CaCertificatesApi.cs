@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApi : IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApi, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesApiAsync
     {
         /// <summary>

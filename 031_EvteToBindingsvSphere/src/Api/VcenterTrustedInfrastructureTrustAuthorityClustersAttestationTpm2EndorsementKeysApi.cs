@@ -12,6 +12,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApi : IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApi, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApiAsync
     {
         /// <param name="client">An instance of HttpClient</param>

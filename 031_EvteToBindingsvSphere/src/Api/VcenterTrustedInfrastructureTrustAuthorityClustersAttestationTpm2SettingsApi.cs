@@ -7,6 +7,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApi : IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApi, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsApiAsync
     {
         /// <summary>

@@ -10,6 +10,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersApi : IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersApi, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersApiSync, IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersApiAsync

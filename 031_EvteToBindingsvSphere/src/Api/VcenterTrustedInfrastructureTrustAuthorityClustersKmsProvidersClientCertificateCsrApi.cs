@@ -11,6 +11,13 @@ using System.Threading;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrApi : IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// 193: Only the body is returned. Status code and headers are dropped, so use the WithHttpInfo
     /// variant when they matter.
     /// </summary>

@@ -12,6 +12,13 @@ using JsonSubTypes;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCredentialApi : IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCredentialApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCredentialApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API Endpoints - Use this API to set the credentials of the specified KMS provider.
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCredentialApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCredentialApi, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCredentialApiSync, IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCredentialApiAsync

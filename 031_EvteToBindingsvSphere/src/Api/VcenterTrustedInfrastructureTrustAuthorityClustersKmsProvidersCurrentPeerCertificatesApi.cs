@@ -13,6 +13,13 @@ using JsonSubTypes;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesApi : IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Represents a collection of functions to interact with the API Endpoints - Use this API to get the server certificates of the managed KMS server.
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesApi, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesApiSync, IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesApiAsync

@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesApi : IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesApi, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesApiSync, IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesApiAsync
     {
         #region Constructors

@@ -11,6 +11,13 @@ using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusApi : IVcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for the cluster KMS service-status endpoint. Each call comes in a synchronous and an
     /// asynchronous form, and both forms build the same request. The class owns and disposes an
     /// ApiClient only when a constructor built one from an HttpMessageInvoker.

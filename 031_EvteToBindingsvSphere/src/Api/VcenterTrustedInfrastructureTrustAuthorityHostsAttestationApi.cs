@@ -12,6 +12,13 @@ using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi : IVcenterTrustedInfrastructureTrustAuthorityHostsAttestationApiSync, IVcenterTrustedInfrastructureTrustAuthorityHostsAttestationApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Client for trusted-host attestation: reading one host, or a filtered list of hosts.
     /// Ownership and disposal work the same way as in the other API classes: only a
     /// constructor-built ApiClient is disposed.

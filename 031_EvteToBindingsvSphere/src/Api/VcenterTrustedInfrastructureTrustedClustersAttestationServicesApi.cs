@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustedClustersAttestationServicesApi : IVcenterTrustedInfrastructureTrustedClustersAttestationServicesApiSync, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesApi : IDisposable, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesApi, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesApiAsync
     {
         /// <summary>

@@ -16,6 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApi : IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApiSync, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApi : IDisposable, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApi, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApiAsync
     {
         /// <summary>

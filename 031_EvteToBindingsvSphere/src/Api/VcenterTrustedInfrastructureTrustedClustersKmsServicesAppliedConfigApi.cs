@@ -24,6 +24,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApi : IVcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApiSync, IVcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApi : IDisposable, IVcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApi, IVcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApiAsync
     {[Obsolete("Use public VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)

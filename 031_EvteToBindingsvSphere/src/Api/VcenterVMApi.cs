@@ -16,6 +16,439 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVMApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVMClone(VcenterVMCloneSpec vcenterVMCloneSpec);
+
+        /// <summary>
+        /// Clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVMCloneWithHttpInfo(VcenterVMCloneSpec vcenterVMCloneSpec);
+
+        /// <summary>
+        /// Clone existing virtual machine. This method is created with the intention of using vm-event parameter to publish NONE and not publish CloneEvents, because publishing is asynchronous and clone may not be established if applications do not call clone(generateNewIdentities=true) when event appears for the progress of cloning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVMCloneTask(VcenterVMCloneSpec vcenterVMCloneSpec);
+
+        /// <summary>
+        /// Clone existing virtual machine. This method is created with the intention of using vm-event parameter to publish NONE and not publish CloneEvents, because publishing is asynchronous and clone may not be established if applications do not call clone(generateNewIdentities=true) when event appears for the progress of cloning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVMCloneTaskWithHttpInfo(VcenterVMCloneSpec vcenterVMCloneSpec);
+
+        /// <summary>
+        /// Creates a new virtual machine as a stand-alone virtual machine using the given specification. This method is equivalent to creating a new virtual machine using the wizard in the vSphere (Web) Client.   If the caller specifies no guest OS or the guest OS is left unset in the supplied config specification, then the default is GuestOS.OTHER.  For example, the following JSON can be used to create a new virtual machine with default hardware configuration in your vCenter System and Virtual Machine Management folder (which is the \&quot;vm\&quot; sub-folder of the vCenter root folder) creating an empty disk with 10GB capacity and no device attached to IDE 0:{ \\\&quot;name\\\&quot; : \\\&quot;test-vm\\\&quot;, \\\&quot;guest_OS\\\&quot; : \\\&quot;RHEL_6_64\\\&quot;, \\\&quot;placement\\\&quot; : { \\\&quot;folder\\\&quot; : \\\&quot;vCenterFolderID\\\&quot;}  }
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCreateSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVMCreate(VcenterVMCreateSpec vcenterVMCreateSpec);
+
+        /// <summary>
+        /// Creates a new virtual machine as a stand-alone virtual machine using the given specification. This method is equivalent to creating a new virtual machine using the wizard in the vSphere (Web) Client.   If the caller specifies no guest OS or the guest OS is left unset in the supplied config specification, then the default is GuestOS.OTHER.  For example, the following JSON can be used to create a new virtual machine with default hardware configuration in your vCenter System and Virtual Machine Management folder (which is the \&quot;vm\&quot; sub-folder of the vCenter root folder) creating an empty disk with 10GB capacity and no device attached to IDE 0:{ \\\&quot;name\\\&quot; : \\\&quot;test-vm\\\&quot;, \\\&quot;guest_OS\\\&quot; : \\\&quot;RHEL_6_64\\\&quot;, \\\&quot;placement\\\&quot; : { \\\&quot;folder\\\&quot; : \\\&quot;vCenterFolderID\\\&quot;}  }
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCreateSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVMCreateWithHttpInfo(VcenterVMCreateSpec vcenterVMCreateSpec);
+
+        /// <summary>
+        /// Deletes the specified virtual machine. If the virtual machine is connected or partially connected send a disconnect message to each host, delete the virtual machine\&#39;s files from disk, and remove the virtual machine from inventory. If the virtual machine is registered, remove it from inventory.  This virtual machine must be powered off before using this method.   This method can also be called against a VM which has been disconnected from VC - in which case the previous caveats to running the method do not apply. This operation cannot be undone.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <returns></returns>
+        void VcenterVMDelete(string vm);
+
+        /// <summary>
+        /// Deletes the specified virtual machine. If the virtual machine is connected or partially connected send a disconnect message to each host, delete the virtual machine\&#39;s files from disk, and remove the virtual machine from inventory. If the virtual machine is registered, remove it from inventory.  This virtual machine must be powered off before using this method.   This method can also be called against a VM which has been disconnected from VC - in which case the previous caveats to running the method do not apply. This operation cannot be undone.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVMDeleteWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Returns information about the specified virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <returns>VcenterVMInfo</returns>
+        VcenterVMInfo VcenterVMGet(string vm);
+
+        /// <summary>
+        /// Returns information about the specified virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <returns>ApiResponse of VcenterVMInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVMInfo> VcenterVMGetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Instant clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMInstantCloneSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVMInstantClone(VcenterVMInstantCloneSpec vcenterVMInstantCloneSpec);
+
+        /// <summary>
+        /// Instant clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMInstantCloneSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVMInstantCloneWithHttpInfo(VcenterVMInstantCloneSpec vcenterVMInstantCloneSpec);
+
+        /// <summary>
+        /// Returns information about a set of virtual machines that match the specified filter criteria. If more than one filter is specified, the virtual machines can match any of the filters. If multiple values are specified for a filter, the virtual machines can match any of the specified values. If no filters are specified, the method returns basic  information about all the virtual machines in the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vms"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="hosts"> (optional)</param>
+        /// <param name="clusters"> (optional)</param>
+        /// <param name="resourcePools"> (optional)</param>
+        /// <param name="powerStates"> (optional)</param>
+        /// <returns>List&lt;VcenterVMSummary&gt;</returns>
+        List<VcenterVMSummary> VcenterVMList(List<string> vms = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), List<string> hosts = default(List<string>), List<string> clusters = default(List<string>), List<string> resourcePools = default(List<string>), List<string> powerStates = default(List<string>));
+
+        /// <summary>
+        /// Returns information about a set of virtual machines that match the specified filter criteria. If more than one filter is specified, the virtual machines can match any of the filters. If multiple values are specified for a filter, the virtual machines can match any of the specified values. If no filters are specified, the method returns basic  information about all the virtual machines in the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vms"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="hosts"> (optional)</param>
+        /// <param name="clusters"> (optional)</param>
+        /// <param name="resourcePools"> (optional)</param>
+        /// <param name="powerStates"> (optional)</param>
+        /// <returns>ApiResponse of List&lt;VcenterVMSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterVMSummary>> VcenterVMListWithHttpInfo(List<string> vms = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), List<string> hosts = default(List<string>), List<string> clusters = default(List<string>), List<string> resourcePools = default(List<string>), List<string> powerStates = default(List<string>));
+
+        /// <summary>
+        /// Registers an existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMRegisterSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVMRegister(VcenterVMRegisterSpec vcenterVMRegisterSpec);
+
+        /// <summary>
+        /// Registers an existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMRegisterSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVMRegisterWithHttpInfo(VcenterVMRegisterSpec vcenterVMRegisterSpec);
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. Relocating virtual machine to a virtual machine host (but not to a cluster) transitions the virtual machine into the INSTANTIATED stage.  Allows for pre-creation of virtual machine objects in vCenter   when virtual machine is not yet registered on the host.  For example, a new virtual machine can be relocated directly from   uninstatiated into a powered-on state, where the virtual machine   will first be registered on the target host, and then the placed and   powered on.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <returns></returns>
+        void VcenterVMRelocate(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec);
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. Relocating virtual machine to a virtual machine host (but not to a cluster) transitions the virtual machine into the INSTANTIATED stage.  Allows for pre-creation of virtual machine objects in vCenter   when virtual machine is not yet registered on the host.  For example, a new virtual machine can be relocated directly from   uninstatiated into a powered-on state, where the virtual machine   will first be registered on the target host, and then the placed and   powered on.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVMRelocateWithHttpInfo(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec);
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. This method is created with the intention to be used with drs.enable-fast-x-vmotion property where the virtual machine relocate event will be held until the source callbacks proceed.This allows useras or third parties like, NSX, to configure networks or proceed with any specific things that they would like to do before the migration.To proceed with the source specific migration tasks you must answer the \&quot;proceed_to_source_vmotion\&quot; question.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVMRelocateTask(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec);
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. This method is created with the intention to be used with drs.enable-fast-x-vmotion property where the virtual machine relocate event will be held until the source callbacks proceed.This allows useras or third parties like, NSX, to configure networks or proceed with any specific things that they would like to do before the migration.To proceed with the source specific migration tasks you must answer the \&quot;proceed_to_source_vmotion\&quot; question.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVMRelocateTaskWithHttpInfo(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec);
+
+        /// <summary>
+        /// Removes a registered virtual machine from inventory. This virtual machine must be powered off before you use this method. Unlike deleting a registered virtual machine, unregistering a virtual machine removes the virtual machine from inventory but does not remove the virtual machine\&#39;s backing files from disk. If the virtual machine is not registered, throws vim.fault.NotFound. If the virtual machine is a template, throws vim.fault.NotSupported. If the unregister fails for another reason, throws vim.fault.VimFault if there is another server (for example, VirtualCenter) managing a host that can respond or vim.fault.HostConnectFault if vCenter Server is unable to connect to the host to unregister the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <returns></returns>
+        void VcenterVMUnregister(string vm);
+
+        /// <summary>
+        /// Removes a registered virtual machine from inventory. This virtual machine must be powered off before you use this method. Unlike deleting a registered virtual machine, unregistering a virtual machine removes the virtual machine from inventory but does not remove the virtual machine\&#39;s backing files from disk. If the virtual machine is not registered, throws vim.fault.NotFound. If the virtual machine is a template, throws vim.fault.NotSupported. If the unregister fails for another reason, throws vim.fault.VimFault if there is another server (for example, VirtualCenter) managing a host that can respond or vim.fault.HostConnectFault if vCenter Server is unable to connect to the host to unregister the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVMUnregisterWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVMApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVMCloneAsync(VcenterVMCloneSpec vcenterVMCloneSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVMCloneWithHttpInfoAsync(VcenterVMCloneSpec vcenterVMCloneSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Clone existing virtual machine. This method is created with the intention of using vm-event parameter to publish NONE and not publish CloneEvents, because publishing is asynchronous and clone may not be established if applications do not call clone(generateNewIdentities=true) when event appears for the progress of cloning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVMCloneTaskAsync(VcenterVMCloneSpec vcenterVMCloneSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Clone existing virtual machine. This method is created with the intention of using vm-event parameter to publish NONE and not publish CloneEvents, because publishing is asynchronous and clone may not be established if applications do not call clone(generateNewIdentities=true) when event appears for the progress of cloning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCloneSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVMCloneTaskWithHttpInfoAsync(VcenterVMCloneSpec vcenterVMCloneSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a new virtual machine as a stand-alone virtual machine using the given specification. This method is equivalent to creating a new virtual machine using the wizard in the vSphere (Web) Client.   If the caller specifies no guest OS or the guest OS is left unset in the supplied config specification, then the default is GuestOS.OTHER.  For example, the following JSON can be used to create a new virtual machine with default hardware configuration in your vCenter System and Virtual Machine Management folder (which is the \&quot;vm\&quot; sub-folder of the vCenter root folder) creating an empty disk with 10GB capacity and no device attached to IDE 0:{ \\\&quot;name\\\&quot; : \\\&quot;test-vm\\\&quot;, \\\&quot;guest_OS\\\&quot; : \\\&quot;RHEL_6_64\\\&quot;, \\\&quot;placement\\\&quot; : { \\\&quot;folder\\\&quot; : \\\&quot;vCenterFolderID\\\&quot;}  }
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVMCreateAsync(VcenterVMCreateSpec vcenterVMCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a new virtual machine as a stand-alone virtual machine using the given specification. This method is equivalent to creating a new virtual machine using the wizard in the vSphere (Web) Client.   If the caller specifies no guest OS or the guest OS is left unset in the supplied config specification, then the default is GuestOS.OTHER.  For example, the following JSON can be used to create a new virtual machine with default hardware configuration in your vCenter System and Virtual Machine Management folder (which is the \&quot;vm\&quot; sub-folder of the vCenter root folder) creating an empty disk with 10GB capacity and no device attached to IDE 0:{ \\\&quot;name\\\&quot; : \\\&quot;test-vm\\\&quot;, \\\&quot;guest_OS\\\&quot; : \\\&quot;RHEL_6_64\\\&quot;, \\\&quot;placement\\\&quot; : { \\\&quot;folder\\\&quot; : \\\&quot;vCenterFolderID\\\&quot;}  }
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVMCreateWithHttpInfoAsync(VcenterVMCreateSpec vcenterVMCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified virtual machine. If the virtual machine is connected or partially connected send a disconnect message to each host, delete the virtual machine\&#39;s files from disk, and remove the virtual machine from inventory. If the virtual machine is registered, remove it from inventory.  This virtual machine must be powered off before using this method.   This method can also be called against a VM which has been disconnected from VC - in which case the previous caveats to running the method do not apply. This operation cannot be undone.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVMDeleteAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified virtual machine. If the virtual machine is connected or partially connected send a disconnect message to each host, delete the virtual machine\&#39;s files from disk, and remove the virtual machine from inventory. If the virtual machine is registered, remove it from inventory.  This virtual machine must be powered off before using this method.   This method can also be called against a VM which has been disconnected from VC - in which case the previous caveats to running the method do not apply. This operation cannot be undone.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVMDeleteWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVMInfo</returns>
+        System.Threading.Tasks.Task<VcenterVMInfo> VcenterVMGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the specified virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVMInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVMInfo>> VcenterVMGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Instant clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMInstantCloneSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVMInstantCloneAsync(VcenterVMInstantCloneSpec vcenterVMInstantCloneSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Instant clone existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMInstantCloneSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVMInstantCloneWithHttpInfoAsync(VcenterVMInstantCloneSpec vcenterVMInstantCloneSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about a set of virtual machines that match the specified filter criteria. If more than one filter is specified, the virtual machines can match any of the filters. If multiple values are specified for a filter, the virtual machines can match any of the specified values. If no filters are specified, the method returns basic  information about all the virtual machines in the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vms"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="hosts"> (optional)</param>
+        /// <param name="clusters"> (optional)</param>
+        /// <param name="resourcePools"> (optional)</param>
+        /// <param name="powerStates"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterVMSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterVMSummary>> VcenterVMListAsync(List<string> vms = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), List<string> hosts = default(List<string>), List<string> clusters = default(List<string>), List<string> resourcePools = default(List<string>), List<string> powerStates = default(List<string>), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about a set of virtual machines that match the specified filter criteria. If more than one filter is specified, the virtual machines can match any of the filters. If multiple values are specified for a filter, the virtual machines can match any of the specified values. If no filters are specified, the method returns basic  information about all the virtual machines in the vCenter Server system.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vms"> (optional)</param>
+        /// <param name="names"> (optional)</param>
+        /// <param name="folders"> (optional)</param>
+        /// <param name="datacenters"> (optional)</param>
+        /// <param name="hosts"> (optional)</param>
+        /// <param name="clusters"> (optional)</param>
+        /// <param name="resourcePools"> (optional)</param>
+        /// <param name="powerStates"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterVMSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterVMSummary>>> VcenterVMListWithHttpInfoAsync(List<string> vms = default(List<string>), List<string> names = default(List<string>), List<string> folders = default(List<string>), List<string> datacenters = default(List<string>), List<string> hosts = default(List<string>), List<string> clusters = default(List<string>), List<string> resourcePools = default(List<string>), List<string> powerStates = default(List<string>), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Registers an existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMRegisterSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVMRegisterAsync(VcenterVMRegisterSpec vcenterVMRegisterSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Registers an existing virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVMRegisterSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVMRegisterWithHttpInfoAsync(VcenterVMRegisterSpec vcenterVMRegisterSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. Relocating virtual machine to a virtual machine host (but not to a cluster) transitions the virtual machine into the INSTANTIATED stage.  Allows for pre-creation of virtual machine objects in vCenter   when virtual machine is not yet registered on the host.  For example, a new virtual machine can be relocated directly from   uninstatiated into a powered-on state, where the virtual machine   will first be registered on the target host, and then the placed and   powered on.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVMRelocateAsync(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. Relocating virtual machine to a virtual machine host (but not to a cluster) transitions the virtual machine into the INSTANTIATED stage.  Allows for pre-creation of virtual machine objects in vCenter   when virtual machine is not yet registered on the host.  For example, a new virtual machine can be relocated directly from   uninstatiated into a powered-on state, where the virtual machine   will first be registered on the target host, and then the placed and   powered on.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVMRelocateWithHttpInfoAsync(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. This method is created with the intention to be used with drs.enable-fast-x-vmotion property where the virtual machine relocate event will be held until the source callbacks proceed.This allows useras or third parties like, NSX, to configure networks or proceed with any specific things that they would like to do before the migration.To proceed with the source specific migration tasks you must answer the \&quot;proceed_to_source_vmotion\&quot; question.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVMRelocateTaskAsync(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Migrates a virtual machine either to a specific resource pool, host, or datastore, or to a compatible resource pool, host, or datastore in a compute resource. This method is created with the intention to be used with drs.enable-fast-x-vmotion property where the virtual machine relocate event will be held until the source callbacks proceed.This allows useras or third parties like, NSX, to configure networks or proceed with any specific things that they would like to do before the migration.To proceed with the source specific migration tasks you must answer the \&quot;proceed_to_source_vmotion\&quot; question.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="vcenterVMRelocateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVMRelocateTaskWithHttpInfoAsync(string vm, VcenterVMRelocateSpec vcenterVMRelocateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes a registered virtual machine from inventory. This virtual machine must be powered off before you use this method. Unlike deleting a registered virtual machine, unregistering a virtual machine removes the virtual machine from inventory but does not remove the virtual machine\&#39;s backing files from disk. If the virtual machine is not registered, throws vim.fault.NotFound. If the virtual machine is a template, throws vim.fault.NotSupported. If the unregister fails for another reason, throws vim.fault.VimFault if there is another server (for example, VirtualCenter) managing a host that can respond or vim.fault.HostConnectFault if vCenter Server is unable to connect to the host to unregister the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVMUnregisterAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes a registered virtual machine from inventory. This virtual machine must be powered off before you use this method. Unlike deleting a registered virtual machine, unregistering a virtual machine removes the virtual machine from inventory but does not remove the virtual machine\&#39;s backing files from disk. If the virtual machine is not registered, throws vim.fault.NotFound. If the virtual machine is a template, throws vim.fault.NotSupported. If the unregister fails for another reason, throws vim.fault.VimFault if there is another server (for example, VirtualCenter) managing a host that can respond or vim.fault.HostConnectFault if vCenter Server is unable to connect to the host to unregister the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVMUnregisterWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVMApi : IVcenterVMApiSync, IVcenterVMApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVMApi : IDisposable, IVcenterVMApi, IVcenterVMApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVMApiAsync
     {
         /// <summary>

@@ -13,6 +13,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVchaClusterActiveApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get active vCenter HA cluster information. Retrieves information about active vCenter HA cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterActiveGetRequest"> (optional)</param>
+        /// <returns>VcenterVchaClusterActiveInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveInfo VcenterVchaClusterActiveGet(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest vcenterVchaClusterActiveGetRequest = default(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest));
+
+        /// <summary>
+        /// Get active vCenter HA cluster information. Retrieves information about active vCenter HA cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterActiveGetRequest"> (optional)</param>
+        /// <returns>ApiResponse of VcenterVchaClusterActiveInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveInfo> VcenterVchaClusterActiveGetWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest vcenterVchaClusterActiveGetRequest = default(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVchaClusterActiveApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get active vCenter HA cluster information. Retrieves information about active vCenter HA cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterActiveGetRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVchaClusterActiveInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveInfo> VcenterVchaClusterActiveGetAsync(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest vcenterVchaClusterActiveGetRequest = default(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get active vCenter HA cluster information. Retrieves information about active vCenter HA cluster.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterActiveGetRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVchaClusterActiveInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveInfo>> VcenterVchaClusterActiveGetWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest vcenterVchaClusterActiveGetRequest = default(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterActiveGetRequest), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVchaClusterActiveApi : IVcenterVchaClusterActiveApiSync, IVcenterVchaClusterActiveApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVchaClusterActiveApi : IDisposable, IVcenterVchaClusterActiveApi, IVcenterVchaClusterActiveApiSync, IApiAccessor, IVcenterVchaClusterActiveApiAsync
     {
         /// <summary>

@@ -13,6 +13,59 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVchaClusterDeploymentTypeApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get VCHA cluster deployment type. Retrieves VCHA cluster deployment type.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterVchaClusterDeploymentTypeInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVchaClusterDeploymentTypeInfo VcenterVchaClusterDeploymentTypeGet();
+
+        /// <summary>
+        /// Get VCHA cluster deployment type. Retrieves VCHA cluster deployment type.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterVchaClusterDeploymentTypeInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterDeploymentTypeInfo> VcenterVchaClusterDeploymentTypeGetWithHttpInfo();
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVchaClusterDeploymentTypeApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get VCHA cluster deployment type. Retrieves VCHA cluster deployment type.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVchaClusterDeploymentTypeInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterDeploymentTypeInfo> VcenterVchaClusterDeploymentTypeGetAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Get VCHA cluster deployment type. Retrieves VCHA cluster deployment type.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVchaClusterDeploymentTypeInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterDeploymentTypeInfo>> VcenterVchaClusterDeploymentTypeGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVchaClusterDeploymentTypeApi : IVcenterVchaClusterDeploymentTypeApiSync, IVcenterVchaClusterDeploymentTypeApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVchaClusterDeploymentTypeApi : IDisposable, IVcenterVchaClusterDeploymentTypeApi, IVcenterVchaClusterDeploymentTypeApiSync, IApiAccessor, IVcenterVchaClusterDeploymentTypeApiAsync
     {
         /// <summary>

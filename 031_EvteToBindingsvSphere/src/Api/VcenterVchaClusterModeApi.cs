@@ -15,6 +15,79 @@ namespace EvteTo.Bindings.vSphere.Api
     /// </summary>
     // Disable InconsistentNaming: The name comes from the generated code.
     // ReSharper disable once InconsistentNaming
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVchaClusterModeApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieves information about vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>VcenterVchaClusterModeInfo</returns>
+        VcenterVchaClusterModeInfo VcenterVchaClusterModeGet();
+
+        /// <summary>
+        /// Retrieves information about vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of VcenterVchaClusterModeInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< VcenterVchaClusterModeInfo > VcenterVchaClusterModeGetWithHttpInfo();
+
+        /// <summary>
+        /// Sets the vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterModeSetTaskRequest"></param>
+        /// <returns>string</returns>
+        string VcenterVchaClusterModeSetTask(VcenterVchaClusterModeSetTaskRequest vcenterVchaClusterModeSetTaskRequest);
+
+        /// <summary>
+        /// Sets the vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterModeSetTaskRequest"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > VcenterVchaClusterModeSetTaskWithHttpInfo(VcenterVchaClusterModeSetTaskRequest vcenterVchaClusterModeSetTaskRequest);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieves information about vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVchaClusterModeInfo</returns>
+        System.Threading.Tasks.Task<VcenterVchaClusterModeInfo> VcenterVchaClusterModeGetAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Retrieves information about vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVchaClusterModeInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVchaClusterModeInfo>> VcenterVchaClusterModeGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets the vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterModeSetTaskRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVchaClusterModeSetTaskAsync(VcenterVchaClusterModeSetTaskRequest vcenterVchaClusterModeSetTaskRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Sets the vCenter HA cluster mode
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterModeSetTaskRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVchaClusterModeSetTaskWithHttpInfoAsync(VcenterVchaClusterModeSetTaskRequest vcenterVchaClusterModeSetTaskRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
     public class VcenterVchaClusterModeApi : IDisposable, IVcenterVchaClusterModeApi
     {
         /// <summary>

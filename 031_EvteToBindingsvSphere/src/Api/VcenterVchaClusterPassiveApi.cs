@@ -11,6 +11,83 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVchaClusterPassiveApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Validates the vcenter passive node deployment spec and returns any errors or warnings that would occur if the specification were used to create the vCenter server passive node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveCheckSpec">Specification to be validated.</param>
+        /// <returns>VcenterVchaClusterPassiveCheckResult</returns>
+        VcenterVchaClusterPassiveCheckResult VcenterVchaClusterPassiveCheck(VcenterVchaClusterPassiveCheckSpec vcenterVchaClusterPassiveCheckSpec);
+
+        /// <summary>
+        /// Validates the vcenter passive node deployment spec and returns any errors or warnings that would occur if the specification were used to create the vCenter server passive node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveCheckSpec">Specification to be validated.</param>
+        /// <returns>ApiResponse of VcenterVchaClusterPassiveCheckResult</returns>
+        ApiResponse< VcenterVchaClusterPassiveCheckResult > VcenterVchaClusterPassiveCheckWithHttpInfo(VcenterVchaClusterPassiveCheckSpec vcenterVchaClusterPassiveCheckSpec);
+
+        /// <summary>
+        /// Starts the redeployment of the vCenter server passive node as a task.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveRedeploySpec">Specification for the redeployment.</param>
+        /// <returns>string</returns>
+        string VcenterVchaClusterPassiveRedeployTask(VcenterVchaClusterPassiveRedeploySpec vcenterVchaClusterPassiveRedeploySpec);
+
+        /// <summary>
+        /// Starts the redeployment of the vCenter server passive node as a task.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveRedeploySpec">Specification for the redeployment.</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse< string > VcenterVchaClusterPassiveRedeployTaskWithHttpInfo(VcenterVchaClusterPassiveRedeploySpec vcenterVchaClusterPassiveRedeploySpec);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Validates the vcenter passive node deployment spec and returns any errors or warnings that would occur if the specification were used to create the vCenter server passive node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveCheckSpec">Specification to be validated.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVchaClusterPassiveCheckResult</returns>
+        System.Threading.Tasks.Task<VcenterVchaClusterPassiveCheckResult> VcenterVchaClusterPassiveCheckAsync(VcenterVchaClusterPassiveCheckSpec vcenterVchaClusterPassiveCheckSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Validates the vcenter passive node deployment spec and returns any errors or warnings that would occur if the specification were used to create the vCenter server passive node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveCheckSpec">Specification to be validated.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVchaClusterPassiveCheckResult)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterVchaClusterPassiveCheckResult>> VcenterVchaClusterPassiveCheckWithHttpInfoAsync(VcenterVchaClusterPassiveCheckSpec vcenterVchaClusterPassiveCheckSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Starts the redeployment of the vCenter server passive node as a task.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveRedeploySpec">Specification for the redeployment.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVchaClusterPassiveRedeployTaskAsync(VcenterVchaClusterPassiveRedeploySpec vcenterVchaClusterPassiveRedeploySpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Starts the redeployment of the vCenter server passive node as a task.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterPassiveRedeploySpec">Specification for the redeployment.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> VcenterVchaClusterPassiveRedeployTaskWithHttpInfoAsync(VcenterVchaClusterPassiveRedeploySpec vcenterVchaClusterPassiveRedeploySpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVchaClusterPassiveApi : IDisposable, IVcenterVchaClusterPassiveApi
     {
         /// <summary>

@@ -9,6 +9,83 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVchaClusterWitnessApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Check compatibility of the existing active vCenter Server nodes in the cluster for witness redeploy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessCheckSpec">Specification for arguments to the check operation. </param>
+        /// <returns>Result of the witness cluster check operation.</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckResult VcenterVchaClusterWitnessCheck(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckSpec vcenterVchaClusterWitnessCheckSpec);
+
+        /// <summary>
+        /// Check compatibility of the existing active vCenter Server nodes in the cluster for witness redeploy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessCheckSpec">Specification for arguments to the check operation. </param>
+        /// <returns>ApiResponse of VcenterVchaClusterWitnessCheckResult</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckResult > VcenterVchaClusterWitnessCheckWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckSpec vcenterVchaClusterWitnessCheckSpec);
+
+        /// <summary>
+        /// Redeploy a missing or corrupted vCenter High Availability witness node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessRedeploySpec">Specification for redeploy operation. </param>
+        /// <returns>Task ID of the task issues by redeploy operation.</returns>
+        string VcenterVchaClusterWitnessRedeployTask(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessRedeploySpec vcenterVchaClusterWitnessRedeploySpec);
+
+        /// <summary>
+        /// Redeploy a missing or corrupted vCenter High Availability witness node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessRedeploySpec">Specification for redeploy operation. </param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > VcenterVchaClusterWitnessRedeployTaskWithHttpInfo(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessRedeploySpec vcenterVchaClusterWitnessRedeploySpec);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Check compatibility of the existing active vCenter Server nodes in the cluster for witness redeploy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessCheckSpec">Specification for arguments to the check operation. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVchaClusterWitnessCheckResult</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckResult> VcenterVchaClusterWitnessCheckAsync(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckSpec vcenterVchaClusterWitnessCheckSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Check compatibility of the existing active vCenter Server nodes in the cluster for witness redeploy.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessCheckSpec">Specification for arguments to the check operation. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVchaClusterWitnessCheckResult)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckResult>> VcenterVchaClusterWitnessCheckWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessCheckSpec vcenterVchaClusterWitnessCheckSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Redeploy a missing or corrupted vCenter High Availability witness node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessRedeploySpec">Specification for redeploy operation. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVchaClusterWitnessRedeployTaskAsync(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessRedeploySpec vcenterVchaClusterWitnessRedeploySpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Redeploy a missing or corrupted vCenter High Availability witness node.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVchaClusterWitnessRedeploySpec">Specification for redeploy operation. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVchaClusterWitnessRedeployTaskWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.VcenterVchaClusterWitnessRedeploySpec vcenterVchaClusterWitnessRedeploySpec, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVchaClusterWitnessApi : IDisposable, IVcenterVchaClusterWitnessApi
     {
         /// <summary>

@@ -17,6 +17,65 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmComputePoliciesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// The vCenter Server retrieves the virtual machine compute policy compliance state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier for which the virtual machine compute policy compliance information will be retrieved.</param>
+        /// <param name="policy">Compute policy identifier for which the virtual machine compliance will be retrieved.</param>
+        /// <returns>VcenterVmComputePoliciesInfo</returns>
+        VcenterVmComputePoliciesInfo VcenterVmComputePoliciesGet(string vm, string policy);
+
+        /// <summary>
+        /// The vCenter Server retrieves the virtual machine compute policy compliance state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier for which the virtual machine compute policy compliance information will be retrieved.</param>
+        /// <param name="policy">Compute policy identifier for which the virtual machine compliance will be retrieved.</param>
+        /// <returns>ApiResponse of VcenterVmComputePoliciesInfo</returns>
+        ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmComputePoliciesInfo> VcenterVmComputePoliciesGetWithHttpInfo(string vm, string policy);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmComputePoliciesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// The vCenter Server retrieves the virtual machine compute policy compliance state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier for which the virtual machine compute policy compliance information will be retrieved.</param>
+        /// <param name="policy">Compute policy identifier for which the virtual machine compliance will be retrieved.</param>
+        /// <returns>Task of VcenterVmComputePoliciesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmComputePoliciesInfo> VcenterVmComputePoliciesGetAsync(string vm, string policy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// The vCenter Server retrieves the virtual machine compute policy compliance state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier for which the virtual machine compute policy compliance information will be retrieved.</param>
+        /// <param name="policy">Compute policy identifier for which the virtual machine compliance will be retrieved.</param>
+        /// <returns>Task of ApiResponse (VcenterVmComputePoliciesInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmComputePoliciesInfo>> VcenterVmComputePoliciesGetWithHttpInfoAsync(string vm, string policy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmComputePoliciesApi : IVcenterVmComputePoliciesApiSync, IVcenterVmComputePoliciesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmComputePoliciesApi : IDisposable, IVcenterVmComputePoliciesApi, IVcenterVmComputePoliciesApiSync, IApiAccessor, IVcenterVmComputePoliciesApiAsync
     {
         /// <summary>

@@ -17,6 +17,65 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmConsoleTicketsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a new console ticket for the VM identified by the given identifier. The console ticket can then be used to establish a remote console connection to the VM identified by the given identifier.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">VM identifier.</param>
+        /// <param name="vcenterVmConsoleTicketsCreateSpec">Specification for creating console ticket.</param>
+        /// <returns>VcenterVmConsoleTicketsSummary</returns>
+        VcenterVmConsoleTicketsSummary VcenterVmConsoleTicketsCreate(string vm, VcenterVmConsoleTicketsCreateSpec vcenterVmConsoleTicketsCreateSpec);
+
+        /// <summary>
+        /// Creates a new console ticket for the VM identified by the given identifier. The console ticket can then be used to establish a remote console connection to the VM identified by the given identifier.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">VM identifier.</param>
+        /// <param name="vcenterVmConsoleTicketsCreateSpec">Specification for creating console ticket.</param>
+        /// <returns>ApiResponse of VcenterVmConsoleTicketsSummary</returns>
+        ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmConsoleTicketsSummary> VcenterVmConsoleTicketsCreateWithHttpInfo(string vm, VcenterVmConsoleTicketsCreateSpec vcenterVmConsoleTicketsCreateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmConsoleTicketsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a new console ticket for the VM identified by the given identifier. The console ticket can then be used to establish a remote console connection to the VM identified by the given identifier.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">VM identifier.</param>
+        /// <param name="vcenterVmConsoleTicketsCreateSpec">Specification for creating console ticket.</param>
+        /// <returns>Task of VcenterVmConsoleTicketsSummary</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmConsoleTicketsSummary> VcenterVmConsoleTicketsCreateAsync(string vm, VcenterVmConsoleTicketsCreateSpec vcenterVmConsoleTicketsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a new console ticket for the VM identified by the given identifier. The console ticket can then be used to establish a remote console connection to the VM identified by the given identifier.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">VM identifier.</param>
+        /// <param name="vcenterVmConsoleTicketsCreateSpec">Specification for creating console ticket.</param>
+        /// <returns>Task of ApiResponse (VcenterVmConsoleTicketsSummary)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmConsoleTicketsSummary>> VcenterVmConsoleTicketsCreateWithHttpInfoAsync(string vm, VcenterVmConsoleTicketsCreateSpec vcenterVmConsoleTicketsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmConsoleTicketsApi : IVcenterVmConsoleTicketsApiSync, IVcenterVmConsoleTicketsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmConsoleTicketsApi : IDisposable, IVcenterVmConsoleTicketsApi, IVcenterVmConsoleTicketsApiSync, IApiAccessor, IVcenterVmConsoleTicketsApiAsync
     {
         /// <summary>

@@ -8,6 +8,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmDataSetsEntriesApi : IVcenterVmDataSetsEntriesApiSync, IVcenterVmDataSetsEntriesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmDataSetsEntriesApi : IDisposable, EvteTo.Bindings.vSphere.Api.IVcenterVmDataSetsEntriesApi, IVcenterVmDataSetsEntriesApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmDataSetsEntriesApiAsync
     {
         /// <summary>

@@ -13,6 +13,13 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestCustomizationLiveApi : IVcenterVmGuestCustomizationLiveApiSync, IVcenterVmGuestCustomizationLiveApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestCustomizationLiveApi : IDisposable, IVcenterVmGuestCustomizationLiveApi, IVcenterVmGuestCustomizationLiveApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmGuestCustomizationLiveApiAsync {
         [Obsolete("Use public VcenterVmGuestCustomizationLiveApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterVmGuestCustomizationLiveApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, (System.Net.Http.HttpClientHandler)null) { }

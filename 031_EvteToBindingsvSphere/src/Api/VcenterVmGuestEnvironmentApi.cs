@@ -15,6 +15,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+	/// <summary>
+	/// Represents a collection of functions to interact with the API endpoints
+	/// </summary>
+	public interface IVcenterVmGuestEnvironmentApi : IVcenterVmGuestEnvironmentApiSync, IVcenterVmGuestEnvironmentApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+	{
+	}
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

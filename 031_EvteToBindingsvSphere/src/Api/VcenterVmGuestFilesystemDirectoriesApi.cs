@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestFilesystemDirectoriesApi : IVcenterVmGuestFilesystemDirectoriesApiSync, IVcenterVmGuestFilesystemDirectoriesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestFilesystemDirectoriesApi : System.IDisposable, IVcenterVmGuestFilesystemDirectoriesApi, IVcenterVmGuestFilesystemDirectoriesApiSync, IApiAccessor, IVcenterVmGuestFilesystemDirectoriesApiAsync
     {
         /// <summary>

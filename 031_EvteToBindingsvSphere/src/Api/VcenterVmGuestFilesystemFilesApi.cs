@@ -13,6 +13,133 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestFilesystemFilesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates and uploads a temporary file to the guest.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesCreateTemporaryRequest"> (required)</param>
+        /// <returns>string</returns>
+        string VcenterVmGuestFilesystemFilesCreateTemporary(string vm, VcenterVmGuestFilesystemFilesCreateTemporaryRequest vcenterVmGuestFilesystemFilesCreateTemporaryRequest);
+
+        /// <summary>
+        /// Creates and uploads a temporary file to the guest.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesCreateTemporaryRequest"> (required)</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> VcenterVmGuestFilesystemFilesCreateTemporaryWithHttpInfo(string vm, VcenterVmGuestFilesystemFilesCreateTemporaryRequest vcenterVmGuestFilesystemFilesCreateTemporaryRequest);
+
+        /// <summary>
+        /// Deletes a guest file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="path">The guest path. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesDeleteRequest"> (required)</param>
+        /// <returns></returns>
+        void VcenterVmGuestFilesystemFilesDelete(string vm, string path, VcenterVmGuestFilesystemFilesDeleteRequest vcenterVmGuestFilesystemFilesDeleteRequest);
+
+        /// <summary>
+        /// Deletes a guest file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="path">The guest path. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesDeleteRequest"> (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmGuestFilesystemFilesDeleteWithHttpInfo(string vm, string path, VcenterVmGuestFilesystemFilesDeleteRequest vcenterVmGuestFilesystemFilesDeleteRequest);
+
+        /// <summary>
+        /// Returns information about a guest file or directory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="path">The guest path. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesGetRequest"> (required)</param>
+        /// <returns>VcenterVmGuestFilesystemFilesInfo</returns>
+        VcenterVmGuestFilesystemFilesInfo VcenterVmGuestFilesystemFilesGet(string vm, string path, VcenterVmGuestFilesystemFilesGetRequest vcenterVmGuestFilesystemFilesGetRequest);
+
+        /// <summary>
+        /// Returns information about a guest file or directory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="path">The guest path. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesGetRequest"> (required)</param>
+        /// <returns>ApiResponse of VcenterVmGuestFilesystemFilesInfo</returns>
+        ApiResponse<VcenterVmGuestFilesystemFilesInfo> VcenterVmGuestFilesystemFilesGetWithHttpInfo(string vm, string path, VcenterVmGuestFilesystemFilesGetRequest vcenterVmGuestFilesystemFilesGetRequest);
+
+        /// <summary>
+        /// Returns a list of information about guest files and subdirectories of a directory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesListRequest"> (required)</param>
+        /// <returns>VcenterVmGuestFilesystemFilesListResult</returns>
+        VcenterVmGuestFilesystemFilesListResult VcenterVmGuestFilesystemFilesList(string vm, VcenterVmGuestFilesystemFilesListRequest vcenterVmGuestFilesystemFilesListRequest);
+
+        /// <summary>
+        /// Returns a list of information about guest files and subdirectories of a directory.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesListRequest"> (required)</param>
+        /// <returns>ApiResponse of VcenterVmGuestFilesystemFilesListResult</returns>
+        ApiResponse<VcenterVmGuestFilesystemFilesListResult> VcenterVmGuestFilesystemFilesListWithHttpInfo(string vm, VcenterVmGuestFilesystemFilesListRequest vcenterVmGuestFilesystemFilesListRequest);
+
+        /// <summary>
+        /// Moves a guest file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesMoveRequest"> (required)</param>
+        /// <returns></returns>
+        void VcenterVmGuestFilesystemFilesMove(string vm, VcenterVmGuestFilesystemFilesMoveRequest vcenterVmGuestFilesystemFilesMoveRequest);
+
+        /// <summary>
+        /// Moves a guest file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesMoveRequest"> (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmGuestFilesystemFilesMoveWithHttpInfo(string vm, VcenterVmGuestFilesystemFilesMoveRequest vcenterVmGuestFilesystemFilesMoveRequest);
+
+        /// <summary>
+        /// Updates a guest file. This method can change name, file attributes, and owner of a guest file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesUpdateRequest"> (required)</param>
+        /// <returns></returns>
+        void VcenterVmGuestFilesystemFilesUpdate(string vm, VcenterVmGuestFilesystemFilesUpdateRequest vcenterVmGuestFilesystemFilesUpdateRequest);
+
+        /// <summary>
+        /// Updates a guest file. This method can change name, file attributes, and owner of a guest file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmGuestFilesystemFilesUpdateRequest"> (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmGuestFilesystemFilesUpdateWithHttpInfo(string vm, VcenterVmGuestFilesystemFilesUpdateRequest vcenterVmGuestFilesystemFilesUpdateRequest);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestFilesystemFilesApi : IVcenterVmGuestFilesystemFilesApiSync, IVcenterVmGuestFilesystemFilesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestFilesystemFilesApi : IDisposable, IVcenterVmGuestFilesystemFilesApi, IVcenterVmGuestFilesystemFilesApiSync, IApiAccessor, IVcenterVmGuestFilesystemFilesApiAsync
     {
         /// <summary>

@@ -11,6 +11,67 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model; 
 
 namespace EvteTo.Bindings.vSphere.Api { 
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterVmGuestFilesystemTransfersApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+    #region Synchronous Operations
+    /// <summary>
+    /// Creates a file object in the guest operating system [vSphere API 7.0.0.0]. Encapsulates: POST /vcenter/vm/{vm}/guest/filesystem?action&#x3D;create
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <param name="vcenterVmGuestFilesystemTransfersCreateRequest"></param>
+    /// <returns>string</returns>
+    string VcenterVmGuestFilesystemTransfersCreate(string vm, VcenterVmGuestFilesystemTransfersCreateRequest vcenterVmGuestFilesystemTransfersCreateRequest);
+
+    /// <summary>
+    /// Creates a file object in the guest operating system [vSphere API 7.0.0.0]. Encapsulates: POST /vcenter/vm/{vm}/guest/filesystem?action&#x3D;create
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <param name="vcenterVmGuestFilesystemTransfersCreateRequest"></param>
+    /// <returns>ApiResponse of Object(string)</returns>
+    EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVmGuestFilesystemTransfersCreateWithHttpInfo(string vm, VcenterVmGuestFilesystemTransfersCreateRequest vcenterVmGuestFilesystemTransfersCreateRequest);
+    #endregion Synchronous Operations
+}
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterVmGuestFilesystemTransfersApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+    #region Asynchronous Operations
+    /// <summary>
+    /// Creates a file object in the guest operating system [vSphere API 7.0.0.0]. Encapsulates: POST /vcenter/vm/{vm}/guest/filesystem?action&#x3D;create
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <param name="vcenterVmGuestFilesystemTransfersCreateRequest"></param>
+    /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+    /// <returns>Task of string</returns>
+    System.Threading.Tasks.Task<string> VcenterVmGuestFilesystemTransfersCreateAsync(string vm, VcenterVmGuestFilesystemTransfersCreateRequest vcenterVmGuestFilesystemTransfersCreateRequest, System.Threading.CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Creates a file object in the guest operating system [vSphere API 7.0.0.0]. Encapsulates: POST /vcenter/vm/{vm}/guest/filesystem?action&#x3D;create
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <param name="vcenterVmGuestFilesystemTransfersCreateRequest"></param>
+    /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+    /// <returns>Task of ApiResponse (string)</returns>
+    System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVmGuestFilesystemTransfersCreateWithHttpInfoAsync(string vm, VcenterVmGuestFilesystemTransfersCreateRequest vcenterVmGuestFilesystemTransfersCreateRequest, System.Threading.CancellationToken cancellationToken = default);
+    #endregion Asynchronous Operations
+}
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterVmGuestFilesystemTransfersApi : IVcenterVmGuestFilesystemTransfersApiSync, IVcenterVmGuestFilesystemTransfersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+}
+
     /// <summary>
 /// Represents a collection of functions to interact with the API endpoints
 /// </summary>

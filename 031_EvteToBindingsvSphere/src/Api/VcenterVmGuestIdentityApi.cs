@@ -11,6 +11,67 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model; 
 
 namespace EvteTo.Bindings.vSphere.Api { 
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterVmGuestIdentityApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+    #region Synchronous Operations
+    /// <summary>
+    /// Returns information about the identity of the operating system that is running in the guest. [vSphere
+    /// API 7.0.0.0]. Encapsulates: GET /vcenter/vm/{vm}/guest/identity
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <returns>VcenterVmGuestIdentityInfo</returns>
+    VcenterVmGuestIdentityInfo VcenterVmGuestIdentityGet(string vm);
+
+    /// <summary>
+    /// Returns information about the identity of the operating system that is running in the guest. [vSphere
+    /// API 7.0.0.0]. Encapsulates: GET /vcenter/vm/{vm}/guest/identity
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <returns>ApiResponse of VcenterVmGuestIdentityInfo</returns>
+    EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmGuestIdentityInfo> VcenterVmGuestIdentityGetWithHttpInfo(string vm);
+    #endregion Synchronous Operations
+}
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterVmGuestIdentityApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+    #region Asynchronous Operations
+    /// <summary>
+    /// Returns information about the identity of the operating system that is running in the guest. [vSphere
+    /// API 7.0.0.0]. Encapsulates: GET /vcenter/vm/{vm}/guest/identity
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+    /// <returns>Task of VcenterVmGuestIdentityInfo</returns>
+    System.Threading.Tasks.Task<VcenterVmGuestIdentityInfo> VcenterVmGuestIdentityGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Returns information about the identity of the operating system that is running in the guest. [vSphere
+    /// API 7.0.0.0]. Encapsulates: GET /vcenter/vm/{vm}/guest/identity
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+    /// <param name="vm">vm</param>
+    /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+    /// <returns>Task of ApiResponse (VcenterVmGuestIdentityInfo)</returns>
+    System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmGuestIdentityInfo>> VcenterVmGuestIdentityGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+    #endregion Asynchronous Operations
+}
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IVcenterVmGuestIdentityApi : IVcenterVmGuestIdentityApiSync, IVcenterVmGuestIdentityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+{
+}
+
     /// <summary>
 /// Represents a collection of functions to interact with the API endpoints
 /// </summary>

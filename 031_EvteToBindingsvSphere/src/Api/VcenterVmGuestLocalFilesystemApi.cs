@@ -10,6 +10,113 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestLocalFilesystemApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Return full information (type, flags, capacity, and free space) about each file system
+        /// mounted on a virtual machine.  The returned results only reflect the information known
+        /// to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo Tools are not
+        /// running, then this method is unable to report this information.  This method may also
+        /// fail to report new disks added since the most recent boot of the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemInfo"/> See also
+        /// <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemFileSystemStatus"/>
+        /// to see the meaning of common error conditions. Note: (1) This operation returns the
+        /// statistics as the last time the guest file systems were enumerated, or when the guest OS
+        /// last booted.  Run the refresh command within the guest operating system to force an
+        /// update.
+        ///
+        /// </summary>
+        /// <param name="vm">Identifier of the virtual machine.
+        ///  </param>
+        /// <returns>Dictionary&lt;string, VcenterVmGuestLocalFilesystemInfo&gt;</returns>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        Dictionary<string, VcenterVmGuestLocalFilesystemInfo> VcenterVmGuestLocalFilesystemGet(string vm);
+
+        /// <summary>
+        /// Return full information (type, flags, capacity, and free space) about each file system
+        /// mounted on a virtual machine.  The returned results only reflect the information known
+        /// to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo Tools are not
+        /// running, then this method is unable to report this information.  This method may also
+        /// fail to report new disks added since the most recent boot of the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemInfo"/> See also
+        /// <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemFileSystemStatus"/>
+        /// to see the meaning of common error conditions. Note: (1) This operation returns the
+        /// statistics as the last time the guest file systems were enumerated, or when the guest OS
+        /// last booted.  Run the refresh command within the guest operating system to force an
+        /// update.
+        ///
+        ///  </summary>
+        /// <param name="vm">Identifier of the virtual machine.
+        ///  </param>
+        /// <returns>ApiResponse of Dictionary&lt;string, VcenterVmGuestLocalFilesystemInfo&gt;</returns>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ApiResponse<Dictionary<string, VcenterVmGuestLocalFilesystemInfo>> VcenterVmGuestLocalFilesystemGetWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestLocalFilesystemApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Return full information (type, flags, capacity, and free space) about each file system
+        /// mounted on a virtual machine.  The returned results only reflect the information known
+        /// to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo Tools are not
+        /// running, then this method is unable to report this information.  This method may also
+        /// fail to report new disks added since the most recent boot of the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemInfo"/> See also
+        /// <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemFileSystemStatus"/>
+        /// to see the meaning of common error conditions. Note: (1) This operation returns the
+        /// statistics as the last time the guest file systems were enumerated, or when the guest OS
+        /// last booted.  Run the refresh command within the guest operating system to force an
+        /// update.
+        ///
+        /// </summary>
+        /// <param name="vm">Identifier of the virtual machine.
+        ///  </param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of Dictionary&lt;string, VcenterVmGuestLocalFilesystemInfo&gt;</returns>
+        System.Threading.Tasks.Task<Dictionary<string, VcenterVmGuestLocalFilesystemInfo>> VcenterVmGuestLocalFilesystemGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Return full information (type, flags, capacity, and free space) about each file system
+        /// mounted on a virtual machine.  The returned results only reflect the information known
+        /// to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo Tools are not
+        /// running, then this method is unable to report this information.  This method may also
+        /// fail to report new disks added since the most recent boot of the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemInfo"/> See also
+        /// <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestLocalFilesystemFileSystemStatus"/>
+        /// to see the meaning of common error conditions. Note: (1) This operation returns the
+        /// statistics as the last time the guest file systems were enumerated, or when the guest OS
+        /// last booted.  Run the refresh command within the guest operating system to force an
+        /// update.
+        ///
+        /// </summary>
+        /// <param name="vm">Identifier of the virtual machine.
+        ///  </param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (Dictionary&lt;string, VcenterVmGuestLocalFilesystemInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Dictionary<string, VcenterVmGuestLocalFilesystemInfo>>> VcenterVmGuestLocalFilesystemGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestLocalFilesystemApi : IVcenterVmGuestLocalFilesystemApiSync, IVcenterVmGuestLocalFilesystemApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestLocalFilesystemApi : IDisposable, IVcenterVmGuestLocalFilesystemApi, IVcenterVmGuestLocalFilesystemApiSync, IApiAccessor, IVcenterVmGuestLocalFilesystemApiAsync
     {
         /// <summary>

@@ -9,6 +9,97 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestNetworkingApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Return network information about each network device and each IP address of each network
+        /// device on a virtual machine running EvteTo Tools.  The returned results only reflect the
+        /// information known to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo
+        /// Tools are not running, then this method is unable to report this information.  This
+        /// method may also fail to report new network interfaces added since the most recent boot of
+        /// the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestNetworkingInfo"/>
+        ///
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier.
+        ///  </param>
+        /// <returns>VcenterVmGuestNetworkingInfo</returns>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        VcenterVmGuestNetworkingInfo VcenterVmGuestNetworkingGet(string vm);
+
+        /// <summary>
+        /// Return network information about each network device and each IP address of each network
+        /// device on a virtual machine running EvteTo Tools.  The returned results only reflect the
+        /// information known to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo
+        /// Tools are not running, then this method is unable to report this information.  This
+        /// method may also fail to report new network interfaces added since the most recent boot of
+        /// the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestNetworkingInfo"/>
+        ///
+        ///  </summary>
+        /// <param name="vm">Virtual machine identifier.
+        ///  </param>
+        /// <returns>ApiResponse of VcenterVmGuestNetworkingInfo</returns>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ApiResponse<VcenterVmGuestNetworkingInfo> VcenterVmGuestNetworkingGetWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestNetworkingApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Return network information about each network device and each IP address of each network
+        /// device on a virtual machine running EvteTo Tools.  The returned results only reflect the
+        /// information known to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo
+        /// Tools are not running, then this method is unable to report this information.  This
+        /// method may also fail to report new network interfaces added since the most recent boot of
+        /// the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestNetworkingInfo"/>
+        ///
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier.
+        ///  </param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of VcenterVmGuestNetworkingInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmGuestNetworkingInfo> VcenterVmGuestNetworkingGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Return network information about each network device and each IP address of each network
+        /// device on a virtual machine running EvteTo Tools.  The returned results only reflect the
+        /// information known to EvteTo Tools. If the EvteTo Tools are not installed, or the EvteTo
+        /// Tools are not running, then this method is unable to report this information.  This
+        /// method may also fail to report new network interfaces added since the most recent boot of
+        /// the guest operating system.
+        ///
+        /// See <see cref="EvteTo.Bindings.vSphere.Model.VcenterVmGuestNetworkingInfo"/>
+        ///
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier.
+        ///  </param>
+        /// <param name="cancellationToken">Cancellation token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmGuestNetworkingInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmGuestNetworkingInfo>> VcenterVmGuestNetworkingGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestNetworkingApi : IVcenterVmGuestNetworkingApiSync, IVcenterVmGuestNetworkingApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestNetworkingApi : IDisposable, IVcenterVmGuestNetworkingApi, IVcenterVmGuestNetworkingApiSync, IApiAccessor, IVcenterVmGuestNetworkingApiAsync
     {
         /// <summary>

@@ -15,6 +15,63 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestNetworkingInterfacesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns guest networking configuration on the specified VM&lt;p&gt;The method returns the guest network interface configuration reported by EvteTo Tools running inside the guest operating system. EvteTo Tools needs to be running on the guest and the guest operating system needs to be supported&lt;/p&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.   The parameter must be an identifier for the resource type: vm</param>
+        /// <returns>OK</returns>
+        List<VcenterVmGuestNetworkingInterfacesInfo> VcenterVmGuestNetworkingInterfacesList(string vm);
+
+        /// <summary>
+        /// Returns guest networking configuration on the specified VM&lt;p&gt;The method returns the guest network interface configuration reported by EvteTo Tools running inside the guest operating system. EvteTo Tools needs to be running on the guest and the guest operating system needs to be supported&lt;/p&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.   The parameter must be an identifier for the resource type: vm</param>
+        /// <returns>ApiResponse of List&lt;VcenterVmGuestNetworkingInterfacesInfo&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterVmGuestNetworkingInterfacesInfo>> VcenterVmGuestNetworkingInterfacesListWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestNetworkingInterfacesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns guest networking configuration on the specified VM&lt;p&gt;The method returns the guest network interface configuration reported by EvteTo Tools running inside the guest operating system. EvteTo Tools needs to be running on the guest and the guest operating system needs to be supported&lt;/p&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.   The parameter must be an identifier for the resource type: vm</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterVmGuestNetworkingInterfacesInfo&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterVmGuestNetworkingInterfacesInfo>> VcenterVmGuestNetworkingInterfacesListAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns guest networking configuration on the specified VM&lt;p&gt;The method returns the guest network interface configuration reported by EvteTo Tools running inside the guest operating system. EvteTo Tools needs to be running on the guest and the guest operating system needs to be supported&lt;/p&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.   The parameter must be an identifier for the resource type: vm</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterVmGuestNetworkingInterfacesInfo&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterVmGuestNetworkingInterfacesInfo>>> VcenterVmGuestNetworkingInterfacesListWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestNetworkingInterfacesApi : IVcenterVmGuestNetworkingInterfacesApiSync, IVcenterVmGuestNetworkingInterfacesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestNetworkingInterfacesApi : IDisposable, IVcenterVmGuestNetworkingInterfacesApi, IVcenterVmGuestNetworkingInterfacesApiSync, IApiAccessor, IVcenterVmGuestNetworkingInterfacesApiAsync
     {
 

@@ -17,6 +17,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestOperationsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns information describes operations specified for the VM operations.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. This parameter is required in all cases.</param>
+        /// <returns>VcenterVmGuestOperationsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVmGuestOperationsInfo VcenterVmGuestOperationsGet(string vm);
+
+        /// <summary>
+        /// Returns information describes operations specified for the VM operations.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. This parameter is required in all cases.</param>
+        /// <returns>ApiResponse of VcenterVmGuestOperationsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmGuestOperationsInfo> VcenterVmGuestOperationsGetWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestOperationsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns information describes operations specified for the VM operations.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. This parameter is required in all cases.</param>
+        /// <param name="cancellationToken">Cancellation token (optional, default to CancellationToken.None).</param>
+        /// <returns>Task of VcenterVmGuestOperationsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmGuestOperationsInfo> VcenterVmGuestOperationsGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns information describes operations specified for the VM operations.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. This parameter is required in all cases.</param>
+        /// <param name="cancellationToken">Cancellation token (optional, default to CancellationToken.None).</param>
+        /// <returns>Task of ApiResponse (VcenterVmGuestOperationsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmGuestOperationsInfo>> VcenterVmGuestOperationsGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestOperationsApi : IVcenterVmGuestOperationsApiSync, IVcenterVmGuestOperationsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestOperationsApi : IDisposable, IVcenterVmGuestOperationsApi, IVcenterVmGuestOperationsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmGuestOperationsApiAsync
     {
         /// <summary>

@@ -11,6 +11,240 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestPowerApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns VM's actual power state.
+        /// one or more,without underlying exception,see below:
+        /// VcenterVmGuestPowerInfo
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>VcenterVmGuestPowerInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVmGuestPowerInfo VcenterVmGuestPowerGet(string vm);
+
+        /// <summary>
+        /// Returns VM's actual power state.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// VcenterVmGuestPowerInfo
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>ApiResponse of VcenterVmGuestPowerInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterVmGuestPowerInfo > VcenterVmGuestPowerGetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Reboots VM's guest operating system gracefully.
+        /// one or more,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        void VcenterVmGuestPowerReboot(string vm);
+
+        /// <summary>
+        /// Reboots VM's guest operating system gracefully.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmGuestPowerRebootWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Shuts down VM's guest operating system gracefully.
+        /// one or more,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        void VcenterVmGuestPowerShutdown(string vm);
+
+        /// <summary>
+        /// Shuts down VM's guest operating system gracefully.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmGuestPowerShutdownWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Enters VM's guest operating system standby mode.
+        /// one or more,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// <param name="vm">Virtual machine identifier.</param>
+        void VcenterVmGuestPowerStandby(string vm);
+
+        /// <summary>
+        /// Enters VM's guest operating system standby mode.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmGuestPowerStandbyWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns VM's actual power state.
+        /// one or more,without underlying exception,see below:
+        /// VcenterVmGuestPowerInfo
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmGuestPowerInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmGuestPowerInfo> VcenterVmGuestPowerGetAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns VM's actual power state.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// VcenterVmGuestPowerInfo
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmGuestPowerInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterVmGuestPowerInfo >> VcenterVmGuestPowerGetWithHttpInfoAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Reboots VM's guest operating system gracefully.
+        /// one or more,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmGuestPowerRebootAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Reboots VM's guest operating system gracefully.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmGuestPowerRebootWithHttpInfoAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Shuts down VM's guest operating system gracefully.
+        /// one or more,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmGuestPowerShutdownAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Shuts down VM's guest operating system gracefully.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmGuestPowerShutdownWithHttpInfoAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Enters VM's guest operating system standby mode.
+        /// one or more,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmGuestPowerStandbyAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Enters VM's guest operating system standby mode.
+        /// one or more,with Api response,without underlying exception,see below:
+        /// void
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// Exception has error type value and can be successfully parsed into the relevant type, if available:
+        /// 415 - com.evteto.vapi.rest.unsupported_content_type
+        /// 404 - com.evteto.vapi.std.errors.not_found
+        /// 413 - com.evteto.vapi.std.errors.unable_to_allocate_resource
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmGuestPowerStandbyWithHttpInfoAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestPowerApi : IDisposable, IVcenterVmGuestPowerApi
     {
         /// <summary>

@@ -21,6 +21,207 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmGuestProcessesApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Starts a program in a virtual machine&#39;s guest operating system with guest operating system credentials.  In general, the program remains running after this call returns.
+        /// </summary>
+        /// <remarks>
+        /// Unlike the run command in the Web Console, this call does not start EvteTo Tools if they are not already running. To send a guest operating system command to a virtual machine, EvteTo Tools must be running in the virtual machine.  The program might not have access to the console of the virtual machine. You can provide an optional interactivesession parameter or set the interactiveSession field in the GuestProgramSpec class to interact with the program.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesCreateRequest"></param>
+        /// <returns>long</returns>
+        long VcenterVmGuestProcessesCreate(string vm, VcenterVmGuestProcessesCreateRequest vcenterVmGuestProcessesCreateRequest);
+
+        /// <summary>
+        /// Starts a program in a virtual machine&#39;s guest operating system with guest operating system credentials.  In general, the program remains running after this call returns.
+        /// </summary>
+        /// <remarks>
+        /// Unlike the run command in the Web Console, this call does not start EvteTo Tools if they are not already running. To send a guest operating system command to a virtual machine, EvteTo Tools must be running in the virtual machine.  The program might not have access to the console of the virtual machine. You can provide an optional interactivesession parameter or set the interactiveSession field in the GuestProgramSpec class to interact with the program.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesCreateRequest"></param>
+        /// <returns>ApiResponse of long</returns>
+        ApiResponse<long> VcenterVmGuestProcessesCreateWithHttpInfo(string vm, VcenterVmGuestProcessesCreateRequest vcenterVmGuestProcessesCreateRequest);
+
+        /// <summary>
+        /// Deletes the environment variables and working directory that were created in the guest operating system when the start command was run.
+        /// </summary>
+        /// <remarks>
+        /// Calling start only prepares the environment for the program. If you want to release the resources after your program exits, use the delete command in the API.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesDeleteRequest"></param>
+        /// <returns></returns>
+        void VcenterVmGuestProcessesDelete(string vm, long pid, VcenterVmGuestProcessesDeleteRequest vcenterVmGuestProcessesDeleteRequest);
+
+        /// <summary>
+        /// Deletes the environment variables and working directory that were created in the guest operating system when the start command was run.
+        /// </summary>
+        /// <remarks>
+        /// Calling start only prepares the environment for the program. If you want to release the resources after your program exits, use the delete command in the API.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesDeleteRequest"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmGuestProcessesDeleteWithHttpInfo(string vm, long pid, VcenterVmGuestProcessesDeleteRequest vcenterVmGuestProcessesDeleteRequest);
+
+        /// <summary>
+        /// Gets the exit status of a tracked program in the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesGetRequest"></param>
+        /// <returns>VcenterVmGuestProcessesInfo</returns>
+        VcenterVmGuestProcessesInfo VcenterVmGuestProcessesGet(string vm, long pid, VcenterVmGuestProcessesGetRequest vcenterVmGuestProcessesGetRequest);
+
+        /// <summary>
+        /// Gets the exit status of a tracked program in the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesGetRequest"></param>
+        /// <returns>ApiResponse of VcenterVmGuestProcessesInfo</returns>
+        ApiResponse<VcenterVmGuestProcessesInfo> VcenterVmGuestProcessesGetWithHttpInfo(string vm, long pid, VcenterVmGuestProcessesGetRequest vcenterVmGuestProcessesGetRequest);
+
+        /// <summary>
+        /// Returns information about processes running in a virtual machine&#39;s guest operating system.  The information for each process includes its id, owner, command line, and start time. If the guest operating system does not record start times for tracked processes, the information for those processes contains the process id and owner.
+        /// </summary>
+        /// <remarks>
+        /// This command requires that EvteTo Tools is running in the guest operating system. The call provides information about all processes regardless of how they were started, as long as they are visible to the guest operating system where they are running.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesListRequest"></param>
+        /// <returns>List&lt;VcenterVmGuestProcessesSummary&gt;</returns>
+        List<VcenterVmGuestProcessesSummary> VcenterVmGuestProcessesList(string vm, VcenterVmGuestProcessesListRequest vcenterVmGuestProcessesListRequest);
+
+        /// <summary>
+        /// Returns information about processes running in a virtual machine&#39;s guest operating system.  The information for each process includes its id, owner, command line, and start time. If the guest operating system does not record start times for tracked processes, the information for those processes contains the process id and owner.
+        /// </summary>
+        /// <remarks>
+        /// This command requires that EvteTo Tools is running in the guest operating system. The call provides information about all processes regardless of how they were started, as long as they are visible to the guest operating system where they are running.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesListRequest"></param>
+        /// <returns>ApiResponse of List&lt;VcenterVmGuestProcessesSummary&gt;</returns>
+        ApiResponse<List<VcenterVmGuestProcessesSummary>> VcenterVmGuestProcessesListWithHttpInfo(string vm, VcenterVmGuestProcessesListRequest vcenterVmGuestProcessesListRequest);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestProcessesApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Starts a program in a virtual machine&#39;s guest operating system with guest operating system credentials.  In general, the program remains running after this call returns.  Unlike the run command in the Web Console, this call does not start EvteTo Tools if they are not already running. To send a guest operating system command to a virtual machine, EvteTo Tools must be running in the virtual machine.  The program might not have access to the console of the virtual machine. You can provide an optional interactivesession parameter or set the interactiveSession field in the GuestProgramSpec class to interact with the program.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesCreateRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of long</returns>
+        System.Threading.Tasks.Task<long> VcenterVmGuestProcessesCreateAsync(string vm, VcenterVmGuestProcessesCreateRequest vcenterVmGuestProcessesCreateRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Starts a program in a virtual machine&#39;s guest operating system with guest operating system credentials.  In general, the program remains running after this call returns.  Unlike the run command in the Web Console, this call does not start EvteTo Tools if they are not already running. To send a guest operating system command to a virtual machine, EvteTo Tools must be running in the virtual machine.  The program might not have access to the console of the virtual machine. You can provide an optional interactivesession parameter or set the interactiveSession field in the GuestProgramSpec class to interact with the program.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesCreateRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (long)</returns>
+        System.Threading.Tasks.Task<ApiResponse<long>> VcenterVmGuestProcessesCreateWithHttpInfoAsync(string vm, VcenterVmGuestProcessesCreateRequest vcenterVmGuestProcessesCreateRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the environment variables and working directory that were created in the guest operating system when the start command was run.  Calling start only prepares the environment for the program. If you want to release the resources after your program exits, use the delete command in the API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesDeleteRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmGuestProcessesDeleteAsync(string vm, long pid, VcenterVmGuestProcessesDeleteRequest vcenterVmGuestProcessesDeleteRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the environment variables and working directory that were created in the guest operating system when the start command was run.  Calling start only prepares the environment for the program. If you want to release the resources after your program exits, use the delete command in the API.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesDeleteRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmGuestProcessesDeleteWithHttpInfoAsync(string vm, long pid, VcenterVmGuestProcessesDeleteRequest vcenterVmGuestProcessesDeleteRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets the exit status of a tracked program in the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesGetRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmGuestProcessesInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmGuestProcessesInfo> VcenterVmGuestProcessesGetAsync(string vm, long pid, VcenterVmGuestProcessesGetRequest vcenterVmGuestProcessesGetRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets the exit status of a tracked program in the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="pid">Process identifier</param>
+        /// <param name="vcenterVmGuestProcessesGetRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmGuestProcessesInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterVmGuestProcessesInfo>> VcenterVmGuestProcessesGetWithHttpInfoAsync(string vm, long pid, VcenterVmGuestProcessesGetRequest vcenterVmGuestProcessesGetRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about processes running in a virtual machine&#39;s guest operating system.  The information for each process includes its id, owner, command line, and start time. If the guest operating system does not record start times for tracked processes, the information for those processes contains the process id and owner. This command requires that EvteTo Tools is running in the guest operating system. The call provides information about all processes regardless of how they were started, as long as they are visible to the guest operating system where they are running.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesListRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterVmGuestProcessesSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterVmGuestProcessesSummary>> VcenterVmGuestProcessesListAsync(string vm, VcenterVmGuestProcessesListRequest vcenterVmGuestProcessesListRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about processes running in a virtual machine&#39;s guest operating system.  The information for each process includes its id, owner, command line, and start time. If the guest operating system does not record start times for tracked processes, the information for those processes contains the process id and owner. This command requires that EvteTo Tools is running in the guest operating system. The call provides information about all processes regardless of how they were started, as long as they are visible to the guest operating system where they are running.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="vcenterVmGuestProcessesListRequest"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterVmGuestProcessesSummary&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterVmGuestProcessesSummary>>> VcenterVmGuestProcessesListWithHttpInfoAsync(string vm, VcenterVmGuestProcessesListRequest vcenterVmGuestProcessesListRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmGuestProcessesApi : IVcenterVmGuestProcessesApiSync, IVcenterVmGuestProcessesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmGuestProcessesApi : IDisposable, IVcenterVmGuestProcessesApi, IVcenterVmGuestProcessesApiSync, IApiAccessor, IVcenterVmGuestProcessesApiAsync
     {
         /// <summary>

@@ -15,6 +15,176 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmHardwareAdapterSataApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Adds a SATA adapter to the virtual machine. If the gaps in the adapter numbering are fewer than X, then a new adapter is added at the first available gap. Otherwise, a new gap is created and the new adapter is added to it. If controller support starts at X, and the first gap (for example) is at 1, then i is added at 1 Otherwise, a gap is created at X, and the controller is added to that gap. Gaps are computed as follows. To obtain the list of numbers used in an adapter, sort the numbers used by the adapters. Compute adjacent differences and discard the distances of 1 (consecutive integers, hence no gap). To compute the maximum number of gaps, compute the maximum k allowed 30- number of adapters that are not consecutive 29 (k-number of gaps) where 30 and 29 are the maximum number of adapters of that kind.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="vcenterVmHardwareAdapterSataCreateSpec">ide</param>
+        /// <returns>string</returns>
+        string VcenterVmHardwareAdapterSataCreate(string vm, VcenterVmHardwareAdapterSataCreateSpec vcenterVmHardwareAdapterSataCreateSpec);
+
+        /// <summary>
+        /// Adds a SATA adapter to the virtual machine. If the gaps in the adapter numbering are fewer than X, then a new adapter is added at the first available gap. Otherwise, a new gap is created and the new adapter is added to it. If controller support starts at X, and the first gap (for example) is at 1, then i is added at 1 Otherwise, a gap is created at X, and the controller is added to that gap. Gaps are computed as follows. To obtain the list of numbers used in an adapter, sort the numbers used by the adapters. Compute adjacent differences and discard the distances of 1 (consecutive integers, hence no gap). To compute the maximum number of gaps, compute the maximum k allowed 30- number of adapters that are not consecutive 29 (k-number of gaps) where 30 and 29 are the maximum number of adapters of that kind.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="vcenterVmHardwareAdapterSataCreateSpec">ide</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> VcenterVmHardwareAdapterSataCreateWithHttpInfo(string vm, VcenterVmHardwareAdapterSataCreateSpec vcenterVmHardwareAdapterSataCreateSpec);
+
+        /// <summary>
+        /// Removes a SATA adapter from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        void VcenterVmHardwareAdapterSataDelete(string vm, string adapter);
+
+        /// <summary>
+        /// Removes a SATA adapter from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<object> VcenterVmHardwareAdapterSataDeleteWithHttpInfo(string vm, string adapter);
+
+        /// <summary>
+        /// Returns information about an adapter of type SATA.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        /// <returns>VcenterVmHardwareAdapterSataInfo</returns>
+        VcenterVmHardwareAdapterSataInfo VcenterVmHardwareAdapterSataGet(string vm, string adapter);
+
+        /// <summary>
+        /// Returns information about an adapter of type SATA.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        /// <returns>ApiResponse of VcenterVmHardwareAdapterSataInfo</returns>
+        ApiResponse<VcenterVmHardwareAdapterSataInfo> VcenterVmHardwareAdapterSataGetWithHttpInfo(string vm, string adapter);
+
+        /// <summary>
+        /// Returns a list of SATA adapters on a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <returns>List&lt;VcenterVmHardwareAdapterSataSummary&gt;</returns>
+        List<VcenterVmHardwareAdapterSataSummary> VcenterVmHardwareAdapterSataList(string vm);
+
+        /// <summary>
+        /// Returns a list of SATA adapters on a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <returns>ApiResponse of List&lt;VcenterVmHardwareAdapterSataSummary&gt;</returns>
+        ApiResponse<List<VcenterVmHardwareAdapterSataSummary>> VcenterVmHardwareAdapterSataListWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareAdapterSataApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Adds a SATA adapter to the virtual machine. If the gaps in the adapter numbering are fewer than X, then a new adapter is added at the first available gap. Otherwise, a new gap is created and the new adapter is added to it. If controller support starts at X, and the first gap (for example) is at 1, then i is added at 1 Otherwise, a gap is created at X, and the controller is added to that gap. Gaps are computed as follows. To obtain the list of numbers used in an adapter, sort the numbers used by the adapters. Compute adjacent differences and discard the distances of 1 (consecutive integers, hence no gap). To compute the maximum number of gaps, compute the maximum k allowed 30- number of adapters that are not consecutive 29 (k-number of gaps) where 30 and 29 are the maximum number of adapters of that kind.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="vcenterVmHardwareAdapterSataCreateSpec">ide</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVmHardwareAdapterSataCreateAsync(string vm, VcenterVmHardwareAdapterSataCreateSpec vcenterVmHardwareAdapterSataCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Adds a SATA adapter to the virtual machine. If the gaps in the adapter numbering are fewer than X, then a new adapter is added at the first available gap. Otherwise, a new gap is created and the new adapter is added to it. If controller support starts at X, and the first gap (for example) is at 1, then i is added at 1 Otherwise, a gap is created at X, and the controller is added to that gap. Gaps are computed as follows. To obtain the list of numbers used in an adapter, sort the numbers used by the adapters. Compute adjacent differences and discard the distances of 1 (consecutive integers, hence no gap). To compute the maximum number of gaps, compute the maximum k allowed 30- number of adapters that are not consecutive 29 (k-number of gaps) where 30 and 29 are the maximum number of adapters of that kind.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="vcenterVmHardwareAdapterSataCreateSpec">ide</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> VcenterVmHardwareAdapterSataCreateWithHttpInfoAsync(string vm, VcenterVmHardwareAdapterSataCreateSpec vcenterVmHardwareAdapterSataCreateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Removes a SATA adapter from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareAdapterSataDeleteAsync(string vm, string adapter, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Removes a SATA adapter from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<object>> VcenterVmHardwareAdapterSataDeleteWithHttpInfoAsync(string vm, string adapter, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns information about an adapter of type SATA.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmHardwareAdapterSataInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmHardwareAdapterSataInfo> VcenterVmHardwareAdapterSataGetAsync(string vm, string adapter, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns information about an adapter of type SATA.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="adapter">Adapter identifier. The parameter must be an identifier for the resource type: &#x60;vcenter.vm.hardware.Adapter&#x60;.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmHardwareAdapterSataInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterVmHardwareAdapterSataInfo>> VcenterVmHardwareAdapterSataGetWithHttpInfoAsync(string vm, string adapter, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns a list of SATA adapters on a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterVmHardwareAdapterSataSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterVmHardwareAdapterSataSummary>> VcenterVmHardwareAdapterSataListAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns a list of SATA adapters on a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &#x60;VirtualMachine&#x60;.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterVmHardwareAdapterSataSummary&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterVmHardwareAdapterSataSummary>>> VcenterVmHardwareAdapterSataListWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareAdapterSataApi : IVcenterVmHardwareAdapterSataApiSync, IVcenterVmHardwareAdapterSataApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmHardwareAdapterSataApi : IDisposable, IVcenterVmHardwareAdapterSataApi, IVcenterVmHardwareAdapterSataApiSync, IApiAccessor, IVcenterVmHardwareAdapterSataApiAsync
     {
         /// <summary>

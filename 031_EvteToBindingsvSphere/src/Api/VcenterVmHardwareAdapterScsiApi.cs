@@ -12,6 +12,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareAdapterScsiApi : IVcenterVmHardwareAdapterScsiApiSync, IVcenterVmHardwareAdapterScsiApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterVmHardwareAdapterScsiApi : IDisposable, IVcenterVmHardwareAdapterScsiApi
     {
         

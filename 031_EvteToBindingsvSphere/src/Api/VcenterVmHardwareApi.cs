@@ -5,6 +5,13 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareApi : IVcenterVmHardwareApiSync, IVcenterVmHardwareApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// One instance serves both sync and async calls. Every request method reads Configuration and
     /// ExceptionFactory at call time, so changing them affects later calls.
     /// </summary>

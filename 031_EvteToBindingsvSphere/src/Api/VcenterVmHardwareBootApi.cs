@@ -10,6 +10,13 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareBootApi : IVcenterVmHardwareBootApiSync, IVcenterVmHardwareBootApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class VcenterVmHardwareBootApi : IDisposable, IVcenterVmHardwareBootApi, EvteTo.Bindings.vSphere.Api.IVcenterVmHardwareBootApiSync, IApiAccessor, EvteTo.Bindings.vSphere.Api.IVcenterVmHardwareBootApiAsync
     {
         /// <summary>

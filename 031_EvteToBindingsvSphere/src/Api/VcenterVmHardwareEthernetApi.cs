@@ -17,6 +17,136 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmHardwareEthernetApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Connect virtual Ethernet adapter The connect operation changes the virtual Ethernet adapter&#39;s network connection status from &lt;code&gt;NOT_CONNECTED&lt;/code&gt; to &lt;code&gt;CONNECTED&lt;/code&gt;. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. Because this operation affects parts of a virtual machine&#39;s execution context, it may require additional privileges. For example, if the virtual machine is connected to a distributed port group, callers may need the &lt;code&gt;Network.View&lt;/code&gt; privilege on the associated distributed virtual switch. The operation does not change the virtual Ethernet adapter&#39;s configuration (see [UpdateEthernetCard](#operation/update)).
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        void VcenterVmHardwareEthernetConnect(string vm, string nic);
+
+        /// <summary>
+        /// Connect virtual Ethernet adapter The connect operation changes the virtual Ethernet adapter&#39;s network connection status from &lt;code&gt;NOT_CONNECTED&lt;/code&gt; to &lt;code&gt;CONNECTED&lt;/code&gt;. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. Because this operation affects parts of a virtual machine&#39;s execution context, it may require additional privileges. For example, if the virtual machine is connected to a distributed port group, callers may need the &lt;code&gt;Network.View&lt;/code&gt; privilege on the associated distributed virtual switch. The operation does not change the virtual Ethernet adapter&#39;s configuration (see [UpdateEthernetCard](#operation/update)).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmHardwareEthernetConnectWithHttpInfo(string vm, string nic);
+
+        /// <summary>
+        /// Create virtual Ethernet adapter The create operation adds a new virtual Ethernet adapter to a virtual machine. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. Because this operation affects parts of a virtual machine&#39;s execution context, it may require additional privileges. For example, if the virtual machine has network(s) associated, callers may need the &lt;code&gt;Network.Assign&lt;/code&gt; privilege on the referenced networks.
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="vcenterVmHardwareEthernetCreateSpec">Specification for adding a new virtual Ethernet adapter to a virtual machine.</param>
+        /// <returns>string</returns>
+        string VcenterVmHardwareEthernetCreate(string vm, VcenterVmHardwareEthernetCreateSpec vcenterVmHardwareEthernetCreateSpec);
+
+        /// <summary>
+        /// Create virtual Ethernet adapter The create operation adds a new virtual Ethernet adapter to a virtual machine. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. Because this operation affects parts of a virtual machine&#39;s execution context, it may require additional privileges. For example, if the virtual machine has network(s) associated, callers may need the &lt;code&gt;Network.Assign&lt;/code&gt; privilege on the referenced networks.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="vcenterVmHardwareEthernetCreateSpec">Specification for adding a new virtual Ethernet adapter to a virtual machine.</param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVmHardwareEthernetCreateWithHttpInfo(string vm, VcenterVmHardwareEthernetCreateSpec vcenterVmHardwareEthernetCreateSpec);
+
+        /// <summary>
+        /// Delete virtual Ethernet adapter The delete operation removes a virtual Ethernet adapter from a virtual machine. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. The virtual Ethernet adapter (see &lt;a href&#x3D;\&quot;deprecated_vCenter_Server_8_0_0_REST_API_UsersGuide.html#operation/vcenter.vm.hardware.ethernet.get__get\&quot;&gt;get&lt;/a&gt;) must exist prior to calling the delete operation.
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        void VcenterVmHardwareEthernetDelete(string vm, string nic);
+
+        /// <summary>
+        /// Delete virtual Ethernet adapter The delete operation removes a virtual Ethernet adapter from a virtual machine. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. The virtual Ethernet adapter (see &lt;a href&#x3D;\&quot;deprecated_vCenter_Server_8_0_0_REST_API_UsersGuide.html#operation/vcenter.vm.hardware.ethernet.get__get\&quot;&gt;get&lt;/a&gt;) must exist prior to calling the delete operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmHardwareEthernetDeleteWithHttpInfo(string vm, string nic);
+
+        /// <summary>
+        /// Disconnect virtual Ethernet adapter The disconnect operation changes the virtual Ethernet adapter&#39;s network connection status from &lt;code&gt;CONNECTED&lt;/code&gt; to &lt;code&gt;NOT_CONNECTED&lt;/code&gt;. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. Because this operation affects parts of a virtual machine&#39;s execution context, it may require additional privileges. For example, if the virtual machine is connected to a distributed port group, callers may need the &lt;code&gt;Network.View&lt;/code&gt; privilege on the associated distributed virtual switch. The operation does not change the virtual Ethernet adapter&#39;s configuration (see [UpdateEthernetCard](#operation/update)).
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        void VcenterVmHardwareEthernetDisconnect(string vm, string nic);
+
+        /// <summary>
+        /// Disconnect virtual Ethernet adapter The disconnect operation changes the virtual Ethernet adapter&#39;s network connection status from &lt;code&gt;CONNECTED&lt;/code&gt; to &lt;code&gt;NOT_CONNECTED&lt;/code&gt;. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. Because this operation affects parts of a virtual machine&#39;s execution context, it may require additional privileges. For example, if the virtual machine is connected to a distributed port group, callers may need the &lt;code&gt;Network.View&lt;/code&gt; privilege on the associated distributed virtual switch. The operation does not change the virtual Ethernet adapter&#39;s configuration (see [UpdateEthernetCard](#operation/update)).
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmHardwareEthernetDisconnectWithHttpInfo(string vm, string nic);
+
+        /// <summary>
+        /// Get virtual Ethernet adapter information The get operation returns information about a virtual Ethernet adapter. Typically, this operation requires the &lt;code&gt;System.Read&lt;/code&gt; privilege.
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        /// <returns>VcenterVmHardwareEthernetInfo</returns>
+        VcenterVmHardwareEthernetInfo VcenterVmHardwareEthernetGet(string vm, string nic);
+
+        /// <summary>
+        /// Get virtual Ethernet adapter information The get operation returns information about a virtual Ethernet adapter. Typically, this operation requires the &lt;code&gt;System.Read&lt;/code&gt; privilege.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        /// <returns>ApiResponse of VcenterVmHardwareEthernetInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmHardwareEthernetInfo> VcenterVmHardwareEthernetGetWithHttpInfo(string vm, string nic);
+
+        /// <summary>
+        /// List ethernet adapters of the virtual machine The &lt;code&gt;VcenterVmHardwareEthernetApi.VcenterVmHardwareEthernetList&lt;/code&gt; method list virtual ethernet adapters that belong to the given virtual machine.
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <returns>List<VcenterVmHardwareEthernetSummary></returns>
+        List<VcenterVmHardwareEthernetSummary> VcenterVmHardwareEthernetList(string vm);
+
+        /// <summary>
+        /// List ethernet adapters of the virtual machine The &lt;code&gt;VcenterVmHardwareEthernetApi.VcenterVmHardwareEthernetList&lt;/code&gt; method list virtual ethernet adapters that belong to the given virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <returns>ApiResponse of List<VcenterVmHardwareEthernetSummary></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterVmHardwareEthernetSummary>> VcenterVmHardwareEthernetListWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Update virtual Ethernet adapter The update operation changes the configuration of a virtual Ethernet adapter. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. The virtual Ethernet adapter (see &lt;a href&#x3D;\&quot;deprecated_vCenter_Server_8_0_0_REST_API_UsersGuide.html#operation/vcenter.vm.hardware.ethernet.get__get\&quot;&gt;get&lt;/a&gt;) must exist prior to calling the delete operation.
+        /// </summary>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        /// <param name="vcenterVmHardwareEthernetUpdateSpec">Specification for updating a virtual Ethernet adapter belonging to a virtual machine.</param>
+        void VcenterVmHardwareEthernetUpdate(string vm, string nic, VcenterVmHardwareEthernetUpdateSpec vcenterVmHardwareEthernetUpdateSpec);
+
+        /// <summary>
+        /// Update virtual Ethernet adapter The update operation changes the configuration of a virtual Ethernet adapter. Typically, this operation requires the &lt;code&gt;VirtualMachine.Config.AddRemoveDevice&lt;/code&gt; privilege. The virtual Ethernet adapter (see &lt;a href&#x3D;\&quot;deprecated_vCenter_Server_8_0_0_REST_API_UsersGuide.html#operation/vcenter.vm.hardware.ethernet.get__get\&quot;&gt;get&lt;/a&gt;) must exist prior to calling the delete operation.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. The parameter must be an identifier for the resource type: &lt;code&gt;VirtualMachine&lt;/code&gt;.</param>
+        /// <param name="nic">Virtual Ethernet adapter identifier. The parameter must be an identifier for the resource type: &lt;code&gt;com.evteto.vcenter.vm.hardware.Ethernet&lt;/code&gt;.</param>
+        /// <param name="vcenterVmHardwareEthernetUpdateSpec">Specification for updating a virtual Ethernet adapter belonging to a virtual machine.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmHardwareEthernetUpdateWithHttpInfo(string vm, string nic, VcenterVmHardwareEthernetUpdateSpec vcenterVmHardwareEthernetUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareEthernetApi : IVcenterVmHardwareEthernetApiSync, IVcenterVmHardwareEthernetApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmHardwareEthernetApi : IDisposable, IVcenterVmHardwareEthernetApi, IVcenterVmHardwareEthernetApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmHardwareEthernetApiAsync
     {
         /// <summary>

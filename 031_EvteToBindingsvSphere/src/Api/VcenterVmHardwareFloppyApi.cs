@@ -17,6 +17,295 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmHardwareFloppyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Connects the floppy device. This method will fail if: - The VM is not powered on. - The device cannot be connected because the host on which the floppy device is backed by is unavailable. Clients should refresh floppy device information in this case.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns></returns>
+        void VcenterVmHardwareFloppyConnect(string vm, string floppy);
+
+        /// <summary>
+        /// Connects the floppy device. This method will fail if: - The VM is not powered on. - The device cannot be connected because the host on which the floppy device is backed by is unavailable. Clients should refresh floppy device information in this case.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmHardwareFloppyConnectWithHttpInfo(string vm, string floppy);
+
+        /// <summary>
+        /// Adds a floppy drive to the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyCreateSpec">Specification for the new floppy drive to be added.</param>
+        /// <returns>string</returns>
+        string VcenterVmHardwareFloppyCreate(string vm, VcenterVmHardwareFloppyCreateSpec vcenterVmHardwareFloppyCreateSpec);
+
+        /// <summary>
+        /// Adds a floppy drive to the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyCreateSpec">Specification for the new floppy drive to be added.</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> VcenterVmHardwareFloppyCreateWithHttpInfo(string vm, VcenterVmHardwareFloppyCreateSpec vcenterVmHardwareFloppyCreateSpec);
+
+        /// <summary>
+        /// Removes the floppy drive from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns></returns>
+        void VcenterVmHardwareFloppyDelete(string vm, string floppy);
+
+        /// <summary>
+        /// Removes the floppy drive from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmHardwareFloppyDeleteWithHttpInfo(string vm, string floppy);
+
+        /// <summary>
+        /// Disconnects a floppy drive from the virtual machine while the virtual machine is running.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns></returns>
+        void VcenterVmHardwareFloppyDisconnect(string vm, string floppy);
+
+        /// <summary>
+        /// Disconnects a floppy drive from the virtual machine while the virtual machine is running.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmHardwareFloppyDisconnectWithHttpInfo(string vm, string floppy);
+
+        /// <summary>
+        /// Returns information about a floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns>VcenterVmHardwareFloppyInfo</returns>
+        VcenterVmHardwareFloppyInfo VcenterVmHardwareFloppyGet(string vm, string floppy);
+
+        /// <summary>
+        /// Returns information about a floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <returns>ApiResponse of VcenterVmHardwareFloppyInfo</returns>
+        ApiResponse<VcenterVmHardwareFloppyInfo> VcenterVmHardwareFloppyGetWithHttpInfo(string vm, string floppy);
+
+        /// <summary>
+        /// Returns commonly used information about the floppy drives in a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>List&lt;VcenterVmHardwareFloppySummary&gt;</returns>
+        List<VcenterVmHardwareFloppySummary> VcenterVmHardwareFloppyList(string vm);
+
+        /// <summary>
+        /// Returns commonly used information about the floppy drives in a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>ApiResponse of List&lt;VcenterVmHardwareFloppySummary&gt;</returns>
+        ApiResponse<List<VcenterVmHardwareFloppySummary>> VcenterVmHardwareFloppyListWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Updates the label an existing floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyUpdateSpec">The new properties of the floppy.</param>
+        /// <returns></returns>
+        void VcenterVmHardwareFloppyUpdate(string vm, string floppy, VcenterVmHardwareFloppyUpdateSpec vcenterVmHardwareFloppyUpdateSpec);
+
+        /// <summary>
+        /// Updates the label an existing floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyUpdateSpec">The new properties of the floppy.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmHardwareFloppyUpdateWithHttpInfo(string vm, string floppy, VcenterVmHardwareFloppyUpdateSpec vcenterVmHardwareFloppyUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareFloppyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Connects the floppy device. This method will fail if: - The VM is not powered on. - The device cannot be connected because the host on which the floppy device is backed by is unavailable. Clients should refresh floppy device information in this case.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareFloppyConnectAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Connects the floppy device. This method will fail if: - The VM is not powered on. - The device cannot be connected because the host on which the floppy device is backed by is unavailable. Clients should refresh floppy device information in this case.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmHardwareFloppyConnectWithHttpInfoAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Adds a floppy drive to the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyCreateSpec">Specification for the new floppy drive to be added.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVmHardwareFloppyCreateAsync(string vm, VcenterVmHardwareFloppyCreateSpec vcenterVmHardwareFloppyCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Adds a floppy drive to the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyCreateSpec">Specification for the new floppy drive to be added.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> VcenterVmHardwareFloppyCreateWithHttpInfoAsync(string vm, VcenterVmHardwareFloppyCreateSpec vcenterVmHardwareFloppyCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes the floppy drive from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareFloppyDeleteAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes the floppy drive from the virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmHardwareFloppyDeleteWithHttpInfoAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Disconnects a floppy drive from the virtual machine while the virtual machine is running.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareFloppyDisconnectAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Disconnects a floppy drive from the virtual machine while the virtual machine is running.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmHardwareFloppyDisconnectWithHttpInfoAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about a floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmHardwareFloppyInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmHardwareFloppyInfo> VcenterVmHardwareFloppyGetAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about a floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmHardwareFloppyInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterVmHardwareFloppyInfo>> VcenterVmHardwareFloppyGetWithHttpInfoAsync(string vm, string floppy, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns commonly used information about the floppy drives in a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterVmHardwareFloppySummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterVmHardwareFloppySummary>> VcenterVmHardwareFloppyListAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns commonly used information about the floppy drives in a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterVmHardwareFloppySummary&gt;)</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<VcenterVmHardwareFloppySummary>>> VcenterVmHardwareFloppyListWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates the label an existing floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyUpdateSpec">The new properties of the floppy.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareFloppyUpdateAsync(string vm, string floppy, VcenterVmHardwareFloppyUpdateSpec vcenterVmHardwareFloppyUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Updates the label an existing floppy drive.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="floppy">Floppy device identifier.</param>
+        /// <param name="vcenterVmHardwareFloppyUpdateSpec">The new properties of the floppy.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmHardwareFloppyUpdateWithHttpInfoAsync(string vm, string floppy, VcenterVmHardwareFloppyUpdateSpec vcenterVmHardwareFloppyUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareFloppyApi : IVcenterVmHardwareFloppyApiSync, IVcenterVmHardwareFloppyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmHardwareFloppyApi : IDisposable, IVcenterVmHardwareFloppyApi, IVcenterVmHardwareFloppyApiSync, IApiAccessor, IVcenterVmHardwareFloppyApiAsync
     {
         

@@ -15,6 +15,124 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmHardwareMemoryApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Retrieve the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Retrieve the memory configuration of a virtual machine.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <returns>VcenterVmHardwareMemoryInfo</returns>
+        VcenterVmHardwareMemoryInfo VcenterVmHardwareMemoryGet(string vm);
+
+        /// <summary>
+        /// Retrieve the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Retrieve the memory configuration of a virtual machine.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <returns>ApiResponse of VcenterVmHardwareMemoryInfo</returns>
+        ApiResponse<VcenterVmHardwareMemoryInfo> VcenterVmHardwareMemoryGetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Updates the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Updates the memory configuration of a virtual machine.  This operation can be utilized to configure upto 512Gi of memory for a powered on virtual machine. Note that for this action to succeed, the guest OS must support memory hot-add and \&quot;Memory Hot Plug\&quot; virtual machine capability need to be enabled.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="vcenterVmHardwareMemoryUpdateSpec">Specification of the virtual memory configuration.</param>
+        void VcenterVmHardwareMemoryUpdate(string vm, VcenterVmHardwareMemoryUpdateSpec vcenterVmHardwareMemoryUpdateSpec);
+
+        /// <summary>
+        /// Updates the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Updates the memory configuration of a virtual machine.  This operation can be utilized to configure upto 512Gi of memory for a powered on virtual machine. Note that for this action to succeed, the guest OS must support memory hot-add and \&quot;Memory Hot Plug\&quot; virtual machine capability need to be enabled.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="vcenterVmHardwareMemoryUpdateSpec">Specification of the virtual memory configuration.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmHardwareMemoryUpdateWithHttpInfo(string vm, VcenterVmHardwareMemoryUpdateSpec vcenterVmHardwareMemoryUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareMemoryApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Retrieve the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Retrieve the memory configuration of a virtual machine.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmHardwareMemoryInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmHardwareMemoryInfo> VcenterVmHardwareMemoryGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Retrieve the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Retrieve the memory configuration of a virtual machine.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmHardwareMemoryInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmHardwareMemoryInfo>> VcenterVmHardwareMemoryGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Updates the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Updates the memory configuration of a virtual machine.  This operation can be utilized to configure upto 512Gi of memory for a powered on virtual machine. Note that for this action to succeed, the guest OS must support memory hot-add and \&quot;Memory Hot Plug\&quot; virtual machine capability need to be enabled.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="vcenterVmHardwareMemoryUpdateSpec">Specification of the virtual memory configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareMemoryUpdateAsync(string vm, VcenterVmHardwareMemoryUpdateSpec vcenterVmHardwareMemoryUpdateSpec, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Updates the memory configuration of a virtual machine.
+        /// </summary>
+        /// <remarks>
+        /// The operation Updates the memory configuration of a virtual machine.  This operation can be utilized to configure upto 512Gi of memory for a powered on virtual machine. Note that for this action to succeed, the guest OS must support memory hot-add and \&quot;Memory Hot Plug\&quot; virtual machine capability need to be enabled.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="vcenterVmHardwareMemoryUpdateSpec">Specification of the virtual memory configuration.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmHardwareMemoryUpdateWithHttpInfoAsync(string vm, VcenterVmHardwareMemoryUpdateSpec vcenterVmHardwareMemoryUpdateSpec, System.Threading.CancellationToken cancellationToken = default);
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareMemoryApi : IVcenterVmHardwareMemoryApiSync, IVcenterVmHardwareMemoryApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmHardwareMemoryApi : IDisposable, IVcenterVmHardwareMemoryApi, IVcenterVmHardwareMemoryApiSync, IApiAccessor, IVcenterVmHardwareMemoryApiAsync
     {
         /// <summary>

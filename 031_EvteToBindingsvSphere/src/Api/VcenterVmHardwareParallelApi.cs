@@ -12,6 +12,295 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
 
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareParallelApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Connect the virtual parallel port to its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns></returns>
+        void VcenterVmHardwareParallelConnect(string vm, string port);
+
+        /// <summary>
+        /// Connect the virtual parallel port to its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterVmHardwareParallelConnectWithHttpInfo(string vm, string port);
+
+        /// <summary>
+        /// Create a virtual parallel port.  The port will be connected to a default (platform-dependent) backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelCreateSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVmHardwareParallelCreate(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelCreateSpec vcenterVmHardwareParallelCreateSpec);
+
+        /// <summary>
+        /// Create a virtual parallel port.  The port will be connected to a default (platform-dependent) backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelCreateSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVmHardwareParallelCreateWithHttpInfo(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelCreateSpec vcenterVmHardwareParallelCreateSpec);
+
+        /// <summary>
+        /// Removes a virtual parallel port.  The port will be disconnected before being removed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns></returns>
+        void VcenterVmHardwareParallelDelete(string vm, string port);
+
+        /// <summary>
+        /// Removes a virtual parallel port.  The port will be disconnected before being removed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterVmHardwareParallelDeleteWithHttpInfo(string vm, string port);
+
+        /// <summary>
+        /// Disconnect the virtual parallel port from its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns></returns>
+        void VcenterVmHardwareParallelDisconnect(string vm, string port);
+
+        /// <summary>
+        /// Disconnect the virtual parallel port from its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterVmHardwareParallelDisconnectWithHttpInfo(string vm, string port);
+
+        /// <summary>
+        /// Returns information about a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns>VcenterVmHardwareParallelInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelInfo VcenterVmHardwareParallelGet(string vm, string port);
+
+        /// <summary>
+        /// Returns information about a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <returns>ApiResponse of VcenterVmHardwareParallelInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelInfo> VcenterVmHardwareParallelGetWithHttpInfo(string vm, string port);
+
+        /// <summary>
+        /// Returns information about the virtual parallel ports of a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <returns>List&lt;VcenterVmHardwareParallelSummary&gt;</returns>
+        System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelSummary> VcenterVmHardwareParallelList(string vm);
+
+        /// <summary>
+        /// Returns information about the virtual parallel ports of a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <returns>ApiResponse of List&lt;VcenterVmHardwareParallelSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelSummary>> VcenterVmHardwareParallelListWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Update the backing of a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelUpdateSpec"></param>
+        /// <returns></returns>
+        void VcenterVmHardwareParallelUpdate(string vm, string port, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelUpdateSpec vcenterVmHardwareParallelUpdateSpec);
+
+        /// <summary>
+        /// Update the backing of a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelUpdateSpec"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterVmHardwareParallelUpdateWithHttpInfo(string vm, string port, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelUpdateSpec vcenterVmHardwareParallelUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareParallelApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Connect the virtual parallel port to its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareParallelConnectAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Connect the virtual parallel port to its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmHardwareParallelConnectWithHttpInfoAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a virtual parallel port.  The port will be connected to a default (platform-dependent) backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVmHardwareParallelCreateAsync(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelCreateSpec vcenterVmHardwareParallelCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a virtual parallel port.  The port will be connected to a default (platform-dependent) backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVmHardwareParallelCreateWithHttpInfoAsync(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelCreateSpec vcenterVmHardwareParallelCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes a virtual parallel port.  The port will be disconnected before being removed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareParallelDeleteAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Removes a virtual parallel port.  The port will be disconnected before being removed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmHardwareParallelDeleteWithHttpInfoAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Disconnect the virtual parallel port from its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareParallelDisconnectAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Disconnect the virtual parallel port from its backing.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmHardwareParallelDisconnectWithHttpInfoAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmHardwareParallelInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelInfo> VcenterVmHardwareParallelGetAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmHardwareParallelInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelInfo>> VcenterVmHardwareParallelGetWithHttpInfoAsync(string vm, string port, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the virtual parallel ports of a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterVmHardwareParallelSummary&gt;</returns>
+        System.Threading.Tasks.Task<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelSummary>> VcenterVmHardwareParallelListAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns information about the virtual parallel ports of a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterVmHardwareParallelSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelSummary>>> VcenterVmHardwareParallelListWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Update the backing of a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmHardwareParallelUpdateAsync(string vm, string port, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelUpdateSpec vcenterVmHardwareParallelUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Update the backing of a virtual parallel port.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. (required)</param>
+        /// <param name="port">Virtual parallel port identifier. (required)</param>
+        /// <param name="vcenterVmHardwareParallelUpdateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmHardwareParallelUpdateWithHttpInfoAsync(string vm, string port, EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelUpdateSpec vcenterVmHardwareParallelUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmHardwareParallelApi : IVcenterVmHardwareParallelApiSync, IVcenterVmHardwareParallelApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
 	/// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -288,6 +288,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmHardwareSerialApi : IVcenterVmHardwareSerialApiSync, IVcenterVmHardwareSerialApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmHardwareSerialApi : IDisposable, IVcenterVmHardwareSerialApi
     {
         /// <summary>

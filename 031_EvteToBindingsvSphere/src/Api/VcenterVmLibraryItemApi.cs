@@ -12,6 +12,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmLibraryItemApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// <p>Returns information about a library item deployed to a virtual machine.<p>The response for this method does not include the <tt>details</tt> field. The method <ahref='#operation/content.library.item.DownloadSession.create'>Itemdeployment.Get</a> can be used to retrieve the <tt>details</tt> field</p><p>The content library service must be available to retrieve this information forthe library item.</p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <returns>VcenterVmLibraryItemInfo</returns>
+        VcenterVmLibraryItemInfo VcenterVmLibraryItemGet(string vm);
+
+        /// <summary>
+        /// Returns information about a library item deployed to a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <returns>ApiResponse of VcenterVmLibraryItemInfo</returns>
+        ApiResponse<VcenterVmLibraryItemInfo> VcenterVmLibraryItemGetWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmLibraryItemApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// <p>Returns information about a library item deployed to a virtual machine.<p>The response for this method does not include the <tt>details</tt> field. The method <ahref='#operation/content.library.item.DownloadSession.create'>Itemdeployment.Get</a> can be used to retrieve the <tt>details</tt> field</p><p>The content library service must be available to retrieve this information forthe library item.</p>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmLibraryItemInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmLibraryItemInfo> VcenterVmLibraryItemGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns information about a library item deployed to a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmLibraryItemInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmLibraryItemInfo>> VcenterVmLibraryItemGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmLibraryItemApi : IVcenterVmLibraryItemApiSync, IVcenterVmLibraryItemApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmLibraryItemApi : IDisposable, IVcenterVmLibraryItemApi, IVcenterVmLibraryItemApiSync, IApiAccessor, IVcenterVmLibraryItemApiAsync
     {
         /// <summary>

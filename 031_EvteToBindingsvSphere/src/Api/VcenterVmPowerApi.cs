@@ -8,6 +8,195 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmPowerApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get virtual machine power state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <returns>VcenterVmPowerInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVmPowerInfo VcenterVmPowerGet(string vm);
+
+        /// <summary>
+        /// Get virtual machine power state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <returns>ApiResponse of VcenterVmPowerInfo</returns>
+        ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmPowerInfo> VcenterVmPowerGetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Resets the Virtual Machine. Reset a virtual machine. If the guest OS is in the middle of a shut-down or reboot operation, the virtual machine will be powered off or reset with no guest warning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        void VcenterVmPowerReset(string vm);
+
+        /// <summary>
+        /// Resets the Virtual Machine. Reset a virtual machine. If the guest OS is in the middle of a shut-down or reboot operation, the virtual machine will be powered off or reset with no guest warning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmPowerResetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Powers on the Virtual Machine. If the virtual machine is suspended, this method resumes execution from the suspend point. If the virtual machine is powered off, this method turns on the power, runs the guest BIOS power on script, and boots the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        void VcenterVmPowerStart(string vm);
+
+        /// <summary>
+        /// Powers on the Virtual Machine. If the virtual machine is suspended, this method resumes execution from the suspend point. If the virtual machine is powered off, this method turns on the power, runs the guest BIOS power on script, and boots the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmPowerStartWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Powers off the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        void VcenterVmPowerStop(string vm);
+
+        /// <summary>
+        /// Powers off the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmPowerStopWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Suspend the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        void VcenterVmPowerSuspend(string vm);
+
+        /// <summary>
+        /// Suspend the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VcenterVmPowerSuspendWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmPowerApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get virtual machine power state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmPowerInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmPowerInfo> VcenterVmPowerGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get virtual machine power state.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier of the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmPowerInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmPowerInfo>> VcenterVmPowerGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Resets the Virtual Machine. Reset a virtual machine. If the guest OS is in the middle of a shut-down or reboot operation, the virtual machine will be powered off or reset with no guest warning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmPowerResetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Resets the Virtual Machine. Reset a virtual machine. If the guest OS is in the middle of a shut-down or reboot operation, the virtual machine will be powered off or reset with no guest warning.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmPowerResetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Powers on the Virtual Machine. If the virtual machine is suspended, this method resumes execution from the suspend point. If the virtual machine is powered off, this method turns on the power, runs the guest BIOS power on script, and boots the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmPowerStartAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Powers on the Virtual Machine. If the virtual machine is suspended, this method resumes execution from the suspend point. If the virtual machine is powered off, this method turns on the power, runs the guest BIOS power on script, and boots the guest OS.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmPowerStartWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Powers off the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmPowerStopAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Powers off the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmPowerStopWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Suspend the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmPowerSuspendAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Suspend the Virtual Machine. .
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VcenterVmPowerSuspendWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmPowerApi : IVcenterVmPowerApiSync, IVcenterVmPowerApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// One class serves both the synchronous and asynchronous interfaces. Each operation has a thin
     /// wrapper that returns Data and a WithHttpInfo form that builds the request, sends it, and
     /// runs the ExceptionFactory.

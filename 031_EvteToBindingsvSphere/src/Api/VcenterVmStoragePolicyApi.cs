@@ -10,6 +10,101 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmStoragePolicyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <returns>VcenterVmStoragePolicyInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo VcenterVmStoragePolicyGet(string vm);
+
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of VcenterVmStoragePolicyInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo> VcenterVmStoragePolicyGetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <returns></returns>
+        void VcenterVmStoragePolicyUpdate(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec);
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmStoragePolicyUpdateWithHttpInfo(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmStoragePolicyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmStoragePolicyInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo> VcenterVmStoragePolicyGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmStoragePolicyInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo>> VcenterVmStoragePolicyGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmStoragePolicyUpdateAsync(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmStoragePolicyUpdateWithHttpInfoAsync(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmStoragePolicyApi : IVcenterVmStoragePolicyApiSync, IVcenterVmStoragePolicyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmStoragePolicyApi : IDisposable, IVcenterVmStoragePolicyApi, IVcenterVmStoragePolicyApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmStoragePolicyApiAsync
     {
         /// <summary>

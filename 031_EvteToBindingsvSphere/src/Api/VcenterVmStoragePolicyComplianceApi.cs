@@ -16,6 +16,109 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmStoragePolicyComplianceApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Determines compliance of a virtual machine against an equivalent configuration in a storage policy. This method checks the compliance of the virtual machine objects. When the `action` method parameter is not specified, VMHome object and virtual Disk objects are checked by default. Only compliance with VM (home) storage policy is returned. If needed, set the &#x60;action&#x60; Method parameter to &#x60;include-disks&#x60;. The work greater than the default one will be executed. Then only compliance with VM (home) policies and compliance with virtual disk polices are returned. For compatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server searches for compatible datastores to fulfill the storage requirements of virtual machine. For incompatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server uses default datastores specified by ESX hosts to fulfill the storage requirements of virtual machine. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmStoragePolicyComplianceCheckSpec">Specification description of the compliance request. (optional)</param>
+        /// <returns>VcenterVmStoragePolicyComplianceInfo</returns>
+        VcenterVmStoragePolicyComplianceInfo VcenterVmStoragePolicyComplianceCheck(string vm, VcenterVmStoragePolicyComplianceCheckSpec vcenterVmStoragePolicyComplianceCheckSpec = null);
+
+        /// <summary>
+        /// Determines compliance of a virtual machine against an equivalent configuration in a storage policy. This method checks the compliance of the virtual machine objects. When the `action` method parameter is not specified, VMHome object and virtual Disk objects are checked by default. Only compliance with VM (home) storage policy is returned. If needed, set the &#x60;action&#x60; Method parameter to &#x60;include-disks&#x60;. The work greater than the default one will be executed. Then only compliance with VM (home) policies and compliance with virtual disk polices are returned. For compatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server searches for compatible datastores to fulfill the storage requirements of virtual machine. For incompatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server uses default datastores specified by ESX hosts to fulfill the storage requirements of virtual machine. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmStoragePolicyComplianceCheckSpec">Specification description of the compliance request. (optional)</param>
+        /// <returns>ApiResponse of VcenterVmStoragePolicyComplianceInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< VcenterVmStoragePolicyComplianceInfo > VcenterVmStoragePolicyComplianceCheckWithHttpInfo(string vm, VcenterVmStoragePolicyComplianceCheckSpec vcenterVmStoragePolicyComplianceCheckSpec = null);
+
+        /// <summary>
+        /// Storage policy compliance of a virtual machine with respect to the datastore migration operation. This method gets the storage policy compliance of the virtual machine objects. It returns the compliance on the virtual machine objects like, However, if the default strategy is not set on the storage policies, then DistributionCompliant compliance status will be returned. EvteTo vCenter Server uses the default datastore specified by the ESX host or vSphere DRS selects a datastore for placement. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>VcenterVmStoragePolicyComplianceInfo</returns>
+        VcenterVmStoragePolicyComplianceInfo VcenterVmStoragePolicyComplianceGet(string vm);
+
+        /// <summary>
+        /// Storage policy compliance of a virtual machine with respect to the datastore migration operation. This method gets the storage policy compliance of the virtual machine objects. It returns the compliance on the virtual machine objects like, However, if the default strategy is not set on the storage policies, then DistributionCompliant compliance status will be returned. EvteTo vCenter Server uses the default datastore specified by the ESX host or vSphere DRS selects a datastore for placement. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <returns>ApiResponse of VcenterVmStoragePolicyComplianceInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< VcenterVmStoragePolicyComplianceInfo > VcenterVmStoragePolicyComplianceGetWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmStoragePolicyComplianceApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Determines compliance of a virtual machine against an equivalent configuration in a storage policy. This method checks the compliance of the virtual machine objects. When the `action` method parameter is not specified, VMHome object and virtual Disk objects are checked by default. Only compliance with VM (home) storage policy is returned. If needed, set the &#x60;action&#x60; Method parameter to &#x60;include-disks&#x60;. The work greater than the default one will be executed. Then only compliance with VM (home) policies and compliance with virtual disk polices are returned. For compatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server searches for compatible datastores to fulfill the storage requirements of virtual machine. For incompatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server uses default datastores specified by ESX hosts to fulfill the storage requirements of virtual machine. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmStoragePolicyComplianceCheckSpec">Specification description of the compliance request. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmStoragePolicyComplianceInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmStoragePolicyComplianceInfo> VcenterVmStoragePolicyComplianceCheckAsync(string vm, VcenterVmStoragePolicyComplianceCheckSpec vcenterVmStoragePolicyComplianceCheckSpec = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Determines compliance of a virtual machine against an equivalent configuration in a storage policy. This method checks the compliance of the virtual machine objects. When the `action` method parameter is not specified, VMHome object and virtual Disk objects are checked by default. Only compliance with VM (home) storage policy is returned. If needed, set the &#x60;action&#x60; Method parameter to &#x60;include-disks&#x60;. The work greater than the default one will be executed. Then only compliance with VM (home) policies and compliance with virtual disk polices are returned. For compatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server searches for compatible datastores to fulfill the storage requirements of virtual machine. For incompatible requests that do not conform to the method&#39;s path, EvteTo vCenter Server uses default datastores specified by ESX hosts to fulfill the storage requirements of virtual machine. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="vcenterVmStoragePolicyComplianceCheckSpec">Specification description of the compliance request. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmStoragePolicyComplianceInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmStoragePolicyComplianceInfo>> VcenterVmStoragePolicyComplianceCheckWithHttpInfoAsync(string vm, VcenterVmStoragePolicyComplianceCheckSpec vcenterVmStoragePolicyComplianceCheckSpec = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Storage policy compliance of a virtual machine with respect to the datastore migration operation. This method gets the storage policy compliance of the virtual machine objects. It returns the compliance on the virtual machine objects like, However, if the default strategy is not set on the storage policies, then DistributionCompliant compliance status will be returned. EvteTo vCenter Server uses the default datastore specified by the ESX host or vSphere DRS selects a datastore for placement. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmStoragePolicyComplianceInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmStoragePolicyComplianceInfo> VcenterVmStoragePolicyComplianceGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Storage policy compliance of a virtual machine with respect to the datastore migration operation. This method gets the storage policy compliance of the virtual machine objects. It returns the compliance on the virtual machine objects like, However, if the default strategy is not set on the storage policies, then DistributionCompliant compliance status will be returned. EvteTo vCenter Server uses the default datastore specified by the ESX host or vSphere DRS selects a datastore for placement. Important : Storage policy compliance APIs will fail if the environment is setup with pre-vSphere 8.0 ESXi host versions along with vCenter Server 8.0 GA release. For setting up APIs and for ESXi hosts prior to vSphere 8.0, see [Configuring vSphere Environment to Enable PBM APIs](~/vsphere/8.0/vsphere-automation-java-sdk/GUID-EA6BA80F-FE76-4B58-8C61-0F7EE89E7C7B.html). Since vSphere API 8.0.0.1
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        ///
+        /// <param name="vm">Virtual machine identifier.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmStoragePolicyComplianceInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmStoragePolicyComplianceInfo>> VcenterVmStoragePolicyComplianceGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmStoragePolicyComplianceApi : IVcenterVmStoragePolicyComplianceApiSync, IVcenterVmStoragePolicyComplianceApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmStoragePolicyComplianceApi : IDisposable, IVcenterVmStoragePolicyComplianceApi, IVcenterVmStoragePolicyComplianceApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmStoragePolicyComplianceApiAsync
     {
         /// <summary>

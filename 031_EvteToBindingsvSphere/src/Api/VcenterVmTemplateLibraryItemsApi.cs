@@ -15,6 +15,121 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmTemplateLibraryItemsApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Creates a library item using one of various methods. Refer to the information below.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVmTemplateLibraryItemsCreateSpec"></param>
+        /// <returns>string</returns>
+        string VcenterVmTemplateLibraryItemsCreate(VcenterVmTemplateLibraryItemsCreateSpec vcenterVmTemplateLibraryItemsCreateSpec);
+
+        /// <summary>
+        /// Creates a library item using one of various methods. Refer to the information below.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVmTemplateLibraryItemsCreateSpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > VcenterVmTemplateLibraryItemsCreateWithHttpInfo(VcenterVmTemplateLibraryItemsCreateSpec vcenterVmTemplateLibraryItemsCreateSpec);
+
+        /// <summary>
+        /// Deploys a virtual machine that is registered as a VM template in the inventory, using a template library item. The deployment operation is asynchronous. The time it takes to deploy a virtual machine depends on the storage, placement, and memory options related to the target, network and number of virtual disks.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the source {@term library item}. The library item must be of type com.evteto.content.library.item.type.ovf.VirtualMachineTemplate .</param>
+        /// <param name="vcenterVmTemplateLibraryItemsDeploySpec"></param>
+        /// <returns>string</returns>
+        string VcenterVmTemplateLibraryItemsDeploy(string templateLibraryItem, VcenterVmTemplateLibraryItemsDeploySpec vcenterVmTemplateLibraryItemsDeploySpec);
+
+        /// <summary>
+        /// Deploys a virtual machine that is registered as a VM template in the inventory, using a template library item. The deployment operation is asynchronous. The time it takes to deploy a virtual machine depends on the storage, placement, and memory options related to the target, network and number of virtual disks.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the source {@term library item}. The library item must be of type com.evteto.content.library.item.type.ovf.VirtualMachineTemplate .</param>
+        /// <param name="vcenterVmTemplateLibraryItemsDeploySpec"></param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< string > VcenterVmTemplateLibraryItemsDeployWithHttpInfo(string templateLibraryItem, VcenterVmTemplateLibraryItemsDeploySpec vcenterVmTemplateLibraryItemsDeploySpec);
+
+        /// <summary>
+        /// Gets a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">The identifier of the library item whose information is to be retrieved. </param>
+        /// <returns>VcenterVmTemplateLibraryItemsInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsInfo VcenterVmTemplateLibraryItemsGet(string templateLibraryItem);
+
+        /// <summary>
+        /// Gets a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">The identifier of the library item whose information is to be retrieved. </param>
+        /// <returns>ApiResponse of VcenterVmTemplateLibraryItemsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsInfo > VcenterVmTemplateLibraryItemsGetWithHttpInfo(string templateLibraryItem);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// Creates a library item using one of various methods. Refer to the information below.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVmTemplateLibraryItemsCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVmTemplateLibraryItemsCreateAsync(VcenterVmTemplateLibraryItemsCreateSpec vcenterVmTemplateLibraryItemsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Creates a library item using one of various methods. Refer to the information below.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterVmTemplateLibraryItemsCreateSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVmTemplateLibraryItemsCreateWithHttpInfoAsync(VcenterVmTemplateLibraryItemsCreateSpec vcenterVmTemplateLibraryItemsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deploys a virtual machine that is registered as a VM template in the inventory, using a template library item. The deployment operation is asynchronous. The time it takes to deploy a virtual machine depends on the storage, placement, and memory options related to the target, network and number of virtual disks.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the source {@term library item}. The library item must be of type com.evteto.content.library.item.type.ovf.VirtualMachineTemplate .</param>
+        /// <param name="vcenterVmTemplateLibraryItemsDeploySpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVmTemplateLibraryItemsDeployAsync(string templateLibraryItem, VcenterVmTemplateLibraryItemsDeploySpec vcenterVmTemplateLibraryItemsDeploySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deploys a virtual machine that is registered as a VM template in the inventory, using a template library item. The deployment operation is asynchronous. The time it takes to deploy a virtual machine depends on the storage, placement, and memory options related to the target, network and number of virtual disks.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the source {@term library item}. The library item must be of type com.evteto.content.library.item.type.ovf.VirtualMachineTemplate .</param>
+        /// <param name="vcenterVmTemplateLibraryItemsDeploySpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVmTemplateLibraryItemsDeployWithHttpInfoAsync(string templateLibraryItem, VcenterVmTemplateLibraryItemsDeploySpec vcenterVmTemplateLibraryItemsDeploySpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">The identifier of the library item whose information is to be retrieved. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmTemplateLibraryItemsInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsInfo> VcenterVmTemplateLibraryItemsGetAsync(string templateLibraryItem, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">The identifier of the library item whose information is to be retrieved. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmTemplateLibraryItemsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsInfo>> VcenterVmTemplateLibraryItemsGetWithHttpInfoAsync(string templateLibraryItem, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmTemplateLibraryItemsApi : IDisposable, IVcenterVmTemplateLibraryItemsApi
     {
         /// <summary>

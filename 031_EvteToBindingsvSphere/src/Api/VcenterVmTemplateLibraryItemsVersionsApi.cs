@@ -11,6 +11,180 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmTemplateLibraryItemsVersionsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Gets the status of a template library item version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <returns>VcenterVmTemplateLibraryItemsVersionsInfo</returns>
+        VcenterVmTemplateLibraryItemsVersionsInfo VcenterVmTemplateLibraryItemsVersionsGet(string templateLibraryItem, string version);
+
+        /// <summary>
+        /// Gets the status of a template library item version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <returns>ApiResponse of VcenterVmTemplateLibraryItemsVersionsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmTemplateLibraryItemsVersionsInfo> VcenterVmTemplateLibraryItemsVersionsGetWithHttpInfo(string templateLibraryItem, string version);
+
+        /// <summary>
+        /// Lists all versions for a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <returns>List&lt;VcenterVmTemplateLibraryItemsVersionsSummary&gt;</returns>
+        List<VcenterVmTemplateLibraryItemsVersionsSummary> VcenterVmTemplateLibraryItemsVersionsList(string templateLibraryItem);
+
+        /// <summary>
+        /// Lists all versions for a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <returns>ApiResponse of List&lt;VcenterVmTemplateLibraryItemsVersionsSummary&gt;</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterVmTemplateLibraryItemsVersionsSummary>> VcenterVmTemplateLibraryItemsVersionsListWithHttpInfo(string templateLibraryItem);
+
+        /// <summary>
+        /// Rollback the given virtual machine template
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="vcenterVmTemplateLibraryItemsVersionsRollbackSpec">The specification for the rollback operation. If unspecified, the platform will use a default specification. (optional)</param>
+        /// <returns>string</returns>
+        string VcenterVmTemplateLibraryItemsVersionsRollback(string templateLibraryItem, string version, VcenterVmTemplateLibraryItemsVersionsRollbackSpec vcenterVmTemplateLibraryItemsVersionsRollbackSpec = default(VcenterVmTemplateLibraryItemsVersionsRollbackSpec));
+
+        /// <summary>
+        /// Rollback the given virtual machine template
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="vcenterVmTemplateLibraryItemsVersionsRollbackSpec">The specification for the rollback operation. If unspecified, the platform will use a default specification. (optional)</param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterVmTemplateLibraryItemsVersionsRollbackWithHttpInfo(string templateLibraryItem, string version, VcenterVmTemplateLibraryItemsVersionsRollbackSpec vcenterVmTemplateLibraryItemsVersionsRollbackSpec = default(VcenterVmTemplateLibraryItemsVersionsRollbackSpec));
+
+        /// <summary>
+        /// Deletes the specified item version, including all versions if it is the last version. This will disconnect any virtual machines connected to this version and delete any unshared local files.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        void VcenterVmTemplateLibraryItemsVersionsDelete(string templateLibraryItem, string version);
+
+        /// <summary>
+        /// Deletes the specified item version, including all versions if it is the last version. This will disconnect any virtual machines connected to this version and delete any unshared local files.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmTemplateLibraryItemsVersionsDeleteWithHttpInfo(string templateLibraryItem, string version);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmTemplateLibraryItemsVersionsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Gets the status of a template library item version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmTemplateLibraryItemsVersionsInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmTemplateLibraryItemsVersionsInfo> VcenterVmTemplateLibraryItemsVersionsGetAsync(string templateLibraryItem, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets the status of a template library item version.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmTemplateLibraryItemsVersionsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmTemplateLibraryItemsVersionsInfo>> VcenterVmTemplateLibraryItemsVersionsGetWithHttpInfoAsync(string templateLibraryItem, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Lists all versions for a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;VcenterVmTemplateLibraryItemsVersionsSummary&gt;</returns>
+        System.Threading.Tasks.Task<List<VcenterVmTemplateLibraryItemsVersionsSummary>> VcenterVmTemplateLibraryItemsVersionsListAsync(string templateLibraryItem, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Lists all versions for a template library item.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;VcenterVmTemplateLibraryItemsVersionsSummary&gt;)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<VcenterVmTemplateLibraryItemsVersionsSummary>>> VcenterVmTemplateLibraryItemsVersionsListWithHttpInfoAsync(string templateLibraryItem, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Rollback the given virtual machine template
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="vcenterVmTemplateLibraryItemsVersionsRollbackSpec">The specification for the rollback operation. If unspecified, the platform will use a default specification. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterVmTemplateLibraryItemsVersionsRollbackAsync(string templateLibraryItem, string version, VcenterVmTemplateLibraryItemsVersionsRollbackSpec vcenterVmTemplateLibraryItemsVersionsRollbackSpec = default(VcenterVmTemplateLibraryItemsVersionsRollbackSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Rollback the given virtual machine template
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="vcenterVmTemplateLibraryItemsVersionsRollbackSpec">The specification for the rollback operation. If unspecified, the platform will use a default specification. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterVmTemplateLibraryItemsVersionsRollbackWithHttpInfoAsync(string templateLibraryItem, string version, VcenterVmTemplateLibraryItemsVersionsRollbackSpec vcenterVmTemplateLibraryItemsVersionsRollbackSpec = default(VcenterVmTemplateLibraryItemsVersionsRollbackSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified item version, including all versions if it is the last version. This will disconnect any virtual machines connected to this version and delete any unshared local files.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmTemplateLibraryItemsVersionsDeleteAsync(string templateLibraryItem, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Deletes the specified item version, including all versions if it is the last version. This will disconnect any virtual machines connected to this version and delete any unshared local files.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="templateLibraryItem">Identifier of the content library item.</param>
+        /// <param name="version">Identifier of the template library item version.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmTemplateLibraryItemsVersionsDeleteWithHttpInfoAsync(string templateLibraryItem, string version, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmTemplateLibraryItemsVersionsApi : IVcenterVmTemplateLibraryItemsVersionsApiSync, IVcenterVmTemplateLibraryItemsVersionsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmTemplateLibraryItemsVersionsApi : IDisposable, IVcenterVmTemplateLibraryItemsVersionsApi, IVcenterVmTemplateLibraryItemsVersionsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmTemplateLibraryItemsVersionsApiAsync
     {
         /// <summary>

@@ -15,6 +15,139 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmToolsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get EvteTo Tools information for a virtual machine. This API performs a similar function as EvteTo vSphere API VirtualMachine.Guest.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <returns>VcenterVmToolsInfo</returns>
+        VcenterVmToolsInfo VcenterVmToolsGet(string vm);
+
+        /// <summary>
+        /// Get EvteTo Tools information for a virtual machine. This API performs a similar function as EvteTo vSphere API VirtualMachine.Guest.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <returns>ApiResponse of VcenterVmToolsInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmToolsInfo> VcenterVmToolsGetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Update the EvteTo Tools configuration for a virtual machine. This API performs a subset of the functions as the EvteTo vSphere API VirtualMachine.reconfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpdateSpec"> (optional)</param>
+        /// <returns></returns>
+        void VcenterVmToolsUpdate(string vm, VcenterVmToolsUpdateSpec vcenterVmToolsUpdateSpec);
+
+        /// <summary>
+        /// Update the EvteTo Tools configuration for a virtual machine. This API performs a subset of the functions as the EvteTo vSphere API VirtualMachine.reconfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpdateSpec"> (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmToolsUpdateWithHttpInfo(string vm, VcenterVmToolsUpdateSpec vcenterVmToolsUpdateSpec);
+
+        /// <summary>
+        /// Initiate upgrade of EvteTo Tools in a virtual machine. This API performs a similar function as EvteTo vSphere API considering VirtualMachine.upgradeTools, VirtualMachine.upgradeToolsLegacyMode and VirtualMachine.mountToolsInstaller.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpgradeRequest"> (optional)</param>
+        /// <returns></returns>
+        void VcenterVmToolsUpgrade(string vm, VcenterVmToolsUpgradeRequest vcenterVmToolsUpgradeRequest = null);
+
+        /// <summary>
+        /// Initiate upgrade of EvteTo Tools in a virtual machine. This API performs a similar function as EvteTo vSphere API considering VirtualMachine.upgradeTools, VirtualMachine.upgradeToolsLegacyMode and VirtualMachine.mountToolsInstaller.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpgradeRequest"> (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmToolsUpgradeWithHttpInfo(string vm, VcenterVmToolsUpgradeRequest vcenterVmToolsUpgradeRequest = null);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmToolsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get EvteTo Tools information for a virtual machine. This API performs a similar function as EvteTo vSphere API VirtualMachine.Guest.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmToolsInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmToolsInfo> VcenterVmToolsGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get EvteTo Tools information for a virtual machine. This API performs a similar function as EvteTo vSphere API VirtualMachine.Guest.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmToolsInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmToolsInfo>> VcenterVmToolsGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Update the EvteTo Tools configuration for a virtual machine. This API performs a subset of the functions as the EvteTo vSphere API VirtualMachine.reconfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpdateSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmToolsUpdateAsync(string vm, VcenterVmToolsUpdateSpec vcenterVmToolsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Update the EvteTo Tools configuration for a virtual machine. This API performs a subset of the functions as the EvteTo vSphere API VirtualMachine.reconfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpdateSpec"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmToolsUpdateWithHttpInfoAsync(string vm, VcenterVmToolsUpdateSpec vcenterVmToolsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Initiate upgrade of EvteTo Tools in a virtual machine. This API performs a similar function as EvteTo vSphere API considering VirtualMachine.upgradeTools, VirtualMachine.upgradeToolsLegacyMode and VirtualMachine.mountToolsInstaller.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpgradeRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmToolsUpgradeAsync(string vm, VcenterVmToolsUpgradeRequest vcenterVmToolsUpgradeRequest = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Initiate upgrade of EvteTo Tools in a virtual machine. This API performs a similar function as EvteTo vSphere API considering VirtualMachine.upgradeTools, VirtualMachine.upgradeToolsLegacyMode and VirtualMachine.mountToolsInstaller.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Identifier for the virtual machine.</param>
+        /// <param name="vcenterVmToolsUpgradeRequest"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmToolsUpgradeWithHttpInfoAsync(string vm, VcenterVmToolsUpgradeRequest vcenterVmToolsUpgradeRequest = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmToolsApi : IVcenterVmToolsApiSync, IVcenterVmToolsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmToolsApi : IDisposable, IVcenterVmToolsApi, IVcenterVmToolsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmToolsApiAsync
     {
 /// <summary>

@@ -18,6 +18,131 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterVmToolsInstallerApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Connect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image to the guest operating system. Connecting the EvteTo Tools virtual CD-ROM image mounts the image inside the guest operating system to make EvteTo Tools accessible. When the operation succeeds, the state returned by the  action is  and the value of the  field is . Note that you must perform  in order to install EvteTo Tools. This operation will fail if the EvteTo Tools CD/DVD drive is already connected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <returns></returns>
+        void VcenterVmToolsInstallerConnect(string vm);
+
+        /// <summary>
+        /// Connect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image to the guest operating system. Connecting the EvteTo Tools virtual CD-ROM image mounts the image inside the guest operating system to make EvteTo Tools accessible. When the operation succeeds, the state returned by the  action is  and the value of the  field is . Note that you must perform  in order to install EvteTo Tools. This operation will fail if the EvteTo Tools CD/DVD drive is already connected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterVmToolsInstallerConnectWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Disconnect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image from the guest operating system. When the operation succeeds, the state returned by the  action is  and the value of the  field is . This operation will fail if the EvteTo Tools CD/DVD drive is already disconnected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <returns></returns>
+        void VcenterVmToolsInstallerDisconnect(string vm);
+
+        /// <summary>
+        /// Disconnect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image from the guest operating system. When the operation succeeds, the state returned by the  action is  and the value of the  field is . This operation will fail if the EvteTo Tools CD/DVD drive is already disconnected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<object> VcenterVmToolsInstallerDisconnectWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Return the EvteTo Tools installer information for a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <returns>VcenterVmToolsInstallerInfo</returns>
+        VcenterVmToolsInstallerInfo VcenterVmToolsInstallerGet(string vm);
+
+        /// <summary>
+        /// Return the EvteTo Tools installer information for a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <returns>ApiResponse of VcenterVmToolsInstallerInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmToolsInstallerInfo> VcenterVmToolsInstallerGetWithHttpInfo(string vm);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmToolsInstallerApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Connect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image to the guest operating system. Connecting the EvteTo Tools virtual CD-ROM image mounts the image inside the guest operating system to make EvteTo Tools accessible. When the operation succeeds, the state returned by the  action is  and the value of the  field is . Note that you must perform  in order to install EvteTo Tools. This operation will fail if the EvteTo Tools CD/DVD drive is already connected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task</returns>
+        System.Threading.Tasks.Task VcenterVmToolsInstallerConnectAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Connect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image to the guest operating system. Connecting the EvteTo Tools virtual CD-ROM image mounts the image inside the guest operating system to make EvteTo Tools accessible. When the operation succeeds, the state returned by the  action is  and the value of the  field is . Note that you must perform  in order to install EvteTo Tools. This operation will fail if the EvteTo Tools CD/DVD drive is already connected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmToolsInstallerConnectWithHttpInfoAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Disconnect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image from the guest operating system. When the operation succeeds, the state returned by the  action is  and the value of the  field is . This operation will fail if the EvteTo Tools CD/DVD drive is already disconnected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task</returns>
+        System.Threading.Tasks.Task VcenterVmToolsInstallerDisconnectAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Disconnect the CD/DVD drive representing the EvteTo Tools virtual CD-ROM image from the guest operating system. When the operation succeeds, the state returned by the  action is  and the value of the  field is . This operation will fail if the EvteTo Tools CD/DVD drive is already disconnected.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmToolsInstallerDisconnectWithHttpInfoAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Return the EvteTo Tools installer information for a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmToolsInstallerInfo</returns>
+        System.Threading.Tasks.Task<VcenterVmToolsInstallerInfo> VcenterVmToolsInstallerGetAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Return the EvteTo Tools installer information for a virtual machine.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier (&lt;&lt;typeIdentifier&gt;&gt;). The parameter must be an identifier for the resource type: . (required)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmToolsInstallerInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcenterVmToolsInstallerInfo>> VcenterVmToolsInstallerGetWithHttpInfoAsync(string vm, CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmToolsInstallerApi : IVcenterVmToolsInstallerApiSync, IVcenterVmToolsInstallerApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterVmToolsInstallerApi : IDisposable, IVcenterVmToolsInstallerApi, IVcenterVmToolsInstallerApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterVmToolsInstallerApiAsync
     {
         /// <summary>

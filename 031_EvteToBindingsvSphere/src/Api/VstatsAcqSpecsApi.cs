@@ -13,6 +13,191 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVstatsAcqSpecsApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create a new virtual machine statistics acquisition spec. The spec is automatically activated if the acquisitionPause field is absent or set to false. In the case of an import, if even one of the extension privileges is absent, the spec will be imported but will remain deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the spec will be automatically activated. If there are errors activating a spec on import, the UUID may change. The user can use vSphere API to get the UUID. If the entity is part of a inactive spec when it is first imported, the spec will be excluded from activation. User has to call VstatsAcqSpecs update API to set acquisitionPause to false in order to properly activate a spec. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account. For a spec with scope set to a logical-space, vCenter endpoint information or physical space statistics acquisition spec is not required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vstatsAcqSpecsCreateSpec">Specification for a new sample-based stats acquisition spec.</param>
+        /// <returns>New stats acquisition spec&#39;s identifier</returns>
+        string VstatsAcqSpecsCreate(VstatsAcqSpecsCreateSpec vstatsAcqSpecsCreateSpec);
+
+        /// <summary>
+        /// Create a new virtual machine statistics acquisition spec. The spec is automatically activated if the acquisitionPause field is absent or set to false. In the case of an import, if even one of the extension privileges is absent, the spec will be imported but will remain deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the spec will be automatically activated. If there are errors activating a spec on import, the UUID may change. The user can use vSphere API to get the UUID. If the entity is part of a inactive spec when it is first imported, the spec will be excluded from activation. User has to call VstatsAcqSpecs update API to set acquisitionPause to false in order to properly activate a spec. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account. For a spec with scope set to a logical-space, vCenter endpoint information or physical space statistics acquisition spec is not required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vstatsAcqSpecsCreateSpec">Specification for a new sample-based stats acquisition spec.</param>
+        /// <returns>ApiResponse of string</returns>
+        ApiResponse<string> VstatsAcqSpecsCreateWithHttpInfo(VstatsAcqSpecsCreateSpec vstatsAcqSpecsCreateSpec);
+
+        /// <summary>
+        /// Delete the virtual machine statistics specification given an identifier. The spec cannot be deleted if any samples have been collected using it by the system or imported by the user. If there are errors activating the spec delete is allowed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be deleted. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        void VstatsAcqSpecsDelete(string id);
+
+        /// <summary>
+        /// Delete the virtual machine statistics specification given an identifier. The spec cannot be deleted if any samples have been collected using it by the system or imported by the user. If there are errors activating the spec delete is allowed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be deleted. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VstatsAcqSpecsDeleteWithHttpInfo(string id);
+
+        /// <summary>
+        /// Gets the virtual machine statistics specification. Allows a client to view the details about a particular spec.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec.</param>
+        /// <returns>Virtual machine statistics acquisition specifications.</returns>
+        VstatsAcqSpecsInfo VstatsAcqSpecsGet(string id);
+
+        /// <summary>
+        /// Gets the virtual machine statistics specification. Allows a client to view the details about a particular spec.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec.</param>
+        /// <returns>ApiResponse of VstatsAcqSpecsInfo</returns>
+        ApiResponse<VstatsAcqSpecsInfo> VstatsAcqSpecsGetWithHttpInfo(string id);
+
+        /// <summary>
+        /// Returns the list of virtual machine statistics specifications matching the specified filter criteria. Allows a client to list all the specs that match the filter criteria. Clients can pass an empty filter to list all the specs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Specification for optional filter parameters.</param>
+        /// <returns>Results with a list of virtual machine statistics acquisition specifications that match the filter specification.</returns>
+        VstatsAcqSpecsListResult VstatsAcqSpecsList(VstatsAcqSpecsFilterSpec filter = null);
+
+        /// <summary>
+        /// Returns the list of virtual machine statistics specifications matching the specified filter criteria. Allows a client to list all the specs that match the filter criteria. Clients can pass an empty filter to list all the specs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Specification for optional filter parameters.</param>
+        /// <returns>ApiResponse of VstatsAcqSpecsListResult</returns>
+        ApiResponse<VstatsAcqSpecsListResult> VstatsAcqSpecsListWithHttpInfo(VstatsAcqSpecsFilterSpec filter = null);
+
+        /// <summary>
+        /// Update the virtual machine statistics acquisition spec. Update spec fields which represent changes to only name, description and acquisitionPause fields. Updating the entityFilter field directly would not change the sample acquisition for the entity. To change the scope of the spec modify the assignedEntityFilter, modify the acquisitionPause field to false, and then call the update API. The acquisitionPause field can be used to explicitly deactivate or reactivate the spec by passing the field as true or false. If the acquisitionPause field is not passed, its value is unchanged. If privileges are not present on the service account, then the acquisition spec is automatically deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the user can reactivate the spec by calling the update API with acquisitionPause set to false. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <param name="vstatsAcqSpecsUpdateSpec">Specification for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        void VstatsAcqSpecsUpdate(string id, VstatsAcqSpecsUpdateSpec vstatsAcqSpecsUpdateSpec);
+
+        /// <summary>
+        /// Update the virtual machine statistics acquisition spec. Update spec fields which represent changes to only name, description and acquisitionPause fields. Updating the entityFilter field directly would not change the sample acquisition for the entity. To change the scope of the spec modify the assignedEntityFilter, modify the acquisitionPause field to false, and then call the update API. The acquisitionPause field can be used to explicitly deactivate or reactivate the spec by passing the field as true or false. If the acquisitionPause field is not passed, its value is unchanged. If privileges are not present on the service account, then the acquisition spec is automatically deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the user can reactivate the spec by calling the update API with acquisitionPause set to false. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <param name="vstatsAcqSpecsUpdateSpec">Specification for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        ApiResponse<Object> VstatsAcqSpecsUpdateWithHttpInfo(string id, VstatsAcqSpecsUpdateSpec vstatsAcqSpecsUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVstatsAcqSpecsApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create a new virtual machine statistics acquisition spec. The spec is automatically activated if the acquisitionPause field is absent or set to false. In the case of an import, if even one of the extension privileges is absent, the spec will be imported but will remain deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the spec will be automatically activated. If there are errors activating a spec on import, the UUID may change. The user can use vSphere API to get the UUID. If the entity is part of a inactive spec when it is first imported, the spec will be excluded from activation. User has to call VstatsAcqSpecs update API to set acquisitionPause to false in order to properly activate a spec. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account. For a spec with scope set to a logical-space, vCenter endpoint information or physical space statistics acquisition spec is not required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vstatsAcqSpecsCreateSpec">Specification for a new sample-based stats acquisition spec.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VstatsAcqSpecsCreateAsync(VstatsAcqSpecsCreateSpec vstatsAcqSpecsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a new virtual machine statistics acquisition spec. The spec is automatically activated if the acquisitionPause field is absent or set to false. In the case of an import, if even one of the extension privileges is absent, the spec will be imported but will remain deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the spec will be automatically activated. If there are errors activating a spec on import, the UUID may change. The user can use vSphere API to get the UUID. If the entity is part of a inactive spec when it is first imported, the spec will be excluded from activation. User has to call VstatsAcqSpecs update API to set acquisitionPause to false in order to properly activate a spec. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account. For a spec with scope set to a logical-space, vCenter endpoint information or physical space statistics acquisition spec is not required.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vstatsAcqSpecsCreateSpec">Specification for a new sample-based stats acquisition spec.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<ApiResponse<string>> VstatsAcqSpecsCreateWithHttpInfoAsync(VstatsAcqSpecsCreateSpec vstatsAcqSpecsCreateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete the virtual machine statistics specification given an identifier. The spec cannot be deleted if any samples have been collected using it by the system or imported by the user. If there are errors activating the spec delete is allowed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be deleted. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VstatsAcqSpecsDeleteAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Delete the virtual machine statistics specification given an identifier. The spec cannot be deleted if any samples have been collected using it by the system or imported by the user. If there are errors activating the spec delete is allowed.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be deleted. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VstatsAcqSpecsDeleteWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets the virtual machine statistics specification. Allows a client to view the details about a particular spec.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec.</param>
+        /// <returns>Task of VstatsAcqSpecsInfo</returns>
+        System.Threading.Tasks.Task<VstatsAcqSpecsInfo> VstatsAcqSpecsGetAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Gets the virtual machine statistics specification. Allows a client to view the details about a particular spec.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec.</param>
+        /// <returns>Task of ApiResponse (VstatsAcqSpecsInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VstatsAcqSpecsInfo>> VstatsAcqSpecsGetWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the list of virtual machine statistics specifications matching the specified filter criteria. Allows a client to list all the specs that match the filter criteria. Clients can pass an empty filter to list all the specs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Specification for optional filter parameters.</param>
+        /// <returns>Task of VstatsAcqSpecsListResult</returns>
+        System.Threading.Tasks.Task<VstatsAcqSpecsListResult> VstatsAcqSpecsListAsync(VstatsAcqSpecsFilterSpec filter = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns the list of virtual machine statistics specifications matching the specified filter criteria. Allows a client to list all the specs that match the filter criteria. Clients can pass an empty filter to list all the specs.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="filter">Specification for optional filter parameters.</param>
+        /// <returns>Task of ApiResponse (VstatsAcqSpecsListResult)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VstatsAcqSpecsListResult>> VstatsAcqSpecsListWithHttpInfoAsync(VstatsAcqSpecsFilterSpec filter = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Update the virtual machine statistics acquisition spec. Update spec fields which represent changes to only name, description and acquisitionPause fields. Updating the entityFilter field directly would not change the sample acquisition for the entity. To change the scope of the spec modify the assignedEntityFilter, modify the acquisitionPause field to false, and then call the update API. The acquisitionPause field can be used to explicitly deactivate or reactivate the spec by passing the field as true or false. If the acquisitionPause field is not passed, its value is unchanged. If privileges are not present on the service account, then the acquisition spec is automatically deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the user can reactivate the spec by calling the update API with acquisitionPause set to false. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <param name="vstatsAcqSpecsUpdateSpec">Specification for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VstatsAcqSpecsUpdateAsync(string id, VstatsAcqSpecsUpdateSpec vstatsAcqSpecsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Update the virtual machine statistics acquisition spec. Update spec fields which represent changes to only name, description and acquisitionPause fields. Updating the entityFilter field directly would not change the sample acquisition for the entity. To change the scope of the spec modify the assignedEntityFilter, modify the acquisitionPause field to false, and then call the update API. The acquisitionPause field can be used to explicitly deactivate or reactivate the spec by passing the field as true or false. If the acquisitionPause field is not passed, its value is unchanged. If privileges are not present on the service account, then the acquisition spec is automatically deactivated (acquisitionState will be INACTIVE). The absent privileges are listed in the pausedReason field. If the privileges are given to the service account, the user can reactivate the spec by calling the update API with acquisitionPause set to false. A spec can also get deactivated if any operation performed by the stats control plane on the spec at runtime fails in such a way that if the operation were retried, it would always fail. The spec could be reactivated in the future by calling VstatsAcqSpecs update API if the failure triggering the deactivation of the spec gets corrected. If there are errors activating a spec because of any other reason like system errors, source endpoints unreachable, etc., the spec is automatically reactivated by the stats control plane on a periodic basis or user can explicitly call VstatsAcqSpecs update API with acquisitionPause set to false to reactivate the spec. If the acquisition spec is already deactivated because some privileges are missing at that point of time, but the spec is attempted to activate after missing privileges on the service account are fixed, activation might still fail which might result in a deactivated acquisition spec. User might need to call vCenter ExtensionManager APIs to fix missing privileges on the service account.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">Identifier for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <param name="vstatsAcqSpecsUpdateSpec">Specification for the virtual machine stats acquisition spec that has to be updated. Statistics acquisition spec will be of type &lt;&lt;VstatsAcqSpecs&gt;&gt; &lt;&lt;com.evteto.vstats.health.acq_specs.sample.gatherers.native.gatherer_id.vm,vm&gt;&gt;.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<Object>> VstatsAcqSpecsUpdateWithHttpInfoAsync(string id, VstatsAcqSpecsUpdateSpec vstatsAcqSpecsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVstatsAcqSpecsApi : IVstatsAcqSpecsApiSync, IVstatsAcqSpecsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VstatsAcqSpecsApi : IDisposable, IVstatsAcqSpecsApi, IVstatsAcqSpecsApiSync, IApiAccessor, IVstatsAcqSpecsApiAsync
     {
         /// <summary>

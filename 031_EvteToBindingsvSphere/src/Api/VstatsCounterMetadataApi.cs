@@ -11,6 +11,139 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVstatsCounterMetadataApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns full metadata for the counter with the given id.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="mid">Identifier for the metadata.</param>
+        /// <returns>VstatsCounterMetadataInfo</returns>
+        VstatsCounterMetadataInfo VstatsCounterMetadataGet(string cid, string mid);
+
+        /// <summary>
+        /// Returns full metadata for the counter with the given id.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="mid">Identifier for the metadata.</param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of VstatsCounterMetadataInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< VstatsCounterMetadataInfo > VstatsCounterMetadataGetWithHttpInfo(string cid, string mid);
+
+        /// <summary>
+        /// Return default hints for interpreting all metadata values associated with the corresponding counter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <returns>List<VstatsCounterMetadataInfo></returns>
+        List<VstatsCounterMetadataInfo> VstatsCounterMetadataGetDefault(string cid);
+
+        /// <summary>
+        /// Return default hints for interpreting all metadata values associated with the corresponding counter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of List<VstatsCounterMetadataInfo></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< List<VstatsCounterMetadataInfo> > VstatsCounterMetadataGetDefaultWithHttpInfo(string cid);
+
+        /// <summary>
+        /// Lists hints for interpreting counter metadata values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="filter">Filter specification for the metadata. (optional)</param>
+        /// <returns>List<VstatsCounterMetadataInfo></returns>
+        List<VstatsCounterMetadataInfo> VstatsCounterMetadataList(string cid, VstatsCounterMetadataFilterSpec filter = default(VstatsCounterMetadataFilterSpec));
+
+        /// <summary>
+        /// Lists hints for interpreting counter metadata values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="filter">Filter specification for the metadata. (optional)</param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of List<VstatsCounterMetadataInfo></returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< List<VstatsCounterMetadataInfo> > VstatsCounterMetadataListWithHttpInfo(string cid, VstatsCounterMetadataFilterSpec filter = default(VstatsCounterMetadataFilterSpec));
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVstatsCounterMetadataApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns full metadata for the counter with the given id.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="mid">Identifier for the metadata.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VstatsCounterMetadataInfo</returns>
+        System.Threading.Tasks.Task<VstatsCounterMetadataInfo> VstatsCounterMetadataGetAsync(string cid, string mid, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Returns full metadata for the counter with the given id.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="mid">Identifier for the metadata.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (VstatsCounterMetadataInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< VstatsCounterMetadataInfo >> VstatsCounterMetadataGetWithHttpInfoAsync(string cid, string mid, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Return default hints for interpreting all metadata values associated with the corresponding counter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List<VstatsCounterMetadataInfo></returns>
+        System.Threading.Tasks.Task<List<VstatsCounterMetadataInfo>> VstatsCounterMetadataGetDefaultAsync(string cid, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Return default hints for interpreting all metadata values associated with the corresponding counter.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (List<VstatsCounterMetadataInfo>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< List<VstatsCounterMetadataInfo> >> VstatsCounterMetadataGetDefaultWithHttpInfoAsync(string cid, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Lists hints for interpreting counter metadata values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="filter">Filter specification for the metadata. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List<VstatsCounterMetadataInfo></returns>
+        System.Threading.Tasks.Task<List<VstatsCounterMetadataInfo>> VstatsCounterMetadataListAsync(string cid, VstatsCounterMetadataFilterSpec filter = default(VstatsCounterMetadataFilterSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Lists hints for interpreting counter metadata values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cid">Identifier for the counter.</param>
+        /// <param name="filter">Filter specification for the metadata. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (List<VstatsCounterMetadataInfo>)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< List<VstatsCounterMetadataInfo> >> VstatsCounterMetadataListWithHttpInfoAsync(string cid, VstatsCounterMetadataFilterSpec filter = default(VstatsCounterMetadataFilterSpec), System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVstatsCounterMetadataApi : IVstatsCounterMetadataApiSync, IVstatsCounterMetadataApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VstatsCounterMetadataApi : IDisposable, IVstatsCounterMetadataApi, IVstatsCounterMetadataApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVstatsCounterMetadataApiAsync
     {
         /// <summary>

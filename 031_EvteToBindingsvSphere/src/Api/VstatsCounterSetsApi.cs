@@ -18,6 +18,13 @@ using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVstatsCounterSetsApi : IVstatsCounterSetsApiSync, IVstatsCounterSetsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
 	/// <summary>
 	/// Represents a collection of functions to interact with the API endpoints
 	/// </summary>

@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVstatsDataApi : IVstatsDataApiSync, IVstatsDataApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VstatsDataApi : IDisposable, IVstatsDataApi, IVstatsDataApiSync, IApiAccessor, IVstatsDataApiAsync
     {
         /// <summary>

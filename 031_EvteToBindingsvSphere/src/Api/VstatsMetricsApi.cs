@@ -17,6 +17,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVstatsMetricsApi : IVstatsMetricsApiSync, IVstatsMetricsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VstatsMetricsApi : IDisposable, IVstatsMetricsApi, IVstatsMetricsApiSync, IApiAccessor, IVstatsMetricsApiAsync
     {
         /// <summary>

@@ -11,6 +11,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVstatsProvidersApi : IVstatsProvidersApiSync, IVstatsProvidersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VstatsProvidersApi : IDisposable, IVstatsProvidersApi, IVstatsProvidersApiSync, IApiAccessor, IVstatsProvidersApiAsync
     {
         /// <summary>

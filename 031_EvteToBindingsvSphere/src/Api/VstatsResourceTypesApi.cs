@@ -9,6 +9,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVstatsResourceTypesApi : IVstatsResourceTypesApiSync, IVstatsResourceTypesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VstatsResourceTypesApi : IDisposable, IVstatsResourceTypesApi, IVstatsResourceTypesApiSync, IApiAccessor, IVstatsResourceTypesApiAsync
     {
         /// <summary>
