@@ -1,4 +1,3 @@
-using System = global::System;
 using void_async = global::System.Threading.Tasks.Task;
 
 namespace EvteTo.Bindings.vSphere.Api {

@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 using EvteTo.Bindings.vSphere.Model;
 using Newtonsoft.Json;
 using System.Security;
-using Client = EvteTo.Binding.OpenApi.Client;
+using OpenApiClient = EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
@@ -26,23 +26,23 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class ContentLibraryItemUpdateSessionApi : IDisposable, IContentLibraryItemUpdateSessionApi, IContentLibraryItemUpdateSessionApiSync, Client.IApiAccessor, IContentLibraryItemUpdateSessionApiAsync
+    public class ContentLibraryItemUpdateSessionApi : IDisposable, IContentLibraryItemUpdateSessionApi, IContentLibraryItemUpdateSessionApiSync, OpenApiClient.IApiAccessor, IContentLibraryItemUpdateSessionApiAsync
     {
         /// <summary>
         /// The client for accessing this underlying API asynchronously.
         /// </summary>
-        public Client.ApiClient ApiClient { get; set; }
+        public OpenApiClient.ApiClient ApiClient { get; set; }
 
         /// <summary>
         /// The client for accessing this underlying API asynchronously.
         /// </summary>
-        public Client.IAsynchronousClient AsynchronousClient { get; set; }
+        public OpenApiClient.IAsynchronousClient AsynchronousClient { get; set; }
 
 
         /// <summary>
         /// The client for accessing this underlying API synchronously.
         /// </summary>
-        public Client.ISynchronousClient Client { get; set; }
+        public OpenApiClient.ISynchronousClient Client { get; set; }
 
         /// <summary>
         /// Gets the base path of the API client.
@@ -62,13 +62,13 @@ namespace EvteTo.Bindings.vSphere.Api
         /// Gets or sets the configuration object
         /// </summary>
         /// <value>An instance of the Configuration</value>
-        public Client.IReadableConfiguration Configuration { get; set; }
+        public OpenApiClient.IReadableConfiguration Configuration { get; set; }
 
 
         /// <summary>
         /// Provides a factory method hook for the creation of exceptions.
         /// </summary>
-        public Client.ExceptionFactory ExceptionFactory
+        public OpenApiClient.ExceptionFactory ExceptionFactory
         {
             get
             {
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// The default factory returns null for every response, meaning "do not throw". A fresh
         /// instance therefore never raises from the factory until a constructor replaces it.
         /// </summary>
-        private Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+        private OpenApiClient.ExceptionFactory _exceptionFactory = (name, response) => null;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ContentLibraryItemUpdateSessionApi"/> class
@@ -122,11 +122,11 @@ namespace EvteTo.Bindings.vSphere.Api
             // a null basePath, falls back to the global configuration.
             this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                     EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
-                    new Client.Configuration { BasePath = basePath }
+                    new OpenApiClient.Configuration { BasePath = basePath }
                     );
             // The ApiClient is built from the merged BasePath, not the raw argument, so a null
             // basePath still gives a usable base address when the global configuration has one.
-            this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath);
+            this.ApiClient = new OpenApiClient.ApiClient(client, this.Configuration.BasePath);
             // The sync and async paths share one ApiClient. Replacing only one of these properties
             // later makes the two paths use different transports.
             this.Client = this.ApiClient;
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="ArgumentNullException"></exception>
         /// <returns></returns>
         [Obsolete("Use public ContentLibraryItemUpdateSessionApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.")]
-        public ContentLibraryItemUpdateSessionApi(HttpMessageInvoker client, Client.Configuration configuration, HttpClientHandler handler)
+        public ContentLibraryItemUpdateSessionApi(HttpMessageInvoker client, OpenApiClient.Configuration configuration, HttpClientHandler handler)
         {
             // Checks run in the order configuration, then client, so when both are null the
             // exception names configuration.
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 configuration
                 );
 
-            this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath);
+            this.ApiClient = new OpenApiClient.ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="accessor">IHttpApiAccessor</param>
         /// <exception cref="ArgumentNullException"></exception>
         /// <returns></returns>
-        public ContentLibraryItemUpdateSessionApi(Client.IHttpApiAccessor accessor)
+        public ContentLibraryItemUpdateSessionApi(OpenApiClient.IHttpApiAccessor accessor)
         {
             // ensure accessor is not null
             if (accessor == null)
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 accessor.Configuration
                 );
 
-            this.ApiClient = new Client.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
+            this.ApiClient = new OpenApiClient.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // A null factory on the accessor falls back to the default factory, so
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client">The client interface for synchronous API access.</param>
         /// <param name="asyncClient">The client interface for asynchronous API access.</param>
         /// <param name="configuration">The configuration object.</param>
-        public ContentLibraryItemUpdateSessionApi(Client.ISynchronousClient client, Client.IAsynchronousClient asyncClient, Client.IReadableConfiguration configuration, Client.ExceptionFactory exceptionFactory)
+        public ContentLibraryItemUpdateSessionApi(OpenApiClient.ISynchronousClient client, OpenApiClient.IAsynchronousClient asyncClient, OpenApiClient.IReadableConfiguration configuration, OpenApiClient.ExceptionFactory exceptionFactory)
         {
             if (client == null) throw new ArgumentNullException("client");
             if (asyncClient == null) throw new ArgumentNullException("asyncClient");
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Cancels an update-session on a specified library item. In case the session is in the ACTIVE state, any changes related to the session are discarded. The session then transitions to the CANCELED state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be canceled.</param>
         /// <returns></returns>
         public void ContentLibraryItemUpdateSessionCancel(String updateSessionId)
@@ -257,19 +257,19 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Cancels an update-session on a specified library item. In case the session is in the ACTIVE state, any changes related to the session are discarded. The session then transitions to the CANCELED state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be canceled.</param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
-        public Client.ApiResponse<Object> ContentLibraryItemUpdateSessionCancelWithHttpInfo(String updateSessionId)
+        /// <returns>OpenApiClient.ApiResponse of Object(void)</returns>
+        public OpenApiClient.ApiResponse<Object> ContentLibraryItemUpdateSessionCancelWithHttpInfo(String updateSessionId)
         {
 
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCancel");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCancel");
 
             // A fresh RequestOptions per call keeps headers and parameters from leaking between
             // requests made on the same instance.
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             // Cancel sends no body, so no content type is offered.
             String[] _contentTypes = new String[] {
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The value is bound to the {updateSessionId} placeholder in the path template below.
             // The name must match the placeholder exactly.
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // The session key header is sent only when the configured key, with any prefix, is
             // non-empty. Without a key the request goes out unauthenticated, and the server
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=cancel", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=cancel", requestOptions, this.Configuration);
             // The factory inspects the response after the call returns. A non-null result is
             // thrown here, and null lets the response reach the caller unchanged.
             if (this.ExceptionFactory != null)
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Cancels an update-session on a specified library item. In case the session is in the ACTIVE state, any changes related to the session are discarded. The session then transitions to the CANCELED state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be canceled.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
@@ -329,17 +329,17 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Cancels an update-session on a specified library item. In case the session is in the ACTIVE state, any changes related to the session are discarded. The session then transitions to the CANCELED state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be canceled.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ContentLibraryItemUpdateSessionCancelWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<Object>> ContentLibraryItemUpdateSessionCancelWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCancel");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCancel");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -356,7 +356,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // Same rule as the sync path: the header is added only for a non-empty key.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Completes an update-session on a specified library item. In case the session is in the ACTIVE state, the session becomes and remains immutable and tasks related to this session, such as uploading files, are finalized. The session then transitions to the DONE state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be completed.</param>
         /// <returns></returns>
         public void ContentLibraryItemUpdateSessionComplete(String updateSessionId)
@@ -393,17 +393,17 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Completes an update-session on a specified library item. In case the session is in the ACTIVE state, the session becomes and remains immutable and tasks related to this session, such as uploading files, are finalized. The session then transitions to the DONE state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be completed.</param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
-        public Client.ApiResponse<Object> ContentLibraryItemUpdateSessionCompleteWithHttpInfo(String updateSessionId)
+        /// <returns>OpenApiClient.ApiResponse of Object(void)</returns>
+        public OpenApiClient.ApiResponse<Object> ContentLibraryItemUpdateSessionCompleteWithHttpInfo(String updateSessionId)
         {
 
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionComplete");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionComplete");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The placeholder name must match {updateSessionId} in the route.
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // The key is looked up twice per call, once for the check and once for the value. A
             // configuration whose key changes between the two reads could send a different value
@@ -432,7 +432,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=complete", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=complete", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionComplete", localVarResponse);
@@ -445,7 +445,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Completes an update-session on a specified library item. In case the session is in the ACTIVE state, the session becomes and remains immutable and tasks related to this session, such as uploading files, are finalized. The session then transitions to the DONE state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be completed.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
@@ -457,17 +457,17 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Completes an update-session on a specified library item. In case the session is in the ACTIVE state, the session becomes and remains immutable and tasks related to this session, such as uploading files, are finalized. The session then transitions to the DONE state. If the session is in a state other than ACTIVE, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be completed.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ContentLibraryItemUpdateSessionCompleteWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<Object>> ContentLibraryItemUpdateSessionCompleteWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionComplete");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionComplete");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -484,7 +484,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -505,7 +505,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Creates an update-session for the specified library item.  Update sessions expire in case of inactivity suppressing any new updates on the library item for other clients.  Whereas creating multiple update-sessions to update the same item concurrently will result in multiple versions of the same item. Consumers can use &#x60;ContentLibraryItem#updateVersion()&#x60; API to check if the library item is in a sane state without concurrent updates by checking for any differences in the value of &#x60;ContentLibraryItemModel#version ()&#x60; before and after the update session.  When all updates to the library item are complete, you must call {@link ContentLibraryItemUpdateSession#complete} in order to make the item complete and available to users. Once the item is complete, it is immutable and subsequent calls to update the library item will fail with {@link com.evteto.vapi.std.errors.ResourceInUse}.  For a subscribed library item all update sessions except the ones created using the method &#x60;ContentLibraryItemUpdateSession#create(String, ContentLibraryItemUpdateSessionModel, String)&#x60; and specified with the &#x60;ContentLibraryItemUpdateSessionModel#libraryItemContentVersion &#x60; field will fail with {@link com.evteto.vapi.std.errors.ResourceInUse #ResourceInUse}. View the create method syntax and the &#x60;ContentLibraryItemUpdateSessionModel&#x60; class for more information.  Updating a library item may require a content-update-session being created on the server. Update sessions support transferring file contents to the server, and committing file changes when all content has been transferred. Only one update session can be active on a particular library item at one time.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
         /// <param name="clientToken"> (optional)</param>
         /// <returns>string</returns>
@@ -519,18 +519,18 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Creates an update-session for the specified library item.  Update sessions expire in case of inactivity suppressing any new updates on the library item for other clients.  Whereas creating multiple update-sessions to update the same item concurrently will result in multiple versions of the same item. Consumers can use &#x60;ContentLibraryItem#updateVersion()&#x60; API to check if the library item is in a sane state without concurrent updates by checking for any differences in the value of &#x60;ContentLibraryItemModel#version ()&#x60; before and after the update session.  When all updates to the library item are complete, you must call {@link ContentLibraryItemUpdateSession#complete} in order to make the item complete and available to users. Once the item is complete, it is immutable and subsequent calls to update the library item will fail with {@link com.evteto.vapi.std.errors.ResourceInUse}.  For a subscribed library item all update sessions except the ones created using the method &#x60;ContentLibraryItemUpdateSession#create(String, ContentLibraryItemUpdateSessionModel, String)&#x60; and specified with the &#x60;ContentLibraryItemUpdateSessionModel#libraryItemContentVersion &#x60; field will fail with {@link com.evteto.vapi.std.errors.ResourceInUse #ResourceInUse}. View the create method syntax and the &#x60;ContentLibraryItemUpdateSessionModel&#x60; class for more information.  Updating a library item may require a content-update-session being created on the server. Update sessions support transferring file contents to the server, and committing file changes when all content has been transferred. Only one update session can be active on a particular library item at one time.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
         /// <param name="clientToken"> (optional)</param>
-        /// <returns>Client.ApiResponse of string</returns>
-        public Client.ApiResponse<string> ContentLibraryItemUpdateSessionCreateWithHttpInfo(ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel, string clientToken = null)
+        /// <returns>OpenApiClient.ApiResponse of string</returns>
+        public OpenApiClient.ApiResponse<string> ContentLibraryItemUpdateSessionCreateWithHttpInfo(ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel, string clientToken = null)
         {
 
             // verify the required parameter 'contentLibraryItemUpdateSessionModel' is set
             if (contentLibraryItemUpdateSessionModel == null)
-                throw new Client.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCreate");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCreate");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             // Create sends a JSON body, so application/json is offered as the content type.
             String[] _contentTypes = new String[] {
@@ -565,7 +565,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<string> localVarResponse = this.Client.Post<string>("/content/library/item/update-session", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<string> localVarResponse = this.Client.Post<string>("/content/library/item/update-session", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionCreate", localVarResponse);
@@ -578,7 +578,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Creates an update-session for the specified library item.  Update sessions expire in case of inactivity suppressing any new updates on the library item for other clients.  Whereas creating multiple update-sessions to update the same item concurrently will result in multiple versions of the same item. Consumers can use &#x60;ContentLibraryItem#updateVersion()&#x60; API to check if the library item is in a sane state without concurrent updates by checking for any differences in the value of &#x60;ContentLibraryItemModel#version ()&#x60; before and after the update session.  When all updates to the library item are complete, you must call {@link ContentLibraryItemUpdateSession#complete} in order to make the item complete and available to users. Once the item is complete, it is immutable and subsequent calls to update the library item will fail with {@link com.evteto.vapi.std.errors.ResourceInUse}.  For a subscribed library item all update sessions except the ones created using the method &#x60;ContentLibraryItemUpdateSession#create(String, ContentLibraryItemUpdateSessionModel, String)&#x60; and specified with the &#x60;ContentLibraryItemUpdateSessionModel#libraryItemContentVersion &#x60; field will fail with {@link com.evteto.vapi.std.errors.ResourceInUse #ResourceInUse}. View the create method syntax and the &#x60;ContentLibraryItemUpdateSessionModel&#x60; class for more information.  Updating a library item may require a content-update-session being created on the server. Update sessions support transferring file contents to the server, and committing file changes when all content has been transferred. Only one update session can be active on a particular library item at one time.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
         /// <param name="clientToken"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -593,18 +593,18 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Creates an update-session for the specified library item.  Update sessions expire in case of inactivity suppressing any new updates on the library item for other clients.  Whereas creating multiple update-sessions to update the same item concurrently will result in multiple versions of the same item. Consumers can use &#x60;ContentLibraryItem#updateVersion()&#x60; API to check if the library item is in a sane state without concurrent updates by checking for any differences in the value of &#x60;ContentLibraryItemModel#version ()&#x60; before and after the update session.  When all updates to the library item are complete, you must call {@link ContentLibraryItemUpdateSession#complete} in order to make the item complete and available to users. Once the item is complete, it is immutable and subsequent calls to update the library item will fail with {@link com.evteto.vapi.std.errors.ResourceInUse}.  For a subscribed library item all update sessions except the ones created using the method &#x60;ContentLibraryItemUpdateSession#create(String, ContentLibraryItemUpdateSessionModel, String)&#x60; and specified with the &#x60;ContentLibraryItemUpdateSessionModel#libraryItemContentVersion &#x60; field will fail with {@link com.evteto.vapi.std.errors.ResourceInUse #ResourceInUse}. View the create method syntax and the &#x60;ContentLibraryItemUpdateSessionModel&#x60; class for more information.  Updating a library item may require a content-update-session being created on the server. Update sessions support transferring file contents to the server, and committing file changes when all content has been transferred. Only one update session can be active on a particular library item at one time.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
         /// <param name="clientToken"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (string)</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<string>> ContentLibraryItemUpdateSessionCreateWithHttpInfoAsync(ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel, string clientToken = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<string>> ContentLibraryItemUpdateSessionCreateWithHttpInfoAsync(ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel, string clientToken = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'contentLibraryItemUpdateSessionModel' is set
             if (contentLibraryItemUpdateSessionModel == null)
-                throw new Client.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCreate");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionCreate");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                         "application/json"
@@ -649,7 +649,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Deletes an update-session on a specified library item. The session must be in one of the FAILED, CANCELED, or DONE states. Also, the session must be unreferenced, that is, there is no other user currently performing operations in the session. If the session is referenced, the method may not succeed. This method deletes all items related to the session.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be deleted.</param>
         /// <returns></returns>
         public void ContentLibraryItemUpdateSessionDelete(String updateSessionId)
@@ -661,17 +661,17 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Deletes an update-session on a specified library item. The session must be in one of the FAILED, CANCELED, or DONE states. Also, the session must be unreferenced, that is, there is no other user currently performing operations in the session. If the session is referenced, the method may not succeed. This method deletes all items related to the session.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be deleted.</param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
-        public Client.ApiResponse<Object> ContentLibraryItemUpdateSessionDeleteWithHttpInfo(String updateSessionId)
+        /// <returns>OpenApiClient.ApiResponse of Object(void)</returns>
+        public OpenApiClient.ApiResponse<Object> ContentLibraryItemUpdateSessionDeleteWithHttpInfo(String updateSessionId)
         {
 
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionDelete");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionDelete");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             // No request body, so there are no content types.
             String[] _contentTypes = new String[] {
@@ -690,7 +690,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The session identifier is bound into the DELETE route.
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -698,7 +698,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<Object> localVarResponse = this.Client.Delete<Object>("/content/library/item/update-session/{updateSessionId}", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<Object> localVarResponse = this.Client.Delete<Object>("/content/library/item/update-session/{updateSessionId}", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionDelete", localVarResponse);
@@ -711,7 +711,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Deletes an update-session on a specified library item. The session must be in one of the FAILED, CANCELED, or DONE states. Also, the session must be unreferenced, that is, there is no other user currently performing operations in the session. If the session is referenced, the method may not succeed. This method deletes all items related to the session.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be deleted.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
@@ -724,17 +724,17 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Deletes an update-session on a specified library item. The session must be in one of the FAILED, CANCELED, or DONE states. Also, the session must be unreferenced, that is, there is no other user currently performing operations in the session. If the session is referenced, the method may not succeed. This method deletes all items related to the session.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be deleted.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ContentLibraryItemUpdateSessionDeleteWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<Object>> ContentLibraryItemUpdateSessionDeleteWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionDelete");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionDelete");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -751,7 +751,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -772,7 +772,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Moves an update-session on a specified library item into the FAILED state. If the session is in a state other than ACTIVE or CANCELED, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be failed.</param>
         /// <param name="contentLibraryItemUpdateSessionFailRequest"> </param>
         /// <returns></returns>
@@ -786,24 +786,24 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Moves an update-session on a specified library item into the FAILED state. If the session is in a state other than ACTIVE or CANCELED, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be failed.</param>
         /// <param name="contentLibraryItemUpdateSessionFailRequest"> </param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
-        public Client.ApiResponse<Object> ContentLibraryItemUpdateSessionFailWithHttpInfo(String updateSessionId, ContentLibraryItemUpdateSessionFailRequest contentLibraryItemUpdateSessionFailRequest)
+        /// <returns>OpenApiClient.ApiResponse of Object(void)</returns>
+        public OpenApiClient.ApiResponse<Object> ContentLibraryItemUpdateSessionFailWithHttpInfo(String updateSessionId, ContentLibraryItemUpdateSessionFailRequest contentLibraryItemUpdateSessionFailRequest)
         {
 
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
 
             // verify the required parameter 'contentLibraryItemUpdateSessionFailRequest' is set
             if (contentLibraryItemUpdateSessionFailRequest == null)
-                throw new Client.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionFailRequest' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionFailRequest' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
 
             // Both required arguments were validated before this point, so a null argument never
             // produces a network call.
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                         "application/json"
@@ -821,7 +821,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // The fail request object is sent as the JSON body.
             requestOptions.Data = contentLibraryItemUpdateSessionFailRequest;
@@ -832,7 +832,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=fail", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=fail", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionFail", localVarResponse);
@@ -845,7 +845,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Moves an update-session on a specified library item into the FAILED state. If the session is in a state other than ACTIVE or CANCELED, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be failed.</param>
         /// <param name="contentLibraryItemUpdateSessionFailRequest"> </param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -859,22 +859,22 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Moves an update-session on a specified library item into the FAILED state. If the session is in a state other than ACTIVE or CANCELED, the method results in an error.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be failed.</param>
         /// <param name="contentLibraryItemUpdateSessionFailRequest"> </param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ContentLibraryItemUpdateSessionFailWithHttpInfoAsync(String updateSessionId, ContentLibraryItemUpdateSessionFailRequest contentLibraryItemUpdateSessionFailRequest, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<Object>> ContentLibraryItemUpdateSessionFailWithHttpInfoAsync(String updateSessionId, ContentLibraryItemUpdateSessionFailRequest contentLibraryItemUpdateSessionFailRequest, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
 
             // verify the required parameter 'contentLibraryItemUpdateSessionFailRequest' is set
             if (contentLibraryItemUpdateSessionFailRequest == null)
-                throw new Client.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionFailRequest' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionFailRequest' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionFail");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                         "application/json"
@@ -892,7 +892,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // Same body as the synchronous Fail.
             requestOptions.Data = contentLibraryItemUpdateSessionFailRequest;
@@ -916,7 +916,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Get a content-update-session for the specified library item session identifier. This API retrieves a representation of the specified session.  Retrieves only information that is made available to everyone. Sessions may be retrieved by other clients, so HTTP headers (e.g. Location and Authorization) are not provided. Where other security credentials are required to use the session, they are not provided here.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be retrieved.</param>
         /// <returns>ContentLibraryItemUpdateSessionModel</returns>
         public ContentLibraryItemUpdateSessionModel ContentLibraryItemUpdateSessionGet(String updateSessionId)
@@ -928,17 +928,17 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Get a content-update-session for the specified library item session identifier. This API retrieves a representation of the specified session.  Retrieves only information that is made available to everyone. Sessions may be retrieved by other clients, so HTTP headers (e.g. Location and Authorization) are not provided. Where other security credentials are required to use the session, they are not provided here.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be retrieved.</param>
-        /// <returns>Client.ApiResponse of ContentLibraryItemUpdateSessionModel</returns>
-        public Client.ApiResponse<ContentLibraryItemUpdateSessionModel> ContentLibraryItemUpdateSessionGetWithHttpInfo(String updateSessionId)
+        /// <returns>OpenApiClient.ApiResponse of ContentLibraryItemUpdateSessionModel</returns>
+        public OpenApiClient.ApiResponse<ContentLibraryItemUpdateSessionModel> ContentLibraryItemUpdateSessionGetWithHttpInfo(String updateSessionId)
         {
 
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionGet");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionGet");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -956,7 +956,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The session identifier is bound into the GET route.
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -964,7 +964,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<ContentLibraryItemUpdateSessionModel> localVarResponse = this.Client.Get<ContentLibraryItemUpdateSessionModel>("/content/library/item/update-session/{updateSessionId}", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<ContentLibraryItemUpdateSessionModel> localVarResponse = this.Client.Get<ContentLibraryItemUpdateSessionModel>("/content/library/item/update-session/{updateSessionId}", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionGet", localVarResponse);
@@ -977,7 +977,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Get a content-update-session for the specified library item session identifier. This API retrieves a representation of the specified session.  Retrieves only information that is made available to everyone. Sessions may be retrieved by other clients, so HTTP headers (e.g. Location and Authorization) are not provided. Where other security credentials are required to use the session, they are not provided here.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be retrieved.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ContentLibraryItemUpdateSessionModel</returns>
@@ -991,17 +991,17 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Get a content-update-session for the specified library item session identifier. This API retrieves a representation of the specified session.  Retrieves only information that is made available to everyone. Sessions may be retrieved by other clients, so HTTP headers (e.g. Location and Authorization) are not provided. Where other security credentials are required to use the session, they are not provided here.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session to be retrieved.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (ContentLibraryItemUpdateSessionModel)</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<ContentLibraryItemUpdateSessionModel>> ContentLibraryItemUpdateSessionGetWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<ContentLibraryItemUpdateSessionModel>> ContentLibraryItemUpdateSessionGetWithHttpInfoAsync(String updateSessionId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionGet");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionGet");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -1018,7 +1018,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
                 requestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -1039,7 +1039,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Keeps an update-session alive if not referenced by other users. The session may be active for a limited duration as configured on the service provider. This method allows you to customize the duration for which the active session is alive if not referenced by other users or to reset the session lifetime to the initial value.  Keeping a specified session alive requires authorization, that is, the specified session cannot be referenced by other users. Keep-alive requests from unauthorized users are not serviced and the method results in an error with the message &#x60;com.evteto.vapi.std.errors.resource_in_use &#x60;
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session that needs to be kept alive.</param>
         /// <param name="contentLibraryItemUpdateSessionKeepAliveRequest"> (optional)</param>
         /// <returns></returns>
@@ -1052,18 +1052,18 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Keeps an update-session alive if not referenced by other users. The session may be active for a limited duration as configured on the service provider. This method allows you to customize the duration for which the active session is alive if not referenced by other users or to reset the session lifetime to the initial value.  Keeping a specified session alive requires authorization, that is, the specified session cannot be referenced by other users. Keep-alive requests from unauthorized users are not serviced and the method results in an error with the message &#x60;com.evteto.vapi.std.errors.resource_in_use &#x60;
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session that needs to be kept alive.</param>
         /// <param name="contentLibraryItemUpdateSessionKeepAliveRequest"> (optional)</param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
-        public Client.ApiResponse<Object> ContentLibraryItemUpdateSessionKeepAliveWithHttpInfo(String updateSessionId, ContentLibraryItemUpdateSessionKeepAliveRequest contentLibraryItemUpdateSessionKeepAliveRequest = null)
+        /// <returns>OpenApiClient.ApiResponse of Object(void)</returns>
+        public OpenApiClient.ApiResponse<Object> ContentLibraryItemUpdateSessionKeepAliveWithHttpInfo(String updateSessionId, ContentLibraryItemUpdateSessionKeepAliveRequest contentLibraryItemUpdateSessionKeepAliveRequest = null)
         {
 
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionKeepAlive");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionKeepAlive");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                         "application/json"
@@ -1081,7 +1081,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // Data may be null here because the request parameter is optional. A JSON content type
             // is still offered.
@@ -1093,7 +1093,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=keep-alive", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<Object> localVarResponse = this.Client.Post<Object>("/content/library/item/update-session/{updateSessionId}?action=keep-alive", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionKeepAlive", localVarResponse);
@@ -1106,7 +1106,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Keeps an update-session alive if not referenced by other users. The session may be active for a limited duration as configured on the service provider. This method allows you to customize the duration for which the active session is alive if not referenced by other users or to reset the session lifetime to the initial value.  Keeping a specified session alive requires authorization, that is, the specified session cannot be referenced by other users. Keep-alive requests from unauthorized users are not serviced and the method results in an error with the message &#x60;com.evteto.vapi.std.errors.resource_in_use &#x60;
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session that needs to be kept alive.</param>
         /// <param name="contentLibraryItemUpdateSessionKeepAliveRequest"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -1120,18 +1120,18 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Keeps an update-session alive if not referenced by other users. The session may be active for a limited duration as configured on the service provider. This method allows you to customize the duration for which the active session is alive if not referenced by other users or to reset the session lifetime to the initial value.  Keeping a specified session alive requires authorization, that is, the specified session cannot be referenced by other users. Keep-alive requests from unauthorized users are not serviced and the method results in an error with the message &#x60;com.evteto.vapi.std.errors.resource_in_use &#x60;
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">Identifier of the update session that needs to be kept alive.</param>
         /// <param name="contentLibraryItemUpdateSessionKeepAliveRequest"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ContentLibraryItemUpdateSessionKeepAliveWithHttpInfoAsync(String updateSessionId, ContentLibraryItemUpdateSessionKeepAliveRequest contentLibraryItemUpdateSessionKeepAliveRequest = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<Object>> ContentLibraryItemUpdateSessionKeepAliveWithHttpInfoAsync(String updateSessionId, ContentLibraryItemUpdateSessionKeepAliveRequest contentLibraryItemUpdateSessionKeepAliveRequest = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionKeepAlive");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionKeepAlive");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                         "application/json"
@@ -1149,7 +1149,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // Same as the synchronous path: the body may be null.
             requestOptions.Data = contentLibraryItemUpdateSessionKeepAliveRequest;
@@ -1173,7 +1173,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Lists the identifiers of the update-sessions that are currently in the ACTIVE or ERROR state, that is, the back-end has not completed all tasks related to these sessions yet. The optional libraryItemId parameter limits the result to session identifiers applicable to the specified library item.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="libraryItemId">Identifier of the library item whose sessions that need to be listed. If libraryItemId is unset, all sessions in the ACTIVE or ERROR state will be listed. (optional)</param>
         /// <returns>List&lt;string&gt;</returns>
         public List<String> ContentLibraryItemUpdateSessionList(string libraryItemId = null)
@@ -1185,15 +1185,15 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Lists the identifiers of the update-sessions that are currently in the ACTIVE or ERROR state, that is, the back-end has not completed all tasks related to these sessions yet. The optional libraryItemId parameter limits the result to session identifiers applicable to the specified library item.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="libraryItemId">Identifier of the library item whose sessions that need to be listed. If libraryItemId is unset, all sessions in the ACTIVE or ERROR state will be listed. (optional)</param>
-        /// <returns>Client.ApiResponse of List&lt;string&gt;</returns>
-        public Client.ApiResponse<List<String>> ContentLibraryItemUpdateSessionListWithHttpInfo(string libraryItemId = null)
+        /// <returns>OpenApiClient.ApiResponse of List&lt;string&gt;</returns>
+        public OpenApiClient.ApiResponse<List<String>> ContentLibraryItemUpdateSessionListWithHttpInfo(string libraryItemId = null)
         {
 
             // List has no required parameters, so there is no validation before the request is
             // built.
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -1216,7 +1216,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (libraryItemId != null) {
                 // The parameter uses the "form" style with the explode flag set to true, as passed
                 // to QueryParameter.
-                requestOptions.QueryParameters2.Add(new Client.QueryParameter("library_item_id", (Object)libraryItemId, "form", true));
+                requestOptions.QueryParameters2.Add(new OpenApiClient.QueryParameter("library_item_id", (Object)libraryItemId, "form", true));
             }
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
@@ -1225,7 +1225,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<List<String>> localVarResponse = this.Client.Get<List<String>>("/content/library/item/update-session", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<List<String>> localVarResponse = this.Client.Get<List<String>>("/content/library/item/update-session", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionList", localVarResponse);
@@ -1238,7 +1238,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Lists the identifiers of the update-sessions that are currently in the ACTIVE or ERROR state, that is, the back-end has not completed all tasks related to these sessions yet. The optional libraryItemId parameter limits the result to session identifiers applicable to the specified library item.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="libraryItemId">Identifier of the library item whose sessions that need to be listed. If libraryItemId is unset, all sessions in the ACTIVE or ERROR state will be listed. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of List&lt;string&gt;</returns>
@@ -1252,14 +1252,14 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Lists the identifiers of the update-sessions that are currently in the ACTIVE or ERROR state, that is, the back-end has not completed all tasks related to these sessions yet. The optional libraryItemId parameter limits the result to session identifiers applicable to the specified library item.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="libraryItemId">Identifier of the library item whose sessions that need to be listed. If libraryItemId is unset, all sessions in the ACTIVE or ERROR state will be listed. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (List&lt;string&gt;)</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<List<String>>> ContentLibraryItemUpdateSessionListWithHttpInfoAsync(string libraryItemId = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<List<String>>> ContentLibraryItemUpdateSessionListWithHttpInfoAsync(string libraryItemId = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                 };
@@ -1278,7 +1278,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Same rule as the synchronous path: a null filter sends no query parameter.
             if (libraryItemId != null) {
-                requestOptions.QueryParameters2.Add(new Client.QueryParameter("library_item_id", (Object)libraryItemId, "form", true));
+                requestOptions.QueryParameters2.Add(new OpenApiClient.QueryParameter("library_item_id", (Object)libraryItemId, "form", true));
             }
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"))) {
@@ -1300,7 +1300,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Updates an update-session on a specified library item. All parameters of the session specification are optional. Original values are not modified for any parameter that is not set in the update specification.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">ID of the update session to be updated.</param>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
         /// <returns></returns>
@@ -1314,22 +1314,22 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Updates an update-session on a specified library item. All parameters of the session specification are optional. Original values are not modified for any parameter that is not set in the update specification.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">ID of the update session to be updated.</param>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
-        public Client.ApiResponse<Object> ContentLibraryItemUpdateSessionUpdateWithHttpInfo(String updateSessionId, ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel)
+        /// <returns>OpenApiClient.ApiResponse of Object(void)</returns>
+        public OpenApiClient.ApiResponse<Object> ContentLibraryItemUpdateSessionUpdateWithHttpInfo(String updateSessionId, ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel)
         {
 
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
 
             // verify the required parameter 'contentLibraryItemUpdateSessionModel' is set
             if (contentLibraryItemUpdateSessionModel == null)
-                throw new Client.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                         "application/json"
@@ -1347,7 +1347,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // The whole model is serialized as the PATCH body. Whether unset fields are left out
             // depends on the model's serialization settings.
@@ -1359,7 +1359,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // make the HTTP request
-            Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/content/library/item/update-session/{updateSessionId}", requestOptions, this.Configuration);
+            OpenApiClient.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/content/library/item/update-session/{updateSessionId}", requestOptions, this.Configuration);
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ContentLibraryItemUpdateSessionUpdate", localVarResponse);
@@ -1372,7 +1372,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Updates an update-session on a specified library item. All parameters of the session specification are optional. Original values are not modified for any parameter that is not set in the update specification.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">ID of the update session to be updated.</param>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -1386,22 +1386,22 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <summary>
         /// Updates an update-session on a specified library item. All parameters of the session specification are optional. Original values are not modified for any parameter that is not set in the update specification.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="OpenApiClient.ApiException">Thrown when fails to make API call</exception>
         /// <param name="updateSessionId">ID of the update session to be updated.</param>
         /// <param name="contentLibraryItemUpdateSessionModel"> </param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ContentLibraryItemUpdateSessionUpdateWithHttpInfoAsync(String updateSessionId, ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<Object>> ContentLibraryItemUpdateSessionUpdateWithHttpInfoAsync(String updateSessionId, ContentLibraryItemUpdateSessionModel contentLibraryItemUpdateSessionModel, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'updateSessionId' is set
             if (updateSessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'updateSessionId' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
 
             // verify the required parameter 'contentLibraryItemUpdateSessionModel' is set
             if (contentLibraryItemUpdateSessionModel == null)
-                throw new Client.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
+                throw new OpenApiClient.ApiException(400, "Missing required parameter 'contentLibraryItemUpdateSessionModel' when calling ContentLibraryItemUpdateSessionApi->ContentLibraryItemUpdateSessionUpdate");
 
-            Client.RequestOptions requestOptions = new Client.RequestOptions();
+            OpenApiClient.RequestOptions requestOptions = new OpenApiClient.RequestOptions();
 
             String[] _contentTypes = new String[] {
                         "application/json"
@@ -1419,7 +1419,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            requestOptions.PathParameters2.Add(new Client.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
+            requestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("updateSessionId", (Object)updateSessionId, false, false));
 
             // Same PATCH body as the synchronous path.
             requestOptions.Data = contentLibraryItemUpdateSessionModel;

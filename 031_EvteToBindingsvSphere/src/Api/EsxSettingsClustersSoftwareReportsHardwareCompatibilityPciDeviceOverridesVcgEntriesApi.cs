@@ -1,4 +1,4 @@
-using Client = EvteTo.Binding.OpenApi.Client;
+using OpenApiClient = EvteTo.Binding.OpenApi.Client;
 using System.Threading.Tasks;
 using System.Net.Mime;
 
@@ -16,13 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api {
   /// <summary>
   /// Represents a collection of functions to interact with the API endpoints
   /// </summary>
-  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi : IDisposable, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApiSync, Client.IApiAccessor, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApiAsync
+  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi : IDisposable, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApiSync, OpenApiClient.IApiAccessor, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApiAsync
     {
     /// <summary>
     /// The default factory returns null for every response, so until a constructor replaces it no
     /// response is turned into an exception.
     /// </summary>
-    private Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+    private OpenApiClient.ExceptionFactory _exceptionFactory = (name, response) => null;
 
     /// <summary>
     /// Initializes a new instance of the <see cref="EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi"/> class
@@ -49,11 +49,11 @@ namespace EvteTo.Bindings.vSphere.Api {
       // back to the global configuration.
       this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
         EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
-        new Client.Configuration {BasePath = basePath}
+        new OpenApiClient.Configuration {BasePath = basePath}
       );
       // The base path is read after the merge, so it may come from the global configuration rather
       // than the argument.
-      this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath);
+      this.ApiClient = new OpenApiClient.ApiClient(client, this.Configuration.BasePath);
       // Both the sync and async paths share one ApiClient, which is the only object that Dispose
       // releases.
       this.Client = this.ApiClient;
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// using HttpClient
     /// </summary>
     [Obsolete("Use public EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.")]
-    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi(System.Net.Http.HttpMessageInvoker client, Client.Configuration configuration, System.Net.Http.HttpClientHandler handler)
+    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi(System.Net.Http.HttpMessageInvoker client, OpenApiClient.Configuration configuration, System.Net.Http.HttpClientHandler handler)
     {
       // The configuration is checked before the client, so when both are null the exception names
       // the configuration.
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
         configuration
       );
-      this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath);
+      this.ApiClient = new OpenApiClient.ApiClient(client, this.Configuration.BasePath);
       this.Client = this.ApiClient;
       this.AsynchronousClient = this.ApiClient;
       this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// using an Accessor that retrieves values for constructing HttpClient
     /// </summary>
     /// <param name="accessor">Accessor which provides a System.Net.Http.HttpClient, client configuration and Api Configuration</param>
-    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi(Client.IHttpApiAccessor accessor)
+    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi(OpenApiClient.IHttpApiAccessor accessor)
     {
       if (accessor == null)
         throw new System.ArgumentNullException("accessor");
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
         accessor.Configuration
       );
-      this.ApiClient = new Client.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
+      this.ApiClient = new OpenApiClient.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
       this.Client = this.ApiClient;
       this.AsynchronousClient = this.ApiClient;
       // A null factory from the accessor falls back to the default factory, so error responses
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <param name="asyncClient">An IAsynchronousClient for sending asynchronous HTTP requests.</param>
     /// <param name="configuration">An IReadableConfiguration to retrieve configuration values such as base path.</param>
     /// <param name="exceptionFactory">A factory function to create exceptions for API responses.</param>
-    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi(Client.ISynchronousClient client, Client.IAsynchronousClient asyncClient, Client.IReadableConfiguration configuration, Client.ExceptionFactory exceptionFactory)
+    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi(OpenApiClient.ISynchronousClient client, OpenApiClient.IAsynchronousClient asyncClient, OpenApiClient.IReadableConfiguration configuration, OpenApiClient.ExceptionFactory exceptionFactory)
     {
       // The exception factory is the only argument allowed to be null here, and it is replaced by
       // the default.
@@ -145,16 +145,16 @@ namespace EvteTo.Bindings.vSphere.Api {
       this.ApiClient?.Dispose();
     }
 
-    public Client.ApiClient ApiClient { get; set; }
+    public OpenApiClient.ApiClient ApiClient { get; set; }
 
     /// <summary>
     /// Gets The AsynchronousClient
     /// </summary>
-    public Client.IAsynchronousClient AsynchronousClient { get; set; }
+    public OpenApiClient.IAsynchronousClient AsynchronousClient { get; set; }
     /// <summary>
     /// Gets The Client.
     /// </summary>
-    public Client.ISynchronousClient Client { get; set; }
+    public OpenApiClient.ISynchronousClient Client { get; set; }
 
     /// <summary>
     /// Gets the base path of the API client.
@@ -171,12 +171,12 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// Gets or sets the configuration object
     /// </summary>
     /// <value>An instance of the IReadableConfiguration</value>
-    public Client.IReadableConfiguration Configuration {get; set;}
+    public OpenApiClient.IReadableConfiguration Configuration {get; set;}
 
     /// <summary>
     /// Provides a factory method hook for the creation of exceptions.
     /// </summary>
-    public Client.ExceptionFactory ExceptionFactory
+    public OpenApiClient.ExceptionFactory ExceptionFactory
     {
       get
       {
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     {
       // Data is returned without a null check; when the factory lets an error response through,
       // the result can be null.
-      Client.ApiResponse<string> localVarResponse = EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfo(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec);
+      OpenApiClient.ApiResponse<string> localVarResponse = EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfo(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec);
       return localVarResponse.Data;
     }
 
@@ -220,17 +220,17 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <param name="cluster">Cluster identifier.</param>
     /// <param name="esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec"></param>
     /// <returns>ApiResponse of string</returns>
-    public Client.ApiResponse< string > EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfo(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec)
+    public OpenApiClient.ApiResponse< string > EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfo(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec)
     {
       // verify the required parameter 'cluster' is set
       if (cluster == null)
-        throw new Client.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
       // verify the required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec' is set
       if (esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec == null)
-        throw new Client.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
       // The headers are built in a fixed order: Content-Type, then Accept, then the session key;
       // the path parameter and body go between Accept and the session key.
-      var localVarRequestOptions = new Client.RequestOptions();
+      var localVarRequestOptions = new OpenApiClient.RequestOptions();
 
       string[] _contentTypes = new string[] {
         "application/json"
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Api {
 
       // The cluster value fills the placeholder in the route; a null cluster was rejected above
       // with a 400 ApiException before any request is built.
-      localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("cluster", cluster));
+      localVarRequestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("cluster", cluster));
       localVarRequestOptions.Data = esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec;
 
       // authentication (ApiClientAuth) required
@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Api {
       }
 
       // make the HTTP request
-      Client.ApiResponse<string> localVarResponse = this.Client.Patch<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/pci-device-overrides/vcg-entries?vmw-task=true", localVarRequestOptions, this.Configuration);
+      OpenApiClient.ApiResponse<string> localVarResponse = this.Client.Patch<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/pci-device-overrides/vcg-entries?vmw-task=true", localVarRequestOptions, this.Configuration);
       // The factory is called with the response whatever its status; the factory alone decides
       // whether it becomes an exception.
       if (ExceptionFactory != null)
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     {
       // ConfigureAwait(false) keeps the continuation off the caller's context, so a blocking wait
       // on this task does not deadlock under a single-threaded context.
-      Client.ApiResponse<string> localVarResponse = await EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfoAsync(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec, cancellationToken).ConfigureAwait(false);
+      OpenApiClient.ApiResponse<string> localVarResponse = await EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfoAsync(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec, cancellationToken).ConfigureAwait(false);
       return localVarResponse.Data;
 
     }
@@ -303,18 +303,18 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <param name="esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec"></param>
     /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
     /// <returns>Task of ApiResponse (string)</returns>
-    public async System.Threading.Tasks.Task<Client.ApiResponse<string>> EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfoAsync(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+    public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<string>> EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTaskWithHttpInfoAsync(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
     {
       // verify the required parameter 'cluster' is set
       if (cluster == null)
-        throw new Client.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
       // verify the required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec' is set
       if (esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec == null)
-        throw new Client.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateTask");
 
       // Apart from the cancellation token, this builds the same request as the synchronous
       // version, so changes to one must be made in the other.
-      var localVarRequestOptions = new Client.RequestOptions();
+      var localVarRequestOptions = new OpenApiClient.RequestOptions();
 
       string[] _contentTypes = new string[] {
         "application/json"
@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.vSphere.Api {
       if (localVarAccept != null)
         localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-      localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("cluster", cluster));
+      localVarRequestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("cluster", cluster));
       localVarRequestOptions.Data = esxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec;
 
       // authentication (ApiClientAuth) required
@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.vSphere.Api {
       }
 
       // make the HTTP request
-      Client.ApiResponse<string> localVarResponse = await this.AsynchronousClient.PatchAsync<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/pci-device-overrides/vcg-entries?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+      OpenApiClient.ApiResponse<string> localVarResponse = await this.AsynchronousClient.PatchAsync<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/pci-device-overrides/vcg-entries?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
       // A cancelled request throws from the await above, so this check runs only for completed
       // responses.
       if (ExceptionFactory != null)

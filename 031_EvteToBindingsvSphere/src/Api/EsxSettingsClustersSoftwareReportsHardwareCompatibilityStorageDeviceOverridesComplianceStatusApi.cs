@@ -1,4 +1,4 @@
-using Client = EvteTo.Binding.OpenApi.Client;
+using OpenApiClient = EvteTo.Binding.OpenApi.Client;
 using System.Threading.Tasks;
 using System.Net.Mime;
 
@@ -16,13 +16,13 @@ namespace EvteTo.Bindings.vSphere.Api {
   /// <summary>
   /// Represents a collection of functions to interact with the API endpoints
   /// </summary>
-  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi : IDisposable, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApiSync, Client.IApiAccessor, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApiAsync
+  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi : IDisposable, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApiSync, OpenApiClient.IApiAccessor, IEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApiAsync
     {
     /// <summary>
     /// The default factory returns null for every response, so until a constructor replaces it no
     /// response is turned into an exception.
     /// </summary>
-    private Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+    private OpenApiClient.ExceptionFactory _exceptionFactory = (name, response) => null;
 
     /// <summary>
     /// Initializes a new instance of the <see cref="EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi"/> class
@@ -48,11 +48,11 @@ namespace EvteTo.Bindings.vSphere.Api {
       // Settings left unset here are taken from the global instance, which is merged in first.
       this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
         EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
-        new Client.Configuration {BasePath = basePath}
+        new OpenApiClient.Configuration {BasePath = basePath}
       );
       // The ApiClient gets the merged base path, so it may differ from the argument when the
       // argument is null.
-      this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath);
+      this.ApiClient = new OpenApiClient.ApiClient(client, this.Configuration.BasePath);
       // The sync and async slots point to one ApiClient, and it is the only object Dispose
       // releases.
       this.Client = this.ApiClient;
@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// using HttpClient
     /// </summary>
     [Obsolete("Use public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.")]
-    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi(System.Net.Http.HttpMessageInvoker client, Client.Configuration configuration, System.Net.Http.HttpClientHandler handler)
+    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi(System.Net.Http.HttpMessageInvoker client, OpenApiClient.Configuration configuration, System.Net.Http.HttpClientHandler handler)
     {
       // Because the configuration is checked first, passing both arguments as null reports the
       // configuration.
@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
         configuration
       );
-      this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath);
+      this.ApiClient = new OpenApiClient.ApiClient(client, this.Configuration.BasePath);
       this.Client = this.ApiClient;
       this.AsynchronousClient = this.ApiClient;
       this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// using an Accessor that retrieves values for constructing HttpClient
     /// </summary>
     /// <param name="accessor">Accessor which provides a System.Net.Http.HttpClient, client configuration and Api Configuration</param>
-    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi(Client.IHttpApiAccessor accessor)
+    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi(OpenApiClient.IHttpApiAccessor accessor)
     {
       if (accessor == null)
         throw new System.ArgumentNullException("accessor");
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Api {
         EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
         accessor.Configuration
       );
-      this.ApiClient = new Client.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
+      this.ApiClient = new OpenApiClient.ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
       this.Client = this.ApiClient;
       this.AsynchronousClient = this.ApiClient;
       // If the accessor supplies no factory, the default one is used, so error responses still
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <param name="asyncClient">An IAsynchronousClient for sending asynchronous HTTP requests.</param>
     /// <param name="configuration">An IReadableConfiguration to retrieve configuration values such as base path.</param>
     /// <param name="exceptionFactory">A factory function to create exceptions for API responses.</param>
-    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi(Client.ISynchronousClient client, Client.IAsynchronousClient asyncClient, Client.IReadableConfiguration configuration, Client.ExceptionFactory exceptionFactory)
+    public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi(OpenApiClient.ISynchronousClient client, OpenApiClient.IAsynchronousClient asyncClient, OpenApiClient.IReadableConfiguration configuration, OpenApiClient.ExceptionFactory exceptionFactory)
     {
       // Only the exception factory may be null; it falls back to the default below.
       if (client == null) throw new ArgumentNullException("client");
@@ -142,16 +142,16 @@ namespace EvteTo.Bindings.vSphere.Api {
       this.ApiClient?.Dispose();
     }
 
-    public Client.ApiClient ApiClient { get; set; }
+    public OpenApiClient.ApiClient ApiClient { get; set; }
 
     /// <summary>
     /// Gets The AsynchronousClient
     /// </summary>
-    public Client.IAsynchronousClient AsynchronousClient { get; set; }
+    public OpenApiClient.IAsynchronousClient AsynchronousClient { get; set; }
     /// <summary>
     /// Gets The Client.
     /// </summary>
-    public Client.ISynchronousClient Client { get; set; }
+    public OpenApiClient.ISynchronousClient Client { get; set; }
 
     /// <summary>
     /// Gets the base path of the API client.
@@ -167,12 +167,12 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// Gets or sets the configuration object
     /// </summary>
     /// <value>An instance of the IReadableConfiguration</value>
-    public Client.IReadableConfiguration Configuration {get; set;}
+    public OpenApiClient.IReadableConfiguration Configuration {get; set;}
 
     /// <summary>
     /// Provides a factory method hook for the creation of exceptions.
     /// </summary>
-    public Client.ExceptionFactory ExceptionFactory
+    public OpenApiClient.ExceptionFactory ExceptionFactory
     {
       get
       {
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     {
       // The result is the server's task identifier; it can be null if the factory does not turn a
       // failed response into an exception.
-      Client.ApiResponse<string> localVarResponse = EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfo(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec);
+      OpenApiClient.ApiResponse<string> localVarResponse = EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfo(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec);
       return localVarResponse.Data;
     }
 
@@ -214,17 +214,17 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <param name="cluster">Cluster identifier.</param>
     /// <param name="esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec"></param>
     /// <returns>ApiResponse of string</returns>
-    public Client.ApiResponse< string > EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfo(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec)
+    public OpenApiClient.ApiResponse< string > EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfo(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec)
     {
       // verify the required parameter 'cluster' is set
       if (cluster == null)
-        throw new Client.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
       // verify the required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec' is set
       if (esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec == null)
-        throw new Client.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
       // The header order is Content-Type, then Accept, then the session key; the path parameter
       // and body are set between Accept and the session key.
-      var localVarRequestOptions = new Client.RequestOptions();
+      var localVarRequestOptions = new OpenApiClient.RequestOptions();
 
       string[] _contentTypes = new string[] {
         "application/json"
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Api {
 
       // This fills the placeholder in the route; a null cluster was already rejected above with a
       // 400 ApiException.
-      localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("cluster", cluster));
+      localVarRequestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("cluster", cluster));
       localVarRequestOptions.Data = esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec;
 
       // authentication (ApiClientAuth) required
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Api {
       }
 
       // make the HTTP request
-      Client.ApiResponse<string> localVarResponse = this.Client.Patch<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/storage-device-overrides/compliance-status?vmw-task=true", localVarRequestOptions, this.Configuration);
+      OpenApiClient.ApiResponse<string> localVarResponse = this.Client.Patch<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/storage-device-overrides/compliance-status?vmw-task=true", localVarRequestOptions, this.Configuration);
       // Every response passes through the factory, successful ones included; only a non-null
       // result is thrown.
       if (ExceptionFactory != null)
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.vSphere.Api {
     {
       // Without ConfigureAwait(false), blocking on this task under a single-threaded context could
       // deadlock.
-      Client.ApiResponse<string> localVarResponse = await EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfoAsync(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec, cancellationToken).ConfigureAwait(false);
+      OpenApiClient.ApiResponse<string> localVarResponse = await EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfoAsync(cluster, esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec, cancellationToken).ConfigureAwait(false);
       return localVarResponse.Data;
 
     }
@@ -297,18 +297,18 @@ namespace EvteTo.Bindings.vSphere.Api {
     /// <param name="esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec"></param>
     /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
     /// <returns>Task of ApiResponse (string)</returns>
-    public async System.Threading.Tasks.Task<Client.ApiResponse<string>> EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfoAsync(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+    public async System.Threading.Tasks.Task<OpenApiClient.ApiResponse<string>> EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTaskWithHttpInfoAsync(string cluster, EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
     {
       // verify the required parameter 'cluster' is set
       if (cluster == null)
-        throw new Client.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'cluster' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
       // verify the required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec' is set
       if (esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec == null)
-        throw new Client.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
+        throw new OpenApiClient.ApiException(400, "Missing required parameter 'esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec' when calling EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusApi->EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateTask");
 
       // This mirrors the synchronous request step for step except for the cancellation token, so
       // both must be kept in line.
-      var localVarRequestOptions = new Client.RequestOptions();
+      var localVarRequestOptions = new OpenApiClient.RequestOptions();
 
       string[] _contentTypes = new string[] {
         "application/json"
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.vSphere.Api {
       if (localVarAccept != null)
         localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-      localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("cluster", cluster));
+      localVarRequestOptions.PathParameters2.Add(new OpenApiClient.PathParameter("cluster", cluster));
       localVarRequestOptions.Data = esxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec;
 
       // authentication (ApiClientAuth) required
@@ -337,7 +337,7 @@ namespace EvteTo.Bindings.vSphere.Api {
       }
 
       // make the HTTP request
-      Client.ApiResponse<string> localVarResponse = await this.AsynchronousClient.PatchAsync<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/storage-device-overrides/compliance-status?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+      OpenApiClient.ApiResponse<string> localVarResponse = await this.AsynchronousClient.PatchAsync<string>("/esx/settings/clusters/{cluster}/software/reports/hardware-compatibility/storage-device-overrides/compliance-status?vmw-task=true", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
       // Cancellation surfaces as an exception from the await above, before this factory check is
       // reached.
       if (ExceptionFactory != null)

@@ -1,5 +1,4 @@
 using System;
-using Bindings = EvteTo.Bindings.vSphere;
 using System.Net.Http;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
@@ -24,14 +23,14 @@ namespace EvteTo.Bindings.vSphere.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>VcenterIdentityBrokerTenantsTokenInfo</returns>
-        Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo VcenterIdentityBrokerTenantsOperatorClientGet();
+        Model.VcenterIdentityBrokerTenantsTokenInfo VcenterIdentityBrokerTenantsOperatorClientGet();
 
         /// <summary>
         /// Get the operator client OAuth token information.  This API requires SystemConfiguration.TenantIdentityManagement  privilege.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of VcenterIdentityBrokerTenantsTokenInfo</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse< Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo > VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfo();
+        EvteTo.Binding.OpenApi.Client.ApiResponse< Model.VcenterIdentityBrokerTenantsTokenInfo > VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfo();
         #endregion Synchronous Operations
     }
 
@@ -47,7 +46,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of VcenterIdentityBrokerTenantsTokenInfo</returns>
-        System.Threading.Tasks.Task<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo> VcenterIdentityBrokerTenantsOperatorClientGetAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<Model.VcenterIdentityBrokerTenantsTokenInfo> VcenterIdentityBrokerTenantsOperatorClientGetAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
 
         /// <summary>
         /// Get the operator client OAuth token information.  This API requires SystemConfiguration.TenantIdentityManagement  privilege.
@@ -55,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (VcenterIdentityBrokerTenantsTokenInfo)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo>> VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VcenterIdentityBrokerTenantsTokenInfo>> VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken));
         #endregion Asynchronous Operations
     }
 
@@ -285,11 +284,11 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="Bindings.ServiceUnavailableError"> </exception>
         /// <exception cref="Bindings.ErrorError"> </exception>
         /// <returns>VcenterIdentityBrokerTenantsTokenInfo</returns>
-        public Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo VcenterIdentityBrokerTenantsOperatorClientGet()
+        public Model.VcenterIdentityBrokerTenantsTokenInfo VcenterIdentityBrokerTenantsOperatorClientGet()
         {
             // The factory check inside WithHttpInfo runs before Data is read, so an error response
             // throws there instead of returning empty data.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo> localVarResponse = VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VcenterIdentityBrokerTenantsTokenInfo> localVarResponse = VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -303,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="Bindings.ServiceUnavailableError"> </exception>
         /// <exception cref="Bindings.ErrorError"> </exception>
         /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of VcenterIdentityBrokerTenantsTokenInfo</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo > VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< Model.VcenterIdentityBrokerTenantsTokenInfo > VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -365,13 +364,13 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="Bindings.ErrorError"> </exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of VcenterIdentityBrokerTenantsTokenInfo</returns>
-        public async System.Threading.Tasks.Task<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo> VcenterIdentityBrokerTenantsOperatorClientGetAsync(
+        public async System.Threading.Tasks.Task<Model.VcenterIdentityBrokerTenantsTokenInfo> VcenterIdentityBrokerTenantsOperatorClientGetAsync(
             System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so blocking on this task from a UI or legacy ASP.NET thread does not
             // deadlock.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo> localVarResponse = await VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfoAsync( cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VcenterIdentityBrokerTenantsTokenInfo> localVarResponse = await VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfoAsync( cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
 
@@ -386,7 +385,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <exception cref="Bindings.ErrorError"> </exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (VcenterIdentityBrokerTenantsTokenInfo)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo>> VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfoAsync(
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VcenterIdentityBrokerTenantsTokenInfo>> VcenterIdentityBrokerTenantsOperatorClientGetWithHttpInfoAsync(
             System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
 
@@ -418,7 +417,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo> httpResponse = await this.AsynchronousClient.GetAsync<Bindings.Model.VcenterIdentityBrokerTenantsTokenInfo>(
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VcenterIdentityBrokerTenantsTokenInfo> httpResponse = await this.AsynchronousClient.GetAsync<Model.VcenterIdentityBrokerTenantsTokenInfo>(
                 "/vcenter/identity/broker/tenants/operator-client", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // Same check as in the synchronous path: with a null factory, or one that returns

@@ -12,6 +12,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.ComponentModel;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;

@@ -8,6 +8,7 @@ using Newtonsoft.Json.Converters;
 using System.Text;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Runtime.Serialization;
 using System.Dynamic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;

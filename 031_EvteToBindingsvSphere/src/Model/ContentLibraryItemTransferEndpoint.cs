@@ -5,6 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Runtime.Serialization.Formatters;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;

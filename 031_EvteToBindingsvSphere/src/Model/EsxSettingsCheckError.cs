@@ -5,6 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	using System.Linq;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
+	using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 	using System.Dynamic;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;

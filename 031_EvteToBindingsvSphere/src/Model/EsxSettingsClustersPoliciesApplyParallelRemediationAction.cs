@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Text;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;

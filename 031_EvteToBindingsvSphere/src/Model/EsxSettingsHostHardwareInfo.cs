@@ -4,6 +4,7 @@ using System.Text;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;

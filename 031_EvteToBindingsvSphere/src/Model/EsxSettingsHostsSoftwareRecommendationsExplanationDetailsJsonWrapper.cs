@@ -11,7 +11,6 @@ using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 
-using VapiStdLocalizableMessage = EvteTo.Binding.Vcenter.Vapi.StdLocalizableMessage;
 namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// This class only used to wrap Json string

@@ -9,7 +9,7 @@ using Newtonsoft.Json.Converters;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using static EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -6,6 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Text;
@@ -34,7 +35,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <value>name of the import flag. </value>
         [DataMember(Name="option", IsRequired=true, EmitDefaultValue=true)]
-        [OpenApiProperty(Required = Required.@true, Nullable = false, Format = "", BinaryType = false)]
         public virtual string Option { get; set; }
 
         /// <summary>
@@ -42,7 +42,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <value>localizable description of the import flag. </value>
         [DataMember(Name="description", IsRequired=true, EmitDefaultValue=true)]
-        [OpenApiProperty(Required = Required.@true, Nullable = false, Format = "", BinaryType = false)]
         public virtual VapiStdLocalizableMessage Description { get; set; }
 
         /// <summary>
@@ -50,7 +49,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <value>additional properties</value>
         [JsonIgnore]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = true, Format = "", BinaryType = true)]
         public System.Dynamic.ExpandoObject AdditionalProperties
         {
             // The first read builds the dynamic view of the extra JSON fields and caches it. Later

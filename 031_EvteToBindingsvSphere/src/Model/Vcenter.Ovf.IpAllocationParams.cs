@@ -6,6 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Text;
@@ -33,42 +34,36 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets or Sets SupportedIpProtocol
         /// </summary>
         [DataMember(Name="supported_ip_protocol", EmitDefaultValue=true)]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = false, Format = "", BinaryType = false)]
         public virtual List<string> SupportedIpProtocol { get; set; }
 
         /// <summary>
         /// Gets or Sets IpAllocationPolicy
         /// </summary>
         [DataMember(Name="ip_allocation_policy", EmitDefaultValue=true)]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = false, Format = "", BinaryType = false)]
         public virtual string IpAllocationPolicy { get; set; }
 
         /// <summary>
         /// Gets or Sets SupportedIpAllocationPolicy
         /// </summary>
         [DataMember(Name="supported_ip_allocation_policy", EmitDefaultValue=true)]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = false, Format = "", BinaryType = false)]
         public virtual List<string> SupportedIpAllocationPolicy { get; set; }
 
         /// <summary>
         /// Gets or Sets SupportedAllocationScheme
         /// </summary>
         [DataMember(Name="supported_allocation_scheme", EmitDefaultValue=true)]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = false, Format = "", BinaryType = false)]
         public virtual List<string> SupportedAllocationScheme { get; set; }
 
         /// <summary>
         /// Gets or Sets IpProtocol
         /// </summary>
         [DataMember(Name="ip_protocol", EmitDefaultValue=true)]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = false, Format = "", BinaryType = false)]
         public virtual string IpProtocol { get; set; }
 
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
         [DataMember(Name="type", EmitDefaultValue=true)]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = false, Format = "", BinaryType = false)]
         public virtual string Type { get; set; }
 
         /// <summary>
@@ -76,7 +71,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <value>additional properties</value>
         [JsonIgnore]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = true, Format = "", BinaryType = true)]
         public System.Dynamic.ExpandoObject AdditionalProperties
         {
             // The first read converts the extra JSON fields into a dynamic object and caches it.

@@ -1,7 +1,6 @@
 #if (NETSTANDARD || UWP || NET45 || NET451 || NET452 || NET46 || NET461 || NET462 || NET47)
 using System.ComponentModel.DataAnnotations;
 #endif
-using System = global::System;
 using System.Text;
 using System.Collections;
 using System.Collections.Generic;

@@ -9,6 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using global::System.Collections;
     using global::System.Collections.Generic;
     using global::System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using global::System.Dynamic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;

@@ -4,6 +4,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Text;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Collections;
     using System.Collections.Generic;
     using Newtonsoft.Json;

@@ -1,4 +1,5 @@
 using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Collections.Generic;
 

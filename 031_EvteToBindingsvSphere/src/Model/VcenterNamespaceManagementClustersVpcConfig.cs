@@ -6,6 +6,7 @@ using Newtonsoft.Json.Converters;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Dynamic;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;

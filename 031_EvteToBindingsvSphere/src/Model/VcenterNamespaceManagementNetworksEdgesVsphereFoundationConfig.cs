@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Collections.Generic;
     using System.Collections;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Linq;
     using System.Text;
     using System.Runtime.Serialization;

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
-using IVmwValidationsContext = EvteTo.Binding.OpenApi.Model.Validation.IValidationsContext;
 using IVmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
 using VmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 
@@ -14,7 +13,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using Newtonsoft.Json.Linq;
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
-    using IVmwValidationsContext = EvteTo.Binding.OpenApi.Model.Validation.IValidationsContext;
     using IVmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
     using VmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using IVmwValidationsContext = EvteTo.Binding.OpenApi.Model.Validation.IValidationsContext;
 using IVmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
 using VmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 
@@ -18,7 +17,6 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Dynamic;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model;
-    using IVmwValidationsContext = EvteTo.Binding.OpenApi.Model.Validation.IValidationsContext;
     using IVmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
     using VmwValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 

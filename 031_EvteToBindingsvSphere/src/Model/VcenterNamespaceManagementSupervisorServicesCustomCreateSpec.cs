@@ -13,6 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using EvteTo.Binding.OpenApi.Model;
     using System.Dynamic;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Text;
 

@@ -7,6 +7,7 @@ using JsonSubTypes;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

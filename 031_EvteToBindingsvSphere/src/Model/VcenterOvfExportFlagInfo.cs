@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using VapiStdLocalizableMessage = EvteTo.Binding.Standard.Model.VapiStdLocalizableMessage;
 
 namespace EvteTo.Bindings.vSphere.Model
 {

@@ -6,6 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Text;
@@ -34,15 +35,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// here sets them or checks them for null.
         /// </summary>
         [DataMember(Name="target", IsRequired=true, EmitDefaultValue=true)]
-        [OpenApiProperty(Required = Required.@true, Nullable = false, Format = "", BinaryType = false)]
         public virtual VcenterOvfLibraryItemCreateTarget Target { get; set; }
 
         [DataMember(Name="source", IsRequired=true, EmitDefaultValue=true)]
-        [OpenApiProperty(Required = Required.@true, Nullable = false, Format = "", BinaryType = false)]
         public virtual VcenterOvfLibraryItemDeployableIdentity Source { get; set; }
 
         [DataMember(Name="create_spec", IsRequired=true, EmitDefaultValue=true)]
-        [OpenApiProperty(Required = Required.@true, Nullable = false, Format = "", BinaryType = false)]
         public virtual VcenterOvfLibraryItemCreateSpec CreateSpec { get; set; }
 
         /// <summary>
@@ -50,7 +48,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <value>additional properties</value>
         [JsonIgnore]
-        [OpenApiProperty(DefaultValue = null, Required = Required.@false, Nullable = true, Format = "", BinaryType = true)]
         public System.Dynamic.ExpandoObject AdditionalProperties
         {
             get

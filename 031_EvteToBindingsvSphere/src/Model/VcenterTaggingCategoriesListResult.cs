@@ -5,6 +5,7 @@ using EvteTo.Binding.OpenApi.Model;
 using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Runtime.Serialization;
 
     [DataContract(Name = "Vcenter.TrustedInfrastructure.Hosts.Hardware.Tpm.Summary")]
-    public class VcenterTrustedInfrastructureHostsHardwareTpmSummary : OpenApi.Model.IExtensionData, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmSummary>, IValidatableObject {
+    public class VcenterTrustedInfrastructureHostsHardwareTpmSummary : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmSummary>, IValidatableObject {
         [JsonExtensionData]
         private JObject _jsonExtensionData;
         private ExpandoObject _jsonExtensionExpandoObject;

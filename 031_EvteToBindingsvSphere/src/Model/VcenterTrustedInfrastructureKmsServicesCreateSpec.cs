@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Runtime.Serialization;
 
     [DataContract(Name = "Vcenter.TrustedInfrastructure.Kms.Services.CreateSpec")]
-    public class VcenterTrustedInfrastructureKmsServicesCreateSpec : OpenApi.Model.IExtensionData, IEquatable<VcenterTrustedInfrastructureKmsServicesCreateSpec>, IValidatableObject {
+    public class VcenterTrustedInfrastructureKmsServicesCreateSpec : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable<VcenterTrustedInfrastructureKmsServicesCreateSpec>, IValidatableObject {
         [JsonExtensionData]
         private JObject _jsonExtensionData;
         private ExpandoObject _jsonExtensionExpandoObject;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Runtime.Serialization;
 
     [DataContract(Name = "Vcenter.TrustedInfrastructure.Hosts.Hardware.Tpm.PcrBank")]
-    public class VcenterTrustedInfrastructureHostsHardwareTpmPcrBank : OpenApi.Model.IExtensionData, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmPcrBank>, IValidatableObject {
+    public class VcenterTrustedInfrastructureHostsHardwareTpmPcrBank : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmPcrBank>, IValidatableObject {
         [JsonExtensionData]
         private JObject _jsonExtensionData;
         private ExpandoObject _jsonExtensionExpandoObject;

@@ -4,6 +4,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Dynamic;
     using System.Linq;
     using System.Text;

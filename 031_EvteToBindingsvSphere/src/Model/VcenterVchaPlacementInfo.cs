@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Collections;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Dynamic;
 using System;
 using System.Runtime.Serialization;

@@ -1,4 +1,4 @@
-using Newtonsoft.Json;using Newtonsoft.Json.Linq;using Newtonsoft.Json.Converters;using Newtonsoft.Json.Serialization;using JsonSubTypes;using System;using System.Linq;using System.IO;using System.Text;using System.Text.RegularExpressions;using System.Diagnostics;using System.Collections;using System.Collections.Generic;using System.Collections.ObjectModel;using System.Runtime.Serialization;using System.Dynamic;using EvteTo.Binding.OpenApi.Model;using EvteTo.Binding.OpenApi.Model.Validation;using EvteTo.Binding.OpenApi.Model.Json.Information;
+using Newtonsoft.Json;using Newtonsoft.Json.Linq;using Newtonsoft.Json.Converters;using Newtonsoft.Json.Serialization;using JsonSubTypes;using System;using System.Linq;using System.IO;using System.Text;using System.Text.RegularExpressions;using System.Diagnostics;using System.Collections;using System.Collections.Generic;using System.Collections.ObjectModel;using System.Runtime.Serialization;using System.Dynamic;using EvteTo.Binding.OpenApi.Model;using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
 
     /// <summary>

@@ -5,6 +5,7 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Diagnostics.CodeAnalysis;
 
 using JsonConvert = global::Newtonsoft.Json.JsonConvert; 

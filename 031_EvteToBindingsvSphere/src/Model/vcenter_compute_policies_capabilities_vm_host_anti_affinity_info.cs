@@ -1,5 +1,4 @@
 #pragma warning disable 108, 169, 162
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
