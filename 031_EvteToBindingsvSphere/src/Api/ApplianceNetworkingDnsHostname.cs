@@ -38,15 +38,4 @@ namespace EvteTo.Bindings.vSphere.Api
         EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsHostnameTestStatusInfo> ApplianceNetworkingDnsHostnameTestWithHttpInfo(EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsHostnameTestRequest applianceNetworkingDnsHostnameTestRequest);
 
     }
-
-    /// <summary>
-    /// The asynchronous contract here covers only Set. Get and Test are blocking only, so callers
-    /// wanting async for those must wrap the sync calls.
-    /// </summary>
-    public interface IApplianceNetworkingDnsHostnameApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
-    {
-        System.Threading.Tasks.Task ApplianceNetworkingDnsHostnameSetAsync(EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsHostnameSetRequest applianceNetworkingDnsHostnameSetRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
-
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ApplianceNetworkingDnsHostnameSetWithHttpInfoAsync(EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsHostnameSetRequest applianceNetworkingDnsHostnameSetRequest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
-    }
 }
