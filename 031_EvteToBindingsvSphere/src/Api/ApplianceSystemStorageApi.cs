@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The caller's base path is merged over the shared global configuration, so every
             // other setting comes from the global instance.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath});
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath});
             // ApiClient is built from the merged base path, not the raw argument, so the merged
             // value is the one requests go to.
             this.ApiClient = new ApiClient(client, Configuration.BasePath);
@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // Dispose releases it.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -91,11 +91,11 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Settings from the caller's configuration are merged with the global instance rather
             // than replacing it.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             this.ApiClient = new ApiClient(client, Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -112,13 +112,13 @@ namespace EvteTo.Bindings.vSphere.Api
             if(accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if(accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
             this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // An exception factory carried by the accessor wins; the configuration's default is
             // used only when it is null.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -138,10 +138,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // A null factory falls back to the configuration's default, so after construction the
             // property is only null if that default is null.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

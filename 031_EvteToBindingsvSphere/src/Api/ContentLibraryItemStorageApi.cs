@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", libraryItemId, false, false));
             // fileName is passed as the file_name query value; a null value was already rejected
             // above, but an empty string is sent as is.
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("file_name", fileName, @collectionFormat : "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("file_name", fileName, "form", true));
             // The session header is sent only when a non-empty key is configured; with no key the
             // request goes out without it and the server decides how to respond.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("libraryItemId", libraryItemId, false, false));
             // Same query parameter as the synchronous form, so both forms send identical requests.
-            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("file_name", fileName, @collectionFormat : "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("file_name", fileName, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
                 localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));

@@ -49,14 +49,14 @@ namespace EvteTo.Bindings.vSphere.Api
             // A per-instance configuration holding only BasePath is merged with
             // GlobalConfiguration.Instance. Every other setting therefore comes from the global
             // instance as it is at construction time.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
             // The ApiClient is built from the merged configuration's BasePath, not the raw
             // argument. Both the sync and async paths then share this one instance, which Dispose
             // releases.
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -72,11 +72,11 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The caller's configuration is merged with the global one and stored as the merged
             // result. Later changes to the caller's object are not guaranteed to show up here.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -92,13 +92,13 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
             this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // An accessor without its own exception factory gets the configured default, so a null
             // factory is never stored from this path.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -119,9 +119,9 @@ namespace EvteTo.Bindings.vSphere.Api
             // given clients untouched. Their lifetime stays with whoever created them.
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // A null factory falls back to the default, the same as the accessor constructor.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         /// <summary>
         /// Disposes resources if they were created by us

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // Values from the instance-specific configuration are merged over
             // GlobalConfiguration.Instance. A null basePath therefore leaves the global base path
             // in effect rather than clearing it.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration{ BasePath = basePath }
             );
@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // call styles share one connection and one base path.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -84,14 +84,14 @@ namespace EvteTo.Bindings.vSphere.Api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // A factory supplied by the accessor takes precedence. Only a null factory falls back
             // to the configuration's default, so a caller can replace error mapping but cannot
             // switch it off by passing null.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         
         /// <summary>
@@ -145,13 +145,13 @@ namespace EvteTo.Bindings.vSphere.Api
             // caller's job.
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             // The same null fallback applies here. To have no exception mapping at all, set the
             // ExceptionFactory property afterwards.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         
 

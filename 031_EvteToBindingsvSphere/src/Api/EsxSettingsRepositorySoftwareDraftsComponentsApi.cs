@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="handler">An optional HttpClientHandler</param>
         [Obsolete("Use public EsxSettingsRepositorySoftwareDraftsComponentsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public EsxSettingsRepositorySoftwareDraftsComponentsApi(HttpMessageInvoker client, HttpClientHandler handler) :
-            this(client, null, null)
+            this(client, (string)null, null)
         { }
 
         /// <summary>

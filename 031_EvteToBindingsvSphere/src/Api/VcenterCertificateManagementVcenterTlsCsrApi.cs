@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // Values from the given configuration are merged over GlobalConfiguration.Instance, so
             // settings not given here come from the global instance and BasePath is taken from the
             // merged result.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -179,13 +179,13 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = asyncClient;
             // With caller-supplied clients ApiClient stays null, so Dispose releases nothing and
             // the caller keeps ownership of both clients.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             // A null exceptionFactory falls back to the default factory rather than leaving error
             // checks switched off.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -214,14 +214,14 @@ namespace EvteTo.Bindings.vSphere.Api
             if (client == null) throw new ArgumentNullException("client");
 
             // A null basePath is allowed; the merge then decides which base path is used.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // The accessor's own factory wins; the default is used only when it supplies none.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

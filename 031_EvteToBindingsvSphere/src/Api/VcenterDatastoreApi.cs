@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The base path given here is layered over the global instance, so other settings such
             // as API keys come from the global configuration.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
 
             // The ApiClient is created here, so Dispose releases it along with this instance.
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = ApiClient;
             // Requests made through this constructor always use the configuration's default
             // exception factory, since no factory can be passed in.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         [Obsolete("Use public VcenterDatastoreApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.", false)]
         public VcenterDatastoreApi(HttpMessageInvoker client, Configuration configuration, HttpClientHandler handler)
@@ -172,13 +172,13 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The caller's configuration is merged with the global instance rather than used as
             // given, and the base path is read from the merged result.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
 
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
 
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
 
             // Configuration here is the merged result assigned just above, not the accessor's own
             // object, so the base path may come from the global instance.
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = ApiClient;
             // A null factory from the accessor falls back to the default rather than leaving the
             // hook empty.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
 
         }
 
@@ -225,10 +225,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // A null factory falls back to the default, so this constructor never leaves
             // ExceptionFactory null.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -91,14 +91,14 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Only the base path is set explicitly. The global instance supplies everything else,
             // including the session key that the requests read.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
 
             // An ApiClient created here is owned by this instance and released in Dispose.
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
 
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         [Obsolete("Use public VcenterDatastoreDefaultPolicyApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.", false)]
         public VcenterDatastoreDefaultPolicyApi(HttpMessageInvoker client, Configuration configuration, HttpClientHandler handler)
@@ -110,13 +110,13 @@ namespace EvteTo.Bindings.vSphere.Api
             // arguments are null.
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
 
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
 
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
 
             // The base path is taken from the merged configuration, not directly from the
             // accessor.
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
             // The accessor's factory wins when set; otherwise the default is used.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
 
         }
 
@@ -160,8 +160,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // A new Configuration is built here so that only BasePath overrides the global
             // instance. A null basePath is passed through unchanged, which is what the
             // two-argument overload relies on.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { 
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { 
                 BasePath = basePath
             });
             // BasePath is read after the merge, so a null basePath takes whatever base path the
@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = this.ApiClient;
             // The handler argument plays no part in building this instance; only client and
             // basePath affect it.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -81,14 +81,14 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The caller's configuration is merged over the global instance, not used directly.
             // Settings the caller leaves unset still come from the global instance.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // The client is built from the merged base path, not the raw argument, so a missing
             // BasePath still resolves from the global instance.
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath );
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -106,14 +106,14 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The accessor supplies both the settings and the HTTP invoker. The invoker is wrapped
             // in a new ApiClient, which this instance owns and disposes.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
             this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // An accessor without its own factory falls back to the default one. This keeps
             // ExceptionFactory non-null after construction.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -136,8 +136,8 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = asyncClient;
             // Only the configuration is merged. The supplied clients are stored as given and never
             // wrapped.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

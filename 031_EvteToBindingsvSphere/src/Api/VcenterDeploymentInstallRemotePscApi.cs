@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Only BasePath overrides the global instance here. A null basePath falls back to the
             // global base path.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { 
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { 
                 BasePath = basePath
             });
             // The base path is taken from the merged configuration, not from the raw argument.
@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // The handler argument plays no part in building this instance.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -77,14 +77,14 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The caller's configuration is merged over the global instance. Settings the caller
             // leaves unset still come from the global instance.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // The client is built from the merged base path, so a missing BasePath still resolves
             // from the global instance.
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath );
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -102,14 +102,14 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The accessor's invoker is wrapped in a new ApiClient, which this instance owns and
             // disposes.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
             this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // An accessor without its own factory falls back to the default one, so
             // ExceptionFactory is non-null after construction.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -130,8 +130,8 @@ namespace EvteTo.Bindings.vSphere.Api
             this.Client = client;
             this.AsynchronousClient = asyncClient;
             // Only the configuration is merged. The supplied clients are stored as given.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // The name "supervisorService" must match the {supervisorService} placeholder in the
             // path below, or the identifier is not substituted. Only null is rejected above, so an
             // empty string still reaches this step.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The identifier is placed in the path with isDynamic and isSerialized both false, as
             // in the other single-service calls.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -559,7 +559,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The identifier fills {supervisorService} in the DELETE path, and a wrong parameter
             // name would leave the placeholder unresolved.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -623,7 +623,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 _vSphereRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The same path parameter as Delete. The HTTP verb alone tells the two apart.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -750,7 +750,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 _vSphereRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Update is the only sync operation that sends both a path parameter and a body.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // The spec is sent as the PATCH body. Activate and deactivate use the same verb but
             // send no body.
             _vSphereRequestOptions.Data = vcenterNamespaceManagementSupervisorServicesUpdateSpec;
@@ -823,7 +823,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 _vSphereRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The identifier goes into the path here just as in the synchronous activate.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -1022,7 +1022,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 _vSphereRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The identifier placeholder must stay named "supervisorService" to match the path.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -1086,7 +1086,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 _vSphereRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // The identifier fills the single placeholder in the DELETE path.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -1151,7 +1151,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 _vSphereRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Same path parameter as the synchronous get.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // authentication (evteto-api-session-id) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -1282,7 +1282,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Update carries both a path identifier and a body. The parameter name must match the
             // placeholder.
-            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, isDynamic: false, isSerialized: false));
+            _vSphereRequestOptions.PathParameters2.Add(new EvteToBindingOpenApiClient.PathParameter("supervisorService", supervisorService, false, false));
             // The update spec becomes the PATCH body.
             _vSphereRequestOptions.Data = vcenterNamespaceManagementSupervisorServicesUpdateSpec;
             // authentication (evteto-api-session-id) required

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Api
             }
             // The base path may be null here. The merged configuration decides which base path the
             // ApiClient below is built with.
-            this.Configuration = Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, new Configuration() { BasePath = basePath });
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, new Configuration() { BasePath = basePath });
             // One ApiClient serves both the blocking and the asynchronous calls, so disposing this
             // instance ends both.
             this.ApiClient = new ApiClient(client, Configuration.BasePath);
@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = this.ApiClient;
             // Callers of this constructor cannot supply their own factory, so the default is
             // always installed.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -87,11 +87,11 @@ namespace EvteTo.Bindings.vSphere.Api
             {
                 throw new ArgumentNullException("client");
             }
-            this.Configuration = Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, configuration);
             this.ApiClient = new ApiClient(client, Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -118,12 +118,12 @@ namespace EvteTo.Bindings.vSphere.Api
             }
             // The accessor's configuration is combined with the global instance before its base
             // path is read below.
-            this.Configuration = Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, accessor.Configuration);
             this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // An accessor without its own factory gets the default one.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance, configuration);
             // A null factory falls back to the default, so passing null does not switch off error
             // mapping.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

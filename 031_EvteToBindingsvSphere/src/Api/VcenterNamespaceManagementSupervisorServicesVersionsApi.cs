@@ -499,12 +499,12 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
             // Each PathParameter name must match a placeholder in the path template, or that
             // placeholder is left unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -585,10 +585,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -660,7 +660,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
             // body params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec;
@@ -734,7 +734,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
             // body params
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorServicesVersionsCreateSpec;
@@ -805,10 +805,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -876,10 +876,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -947,10 +947,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1018,10 +1018,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1092,10 +1092,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1166,10 +1166,10 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version", version, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1233,7 +1233,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -1299,7 +1299,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // path parameters
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, isPrimitive:false, skipOptional: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("supervisorService", supervisorService, false, false));
 
             // authentication (API key) "evteto-api-session-id" required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

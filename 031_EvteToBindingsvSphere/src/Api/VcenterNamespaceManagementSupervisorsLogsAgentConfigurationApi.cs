@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = this.ApiClient;
             // An exception factory supplied by the accessor takes precedence; the configuration
             // default is used only when it is null.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Api
             );
             // A null factory falls back to the configuration default instead of disabling error
             // handling.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -283,8 +283,8 @@ namespace EvteTo.Bindings.vSphere.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "supervisor", 
                  value: supervisor,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             // The spec object becomes the request body. It is serialized by the client, not here.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec;
 
@@ -388,8 +388,8 @@ namespace EvteTo.Bindings.vSphere.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "supervisor", 
                  value: supervisor,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec;
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -481,8 +481,8 @@ namespace EvteTo.Bindings.vSphere.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "supervisor", 
                  value: supervisor,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             // Each filter is sent in exploded form style, one query pair per element. For example,
             // providers ["a","b"] becomes providers=a&providers=b. An empty but non-null list is
             // still passed to the client.
@@ -491,19 +491,19 @@ namespace EvteTo.Bindings.vSphere.Api
                 name: "providers", 
                 value: providers,
                 style: "form",
-                isExplode: true ));
+                true ));
             if (edges != null)
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
                 name: "edges", 
                 value: edges,
                 style: "form",
-                isExplode: true ));
+                true ));
             if (names != null)
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
                 name: "names", 
                 value: names,
                 style: "form",
-                isExplode: true ));
+                true ));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -592,26 +592,26 @@ namespace EvteTo.Bindings.vSphere.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "supervisor", 
                  value: supervisor,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             if (providers != null)
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
                 name: "providers", 
                 value: providers,
                 style: "form",
-                isExplode: true ));
+                true ));
             if (edges != null)
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
                 name: "edges", 
                 value: edges,
                 style: "form",
-                isExplode: true ));
+                true ));
             if (names != null)
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
                 name: "names", 
                 value: names,
                 style: "form",
-                isExplode: true ));
+                true ));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             localVarRequestOptions.HeaderParameters.Add("evteto-api-session-id", this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id"));
@@ -705,13 +705,13 @@ namespace EvteTo.Bindings.vSphere.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "supervisor", 
                  value: supervisor,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "edge", 
                  value: edge,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             // The update spec is sent as the PATCH body. Which of its fields the server applies is
             // decided by the server.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec;
@@ -808,13 +808,13 @@ namespace EvteTo.Bindings.vSphere.Api
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "supervisor", 
                  value: supervisor,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
                  name: "edge", 
                  value: edge,
-                 isJson: false,
-                 isBase64Encoded: false));
+                 false,
+                 false));
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec;
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

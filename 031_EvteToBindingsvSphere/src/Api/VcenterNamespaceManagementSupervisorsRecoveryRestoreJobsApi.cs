@@ -270,8 +270,8 @@ namespace EvteTo.Bindings.vSphere.Api {
             // Names must match the {supervisor} and {archive} placeholders in the route below.
             // With allowReserved false, reserved URI characters in the values are percent-encoded,
             // so they cannot add path segments.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, allowReserved: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, allowReserved: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, false));
 
 
             // An empty or missing session token means the header is left off and the request goes
@@ -359,8 +359,8 @@ namespace EvteTo.Bindings.vSphere.Api {
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, allowReserved: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, allowReserved: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "supervisor", value: supervisor, isExplode: false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "archive", value: archive, isExplode: false, false));
 
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, Allowempty: false, Iscontainer: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
 
             // The session header is added only when the configured key, with its prefix, is
             // non-empty. Otherwise the request is sent with no session header at all, not with an
@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, Allowempty: false, Iscontainer: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", (object) supervisor, false, false));
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
             {
@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 // a filter with empty fields is still sent. A null filter adds no query parameter,
                 // and the request lists every supervisor.
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object) filter, 
-                    Collectionformat: "form", Allowempty: true));
+                    "form", true));
             }
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -473,7 +473,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (filter != null)
             {
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("filter", (object) filter, 
-                    Collectionformat: "form", Allowempty: true));
+                    "form", true));
             }
 
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))

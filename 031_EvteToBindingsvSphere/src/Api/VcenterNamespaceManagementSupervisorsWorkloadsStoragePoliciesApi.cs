@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The session header is sent only when a key is stored. With no key, the request still
             // goes out, just without the header.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -466,7 +466,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The session key is added only when it is non-empty, the same as on the synchronous
             // path.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -553,7 +553,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The spec becomes the request body. It was checked for null above, so a body is
             // always sent.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec;
@@ -643,7 +643,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The spec, already checked for null, is sent as the body.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec;
             // The session header is sent only when the key is non-empty.

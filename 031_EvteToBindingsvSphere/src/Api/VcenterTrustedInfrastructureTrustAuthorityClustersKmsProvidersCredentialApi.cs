@@ -57,7 +57,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // The merge order matters: the global instance comes first and the per-instance
             // settings second, and the merged base path, not the raw argument, is what the
             // ApiClient is built with below.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 configuration
             );
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 configuration
             );

@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The global instance is merged first and the local settings on top, so the ApiClient
             // receives the merged base path rather than the argument itself.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 configuration
             );
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 EvteTo.Binding.OpenApi.Client.GlobalConfiguration.Instance,
                 configuration
             );

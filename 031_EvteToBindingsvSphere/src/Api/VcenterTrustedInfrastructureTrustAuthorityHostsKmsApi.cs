@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "host" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, @explode:false, @required:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, false, false));
 
             
             // The session header is sent only when the key, with any prefix, is non-empty.
@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "host" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, @explode:false, @required:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, false, false));
 
             
             // The same session-header rule applies as in the blocking call.

@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Fills the {vm} placeholder in the request path; vm was checked for null, but an
             // empty string is still sent.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
 
             // authentication (session_header) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -428,7 +428,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // Fills {vm} in the path exactly as the synchronous variant does.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
 
             // authentication (session_header) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The body and path parameter are set before the session header; the order does not
             // matter, since all go into the same options object sent in one request.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
             // The spec object is handed over as the body; the client serializes it when the
             // request is sent, so changes to it before then may be sent too.
             localVarRequestOptions.Data = vcenterVmStoragePolicyUpdateSpec;
@@ -589,7 +589,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // Fills {vm} in the path the same way as the synchronous update.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
             localVarRequestOptions.Data = vcenterVmStoragePolicyUpdateSpec;
 
             // authentication (session_header) required

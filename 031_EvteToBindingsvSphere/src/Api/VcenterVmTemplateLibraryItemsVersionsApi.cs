@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Api
         /// <param name="client"> An instance of HttpClient </param>
         [Obsolete("Use public VcenterVmTemplateLibraryItemsVersionsApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
         public VcenterVmTemplateLibraryItemsVersionsApi(HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler)
-            : this(client, null, null)
+            : this(client, (string)null, null)
         { }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using System = global::System;
 using vSphere = global::EvteTo.Bindings.vSphere;
 
 namespace EvteTo.Bindings.vSphere.Model {
