@@ -1,7 +1,13 @@
-using System = global::System;
 using void_async = global::System.Threading.Tasks.Task;
 
 namespace EvteTo.Bindings.vSphere.Api {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceAccessConsolecliApi : IApplianceAccessConsolecliApiSync, IApplianceAccessConsolecliApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

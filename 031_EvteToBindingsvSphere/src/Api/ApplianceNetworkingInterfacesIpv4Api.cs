@@ -6,11 +6,17 @@ using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceNetworkingInterfacesIpv4Api : IApplianceNetworkingInterfacesIpv4ApiSync, IApplianceNetworkingInterfacesIpv4ApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

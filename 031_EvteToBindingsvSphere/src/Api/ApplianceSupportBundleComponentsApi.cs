@@ -7,11 +7,17 @@ using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceSupportBundleComponentsApi : IApplianceSupportBundleComponentsApiSync, IApplianceSupportBundleComponentsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

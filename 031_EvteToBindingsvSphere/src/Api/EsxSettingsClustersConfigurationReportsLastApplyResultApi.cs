@@ -4,12 +4,18 @@ using System.Threading.Tasks;
 using System.Net.Mime;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serialization.DataBinding;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersConfigurationReportsLastApplyResultApi : IEsxSettingsClustersConfigurationReportsLastApplyResultApiSync, IEsxSettingsClustersConfigurationReportsLastApplyResultApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

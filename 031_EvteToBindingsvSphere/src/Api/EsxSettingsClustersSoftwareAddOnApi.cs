@@ -1,11 +1,17 @@
 using System;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareAddOnApi : IEsxSettingsClustersSoftwareAddOnApiSync, IEsxSettingsClustersSoftwareAddOnApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

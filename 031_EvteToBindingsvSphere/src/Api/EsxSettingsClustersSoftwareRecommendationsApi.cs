@@ -9,13 +9,17 @@ using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Http;
-using EvteTo.Binding.OpenApi.Client.Extension;
-using EvteTo.Binding.OpenApi.Client.Http.Request;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareRecommendationsApi : IEsxSettingsClustersSoftwareRecommendationsApiSync, IEsxSettingsClustersSoftwareRecommendationsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     public class EsxSettingsClustersSoftwareRecommendationsApi : IDisposable, IEsxSettingsClustersSoftwareRecommendationsApi, IEsxSettingsClustersSoftwareRecommendationsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IEsxSettingsClustersSoftwareRecommendationsApiAsync
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Client;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
@@ -10,6 +9,13 @@ using JsonSubTypes;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsInventoryReportsTransitionSummaryClustersApi : IEsxSettingsInventoryReportsTransitionSummaryClustersApiSync, IEsxSettingsInventoryReportsTransitionSummaryClustersApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

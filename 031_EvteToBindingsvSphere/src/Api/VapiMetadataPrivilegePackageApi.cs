@@ -9,11 +9,17 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Model;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVapiMetadataPrivilegePackageApi : IVapiMetadataPrivilegePackageApiSync, IVapiMetadataPrivilegePackageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -14,6 +14,63 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsCsrApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <returns>VcenterCertificateManagementVcenterTlsCsrInfo</returns>
+        VcenterCertificateManagementVcenterTlsCsrInfo VcenterCertificateManagementVcenterTlsCsrCreate(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec);
+
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <returns>ApiResponse of VcenterCertificateManagementVcenterTlsCsrInfo</returns>
+        ApiResponse<VcenterCertificateManagementVcenterTlsCsrInfo> VcenterCertificateManagementVcenterTlsCsrCreateWithHttpInfo(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsCsrApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterCertificateManagementVcenterTlsCsrInfo</returns>
+        System.Threading.Tasks.Task<VcenterCertificateManagementVcenterTlsCsrInfo> VcenterCertificateManagementVcenterTlsCsrCreateAsync(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Create a CSR
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vcenterCertificateManagementVcenterTlsCsrSpec"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterCertificateManagementVcenterTlsCsrInfo)</returns>
+        System.Threading.Tasks.Task<ApiResponse<VcenterCertificateManagementVcenterTlsCsrInfo>> VcenterCertificateManagementVcenterTlsCsrCreateWithHttpInfoAsync(VcenterCertificateManagementVcenterTlsCsrSpec vcenterCertificateManagementVcenterTlsCsrSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterCertificateManagementVcenterTlsCsrApi : IVcenterCertificateManagementVcenterTlsCsrApiSync, IVcenterCertificateManagementVcenterTlsCsrApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterCertificateManagementVcenterTlsCsrApi : IDisposable, IVcenterCertificateManagementVcenterTlsCsrApi, IVcenterCertificateManagementVcenterTlsCsrApiSync, IApiAccessor, IVcenterCertificateManagementVcenterTlsCsrApiAsync
     {
         /// <summary>
@@ -91,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Api
             // Values from the given configuration are merged over GlobalConfiguration.Instance, so
             // settings not given here come from the global instance and BasePath is taken from the
             // merged result.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -100,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -122,13 +179,13 @@ namespace EvteTo.Bindings.vSphere.Api
             this.AsynchronousClient = asyncClient;
             // With caller-supplied clients ApiClient stays null, so Dispose releases nothing and
             // the caller keeps ownership of both clients.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             // A null exceptionFactory falls back to the default factory rather than leaving error
             // checks switched off.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -157,14 +214,14 @@ namespace EvteTo.Bindings.vSphere.Api
             if (client == null) throw new ArgumentNullException("client");
 
             // A null basePath is allowed; the merge then decides which base path is used.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -181,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -189,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // The accessor's own factory wins; the default is used only when it supplies none.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -4,11 +4,17 @@ using System.Net.Http;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterConsumptionDomainsZonesClusterAssociationsApi : IVcenterConsumptionDomainsZonesClusterAssociationsApiSync, IVcenterConsumptionDomainsZonesClusterAssociationsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -3,11 +3,17 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementHostsConfigApi : IVcenterNamespaceManagementHostsConfigApiSync, IVcenterNamespaceManagementHostsConfigApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Dispose releases only the ApiClient this instance created; clients passed in are owned by
     /// the caller.

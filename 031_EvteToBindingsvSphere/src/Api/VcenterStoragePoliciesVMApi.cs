@@ -10,10 +10,16 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Serialization;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterStoragePoliciesVMApi : IVcenterStoragePoliciesVMApiSync, IVcenterStoragePoliciesVMApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Client for GET /vcenter/storage/policies/{policy}/vm. Each call fills the policy into the
     /// path, adds the session key when configured, and passes the response through

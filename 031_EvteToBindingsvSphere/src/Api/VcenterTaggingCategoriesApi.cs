@@ -12,10 +12,16 @@ using JsonSubTypes;
 using System.Runtime.InteropServices;
 
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Client;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTaggingCategoriesApi : IVcenterTaggingCategoriesApiSync, IVcenterTaggingCategoriesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -11,12 +11,18 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Bindings.vSphere.Client;
 using System.Security;
 using System.Runtime.InteropServices;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureKmsServicesApi : IVcenterTrustedInfrastructureKmsServicesApiSync, IVcenterTrustedInfrastructureKmsServicesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints.
     /// </summary>

@@ -10,12 +10,18 @@ using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.Extensions;
 using EvteTo.Bindings.vSphere.Model;
 #pragma warning disable 1591
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApi : IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -10,10 +10,16 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Api;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi : IVcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApiSync, IVcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -3,11 +3,105 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmStoragePolicyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <returns>VcenterVmStoragePolicyInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo VcenterVmStoragePolicyGet(string vm);
+
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of VcenterVmStoragePolicyInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo> VcenterVmStoragePolicyGetWithHttpInfo(string vm);
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <returns></returns>
+        void VcenterVmStoragePolicyUpdate(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec);
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterVmStoragePolicyUpdateWithHttpInfo(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmStoragePolicyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterVmStoragePolicyInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo> VcenterVmStoragePolicyGetAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Get the storage policy information of the VM.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterVmStoragePolicyInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo>> VcenterVmStoragePolicyGetWithHttpInfoAsync(string vm, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterVmStoragePolicyUpdateAsync(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Modify the storage policy of the VM. When the expected state is set to COMPLIANT, the storage policy of the VM will be changed. When it is set to NON_COMPLIANT, then storage policy of the VM will changed if the destination is specified. Otherwise the storage policy of the VM&#39;s home folder and disks will not be changed. Note: This operation fails when multiple disks of the VM have existing snapshots. However, when the expected policy is set to null and the disks are updated to use the system-defined Host Default Policy policy instead, the API will succeed even though the same restrictions apply.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="vm">Virtual machine identifier. </param>
+        /// <param name="vcenterVmStoragePolicyUpdateSpec">Specification for changing the storage policy of the virtual machine. </param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterVmStoragePolicyUpdateWithHttpInfoAsync(string vm, EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec vcenterVmStoragePolicyUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterVmStoragePolicyApi : IVcenterVmStoragePolicyApiSync, IVcenterVmStoragePolicyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
@@ -258,7 +352,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Fills the {vm} placeholder in the request path; vm was checked for null, but an
             // empty string is still sent.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
 
             // authentication (session_header) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -334,7 +428,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // Fills {vm} in the path exactly as the synchronous variant does.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
 
             // authentication (session_header) required
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -413,7 +507,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // The body and path parameter are set before the session header; the order does not
             // matter, since all go into the same options object sent in one request.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
             // The spec object is handed over as the body; the client serializes it when the
             // request is sent, so changes to it before then may be sent too.
             localVarRequestOptions.Data = vcenterVmStoragePolicyUpdateSpec;
@@ -495,7 +589,7 @@ namespace EvteTo.Bindings.vSphere.Api
 
 
             // Fills {vm} in the path the same way as the synchronous update.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, isUrlQuery: false, isExplodeUrlQuery: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("vm", vm, false, false));
             localVarRequestOptions.Data = vcenterVmStoragePolicyUpdateSpec;
 
             // authentication (session_header) required

@@ -6,11 +6,17 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json; 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Ext;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterNamespaceManagementClusterCompatibilityApi : IVcenterNamespaceManagementClusterCompatibilityApiSync, IVcenterNamespaceManagementClusterCompatibilityApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -7,12 +7,12 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 
-using VapiStdLocalizableMessage = EvteTo.Binding.Vcenter.Vapi.StdLocalizableMessage;
 namespace EvteTo.Bindings.vSphere.Model {
 
   /// <summary>
