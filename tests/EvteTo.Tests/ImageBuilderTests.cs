@@ -39,10 +39,13 @@ namespace EvteTo.Tests
             File.WriteAllText(Path.Combine(Directory, "spec.json"), "{\"base_image\":{\"version\":\"8.0.0\"},\"add_on\":{\"name\":\"NicAddon\",\"version\":\"2.0\"}}");
 
             var overrides = new Dictionary<string, string>();
-            foreach (var kind in Program.Kinds().Where(k => k.Name != "ImageFactory"))
+            foreach (var kind in Program.Kinds())
             {
                 overrides["StandIn:Kinds:" + kind.Name + ":HttpsPort"] = "0";
-                overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
+                if (kind.Name != "ImageFactory")
+                {
+                    overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
+                }
             }
             Host = StandInHost.Start(overrides);
         }
