@@ -6,7 +6,7 @@ using System; using System.IO; using System.Linq; using System.Text; using Syste
 /// </summary>
 [DataContract(Name="Notification")]
 public class Notification
-: EvteTo.Binding.OpenApi.Model.IExtensionData, System.IEquatable<Notification>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+: EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<Notification>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
 {
 private string _Type;
 /// <summary>
@@ -267,7 +267,7 @@ public override int GetHashCode(){
 public override string ToString(){
 		// Resources and Domain are appended through their own ToString, and extension data is not
 		// shown.
-		var sb = new System.Text.StringBuilder();
+		var sb = new global::System.Text.StringBuilder();
 			sb.Append("Type: ").Append(Type).Append(", ");
 			sb.Append("Severity: ").Append(Severity).Append(", ");
 			sb.Append("Message: ").Append(Message).Append(", ");
@@ -295,19 +295,19 @@ public object GetExtensionData()
 		return __extensionData;
 }
 
-private System.Object __extensionData;
+private global::System.Object __extensionData;
 
 private bool _extensionDataSet;
 
 /// <summary>
 /// Sets the extension data.
 /// </summary>
-public void SetExtensionData(System.Object extensionData)
+public void SetExtensionData(global::System.Object extensionData)
 { 
 		// A second call throws, so extension data can be set only once for each instance.
 		if(_extensionDataSet) 
 		{ 
-				throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+				throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
 		} 
 		_extensionDataSet = true; __extensionData = extensionData;
 }

@@ -24,11 +24,11 @@ public new string Type
 { 
 get
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 set
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 }
 /// <summary>
@@ -38,11 +38,11 @@ public new string Severity
 { 
 get
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 set
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 }
 /// <summary>
@@ -52,11 +52,11 @@ public new EvteTo.Bindings.Vcf.SddcManager.Model.Message Message
 { 
 get
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 set
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 }
 /// <summary>
@@ -66,11 +66,11 @@ public new string CreationTimestamp
 { 
 get
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 set
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 }
 /// <summary>
@@ -80,25 +80,25 @@ public new string ExpirationTimestamp
 { 
 get
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 set
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 }
 /// <summary>
 /// Gets or Sets Resources
 /// </summary>
-public new System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.NotifiableResource> Resources
+public new global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.NotifiableResource> Resources
 { 
 get
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 set
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 }
 /// <summary>
@@ -108,11 +108,11 @@ public new EvteTo.Bindings.Vcf.SddcManager.Model.NotifiableDomain Domain
 { 
 get
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 set
 {
-throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 }
 }
 
@@ -153,7 +153,7 @@ public bool Equals(Notification input){
 				return false;
 		// The other object's ToJson text is compared ignoring case, so a plain Notification
 		// matches only if its indented output equals the wrapped string.
-		return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+		return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 }
 
 /// <summary>

@@ -5,7 +5,7 @@ using System; using System.IO; using System.Linq; using System.Text; using Syste
 /// </summary>
 [DataContract(Name="NsxALBCluster")]
 public class NsxALBCluster
-: EvteTo.Binding.OpenApi.Model.IExtensionData, System.IEquatable<NsxALBCluster>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+: EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<NsxALBCluster>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
 {
 
 /// <summary>
@@ -300,7 +300,7 @@ public override int GetHashCode(){
 /// <returns>String presentation of the object</returns>
 public override string ToString(){
 		// The lists are appended through their ToString, and AdditionalProperties is not included.
-		var sb = new System.Text.StringBuilder();
+		var sb = new global::System.Text.StringBuilder();
 			sb.Append("Id: ").Append(Id).Append(", ");
 			sb.Append("ClusterName: ").Append(ClusterName).Append(", ");
 			sb.Append("Domains: ").Append(Domains).Append(", ");
@@ -330,19 +330,19 @@ public object GetExtensionData()
 		return __extensionData;
 }
 
-private System.Object __extensionData;
+private global::System.Object __extensionData;
 
 private bool _extensionDataSet;
 
 /// <summary>
 /// Sets the extension data.
 /// </summary>
-public void SetExtensionData(System.Object extensionData)
+public void SetExtensionData(global::System.Object extensionData)
 { 
 		// Only the first call succeeds; any later call throws NotSupportedException.
 		if(_extensionDataSet) 
 		{ 
-				throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+				throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
 		} 
 		_extensionDataSet = true; __extensionData = extensionData;
 }

@@ -3,6 +3,7 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {

@@ -3,6 +3,7 @@ using System.Net;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {

@@ -1,6 +1,5 @@
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using Validation = EvteTo.Binding.OpenApi.Validation;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {

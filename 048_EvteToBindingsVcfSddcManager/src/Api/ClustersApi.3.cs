@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 using Newtonsoft.Json.Converters;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
@@ -1075,13 +1074,5 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PageOfTagsForResource</returns>
-        public EvteTo.Bindings.Vcf.SddcManager.Model.PageOfTagsForResource GetTagsAssignedToClusters()
-        {
-            // This call takes no cluster ID, so there is nothing to check before the request.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vcf.SddcManager.Model.PageOfTagsForResource> localVarResponse = GetTagsAssignedToClustersWithHttpInfo();
-            // Only the parsed body is returned; it can be null when no body was parsed and no
-            // exception was raised.
-            return localVarResponse.Data;
-        }
     }
 }

@@ -8,7 +8,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Http;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {

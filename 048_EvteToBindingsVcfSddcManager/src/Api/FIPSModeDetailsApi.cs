@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Grammar;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {

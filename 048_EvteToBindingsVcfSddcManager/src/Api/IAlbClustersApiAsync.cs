@@ -10,8 +10,6 @@ using System.Threading;
 using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Core.Converters;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {
   /// <summary>

@@ -6,8 +6,6 @@
 /// <version>1.0.0</version>
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Core.Converters;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {
   /// <summary>

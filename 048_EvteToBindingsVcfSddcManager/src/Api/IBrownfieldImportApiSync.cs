@@ -1,8 +1,7 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
-    using System.Threading.Tasks;
+    using global::System.Threading.Tasks;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 

@@ -1,9 +1,8 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
     using System;
-    using System.Threading;
+    using global::System.Threading;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 
@@ -20,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="binaryFilesOnly">Delete only binary files of bundle. By default both bundle information and binary files are deleted. Set delete_binary_files_only to true to delete only the binary file of a bundle. (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task DeleteBundleAsync(string id, bool? binaryFilesOnly = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task DeleteBundleAsync(string id, bool? binaryFilesOnly = null, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Delete Bundle By ID
@@ -29,14 +28,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="binaryFilesOnly">Delete only binary files of bundle. By default both bundle information and binary files are deleted. Set delete_binary_files_only to true to delete only the binary file of a bundle. (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<ApiResponse<object>> DeleteBundleWithHttpInfoAsync(string id, bool? binaryFilesOnly = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<object>> DeleteBundleWithHttpInfoAsync(string id, bool? binaryFilesOnly = null, CancellationToken cancellationToken = default);
         /// <summary>
         /// Read Bundle By ID
         /// </summary>
         /// <param name="id">bundle-id - A unique ID for the EvteTo supplied bundle.</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Bundle</returns>
-        System.Threading.Tasks.Task<Bundle> GetBundleAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Bundle> GetBundleAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Read Bundle By ID
@@ -44,7 +43,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="id">bundle-id - A unique ID for the EvteTo supplied bundle.</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Bundle)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Bundle>> GetBundleWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Bundle>> GetBundleWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
         /// Read download status of bundles
         /// </summary>
@@ -53,7 +52,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="imageType">filters the bundle download status based on the imageTyp (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfBundleDownloadStatusInfo</returns>
-        System.Threading.Tasks.Task<PageOfBundleDownloadStatusInfo> GetBundleDownloadStatusAsync(string releaseVersion = null, string bundleId = null, string imageType = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfBundleDownloadStatusInfo> GetBundleDownloadStatusAsync(string releaseVersion = null, string bundleId = null, string imageType = null, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Read download status of bundles
@@ -63,7 +62,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="imageType">filters the bundle download status based on the imageTyp (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfBundleDownloadStatusInfo)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfBundleDownloadStatusInfo>> GetBundleDownloadStatusWithHttpInfoAsync(string releaseVersion = null, string bundleId = null, string imageType = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfBundleDownloadStatusInfo>> GetBundleDownloadStatusWithHttpInfoAsync(string releaseVersion = null, string bundleId = null, string imageType = null, CancellationToken cancellationToken = default);
         /// <summary>
         /// Read Bundles
         /// </summary>
@@ -72,7 +71,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="bundleType">Filter bundles for specific bundle type (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfBundle</returns>
-        System.Threading.Tasks.Task<PageOfBundle> GetBundlesAsync(string productType = null, bool? isCompliant = null, string bundleType = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfBundle> GetBundlesAsync(string productType = null, bool? isCompliant = null, string bundleType = null, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Read Bundles
@@ -82,7 +81,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="bundleType">Filter bundles for specific bundle type (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfBundle)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfBundle>> GetBundlesWithHttpInfoAsync(string productType = null, bool? isCompliant = null, string bundleType = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfBundle>> GetBundlesWithHttpInfoAsync(string productType = null, bool? isCompliant = null, string bundleType = null, CancellationToken cancellationToken = default);
         /// <summary>
         /// Read Bundles for SKIP_UPGRADE
         /// </summary>
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="targetVersion">Target version for the SKIP_UPGRADE  (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfBundle</returns>
-        System.Threading.Tasks.Task<PageOfBundle> GetBundlesForSkipUpgradeAsync(string id, string targetVersion = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfBundle> GetBundlesForSkipUpgradeAsync(string id, string targetVersion = null, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Read Bundles for SKIP_UPGRADE
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="targetVersion">Target version for the SKIP_UPGRADE  (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfBundle)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfBundle>> GetBundlesForSkipUpgradeWithHttpInfoAsync(string id, string targetVersion = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfBundle>> GetBundlesForSkipUpgradeWithHttpInfoAsync(string id, string targetVersion = null, CancellationToken cancellationToken = default);
         /// <summary>
         /// Initiate bundle download by ID
         /// </summary>
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="bundleUpdateSpec">bundle_update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<Task> StartBundleDownloadByIDAsync(string id, BundleUpdateSpec bundleUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Task> StartBundleDownloadByIDAsync(string id, BundleUpdateSpec bundleUpdateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Initiate bundle download by ID
@@ -116,15 +115,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="bundleUpdateSpec">bundle_update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Task>> StartBundleDownloadByIDWithHttpInfoAsync(string id, BundleUpdateSpec bundleUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Task>> StartBundleDownloadByIDWithHttpInfoAsync(string id, BundleUpdateSpec bundleUpdateSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Upload a bundle file.
         /// </summary>
         /// <param name="bundleUploadSpec">bundle_upload_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Task</returns>
-        [System.Obsolete]
-        System.Threading.Tasks.Task<Task> UploadBundleAsync(BundleUploadSpec bundleUploadSpec, CancellationToken cancellationToken = default);
+        [global::System.Obsolete]
+        global::System.Threading.Tasks.Task<Task> UploadBundleAsync(BundleUploadSpec bundleUploadSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Upload a bundle file.
@@ -132,8 +131,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="bundleUploadSpec">bundle_upload_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        [System.Obsolete]
-        System.Threading.Tasks.Task<ApiResponse<Task>> UploadBundleWithHttpInfoAsync(BundleUploadSpec bundleUploadSpec, CancellationToken cancellationToken = default);
+        [global::System.Obsolete]
+        global::System.Threading.Tasks.Task<ApiResponse<Task>> UploadBundleWithHttpInfoAsync(BundleUploadSpec bundleUploadSpec, CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
 }

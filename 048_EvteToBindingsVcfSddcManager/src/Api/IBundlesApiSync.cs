@@ -2,7 +2,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
     using System;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="bundleUploadSpec">bundle_upload_spec</param>
         /// <returns>Task</returns>
-        [System.Obsolete]
+        [global::System.Obsolete]
         Task UploadBundle(BundleUploadSpec bundleUploadSpec);
 
         /// <summary>
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="bundleUploadSpec">bundle_upload_spec</param>
         /// <returns>ApiResponse of Task</returns>
-        [System.Obsolete]
+        [global::System.Obsolete]
         ApiResponse<Task> UploadBundleWithHttpInfo(BundleUploadSpec bundleUploadSpec);
         #endregion Synchronous Operations
     }

@@ -1,8 +1,7 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
-    using System.Threading;
+    using global::System.Threading;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 
@@ -17,21 +16,21 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Ceip</returns>
-        System.Threading.Tasks.Task<Ceip> GetCeipStatusAsync(CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Ceip> GetCeipStatusAsync(CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Read CEIP Status
         /// </summary>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Ceip)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Ceip>> GetCeipStatusWithHttpInfoAsync(CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Ceip>> GetCeipStatusWithHttpInfoAsync(CancellationToken cancellationToken = default);
         /// <summary>
         /// Update CEIP Status
         /// </summary>
         /// <param name="ceipUpdateSpec">ceip-update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<Task> SetCeipStatusAsync(CeipUpdateSpec ceipUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Task> SetCeipStatusAsync(CeipUpdateSpec ceipUpdateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Update CEIP Status
@@ -39,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="ceipUpdateSpec">ceip-update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Task>> SetCeipStatusWithHttpInfoAsync(CeipUpdateSpec ceipUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Task>> SetCeipStatusWithHttpInfoAsync(CeipUpdateSpec ceipUpdateSpec, CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
 }

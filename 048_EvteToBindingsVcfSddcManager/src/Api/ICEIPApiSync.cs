@@ -1,7 +1,6 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 

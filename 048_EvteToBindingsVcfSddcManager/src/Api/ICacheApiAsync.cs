@@ -1,9 +1,8 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
-    using System.Threading;
-    using System.Threading.Tasks;
+    using global::System.Threading;
+    using global::System.Threading.Tasks;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 
@@ -19,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="cacheUpdateSpec">cache_update_spec (optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of CacheRefreshResponse</returns>
-        System.Threading.Tasks.Task<CacheRefreshResponse> InitiateCacheRefreshRequestAsync(CacheUpdateSpec cacheUpdateSpec = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<CacheRefreshResponse> InitiateCacheRefreshRequestAsync(CacheUpdateSpec cacheUpdateSpec = null, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Start Cache Refresh
@@ -27,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="cacheUpdateSpec">cache_update_spec (optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (CacheRefreshResponse)</returns>
-        System.Threading.Tasks.Task<ApiResponse<CacheRefreshResponse>> InitiateCacheRefreshRequestWithHttpInfoAsync(CacheUpdateSpec cacheUpdateSpec = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<CacheRefreshResponse>> InitiateCacheRefreshRequestWithHttpInfoAsync(CacheUpdateSpec cacheUpdateSpec = null, CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
 }

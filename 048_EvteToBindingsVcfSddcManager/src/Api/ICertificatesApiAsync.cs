@@ -1,10 +1,9 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
     using System;
-    using System.Collections.Generic;
-    using System.Threading;
+    using global::System.Collections.Generic;
+    using global::System.Threading;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 
@@ -20,7 +19,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="certificateAuthorityCreationSpec">certificate_authority_creation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task ConfigureCertificateAuthorityAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task ConfigureCertificateAuthorityAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Add Certificate Authority
@@ -28,14 +27,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="certificateAuthorityCreationSpec">certificate_authority_creation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<ApiResponse<object>> ConfigureCertificateAuthorityWithHttpInfoAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<object>> ConfigureCertificateAuthorityWithHttpInfoAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Add Certificate Authority
         /// </summary>
         /// <param name="certificateAuthorityCreationSpec">certificate_authority_creation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task CreateCertificateAuthorityAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task CreateCertificateAuthorityAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Add Certificate Authority
@@ -43,15 +42,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="certificateAuthorityCreationSpec">certificate_authority_creation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<ApiResponse<object>> CreateCertificateAuthorityWithHttpInfoAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<object>> CreateCertificateAuthorityWithHttpInfoAsync(CertificateAuthorityCreationSpec certificateAuthorityCreationSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Download CSR
         /// </summary>
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of byte[]</returns>
-        [System.Obsolete]
-        System.Threading.Tasks.Task<byte[]> DownloadCSRAsync(string id, CancellationToken cancellationToken = default);
+        [global::System.Obsolete]
+        global::System.Threading.Tasks.Task<byte[]> DownloadCSRAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Download CSR
@@ -59,8 +58,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (byte[])</returns>
-        [System.Obsolete]
-        System.Threading.Tasks.Task<ApiResponse<byte[]>> DownloadCSRWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
+        [global::System.Obsolete]
+        global::System.Threading.Tasks.Task<ApiResponse<byte[]>> DownloadCSRWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
         /// Generate Domain Certificates
         /// </summary>
@@ -68,7 +67,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="certificatesGenerationSpec">certificates_generation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<Task> GenerateCertificatesAsync(string id, CertificatesGenerationSpec certificatesGenerationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Task> GenerateCertificatesAsync(string id, CertificatesGenerationSpec certificatesGenerationSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Generate Domain Certificates
@@ -77,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="certificatesGenerationSpec">certificates_generation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Task>> GenerateCertificatesWithHttpInfoAsync(string id, CertificatesGenerationSpec certificatesGenerationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Task>> GenerateCertificatesWithHttpInfoAsync(string id, CertificatesGenerationSpec certificatesGenerationSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Generate CSRs
         /// </summary>
@@ -85,7 +84,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="csrsGenerationSpec">csrs_generation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<Task> GeneratesCSRsAsync(string id, CsrsGenerationSpec csrsGenerationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Task> GeneratesCSRsAsync(string id, CsrsGenerationSpec csrsGenerationSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Generate CSRs
@@ -94,14 +93,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="csrsGenerationSpec">csrs_generation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Task>> GeneratesCSRsWithHttpInfoAsync(string id, CsrsGenerationSpec csrsGenerationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Task>> GeneratesCSRsWithHttpInfoAsync(string id, CsrsGenerationSpec csrsGenerationSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Retrieve CSRs
         /// </summary>
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfCsr</returns>
-        System.Threading.Tasks.Task<PageOfCsr> GetCSRsAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfCsr> GetCSRsAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Retrieve CSRs
@@ -109,27 +108,27 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfCsr)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfCsr>> GetCSRsWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfCsr>> GetCSRsWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
         /// Get Certificate Authority
         /// </summary>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfCertificateAuthority</returns>
-        System.Threading.Tasks.Task<PageOfCertificateAuthority> GetCertificateAuthoritiesAsync(CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfCertificateAuthority> GetCertificateAuthoritiesAsync(CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Get Certificate Authority
         /// </summary>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfCertificateAuthority)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfCertificateAuthority>> GetCertificateAuthoritiesWithHttpInfoAsync(CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfCertificateAuthority>> GetCertificateAuthoritiesWithHttpInfoAsync(CancellationToken cancellationToken = default);
         /// <summary>
         /// Retrieve a Certificate Authority
         /// </summary>
         /// <param name="id">id - A unique identifier for certificate authority.</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of CertificateAuthority</returns>
-        System.Threading.Tasks.Task<CertificateAuthority> GetCertificateAuthorityByIdAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<CertificateAuthority> GetCertificateAuthorityByIdAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Retrieve a Certificate Authority
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="id">id - A unique identifier for certificate authority.</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (CertificateAuthority)</returns>
-        System.Threading.Tasks.Task<ApiResponse<CertificateAuthority>> GetCertificateAuthorityByIdWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<CertificateAuthority>> GetCertificateAuthorityByIdWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
         /// Read Certificates
         /// </summary>
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="pageSize">PageSamanage.domaineSize.samanage.domaineSamanage.domaineSize.samanage.domaine.samanage.domain (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfCertificate</returns>
-        System.Threading.Tasks.Task<PageOfCertificate> GetCertificatesByDomainAsync(string id, string excludeResourceType = null, string pageNumber = null, string pageSize = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfCertificate> GetCertificatesByDomainAsync(string id, string excludeResourceType = null, string pageNumber = null, string pageSize = null, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Read Certificates
@@ -158,14 +157,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="pageSize">PageSamanage.domaineSize.samanage.domaineSamanage.domaineSize.samanage.domaine.samanage.domain (Optional)</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfCertificate)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfCertificate>> GetCertificatesByDomainWithHttpInfoAsync(string id, string excludeResourceType = null, string pageNumber = null, string pageSize = null, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfCertificate>> GetCertificatesByDomainWithHttpInfoAsync(string id, string excludeResourceType = null, string pageNumber = null, string pageSize = null, CancellationToken cancellationToken = default);
         /// <summary>
         /// Get Domain Certificates
         /// </summary>
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfCertificate</returns>
-        System.Threading.Tasks.Task<PageOfCertificate> GetDomainCertificatesAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfCertificate> GetDomainCertificatesAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Get Domain Certificates
@@ -173,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfCertificate)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfCertificate>> GetDomainCertificatesWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfCertificate>> GetDomainCertificatesWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
         /// Validate resource certificates
         /// </summary>
@@ -181,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="validationId">Validation task identifier</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of PageOfCertificate</returns>
-        System.Threading.Tasks.Task<PageOfCertificate> GetResourceCertificatesValidationByIDAsync(string id, string validationId, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<PageOfCertificate> GetResourceCertificatesValidationByIDAsync(string id, string validationId, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Validate resource certificates
@@ -190,14 +189,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="validationId">Validation task identifier</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (PageOfCertificate)</returns>
-        System.Threading.Tasks.Task<ApiResponse<PageOfCertificate>> GetResourceCertificatesValidationByIDWithHttpInfoAsync(string id, string validationId, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<PageOfCertificate>> GetResourceCertificatesValidationByIDWithHttpInfoAsync(string id, string validationId, CancellationToken cancellationToken = default);
         /// <summary>
         /// Delete Certificate Authority
         /// </summary>
         /// <param name="id">id - A unique identifier for certificate authority.</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task RemoveCertificateAuthorityAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task RemoveCertificateAuthorityAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Delete Certificate Authority
@@ -205,7 +204,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="id">id - A unique identifier for certificate authority.</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<ApiResponse<object>> RemoveCertificateAuthorityWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<object>> RemoveCertificateAuthorityWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
         /// Replace Certificates
         /// </summary>
@@ -213,7 +212,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="certificateOperationSpec">certificate_operation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<Task> ReplaceCertificatesAsync(string id, CertificateOperationSpec certificateOperationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Task> ReplaceCertificatesAsync(string id, CertificateOperationSpec certificateOperationSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Replace Certificates
@@ -222,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="certificateOperationSpec">certificate_operation_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Task>> ReplaceCertificatesWithHttpInfoAsync(string id, CertificateOperationSpec certificateOperationSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Task>> ReplaceCertificatesWithHttpInfoAsync(string id, CertificateOperationSpec certificateOperationSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Replace resource certificates
         /// </summary>
@@ -230,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="resourceCertificateSpec">An array with certificates of resources, indexed by resourceId, organized in resource key-value groups</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<Task> ReplaceResourceCertificatesAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<Task> ReplaceResourceCertificatesAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Replace resource certificates
@@ -239,14 +238,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="resourceCertificateSpec">An array with certificates of resources, indexed by resourceId, organized in resource key-value groups</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<Task>> ReplaceResourceCertificatesWithHttpInfoAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<Task>> ReplaceResourceCertificatesWithHttpInfoAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Update global auto renew configuration
         /// </summary>
         /// <param name="resourceCertificatesUpdateSpec">resource_certificates_update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task SetAutoRenewConfigurationAsync(ResourceCertificatesUpdateSpec resourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task SetAutoRenewConfigurationAsync(ResourceCertificatesUpdateSpec resourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Update global auto renew configuration
@@ -254,7 +253,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="resourceCertificatesUpdateSpec">resource_certificates_update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<ApiResponse<object>> SetAutoRenewConfigurationWithHttpInfoAsync(ResourceCertificatesUpdateSpec resourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<object>> SetAutoRenewConfigurationWithHttpInfoAsync(ResourceCertificatesUpdateSpec resourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Update domain auto renew configuration
         /// </summary>
@@ -262,7 +261,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="domainResourceCertificatesUpdateSpec">domain_resource_certificates_update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task SetAutoRenewConfigurationForDomainAsync(string id, DomainResourceCertificatesUpdateSpec domainResourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task SetAutoRenewConfigurationForDomainAsync(string id, DomainResourceCertificatesUpdateSpec domainResourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Update domain auto renew configuration
@@ -271,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="domainResourceCertificatesUpdateSpec">domain_resource_certificates_update_spec</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<ApiResponse<object>> SetAutoRenewConfigurationForDomainWithHttpInfoAsync(string id, DomainResourceCertificatesUpdateSpec domainResourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<object>> SetAutoRenewConfigurationForDomainWithHttpInfoAsync(string id, DomainResourceCertificatesUpdateSpec domainResourceCertificatesUpdateSpec, CancellationToken cancellationToken = default);
         /// <summary>
         /// Validate resource certificates
         /// </summary>
@@ -279,7 +278,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="resourceCertificateSpec">An array with certificates of resources, indexed by resourceId, organized in resource key-value groups</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of CertificateValidationTask</returns>
-        System.Threading.Tasks.Task<CertificateValidationTask> ValidateResourceCertificatesAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<CertificateValidationTask> ValidateResourceCertificatesAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Validate resource certificates
@@ -288,7 +287,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// <param name="resourceCertificateSpec">An array with certificates of resources, indexed by resourceId, organized in resource key-value groups</param>
         /// <param name="cancellationToken">The optional token to observe cancellation requests.</param>
         /// <returns>Task of ApiResponse (CertificateValidationTask)</returns>
-        System.Threading.Tasks.Task<ApiResponse<CertificateValidationTask>> ValidateResourceCertificatesWithHttpInfoAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
+        global::System.Threading.Tasks.Task<ApiResponse<CertificateValidationTask>> ValidateResourceCertificatesWithHttpInfoAsync(string id, List<ResourceCertificateSpec> resourceCertificateSpec, CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
 }

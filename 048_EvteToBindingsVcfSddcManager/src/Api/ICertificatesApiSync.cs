@@ -1,9 +1,8 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
     using System;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 
@@ -42,7 +41,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <returns>byte[]</returns>
-        [System.Obsolete]
+        [global::System.Obsolete]
         byte[] DownloadCSR(string id);
 
         /// <summary>
@@ -50,7 +49,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="id">domain-id - A unique identifier of the domain</param>
         /// <returns>ApiResponse of byte[]</returns>
-        [System.Obsolete]
+        [global::System.Obsolete]
         ApiResponse<byte[]> DownloadCSRWithHttpInfo(string id);
         /// <summary>
         /// Generate Domain Certificates

@@ -1,6 +1,6 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {
-    using System.Threading;
-    using System.Threading.Tasks;
+    using global::System.Threading;
+    using global::System.Threading.Tasks;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 

@@ -1,8 +1,8 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {
 
-    using System.Collections.Generic;
-    using System.Threading;
-    using System.Threading.Tasks;
+    using global::System.Collections.Generic;
+    using global::System.Threading;
+    using global::System.Threading.Tasks;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using Task = EvteTo.Bindings.Vcf.SddcManager.Model.Task;

@@ -1,6 +1,6 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {
 
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 

@@ -1,6 +1,6 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {
-    using System.Threading;
-    using System.Threading.Tasks;
+    using global::System.Threading;
+    using global::System.Threading.Tasks;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
 
@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api {
         /// LOCALAPI,EVTETO,(optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
-        System.Threading.Tasks.Task DeleteDepotSettingsAsync(
+        global::System.Threading.Tasks.Task DeleteDepotSettingsAsync(
             string? depotType = null,
             CancellationToken cancellationToken = default(CancellationToken));
 

@@ -1,5 +1,4 @@
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api

@@ -1,5 +1,4 @@
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;

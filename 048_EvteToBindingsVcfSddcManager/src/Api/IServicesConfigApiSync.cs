@@ -1,6 +1,5 @@
 using System;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api

@@ -4,9 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extensions;
-using FILE_PARAMETER = EvteTo.Bindings.Vcf.SddcManager.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Bindings.Vcf.SddcManager.Client.OpenAPIDateConverter;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api 

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {

@@ -909,8 +909,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 new PathParameter(
                     "personalityId",
                     (object) personalityId,
-                    simpleType: false,
-                    skipUrlEncoding: false
+                    false,
+                    false
                 )
             );
 
@@ -987,8 +987,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Api
                 new PathParameter(
                     "personalityId",
                     (object) personalityId,
-                    simpleType: false,
-                    skipUrlEncoding: false
+                    false,
+                    false
                 )
             );
 

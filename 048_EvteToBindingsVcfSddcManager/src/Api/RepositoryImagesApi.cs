@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using System.Security;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {

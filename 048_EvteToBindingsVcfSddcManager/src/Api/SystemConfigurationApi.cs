@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.Binding.OpenApi.Client;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Api {
     /// <summary>

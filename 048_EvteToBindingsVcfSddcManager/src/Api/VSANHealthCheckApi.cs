@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
 namespace EvteTo.Bindings.Vcf.SddcManager.Api
 {
     /// <summary>

@@ -1,16 +1,16 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Dynamic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Dynamic;
+    using global::System.Linq;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using System.Text;
+    using global::System.Text;
     using EvteTo.Binding.OpenApi.Model;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
     
     /// <summary>

@@ -7,9 +7,9 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using EvtetoDelegate = EvteTo.Binding.OpenApi.Delegate;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model 
 {
@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     {
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         private object __extensionData;
         private bool _extensionDataSet;
         [JsonConstructor]
@@ -43,14 +43,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             return false;
         }
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
           get 
           {
             // Converted once on first read and cached, so later changes to the raw extension data
             // are not reflected; null when no unknown fields were present.
             if (_jsonExtensionExpandoObject == null) {
-                _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
             }
             return _jsonExtensionExpandoObject;
           }
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public void SetExtensionData(object extensionData)
         {
             if (this._extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;
             this.__extensionData = extensionData;
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Hides the base Id so typed access on the wrapper fails loudly; code reading through a
         /// BundleReference variable still gets the base value, which stays null.
         /// </summary>
-        public new string Id { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new string Id { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public override string ToJson()
         {

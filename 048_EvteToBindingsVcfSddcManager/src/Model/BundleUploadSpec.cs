@@ -7,9 +7,9 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using EvtetoDelegate = EvteTo.Binding.OpenApi.Delegate;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model 
 {
@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         private object __extensionData;
         private bool _extensionDataSet;
         [JsonConstructor]
@@ -105,14 +105,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             return _flagSignatureFilePath;
         }
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
           get 
           {
             // Built on first read and cached, so the first call fixes the value; null when there
             // were no unknown fields.
             if (_jsonExtensionExpandoObject == null) {
-                _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
             }
             return _jsonExtensionExpandoObject;
           }
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public void SetExtensionData(object extensionData)
         {
             if (this._extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;
             this.__extensionData = extensionData;
@@ -232,11 +232,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// These hide the base properties so typed access on the wrapper type throws; code holding
         /// a BundleUploadSpec reference reads the base fields, which stay unset.
         /// </summary>
-        public new string BundleFilePath { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new string BundleFilePath { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
-        public new string ManifestFilePath { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new string ManifestFilePath { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
-        public new string SignatureFilePath { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new string SignatureFilePath { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         public override string ToJson()
         {

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Binding;
-using EvteTo.Binding.OpenApi.Runtime.Http;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -278,7 +276,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // assigned only once per instance.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;
             this.__extensionData = extensionData;

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Binding;
-using EvteTo.Binding.OpenApi.Runtime.Http;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -225,7 +223,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // The second and any later call throw, so this is assigned at most once.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;
             this.__extensionData = extensionData;

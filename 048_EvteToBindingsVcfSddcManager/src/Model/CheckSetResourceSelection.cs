@@ -5,13 +5,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Runtime.Serialization;
-    using System.Linq;
-    using System.Text;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Runtime.Serialization;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.Runtime.CompilerServices;
 
 
     /// <summary>

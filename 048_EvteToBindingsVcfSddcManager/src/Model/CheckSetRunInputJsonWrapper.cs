@@ -3,9 +3,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// Holds a pre-built JSON request body; its typed members are hidden and throw when used.

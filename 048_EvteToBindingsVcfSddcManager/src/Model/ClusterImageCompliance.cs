@@ -1,11 +1,11 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json;
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             // Extension data is left out of this text. Lists and nested objects print through
             // their own ToString.
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("Cluster: ").Append(this.Cluster).Append(", ");
             sb.Append("ClusterImage: ").Append(this.ClusterImage).Append(", ");
             sb.Append("ClusterImageDetails: ").Append(this.ClusterImageDetails).Append(", ");

@@ -13,16 +13,8 @@ using System.Runtime.Serialization;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using EvteTo.Binding.OpenApi.Client.Rest;
-using EvteTo.Binding.OpenApi.Client.Services;
-using EvteTo.Binding.OpenApi.Client.Services.Operation;
-using EvteTo.Binding.OpenApi.Client.Simple;
-using EvteTo.Binding.OpenApi.Client.Util;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Contract;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialize;
-using EvteTo.Binding.OpenApi.Protocol.ProtocolAdapters;
 #pragma warning disable 1591
 #pragma warning disable 108
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
@@ -32,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// field is serialized only after it has been assigned.
     /// </summary>
     [DataContract(Name = "ClusterImageReference")]
-    public class ClusterImageReference : IExtensionData, System.IEquatable<ClusterImageReference>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class ClusterImageReference : IExtensionData, global::System.IEquatable<ClusterImageReference>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         private string _Id;
         private bool _flagId;
@@ -113,7 +105,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         ///  Get additional properties which are not used in schema definition and added in JSON body directly
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -188,7 +180,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override string ToString()
         {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
             sb.Append("Id: ").Append(this.Id).Append(", ");
             sb.Append("Name: ").Append(this.Name);
             return sb.ToString();
@@ -219,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // Can be set only once. A second call throws NotSupportedException.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             this._extensionDataSet = true;

@@ -568,7 +568,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           // life of the instance.
           if (_extensionDataSet)
           {
-              throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+              throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
           }
           _extensionDataSet = true;
           __extensionData = extensionData;

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
           // A second call throws, so extension data can be set only once.
           if (_extensionDataSet)
           {
-              throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+              throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
           }
           _extensionDataSet = true;
           __extensionData = extensionData;

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override string ToString() {
             // Lists the typed fields only, leaving out extension data. A null value appends
             // nothing, which gives output like "Id: , Status: ...".
-            var output = new System.Text.StringBuilder();
+            var output = new global::System.Text.StringBuilder();
             output.Append("Id: ");
             output.Append(Id);
             output.Append(", ");

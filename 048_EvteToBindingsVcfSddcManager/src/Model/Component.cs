@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public override string ToString() {
             // Covers the five typed fields but not the extension data. A null field shows as an
             // empty value after its label.
-            var output = new System.Text.StringBuilder();
+            var output = new global::System.Text.StringBuilder();
             output.Append("Id: ");
             output.Append(Id);
             output.Append(", ");

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <returns>String output</returns>
         public override string ToString() {
             // Covers the typed fields only. A null value leaves its label followed by nothing.
-            var output = new System.Text.StringBuilder();
+            var output = new global::System.Text.StringBuilder();
             output.Append("Vendor: ");
             output.Append(Vendor);
             output.Append(", ");

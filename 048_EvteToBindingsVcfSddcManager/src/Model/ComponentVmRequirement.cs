@@ -10,7 +10,6 @@ using System.Text;
 using System.Dynamic;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model

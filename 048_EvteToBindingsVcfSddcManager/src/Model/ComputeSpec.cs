@@ -1,5 +1,6 @@
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
@@ -17,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// so that unset fields are left out of the JSON.
     /// </summary>
     [DataContract(Name = "ComputeSpec")]
-    public class ComputeSpec : IExtensionData, System.IEquatable<ComputeSpec>, IValidatableObject
+    public class ComputeSpec : IExtensionData, global::System.IEquatable<ComputeSpec>, IValidatableObject
     {
         [JsonConstructor]
         public ComputeSpec()
@@ -80,14 +81,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Built once from the extension data and cached; if the extension data is absent this
         /// stays null and the conversion is retried on each read.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -202,7 +203,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public void SetExtensionData(object extensionData)
         {
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             _extensionData = extensionData;

@@ -1,5 +1,6 @@
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
@@ -17,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// keeps untouched fields out of the JSON.
     /// </summary>
     [DataContract(Name = "ConfigApplicabilityStatus")]
-    public class ConfigApplicabilityStatus : IExtensionData, System.IEquatable<ConfigApplicabilityStatus>, IValidatableObject
+    public class ConfigApplicabilityStatus : IExtensionData, global::System.IEquatable<ConfigApplicabilityStatus>, IValidatableObject
     {
         [JsonConstructor]
         public ConfigApplicabilityStatus()
@@ -75,10 +76,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -192,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public void SetExtensionData(object extensionData)
         {
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             _extensionData = extensionData;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // This compares JSON text ignoring case, so a wrapper equals any spec whose ToJson
             // produces the same characters, layout included. Indented base output will not match
             // compact text.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

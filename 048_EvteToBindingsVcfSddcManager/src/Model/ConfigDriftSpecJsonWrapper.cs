@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             }
             // Equality is case-insensitive text equality of JSON, so differences in whitespace or
             // key order make otherwise equivalent payloads unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

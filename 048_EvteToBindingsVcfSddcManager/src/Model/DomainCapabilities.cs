@@ -2,13 +2,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Text;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
+    using global::System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     

@@ -1,10 +1,10 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Dynamic;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     

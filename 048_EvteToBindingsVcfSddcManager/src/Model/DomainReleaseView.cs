@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Lazily built view of the extension data. It is computed once and never refreshed, so
         /// later changes to the JObject do not show here.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         [JsonConstructor]
         public DomainReleaseView() { }
         
@@ -156,12 +156,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Gets or Sets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get{
                 if (_jsonExtensionExpandoObject == null) {
                     // With no unmatched members, _jsonExtensionData is null, this stays null, and
                     // the null check runs again on every get.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         {
             // Write-once: a second call throws, so callers other than the deserializer must not
             // set this after it has run.
-            if (extensionDataSet) throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            if (extensionDataSet) throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             extensionDataSet = true;
             __extensionData = extensionData;
         }
@@ -351,38 +351,38 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         new public string DomainId
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         new public string TargetVersion
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         new public string TargetSddcManagerVersion
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         new public List<TargetProductVersion> Patches
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         new public bool? IsCustomizedBom
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         new public UpgradeSequence UpgradeSequence
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override string ToJson()
@@ -413,7 +413,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // instance's ToJson output is indented, so whitespace differences make otherwise
             // matching JSON unequal. The base Equals(DomainReleaseView) is not virtual, so
             // comparing from the typed side uses field comparison instead.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         [JsonConstructor]
         public DomainResourceCertificatesUpdateSpec() { }
         
@@ -58,11 +58,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Gets or Sets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get{
                 if (_jsonExtensionExpandoObject == null) {
                     // Converted once and cached. Stays null when no unknown members were read.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public  void SetExtensionData(object extensionData)
         {
             // Write-once: a second call throws NotSupportedException.
-            if (extensionDataSet) throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            if (extensionDataSet) throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             extensionDataSet = true;
             __extensionData = extensionData;
         }
@@ -180,8 +180,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         new public string AutoRenew
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override string ToJson()
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // Compares raw text with the other side's indented ToJson, ignoring case. Formatting
             // differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()

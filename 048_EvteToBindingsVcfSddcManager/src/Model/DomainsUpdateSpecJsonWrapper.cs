@@ -1,7 +1,7 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     using global::EvteTo.Binding.OpenApi.Model;
     using global::EvteTo.Binding.OpenApi.Model.Validation;

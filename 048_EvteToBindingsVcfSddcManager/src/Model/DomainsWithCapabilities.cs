@@ -1,13 +1,13 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
 
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Text;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
+    using global::System.Text;
 
     using global::EvteTo.Binding.OpenApi.Model;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         [JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
-        private System.Object __extensionData;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Object __extensionData;
         private bool _extensionDataSet;
 
 
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Gets the additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // stays null.
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// deserializer and may be called only once.
         /// </summary>
         /// <param name="extensionData">System.Object</param>
-        public void SetExtensionData(System.Object extensionData)
+        public void SetExtensionData(global::System.Object extensionData)
         {
             // A second call is refused, so the value from the first call stays.
             if (_extensionDataSet) {

@@ -11,6 +11,7 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
@@ -272,12 +273,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         [Newtonsoft.Json.JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Additional properties not mapped to the props collection
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -286,7 +287,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // read.
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -456,7 +457,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // It may be set only once; a second call throws, so a deserialized value cannot be
             // replaced afterwards.
             if (_extensionDataSet)
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
             __extensionData = extensionData;
         }

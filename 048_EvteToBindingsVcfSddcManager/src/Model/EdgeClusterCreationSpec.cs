@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System = global::System;
     using Json = global::Newtonsoft.Json;
     using Array = global::System.Array;
     using Datetime = global::System.DateTime;
@@ -16,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Edge cluster specification
     /// </summary>
     [DataContract(Name = "EdgeClusterCreationSpec")]
-    public class EdgeClusterCreationSpec : EvteTo.Binding.OpenApi.Model.IExtensionData , System.IEquatable<EdgeClusterCreationSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class EdgeClusterCreationSpec : EvteTo.Binding.OpenApi.Model.IExtensionData , global::System.IEquatable<EdgeClusterCreationSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Each property has a backing field and a flag. The flag records that the setter ran, even
@@ -435,7 +434,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public void SetExtensionData(object extensionData)
         {
             // A second call throws NotSupportedException and keeps the first value.
-            if (_extensionDataSet) throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            if (_extensionDataSet) throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             // The flag is raised before the value is stored. The store cannot fail, so the two
             // never disagree.
             _extensionDataSet = true;

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Gets the additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get 
             {
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     // Built once, on first read, from the unknown JSON members captured during
                     // deserialization. A null result is not cached, so the conversion is tried
                     // again on each read.
-                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = ((JToken)_jsonExtensionData)?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         [JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Holds the value given to SetExtensionData; it is separate from the JSON overflow data

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;
 
@@ -17,7 +16,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Error notification
     /// </summary>
     [DataContract(Name = "ErrorNotification")]
-    public class ErrorNotification : IExtensionData, System.IEquatable<ErrorNotification>, IValidatableObject {
+    public class ErrorNotification : IExtensionData, global::System.IEquatable<ErrorNotification>, IValidatableObject {
 
         /// <summary>
         /// Message's value and whether it was ever assigned are kept apart, so an explicit null
@@ -296,7 +295,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // value.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }            
             _extensionDataSet = true;
             __extensionData = extensionData;
@@ -330,11 +329,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -342,11 +341,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -354,11 +353,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -393,7 +392,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // Matching is on JSON text, case-insensitively; a plain ErrorNotification contributes
             // its indented serializer output, so differences in whitespace or field order make
             // otherwise equal data compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // The raw JSON is never parsed, so nothing is checked and the sequence is always
             // empty.
             yield break;

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Lazily built copy of the extension data; null until AdditionalProperties is first read.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="Gpu" /> class.
@@ -85,14 +85,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Gets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get {
                 // The conversion runs once. Later changes to the extension data are not seen, and
                 // when no extra members were present the result stays null and the check runs
                 // again on every read.
                 if (_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return this._jsonExtensionExpandoObject;
             }
@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

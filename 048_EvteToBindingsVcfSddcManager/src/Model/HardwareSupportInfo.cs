@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Keeps unmapped JSON members so data the server adds is not lost.
         /// </summary>
         [JsonExtensionData] private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="HardwareSupportInfo" /> class.
@@ -49,13 +49,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Gets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get {
                 // It is built on first read and cached. It stays null while there is no extension
                 // data.
                 if (_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return this._jsonExtensionExpandoObject;
             }
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // No rules are declared for this model, so the sequence is always empty.
             yield break;
         }
@@ -387,7 +387,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // The check uses the flag, not the stored value, so a second call throws even if the
             // first call passed null.
             if (this._extensionDataSet) {
-                throw  new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw  new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             // The flag is set before the value is stored. If the assignment were reached without
             // the flag, a second call would be accepted.
@@ -423,8 +423,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // These members hide the base properties with new rather than overriding them. Code
             // that sees the object as an HcxManager reaches the base getters, which return null,
             // and does not reach these throwing accessors.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -432,8 +432,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>The fully qualified domain name (FQDN) of HCX Manager.</value>
         public new string Fqdn {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -441,8 +441,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>The SDDC domain ID on which the HCX Manager is deployed.</value>
         public new string DomainId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -450,8 +450,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>Installation status of HCX components, such as vSAN and HCX Manager, that SDDC Manager installs and configures in the management domain, workload domains, and EvteTo Cloud Foundation offering. * NOT_DEPLOYED - HCX has not been deployed. * DEPLOYING - HCX is in the process of deploying. * DEPLOYED - HCX has been deployed. * NOT_AVAILABLE - HCX is not available. * INSTALL_SERVICE_STATUS_UNAVAILABLE - SDDC Manager was not able to retrieve HCX service status. It is likely that HCX is not up and running or reachable. </value>
         public new string DeploymentStatus {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -459,8 +459,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>The version of HCX Manager.</value>
         public new string Version {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -468,8 +468,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>The ID of the virtual machine in which the HCX Manager is deployed.</value>
         public new string VmId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -477,8 +477,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>The ID of the vCenter that HCX Manager uses.</value>
         public new string DeployedVCenterId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -486,8 +486,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>The ID of the HCX instance that consists of controllers and connectors.</value>
         public new string InstanceId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -495,8 +495,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         /// <value>Specifies the HCX deployment type. * CLOUD_ONLY - HCX is deployed on the cloud side only for L2 Concentrator setup. * CLOUD_HCX_CENTRAL_MANAGEMENT - HCX is deployed on the cloud as primary HCX Central Management that manages local and remote sites. * ENTERPRISE_WITH_CENTRAL_MANAGEMENT -  HCX is deployed on the enterprise side managed by the HCX Central Management. * ENTERPRISE_WITH_LOCAL_MANAGEMENT - HCX is deployed on the enterprise side and is managed locally from enterprise sites only. </value>
         public new string DeploymentType {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
     
         /// <summary>
@@ -560,7 +560,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // No rules are checked on the wrapped text, so the sequence is always empty.
             yield break;
         }

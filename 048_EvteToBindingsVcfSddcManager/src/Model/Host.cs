@@ -584,7 +584,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Lazily built view of the extension data. It stays null until AdditionalProperties is
         /// first read.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Opaque value handed in through SetExtensionData. It is unrelated to the JSON extension
@@ -601,7 +601,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// extension field above.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -611,7 +611,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Stays null when no unknown members were received, so callers must handle a
                     // null result.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

@@ -1,17 +1,17 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
-    using System;
-    using System.Linq;
-    using System.Text;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json.Linq;
-    using System.Dynamic;
-    using System.Runtime.CompilerServices;
+    using global::System.Dynamic;
+    using global::System.Runtime.CompilerServices;
     
     /// <summary>
     /// Request body for adding a host: each property has a flag recording that its setter ran, so
@@ -497,7 +497,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // May be set once only; a second call throws so the stored data cannot be replaced
             // after deserialization.
             if (this._extensionDataSet) {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;

@@ -1,14 +1,14 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json.Linq;
-    using System.Dynamic;
-    using System.Runtime.CompilerServices;
+    using global::System.Dynamic;
+    using global::System.Runtime.CompilerServices;
     
     /// <summary>
     /// Carries a raw JSON string as a HostCommissionSpec so it can be passed wherever the model is
@@ -29,12 +29,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string Fqdn {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -45,12 +45,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string Username {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -61,12 +61,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string Password {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -77,12 +77,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string StorageType {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -93,12 +93,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new bool? SkipHclCompatibilityPrecheck {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -109,12 +109,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string VvolStorageProtocolType {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -125,12 +125,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string NetworkPoolId {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -141,12 +141,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string NetworkPoolName {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -157,12 +157,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string SshThumbprint {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -173,12 +173,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public new string SslThumbprint {
             get
             { 
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set  
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }

@@ -1,17 +1,17 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
-    using System;
-    using System.Linq;
-    using System.Text;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json.Linq;
-    using System.Dynamic;
-    using System.Runtime.CompilerServices;
+    using global::System.Dynamic;
+    using global::System.Runtime.CompilerServices;
     
     /// <summary>
     /// A host selection criterion; Name, SubCriteria and Description are read-only from the client
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public void SetExtensionData(object extensionData) {
             // One-shot setter: a second call throws, keeping the stored data as first set.
             if (this._extensionDataSet) {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This property should not be set. It is set only by deserializer.");
             }
             this._extensionDataSet = true;

@@ -7,7 +7,6 @@ using System.Runtime.Serialization.Json;
 using System.Text;
 using Newtonsoft.Json;
 
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.DateTimeConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -4,7 +4,6 @@ using System.Dynamic;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.DateTimeConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

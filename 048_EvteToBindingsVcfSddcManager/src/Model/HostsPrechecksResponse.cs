@@ -607,7 +607,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // Compares the raw text against the other object's ToJson, ignoring case. Whitespace
             // or member order differences make equal content compare unequal. For a plain base
             // instance, ToJson yields only its extension data.
-            return (string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0);
 
         }
 

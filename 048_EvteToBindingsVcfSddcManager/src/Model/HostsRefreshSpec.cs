@@ -416,7 +416,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // Ordinal, case-insensitive text comparison of the raw JSON against the other object's
             // ToJson. Formatting differences make equal content unequal.
-            return (string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0);
 
         }
 

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Enums;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {

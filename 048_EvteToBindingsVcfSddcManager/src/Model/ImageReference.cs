@@ -9,8 +9,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Enums;
-using EvteTo.Binding.OpenApi.Utility;
 using System.ComponentModel.DataAnnotations;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model

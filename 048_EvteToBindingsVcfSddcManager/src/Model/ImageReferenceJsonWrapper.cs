@@ -1,10 +1,10 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Net.Http;
-    using System.Net.Http.Headers;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Net.Http;
+    using global::System.Net.Http.Headers;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;

@@ -1,14 +1,14 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Net.Http;
-    using System.Net.Http.Headers;
-    using System.Runtime.Serialization;
-    using System.Text;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Net.Http;
+    using global::System.Net.Http.Headers;
+    using global::System.Runtime.Serialization;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// The firmware selection information details.
     /// </summary>
     [DataContract(Name = "ImageSelectionInfo")]
-    public class ImageSelectionInfo : IExtensionData, System.IEquatable<ImageSelectionInfo>, IValidatableObject
+    public class ImageSelectionInfo : IExtensionData, global::System.IEquatable<ImageSelectionInfo>, IValidatableObject
     {
         #region Constructors
 
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <value>The list of Host Bios IDs.</value>
         [DataMember(Name = "hostBiosIds", EmitDefaultValue = true)]
-        public virtual System.Collections.Generic.List<string> HostBiosIds { get; private set; }
+        public virtual global::System.Collections.Generic.List<string> HostBiosIds { get; private set; }
         /// <summary>
         /// Returns false as HostBiosIds should not be serialized given that it's read-only.
         /// </summary>
@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance.
         /// </summary>
         /// <returns>Validation Result.</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // null.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;
@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// The list of Host Bios IDs.
         /// </summary>
         /// <value>The list of Host Bios IDs.</value>
-        public System.Collections.Generic.List<string> HostBiosIds
+        public global::System.Collections.Generic.List<string> HostBiosIds
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }

@@ -1,14 +1,14 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Net.Http;
-    using System.Net.Http.Headers;
-    using System.Runtime.Serialization;
-    using System.Text;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Net.Http;
+    using global::System.Net.Http.Headers;
+    using global::System.Runtime.Serialization;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// ImportVds specification.
     /// </summary>
     [DataContract(Name = "ImportVdsSpec")]
-    public class ImportVdsSpec : IExtensionData, System.IEquatable<ImportVdsSpec>, IValidatableObject
+    public class ImportVdsSpec : IExtensionData, global::System.IEquatable<ImportVdsSpec>, IValidatableObject
     {
         #region Constructors
 
@@ -41,13 +41,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <value>List of existing vSphere Distributed Switches.</value>
         [DataMember(Name = "listOfVdsDetails", IsRequired = true, EmitDefaultValue = true)]
-        public virtual System.Collections.Generic.List<VdsDetail> ListOfVdsDetails { get { return _ListOfVdsDetails; } set { _ListOfVdsDetails = value; _flagListOfVdsDetails = true; } }
+        public virtual global::System.Collections.Generic.List<VdsDetail> ListOfVdsDetails { get { return _ListOfVdsDetails; } set { _ListOfVdsDetails = value; _flagListOfVdsDetails = true; } }
         /// <summary>
         /// Stays false until the setter runs, so a newly created spec sends no listOfVdsDetails at
         /// all even though the contract marks it required.
         /// </summary>
         private bool _flagListOfVdsDetails;
-        private System.Collections.Generic.List<VdsDetail> _ListOfVdsDetails;
+        private global::System.Collections.Generic.List<VdsDetail> _ListOfVdsDetails;
 
         /// <summary>
         /// Returns true if ListOfVdsDetails has been set and should be serialized.
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance.
         /// </summary>
         /// <returns>Validation Result.</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // Only the first call succeeds; any later call throws.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;
@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// List of existing vSphere Distributed Switches.
         /// </summary>
         /// <value>List of existing vSphere Distributed Switches.</value>
-        public System.Collections.Generic.List<VdsDetail> ListOfVdsDetails
+        public global::System.Collections.Generic.List<VdsDetail> ListOfVdsDetails
         {
             // Hides the base property, so code that sees the object as ImportVdsSpec reads the
             // base value, which is null here.

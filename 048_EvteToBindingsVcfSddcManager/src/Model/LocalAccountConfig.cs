@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// account. JSON fields it does not declare are kept in the extension data.
     /// </summary>
     [DataContract(Name = "LocalAccountConfig")]    
-    public class LocalAccountConfig : System.IEquatable<LocalAccountConfig>, IValidatableObject, IExtensionData
+    public class LocalAccountConfig : global::System.IEquatable<LocalAccountConfig>, IValidatableObject, IExtensionData
     {
         [JsonConstructorAttribute]
         public LocalAccountConfig()

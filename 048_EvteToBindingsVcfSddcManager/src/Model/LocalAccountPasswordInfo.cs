@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// by deserialization, because their setters are private.
     /// </summary>
     [DataContract(Name = "LocalAccountPasswordInfo")]    
-    public class LocalAccountPasswordInfo : System.IEquatable<LocalAccountPasswordInfo>, IValidatableObject, IExtensionData
+    public class LocalAccountPasswordInfo : global::System.IEquatable<LocalAccountPasswordInfo>, IValidatableObject, IExtensionData
     {
         [JsonConstructorAttribute]
         public LocalAccountPasswordInfo()

@@ -32,11 +32,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -44,11 +44,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -56,11 +56,11 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // Compared case-insensitively and ordinally against the other object's ToJson text, so
             // whitespace and property order still count as differences.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Yields nothing, so a wrapped payload always passes validation whatever it contains.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

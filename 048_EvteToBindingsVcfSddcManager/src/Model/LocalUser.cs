@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Representation of a Local User managed by EvteTo Cloud Foundation
     /// </summary>
     [DataContract(Name = "LocalUser")]
-    public class LocalUser : IExtensionData, System.IEquatable<LocalUser>, IValidatableObject
+    public class LocalUser : IExtensionData, global::System.IEquatable<LocalUser>, IValidatableObject
     {
         [JsonConstructor]
         public LocalUser() {}

@@ -17,10 +17,11 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
 using System.Runtime.Serialization;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
@@ -351,7 +352,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // WarningCode (string) minLength
             if (this._flagWarningCode && WarningCode != null && WarningCode.Length < 1)
@@ -405,7 +406,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public void SetExtensionData(object extensionData) {
             // A second call throws, so the first value is the one that stays.
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;

@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;
@@ -344,12 +344,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -357,12 +357,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -374,12 +374,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -387,12 +387,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }

@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
             _extensionDataSet = true;
             __extensionData = extensionData;
@@ -333,12 +333,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -350,12 +350,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -363,12 +363,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -376,12 +376,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
@@ -389,12 +389,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }

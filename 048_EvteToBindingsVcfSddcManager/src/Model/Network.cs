@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using EvteTo.Binding.OpenApi.Formatter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using EvteTo.Binding.OpenApi.Formatter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

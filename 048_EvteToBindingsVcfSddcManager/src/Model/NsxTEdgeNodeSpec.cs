@@ -1,11 +1,11 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.Text;
-    using System.Dynamic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Text.RegularExpressions;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Text;
+    using global::System.Dynamic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
+    using global::System.Text.RegularExpressions;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             // List ToString prints the type name, not the items.
             sb.Append("Elements: " + Elements?.ToString() + ", ");
             sb.Append("PageMetadata: " + PageMetadata?.ToString());

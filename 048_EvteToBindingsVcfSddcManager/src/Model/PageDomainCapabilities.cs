@@ -10,14 +10,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wrapper class for a page of DomainCapabilities.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "PageDomainCapabilities")]
+    [global::System.Runtime.Serialization.DataContract(Name = "PageDomainCapabilities")]
     public class PageDomainCapabilities : IExtensionData, IEquatable<PageDomainCapabilities>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// The list of DomainCapabilities contained in the current page.
         /// </summary>
         /// <value>The list of DomainCapabilities contained in the current page.</value>
-        [System.Runtime.Serialization.DataMember(Name = "elements", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "elements", EmitDefaultValue = true)]
         public virtual List<DomainCapabilities> Elements { get { return this._Elements; } set { _Elements = value; _flagElements = true; } }
         /// <summary>
         /// Backing field; the flag beside it records whether a setter ran, even when the value
@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Metadata about the current page.
         /// </summary>
         /// <value>Metadata about the current page.</value>
-        [System.Runtime.Serialization.DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
         public virtual PageMetadata PageMetadata { get { return this._PageMetadata; } set { _PageMetadata = value; _flagPageMetadata = true; } }
         private PageMetadata _PageMetadata;
         private bool _flagPageMetadata;
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             // List ToString gives the type name, not the items, so the elements themselves never
             // appear here.
             sb.Append("Elements: " + this.Elements?.ToString() + ", ");

@@ -10,14 +10,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// Wrapper class for a page of Host.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "PageHost")]
+    [global::System.Runtime.Serialization.DataContract(Name = "PageHost")]
     public class PageHost : IExtensionData, IEquatable<PageHost>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// The list of Host contained in the current page.
         /// </summary>
         /// <value>The list of Host contained in the current page.</value>
-        [System.Runtime.Serialization.DataMember(Name = "elements", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "elements", EmitDefaultValue = true)]
         public virtual List<Host> Elements { get { return this._Elements; } set { _Elements = value; _flagElements = true; } }
         /// <summary>
         /// Backing field; the flag beside it records whether the setter ran, even when the value
@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Metadata about the current page.
         /// </summary>
         /// <value>Metadata about the current page.</value>
-        [System.Runtime.Serialization.DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
         public virtual PageMetadata PageMetadata { get { return this._PageMetadata; } set { _PageMetadata = value; _flagPageMetadata = true; } }
         private PageMetadata _PageMetadata;
         private bool _flagPageMetadata;
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("Elements: " + this.Elements?.ToString() + ", ");
             sb.Append("PageMetadata: " + this.PageMetadata?.ToString());
             return sb.ToString();

@@ -9,7 +9,6 @@ using System.Dynamic;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Vcf.SddcManager.Library.Vapi.Std.Errors;
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Page of VersionAliasesForBundleComponentType elements plus page details; unknown JSON fields
@@ -62,12 +61,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// Get the dynamic properties
         /// </summary>
         [JsonIgnoreAttribute]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 // Converted once and cached; later changes to _jsonExtensionData are not seen.
                 // Stays null when no unknown fields were read.
                 if (_jsonExtensionExpandoObject == null) {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         private object __extensionData;
         private bool _extensionDataSet;
         public object GetExtensionData() {

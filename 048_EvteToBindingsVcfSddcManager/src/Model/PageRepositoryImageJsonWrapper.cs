@@ -7,7 +7,6 @@ using System.Dynamic;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Vcf.SddcManager.Library.Vapi.Std.Errors;
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Read-only view over raw JSON text; typed access throws, so use ToJson or GetJson.

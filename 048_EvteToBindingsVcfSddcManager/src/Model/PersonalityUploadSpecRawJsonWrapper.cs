@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.FluentFacade;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.FluentFacade;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>string</returns>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("FileUploadId: ").Append(FileUploadId).Append("");
             return sb.ToString();
         }

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.FluentFacade;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
@@ -237,7 +236,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             // Lists the four declared fields only; unknown fields are not printed.
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("VCenterId: ").Append(VCenterId).Append(", ");
             sb.Append("ClusterId: ").Append(ClusterId).Append(", ");
             sb.Append("ClusterMorId: ").Append(ClusterMorId).Append(", ");

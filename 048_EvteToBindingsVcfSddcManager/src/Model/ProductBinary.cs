@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Built lazily from _jsonExtensionData on first read and cached after that, so later
         /// changes to the JObject do not show up here.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Separate from the JSON extension fields; this value is set only through
         /// SetExtensionData.
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Contains additional properties that are not explicitly defined in the schema or the server is running with a newer schema version and client does not know about those properties.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Stays null when the payload had no unknown fields, and the next call tries
                     // again.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

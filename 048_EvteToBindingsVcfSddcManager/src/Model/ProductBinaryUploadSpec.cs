@@ -37,7 +37,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         [JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         private object __extensionData;
         private bool _extensionDataSet;
 #endregion
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Contains additional properties that are not explicitly defined in the schema or the server is running with a newer schema version and client does not know about those properties.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Converted once and cached; a payload with no unknown fields leaves this
                     // null.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }

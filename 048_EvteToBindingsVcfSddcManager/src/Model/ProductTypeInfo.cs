@@ -6,19 +6,17 @@
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Dynamic;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
+    using global::System.Dynamic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using System.Text;
+    using global::System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using EvteToBindingOpenApiConstants = EvteTo.Binding.OpenApi.Constants;
-    using EvteToBindingVcfSddcManagerConstants = EvteTo.Bindings.Vcf.SddcManager.Constants;
 
 
     [DataContract(Name = "ProductTypeInfo")]

@@ -8,8 +8,6 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Connector.Core;
 
 #nullable enable
 

@@ -6,16 +6,14 @@
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Dynamic;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using EvteToBindingOpenApiConstants = EvteTo.Binding.OpenApi.Constants;
-    using EvteToBindingVcfSddcManagerConstants = EvteTo.Bindings.Vcf.SddcManager.Constants;
 
 
     public class ProductVersionJsonWrapper : ProductVersion, IJsonWrapper

@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Bindings;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Services.Protocol;
 using System.Runtime.Serialization;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
@@ -36,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Filled lazily from the extension data the first time AdditionalProperties is read, then
         /// reused on later reads.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="QuickPatchOptions" /> class.
@@ -62,7 +59,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// the extension data changes after the first read.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+        public global::System.Dynamic.ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
 
         /// <summary>
         /// Returns the JSON string presentation of the object
@@ -162,7 +159,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Only the first call stores a value. Any second call throws, even when it passes the same
         /// object, which makes the value fixed once set.
         /// </summary>
-        public void SetExtensionData(object extensionData) { if (_extensionDataSet) { throw new System.NotSupportedException("This property should not be set. It is set only by deserializer."); } _extensionDataSet = true; __extensionData = extensionData; }
+        public void SetExtensionData(object extensionData) { if (_extensionDataSet) { throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer."); } _extensionDataSet = true; __extensionData = extensionData; }
     }
 
     /// <summary>
@@ -181,7 +178,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Hides the base property, so any access through the wrapper type throws. The JSON string
         /// is the only content this type carries.
         /// </summary>
-        public new string QuickPatchMode { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        public new string QuickPatchMode { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 
         /// <summary>
         /// Returns the JSON string presentation of the object

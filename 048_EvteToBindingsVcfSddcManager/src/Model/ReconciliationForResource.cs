@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Bindings;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Services.Protocol;
 using System.Runtime.Serialization;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
@@ -58,7 +55,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         [JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ReconciliationForResource" /> class.
@@ -110,7 +107,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// JSON had no unmapped members, and is then cached.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+        public global::System.Dynamic.ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
 
         /// <summary>
         /// Returns the JSON string presentation of the object
@@ -224,7 +221,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Can be assigned only once. A second call throws regardless of the value passed.
         /// </summary>
-        public void SetExtensionData(object extensionData) { if (_extensionDataSet) { throw new System.NotSupportedException("This property should not be set. It is set only by deserializer."); } _extensionDataSet = true; __extensionData = extensionData; }
+        public void SetExtensionData(object extensionData) { if (_extensionDataSet) { throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer."); } _extensionDataSet = true; __extensionData = extensionData; }
     }
 
     /// <summary>
@@ -241,10 +238,10 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Hidden members throw on both get and set. They do this only when accessed through the
         /// wrapper type.
         /// </summary>
-        public new string ResourceId { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-        public new List<string> ConfigDriftIds { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-        public new bool ApplyAll { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-        public new bool? ApplyFixes { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        public new string ResourceId { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        public new List<string> ConfigDriftIds { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        public new bool ApplyAll { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+        public new bool? ApplyFixes { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
 
         /// <summary>
         /// Returns the JSON string presentation of the object

@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Bindings;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Services.Protocol;
 using System.Runtime.Serialization;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
@@ -32,7 +29,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         [JsonExtensionData]
         private JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="RefreshToken" /> class.
@@ -57,7 +54,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// JSON had no unmapped members.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+        public global::System.Dynamic.ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ??= _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
 
         /// <summary>
         /// Returns the JSON string presentation of the object
@@ -147,6 +144,6 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Stored once only. Any later call throws NotSupportedException.
         /// </summary>
-        public void SetExtensionData(object extensionData) { if (_extensionDataSet) { throw new System.NotSupportedException("This property should not be set. It is set only by deserializer."); } _extensionDataSet = true; __extensionData = extensionData; }
+        public void SetExtensionData(object extensionData) { if (_extensionDataSet) { throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer."); } _extensionDataSet = true; __extensionData = extensionData; }
     }
 }

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using DMM = System.ComponentModel.DataAnnotations;
@@ -14,8 +13,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Repository Image
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "RepositoryImage")]
-    public class RepositoryImage: IExtensionData, System.IEquatable<RepositoryImage>, IValidatableObject {
+    [global::System.Runtime.Serialization.DataContract(Name = "RepositoryImage")]
+    public class RepositoryImage: IExtensionData, global::System.IEquatable<RepositoryImage>, IValidatableObject {
         #region Properties
         
         /// <summary>
@@ -102,15 +101,15 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (_jsonExtensionExpandoObject == null) {
                     // Built on first read and cached; it stays null when no unknown fields were
                     // present. A later change to the JObject is not reflected once cached.
-                    _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken)_jsonExtensionData)?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -249,7 +248,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         public void SetExtensionData(object extensionData) {
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");    
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");    
             }
             _extensionDataSet = true;
             __extensionData = extensionData;
@@ -274,24 +273,24 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// reference, the base getters run and return null instead of throwing.
         /// </summary>
         public new string Name {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         public new RepositoryImageId RepositoryImageId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
         }
         public new string CreationTime {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         public new string ModifiedTime {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         public new RepositoryImageSoftware RepositoryImageSoftware {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");  }
         }
         #endregion
         #region Public methods
@@ -332,7 +331,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
                 return false;
             // Compares text, not structure: case is ignored, but whitespace or member order
             // differences make two equivalent documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
         
         /// <summary>

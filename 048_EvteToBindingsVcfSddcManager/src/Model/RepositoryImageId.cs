@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using DMM = System.ComponentModel.DataAnnotations;
@@ -14,8 +13,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Repository Image Id
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "RepositoryImageId")]
-    public class RepositoryImageId: IExtensionData, System.IEquatable<RepositoryImageId>, IValidatableObject {
+    [global::System.Runtime.Serialization.DataContract(Name = "RepositoryImageId")]
+    public class RepositoryImageId: IExtensionData, global::System.IEquatable<RepositoryImageId>, IValidatableObject {
         #region Properties
         
         /// <summary>
@@ -55,14 +54,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (_jsonExtensionExpandoObject == null) {
                     // Computed once and cached; null when the source JSON had no extra members.
-                    _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken)_jsonExtensionData)?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -170,7 +169,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         public void SetExtensionData(object extensionData) {
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");    
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");    
             }
             _extensionDataSet = true;
             __extensionData = extensionData;
@@ -191,12 +190,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// base null properties.
         /// </summary>
         public new string VCenterImageId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         public new string VCenterId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         #endregion
         #region Public methods
@@ -232,7 +231,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             if (input == null)
                 return false;
             // Case-insensitive text match; formatting differences make equivalent JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
         
         /// <summary>

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using DMM = System.ComponentModel.DataAnnotations;
@@ -14,8 +13,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// <summary>
     /// Repository Image Query Response
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "RepositoryImageQueryResponse")]
-    public class RepositoryImageQueryResponse: IExtensionData, System.IEquatable<RepositoryImageQueryResponse>, IValidatableObject {
+    [global::System.Runtime.Serialization.DataContract(Name = "RepositoryImageQueryResponse")]
+    public class RepositoryImageQueryResponse: IExtensionData, global::System.IEquatable<RepositoryImageQueryResponse>, IValidatableObject {
         #region Properties
         
         /// <summary>
@@ -69,14 +68,14 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         [JsonExtensionData]
         private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (_jsonExtensionExpandoObject == null) {
                     // Cached after first access; null when the response had no unknown members.
-                    _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken)_jsonExtensionData)?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = ((Newtonsoft.Json.Linq.JToken)_jsonExtensionData)?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return _jsonExtensionExpandoObject;
             }
@@ -191,7 +190,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         public void SetExtensionData(object extensionData) {
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");    
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");    
             }
             _extensionDataSet = true;
             __extensionData = extensionData;

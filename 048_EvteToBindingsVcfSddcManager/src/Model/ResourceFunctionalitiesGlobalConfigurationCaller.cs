@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,8 +14,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// records that it was assigned, so only fields set by code or read from JSON are written back
     /// out.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "ResourceFunctionalitiesGlobalConfigurationCaller")]
-    public class ResourceFunctionalitiesGlobalConfigurationCaller : IExtensionData, System.IEquatable<ResourceFunctionalitiesGlobalConfigurationCaller>, IValidatableObject {
+    [global::System.Runtime.Serialization.DataContract(Name = "ResourceFunctionalitiesGlobalConfigurationCaller")]
+    public class ResourceFunctionalitiesGlobalConfigurationCaller : IExtensionData, global::System.IEquatable<ResourceFunctionalitiesGlobalConfigurationCaller>, IValidatableObject {
 
         /// <summary>
         /// Every field is optional here, so a null value and an unset value are told apart only by
@@ -28,7 +27,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets OperationId
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "operationId", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "operationId", EmitDefaultValue = true)]
         public virtual string OperationId {
             get { return this._OperationId; }
             set {
@@ -50,7 +49,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets OperationName
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "operationName", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "operationName", EmitDefaultValue = true)]
         public virtual string OperationName {
             get { return this._OperationName; }
             set {
@@ -66,7 +65,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets ServiceId
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "serviceId", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "serviceId", EmitDefaultValue = true)]
         public virtual string ServiceId {
             get { return this._ServiceId; }
             set {
@@ -85,7 +84,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets IsAllowed
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "isAllowed", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "isAllowed", EmitDefaultValue = true)]
         public virtual bool? IsAllowed {
             get { return this._IsAllowed; }
             set {
@@ -103,17 +102,17 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Gets or Sets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (this._jsonExtensionExpandoObject == null) {
                     // Converted once and cached; later changes to the JSON object are not
                     // reflected. Stays null when the payload had no unknown members.
-                    this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return this._jsonExtensionExpandoObject;
@@ -234,7 +233,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         public void SetExtensionData(object extensionData) {
             // Only the first assignment is accepted; any later call throws.
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;
@@ -256,23 +255,23 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// holding a base-class reference still reaches the base property, which stays unset.
         /// </summary>
         public new string OperationId {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string OperationName {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string ServiceId {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new bool? IsAllowed {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         /// <summary>
@@ -296,7 +295,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             // Compares JSON text case-insensitively against the other side's serialized form. A
             // parsed instance produces indented output, so formatting differences alone make the
             // result false.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode() {

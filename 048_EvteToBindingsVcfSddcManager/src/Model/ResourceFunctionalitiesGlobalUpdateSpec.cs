@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,8 +13,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
     /// Request body that sets whether an operation on a service is allowed. Unlike the caller
     /// entry, all four members are required.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "ResourceFunctionalitiesGlobalUpdateSpec")]
-    public class ResourceFunctionalitiesGlobalUpdateSpec : IExtensionData, System.IEquatable<ResourceFunctionalitiesGlobalUpdateSpec>, IValidatableObject {
+    [global::System.Runtime.Serialization.DataContract(Name = "ResourceFunctionalitiesGlobalUpdateSpec")]
+    public class ResourceFunctionalitiesGlobalUpdateSpec : IExtensionData, global::System.IEquatable<ResourceFunctionalitiesGlobalUpdateSpec>, IValidatableObject {
 
         /// <summary>
         /// Required only marks the data contract. Nothing in this type rejects an unset value; a
@@ -27,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets ServiceId
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "serviceId", IsRequired = true, EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "serviceId", IsRequired = true, EmitDefaultValue = true)]
         public virtual string ServiceId {
             get { return this._ServiceId; }
             set {
@@ -43,7 +42,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets OperationName
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "operationName", IsRequired = true, EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "operationName", IsRequired = true, EmitDefaultValue = true)]
         public virtual string OperationName {
             get { return this._OperationName; }
             set {
@@ -59,7 +58,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets OperationId
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "operationId", IsRequired = true, EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "operationId", IsRequired = true, EmitDefaultValue = true)]
         public virtual string OperationId {
             get { return this._OperationId; }
             set {
@@ -79,7 +78,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// <summary>
         /// Gets or Sets IsAllowed
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "isAllowed", IsRequired = true, EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "isAllowed", IsRequired = true, EmitDefaultValue = true)]
         public virtual bool IsAllowed {
             get { return this._IsAllowed; }
             set {
@@ -100,16 +99,16 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         /// <summary>
         /// Gets or Sets additional properties
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties {
+        public global::System.Dynamic.ExpandoObject AdditionalProperties {
             get {
                 if (this._jsonExtensionExpandoObject == null) {
                     // Cached after the first read; null when the payload had no extra members.
-                    this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    this._jsonExtensionExpandoObject = this._jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return this._jsonExtensionExpandoObject;
@@ -248,7 +247,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// </summary>
         public void SetExtensionData(object extensionData) {
             if (_extensionDataSet) {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;
@@ -262,18 +261,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
             this._jsonString = jsonString;
         }
         public new string ServiceId {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string OperationName {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string OperationId {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         /// <summary>
@@ -281,8 +280,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
         /// base-class reference, reads as false.
         /// </summary>
         public new bool IsAllowed {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public override string ToJson() {
@@ -301,7 +300,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
             // The comparison ignores case but not whitespace, so a wrapper and an equivalent
             // parsed instance with indented output compare unequal.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -1,12 +1,11 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System = global::System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Text;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Text;
     using EvtetoBindingsVcfSddcManagerModel = global::EvteTo.Bindings.Vcf.SddcManager.Model;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using global::EvteTo.Binding.OpenApi.Model;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -16,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// property pairs with a flag so that only assigned values are written to JSON.
     /// </summary>
     [DataContract(Name = "ResourceFunctionalitiesUpdateSpec")]
-    public class ResourceFunctionalitiesUpdateSpec : IExtensionData, System.IEquatable<EvtetoBindingsVcfSddcManagerModel.ResourceFunctionalitiesUpdateSpec>, IValidatableObject
+    public class ResourceFunctionalitiesUpdateSpec : IExtensionData, global::System.IEquatable<EvtetoBindingsVcfSddcManagerModel.ResourceFunctionalitiesUpdateSpec>, IValidatableObject
     {
         private string _ServiceId;
         /// <summary>
@@ -44,7 +43,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Filled from _jsonExtensionData the first time AdditionalProperties is read, then reused.
         /// Later changes to the JObject do not reach it.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         private object __extensionData = null;
         /// <summary>
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Get the additional properties
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Stays null when the JSON had no unmatched members. The next read then tries
                     // the conversion again.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;
@@ -288,7 +287,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public void SetExtensionData(object extensionData)
         {
             // A second call throws, so the first stored value can never be replaced.
-            if (_extensionDataSet) throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            if (_extensionDataSet) throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
             __extensionData = extensionData;
         }
@@ -311,23 +310,23 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public new string ServiceId
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         public new string OperationName
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         public new string OperationId
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         public new List<EvtetoBindingsVcfSddcManagerModel.ResourceFunctionalities> ResourceFunctionalities
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         public override string ToJson() { return _jsonString; }
         public string GetJson() => _jsonString;
@@ -344,7 +343,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
             // The comparison ignores case across the whole JSON, including values. It also depends
             // on formatting: compact text never equals the indented output of a plain spec.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()

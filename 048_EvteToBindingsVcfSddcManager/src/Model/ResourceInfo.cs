@@ -1,12 +1,11 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System = global::System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Text;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Text;
     using EvtetoBindingsVcfSddcManagerModel = global::EvteTo.Bindings.Vcf.SddcManager.Model;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using global::EvteTo.Binding.OpenApi.Model;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -16,7 +15,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// marked required.
     /// </summary>
     [DataContract(Name = "ResourceInfo")]
-    public class ResourceInfo : IExtensionData, System.IEquatable<EvtetoBindingsVcfSddcManagerModel.ResourceInfo>, IValidatableObject
+    public class ResourceInfo : IExtensionData, global::System.IEquatable<EvtetoBindingsVcfSddcManagerModel.ResourceInfo>, IValidatableObject
     {
         private string _DomainId;
         /// <summary>
@@ -39,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Built lazily from _jsonExtensionData on first read and cached afterwards.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         private object __extensionData = null;
         private bool _extensionDataSet = false;
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Get the additional properties
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Stays null when no unmatched members were read, so a later read converts
                     // again.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;
@@ -233,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public void SetExtensionData(object extensionData)
         {
             // The deserializer sets this once, and any later call throws.
-            if (_extensionDataSet) throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            if (_extensionDataSet) throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             _extensionDataSet = true;
             __extensionData = extensionData;
         }
@@ -255,18 +254,18 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public new string DomainId
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         public new string ClusterId
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         public new string HostId
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         public override string ToJson() { return _jsonString; }
         public string GetJson() => _jsonString;
@@ -284,7 +283,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // Case-insensitive text comparison against input.ToJson(). It is sensitive to
             // whitespace and member order, so a compact wrapper string does not match the indented
             // output of a plain ResourceInfo.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {

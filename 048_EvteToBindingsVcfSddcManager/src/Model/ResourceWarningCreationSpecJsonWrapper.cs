@@ -4,7 +4,6 @@ using System.Dynamic;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // Compares the stored text with the other side's ToJson using ordinal,
             // case-insensitive matching, so whitespace and property order must match exactly. Only
             // letter case is ignored, which includes the case of string values.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       /// </summary>
       /// <value>Dynamic object contains the member data in it's properties.</value>
       [JsonIgnore()]
-      public System.Dynamic.ExpandoObject AdditionalProperties
+      public global::System.Dynamic.ExpandoObject AdditionalProperties
       {
          get
          {
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
              { 
                // This reads the unknown JSON members captured by the JsonExtensionData field
                // during deserialization.
-               _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject< System.Dynamic.ExpandoObject >();
+               _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject< global::System.Dynamic.ExpandoObject >();
              }
              return _jsonExtensionExpandoObject;
          }
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     public void SetExtensionData(object extensionData) {
       // The value can be set only once. A second call throws, even with the same value.
       if (_extensionDataSet) {
-         throw new System.NotSupportedException(
+         throw new global::System.NotSupportedException(
          "This property should not be set. It is set only by deserializer.");
       }
       // The flag is set before the value is stored, so the data counts as set even when the value
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// </summary>
     [Newtonsoft.Json.JsonExtensionData]
     private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-    private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+    private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
     private object __extensionData;
     private bool _extensionDataSet;
    }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // Ordinal, case-insensitive text match against the other side's ToJson. Indentation
             // and property order must be identical for two specs to count as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       /// </summary>
       /// <value>Dynamic object contains the member data in it's properties.</value>
       [JsonIgnore()]
-      public System.Dynamic.ExpandoObject AdditionalProperties
+      public global::System.Dynamic.ExpandoObject AdditionalProperties
       {
          get
          {
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
              { 
                // Built and cached on first access from the captured extra JSON members. If there
                // are none, it stays null and is retried on each call.
-               _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject< System.Dynamic.ExpandoObject >();
+               _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject< global::System.Dynamic.ExpandoObject >();
              }
              return _jsonExtensionExpandoObject;
          }
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     public void SetExtensionData(object extensionData) {
       // The value can be set only once. Any second call throws.
       if (_extensionDataSet) {
-         throw new System.NotSupportedException(
+         throw new global::System.NotSupportedException(
          "This property should not be set. It is set only by deserializer.");
       }
       // The flag is set before the store, so even a null value blocks later calls.
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// </summary>
     [Newtonsoft.Json.JsonExtensionData]
     private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
-    private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+    private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
     private object __extensionData;
     private bool _extensionDataSet;
    }

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 return false;
             // Ordinal, case-insensitive comparison against the other side's ToJson, so formatting
             // must match exactly. The base minimum-length check is never applied.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

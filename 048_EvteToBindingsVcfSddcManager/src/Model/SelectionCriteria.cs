@@ -2,11 +2,11 @@ using System.Linq;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-	using System;
-	using System.Collections.Generic;
-	using System.Dynamic;
-	using System.Runtime.Serialization;
-	using System.Text;
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.Dynamic;
+	using global::System.Runtime.Serialization;
+	using global::System.Text;
 	using EvteTo.Binding.OpenApi.Model;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 		/// Gets additional properties
 		/// </summary>
 		[JsonIgnore]
-		public System.Dynamic.ExpandoObject AdditionalProperties
+		public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 // data, and the next read tries again.
                 if(_jsonExtensionExpandoObject == null)
                 {
-					_jsonExtensionExpandoObject = (_jsonExtensionData as JToken)?.ToObject<System.Dynamic.ExpandoObject>();
+					_jsonExtensionExpandoObject = (_jsonExtensionData as JToken)?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 				return _jsonExtensionExpandoObject;
 			}
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 			// The first call stores the value; any later call throws, whatever value is passed,
 			// including null.
 			if (_extensionDataSet)
-				throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+				throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
 			_extensionDataSet = true;
 			this.__extensionData = extensionData;
 		}

@@ -1,12 +1,12 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
     using Newtonsoft.Json.Linq;
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Text;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
+    using global::System.Text;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
@@ -209,9 +209,9 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Built on first read from the captured extension data and then cached, so later changes
         /// to the JObject are not seen.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Stays null when the JSON had no unknown members, and in that case it is
                     // built again on each read.
-                    this._jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    this._jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
                 return this._jsonExtensionExpandoObject;
             }
@@ -378,7 +378,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // deserializer is kept.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             this._extensionDataSet = true;

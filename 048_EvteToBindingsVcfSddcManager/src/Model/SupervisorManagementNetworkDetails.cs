@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Supervisor management network details.
     /// </summary>
     [DataContract(Name = "SupervisorManagementNetworkDetails")]
-    public class SupervisorManagementNetworkDetails : IExtensionData, System.IEquatable<SupervisorManagementNetworkDetails>, IValidatableObject
+    public class SupervisorManagementNetworkDetails : IExtensionData, global::System.IEquatable<SupervisorManagementNetworkDetails>, IValidatableObject
     {
         /// <summary>
         /// Each value has a paired flag that is set by any assignment, even of a default or null,
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             // NetMask (string) length
             if(_flagNetMask && this.NetMask != null && this.NetMask.Length < 1)
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("VlanId: ").Append(VlanId).Append(", ");
             sb.Append("NetMask: ").Append(NetMask).Append(", ");
             sb.Append("Gateway: ").Append(Gateway).Append(", ");
@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // overwritten.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;

@@ -36,26 +36,26 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override int VlanId
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public override string NetMask
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public override string Gateway
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public override string VdsName
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             if (input == null) return false;
             // Ordinal, case-insensitive text match against the other side's ToJson; the same data
             // formatted differently compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

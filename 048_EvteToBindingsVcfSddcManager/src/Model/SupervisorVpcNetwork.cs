@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Supervisor VPC network.
     /// </summary>
     [DataContract(Name = "SupervisorVpcNetwork")]
-    public class SupervisorVpcNetwork : IExtensionData, System.IEquatable<SupervisorVpcNetwork>, IValidatableObject
+    public class SupervisorVpcNetwork : IExtensionData, global::System.IEquatable<SupervisorVpcNetwork>, IValidatableObject
     {
         /// <summary>
         /// Each property has a flag that any assignment sets, including null, and that alone
@@ -302,13 +302,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                     this.DnsServers == input.DnsServers ||
                     this.DnsServers != null &&
                     input.DnsServers != null &&
-                    System.Linq.Enumerable.SequenceEqual(this.DnsServers, input.DnsServers)
+                    global::System.Linq.Enumerable.SequenceEqual(this.DnsServers, input.DnsServers)
                 ) && 
                 (
                     this.NtpServers == input.NtpServers ||
                     this.NtpServers != null &&
                     input.NtpServers != null &&
-                    System.Linq.Enumerable.SequenceEqual(this.NtpServers, input.NtpServers)
+                    global::System.Linq.Enumerable.SequenceEqual(this.NtpServers, input.NtpServers)
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties
@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             // No constraints are checked for this type, so it always yields no results.
             yield break;
@@ -358,7 +358,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
 
         public override string ToString()
         {
-            var sb = new System.Text.StringBuilder();
+            var sb = new global::System.Text.StringBuilder();
             sb.Append("NsxProject: ").Append(NsxProject).Append(", ");
             sb.Append("NsxVpcConnectivityProfile: ").Append(NsxVpcConnectivityProfile).Append(", ");
             sb.Append("PrivateTransitNetworkCidr: ").Append(PrivateTransitNetworkCidr?.ToString()).Append(", ");
@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // the stored data as it is.
             if (_extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             _extensionDataSet = true;

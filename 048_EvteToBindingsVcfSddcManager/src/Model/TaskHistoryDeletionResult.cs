@@ -4,14 +4,14 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Text;
-    using System.Linq;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Text;
+    using global::System.Linq;
+    using global::System.Runtime.CompilerServices;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     
     /// <summary>
     /// Result for a deletion operation.
@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Filled lazily from the JObject on the first read of AdditionalProperties, then reused on
         /// later reads.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         // Set extension data backing field if model is using inheritance
         private object __extensionData;
         /// <summary>
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// extension data.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 if (_jsonExtensionExpandoObject == null)
                 {
                     // Null when deserialisation found no unknown members.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

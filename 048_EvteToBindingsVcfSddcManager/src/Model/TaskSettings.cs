@@ -4,14 +4,14 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Text;
-    using System.Linq;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Text;
+    using global::System.Linq;
+    using global::System.Runtime.CompilerServices;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     
     /// <summary>
     /// Contains the task settings.
@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Lazy cache over _jsonExtensionData, built the first time AdditionalProperties is read.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         // Set extension data backing field if model is using inheritance
         private object __extensionData;
         /// <summary>
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Stays null when no extra members were read, and the cache is then retried on
                     // every read.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

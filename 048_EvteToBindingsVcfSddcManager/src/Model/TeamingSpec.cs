@@ -4,15 +4,15 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Text;
-    using System.Text.RegularExpressions;
-    using System.Linq;
-    using System.Runtime.CompilerServices;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Text;
+    using global::System.Text.RegularExpressions;
+    using global::System.Linq;
+    using global::System.Runtime.CompilerServices;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     
     /// <summary>
     /// Dedicated Teaming Policy to override host configuration
@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Lazily built view of the extension data; it stays null when there is none.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         // Set extension data backing field if model is using inheritance
         private object __extensionData;
         /// <summary>
@@ -147,13 +147,13 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Kept out of serialisation so the extension data is not emitted twice.
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;

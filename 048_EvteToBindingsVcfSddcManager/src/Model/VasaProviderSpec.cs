@@ -1,13 +1,13 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Dynamic;
-    using System.Text;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Dynamic;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

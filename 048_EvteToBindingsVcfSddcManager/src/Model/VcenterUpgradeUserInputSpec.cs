@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// <summary>
     /// This class represents Data model for Vcenter Upgrade user input.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="VcenterUpgradeUserInputSpec")]
+    [global::System.Runtime.Serialization.DataContract(Name="VcenterUpgradeUserInputSpec")]
     public class VcenterUpgradeUserInputSpec : IExtensionData, IEquatable<VcenterUpgradeUserInputSpec>, IValidatableObject
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Contains any undeclared extension data found during deserialization for this object converted into an
         /// expando object.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Backing field for property _extensionData.
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Member resource of the user story, to which the vCenter is attached to.
         /// </summary>
         /// <value>Member resource of the user story, to which the vCenter is attached to.</value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="resourceId")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="resourceId")]
         public virtual string ResourceId 
         { 
             get
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <value>Upgrade mechanism to use. If the upgrade mechanism is not provided or its empty, then by default
         /// VCF chooses RAPID and falls back to the NORMAL mechanism, in case if RAPID can't be used.</value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="upgradeMechanism")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="upgradeMechanism")]
         public virtual string UpgradeMechanism 
         { 
             get
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Gets or Sets TargetVcenterAppliance
         /// </summary>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="targetVcenterAppliance")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="targetVcenterAppliance")]
         public virtual EvteTo.Bindings.Vcf.SddcManager.Model.VcenterApplianceSizingInfo TargetVcenterAppliance 
         { 
             get
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <value>Start Switchover type - IMMEDIATE | TIMED. If the switchover type is not provided or its empty, then by
         /// default VCF chooses IMMEDIATE.</value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="switchoverType")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="switchoverType")]
         public virtual string SwitchoverType 
         { 
             get
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Start Switchover time, which should be in Zulu time zone. For e.g yyyy-MM-dd&#39;T&#39;HH:mm:ss.SSSXXX
         /// </summary>
         /// <value>Start Switchover time, which should be in Zulu time zone. For e.g yyyy-MM-dd&#39;T&#39;HH:mm:ss.SSSXXX</value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="startSwitchoverTimestamp")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="startSwitchoverTimestamp")]
         public virtual string StartSwitchoverTimestamp 
         { 
             get
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <summary>
         /// Gets or Sets TemporaryNetwork
         /// </summary>
-        [System.Runtime.Serialization.DataMember(IsRequired=true, EmitDefaultValue=true, Name="temporaryNetwork")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=true, EmitDefaultValue=true, Name="temporaryNetwork")]
         public virtual EvteTo.Bindings.Vcf.SddcManager.Model.TemporaryNetwork TemporaryNetwork
         { 
             get
@@ -270,8 +270,8 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         /// <value>Automatically take control over switchover phase, i.e initiate it once the main phase is done and is in
         /// ready for switchover state.</value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="switchoverInitiated")]
-        public virtual System.Nullable<bool> SwitchoverInitiated
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="switchoverInitiated")]
+        public virtual global::System.Nullable<bool> SwitchoverInitiated
         { 
             // The private setter means only deserialization fills this value, so it shows what the
             // server reported.
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Gets the additional properties
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Built lazily from the extension data on first read and cached; it stays null
                     // when the JSON had no unknown keys.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;
@@ -417,7 +417,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         public override string ToString()
         {
             // Additional properties are left out of this text.
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
             sb.Append(
                 "ResourceId: " + ResourceId + ", " +
                 "UpgradeMechanism: " + UpgradeMechanism + ", " +
@@ -448,7 +448,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // be replaced.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                    "This property should not be set. It is set only by deserializer.");
             }
             else

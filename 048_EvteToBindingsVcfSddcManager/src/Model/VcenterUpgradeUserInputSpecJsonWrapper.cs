@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <inheritdoc/>
-        public new System.Nullable<bool> SwitchoverInitiated
+        public new global::System.Nullable<bool> SwitchoverInitiated
         {
             get {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set {throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         }
 
         /// <inheritdoc/>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Always empty because the content is never parsed.
             yield break;

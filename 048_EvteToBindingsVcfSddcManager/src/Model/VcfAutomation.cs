@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Deprecated; use the &#39;VCF Automation&#39; VSP to manage VCF Automation.
     ///             VCF Automation (for appliance sizes 1-node-small, 3-node-small) deployment information.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="VcfAutomation")]
+    [global::System.Runtime.Serialization.DataContract(Name="VcfAutomation")]
     public class VcfAutomation : IExtensionData, IEquatable<VcfAutomation>, IValidatableObject
     {
         /// <summary>
@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Contains any undeclared extension data found during deserialization for this object converted into an
         /// expando object.
         /// </summary>
-        private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
 
         /// <summary>
         /// Backing field for property _extensionData.
@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Fully qualified domain name of the virtual IP address assigned to VCF Automation
         /// </summary>
         /// <value>Fully qualified domain name of the virtual IP address assigned to VCF Automation</value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="fqdn")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="fqdn")]
         public virtual string Fqdn 
         { 
             // Read-only to callers; the value comes only from deserializing a server response.
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Deployment status of VCF Automation.
         /// </summary>
         /// <value>Deployment status of VCF Automation.</value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="deploymentStatus")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="deploymentStatus")]
         public virtual string DeploymentStatus 
         { 
             get;private set;
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Manager APIs.&lt;/li&gt;&lt;li&gt;&#x60;upgrade&#x60;:  when latest deployment spec is applied through
         /// upgrade process using update APIs.&lt;/li&gt;&lt;/ul&gt;
         /// </value>
-        [System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="deploymentType")]
+        [global::System.Runtime.Serialization.DataMember(IsRequired=false, EmitDefaultValue=true, Name="deploymentType")]
         public virtual string DeploymentType 
         { 
             // Left as plain text with no enum, so a deployment type the server adds later still
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// Gets the additional properties
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
                 {
                     // Built on first read and cached afterward; it stays null when the response
                     // had no unknown keys, so later changes to the extension data are not seen.
-                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<System.Dynamic.ExpandoObject>();
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
                 }
 
                 return _jsonExtensionExpandoObject;
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// <returns>String</returns>
         public override string ToString()
         {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
             sb.Append(
                 "Fqdn: " + Fqdn + ", " +
                 "DeploymentStatus: " + DeploymentStatus + ", " +
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // what the deserializer supplied.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                    "This property should not be set. It is set only by deserializer.");
             }
             else

@@ -1,20 +1,16 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
   using Newtonsoft.Json;
-  using System.Linq;
-  using System.Collections.Generic;
-  using System.Text.RegularExpressions;
-  using System.Dynamic;
-  using System = global::System;
-  using System.Linq;
-  using System.Collections;
+  using global::System.Linq;
+  using global::System.Collections.Generic;
+  using global::System.Text.RegularExpressions;
+  using global::System.Dynamic;
+  using global::System.Linq;
+  using global::System.Collections;
   using Newtonsoft.Json;
   using Newtonsoft.Json.Linq;
   using EvteTo.Binding.OpenApi.Model;
-  using EvteTo.Binding.OpenApi.Authentication;
   using EvteTo.Binding.OpenApi.Model.Validation;
-  using EvteTo.Binding.OpenApi.Runtime;
-  using EvteTo.Binding.OpenApi.Runtime.Protocol;
   
 
   /// <summary>
@@ -25,7 +21,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
   [global::System.Runtime.Serialization.DataContractAttribute(
     Name = "VcfManagementComponentsSpec"
   )]
-  public class VcfManagementComponentsSpec : IExtensionData, System.IEquatable<VcfManagementComponentsSpec>, IValidatableObject
+  public class VcfManagementComponentsSpec : IExtensionData, global::System.IEquatable<VcfManagementComponentsSpec>, IValidatableObject
   {
     
     /// <summary>
@@ -160,7 +156,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Nullable, so "not sent", "true" and "false" stay distinct; the flag separates "never set"
     /// from "set to null".
     /// </summary>
-    private System.Nullable<bool> _SkipGatewayPingValidation;
+    private global::System.Nullable<bool> _SkipGatewayPingValidation;
     
     /// <summary>
     /// Determines whether serialization for 'SkipGatewayPingValidation' should be serialized.
@@ -611,7 +607,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
       Name = "skipGatewayPingValidation",
       EmitDefaultValue = true
     )]
-    public virtual System.Nullable<bool> SkipGatewayPingValidation
+    public virtual global::System.Nullable<bool> SkipGatewayPingValidation
     { 
       get { return _SkipGatewayPingValidation; }
       set {
@@ -833,7 +829,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// </summary>
     /// <returns>String presentation of the object</returns>
     public override string ToString() {
-      var output = new System.Text.StringBuilder();
+      var output = new global::System.Text.StringBuilder();
       // The ?. operator yields null for an unset member, and string concatenation turns that into
       // an empty string, so the label is still printed.
       output.Append("VcfOperationsSpec: " + this.VcfOperationsSpec?.ToString() + ", ");
@@ -863,7 +859,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// Returns validation result list.
     /// </summary>
     /// <returns>IEnumerable</returns>
-    public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
       // WorkflowType (string) pattern
       Regex regexWorkflowType = new Regex(@"(VCF|VCF_EXTEND|VCF_COMPLETE)", RegexOptions.CultureInvariant);
       // The pattern is checked only when WorkflowType was assigned through its setter, so an
@@ -891,7 +887,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// </summary>
     public void SetExtensionData(object extensionData) {
         if (this._extensionDataSet) {
-            throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+            throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
         }
         // The flag is raised before the value is stored, and nothing ever clears it, so the
         // one-shot rule holds for the life of the object.

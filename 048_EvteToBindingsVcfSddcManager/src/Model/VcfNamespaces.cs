@@ -13,16 +13,8 @@ using System.Runtime.Serialization;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using EvteTo.Binding.OpenApi.Client.Rest;
-using EvteTo.Binding.OpenApi.Client.Services;
-using EvteTo.Binding.OpenApi.Client.Services.Operation;
-using EvteTo.Binding.OpenApi.Client.Simple;
-using EvteTo.Binding.OpenApi.Client.Util;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Contract;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialize;
-using EvteTo.Binding.OpenApi.Protocol.ProtocolAdapters;
 #pragma warning disable 1591
 #pragma warning disable 108
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
@@ -51,12 +43,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -124,7 +116,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
     /// whether it was assigned, so that fields never set are left out of the JSON.
     /// </summary>
     [DataContract(Name = "ClusterImageComplianceDetail")]
-    public class ClusterImageComplianceDetail : IExtensionData, System.IEquatable<ClusterImageComplianceDetail>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class ClusterImageComplianceDetail : IExtensionData, global::System.IEquatable<ClusterImageComplianceDetail>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         private string _EntityName;
         private bool _flagEntityName;
@@ -412,7 +404,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         ///  Get additional properties which are not used in schema definition and added in JSON body directly
         /// </summary>
         [JsonIgnore]
-        public System.Dynamic.ExpandoObject AdditionalProperties
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
         {
             get
             {
@@ -552,7 +544,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
         /// </summary>
         public override string ToString()
         {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
             sb.Append("EntityName: ").Append(this.EntityName).Append(", ");
             sb.Append("ComponentType: ").Append(this.ComponentType).Append(", ");
             sb.Append("ComplianceStatus: ").Append(this.ComplianceStatus).Append(", ");
@@ -592,7 +584,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model
             // null.
             if (this._extensionDataSet)
             {
-                throw new System.NotSupportedException("This property should not be set. It is set only by deserializer.");
+                throw new global::System.NotSupportedException("This property should not be set. It is set only by deserializer.");
             }
 
             this._extensionDataSet = true;

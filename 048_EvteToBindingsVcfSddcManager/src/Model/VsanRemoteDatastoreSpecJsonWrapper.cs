@@ -1,7 +1,7 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi;

@@ -1,10 +1,10 @@
 namespace EvteTo.Bindings.Vcf.SddcManager.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Dynamic;
-    using System.Runtime.Serialization;
-    using System.Text;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using global::System.Runtime.Serialization;
+    using global::System.Text;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,14 +11,13 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Bindings.Vcf.SddcManager.Interface;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Licensing expired details
 	/// </summary>
 	[DataContract(Name = "ExpirationDetails")]
-	public class ExpirationDetails : IExtensionData, System.IEquatable<ExpirationDetails>, IValidatableObject {
+	public class ExpirationDetails : IExtensionData, global::System.IEquatable<ExpirationDetails>, IValidatableObject {
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ExpirationDetails" /> class.
 		/// </summary>
@@ -234,7 +232,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		public override string ToString()
 		{
 			// AdditionalProperties is deliberately left out of the text.
-			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
 			sb.Append("ExpiryDate: ").Append(ExpiryDate).Append(", ");
 			sb.Append("LastCheckedDate: ").Append(LastCheckedDate).Append(", ");
 			sb.Append("ConnectivityStatus: ").Append(ConnectivityStatus).Append(", ");
@@ -257,7 +255,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	        // deserializer's value cannot be replaced afterwards.
 	        if (_extensionDataSet)
 	        {
-	            throw new System.NotSupportedException(
+	            throw new global::System.NotSupportedException(
 	                "This property should not be set. It is set only by deserializer.");
 	        }
 
@@ -286,12 +284,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -300,12 +298,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -314,12 +312,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -328,12 +326,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -342,12 +340,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -377,7 +375,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
 			// Equality is a case-insensitive text comparison against the other object's JSON, so
 			// identical data with different whitespace or member order compares unequal.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 		}
 
 		public override int GetHashCode()

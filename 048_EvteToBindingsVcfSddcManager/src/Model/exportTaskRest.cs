@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +11,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Bindings.Vcf.SddcManager.Interface;
 
 namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// <summary>
@@ -20,7 +18,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	/// optional progress, end time and error.
 	/// </summary>
 	[DataContract(Name = "ExportTaskRest")]
-	public class ExportTaskRest : IExtensionData, System.IEquatable<ExportTaskRest>, IValidatableObject {
+	public class ExportTaskRest : IExtensionData, global::System.IEquatable<ExportTaskRest>, IValidatableObject {
 		/// <summary>
 		/// Gets or Sets Status
 		/// </summary>
@@ -277,7 +275,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		/// <returns>String presentation of the object</returns>
 		public override string ToString()
 		{
-			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
 			sb.Append("Status: ").Append(Status).Append(", ");
 			sb.Append("Progress: ").Append(Progress).Append(", ");
 			sb.Append("StartTimestamp: ").Append(StartTimestamp).Append(", ");
@@ -298,7 +296,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 	    {
 	        if (_extensionDataSet)
 	        {
-	            throw new System.NotSupportedException(
+	            throw new global::System.NotSupportedException(
 	                "This property should not be set. It is set only by deserializer.");
 	        }
 
@@ -323,12 +321,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -341,12 +339,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -355,12 +353,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -369,12 +367,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -383,12 +381,12 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 		{
 			get
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set
 			{
-				throw new System.NotSupportedException(
+				throw new global::System.NotSupportedException(
 					"This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
@@ -416,7 +414,7 @@ namespace EvteTo.Bindings.Vcf.SddcManager.Model {
 
 			// Comparing against the other object's ToJson means a typed instance matches only if
 			// its indented serialisation is the same text, ignoring case.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 		}
 
 		public override int GetHashCode()

@@ -1,0 +1,16 @@
+using System;
+using System.Linq.Expressions;
+using System.Threading.Tasks;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="BackupRestoreApi"/>.
+    /// </summary>
+    public interface IBackupRestoreApi : IBackupRestoreApiSync, IBackupRestoreApiAsync
+    {
+    }
+}

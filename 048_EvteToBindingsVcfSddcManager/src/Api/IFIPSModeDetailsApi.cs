@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="FIPSModeDetailsApi"/>.
+    /// </summary>
+    public interface IFIPSModeDetailsApi : IFIPSModeDetailsApiSync, IFIPSModeDetailsApiAsync
+    {
+    }
+}

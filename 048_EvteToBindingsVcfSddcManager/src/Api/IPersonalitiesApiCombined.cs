@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="PersonalitiesApi"/>.
+    /// </summary>
+    public interface IPersonalitiesApi : IPersonalitiesApiSync, IPersonalitiesApiAsync
+    {
+    }
+}

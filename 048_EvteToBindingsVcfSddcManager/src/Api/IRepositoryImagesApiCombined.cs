@@ -1,0 +1,19 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using EvteTo.Binding.OpenApi.Client;
+using System.Security;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+using Configuration = EvteTo.Binding.OpenApi.Client.Configuration;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="RepositoryImagesApi"/>.
+    /// </summary>
+    public interface IRepositoryImagesApi : IRepositoryImagesApiSync, IRepositoryImagesApiAsync
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Net;
+using System.Net.Mime;
+using System.Threading;
+using System.Threading.Tasks;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="UpgradesApi"/>.
+    /// </summary>
+    public interface IUpgradesApi : IUpgradesApiSync, IUpgradesApiAsync
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+using EvteTo.Binding.OpenApi.Client;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="VasaProvidersApi"/>.
+    /// </summary>
+    public interface IVasaProvidersApi : IVasaProvidersApiSync, IVasaProvidersApiAsync
+    {
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// The frequency metric model.
+    /// </summary>
+    [DataContract(Name = "FrequencyMetric")]
+    public class FrequencyMetric : IExtensionData, IValidatableObject
+    {
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        private object _extensionData;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FrequencyMetric"/> class.
+        /// </summary>
+        [JsonConstructor]
+        public FrequencyMetric()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the unit.
+        /// </summary>
+        [DataMember(Name = "unit", EmitDefaultValue = false)]
+        public virtual string Unit { get; set; }
+
+        /// <summary>
+        /// Gets or sets the value.
+        /// </summary>
+        [DataMember(Name = "value", EmitDefaultValue = false)]
+        public virtual double? Value { get; set; }
+
+        /// <summary>
+        /// Gets the JSON members that no property maps.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties => _jsonExtensionData?.ToObject<ExpandoObject>();
+
+        /// <summary>
+        /// Returns the JSON text of the object.
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Checks the object; it has no rules of its own.
+        /// </summary>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        /// <summary>
+        /// Gets the extension data.
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return _extensionData;
+        }
+
+        /// <summary>
+        /// Sets the extension data.
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            _extensionData = extensionData;
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// The Network update spec model.
+    /// </summary>
+    [DataContract(Name = "NetworkUpdateSpec")]
+    public class NetworkUpdateSpec : IExtensionData, IValidatableObject
+    {
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        private object _extensionData;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="NetworkUpdateSpec"/> class.
+        /// </summary>
+        [JsonConstructor]
+        public NetworkUpdateSpec()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets the vlan.
+        /// </summary>
+        [DataMember(Name = "vlan", EmitDefaultValue = false)]
+        public virtual string Vlan { get; set; }
+
+        /// <summary>
+        /// Gets or sets the mtu.
+        /// </summary>
+        [DataMember(Name = "mtu", EmitDefaultValue = false)]
+        public virtual string Mtu { get; set; }
+
+        /// <summary>
+        /// Gets or sets the subnet.
+        /// </summary>
+        [DataMember(Name = "subnet", EmitDefaultValue = false)]
+        public virtual string Subnet { get; set; }
+
+        /// <summary>
+        /// Gets or sets the gateway.
+        /// </summary>
+        [DataMember(Name = "gateway", EmitDefaultValue = false)]
+        public virtual string Gateway { get; set; }
+
+        /// <summary>
+        /// Gets the JSON members that no property maps.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties => _jsonExtensionData?.ToObject<ExpandoObject>();
+
+        /// <summary>
+        /// Returns the JSON text of the object.
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Checks the object; it has no rules of its own.
+        /// </summary>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        /// <summary>
+        /// Gets the extension data.
+        /// </summary>
+        public object GetExtensionData()
+        {
+            return _extensionData;
+        }
+
+        /// <summary>
+        /// Sets the extension data.
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            _extensionData = extensionData;
+        }
+    }
+}

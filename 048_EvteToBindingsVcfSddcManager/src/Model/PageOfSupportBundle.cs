@@ -1,0 +1,304 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Runtime.Serialization.Json;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+using System.Linq;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// A class that contains pagination information and stores a list of &lt;code&gt;SupportBundle&lt;/code&gt; instances. 
+    /// </summary>
+    [DataContract(Name = "PageOfSupportBundle")]
+    public class PageOfSupportBundle : IExtensionData, IEquatable<PageOfSupportBundle>, IValidatableObject
+    {
+        /// <summary>
+        /// List of elements (result) 
+        /// </summary>
+        /// <value>List of elements (result) </value>
+        [DataMember(Name = "elements", EmitDefaultValue = true)]
+        public virtual List<SupportBundle> Elements { get; private set; }
+
+        /// <summary> Returns whether the property should be serialized or not </summary>
+        public bool ShouldSerializeElements()
+        {
+            // Elements is never written out by Newtonsoft.Json, so ToJson output carries no
+            // "elements" key even when the list holds support bundles.
+            return false;
+        }
+
+        private PageMetadata _PageMetadata;
+
+        private bool _flagPageMetadata;
+
+        /// <summary>
+        /// Gets or Sets PageMetadata
+        /// </summary>
+        [DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
+        public virtual PageMetadata PageMetadata
+        {
+            // Reading does not set the flag, so a page whose metadata was never assigned leaves
+            // "pageMetadata" out of the JSON.
+            get{ return _PageMetadata;}
+            set
+            {
+                _PageMetadata = value;
+                // Any assignment marks the property for serialization, including null. Assigning
+                // null therefore writes "pageMetadata": null rather than omitting the key.
+                _flagPageMetadata = true;
+            }
+        }
+
+        /// <summary> Returns whether the property should be serialized or not </summary>
+        public bool ShouldSerializePageMetadata()
+        {
+            return _flagPageMetadata;
+        }
+
+        // Use default constructor for deserialization
+        [JsonConstructor]
+        public PageOfSupportBundle() { }
+
+
+
+        /// <summary>
+        /// Newtonsoft.Json puts here any JSON members that match no mapped property. It stays null
+        /// when the input had none.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+        [JsonIgnore]
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    // The conversion runs once and its result is cached. A null source leaves the
+                    // cache null, so the conversion is retried on each read.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PageOfSupportBundle);
+        }
+
+        /// <summary>
+        /// Returns true if PageOfSupportBundle instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PageOfSupportBundle to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PageOfSupportBundle input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // A null Elements list equals only another null list. Otherwise the SupportBundle
+            // items are compared pairwise with their own Equals, in order. AdditionalProperties is
+            // compared with the == operator on the instances.
+            return 
+                (
+                    this.Elements == input.Elements ||
+                    this.Elements != null &&
+                    input.Elements != null &&
+                    this.Elements.SequenceEqual(input.Elements)
+                ) && 
+                (
+                    this.PageMetadata == input.PageMetadata ||
+                    (this.PageMetadata != null &&
+                    this.PageMetadata.Equals(input.PageMetadata))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Each non-null member folds in as hash = hash * 59 + memberHash, starting at 41. With
+            // a metadata hash of 5 and nothing else set, the result is 41 * 59 + 5 = 2424.
+            unchecked // Overflow is fine
+            {
+                int hashCode = 41;
+                if (this.Elements != null)
+                {
+                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                }
+                if (this.PageMetadata != null)
+                {
+                    hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
+                }
+                if (this.AdditionalProperties != null)
+                {
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // StringBuilder.Append(object) uses the list's ToString, which prints the type name
+            // rather than the bundles.
+            sb.Append("Elements: ").Append(Elements).Append(", ");
+            sb.Append("PageMetadata: ").Append(PageMetadata);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        private object __extensionData;
+
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        private bool _extensionDataSet = false;
+
+        public void SetExtensionData(object extensionData)
+        {
+            if (_extensionDataSet)
+            {
+                // Extension data can be assigned once per instance. A second call throws, even if
+                // the first call passed null.
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+    }
+
+    /// <summary>
+    /// This stands in for a page when only raw JSON text is available. Equality, hashing and ToJson
+    /// all work on the stored string.
+    /// </summary>
+    public class PageOfSupportBundleJsonWrapper : PageOfSupportBundle, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public PageOfSupportBundleJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// The hiding members apply only when the instance is typed as the wrapper. Through a
+        /// PageOfSupportBundle reference, the base properties are reached and do not throw.
+        /// </summary>
+        public new List<SupportBundle> Elements
+        { 
+            get
+            {
+                throw new NotSupportedException(
+                        "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException(
+                        "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public new PageMetadata PageMetadata
+        { 
+            get
+            {
+                throw new NotSupportedException(
+                        "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException(
+                        "This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PageOfSupportBundle);
+        }
+
+        public bool Equals(PageOfSupportBundle input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Comparison is ordinal and ignores case, against the other object's ToJson. A plain
+            // page produces indented JSON without "elements", so it matches only text that has
+            // exactly that form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        public override int GetHashCode()
+        {
+            // This throws NullReferenceException when the wrapper was built with a null string.
+            // The hash is case-sensitive while Equals ignores case.
+            return _jsonString.GetHashCode();
+        }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

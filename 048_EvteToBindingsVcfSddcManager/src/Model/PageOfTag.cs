@@ -1,0 +1,216 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using System.Runtime.Serialization.Json;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+using System.Linq;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// A class that contains pagination information and stores a list of &lt;code&gt;Tag&lt;/code&gt; instances. 
+    /// </summary>
+    [DataContract(Name = "PageOfTag")]
+    public class PageOfTag : IExtensionData, IEquatable<PageOfTag>, IValidatableObject
+    {
+        /// <summary>
+        /// List of elements (result) 
+        /// </summary>
+        /// <value>List of elements (result) </value>
+        [DataMember(Name = "elements", EmitDefaultValue = true)]
+        public virtual List<Tag> Elements { get; private set; }
+
+        /// <summary> Returns whether the property should be serialized or not </summary>
+        public bool ShouldSerializeElements()
+        {
+            // Elements is never written out by Newtonsoft.Json, so serialized pages of tags carry
+            // no "elements" key.
+            return false;
+        }
+
+        private PageMetadata _PageMetadata;
+
+        private bool _flagPageMetadata;
+
+        /// <summary>
+        /// Gets or Sets PageMetadata
+        /// </summary>
+        [DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
+        public virtual PageMetadata PageMetadata
+        {
+            get{ return _PageMetadata;}
+            set
+            {
+                _PageMetadata = value;
+                // Any assignment marks the property for serialization, including null. A page
+                // whose metadata was never assigned omits the key.
+                _flagPageMetadata = true;
+            }
+        }
+
+        /// <summary> Returns whether the property should be serialized or not </summary>
+        public bool ShouldSerializePageMetadata()
+        {
+            return _flagPageMetadata;
+        }
+
+        // Use default constructor for deserialization
+        [JsonConstructor]
+        public PageOfTag() { }
+
+
+
+        /// <summary>
+        /// Newtonsoft.Json puts here any JSON members that match no mapped property. It stays null
+        /// when the input had none.
+        /// </summary>
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        private global::System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
+
+        [JsonIgnore]
+        public global::System.Dynamic.ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    // The conversion runs once and its result is cached. A null source leaves the
+                    // cache null.
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<global::System.Dynamic.ExpandoObject>();
+                }
+                return _jsonExtensionExpandoObject;
+            }
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PageOfTag);
+        }
+
+        /// <summary>
+        /// Returns true if PageOfTag instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PageOfTag to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PageOfTag input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Tags are compared in order with their own Equals, and null lists equal only null
+            // lists. AdditionalProperties is compared with the == operator on the instances.
+            return 
+                (
+                    this.Elements == input.Elements ||
+                    this.Elements != null &&
+                    input.Elements != null &&
+                    this.Elements.SequenceEqual(input.Elements)
+                ) && 
+                (
+                    this.PageMetadata == input.PageMetadata ||
+                    (this.PageMetadata != null &&
+                    this.PageMetadata.Equals(input.PageMetadata))
+                ) && 
+                (
+                    this.AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Each non-null member folds in as hash = hash * 59 + memberHash, starting at 41. When
+            // every member is null, the result stays 41.
+            unchecked // Overflow is fine
+            {
+                int hashCode = 41;
+                if (this.Elements != null)
+                {
+                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                }
+                if (this.PageMetadata != null)
+                {
+                    hashCode = (hashCode * 59) + this.PageMetadata.GetHashCode();
+                }
+                if (this.AdditionalProperties != null)
+                {
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // StringBuilder.Append(object) uses the list's ToString, which prints the type name
+            // rather than the tags.
+            sb.Append("Elements: ").Append(Elements).Append(", ");
+            sb.Append("PageMetadata: ").Append(PageMetadata);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+        private object __extensionData;
+
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        private bool _extensionDataSet = false;
+
+        public void SetExtensionData(object extensionData)
+        {
+            if (_extensionDataSet)
+            {
+                // Extension data can be assigned once per instance. A second call throws, even if
+                // the first call passed null.
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+    }
+}

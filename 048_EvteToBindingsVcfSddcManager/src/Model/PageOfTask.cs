@@ -1,0 +1,175 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
+using System.Dynamic;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    /// <summary>
+    /// Page of tasks; fields not declared here are kept in the JSON extension data and exposed
+    /// through AdditionalProperties.
+    /// </summary>
+    [DataContract(Name = "PageOfTask")]
+    public class PageOfTask :  IExtensionData, IEquatable<PageOfTask>, IValidatableObject
+    {
+        /// <summary>
+        /// Marks the parameterless constructor for Newtonsoft.Json, which fills Elements through
+        /// its private setter.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PageOfTask() { }
+        /// <summary>
+        /// Gets or Sets Elements
+        /// </summary>
+        [DataMember(Name = "elements", EmitDefaultValue = true)]
+        public virtual List<Task> Elements { get; private set; }
+
+        /// <summary>
+        /// Indicates whether to serialize Elements
+        /// </summary>
+        /// <returns>false, as Elements should never be serialized in a client side scenario</returns>
+        public bool ShouldSerializeElements() => false;
+
+        private PageMetadata _PageMetadata;
+        /// <summary>
+        /// Set by the PageMetadata setter, so the property is written out only after it has been
+        /// assigned, even when it was assigned null.
+        /// </summary>
+        private bool _flagPageMetadata;
+
+        /// <summary>
+        /// Gets or Sets PageMetadata
+        /// </summary>
+        [DataMember(Name = "pageMetadata", EmitDefaultValue = true)]
+        public virtual PageMetadata PageMetadata { get => _PageMetadata; set { _PageMetadata = value; _flagPageMetadata = true; } }
+
+        /// <summary>
+        /// Newtonsoft.Json calls this by name to decide whether to emit pageMetadata.
+        /// </summary>
+        public bool ShouldSerializePageMetadata() => _flagPageMetadata;
+        [Newtonsoft.Json.JsonExtensionDataAttribute]
+        private JObject _jsonExtensionData;
+        /// <summary>
+        /// Built on first read of AdditionalProperties and cached; it stays null when no unknown
+        /// fields were read.
+        /// </summary>
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        /// <summary>
+        /// Gets any unparsed Json properties
+        /// </summary>
+        [JsonIgnoreAttribute]
+        public ExpandoObject AdditionalProperties => _jsonExtensionExpandoObject ?? (_jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>());  
+        private object __extensionData;
+        /// <summary>
+        /// Makes SetExtensionData succeed once only.
+        /// </summary>
+        private bool _extensionDataSet;
+        /// <summary>
+        /// To convert current object to Json string
+        /// </summary>
+        /// <returns>Json string of the current object</returns>
+        public virtual string ToJson() => JsonConvert.SerializeObject(this, Formatting.Indented);
+
+        /// <summary>
+        /// A null or a different type becomes null through the cast and so compares unequal.
+        /// </summary>
+        public override bool Equals(object input) => Equals(input as PageOfTask);
+
+        /// <summary>
+        /// Returns true if INPUT instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PageOfTask to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PageOfTask input)
+        {
+            // Elements compare item by item, PageMetadata through its Equals, and
+            // AdditionalProperties by reference only.
+            if (input == null) return false;
+            return 
+                (
+                    this.Elements == input.Elements ||
+                    this.Elements != null &&
+                    input.Elements != null &&
+                    this.Elements.SequenceEqual(input.Elements)
+                ) &&
+                (
+                    this.PageMetadata == input.PageMetadata ||
+                    (this.PageMetadata != null &&
+                    this.PageMetadata.Equals(input.PageMetadata))
+                )  &&
+                (
+                    AdditionalProperties == input.AdditionalProperties
+                );
+        }
+
+        /// <summary>
+        /// Starts at 41 and folds in each non-null part times 59; unchecked lets the product wrap
+        /// instead of throwing.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Elements != null)
+                {
+                    // The list's own hash code is by reference, so two lists that Equals finds
+                    // equal item by item can hash differently.
+                    hashCode = hashCode * 59 + this.Elements.GetHashCode();
+                }
+                if (this.PageMetadata != null)
+                {
+                    hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
+                }
+                if (AdditionalProperties != null)
+                {
+                    // Reading AdditionalProperties here builds and caches the expando on first
+                    // use.
+                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                }
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            // Appends the list's ToString, which gives its type name, not its items.
+            sb.Append("Elements: ").Append(Elements).Append(", ");
+            sb.Append("PageMetadata: ").Append(PageMetadata);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result enumeration</returns>
+        public virtual IEnumerable<IValidationResult> Validate() { yield break; }
+
+        public object GetExtensionData() => __extensionData;
+
+        public void SetExtensionData(object extensionData)
+        {
+            // A second call throws, so the value set first is the one that stays.
+            if (_extensionDataSet) throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+    }
+}

@@ -1,0 +1,178 @@
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+    using Newtonsoft.Json;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.Runtime.Serialization;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Dynamic;
+    using EvteTo.Binding.OpenApi.Client;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using Newtonsoft.Json.Linq;
+
+
+    /// <summary>
+    /// Storage capacity in megabytes with its disks; every typed field has a private setter and is
+    /// filled only by deserialization.
+    /// </summary>
+    [DataContract(Name = "Storage")]
+    public class Storage : IExtensionData, IEquatable<Storage>, IValidatableObject
+    {
+        [JsonConstructor]
+        public Storage()
+        {
+        }
+
+        /// <summary>
+        /// Null when the response omits the field.
+        /// </summary>
+        [DataMember(Name = "totalCapacityMB", EmitDefaultValue = true)]
+        public virtual double? TotalCapacityMB { get; private set; }
+
+        /// <summary>
+        /// Returns false as TotalCapacityMB should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeTotalCapacityMB()
+        {
+            return false;
+        }
+
+        [DataMember(Name = "usedCapacityMB", EmitDefaultValue = true)]
+        public virtual double? UsedCapacityMB { get; private set; }
+
+        /// <summary>
+        /// Returns false as UsedCapacityMB should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeUsedCapacityMB()
+        {
+            return false;
+        }
+
+        [DataMember(Name = "disks", EmitDefaultValue = true)]
+        public virtual List<Disk> Disks { get; private set; }
+
+        /// <summary>
+        /// Returns false as Disks should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeDisks()
+        {
+            return false;
+        }
+
+
+        /// <summary>
+        /// Unknown JSON members land here and are written back by ToJson.
+        /// </summary>
+        [JsonExtensionData]
+        private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties
+        {
+            get
+            {
+                // Built once on first read and then cached.
+                if (_jsonExtensionExpandoObject == null)
+                {
+                    _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+                }
+
+                return _jsonExtensionExpandoObject;
+            }
+        }
+        private ExpandoObject _jsonExtensionExpandoObject;
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return Equals(input as Storage);
+        }
+
+
+        public bool Equals(Storage input)
+        {
+            if (input == null)
+                return false;
+
+            return
+                (
+                    this.TotalCapacityMB == input.TotalCapacityMB ||
+                    (this.TotalCapacityMB != null &&
+                    this.TotalCapacityMB.Equals(input.TotalCapacityMB))
+                ) &&
+                (
+                    this.UsedCapacityMB == input.UsedCapacityMB ||
+                    (this.UsedCapacityMB != null &&
+                    this.UsedCapacityMB.Equals(input.UsedCapacityMB))
+                ) &&
+                (
+                    this.Disks == input.Disks ||
+                    (this.Disks != null &&
+                    input.Disks != null &&
+                    this.Disks.SequenceEqual(input.Disks))
+                ) && AdditionalProperties == input.AdditionalProperties;
+        }
+
+        public override int GetHashCode()
+        {
+            int hashCode = 41;
+            // A null double? hashes to 0, so no null check is needed here.
+            hashCode = (hashCode * 59) + this.TotalCapacityMB.GetHashCode();
+            hashCode = (hashCode * 59) + this.UsedCapacityMB.GetHashCode();
+            // List hash is by reference, so two Storage objects equal by SequenceEqual can still
+            // hash differently.
+            if (this.Disks != null) hashCode = (hashCode * 59) + this.Disks.GetHashCode();
+            if (AdditionalProperties != null) hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+            return hashCode;
+        }
+
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("TotalCapacityMB: " + TotalCapacityMB + ", ");
+            sb.Append("UsedCapacityMB: " + UsedCapacityMB + ", ");
+            // Prints the list's type name, not its items.
+            sb.Append("Disks: " + Disks);
+            return sb.ToString();
+        }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+
+
+        public object GetExtensionData()
+        {
+            return __extensionData;
+        }
+
+        /// <summary>
+        /// Only the first call succeeds; later calls throw NotSupportedException.
+        /// </summary>
+        public void SetExtensionData(object extensionData)
+        {
+            if (_extensionDataSet)
+            {
+                throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+            }
+
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+
+        private object __extensionData;
+
+        private bool _extensionDataSet;
+    } // classStorage
+} // namespace

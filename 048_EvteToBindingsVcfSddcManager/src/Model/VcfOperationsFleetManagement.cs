@@ -1,0 +1,231 @@
+namespace EvteTo.Bindings.Vcf.SddcManager.Model
+{
+   using global::System;
+using global::Newtonsoft.Json;
+using global::System.Linq;
+using global::System.Collections.Generic;
+using global::System.Dynamic;
+using global::System.Runtime.Serialization;
+using global::System.ComponentModel.DataAnnotations;
+using global::System.Text;
+using global::EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Response model for the fleet-management component. All three properties have private setters
+    /// and are filled only by deserialization.
+    /// </summary>
+    [DataContract(Name = "VcfOperationsFleetManagement")]
+    public class VcfOperationsFleetManagement: EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<VcfOperationsFleetManagement>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    {
+    /// <summary>
+    /// Gets or Sets Fqdn
+    /// </summary>
+    [DataMember(Name="fqdn", EmitDefaultValue=true)]
+
+    
+    public virtual  string Fqdn { get; private set; }
+
+    /// <summary>
+    /// Returns false as Fqdn should not be serialized given that it's read-only.
+    /// </summary>
+    public bool ShouldSerializeFqdn() { return false; }
+
+
+    /// <summary>
+    /// The VCF Operations cluster deployment status - one of VALID, INVALID or UNKNOWN. 
+    /// </summary>
+    /// <value>The VCF Operations cluster deployment status - one of VALID, INVALID or UNKNOWN. </value>
+    [DataMember(Name="deploymentStatus", EmitDefaultValue=true)]
+
+        
+    public virtual  string DeploymentStatus { get; private set; }
+
+    /// <summary>
+    /// Returns false as DeploymentStatus should not be serialized given that it's read-only.
+    /// </summary>
+    public bool ShouldSerializeDeploymentStatus() { return false; }
+
+
+    /// <summary>
+    /// The VCF Operations deployment type - one of APPLICATION_VIRTUAL_NETWORK or STANDARD. 
+    /// </summary>
+    /// <value>The VCF Operations deployment type - one of APPLICATION_VIRTUAL_NETWORK or STANDARD. </value>
+    [DataMember(Name="deploymentType", EmitDefaultValue=true)]
+
+        
+    public virtual  string DeploymentType { get; private set; }
+
+    /// <summary>
+    /// Returns false as DeploymentType should not be serialized given that it's read-only.
+    /// </summary>
+    public bool ShouldSerializeDeploymentType() { return false; }
+
+
+    // Backing field for unknown JSON properties
+    [Newtonsoft.Json.JsonExtensionData]
+    private Newtonsoft.Json.Linq.JObject _jsonExtensionData;
+
+    // Backup expando object to avoid multiple serialization
+    private ExpandoObject _jsonExtensionExpandoObject;
+
+    // Extension data set by the deserializer
+    private object __extensionData;
+    /// <summary>
+    /// Guards SetExtensionData so that it accepts a value once per instance.
+    /// </summary>
+    private bool _extensionDataSet;
+
+    /// <summary>
+    /// Gets additional properties
+    /// </summary>
+    [Newtonsoft.Json.JsonIgnore]
+    public ExpandoObject AdditionalProperties
+    {
+        get 
+        {
+            // Built once from the unknown JSON properties and then cached. It stays null when the
+            // response had no unknown properties, so callers must handle null.
+            if (_jsonExtensionExpandoObject == null)
+                _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
+
+            return _jsonExtensionExpandoObject;
+        }
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="VcfOperationsFleetManagement" /> class.
+    /// </summary>
+        [Newtonsoft.Json.JsonConstructorAttribute]
+        
+    public VcfOperationsFleetManagement() { }
+
+    /// <summary>
+    /// To JSON string
+    /// </summary>
+    /// <returns>JSON string</returns>
+    public virtual string ToJson()
+    {
+        // Every ShouldSerialize method here returns false, so the output holds only the unknown
+        // properties captured during reading. A freshly built instance serializes to an empty
+        // object.
+        return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    /// <param name="input">Object to be compared</param>
+    /// <returns>Boolean</returns>
+    public override bool Equals(object input)
+    {
+        return this.Equals(input as VcfOperationsFleetManagement);
+    }
+
+    /// <summary>
+    /// Returns true if VcfOperationsFleetManagement instances are equal
+    /// </summary>
+    /// <param name="input">Instance of VcfOperationsFleetManagement to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(VcfOperationsFleetManagement input)
+    {
+        if (input == null)
+            return false;
+
+        // Field values compare case-sensitively, and null equals null. AdditionalProperties is
+        // compared by reference, so two deserialized responses that carry unknown fields compare
+        // unequal even when the text is identical.
+        return 
+            (
+                this.Fqdn == input.Fqdn ||
+                (this.Fqdn != null &&
+                this.Fqdn.Equals(input.Fqdn))
+            ) && 
+            (
+                this.DeploymentStatus == input.DeploymentStatus ||
+                (this.DeploymentStatus != null &&
+                this.DeploymentStatus.Equals(input.DeploymentStatus))
+            ) && 
+            (
+                this.DeploymentType == input.DeploymentType ||
+                (this.DeploymentType != null &&
+                this.DeploymentType.Equals(input.DeploymentType))
+            ) && 
+            (
+                this.AdditionalProperties == input.AdditionalProperties
+            );
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode()
+    {
+        // Seed 41 and multiplier 59. For example, with only Fqdn set the hash is 2419 +
+        // Fqdn.GetHashCode(). Null fields are skipped.
+        unchecked // Overflow is fine, just wrap
+        {
+            int hashCode = 41;
+            if (this.Fqdn != null)
+                hashCode = hashCode * 59 + this.Fqdn.GetHashCode();
+            if (this.DeploymentStatus != null)
+                hashCode = hashCode * 59 + this.DeploymentStatus.GetHashCode();
+            if (this.DeploymentType != null)
+                hashCode = hashCode * 59 + this.DeploymentType.GetHashCode();
+            // Reading AdditionalProperties here can create and cache the expando.
+            if (this.AdditionalProperties != null)
+                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            return hashCode;
+        }
+    }
+    /// <summary>
+    /// To string (summary)
+    /// </summary>
+    /// <returns>String</returns>
+    public override string ToString()
+    {
+        var sb = new StringBuilder();
+        sb.Append("Fqdn: ").Append(Fqdn).Append(", ");
+        sb.Append("DeploymentStatus: ").Append(DeploymentStatus).Append(", ");
+        sb.Append("DeploymentType: ").Append(DeploymentType);
+        return sb.ToString();
+    }
+
+    /// <summary>
+    /// Validate object properties based on validation attributes
+    /// </summary>
+    /// <returns>IEnumerable<ValidationResult></returns>
+    public virtual IEnumerable<IValidationResult> Validate() 
+    {
+        // Yields no results, so status and type values outside the documented sets pass.
+        yield break;
+    }
+
+    /// <summary>
+    /// Returns the extension data
+    /// </summary>
+    /// <returns>object</returns>
+    public object GetExtensionData()
+    {
+        return __extensionData;
+    }
+
+    /// <summary>
+    /// Sets the extension data from deserializer
+    /// </summary>
+    /// <param name="extensionData">Extension data</param>
+    /// <exception cref="NotSupportedException">Thrown when this property is called explicitly</exception>
+    public void SetExtensionData(object extensionData)
+    {
+        // A second call throws, even with the same value. Only the first value is kept.
+        if (_extensionDataSet)
+            throw new NotSupportedException("This property should not be set. It is set only by deserializer.");
+        else
+        {
+            _extensionDataSet = true;
+            __extensionData = extensionData;
+        }
+    }
+
+    }
+}
