@@ -1,6 +1,8 @@
 // Stand-in for a generic REST server (settings kind "Rest"): a basic-authentication session login,
 // a user/password token login and the REST object store on every other path.
+using System.IO;
 using System.Linq;
+using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 
 namespace EvteTo.StandIn
@@ -9,7 +11,8 @@ namespace EvteTo.StandIn
     /// A REST server whose objects live in a <see cref="RestStore"/>. Settings: "SessionPath"
     /// (basic login, default /session), "TokenPath" (form login, default /tokens), "TokenHeaders"
     /// (comma-separated headers a token may come in), "ListProperty", "Collections" (comma-separated
-    /// paths that exist empty from the start).
+    /// paths that exist empty from the start), "SeedFile" (a JSON file beside the program whose members
+    /// are paths and the objects stored there at start).
     /// </summary>
     public class RestServer : IServerKind
     {
@@ -22,7 +25,13 @@ namespace EvteTo.StandIn
             var login = new Login(settings, List(settings.Get("TokenHeaders")));
             login.MapBasicSession(app, settings.Get("SessionPath", "/session"));
             login.MapTokenForm(app, settings.Get("TokenPath", "/tokens"));
-            new RestStore(settings.Get("ListProperty"), List(settings.Get("Collections"))).Map(app, login);
+            var store = new RestStore(settings.Get("ListProperty"), List(settings.Get("Collections")));
+            string seedFile = settings.Get("SeedFile");
+            if (!string.IsNullOrEmpty(seedFile))
+            {
+                store.Seed((JsonObject)JsonNode.Parse(File.ReadAllText(Path.Combine(app.Environment.ContentRootPath, seedFile))));
+            }
+            store.Map(app, login);
         }
 
         private static string[] List(string value)

@@ -37,6 +37,22 @@ namespace EvteTo.StandIn
         }
 
         /// <summary>
+        /// Stores the objects of a seed document: each member name is a path, its value the object
+        /// stored there.
+        /// </summary>
+        /// <param name="seed">The seed document, e.g. {"/v1/system": {"version": "1.0"}}.</param>
+        public void Seed(JsonObject seed)
+        {
+            lock (_lock)
+            {
+                foreach (var pair in seed)
+                {
+                    Store(Normalize(pair.Key), (JsonObject)pair.Value, false);
+                }
+            }
+        }
+
+        /// <summary>
         /// Maps the store on every path of the app that no other route takes.
         /// </summary>
         /// <param name="app">The kind's web application.</param>
