@@ -1,0 +1,22 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Security.Cryptography.X509Certificates;
+using Newtonsoft.Json;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+using EvteTo.Binding.OpenApi.Client;
+using Task = EvteTo.Bindings.Vcf.SddcManager.Model.Task;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="ProxyConfigurationApi"/>.
+    /// </summary>
+    public interface IProxyConfigurationApi : IProxyConfigurationApiSync, IProxyConfigurationApiAsync
+    {
+    }
+}

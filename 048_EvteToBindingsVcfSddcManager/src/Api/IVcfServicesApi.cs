@@ -1,0 +1,16 @@
+using System;
+using System.Net;
+using System.Net.Mime;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.SddcManager.Model;
+
+namespace EvteTo.Bindings.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// The synchronous and asynchronous operations of <see cref="VcfServicesApi"/>.
+    /// </summary>
+    public interface IVcfServicesApi : IVcfServicesApiSync, IVcfServicesApiAsync
+    {
+    }
+}
