@@ -20,13 +20,7 @@ namespace EvteTo.Tests
     {
         public VapiFixture()
         {
-            var overrides = new Dictionary<string, string>();
-            foreach (var kind in Program.Kinds())
-            {
-                overrides["StandIn:Kinds:" + kind.Name + ":HttpsPort"] = "0";
-                overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
-            }
-            Host = StandInHost.Start(overrides);
+            Host = TestStandIn.Start();
             string thumbprint = Host.Certificate.Thumbprint;
             HttpConfiguration http = new HttpConfiguration.Builder()
                 .SetServerCertificateValidationCallback((request, certificate, chain, errors) => certificate.Thumbprint == thumbprint)
