@@ -7,16 +7,13 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Library;
 using EvteTo.Binding.OpenApi.Model;
 using 
 EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.Binding.OpenApi.Security;
 using JsonSubTypes;
 using System.Dynamic;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 
 namespace 
 EvteTo.Bindings.Nsx.Policy.Model {

@@ -9,9 +9,7 @@ using System.Security;
 using System.Security.Authentication;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using IO = EvteTo.Binding.OpenApi.IO;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

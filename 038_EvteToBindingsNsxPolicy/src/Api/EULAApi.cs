@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Net.Http;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Helpers;
 using ContentType = System.Net.Mime.ContentType;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using SecureString = System.Security.SecureString;

@@ -9,8 +9,6 @@ using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Utilities;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

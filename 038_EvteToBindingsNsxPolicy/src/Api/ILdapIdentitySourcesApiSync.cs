@@ -1,7 +1,5 @@
 using System;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -1,6 +1,4 @@
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -1,5 +1,4 @@
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Help;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Http.Request;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 

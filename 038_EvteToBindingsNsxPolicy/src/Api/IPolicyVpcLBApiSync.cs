@@ -1,7 +1,5 @@
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serialization;
 
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

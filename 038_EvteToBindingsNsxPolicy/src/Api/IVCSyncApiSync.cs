@@ -1,8 +1,5 @@
 using System;
-using EvteTo.Bindings.Nsx.Policy.Auth;
-using EvteTo.Bindings.Nsx.Policy.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api {

@@ -1,7 +1,4 @@
-using EvteTo.Bindings.Nsx.Policy.Auth;
-using EvteTo.Bindings.Nsx.Policy.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api {

@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 using System.Net;
 using System.Threading.Tasks;
 using System.Threading;

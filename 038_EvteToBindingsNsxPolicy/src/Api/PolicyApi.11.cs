@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Net;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

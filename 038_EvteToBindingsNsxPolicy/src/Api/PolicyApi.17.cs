@@ -10,7 +10,6 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations; 
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Client; 
-using EvteTo.Binding.OpenApi.Converter; 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 using System.Threading;

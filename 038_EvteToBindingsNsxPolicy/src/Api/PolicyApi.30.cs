@@ -1,7 +1,6 @@
 using System;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 using System.Security;
 using System.Net;
 using System.Net.Http;

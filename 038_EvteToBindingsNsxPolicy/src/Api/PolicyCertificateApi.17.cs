@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using static EvteTo.Bindings.Common.Converters.SecureStringConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api {
     /// <summary>

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Mime;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Model;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using Newtonsoft.Json;
 

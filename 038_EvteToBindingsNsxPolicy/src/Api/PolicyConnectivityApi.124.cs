@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

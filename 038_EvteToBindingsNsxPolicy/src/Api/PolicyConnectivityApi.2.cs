@@ -4,9 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Config;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

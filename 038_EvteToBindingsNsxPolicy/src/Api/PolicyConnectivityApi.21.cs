@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using RestSharpMethod = EvteTo.Binding.OpenApi.Client.Method;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using JsonSubTypes;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

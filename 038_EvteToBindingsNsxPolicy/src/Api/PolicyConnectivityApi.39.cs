@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         using System.Net;
         using System.Threading;
         using System.Threading.Tasks;
-        using EvteTo.Bindings.Nsx.Policy.Client;
         using EvteTo.Bindings.Nsx.Policy.Model;
         using Client = EvteTo.Binding.OpenApi.Client;
 

@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -1,7 +1,4 @@
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Http;
-using EvteTo.Binding.OpenApi.Client.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Threading;

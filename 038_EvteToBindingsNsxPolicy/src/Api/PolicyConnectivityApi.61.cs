@@ -9,7 +9,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serialization;
 using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using EvteTo.Bindings.Nsx.Policy.Model;

@@ -8,8 +8,6 @@ using EvteTo.Bindings.Nsx.Policy;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding;
-using EvteTo.Binding.Structure;
-using EvteTo.Binding.Contract;
 using System;
 using System.Net;
 using System.Net.Http;

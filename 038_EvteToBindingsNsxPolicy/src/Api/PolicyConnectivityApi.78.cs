@@ -10,7 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     using Newtonsoft.Json.Converters;
 
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Extensions;
 
 	using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -12,12 +12,7 @@ using System.Web;
 using System.Security.Cryptography;
 using System.Collections.Concurrent;
 
-using EvteTo.Bindings.Nsx.Policy.Common;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Vapi.Std;
-using EvteTo.Bindings.Nsx.Policy.Vapi.Std.Errors;
-using EvteTo.Bindings.Nsx.Policy.Vapi.RuntimeProtocol.Client;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

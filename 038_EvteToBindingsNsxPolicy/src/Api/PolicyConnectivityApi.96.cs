@@ -4,14 +4,11 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Bindings.Nsx.Policy.Model.Converters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Model.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

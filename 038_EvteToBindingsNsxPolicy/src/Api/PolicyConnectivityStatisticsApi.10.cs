@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serializers;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -2,9 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Extensions;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Security;
 using EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

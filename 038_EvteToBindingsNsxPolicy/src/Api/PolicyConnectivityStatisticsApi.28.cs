@@ -23,7 +23,6 @@ using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using System.Net.Security;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Client.Auth;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

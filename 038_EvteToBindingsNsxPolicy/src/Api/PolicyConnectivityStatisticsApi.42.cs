@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using JsonSubTypes;
 using System.Runtime.CompilerServices;
 using EvteTo.Bindings.Nsx.Policy.Model;

@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using System.Linq.Expressions;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Attribute;
-using EvteTo.Binding.OpenApi.Converter;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
 using System.Security;

@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     using global::System.Net.Http;
     using global::System.Text.RegularExpressions;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Converters;
     using Newtonsoft.Json;
     using JsonSubTypes;
     using global::System;

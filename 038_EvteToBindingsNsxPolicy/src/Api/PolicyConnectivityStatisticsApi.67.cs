@@ -3,8 +3,6 @@ using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Bindings.Nsx.Policy.Client.Converters;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Bindings.Nsx.Policy.Converter;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
  namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Net.Http;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;

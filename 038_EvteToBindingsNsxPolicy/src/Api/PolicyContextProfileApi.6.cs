@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     using System;
 
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>

@@ -6,9 +6,7 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Constraint;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

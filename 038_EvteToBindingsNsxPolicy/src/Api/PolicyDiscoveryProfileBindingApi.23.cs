@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Security;
 using FileParameter = EvteTo.Binding.OpenApi.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Nsx.Policy.Model;

@@ -8,7 +8,6 @@ using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 #pragma warning disable CS0108

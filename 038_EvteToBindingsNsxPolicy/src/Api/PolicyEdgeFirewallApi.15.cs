@@ -13,7 +13,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Cancellations;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

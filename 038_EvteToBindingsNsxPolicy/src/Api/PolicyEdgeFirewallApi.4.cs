@@ -5,7 +5,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     /// <summary>

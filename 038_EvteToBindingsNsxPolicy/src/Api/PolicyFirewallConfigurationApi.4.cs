@@ -8,7 +8,6 @@
  using System.Net.Http;
  using System.Net.Http.Headers;
  using System.Web;
- using EvteTo.Bindings.Nsx.Policy.Client;
  using EvteTo.Bindings.Nsx.Policy.Model;
  using EvteTo.Binding.OpenApi.Client;
  

@@ -3,12 +3,10 @@ using System.Dynamic;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Serialization;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

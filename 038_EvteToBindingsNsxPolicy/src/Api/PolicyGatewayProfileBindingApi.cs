@@ -19,8 +19,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
-using EvteTo.Binding.OpenApi.Client.Extensions;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

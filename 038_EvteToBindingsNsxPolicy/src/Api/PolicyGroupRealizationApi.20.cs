@@ -5,7 +5,6 @@ using System.Net;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extensions;
 using JsonSubTypes;
 using System.Threading.Tasks;
 using Newtonsoft.Json;

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Utils;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

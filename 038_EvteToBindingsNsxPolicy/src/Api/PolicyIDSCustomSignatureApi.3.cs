@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     using System.Threading.Tasks;
 
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Client.Http;
 
     using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -3,11 +3,9 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Threading;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using System.Net;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json;
-using EvteTo.Utility;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -6,7 +6,6 @@ using System.Net.Mime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serializer;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

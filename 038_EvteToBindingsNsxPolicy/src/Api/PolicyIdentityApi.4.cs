@@ -2,11 +2,9 @@ using System;
 using System.IO;
 using System.Net;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks; 
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Client; 
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Utils;
 using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Bindings.Nsx.Policy.Api {
     /// <summary>

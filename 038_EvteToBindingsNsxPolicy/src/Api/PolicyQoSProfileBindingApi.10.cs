@@ -16,7 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     using System.Web;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Client.Converters;
 
     public partial class PolicyQoSProfileBindingApi : System.IDisposable, IPolicyQoSProfileBindingApi, IPolicyQoSProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyQoSProfileBindingApiAsync
     {

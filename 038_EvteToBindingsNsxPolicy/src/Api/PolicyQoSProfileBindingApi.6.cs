@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Client.Http;
 using System.Net;
 using System.Net.Http;
 

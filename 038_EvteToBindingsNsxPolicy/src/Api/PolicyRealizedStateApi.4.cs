@@ -4,7 +4,6 @@ using System.Net.Mime;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Binding.OpenApi.Client;
 using JsonSubTypes;
 

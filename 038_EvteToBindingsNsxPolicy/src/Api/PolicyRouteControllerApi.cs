@@ -1,4 +1,3 @@
-using EvteTo.Binding.OpenApi.Sdk;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

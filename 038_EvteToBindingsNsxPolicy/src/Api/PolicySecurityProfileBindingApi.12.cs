@@ -5,10 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Warp.Auth;
-using EvteTo.Binding.OpenApi.Warp.Auth.Headers;
-using EvteTo.Binding.OpenApi.Warp.Auth.Session;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Net;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Client.Serialization;
 using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Bindings.Nsx.Policy.Model;

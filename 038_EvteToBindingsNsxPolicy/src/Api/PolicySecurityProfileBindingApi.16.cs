@@ -6,9 +6,6 @@ using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Extensions;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Serialization.Polymorphism;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

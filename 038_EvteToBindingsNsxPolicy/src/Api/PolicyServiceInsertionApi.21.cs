@@ -1,7 +1,6 @@
 using System;
 
 using System.Linq;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 // Suppress

@@ -6,10 +6,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Serialization;
 using System.Net.Http;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

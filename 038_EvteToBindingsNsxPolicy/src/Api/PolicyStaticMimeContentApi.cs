@@ -10,11 +10,7 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Protocol;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Attribute;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using IReadableConfiguration = EvteTo.Binding.OpenApi.Client.IReadableConfiguration;
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -9,7 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     using System.Net.Http.Headers;
     using System.Threading;
     using System.Threading.Tasks;
-    using EvteTo.Binding.OpenApi.Converter;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Bindings.Nsx.Policy.Model;

@@ -9,7 +9,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Security;
 using System.Runtime.CompilerServices;
-using JsonSubTypes = JsonSubTypes.JsonSubTypes;
 using JsonIgnore = Newtonsoft.Json.JsonIgnoreAttribute;
 using JsonPropertyName = Newtonsoft.Json.JsonPropertyAttribute;
 

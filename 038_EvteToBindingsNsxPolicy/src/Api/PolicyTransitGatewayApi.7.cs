@@ -4,9 +4,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Nsx.Policy.TypeConverters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api {
     /// <summary>

@@ -12,7 +12,6 @@ using Newtonsoft.Json.Converters;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 
 
 

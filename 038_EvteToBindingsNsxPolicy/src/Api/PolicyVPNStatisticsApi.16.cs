@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -7,8 +7,6 @@ using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
-using EvteTo.Binding.OpenApi.Serialization;
 using Client = EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -4,13 +4,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Binding.OpenApi.Attribute;
 using JsonSubTypes;
 using System.Net;
 using System.Net.Http;
 using System.Net.Mime;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

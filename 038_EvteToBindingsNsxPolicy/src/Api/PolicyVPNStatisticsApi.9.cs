@@ -2,13 +2,10 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using static EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using JsonSubTypes = EvteTo.Binding.OpenApi.Client.JsonSubTypes;
-using JsonSubType = EvteTo.Binding.OpenApi.Client.JsonSubTypes.JsonSubType;
 using System.Threading;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

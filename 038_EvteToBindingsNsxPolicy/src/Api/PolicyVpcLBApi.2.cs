@@ -7,9 +7,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Serialization;
-using EvteTo.Binding.OpenApi.Client.Transport;
-using EvteTo.Binding.OpenApi.Client.Auth;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -5,7 +5,6 @@ using Newtonsoft.Json.Serialization;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -6,7 +6,6 @@ using Task = System.Threading.Tasks.Task;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Api;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api {
     public partial class PolicyVpcSubnetStatisticsApi : IDisposable, IPolicyVpcSubnetStatisticsApi, IPolicyVpcSubnetStatisticsApiSync, IApiAccessor, IPolicyVpcSubnetStatisticsApiAsync {

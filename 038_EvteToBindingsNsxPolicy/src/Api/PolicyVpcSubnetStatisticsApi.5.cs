@@ -2,8 +2,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
-using EvteTo.Binding.OpenApi.Extension;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using static EvteTo.Binding.OpenApi.Client.ClientUtils;

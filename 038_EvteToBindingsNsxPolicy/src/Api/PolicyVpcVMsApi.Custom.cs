@@ -10,10 +10,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extension;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
-using EvteTo.Binding.OpenApi.Converter;
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyVpcVMsApi

@@ -4,7 +4,6 @@ using System.Web;
 
 using EvteTo.Binding.OpenApi.Client;
 
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 

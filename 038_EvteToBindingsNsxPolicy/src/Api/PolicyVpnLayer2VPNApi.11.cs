@@ -8,8 +8,6 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Bindings.Nsx.Policy.Client.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -2,7 +2,6 @@ using System;
 using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Net;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 using JsonSubTypes;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Nsx.Policy.Model;

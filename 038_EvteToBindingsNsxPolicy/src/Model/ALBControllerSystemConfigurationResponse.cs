@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.CompilerServices;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateJsonConverter;
 using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

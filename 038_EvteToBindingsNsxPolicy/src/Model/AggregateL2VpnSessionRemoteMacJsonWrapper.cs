@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Type;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

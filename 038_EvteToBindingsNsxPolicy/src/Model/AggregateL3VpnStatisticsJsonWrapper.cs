@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Utils;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Binding.OpenApi.Model;

@@ -7,7 +7,6 @@ using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Runtime;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

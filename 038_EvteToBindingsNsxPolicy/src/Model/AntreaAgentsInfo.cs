@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serialization;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

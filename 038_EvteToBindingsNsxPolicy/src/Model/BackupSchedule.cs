@@ -11,7 +11,6 @@ using JsonSubTypes;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Enumerators;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

@@ -9,7 +9,6 @@ using JsonSubTypes;
 using System;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Converters;
 using CoreEnumConverter = System.Text.Json.Serialization.JsonStringEnumConverter;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

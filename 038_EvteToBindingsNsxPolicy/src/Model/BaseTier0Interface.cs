@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using System;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.DataValue;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

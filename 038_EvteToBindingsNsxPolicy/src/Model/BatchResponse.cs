@@ -9,7 +9,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

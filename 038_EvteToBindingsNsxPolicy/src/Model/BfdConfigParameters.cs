@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Text;
-    using EvteTo.Binding.OpenApi.Mediator;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using Newtonsoft.Json.Linq;
     using System;
     using System.Collections.Generic;
-    using EvteTo.Binding.OpenApi.Mediator;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -9,12 +9,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.CRT;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Response;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Attributes;
-using EvteTo.Binding.OpenApi.Builder;
 using System.Runtime.Serialization;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

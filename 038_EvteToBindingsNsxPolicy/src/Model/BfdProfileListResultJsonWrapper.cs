@@ -2,9 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.CRT;
-using EvteTo.Binding.OpenApi.CRT.Ser.Json;
-using EvteTo.Binding.OpenApi.CRT.Ser.Xml;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

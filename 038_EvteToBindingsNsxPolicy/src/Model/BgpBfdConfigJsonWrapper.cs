@@ -15,7 +15,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace  EvteTo.Bindings.Nsx.Policy.Model

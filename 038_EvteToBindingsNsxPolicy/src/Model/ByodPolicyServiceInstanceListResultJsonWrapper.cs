@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Common;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Common;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

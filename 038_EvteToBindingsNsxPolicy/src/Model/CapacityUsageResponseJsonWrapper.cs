@@ -8,8 +8,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Binding;
-using EvteTo.Bindings.Nsx.Policy.Binding.Model;
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
     /// Holds raw JSON text as a CapacityUsageResponse so it can be passed on unchanged without

@@ -13,9 +13,6 @@ using System.Text;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Runtime.Nsx.Policy.RestClient.Runtime;
-using EvteTo.Runtime.Nsx.Policy.RestClient.Runtime.Convert;
-using EvteTo.Runtime.Nsx.Policy.RestClient.StubFactory;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Runtime.Serialization.DataBinding;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 

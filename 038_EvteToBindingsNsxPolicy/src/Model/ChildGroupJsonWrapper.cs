@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
 using JsonSubTypes;
 using System.Dynamic;
 

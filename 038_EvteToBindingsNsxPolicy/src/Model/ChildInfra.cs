@@ -11,7 +11,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utility;
 using System.Dynamic;
 using System.Collections.Generic;
 

@@ -20,14 +20,11 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using System.ComponentModel.DataAnnotations;
 using JsonSubTypes;
-using Unset = EvteTo.Binding.OpenApi.Model.Unset;
-using Extension = EvteTo.Binding.OpenApi.Model.Extension;
 using IJsonWrapper = EvteTo.Binding.OpenApi.Model.IJsonWrapper;
 using IExtensionData = EvteTo.Binding.OpenApi.Model.IExtensionData;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 using IValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
-using ValidationContext = EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -6,16 +6,12 @@ using System.Web;
 using System.Dynamic;
 using Evteto = EvteTo.Binding.OpenApi;
 using Model = EvteTo.Bindings.Nsx.Policy.Model;
-using Common = EvteTo.Bindings.Nsx.Policy.Common;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Metadata;
-using EvteTo.Binding.OpenApi.Model.Provider;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Common;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

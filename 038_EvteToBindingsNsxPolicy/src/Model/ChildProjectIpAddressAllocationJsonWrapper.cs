@@ -8,10 +8,8 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Ser;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Converter.DateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -12,7 +12,6 @@ using System.Text;
 using System.Diagnostics.CodeAnalysis;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Deserializer;
 using System.Runtime.CompilerServices;
 
 

@@ -6,11 +6,8 @@ using System.Dynamic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Common.Enum;
-using EvteTo.Binding.OpenApi.Common.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Provider.Nsx.Msg;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

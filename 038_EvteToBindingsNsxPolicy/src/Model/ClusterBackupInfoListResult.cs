@@ -13,7 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using static EvteTo.Binding.OpenApi.Model.Validation.ValidationUtil;
 
     /// <summary>
     /// Cluster Backup Info list result

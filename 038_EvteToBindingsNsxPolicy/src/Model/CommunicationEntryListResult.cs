@@ -24,7 +24,6 @@ using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Documentation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -25,7 +25,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Documentation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using System.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Utility;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 

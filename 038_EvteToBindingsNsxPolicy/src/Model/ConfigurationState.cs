@@ -9,8 +9,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Serializer;
-using EvteTo.Binding.OpenApi.Model.Serializer.JsonConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

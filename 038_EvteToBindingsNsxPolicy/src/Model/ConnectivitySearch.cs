@@ -19,7 +19,6 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Client.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -11,7 +11,6 @@ using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serializer;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

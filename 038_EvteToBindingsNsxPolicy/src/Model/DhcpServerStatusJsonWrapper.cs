@@ -4,9 +4,6 @@ using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
-using VerifyAttribute = EvteTo.Binding.OpenApi.Model.Attributes.VerifyAttribute;
-using SecurityAttribute = EvteTo.Binding.OpenApi.Model.Attributes.SecurityAttribute;
-using RestSdkSession = EvteTo.Binding.OpenApi.Runtime.Protocol.Http.RestSdkSession;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -7,8 +7,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Binding.OpenApi.Model;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using VerifyAttribute = EvteTo.Binding.OpenApi.Model.Attributes.VerifyAttribute;
-    using SecurityAttribute = EvteTo.Binding.OpenApi.Model.Attributes.SecurityAttribute;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json.Converters;
     using System.Runtime.Serialization;

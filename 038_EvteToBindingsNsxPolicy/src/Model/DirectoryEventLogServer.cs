@@ -7,12 +7,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Formatters.Binary;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Context;
-    using EvteTo.Binding.OpenApi.Context.Basic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Path;
-    using EvteTo.Binding.OpenApi.Rest;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using JsonSubTypes;

@@ -9,9 +9,6 @@ using System.Dynamic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Json.Attributes;
-using EvteTo.Binding.OpenApi.Model.Json;
-using EvteTo.Binding.OpenApi.Exceptions;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -10,9 +10,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Json.Attributes;
-using EvteTo.Binding.OpenApi.Model.Json;
-using EvteTo.Binding.OpenApi.Exceptions;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

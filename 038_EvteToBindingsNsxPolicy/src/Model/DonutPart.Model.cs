@@ -6,8 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using AdditionalPropertiesDictionaryConverter = EvteTo.Binding.OpenApi.ApiSupport.AdditionalPropertiesDictionaryConverter;
-using AdditionalPropertiesDictionaryEnumConverter = EvteTo.Binding.OpenApi.ApiSupport.AdditionalPropertiesDictionaryEnumConverter;
 namespace EvteTo.Bindings.Nsx.Policy.Model {
 	public class DonutPartJsonWrapper : DonutPart, IJsonWrapper {
 		private readonly string _jsonString;

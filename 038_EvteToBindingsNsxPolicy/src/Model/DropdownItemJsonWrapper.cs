@@ -9,11 +9,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Dynamic = System.Dynamic;
     using System.Net.Http;
     using System.Net.Http.Headers;
-    using EvteTo.Binding.OpenApi.Transport.Rest.Utilities;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Exceptions;
-    using EvteTo.Binding.OpenApi.Utilities;
     using JsonSubTypes;
 
     

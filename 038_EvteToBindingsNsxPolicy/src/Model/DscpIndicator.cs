@@ -14,11 +14,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Net.Http.Headers;
     using JsonSubTypes;
     
-    using EvteTo.Binding.OpenApi.Transport.Rest.Utilities;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Exceptions;
-    using EvteTo.Binding.OpenApi.Utilities;
     using EvteTo.Binding.OpenApi;
 
     

@@ -10,7 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using JsonSubTypes;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Model.Converters;
 	using COL = System.Collections.ObjectModel;
     using SER = System.Runtime.Serialization;
     using DAT = System.ComponentModel.DataAnnotations;

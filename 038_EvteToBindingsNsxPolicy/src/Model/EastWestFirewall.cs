@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Serializers.OpenAPIDateConverter;
     using System;
     using System.Linq;
     using System.Text;
@@ -11,11 +10,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serializers;
     using JsonSubTypes;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Collection;
-    using EvteTo.Binding.OpenApi.Model.Path;
     
     /// <summary>
     /// Security Strategies applied on this workload

@@ -1,17 +1,13 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Serializers.OpenAPIDateConverter;
     using System;
     using System.Collections;
     using System.Collections.Generic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serializers;
     using JsonSubTypes;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Collection;
-    using EvteTo.Binding.OpenApi.Model.Path;
     
     /// <summary>
     /// Carries a raw JSON string in place of EastWestFirewall. ToJson, GetJson, Equals, GetHashCode

@@ -12,8 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Serialization.Json;
-using EvteTo.Binding.OpenApi.Serialization.Runtime;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Client;
 using JsonSubTypes;

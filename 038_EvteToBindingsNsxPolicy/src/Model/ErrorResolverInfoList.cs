@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

@@ -12,7 +12,6 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>

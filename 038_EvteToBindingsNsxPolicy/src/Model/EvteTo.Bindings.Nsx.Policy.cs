@@ -7,10 +7,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Server;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
@@ -168,10 +166,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Server;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
@@ -396,10 +392,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Server;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
@@ -512,10 +506,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Server;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
@@ -761,10 +753,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Server;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;

@@ -7,7 +7,6 @@ using System.Text;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Metadata;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 

@@ -1,8 +1,6 @@
 using System;
-using EvteTo.Binding.OpenApi.Messaging;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,6 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
-using EvteTo.Binding.OpenApi.Serializer;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
 

@@ -10,7 +10,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Serializer;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
 

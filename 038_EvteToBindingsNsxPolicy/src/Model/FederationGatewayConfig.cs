@@ -1,5 +1,4 @@
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.EnumUtilities;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using Newtonsoft.Json;

@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Util.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     [DataContract(Name = "FederationUpgradeSummaryListResult")]

@@ -7,7 +7,6 @@ using System.Dynamic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Util.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

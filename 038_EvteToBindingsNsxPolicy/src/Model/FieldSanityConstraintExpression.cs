@@ -11,7 +11,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Util.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

@@ -11,8 +11,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Bindings.Nsx.Policy.OpenApi;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

@@ -9,8 +9,6 @@ using Newtonsoft.Json.Serialization;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Bindings.Nsx.Policy.OpenApi;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

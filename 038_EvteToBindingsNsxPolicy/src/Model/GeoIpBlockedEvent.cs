@@ -9,8 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.RestClient;
-    using RestClient = EvteTo.Binding.OpenApi.RestClient;
 
     /// <summary>
     /// Event indicating that a packet has been rejected due to Geo-IP blocking.

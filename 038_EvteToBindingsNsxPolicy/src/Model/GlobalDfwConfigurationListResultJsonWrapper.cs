@@ -5,8 +5,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Converters;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;

@@ -7,8 +7,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using System.Dynamic;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Converters;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

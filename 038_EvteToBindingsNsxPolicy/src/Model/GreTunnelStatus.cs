@@ -6,8 +6,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Patching;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
     using JsonSubTypes;
     using Newtonsoft.Json;
     using System.Runtime.Serialization;

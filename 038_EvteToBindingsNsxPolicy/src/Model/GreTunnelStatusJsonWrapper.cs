@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
     using JsonSubTypes;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;

@@ -4,14 +4,8 @@ using System.Dynamic;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Constants;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Bindings.Nsx.Policy.Enums;
-using Org.OpenAPITools.Converters;
-using EvteTo.Binding.OpenApi.Constants;
-using JsonSerializer = EvteTo.Binding.OpenApi.Provider.JsonSerializer;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

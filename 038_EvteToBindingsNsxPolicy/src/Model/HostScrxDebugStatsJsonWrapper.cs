@@ -17,8 +17,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Metadata;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonConstructorAttribute = Newtonsoft.Json.JsonConstructorAttribute;
 using JsonConverterAttribute = Newtonsoft.Json.JsonConverterAttribute;

@@ -11,7 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.Binding.OpenApi.Extension;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;

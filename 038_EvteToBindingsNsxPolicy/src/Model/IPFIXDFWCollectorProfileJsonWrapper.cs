@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.Binding.OpenApi.Extension;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;

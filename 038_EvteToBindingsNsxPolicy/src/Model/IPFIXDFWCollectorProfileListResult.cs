@@ -8,8 +8,6 @@ using Newtonsoft.Json.Linq;
 using System.Dynamic;
 
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.ExceptionTypes;
-using EvteTo.Binding.OpenApi.Message;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -9,8 +9,6 @@ using System.Linq;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Util.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     [DataContract(Name = "IPSecVpnIkeProfile")]

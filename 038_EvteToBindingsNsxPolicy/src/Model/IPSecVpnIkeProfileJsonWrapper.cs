@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Util.Converters;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

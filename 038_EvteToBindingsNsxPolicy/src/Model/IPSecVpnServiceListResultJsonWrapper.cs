@@ -9,7 +9,6 @@ using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Attribute;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

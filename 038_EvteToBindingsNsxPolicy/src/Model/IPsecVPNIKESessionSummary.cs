@@ -7,11 +7,7 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Error;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializer.JsonNet.Utils;
-using EvteTo.Binding.OpenApi.Serializer.JsonNet.Utils.Contracts;
-using EvteTo.Binding.OpenApi.Converter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model 
 {

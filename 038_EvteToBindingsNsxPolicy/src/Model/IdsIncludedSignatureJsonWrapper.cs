@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Dict = System.Collections.Generic.Dictionary<string, string>;
 

@@ -7,7 +7,6 @@ using System.Net.Http;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Dict = System.Collections.Generic.Dictionary<string, string>;
 

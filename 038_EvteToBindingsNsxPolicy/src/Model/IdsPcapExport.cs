@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Linq.Expressions;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Stands in for an IdsPcapExport whose JSON text is already known, so the text is sent exactly

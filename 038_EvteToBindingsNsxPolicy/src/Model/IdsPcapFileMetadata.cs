@@ -15,7 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Linq.Expressions;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Pcap file metadata

@@ -11,7 +11,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Converter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

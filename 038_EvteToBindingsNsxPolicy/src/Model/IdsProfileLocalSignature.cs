@@ -14,8 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using JsonWrapper = EvteTo.Binding.OpenApi.Model.IJsonWrapper;
     using IValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
     using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
-    using BindingObject = EvteTo.Binding.OpenApi.Model.BindingObject;
-    using BindingValidationResult = EvteTo.Binding.OpenApi.Model.Validation.BindingValidationResult;
 
     /// <summary>
     /// Local signature for user-defined signature

@@ -15,8 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using JsonWrapper = EvteTo.Binding.OpenApi.Model.IJsonWrapper;
     using IValidationResult = EvteTo.Binding.OpenApi.Model.Validation.IValidationResult;
     using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
-    using BindingObject = EvteTo.Binding.OpenApi.Model.BindingObject;
-    using BindingValidationResult = EvteTo.Binding.OpenApi.Model.Validation.BindingValidationResult;
 
     /// <summary>
     /// Severity level for built-in or user-defined signatures

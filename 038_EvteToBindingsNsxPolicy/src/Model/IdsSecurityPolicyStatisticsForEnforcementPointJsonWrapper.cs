@@ -7,7 +7,6 @@ using System.Dynamic;
 using System.Runtime.Serialization.Formatters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.SchemaValidator;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     // A wrapper is used if the type is an error class so that validation does not expect deserialization. An error object must 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Dynamic;
 using System.Runtime.Serialization;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Binding.OpenApiDateConverter;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Dynamic;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Binding.OpenApiDateConverter;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;

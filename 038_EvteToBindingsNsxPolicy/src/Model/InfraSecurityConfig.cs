@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Core;
 using System.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;

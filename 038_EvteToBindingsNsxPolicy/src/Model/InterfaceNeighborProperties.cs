@@ -6,9 +6,7 @@ using System.Text;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Enumeration;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

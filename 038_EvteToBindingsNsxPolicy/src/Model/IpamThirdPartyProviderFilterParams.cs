@@ -1,10 +1,4 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    using ApiVersionAttribute = EvteTo.Binding.OpenApi.Runtime.ApiVersionAttribute;
-    using ApiVersionRange = EvteTo.Binding.OpenApi.Runtime.ApiVersionRange;
-    using ApiVersion = EvteTo.Binding.OpenApi.ApiVersion;
-    using IApiVersion = EvteTo.Binding.OpenApi.IApiVersion;
-    using JsonContractUtil = EvteTo.Binding.OpenApi.JsonContractUtil;
-    using JsonSubTypeException = EvteTo.Binding.OpenApi.JsonSubTypeException;
     using System;
     using System.Text;
     using System.Collections.Generic;

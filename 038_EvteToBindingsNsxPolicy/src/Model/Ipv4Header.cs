@@ -12,9 +12,7 @@ using System.Text;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using VBC = EvteTo.Binding.OpenApi.Common;
 using VBM = EvteTo.Binding.OpenApi.Model;
-using VBR = EvteTo.Binding.OpenApi.Runtime;
 using VBV = EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model { 

@@ -9,7 +9,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Converters;
 using System.Dynamic;
 
-using JsonSubTypesAttribute = JsonSubTypes.JsonSubTypes;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

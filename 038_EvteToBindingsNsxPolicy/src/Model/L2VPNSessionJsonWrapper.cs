@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utils;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -4,7 +4,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Collections.Generic;
 using Newtonsoft.Json.Converters;
 using System;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -10,7 +10,6 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using System;
 using System.Linq.Expressions;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

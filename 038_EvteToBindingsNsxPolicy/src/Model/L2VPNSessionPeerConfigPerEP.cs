@@ -15,7 +15,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serializer;
  
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Client.Protocol;
 
 
 

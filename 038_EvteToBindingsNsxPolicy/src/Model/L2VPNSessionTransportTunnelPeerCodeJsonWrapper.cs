@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Utils;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Utils;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 

@@ -9,9 +9,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Security;
-using EvteTo.Binding.OpenApi.Model.Authentication;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

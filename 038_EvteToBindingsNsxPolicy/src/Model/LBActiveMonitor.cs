@@ -6,14 +6,12 @@ using System.Runtime.Serialization;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Converters.OpenAPIDateConverter;
 using JsonSubTypes;
 using System.Runtime.CompilerServices;
 using System.Linq.Expressions;
 using System.Collections;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Web;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Util;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

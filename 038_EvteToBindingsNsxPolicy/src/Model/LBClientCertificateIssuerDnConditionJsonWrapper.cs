@@ -8,7 +8,6 @@ using System.IO;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Util;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attribute;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	using JsonSubTypes;
 	
 	using EvteTo.Binding.OpenApi.Model;
-	using EvteTo.Binding.OpenApi.Model.Converters;
 
 	using System;
 	using System.Linq;

@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	using Newtonsoft.Json.Converters;
 
 	using EvteTo.Binding.OpenApi.Model;
-	using EvteTo.Binding.OpenApi.Model.Converters;
 
 	using System;
 	using System.Collections;

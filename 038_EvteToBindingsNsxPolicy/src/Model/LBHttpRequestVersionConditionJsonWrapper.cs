@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Attributes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -13,7 +13,6 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Attributes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -11,11 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Net.Http.Headers;
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Provider;
-    using EvteTo.Binding.OpenApi.Pipeline.Http.HttpRequest.RequestContent;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Exceptions;
-    using EvteTo.Binding.OpenApi.Pipeline.Http.HttpResponse.ResponseContent;
     using Newtonsoft.Json.Converters;
     using JsonSubTypes;
     using System.Runtime.Serialization;

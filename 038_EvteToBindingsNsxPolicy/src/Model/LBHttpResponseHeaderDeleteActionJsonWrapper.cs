@@ -9,11 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Net.Http;
     using System.Net.Http.Headers;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Provider;
-    using EvteTo.Binding.OpenApi.Pipeline.Http.HttpRequest.RequestContent;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Exceptions;
-    using EvteTo.Binding.OpenApi.Pipeline.Http.HttpResponse.ResponseContent;
     using Newtonsoft.Json.Converters;
     using JsonSubTypes;
 

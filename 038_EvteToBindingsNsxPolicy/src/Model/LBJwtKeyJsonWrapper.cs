@@ -13,7 +13,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Utilities;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

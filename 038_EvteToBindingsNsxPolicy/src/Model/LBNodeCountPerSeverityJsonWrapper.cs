@@ -10,7 +10,6 @@ using JsonSubTypes;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Impl;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

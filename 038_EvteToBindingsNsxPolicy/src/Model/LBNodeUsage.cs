@@ -14,7 +14,6 @@ using System.Dynamic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Impl;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using JsonSubTypes;
     using System.Dynamic;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Exception;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>

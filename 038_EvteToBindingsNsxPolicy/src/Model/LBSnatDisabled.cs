@@ -6,8 +6,6 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Operation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 

@@ -7,7 +7,6 @@ using System;
 using System.Dynamic;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.DataValue;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;

@@ -14,8 +14,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.DataValue;
-using EvteTo.Binding.OpenApi.Model.ApiInfo;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
 

@@ -7,7 +7,6 @@ using System.Net.NetworkInformation;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 #pragma warning disable CS1591
 
 

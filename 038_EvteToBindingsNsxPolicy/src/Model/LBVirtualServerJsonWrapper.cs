@@ -4,9 +4,7 @@ using System.Collections.Generic;
 
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serializer;
 using  EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Constraint;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -7,11 +7,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serializer;
-using EvteTo.Bindings.Nsx.Policy.Enum;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using  EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Constraint;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 /// <summary>

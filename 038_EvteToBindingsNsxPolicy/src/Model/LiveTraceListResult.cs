@@ -9,9 +9,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
-using EvteTo.Binding.OpenApi.Model.Diagnostics;
-using EvteTo.Binding.OpenApi.Model.Exceptions;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 

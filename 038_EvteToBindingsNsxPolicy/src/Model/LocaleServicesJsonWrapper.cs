@@ -6,10 +6,7 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Exceptions;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

@@ -11,10 +11,7 @@ using System.Dynamic;
 using System.Linq.Expressions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Utilities;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Exceptions;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>

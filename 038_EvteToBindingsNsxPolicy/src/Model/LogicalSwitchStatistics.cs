@@ -11,7 +11,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>

@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol.Exception;
 using System.Dynamic;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Converters.OpenApiDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

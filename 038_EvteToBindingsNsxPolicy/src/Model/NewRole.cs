@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.Converters.OpenApiDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

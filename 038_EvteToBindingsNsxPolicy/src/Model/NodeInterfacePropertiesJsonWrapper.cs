@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Utility;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Restriction.Restrictions;
-using EvteTo.Binding.OpenApi.Restriction;
-using EvteTo.Binding.OpenApi.Restriction.Restrictions.String;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

@@ -5,13 +5,9 @@ using System.Dynamic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Utility;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Restriction.Restrictions;
-using EvteTo.Binding.OpenApi.Restriction;
-using EvteTo.Binding.OpenApi.Restriction.Restrictions.String;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -14,7 +14,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.RenamedValue;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

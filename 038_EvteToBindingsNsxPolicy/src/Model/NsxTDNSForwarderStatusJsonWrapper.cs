@@ -14,7 +14,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Security;
 using Newtonsoft.Json;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -21,8 +21,6 @@ using System.Dynamic;
 using System.Linq.Expressions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Security;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -7,12 +7,7 @@ using System.Text;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Flattening;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Strategy;
-using EvteTo.Binding.OpenApi.Principal;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Transport;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Linq;

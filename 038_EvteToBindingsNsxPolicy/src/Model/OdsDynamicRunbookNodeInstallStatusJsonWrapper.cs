@@ -3,12 +3,7 @@ using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Flattening;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Strategy;
-using EvteTo.Binding.OpenApi.Principal;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Transport;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

@@ -6,7 +6,6 @@ using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

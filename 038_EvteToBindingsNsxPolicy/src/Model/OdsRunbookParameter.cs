@@ -6,9 +6,7 @@ using System.Runtime.Serialization;
 using System.Text;
 using System;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization.Attributes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -9,7 +9,6 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Serialization;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

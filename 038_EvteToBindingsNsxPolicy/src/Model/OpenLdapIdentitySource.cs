@@ -10,10 +10,8 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Common;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Model.Converter;
 
 
 #pragma warning disable CS1591

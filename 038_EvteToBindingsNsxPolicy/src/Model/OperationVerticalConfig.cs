@@ -9,10 +9,8 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Common;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Model.Converter;
 
 
 #pragma warning disable CS1591

@@ -7,11 +7,7 @@ using System.Dynamic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Operations;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Validators;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

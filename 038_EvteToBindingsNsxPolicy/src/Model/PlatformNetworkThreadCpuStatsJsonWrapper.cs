@@ -5,9 +5,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Types;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
@@ -15,7 +13,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Types;
 using System.Dynamic;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

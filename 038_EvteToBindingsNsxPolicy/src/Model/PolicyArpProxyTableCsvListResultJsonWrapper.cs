@@ -9,8 +9,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Services;
-using EvteTo.Binding.OpenApi.Attributes;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

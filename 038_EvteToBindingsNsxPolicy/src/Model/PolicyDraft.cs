@@ -6,9 +6,7 @@ using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attribute;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Result;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -6,11 +6,8 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Bindings.Nsx.Policy.Enum;
-using EvteTo.Bindings.Nsx.Policy.Lib;
 using Formatting = Newtonsoft.Json.Formatting;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -4,8 +4,6 @@ using Newtonsoft.Json.Converters;
 using System;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Client;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -7,7 +7,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Linq;
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Client.Client;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     [DataContract(Name = "PolicyEdgeNodeBgpNeighborsListResult")]

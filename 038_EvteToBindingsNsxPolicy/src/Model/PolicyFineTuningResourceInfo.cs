@@ -13,7 +13,6 @@ using JSONObject = System.Collections.Generic.Dictionary<string, object>;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using QueryParameter = EvteTo.Binding.OpenApi.Model.QueryParameter;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using QueryParameter = EvteTo.Binding.OpenApi.Model.QueryParameter;  
       
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 

@@ -3,7 +3,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model;
-    using Enum = EvteTo.Binding.OpenApi.Model.Enum;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Runtime.Serialization;
     using Newtonsoft.Json;

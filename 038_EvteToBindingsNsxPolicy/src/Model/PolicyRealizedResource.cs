@@ -6,10 +6,8 @@ using System.Dynamic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 using Newtonsoft.Json;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -15,7 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using Newtonsoft.Json.Serialization;
     using System.Runtime.CompilerServices;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Binding.OpenApi.Model;
 
     /// <summary>

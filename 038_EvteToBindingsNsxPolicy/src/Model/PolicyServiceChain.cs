@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Converters;
 using System.Linq;

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.Serialization.Serializers;
-using EvteTo.Binding.Serialization.Serializers.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 

@@ -2,8 +2,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.Serialization.Serializers;
-using EvteTo.Binding.Serialization.Serializers.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 

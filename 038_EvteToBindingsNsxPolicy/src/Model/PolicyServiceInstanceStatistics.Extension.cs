@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.Text;
-using EvteTo.Bindings.Nsx.Policy.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

@@ -9,8 +9,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Common;
-using EvteTo.Binding.OpenApi.Model.Http;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;

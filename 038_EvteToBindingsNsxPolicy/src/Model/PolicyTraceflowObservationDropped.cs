@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 using System.Dynamic;
 using JsonSubTypes;
 

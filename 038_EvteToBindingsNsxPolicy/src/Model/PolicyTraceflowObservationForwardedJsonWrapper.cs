@@ -8,7 +8,6 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using DateTime = EvteTo.Binding.OpenApi.Model.DateTime;
 using Version = System.Version;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

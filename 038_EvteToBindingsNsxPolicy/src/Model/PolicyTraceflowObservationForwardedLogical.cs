@@ -11,7 +11,6 @@ using System.Text;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using DateTime = EvteTo.Binding.OpenApi.Model.DateTime;
 using Version = System.Version;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Runtime.Serialization;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json.Converters;
-    using EvteTo.Binding.OpenApi.Interfaces;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

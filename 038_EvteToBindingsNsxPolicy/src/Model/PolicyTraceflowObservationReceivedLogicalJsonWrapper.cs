@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.IO;
     using System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Interfaces;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Model;

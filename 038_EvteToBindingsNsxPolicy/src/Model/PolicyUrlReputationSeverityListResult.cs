@@ -11,12 +11,6 @@ using Newtonsoft.Json.Converters;
 using System.Security.Cryptography;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.JsonUtils;
-using EvteTo.Binding.OpenApi.Attributes.Validation;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Http.Client;
-using EvteTo.Binding.OpenApi.Http.Client.Annotations;
-using EvteTo.Binding.OpenApi.Http.Client.Exceptions;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

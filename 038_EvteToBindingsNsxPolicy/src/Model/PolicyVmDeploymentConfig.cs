@@ -16,7 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json.Converters;
-    using DateFormat = EvteTo.Binding.OpenApi.Model.DateFormat;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using System.Web;

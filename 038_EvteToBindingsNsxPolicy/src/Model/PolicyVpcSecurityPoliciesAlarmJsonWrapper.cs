@@ -13,8 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Nsx.Policy.Serialization.Converters;
-    using EvteTo.Bindings.Nsx.Policy.Serialization;
 
     /// <summary>
     /// Hub for alarm listings of a VPC security policy.

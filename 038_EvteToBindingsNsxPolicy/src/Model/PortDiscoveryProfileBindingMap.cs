@@ -10,11 +10,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using EvteTo.SDK.Runtime;
-using EvteTo.SDK.Runtime.Core;
-using EvteTo.SDK.Runtime.Core.Attributes;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Diagnostics.CodeAnalysis;
 

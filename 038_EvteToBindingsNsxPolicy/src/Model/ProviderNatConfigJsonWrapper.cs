@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
-using OpenAPIClientUtils = EvteTo.Binding.OpenApi.Model.OpenAPIClientUtils;
 using Newtonsoft.Json.Converters;
 using System;
 using System.Collections;

@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
-using OpenAPIClientUtils = EvteTo.Binding.OpenApi.Model.OpenAPIClientUtils;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Core;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

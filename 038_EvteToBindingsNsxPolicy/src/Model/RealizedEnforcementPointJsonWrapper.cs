@@ -8,7 +8,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Core;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -8,14 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;
-    using EvteTo.VSphere.SDK.Utilities;
-    using EvteTo.VSphere.SDK.Utilities.Converter;
-    using EvteTo.Binding.OpenApi.Protocol;
-    using EvteTo.Binding.OpenApi.Serializer;
-    using EvteTo.Binding.OpenApi.Attributes;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Attributes;
     
     /// <summary>
     /// Holds raw JSON text in place of parsed fields; every typed property throws, and identity

@@ -13,7 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using JsonSubTypes;
 
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>

@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Linq;
 
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Converters;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>

@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Text;
-using EvteTo.Binding.OpenApi.Serializer;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Dynamic;

@@ -7,8 +7,6 @@ using System.Net.Http.Headers;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Client.Runtime;
-using EvteTo.Binding.OpenApi.Client.Contracts;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

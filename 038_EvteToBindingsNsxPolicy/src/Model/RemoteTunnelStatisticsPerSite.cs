@@ -11,8 +11,6 @@ using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Client.Runtime;
-using EvteTo.Binding.OpenApi.Client.Contracts;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;

@@ -1,10 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Api;
-using EvteTo.Binding.OpenApi.Error;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.StructureBase;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;

@@ -14,7 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Linq;
     using System.Text;
     using System.Runtime.Serialization;
-    using EvteTo.Binding.OpenApi.Rest;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Dynamic; 
-using EvteTo.Binding.OpenApi.Core.RestClient; 
 using EvteTo.Binding.OpenApi.Model; 
-using EvteTo.Binding.OpenApi.Model.Converter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -13,8 +13,6 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Exceptions;
-using EvteTo.Binding.OpenApi.Filter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -9,7 +9,6 @@ using EvteTo.Binding.OpenApi.Model;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Exceptions;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

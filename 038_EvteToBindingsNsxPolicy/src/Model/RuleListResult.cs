@@ -1,6 +1,4 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-    using static EvteTo.Bindings.Nsx.Policy.TlvUtils;
-    using EvteTo.Bindings.Nsx.Utilities;
 
     using System;
     using System.Collections.Generic;

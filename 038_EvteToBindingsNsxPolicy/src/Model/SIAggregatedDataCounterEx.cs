@@ -16,8 +16,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using System.Linq;
-using EvteTo.Binding.OpenApi.AtomicTypes;
-using EvteTo.Binding.OpenApi.Utils;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

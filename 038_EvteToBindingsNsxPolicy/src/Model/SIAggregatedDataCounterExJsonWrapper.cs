@@ -14,8 +14,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Utils;
-using EvteTo.Binding.OpenApi.AtomicTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

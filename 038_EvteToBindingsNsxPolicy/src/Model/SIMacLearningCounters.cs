@@ -9,7 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Runtime.Serialization;
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Binding.OpenApi.Model.Validation;
     
     /// <summary>

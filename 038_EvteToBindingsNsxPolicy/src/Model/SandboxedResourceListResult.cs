@@ -10,7 +10,6 @@ using System.Text;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Verification;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

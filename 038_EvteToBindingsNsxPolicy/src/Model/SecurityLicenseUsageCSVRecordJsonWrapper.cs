@@ -7,7 +7,6 @@ using System.Dynamic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Serialization.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
  namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -7,7 +7,6 @@ using System.Dynamic;
 using System.Linq;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Serialization.ErrorHandling;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;

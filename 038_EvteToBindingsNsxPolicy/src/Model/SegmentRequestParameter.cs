@@ -10,7 +10,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Constraints;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

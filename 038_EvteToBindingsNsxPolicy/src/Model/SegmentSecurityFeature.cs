@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Constraints;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

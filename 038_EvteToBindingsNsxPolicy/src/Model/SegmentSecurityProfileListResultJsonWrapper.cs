@@ -5,8 +5,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Converter;
-using EvteTo.Binding.OpenApi.Model.Utility;
 using System.ComponentModel.DataAnnotations;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

@@ -6,7 +6,6 @@ using System.Dynamic;
 using System.Linq.Expressions;
 using System.Runtime;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Attribute;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Support.OpenAPIDateConverter;
 
 using System.Collections.Generic;
 using Newtonsoft.Json;

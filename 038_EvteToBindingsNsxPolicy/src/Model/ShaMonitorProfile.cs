@@ -5,11 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Protocol.Http;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Compiler;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

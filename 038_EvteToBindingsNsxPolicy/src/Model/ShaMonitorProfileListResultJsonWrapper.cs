@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Dynamic;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Protocol.Http;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Compiler;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -10,7 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using JsonSubTypes;
-    using EvteTo.Binding.OpenApi.Attributes;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

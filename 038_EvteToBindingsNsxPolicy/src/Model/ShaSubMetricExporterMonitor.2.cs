@@ -5,7 +5,6 @@ using JsonSubTypes;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System = global::System;
-using EvteTo.Binding.Utilities.Validation;
 using System.Collections;
 using System.Runtime.CompilerServices;
 

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json.Converters;
 using System = global::System;
-using EvteTo.Binding.Utilities.Validation;
 using System.Runtime.CompilerServices;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

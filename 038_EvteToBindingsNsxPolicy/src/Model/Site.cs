@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 
 
 using System = global::System;

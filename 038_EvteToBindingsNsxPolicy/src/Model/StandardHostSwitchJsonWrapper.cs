@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serializers.Json;
 
     /// <summary>
     /// A standard VDS (vSphere Distributed Switch) host switch.

@@ -12,11 +12,6 @@ using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
-using EvteTo.Binding.OpenApi.Rest;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Schema;
-using EvteTo.Binding.OpenApi.Util;
 namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     /// Static route BFD peer.

@@ -1,6 +1,4 @@
 extern alias JsonNetAlias;
-extern alias SystemWebAlias;
-extern alias SystemWebHttpAlias;
 using System;
 using System.Collections;
 using System.Collections.Generic;

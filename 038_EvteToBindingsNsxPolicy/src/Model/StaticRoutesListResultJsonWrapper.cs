@@ -2,8 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Core.Security;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Text;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Constraints;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Converter;
 using System.Collections;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -8,7 +8,6 @@ using Newtonsoft.Json.Converters;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 { 

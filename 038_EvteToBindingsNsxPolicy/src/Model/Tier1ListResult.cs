@@ -14,11 +14,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using IReadOnlyModel = EvteTo.Binding.OpenApi.Model.IReadOnlyModel;
-using IModelObject = EvteTo.Binding.OpenApi.Model.IModelObject;
-using IPropertyObject = EvteTo.Binding.OpenApi.Model.IPropertyObject;
-using IBaseValidateModel = EvteTo.Binding.OpenApi.Model.IBaseValidateModel;
-using IConstraint = EvteTo.Binding.OpenApi.Model.IConstraint;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

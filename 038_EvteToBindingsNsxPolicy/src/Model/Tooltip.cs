@@ -12,10 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using Newtonsoft.Json.Linq;
     using JsonSubTypes;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Attributes;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Bindings.Nsx.Policy.Error;
-    using EvteTo.Bindings.Nsx.Policy.Exception;
     /**
      * Tooltip provides additional information about section. It could be used to provide additional information about topic which could help a user.
      */

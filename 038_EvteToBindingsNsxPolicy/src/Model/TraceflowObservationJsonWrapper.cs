@@ -1,5 +1,4 @@
 using EvteTo.Binding.OpenApi.Model;
-using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -3,10 +3,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Linq;
     using System.Text;
-    using EvteTo.Bindings.Nsx.Policy.Introspection;
-    using EvteTo.Bindings.Nsx.Policy.Introspection.Model;
     using NSXModel = EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Common;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using Newtonsoft.Json;
@@ -16,8 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     
     using Newtonsoft.Json.Linq;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Security;
-    using EvteTo.Binding.OpenApi.Runtime;
     using JsonLib = Newtonsoft.Json.JsonConvert;
     using EvteTo.Binding.OpenApi.Model.Validation;
     

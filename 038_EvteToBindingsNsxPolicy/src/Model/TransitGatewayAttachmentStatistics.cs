@@ -16,7 +16,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Client.OpenAPIDateConverter;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Dynamic;

@@ -14,11 +14,7 @@ using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Header;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Converters;
-using EvteTo.Binding.OpenApi.SerializationConverters;
-using EvteTo.Binding.OpenApi.ValueObject;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

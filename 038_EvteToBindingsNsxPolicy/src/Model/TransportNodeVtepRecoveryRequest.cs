@@ -11,15 +11,8 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Fault;
-using EvteTo.Binding.OpenApi.Fault.Exceptions;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Rest;
-using EvteTo.Binding.OpenApi.Util;
-using VapiStd = EvteTo.Binding.OpenApi.Std.Types.Std;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

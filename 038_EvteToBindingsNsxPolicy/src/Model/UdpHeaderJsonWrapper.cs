@@ -8,11 +8,6 @@ using System.Dynamic;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Client.Authentication.Oauth2;
-using EvteTo.Binding.OpenApi.Client.Http;
-using EvteTo.Binding.OpenApi.Client.Serialization;
-using EvteTo.Binding.OpenApi.Request;
-using EvteTo.Binding.OpenApi.Response;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

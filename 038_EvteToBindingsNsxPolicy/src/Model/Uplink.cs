@@ -7,7 +7,6 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Converters.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model 
 {

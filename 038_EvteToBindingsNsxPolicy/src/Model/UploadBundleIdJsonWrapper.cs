@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Converters.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 

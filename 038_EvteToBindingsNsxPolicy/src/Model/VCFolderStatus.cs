@@ -1,9 +1,5 @@
 #pragma warning disable CS1591
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Constants;
-using EvteTo.Binding.OpenApi.Converter;
-using EvteTo.Binding.OpenApi.Exceptions;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;

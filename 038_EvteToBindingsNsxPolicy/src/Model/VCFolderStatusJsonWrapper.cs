@@ -1,9 +1,6 @@
 #pragma warning disable CS1591
 
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Attributes;
-using EvteTo.Binding.OpenApi.Constants;
-using EvteTo.Binding.OpenApi.Exceptions;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

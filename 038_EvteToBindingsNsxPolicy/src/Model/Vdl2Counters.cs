@@ -9,7 +9,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.ClientRuntime;
 
 using Newtonsoft.Json.Converters;
 

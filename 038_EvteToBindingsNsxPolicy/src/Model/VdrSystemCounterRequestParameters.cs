@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using HandleNoneMapAttribute = EvteTo.Binding.OpenApi.Model.HandleNoneMapAttribute;
 using System;
 using System.Collections;
 using System.Collections.Generic;

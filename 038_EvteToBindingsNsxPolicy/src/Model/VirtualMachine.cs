@@ -10,7 +10,6 @@ using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.JsonSubTypeExtension;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

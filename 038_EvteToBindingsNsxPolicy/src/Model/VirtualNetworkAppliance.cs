@@ -10,11 +10,9 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Primitives;
 using System.Dynamic;
 using System.Runtime.CompilerServices;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Runtime.Serialization;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

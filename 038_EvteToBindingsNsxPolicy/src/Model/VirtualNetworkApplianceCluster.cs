@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Serializers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;

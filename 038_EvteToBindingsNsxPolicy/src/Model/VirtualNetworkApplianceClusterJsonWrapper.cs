@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Serializers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
 using Newtonsoft.Json;

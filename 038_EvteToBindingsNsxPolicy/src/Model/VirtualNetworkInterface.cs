@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

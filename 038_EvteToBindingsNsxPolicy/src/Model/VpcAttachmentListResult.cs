@@ -9,7 +9,6 @@ using System.Text;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Runtime.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

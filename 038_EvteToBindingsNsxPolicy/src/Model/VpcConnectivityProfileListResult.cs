@@ -12,7 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Model.Deserialize;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
 

@@ -6,15 +6,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.ClientCore.Attribute;
-using EvteTo.Binding.OpenApi.ClientCore.Base;
-using EvteTo.Binding.OpenApi.ClientCore.Factory;
-using EvteTo.Binding.OpenApi.ClientCore.Http;
-using EvteTo.Binding.OpenApi.ClientCore.Provider;
-using EvteTo.Binding.OpenApi.ClientCore.Provider.Serialization;
-using EvteTo.Binding.OpenApi.ClientCore.Util;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.LazyLoading;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
 

@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     using Newtonsoft.Json;
@@ -17,7 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// JSON wrapper class of VpcListResultJsonWrapper that wraps around the JSON format.

@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 using Newtonsoft.Json.Linq;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -12,10 +12,8 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Runtime;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.SerializationBase;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.SerializationBase.Json;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -13,13 +13,8 @@ using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 
-using JsonParams = EvteTo.Binding.OpenApi.Runtime.Serializer.JsonParams;
-using DateConverter = EvteTo.Binding.OpenApi.Runtime.Serializer.DateConverter;
-using UrlJsonConverter = EvteTo.Binding.OpenApi.Runtime.Serializer.UrlJsonConverter;
-using UUIDJsonConverter = EvteTo.Binding.OpenApi.Runtime.Serializer.UUIDJsonConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using CommonUtilities = EvteTo.Binding.OpenApi.Runtime.Util.CommonUtilities;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -6,10 +6,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Linq;
 using System.Dynamic;
-using JsonParams = EvteTo.Binding.OpenApi.Runtime.Serializer.JsonParams;
-using DateConverter = EvteTo.Binding.OpenApi.Runtime.Serializer.DateConverter;
-using UrlJsonConverter = EvteTo.Binding.OpenApi.Runtime.Serializer.UrlJsonConverter;
-using UUIDJsonConverter = EvteTo.Binding.OpenApi.Runtime.Serializer.UUIDJsonConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

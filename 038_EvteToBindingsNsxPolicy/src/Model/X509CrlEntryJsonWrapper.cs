@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

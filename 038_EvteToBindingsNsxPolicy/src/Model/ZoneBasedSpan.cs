@@ -11,7 +11,6 @@ using System.Runtime.Serialization;
 using JsonSubTypes;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -1,5 +1,4 @@
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Converter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 using Newtonsoft.Json;

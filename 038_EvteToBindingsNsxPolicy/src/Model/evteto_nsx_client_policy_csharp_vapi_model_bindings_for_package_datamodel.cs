@@ -10,14 +10,7 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.OpenApi.Runtime.Metadata;
 
-using EvteTo.Bindings.Nsx.Policy.ClientModel;
-using EvteTo.Bindings.Nsx.Policy.Dataobjects;
-using EvteTo.Bindings.Nsx.Policy.Resources;
-using EvteTo.Bindings.Nsx.Policy.Services;
-using EvteTo.Bindings.Nsx.Policy.Systemfields.Resources;
 
       [DataContract(Name = "ChildNetworkSpan")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]

@@ -11,8 +11,6 @@ using System.Runtime.Serialization;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Util;
-using EvteTo.Binding.OpenApi.Protocol.Serializers;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ValidationContext=EvteTo.Binding.OpenApi.Model.Validation.ValidationContext;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

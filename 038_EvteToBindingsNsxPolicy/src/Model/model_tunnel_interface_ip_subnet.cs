@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

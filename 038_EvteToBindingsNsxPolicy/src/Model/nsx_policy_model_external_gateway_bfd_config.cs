@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.RestClient;
 using System.Runtime.Serialization;
 using System.Dynamic;
 using Newtonsoft.Json.Linq;

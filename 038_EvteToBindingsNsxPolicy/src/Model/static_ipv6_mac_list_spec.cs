@@ -11,9 +11,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Resource;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Converters;
 using JsonSubtypes = global::JsonSubTypes.JsonSubtypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
