@@ -11,28 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class DfwSecurityPolicyApi : IDisposable, IDfwSecurityPolicyApi, IDfwSecurityPolicyApiSync, IApiAccessor, IDfwSecurityPolicyApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
 
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// Update a security rule. If this security rule does not exist, a new one is created. API restricts the modification based on the path parameter used.
         /// </summary>

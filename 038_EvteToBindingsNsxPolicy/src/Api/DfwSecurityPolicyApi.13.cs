@@ -12,29 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class DfwSecurityPolicyApi : IDisposable, IDfwSecurityPolicyApi, IDfwSecurityPolicyApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IDfwSecurityPolicyApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>Synchronous client</value>
-        public ISynchronousClient Client { get; set; }
 
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>Asynchronous client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        /// <value>Exception factory</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// Modify an distributed firewall rule
         /// </summary>

@@ -15,29 +15,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class DfwSecurityPolicyApi : IDisposable, IDfwSecurityPolicyApi, IDfwSecurityPolicyApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IDfwSecurityPolicyApiAsync  {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>Synchronous HTTP client</value>
-        public ISynchronousClient Client { get; set; }
 
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>Asynchronous HTTP client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory object
-        /// </summary>
-        /// <value>ExceptionFactory</value>
-        public ExceptionFactory ExceptionFactory { get; set;  }
         /// <summary>
         /// Deletes firewall rule  Deletes a firewall rule based on the identifier.
         /// </summary>

@@ -16,28 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class DfwSecurityPolicyApi : IDisposable, IDfwSecurityPolicyApi, IDfwSecurityPolicyApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IDfwSecurityPolicyApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// List the Security Policies in the Domain. &lt;p class=\&quot;legacy_id\&quot;&gt;&lt;b&gt;Legacy Kind: &lt;/b&gt;com.evteto.nsx.model.securityPoliciesListResult&lt;/p&gt;

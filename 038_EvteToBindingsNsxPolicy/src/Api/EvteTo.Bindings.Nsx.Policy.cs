@@ -21,26 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous API client used for making HTTP calls.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the API client. This is the default API client for making HTTP calls.
-        /// This provides facilities to make HTTP calls via the Synchronous method.
-        /// </summary>
-        /// <value>An instance of the ApiClient.</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
 
-        /// <summary>
-        /// Gets or sets the configuration object.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the exception factory.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// List Tier1 configurations.                Paginated results of detailed Tier1 configurations
         /// (EvteTo.Bindings.Nsx.Policy.Model.Tier1) will be displayed.

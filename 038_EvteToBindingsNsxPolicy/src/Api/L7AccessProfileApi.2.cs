@@ -12,27 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class L7AccessProfileApi : IDisposable, IL7AccessProfileApi, IL7AccessProfileApiSync, IApiAccessor, IL7AccessProfileApiAsync
     {
-        /// <summary>
-        /// Used by every *Async method. Each of those awaits with ConfigureAwait(false), so the
-        /// continuation does not resume on the caller's synchronization context.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set;}
-        /// <summary>
-        /// Used by the blocking methods. These share their request-building steps with the async
-        /// versions, so a change to headers or parameters in one should be mirrored in the other.
-        /// </summary>
-        public ISynchronousClient Client { get; set;}
-        /// <summary>
-        /// Read on every call for credentials, so a change here affects the next request without
-        /// rebuilding this object.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set;}
-        /// <summary>
-        /// When null, each method returns the raw ApiResponse and raises no exception of its own
-        /// for a failing status. When set, it is called with the operation name and the response,
-        /// and any exception it returns is thrown.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
                 /// <summary>
                 /// Delete L7 access profile Delete the L7 access profile with the specified ID. 
                 /// </summary>

@@ -17,25 +17,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyApi : IDisposable, IPolicyApi, IPolicyApiSync, IApiAccessor, IPolicyApiAsync
     {
         /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration interface.</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Add or remove external ID members
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -12,27 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyApi : IDisposable, IPolicyApi, IPolicyApiSync, IApiAccessor, IPolicyApiAsync
     {
-        /// <summary>
-        /// Gets or sets an instance of a configured <see cref="IAsynchronousClient"/>.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of a configured <see cref="ISynchronousClient"/>.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the object that provides easy access to API response objects throughout a request's lifecycle.
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Reads information about the security group. 

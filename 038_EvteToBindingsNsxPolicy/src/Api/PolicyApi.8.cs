@@ -12,29 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyApi : IDisposable, IPolicyApi, IPolicyApiSync, IApiAccessor, IPolicyApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous REST client
-        /// </summary>
-        /// <returns>an instance of ISynchronousClient</returns>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous REST client
-        /// </summary>
-        /// <returns>an instance of IAsynchronousClient</returns>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <returns>An instance of the Configuration</returns>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory
-        /// </summary>
-        /// <returns>An instance of the ExceptionFactory</returns>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Request to list all the NS services defined on an enforcement point

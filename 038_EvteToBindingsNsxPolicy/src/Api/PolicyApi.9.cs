@@ -13,24 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyApi : IDisposable, IPolicyApi, IPolicyApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyApiAsync
     {
-        /// <summary>
-        /// Gets or sets the AsynchronousClient
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
-        /// <summary>
-        /// Gets or sets the Client
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the Configuration.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create domain with the infra pattern For specified domain which is not present, create a domain. Else, update the domain. If policy path patterns are specified, skip updating them and revision of existing   domain will be retained.

@@ -21,28 +21,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyCertificateApi : IDisposable, IPolicyCertificateApi, IPolicyCertificateApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyCertificateApiAsync
     {
-        /// <summary>
-        /// Get AsynchronousClient used by the API.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Get Client used by the API.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Read a TLS certificate.

@@ -14,25 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyCertificateApi : IDisposable, IPolicyCertificateApi, IPolicyCertificateApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyCertificateApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>An instance of the Configuration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
 
 

@@ -268,21 +268,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
     public partial class PolicyCertificateApi : IDisposable, IPolicyCertificateApi, EvteTo.Binding.OpenApi.Client.IApiAccessor
     {
-        /// <summary>
-        /// Read PEM file Read content of CA bundle PEM file
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="cabundleId">CA Bundle ID</param>
-        /// <returns>string</returns>
-        public string GetCaBundlePemFile(string cabundleId)
-        {
-            // Keeps only the body. The status code and headers from the call are discarded, so
-            // callers that need them should use the HttpInfo variant.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = GetCaBundlePemFileWithHttpInfo(cabundleId);
-            // If the factory accepts a response that has no body, this returns null rather than
-            // throwing.
-            return localVarResponse.Data;
-        }
 
         /// <summary>
         /// Read PEM file Read content of CA bundle PEM file

@@ -13,24 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyCertificateApi : IDisposable, IPolicyCertificateApi, IPolicyCertificateApiSync, IApiAccessor, IPolicyCertificateApiAsync
     {
-        /// <summary>
-        /// Provides a asynchronous client to send HTTP requests.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Provides a synchronous client to send HTTP requests.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// This must be set before any call. Every method reads credentials from it and passes it
-        /// to the client, and a null value fails with NullReferenceException on the first read.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// This optional hook runs on every response and may turn it into an exception to throw. If
-        /// it is left null, this class performs no status check of its own.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// deletes TLS CRL

@@ -16,29 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Implements the asynchronous methods for an asynchronous client
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Implements the synchronous methods for a synchronous client
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The API can be configured through this property
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// When an error occurs calling an API this factory method is called
-        /// to produce an Exception object which may be user defined and
-        /// reflect more specifically the problem at hand. This factory
-        /// method may inspect the API response and from that generate an
-        /// appropriate Exception derived type
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Read DhcpServerConfig

@@ -14,28 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     #pragma warning restore CS8632
     {
-        /// <summary>
-        /// Gets or sets an instance of the IAsynchronousClient
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of the ISynchronousClient
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets an instance of the IReadableConfiguration
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <seealso cref="IApiAccessor.Configuration"/>
-        /// <seealso cref="Configuration"/>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or update StaticRouteBfdPeer configuration.

@@ -13,27 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets the synchronous client used to make HTTP requests.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets the asynchronous client used to make HTTP requests.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets the read-only API configuration.
-        /// </summary>
-        /// <value>The API configuration object.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Configures API client instance.
-        /// </summary>
-        /// <value>The ExceptionFactory object.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or update VNI pool configuration.

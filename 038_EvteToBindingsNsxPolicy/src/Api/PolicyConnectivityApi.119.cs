@@ -13,27 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the AsynchronousClient.
-        /// </summary>
-        /// <value>An instance of the Asynchronous Client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the IReadableConfiguration.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public IReadableConfiguration Configuration {get; set;}
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Client.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
 
         /// <summary>
         /// Read BGP neighbor configuration for Tier-0 Gateway with HTTP info returned

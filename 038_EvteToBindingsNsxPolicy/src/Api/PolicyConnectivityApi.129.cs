@@ -12,30 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
          
          /// <summary>
-         /// Used by every *Async method. A null value fails only when an async call is made, not
-         /// when the object is built.
-         /// </summary>
-         public IAsynchronousClient AsynchronousClient { get; set; }
-
-         /// <summary>
-         /// Used by every blocking method. It is separate from AsynchronousClient, so the two paths
-         /// can be pointed at different transports.
-         /// </summary>
-         public ISynchronousClient Client { get; set; }
-
-         /// <summary>
-         /// This is read again on every call. Credential changes therefore apply to the next
-         /// request without rebuilding this object.
-         /// </summary>
-         public IReadableConfiguration Configuration { get; set; }
-
-         /// <summary>
-         /// This is optional. When it is null, every response is returned as is, whatever its
-         /// status code, and callers must inspect it themselves.
-         /// </summary>
-         public ExceptionFactory ExceptionFactory { get; set; }
-
-         /// <summary>
          /// This is the asynchronous PUT to /infra/antrea/traceflows/{traceflow-id}. It builds the
          /// same request as the other update methods here, differing only in path, path parameters
          /// and body type.

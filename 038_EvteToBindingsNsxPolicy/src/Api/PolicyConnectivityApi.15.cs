@@ -11,21 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync {
-        /// <summary>
-        /// Gets or sets the asynchronous client to make the RPC API calls
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client to make the RPC API calls
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <inheritdoc />
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <inheritdoc />
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <inheritdoc />
         public async Task<ApiResponse<object>> DeleteStaticARPConfigWithHttpInfoAsync(string tier1Id, string segmentId, CancellationToken cancellationToken = default(CancellationToken))

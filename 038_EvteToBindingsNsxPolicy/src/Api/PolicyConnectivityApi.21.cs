@@ -11,25 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
         #region IApiAccessor
 
-        /// <summary>
-        /// Every operation reads credentials and settings from this on each call, so it must be set
-        /// before any request is made.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Used by the synchronous operations. It must be set before any of them is called.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Used by the asynchronous operations. It is separate from Client, so both must be set if
-        /// both call styles are used.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Optional. When null, no response is turned into an exception by this class, and callers
-        /// must check the status themselves.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
         #endregion
       #region Synchronous Operations
 

@@ -13,25 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 	/// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Retrieves the instance of <see cref="EvteTo.Binding.OpenApi.Client.IAsynchronousClient"/> used to send the request asynchronously.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Retrieves the instance of <see cref="EvteTo.Binding.OpenApi.Client.ISynchronousClient"/> used to send the request synchronously.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Retrieves the instance of <see cref="EvteTo.Binding.OpenApi.Client.IReadableConfiguration"/>.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-		/// <summary>
-		/// Provides a factory method hook for the creation of exceptions.
-		/// </summary>
-		public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or patch a Tier0RouteMap

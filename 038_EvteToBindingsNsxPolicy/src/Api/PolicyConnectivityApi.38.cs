@@ -26,24 +26,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyConnectivityApi : System.IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
         /// <summary>
-        /// Gets or sets the Synchronous Client
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the Asynchronous Client
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the Configuration
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// List service interface objects under a Tier0.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -13,27 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        public Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Awaitable counterpart of Client. Only the *Async methods use it, so a caller using only
-        /// the synchronous methods can leave it unset, and the reverse.
-        /// </summary>
-        public Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client configuration
-        /// </summary>
-        public Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Defines a factory method which will be called to provide a runtime exception for each
-        /// operations failing with a HTTP operation code which is not listed in the operation signature.
-        /// </summary>
-        public Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Gets the interfaces from any level of the Tier-0.  The response includes configuration  state for all interfaces in this Tier-0 and any of its child Tier-1s.  If...

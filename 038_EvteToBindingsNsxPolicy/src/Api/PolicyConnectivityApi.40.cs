@@ -14,25 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the AsynchronousClient <see cref="AsynchronousClient"/>
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the synchronous client <see cref="EvteTo.Binding.OpenApi.Client.ISynchronousClient"/>
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object <see cref="EvteTo.Binding.OpenApi.Client.IReadableConfiguration"/>
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory <see cref="EvteTo.Binding.OpenApi.Client.ExceptionFactory"/>
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }  
 
         /// <summary>
         /// List existing Tier-0s.

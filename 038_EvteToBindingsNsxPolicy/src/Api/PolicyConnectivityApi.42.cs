@@ -9,25 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     /// </summary>
     public partial class PolicyConnectivityApi: IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync {
         /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>The client</value>
-        public IAsynchronousClient AsynchronousClient {get; set;}
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>The client</value>
-        public ISynchronousClient Client {get; set;}
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration {get; set;}
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Read service interface
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

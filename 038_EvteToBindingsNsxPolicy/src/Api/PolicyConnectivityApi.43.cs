@@ -10,28 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client <see cref="EvteTo.Binding.OpenApi.Client.IAsynchronousClient"/>
-        /// </summary>
-        /// <value>An instance of the AsynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the synchronous client <see cref="EvteTo.Binding.OpenApi.Client.ISynchronousClient"/>
-        /// </summary>
-        /// <value>An instance of the SynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of <see cref="EvteTo.Binding.OpenApi.Client.IReadableConfiguration"/>
-        /// </summary>
-        /// <value>An instance of EvteTo.Binding.OpenApi.Client.IReadableConfiguration</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the <see cref="EvteTo.Binding.OpenApi.Client.ExceptionFactory"/>
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or replace CommunityList for specified Tier-0. If CommunityList with communityList-id is not already present, create a new CommunityList.  If it already exists, replace the CommunityList with this object.

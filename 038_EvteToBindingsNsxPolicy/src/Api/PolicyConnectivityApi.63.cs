@@ -14,24 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Provides a asynchronous client accessor
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Provides a synchronous client accessor
-        /// </summary>
-         public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the factory for generating exceptions.
-        /// If not set, the default factory will be used.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// List all Live Traces defined in the system Wraps the response as ApiResponse&lt;LiveTraceConfigListResult&gt; which contains the actual data as well as HTTP status- and header information
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -13,14 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IPolicyConnectivityApiAsync, IApiAccessor
     {
-        /// <inheritdoc/>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <inheritdoc/>
-        public ISynchronousClient Client { get; set; }
-        /// <inheritdoc/>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <inheritdoc/>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <inheritdoc/>
         public async Task<ApiResponse<ServiceInterfaceListResult>> ListServiceInterfacesWithHttpInfoAsync(

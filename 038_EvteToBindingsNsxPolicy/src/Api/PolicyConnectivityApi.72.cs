@@ -12,28 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Used only by the Async methods. It must be set before any of them runs, or the PUT call
-        /// fails.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
-        /// <summary>
-        /// Used only by the synchronous methods. It must be set before any of them runs.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Read on every request for credentials, and also passed to the client with each call. If
-        /// it is null, building the request fails before anything is sent.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Optional hook that turns a response into an exception. When it is null, no response is
-        /// ever rejected by this class.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// Create or replace Segment. If the Segment does not already exist, new Segment is created
         /// If the segment exists already,  the segment is completely overwritten with the new input

@@ -19,29 +19,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory.
-        /// </summary>
-        /// <value>Instance of the Exception.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
     /// <summary>
         /// Create or replace Tier1.

@@ -18,22 +18,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets an instance of the IAsynchronousClient
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets an instance of the ISynchronousClient
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        public IReadableConfiguration Configuration {get; set;}
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete DHCP lease for an IPV4 or IPV6 address or a lease for MAC address.

@@ -8,14 +8,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        ///<inheritdoc/> 
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        ///<inheritdoc/> 
-        public ISynchronousClient Client { get; set; }
-        ///<inheritdoc/> 
-        public IReadableConfiguration Configuration { get; set; }
-        ///<inheritdoc/> 
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         ///<inheritdoc/> 
         public ApiResponse<Object> OrgsOrgIdProjectsProjectIdInfraDeleteGatewayQosProfileWithHttpInfo(string orgId, string projectId, string qosProfileId, bool? _Override = null)

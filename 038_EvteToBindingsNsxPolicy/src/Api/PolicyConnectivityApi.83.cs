@@ -16,27 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Synchronous calls go through this client, so it must be set before any method without
-        /// the Async suffix is called.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Only the Async methods use this client, so it must be set before any of them are called.
-        /// A class can work with just one of the two clients if callers keep to one style.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Every request reads credentials from this configuration without a null check and passes
-        /// it on to the client. It must be set before any call, or the call fails with a
-        /// NullReferenceException.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// This is an optional hook that turns a completed response into an exception. When it is
-        /// null, every response the client returns goes back to the caller as is.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete Segment Connection Binding Map

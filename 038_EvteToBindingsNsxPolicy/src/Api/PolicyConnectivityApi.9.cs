@@ -11,24 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// The synchronous client used to make API calls.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// The asynchronous client used to make API calls.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The configuration of the user client session.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// The exception factory.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or replace Tunnel. If Tunnel with tunnel-id is not already present, create a new Tunnel. If it already exists, replace the Tunnel with tunnel-id from Tunnel.

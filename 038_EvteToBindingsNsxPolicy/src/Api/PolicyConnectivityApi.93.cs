@@ -10,36 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the API client.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient.</value>
-        public ISynchronousClient Client { get; set; } 
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; } 
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        /// <remarks>
-        ///  Some configuration data is sent as headers in the request instead of being directly put into
-        ///  the request path or body. The scheme for which Api Key is used is ApiKeyAuth.
-        /// </remarks>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the factory class used to handle ApiException.
-        /// The delegate is called (if specified) at the end of each REST call and will 
-        /// throw any exception specified by the factory.
-        /// Eg. To log any message for all errors happened during the REST call. 
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
 
 

@@ -15,31 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets the Asynchronous client
-        /// Gets the Asynchronous Client
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Synchronous client
-        /// Gets the Synchronous Client
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object>
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// </summary>
-        /// <value>A function to intercept handling of exceptions.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Read Segment realized state

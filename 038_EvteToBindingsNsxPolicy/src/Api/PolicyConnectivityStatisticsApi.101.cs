@@ -15,28 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets the client for accessing this API asynchronously.
-        /// </summary>
-        /// <value><see cref="EvteTo.Binding.OpenApi.Client.IAsynchronousClient"/></value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client for accessing this API synchronously.
-        /// </summary>
-        /// <value><see cref="EvteTo.Binding.OpenApi.Client.ISynchronousClient"/></value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value><see cref="EvteTo.Binding.OpenApi.Client.IReadableConfiguration"/></value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Read per interface group transport node statistics, hop-by-hop counters and per NIC counters

@@ -11,33 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, EvteTo.Bindings.Nsx.Policy.Api.IPolicyConnectivityStatisticsApi, EvteTo.Bindings.Nsx.Policy.Api.IPolicyConnectivityStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, EvteTo.Bindings.Nsx.Policy.Api.IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <remarks>
-        /// The <see cref="IReadableConfiguration"/> returned
-        /// here will not be deep copied, and should be treated as readonly. Any modification to the object in the user application may cause inconsistent behaviors
-        /// like unknown HTTP header parameters being sent, among other issues.
-        /// </remarks>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Retrieve stats of interfaces on a TIER0 which are contributed by a given Tier1 gateway. (asynchronously).

@@ -16,27 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 //  Properties / Getters / Setters
 //———————————————————————————————————————————————————————————————————————————————
 
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>The configuration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client for accessing the API.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client for accessing the API.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
 
         /// <summary>
         /// Query inter enforcement point connectivity status for DHCP server

@@ -9,26 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync {
 
         /// <summary>
-        /// The client for accessing this underlying API asynchronously.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The client for accessing this underlying API synchronously.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// A IReadableConfiguration object containing the configuration of the current instance
-        /// </summary>
-        public IReadableConfiguration Configuration {get; set;}
-
-        /// <summary>
-        /// A <see cref="EvteTo.Binding.OpenApi.Client.ExceptionFactory"/> object called upon receiving a failed HTTP response.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Reset the statistics for DHCP server.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -11,25 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets the API client.
-        /// </summary>
-        public ISynchronousClient Client { get; set;}
-
-        /// <summary>
-        /// Gets or sets the Asynchronous API client.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set;}
-
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Lease information for the IPv4 and IPv6 address sets on this DHCP server. 

@@ -21,26 +21,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Client API, the interface for asynchronous connections.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Client API, the interface for synchronous connections.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The exception factory allows for custom exception processing logic to be injected by a consumer.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// The configuration used to access the server.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
         /// Reports the statistics of the DHCP server. The statistics include number of bindings used and available IP addresses per IP block in the DHCP server. If the DHCP status is NOT_STARTED, the statistics are not reported. If the DHCP status is SUCCESS, but the enforcement point is NOT_REACHABLE, the last known statistics are reported.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

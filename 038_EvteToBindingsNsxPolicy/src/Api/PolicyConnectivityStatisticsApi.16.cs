@@ -14,32 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>
-        /// The synchronous client.
-        /// </value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>
-        /// The asynchronous client.
-        /// </value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of an object used to configure this end point
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for creating exceptions when an error occurs.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Returns metrics of traffic going through the tunnel.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -10,31 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 /// </summary>
 public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
 {
-    /// <summary>
-    /// Read the Tier-0 Gateway's forwarding table Read the Tier-0 Gateway's consolidated forwarding table. Details of a logical router&#39;s routing table showing connected, static, BGP, OSPF along with hit count information. When both NSX Service Router and Distributed Router are present for a logical router only the Service Router contents are displayed. Paging support is available for this resource. For paging support see [Pagination](#pagination).
-    /// </summary>
-    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException"></exception>
-    /// <param name="tier0Id">Tier-0 Gateway ID</param>
-    /// <param name="componentType">Filter Routes based on the component type. Defaults value is ALL if not provided. (optional, default to ALL)</param>
-    /// <param name="cursor">Opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
-    /// <param name="edgeId">Edge node UUID to query the results from. If not specified, results will be returned from all Edge nodes. Multiple Edge Node UUIDs are supported using comma-separated list. (optional)</param>
-    /// <param name="edgePath">Edge node path using which results will be filtered. Edge node could be of MP or Policy. If not specified, results will be returned from all Edge node. (optional)</param>
-    /// <param name="enforcementPointPath">Path of the enforcement point (optional)</param>
-    /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
-    /// <param name="networkPrefix">Filter Routes based on the network prefix. Values can be comma separated. (optional)</param>
-    /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
-    /// <param name="routeSource">Filter Routes based on the route source. Values can be comma separated. (optional)</param>
-    /// <param name="sortAscending">(optional, default to true)</param>
-    /// <param name="sortBy">Field by which records are sorted (optional)</param>
-    /// <returns>RoutingTableListResult</returns>
-    public RoutingTableListResult GetTier0ForwardingTable (string tier0Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null)
-    {
-        // This blocking wrapper returns only the payload, and status and headers are dropped. It
-        // may return null when an error response is allowed through.
-        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult> localVarResponse = this.GetTier0ForwardingTableWithHttpInfo(tier0Id, componentType, cursor, edgeId, edgePath, enforcementPointPath, includedFields, networkPrefix, pageSize, routeSource, sortAscending, sortBy);
-        // Data is whatever the client deserialized, and it may be null for error responses.
-        return localVarResponse.Data;
-    }
 
     /// <summary>
     /// Read the Tier-0 Gateway's forwarding table Read the Tier-0 Gateway's consolidated forwarding table. Details of a logical router&#39;s routing table showing connected, static, BGP, OSPF along with hit count information. When both NSX Service Router and Distributed Router are present for a logical router only the Service Router contents are displayed. Paging support is available for this resource. For paging support see [Pagination](#pagination).

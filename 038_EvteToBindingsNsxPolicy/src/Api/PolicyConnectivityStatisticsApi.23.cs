@@ -18,28 +18,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyConnectivityStatisticsApi : System.IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets an instance of Synchronous OpenAPIClient
-        /// </summary>
-        /// <value>An instance of the OpenAPIClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of the OpenAPIClient.
-        /// </summary>
-        /// <value>An instance of the OpenAPIClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Get ARP proxy in CSV for Interface of Tier-0 in enforcement point The method returns ARP proxy in CSV for Interface for Tier-0.

@@ -9,24 +9,6 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Bindings.Nsx.Policy.Api {
 public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync {
     /// <summary>
-    /// Used only by the Async methods; the blocking methods go through Client instead.
-    /// </summary>
-    public IAsynchronousClient AsynchronousClient { get; set; }
-    /// <summary>
-    /// Used only by the blocking methods; the Async methods go through AsynchronousClient instead.
-    /// </summary>
-    public ISynchronousClient Client { get; set; }
-    /// <summary>
-    /// Read on every call for credentials and passed through to the client, so changes made between
-    /// calls apply to the next request.
-    /// </summary>
-    public IReadableConfiguration Configuration { get; set; }
-    /// <summary>
-    /// Optional hook that can turn a completed response into an exception. When it is null,
-    /// responses are returned without that check.
-    /// </summary>
-    public ExceptionFactory ExceptionFactory { get; set; }
-    /// <summary>
     /// Blocking call that returns the full ApiResponse for the JSON ARP proxy list. The three path
     /// ids must be non-null; every optional argument left null is left out of the query, so the
     /// server applies its own default.

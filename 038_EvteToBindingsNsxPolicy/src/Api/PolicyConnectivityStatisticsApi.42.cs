@@ -17,26 +17,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        ///<summary>
-        ///Gets or sets the synchronous client
-        ///</summary> 
-        public ISynchronousClient Client { set; get; }
 
-        ///<summary>
-        ///Gets or sets the asynchronous client
-        ///</summary> 
-        public IAsynchronousClient AsynchronousClient { set; get; }     
-
-        ///<summary>
-        ///Gets or sets the configuration object
-        ///</summary>
-        public IReadableConfiguration Configuration { set; get; }
-        
-        ///<summary>
-        ///Provides a factory method hook for the creation of exceptions.
-        ///</summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; } 
-      
    
         /// <summary>
         /// Get downlink (aggregated) port ARP table for inventory object/infra segment. This is a global-infra API. 

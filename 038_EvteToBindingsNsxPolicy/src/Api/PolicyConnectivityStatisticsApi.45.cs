@@ -11,24 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
    /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Used by the blocking methods, while AsynchronousClient serves the *Async ones. Both must
-        /// be set if callers mix the two styles, because each method calls only its own client.
-        /// </summary>
-        public Client.ISynchronousClient Client { get; set; }
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Read on every call for credentials and passed to the client. Changing it affects all
-        /// later requests from this instance. It must be non-null before any call, since the
-        /// authentication checks dereference it without a guard.
-        /// </summary>
-        public Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// An optional hook applied after every response. Leave it null to receive responses
-        /// without status-based throwing here.
-        /// </summary>
-        public Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Returns information about cross-site L2 forwarding for a segment in each site 

@@ -13,10 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// Async form of the segment statistics call that returns the full response wrapper. The
         /// wrapper keeps status and headers as well as the deserialized SegmentStatistics in its

@@ -13,28 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Used only by the Async methods. It must be set before any of them is called.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Used only by the blocking methods. It must be set before any of them is called.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Read on every request for authentication and passed on to the client. Each method
-        /// dereferences it without a null check.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Optional hook that turns a response into an exception. When it is null, no response is
-        /// rejected here.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Async request for the interface statistics summary of one tier-1 gateway interface. All
         /// three path ids are required and checked before any request state is built. Optional
         /// arguments left at their default are left out of the query string.

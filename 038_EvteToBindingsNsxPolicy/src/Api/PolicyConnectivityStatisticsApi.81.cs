@@ -12,29 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Returns an instance of AsynchronousClient
-        /// </summary>
-        /// <value>An instance of IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Returns an instance of SynchronousClient
-        /// </summary>
-        /// <value>An instance of ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration
-        /// </summary>
-        /// <value>An instance of the configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory
-        /// </summary>
-        /// <value>An optional function that assists with creating exceptions</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Gets paginated list of DPROXY ARP table entries for given infra segment

@@ -13,29 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 	/// Represents a collection of functions to interact with the API endpoints
 	/// </summary>
 	public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync {
-		/// <summary>
-		/// Gets the asynchronous client.
-		/// </summary>
-		/// <value>The asynchronous client.</value>
-		public IAsynchronousClient AsynchronousClient { get; set; }
-
-		/// <summary>
-		/// Gets the synchronous client.
-		/// </summary>
-		/// <value>The synchronous client.</value>
-		public ISynchronousClient Client { get; set; }
-
-		/// <summary>
-		/// Gets the read only configuration.
-		/// </summary>
-		/// <value>The read only configuration.</value>
-		public IReadableConfiguration Configuration { get; set; }
-
-		/// <summary>
-		/// Gets the exception factory.
-		/// </summary>
-		/// <value>The exception factory.</value>
-		public ExceptionFactory ExceptionFactory { get; set; }
 
 		/// <summary>
 		/// Export per-host TEP connectivity test results in CSV.

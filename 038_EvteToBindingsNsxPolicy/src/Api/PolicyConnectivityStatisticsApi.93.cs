@@ -13,27 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// The IAsynchronousClient instance.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The ISynchronousClient instance.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public IReadableConfiguration Configuration {get; set;}
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory.
-        /// </summary>
-        /// <value>An instance of ExceptionFactory.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Returns the ARP table for the specified segment on the specified Tier-1 gateway in CSV format.

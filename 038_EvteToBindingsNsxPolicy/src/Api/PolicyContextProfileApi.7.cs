@@ -8,25 +8,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyContextProfileApi : IDisposable, IPolicyContextProfileApi, IPolicyContextProfileApiSync, IApiAccessor, IPolicyContextProfileApiAsync
     {
-        /// <summary>
-        /// AsynchronousClient to access the API endpoint
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// SynchronousClient to access the API endpoint
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Configuration.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Factory used to capture exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// List the attributes supported by context profiles

@@ -18,44 +18,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyContextProfileApi : IDisposable, IPolicyContextProfileApi, IPolicyContextProfileApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyContextProfileApiAsync
     {
-        /// <summary>
-        /// Sets the asynchronous client used to interact with &lt;no value&gt;. 
-        /// </summary>
-        /// <value>The <see cref="IAsynchronousClient"/> to use.</value>
-        public IAsynchronousClient AsynchronousClient
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Sets the synchronous client used to interact with &lt;no value&gt;. 
-        /// </summary>
-        /// <value>The <see cref="ISynchronousClient"/> to use.</value>
-        public ISynchronousClient Client
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory
-        {
-            get;
-            set;
-        }
 
         /// <summary>
         /// <para>Create or replace the ContextProfile specified by context-profile-id.</para>

@@ -12,27 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>The asynchronous client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>The synchronous client</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Configuration.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Groups are assigned to Domain/Tenant, e.g. ORG-x/PROJ-y domain. Project-level admin has access to modify/update/create the discovery profile-binding on group. If IPManager profile group already has a binding to Project's discovery profile object then all creates/update/Delete operations on Group/IPManager are permitted. If IPManager-discovery profile is removed from binding of Group then further updates/create/delete operations on IPManager will not reflect on discovery service. However the create/update operations are allowed on IPManager to on-board discovery configuration prior to Group association with IPManager.  Users can modify the binding between different Project-discovery-profile and Group IP Manager profile. Similar operation can be done at NSX Project scope.  On a NSX group deleteion - all the discovered information are removed right away. Group membership based ip discovery - Every group is created to define reality in NSX but NSX is unaware of This definition of a group instantly. So NSX's reality and network reality of a of group are two different things but in sync are highly desirable. NSX uses real time ip discovery as of NSX version 4.1.0 and earlier version SDN will poll the group membership on configured time interval. So there is lag time between NSX and reality of group membership. Base ownership of discovery service belongs to SDN Project. If a user moves the group resource associated with different domain/Tenant in another project then the user moves the discovery configuration of group as well.   (Format: Discovery Profile Bind Group) 

@@ -15,17 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync
     {
-        /// <inheritdoc />
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <inheritdoc />
-        public ISynchronousClient Client { get; set; }
-
-        /// <inheritdoc />
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <inheritdoc />
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <inheritdoc />
         public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> PatchPortDiscoveryBindingWithHttpInfoAsync(string tier1Id, string segmentId, string portId, string portDiscoveryProfileBindingMapId, PortDiscoveryProfileBindingMap portDiscoveryProfileBindingMap, System.Threading.CancellationToken cancellationToken = default)

@@ -18,27 +18,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// </summary>
         /// <value>Asynchronous Client</value>
 
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-
-        /// <summary>
-        /// Synchronous Cient
-        /// </summary>
-        /// <value>Synchronous Cient</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets an opaque object provided by the user. This can contain configuration information such as Authentication info.
-        /// </summary>
-        /// <value>Configuration info.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// When this hook is null, no status check runs here, and every response reaches the caller
-        /// whatever its status. When set, it is called once per request with the operation name and
-        /// the response; a non-null result is thrown and a null result lets the response through.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
 
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

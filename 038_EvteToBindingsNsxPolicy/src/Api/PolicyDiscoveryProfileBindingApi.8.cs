@@ -5,23 +5,6 @@ using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Bindings.Nsx.Policy.Api {
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync {
         /// <summary>
-        /// This partial class builds and sends the discovery profile binding map requests for the
-        /// global infrastructure. AsynchronousClient carries only the Async methods, and Client
-        /// carries the others. Each style needs its own client set before it is used.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Every call reads this without a null check. If it is unset, the first authentication
-        /// test throws a NullReferenceException before any request is made.
-        /// </summary>
-        public IReadableConfiguration Configuration { set; get; }
-        /// <summary>
-        /// This is called after every request with the operation name and the response. A non-null
-        /// result is thrown, and null accepts the response.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Because this method is async, a null required argument does not throw at the call site.
         /// The ApiException is stored in the returned task and only appears when that task is
         /// awaited. The cancellation token reaches only the GetAsync call, so it cannot stop the

@@ -11,28 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyDnsForwarderApi : IDisposable, IPolicyDnsForwarderApi, IPolicyDnsForwarderApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyDnsForwarderApiAsync
     {
-        /// <summary>
-        /// Returns the synchronous client used to execute requests.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Returns the asynchronous client used to execute requests.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The IReadableConfiguration for this API Instance.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Patch Tier-1 dns forwarder configuration. A successful call has no response body.<br>

@@ -23,29 +23,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyEdgeFirewallApi : IDisposable, IPolicyEdgeFirewallApi
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>Asynchronous client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>Synchronous client</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory.
-        /// </summary>
-        /// <value>The exception factory.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Patch Gateway Rule This will modify the policy rule with the specified rule-id under the gateway policy specified with the gateway-policy-id under the domain with domain-id

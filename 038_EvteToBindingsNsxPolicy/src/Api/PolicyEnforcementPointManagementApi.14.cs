@@ -9,10 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyEnforcementPointManagementApi : IDisposable, IPolicyEnforcementPointManagementApi, IPolicyEnforcementPointManagementApiSync, IApiAccessor, IPolicyEnforcementPointManagementApiAsync
     {
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        public ISynchronousClient Client { get; set; }
-        public IReadableConfiguration Configuration { get; set; }
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Only null ids are rejected; empty strings are sent as they are.

@@ -13,28 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyFirewallConfigurationApi : IDisposable, IPolicyFirewallConfigurationApi, IPolicyFirewallConfigurationApiSync, IApiAccessor, IPolicyFirewallConfigurationApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>The configuration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the factory method used to convert Exceptions to a developer friendly
-        /// Exception type. By setting this attribute, this generic client will convert HTTP errors
-        /// to instances of the given exception type.
-        /// </summary>
-        /// <value>The exception factory.</value>
-        public ExceptionFactory ExceptionFactory { get; set; } = null;
 
         /// <summary>
         /// Reverts back the list of excluded members to default values.

@@ -11,38 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyGatewayProfileBindingApi : IDisposable, IPolicyGatewayProfileBindingApi, IPolicyGatewayProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyGatewayProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client for making API requests.
-        /// This property allows access to the ISynchronousClient instance used for synchronous communication with the API.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client used for making API requests.
-        /// This property allows access to the IAsynchronousClient instance, which is responsible for handling
-        /// asynchronous communication with the API.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration settings for the API client.
-        /// This property allows access to the IReadableConfiguration instance, which contains
-        /// all the configuration options used by the API client, such as API keys, bearer tokens,
-        /// credentials, and other settings related to API communication.
-        /// </summary>
-        /// <value>The <see cref="IReadableConfiguration"/> instance representing the current configuration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the factory responsible for creating exceptions based on API responses.
-        /// This property allows for customization of exception handling by mapping API responses
-        /// to appropriate error types or messages.
-        /// </summary>
-        /// <value>
-        /// A <see cref="EvteTo.Binding.OpenApi.Client.ExceptionFactory"/> delegate that generates
-        /// exceptions for API errors, or <c>null</c> if custom exception handling is not configured.
-        /// </value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Read Session Timer Configuration Tag 

@@ -13,25 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyGatewayProfileBindingApi : IDisposable, IPolicyGatewayProfileBindingApi, IPolicyGatewayProfileBindingApiSync, IApiAccessor, IPolicyGatewayProfileBindingApiAsync
     {
 
-        /// <summary>
-        /// AsynchronousClient for the API
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// SynchronousClient for the API
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Gets the gateway profile binding configured on a tier-1 gateway.

@@ -16,22 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyGroupRealizationApi : IDisposable, IPolicyGroupRealizationApi, IPolicyGroupRealizationApiSync, IApiAccessor, IPolicyGroupRealizationApiAsync
     {
-        /// <summary>
-        /// The client property
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// The asynchronous client property
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// The IReadableConfiguration property
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// The ExceptionFactory property
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Multi-piece resource. To make managing \&quot;N of M\&quot; paginations easier, it is recommended to request a page_size beforehand and build the internal paging cache up to the requested item index. For instance, if the user view a page size of 30 items, then any 15th item could be fetched by reading the 1st page of the first API call (no cursor is needed), then on every subsequent call, return the cursor and no page_size.

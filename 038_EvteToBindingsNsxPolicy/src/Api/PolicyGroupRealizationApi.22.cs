@@ -18,25 +18,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
   /// </summary>
   public partial class PolicyGroupRealizationApi : IDisposable, IPolicyGroupRealizationApi, IPolicyGroupRealizationApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyGroupRealizationApiAsync
   {
-    /// <summary>
-    /// An <see cref="ISynchronousClient"/> instance used for making synchronous API calls
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-    /// <summary>
-    /// An <see cref="IAsynchronousClient"/> instance used for making asynchronous API calls
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-    /// <summary>
-    /// An <see cref="IReadableConfiguration"/> instance providing various settings to customize execution of an API call
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-    /// <summary>
-    /// An <see cref="ExceptionFactory"/> instance providing means to create exceptions when receiving an unexpected response from the server while making an API call
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
     /// <summary>
     /// Information about groups which include specified object and which are realized on specified enforcement point.

@@ -12,13 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyGroupRealizationApi : IDisposable, IPolicyGroupRealizationApi, IPolicyGroupRealizationApiSync, IApiAccessor, IPolicyGroupRealizationApiAsync
     {
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        public ISynchronousClient Client { get; set; }
-
-        public IReadableConfiguration Configuration { get; set; }
-
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Blocking call for the realized IP address group members of one group. Validation,

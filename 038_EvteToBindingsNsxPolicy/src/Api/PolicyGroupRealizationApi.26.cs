@@ -14,25 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyGroupRealizationApi : IDisposable, IPolicyGroupRealizationApi, IPolicyGroupRealizationApiSync, IApiAccessor, IPolicyGroupRealizationApiAsync
     {
-        /// <summary>
-        /// The asynchronous client for invocation of endpoint methods
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The client for invocation of endpoint methods
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The configuration to be used by the API endpoints
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// The exception factory to be used by the API endpoints
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         ///<inheritdoc/>
         public async System.Threading.Tasks.Task<ApiResponse<PolicyContainerGroupMembersListResult>> OrgsOrgIdProjectsProjectIdInfraGetGroupPodMembersWithHttpInfoAsync(string orgId, string projectId, string domainId, string groupId, string clusterId = default(string), string cursor = default(string), string enforcementPointPath = default(string), Nullable<bool> includeMarkForDeleteObjects = default(Nullable<bool>), string includedFields = default(string), Nullable<ulong> pageSize = default(Nullable<ulong>), Nullable<bool> sortAscending = default(Nullable<bool>), string sortBy = default(string), CancellationToken cancellationToken = default(CancellationToken))

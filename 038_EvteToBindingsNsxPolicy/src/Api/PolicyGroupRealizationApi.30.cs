@@ -12,27 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyGroupRealizationApi : IDisposable, IPolicyGroupRealizationApi, IPolicyGroupRealizationApiSync, IApiAccessor, IPolicyGroupRealizationApiAsync
     {
-        /// <summary>
-        /// Used by the Async operations. It must be set before any of them is called.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Used by the synchronous operations. It must be set before any of them is called.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Read on every call for credentials and passed through to the client. Changes made
-        /// between calls take effect on the next request.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Optional hook that turns responses into exceptions. When it is null, no response is ever
-        /// converted into an exception here.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="orgId">

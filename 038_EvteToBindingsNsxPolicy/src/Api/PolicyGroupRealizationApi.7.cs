@@ -11,30 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     public partial class PolicyGroupRealizationApi : IDisposable, IPolicyGroupRealizationApi, IPolicyGroupRealizationApiSync, IApiAccessor, IPolicyGroupRealizationApiAsync {
 
         /// <summary>
-        /// Gets or sets the API client for asynchronous HTTP operations for this API.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the API client for synchronous HTTP operations for this API.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client configuration for authorization and host information to be used on calls to the API.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Exception Factory that can be used to execute custom logic in order to obtain a corresponding Exception based on ApiResponse result.
-        /// </summary>
-        /// <value>An instance of the Exception Factory delegate.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Retrieve the POD CIDRs associated to a Kubernetes Node group. A Node group can have static or tag expression-based node members. This API returns the list of POD CIDRs associated to all the Kubernetes Node members in the group. 
         /// </summary>
         /// <exception cref="ApiException">Api Exception if fails to execute the corresponding request on the server.</exception>

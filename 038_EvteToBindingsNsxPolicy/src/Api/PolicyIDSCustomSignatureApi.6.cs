@@ -15,27 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     public partial class PolicyIDSCustomSignatureApi : IDisposable, IPolicyIDSCustomSignatureApi, IPolicyIDSCustomSignatureApiSync, IApiAccessor, IPolicyIDSCustomSignatureApiAsync
     {
         /// <summary>
-        /// Used only by the Async methods. It is dereferenced without a null check, so it must be
-        /// set before any of them is called.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used only by the synchronous methods. It is dereferenced without a null check, like
-        /// AsynchronousClient.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Read on every call for Username, Password, API keys and AccessToken, and passed to the
-        /// client with each request. Changing a credential therefore affects the next request
-        /// without recreating this object. It must not be null.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Optional hook that may turn a response into an exception; see its use after each
-        /// request.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Returns the specified IDSCustomSignature
         /// </summary>
         /// <remarks>

@@ -29,35 +29,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             set;
         }
 
-        /// <summary>
-        /// Gets or sets the <see cref="ISynchronousClient"/>.
-        /// Allows the user to specify client to be used in runtime.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory.
-        /// The ExceptionFactory can be used to customize the deserialization of APIException (e.g. HTTP 404). 
-        /// The ExceptionFactory takes as input the method name and result object. This allows for filtering based on the called method.
-        /// The ExceptionFactory should return either null or a System.Exception type.
-        /// <example>
-        /// For example:
-        /// ExceptionFactory = (methodName, response) =>
-        /// {
-        ///      if (methodName == "TestOperation" && (int)response.StatusCode == 401)
-        ///          return new UnauthorizedException(response);
-        ///      
-        ///      return null;
-        /// };
-        /// </example>
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
 
         /// <summary>
         /// Create or patch VPN session for this Tier-1 gateway 

@@ -175,10 +175,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         public EvteTo.Binding.OpenApi.Client.ApiClient ApiClient { get; set; } = null;
         
         /// <summary>
-        /// The client for accessing this underlying API asynchronously.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
         /// The client for accessing this underlying API synchronously.
         /// </summary>
         public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }

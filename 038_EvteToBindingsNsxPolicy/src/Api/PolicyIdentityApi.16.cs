@@ -28,26 +28,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyIdentityApi : IDisposable, IPolicyIdentityApi, IPolicyIdentityApiSync, IApiAccessor, IPolicyIdentityApiAsync
     {
         /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the ExceptionFactory.
-        /// </summary>
-        /// <value>Specifies a factory method to use for creating exceptions.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Paginated list of Directory Domain
         /// </summary>
         /// <remarks>

@@ -16,31 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyIdentityApi : IDisposable, IPolicyIdentityApi, IPolicyIdentityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyIdentityApiAsync
     {
-        /// <summary>
-        /// Every Async method sends through this client, and every synchronous one sends through
-        /// Client. Neither is checked for null, so the one matching the call style must be assigned
-        /// before use. Configuration starts as null and is read without a check when credentials
-        /// are added, so it must be set before any call at all.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the API client.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public IReadableConfiguration Configuration { get; set; } = null;
-
-        /// <summary>
-        /// Optional hook that runs after every request with the operation name and the response. If
-        /// it is null, or if it returns null, the response goes back to the caller as it is. Only a
-        /// non-null exception it returns is thrown.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Identity Firewall Stores. Delete an Identity Firewall Store.

@@ -9,26 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyIdentityApi : IDisposable, IPolicyIdentityApi, IPolicyIdentityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyIdentityApiAsync
     {
-        /// <summary>
-        /// The <see cref="ISynchronousClient"/> to make synchronous requests.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The <see cref="IAsynchronousClient"/> to make asynchronous requests.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The <see cref="ExceptionFactory"/> to use when creating exceptions
-        /// to be thrown for errors from Client calls.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Gets an instance of the <see cref="IReadableConfiguration"/> used by this API accessor.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Deletes identity firewall store.

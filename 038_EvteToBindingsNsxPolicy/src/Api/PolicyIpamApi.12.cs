@@ -14,28 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyIpamApi : IDisposable, IPolicyIpamApi, IPolicyIpamApiSync, IApiAccessor, IPolicyIpamApiAsync
     {
-        /// <summary>
-        /// Asynchronous IClient instance
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
-        /// <summary>
-        /// Synchronous IClient instance
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-
-        /// <summary>
-        /// Gets or sets the factory for creating exceptions
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete IP address pool subnet Deletes an IP address pool subnet.  Note that if the subnet is not empty, the entire subnet will not be deleted.  IP allocation maybe in progress at the same time when one or more block subnets are associated with a subnet. When such API call is invoked, allocation api will return &lt;429 Retry Later&gt;

@@ -9,28 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyIpamApi : IDisposable, IPolicyIpamApi, IPolicyIpamApiSync, IApiAccessor, IPolicyIpamApiAsync
     {
-        /// <summary>
-        /// Used only by the ...Async methods. It must be set before any of them is called, because
-        /// they dereference it without a null check.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used only by the synchronous methods. It must be set before any of them is called,
-        /// because they dereference it without a null check.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Every method reads credentials from this on each call, so changes to it apply to the
-        /// next request. It must not be null when a request is built.
-        /// </summary>
-        public IReadableConfiguration Configuration {get; set; }
-
-        /// <summary>
-        /// An optional hook run after every response, whether sync or async. When it returns an
-        /// exception, that exception is thrown in place of returning the response. When it is null,
-        /// any response the client returns is handed back unchanged.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or replace IP address pool allocation Create or replace IPv4 based IP address allocation from an IP Address Pool.

@@ -11,29 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyIpamApi : IDisposable, IPolicyIpamApi, IPolicyIpamApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyIpamApiAsync
     {
-        /// <summary>
-        /// Gets an instance of the IAsynchronousClient
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets an instance of the ISynchronousClient
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets the configuration
-        /// </summary>
-        /// <value>The configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets the exception factory
-        /// </summary>
-        /// <value>The exception factory</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Gets the state for IP address block.

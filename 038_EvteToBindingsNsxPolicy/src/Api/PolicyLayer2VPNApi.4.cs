@@ -14,31 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyLayer2VPNApi : IDisposable, IPolicyLayer2VPNApi, IPolicyLayer2VPNApiSync, IPolicyLayer2VPNApiAsync, IApiAccessor
     {
-        /// <summary>
-        /// Gets or sets an instance of the IAsynchronousClient
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
-        /// <summary>
-        /// Gets or sets an instance of the ISynchronousClient
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <remarks>
-        /// <see cref="IReadableConfiguration"/> helps us to configure the api client.
-        /// </remarks>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// Read L2VPN Service APIs
         /// 

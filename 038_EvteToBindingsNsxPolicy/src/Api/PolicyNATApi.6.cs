@@ -11,12 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyNATApi : IDisposable, IPolicyNATApi, IPolicyNATApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyNATApiAsync
     {
         /// <summary>
-        /// Optional hook that turns a completed response into an exception. Every method passes it
-        /// the operation name and the full response. When it is null, no response is turned into an
-        /// exception here, whatever its status.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Get the Policy NAT rules and details defined on the Tier-1 Gateway (asynchronously)
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
@@ -829,22 +823,5 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             return localVarResponse.Data;
         }
 
-        /// <summary>
-        /// Used only by the synchronous WithHttpInfo methods. It must be set before any of them are
-        /// called.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Used only by the asynchronous WithHttpInfo methods. The sync and async paths can be
-        /// pointed at different client instances.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Read on every call for credentials, the API key and the access token. A change takes
-        /// effect on the next request.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
     }
 }

@@ -12,22 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyQoSProfileBindingApi : IDisposable, IPolicyQoSProfileBindingApi, IPolicyQoSProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyQoSProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the Client used for accessing this API
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the Client used for accessing this API
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set;}
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>

@@ -13,22 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyQoSProfileBindingApi : IDisposable, IPolicyQoSProfileBindingApi, IPolicyQoSProfileBindingApiSync, IApiAccessor, IPolicyQoSProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// <summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
-        /// Gets or sets the Configuration object.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the Client for Sync operation
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the asynchronous Client
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
         /// <summary>
         /// To patch overridden value to the existing port's segment top level

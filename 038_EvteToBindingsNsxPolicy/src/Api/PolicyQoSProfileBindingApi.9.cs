@@ -10,29 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     /// Represents a collection of functions to interact with the NSX-T API endpoints
     /// </summary>
     public partial class PolicyQoSProfileBindingApi : IDisposable, IPolicyQoSProfileBindingApi, IPolicyQoSProfileBindingApiSync, IApiAccessor, IPolicyQoSProfileBindingApiAsync {
-        /// <summary>
-        /// Gets or sets the Asynchronous Client
-        /// </summary>
-        /// <value>The Asynchronous Client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
-        /// <summary>
-        /// Gets or sets the Synchronous Client
-        /// </summary>
-        /// <value>The Synchronous Client</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// </summary>
-        /// <value>Instance of a ExceptionFactory</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// Returns all PortQoSProfileBinding
         /// </summary>

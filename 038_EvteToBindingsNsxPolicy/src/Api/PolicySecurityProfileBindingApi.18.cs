@@ -8,26 +8,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicySecurityProfileBindingApi : IDisposable, IPolicySecurityProfileBindingApi, IPolicySecurityProfileBindingApiSync, IApiAccessor, IPolicySecurityProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the API client. Default to the client set in the
-        /// global Configuration
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client {get; set;}
-
-        /// <summary>
-        /// Only the Async methods use this client, and Client is used only by the synchronous ones.
-        /// Each must be set for the style of call it serves.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient {get; set;}
-
-        /// <summary>
-        /// Every call reads credentials and the API key from here and passes it to the client, so
-        /// it must be set before any request is made.
-        /// </summary>
-        public IReadableConfiguration Configuration {get; set;}
-
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Update Security Profile Binding Map for Segment

@@ -15,29 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicySecurityProfileBindingApi : IDisposable, IPolicySecurityProfileBindingApi, IPolicySecurityProfileBindingApiSync, IApiAccessor, IPolicySecurityProfileBindingApiAsync
     {
-        /// <summary>
-        /// Sets the synchronous client
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value> 
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Sets the asynchronous client
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>        
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Sets the configuration client
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Sets the new ExceptionFactory instance
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory</value> 
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete PortSecurityProfileBindingMap for a logical port Used to delete security profile binding for a logical port.

@@ -12,26 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Returns the synchronous client being used by this service.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Returns the asynchronous client being used by this service.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Returns a representation of a read only configuration object.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Utility class for exception handling.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Create or update service profile.
         ///</summary>
         /// <param name="serviceReferenceId"></param>

@@ -9,24 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyServiceInsertionApi : IDisposable, IPolicyServiceInsertionApi, IPolicyServiceInsertionApiSync, IApiAccessor, IPolicyServiceInsertionApiAsync
     {
-        /// <summary>
-        /// Used by the async methods; it must be set before any ...Async call.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used by the sync methods; it must be set before any sync call.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Read on every call, not cached, so changes to credentials or the token apply to the next
-        /// request.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Optional hook that turns a response into an exception. It receives the operation name,
-        /// such as "ReadServiceChain", so one factory can serve every method.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Async GET of a single service instance endpoint. The four ids fill the four placeholders

@@ -21,29 +21,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Renew service-vm authentication for a service instance on the Tier-0 Service Router (SR). This operation is part of Security Context propagation feature.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -15,25 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 {
     public partial class PolicyTagApi : IDisposable, IPolicyTagApi, IPolicyTagApiSync, IApiAccessor, IPolicyTagApiAsync
     {
-        /// <summary>
-        /// Used only by the async methods. The sync methods send through Client instead, so each
-        /// transport has to be set before its own family of calls is made.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used only by the synchronous methods to send requests.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Read again on every call for credentials, so a change to it applies from the next
-        /// request onward.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Optional hook. When it is null, every response is returned to the caller as it is,
-        /// whatever its status.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Synchronous form that returns the whole response, so callers can read the status code
@@ -183,30 +164,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             return localVarResponse;
         }
 
-        /// <summary>
-        /// List all Tag attachments for the VPC scope The list of tags applied on a VPC is filterable on resource_type &#x3D;Vpc. It is sortable on tag name only. There is no pagination support for this API
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId">Organization ID</param>
-        /// <param name="projectId">Project ID</param>
-        /// <param name="vpcId">VPC ID</param>
-        /// <param name="categoryId">Category ID</param>
-        /// <param name="tagId">Tag ID</param>
-        /// <param name="cursor">Opaque cursor to be used for getting next page of records (optional)</param>
-        /// <param name="includeMarkForDeleteObjects">Include objects that are marked for deletion in results (optional, default to false)</param>
-        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
-        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
-        /// <param name="resourceType">Filter only objects with this type (optional)</param>
-        /// <param name="sortAscending">(optional)</param>
-        /// <param name="sortBy">Field by which records are sorted (optional)</param>
-        /// <returns>TagAttachmentResponse</returns>
-        public TagAttachmentResponse GetTagAttachmentsForVPC(string orgId, string projectId, string vpcId, string categoryId, string tagId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), string resourceType = default(string), bool? sortAscending = default(bool?), string sortBy = default(string))
-        {
-            // Only the body is returned. The status code and headers are dropped, so callers that
-            // need them use the WithHttpInfo form.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<TagAttachmentResponse> localVarResponse = GetTagAttachmentsForVPCWithHttpInfo(orgId, projectId, vpcId, categoryId, tagId, cursor, includeMarkForDeleteObjects, includedFields, pageSize, resourceType, sortAscending, sortBy);
-            return localVarResponse.Data;
-        }
 
         /// <summary>
         /// List all Tag attachments for the VPC scope The list of tags applied on a VPC is filterable on resource_type &#x3D;Vpc. It is sortable on tag name only. There is no pagination support for this API

@@ -18,30 +18,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyTagApi : IDisposable, IPolicyTagApi
     {
-        /// <summary>
-        /// Sets the synchronous client.
-        /// </summary>
-        /// <value>
-        /// The client.
-        /// </value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Sets the asynchronous client.
-        /// </summary>
-        /// <value>
-        /// The asynchronous client.
-        /// </value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration {get; set;}
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Detaches the Tag Attachments from sepecific Tag  An error is returned if attachments are not  present for the tag.

@@ -108,21 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             return localVarResponse;
         }
 
-        /// <summary>
-        /// Delete connectivity policy for TGW attachment.
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="transitGatewayId"></param>
-        /// <param name="connectivityPolicyId"></param>
-        /// <returns></returns>
-        public void DeleteConnectivityPolicy(string orgId, string projectId, string transitGatewayId, string connectivityPolicyId)
-        {
-            // The ApiResponse is discarded. A server error reaches this caller only if
-            // ExceptionFactory turns it into an exception.
-            DeleteConnectivityPolicyWithHttpInfo(orgId, projectId, transitGatewayId, connectivityPolicyId);
-        }
 
         /// <summary>
         /// Delete static route for TGW attachment.

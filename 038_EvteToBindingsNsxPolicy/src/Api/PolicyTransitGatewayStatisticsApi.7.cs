@@ -9,17 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     public partial class PolicyTransitGatewayStatisticsApi : IDisposable, IPolicyTransitGatewayStatisticsApi, IPolicyTransitGatewayStatisticsApiSync, IApiAccessor, IPolicyTransitGatewayStatisticsApiAsync {
-        /// <summary>Gets or sets the asynchronous API client.</summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>Gets or sets the API client.</summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>Gets or sets the configuration object</summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>Gets or sets the factory for use for Exceptions raised within API functions. If null, ApiExceptions will be raised instead.</summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>Gets Transit Gateway HA status information. This API is deprecated.Use - /policy/api/v1/orgs/{org-id}/projects/{project-id}/transit-gateways/{transit-gateway-id}/status API.
         /// </summary>

@@ -13,26 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVPNStatisticsApi : IDisposable, IPolicyVPNStatisticsApi, IPolicyVPNStatisticsApiSync, IApiAccessor, IPolicyVPNStatisticsApiAsync
     {
-        /// <summary>
-        /// The asynchronous client.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
-        /// <summary>
-        /// The synchronous client.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The exception factory.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// The client configuration.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        
         ///<inheritdoc/>
         public async Task<ApiResponse<AggregateL2VPNSessionStatus>> OrgsOrgIdProjectsProjectIdInfraGetTier1VpnL2VpnSessionStatusWithHttpInfoAsync (string orgId, string projectId, string tier1Id, string serviceId, string sessionId, string enforcementPointPath = null, string source = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {

@@ -12,25 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVPNStatisticsApi : IDisposable, IPolicyVPNStatisticsApi, IPolicyVPNStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyVPNStatisticsApiAsync
     {
-        /// <summary>
-        /// An <see cref="IAsynchronousClient"/> instance; 
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// A <see cref="ISynchronousClient"/> instance; 
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// An <see cref="IReadableConfiguration"/> instance that defines the effective client configuration.  This instance must not be modified.  Changes to the client configuration may be made using <see cref="IPolicyVPNStatisticsApi.Configuration"/>.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Deprecated.  Get the operational status for IPSec VPN session running on an Tier-1 logical router. This API is not supported starting NSX release 3.0.0 onwards. Use the new api path for getting same information. &lt;br&gt;

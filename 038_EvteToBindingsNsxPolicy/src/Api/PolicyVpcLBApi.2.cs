@@ -16,26 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVpcLBApi : IDisposable, IPolicyVpcLBApi, IPolicyVpcLBApiSync, IApiAccessor, IPolicyVpcLBApiAsync
     {
-        /// <summary>
-        /// Used only by the *Async methods. It must be set before any of them is called, or the
-        /// request fails with a null reference after all the header and path work is done.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used only by the synchronous WithHttpInfo methods. The async variants never touch it, so
-        /// one instance can be wired for only one style.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Read again on every call for credentials, so a change to Username, Password, API key or
-        /// AccessToken applies to the next request without rebuilding this object.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Optional hook. When it is null, every response is returned to the caller as is, whatever
-        /// the status, and the caller must inspect the ApiResponse itself.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete VPC LB Persistence Profile 

@@ -30,11 +30,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <value>An instance of the Configuration object</value>
         public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the ExceptionFactory object.
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory object</value>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Bridge Profile associated with a subnet.

@@ -14,25 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVpnIPSecVpnApi : IDisposable, IPolicyVpnIPSecVpnApi, IPolicyVpnIPSecVpnApiSync, IApiAccessor, IPolicyVpnIPSecVpnApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>Gets or sets the synchronous client</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>Gets or sets the asynchronous client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Lists IPSecVpn local endpoints for a Tier-0 logical router.

@@ -18,25 +18,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVpnIPSecVpnApi : IDisposable, IPolicyVpnIPSecVpnApi, IPolicyVpnIPSecVpnApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyVpnIPSecVpnApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>An instance of the AsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or replace a DPD profile configuration with a specific ID for the IPsec profiles in a policy project. Property description below is from RFC 3706. Dead Peer Detection (DPD) mechanism uses IKE to detect whether an IPsec peer is alive. This is achieved by sending an IKE DPD message to the IPsec peer immediately when the IPsec encrypt/decrypt action fails and waiting for response. In this way, the return status of the DPD message clearly reveals the SA status. Since the DPD message can be sent from both sides, the DPD mechanism is bidirectional.   

@@ -14,33 +14,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>Interacts with the API endpoints synchronously.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>Interacts with the API endpoints asynchronously.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <remarks>
-        /// <see cref="EvteTo.Binding.OpenApi.Client.IReadableConfiguration"/>
-        /// helps us to configure the api client.
-        /// </remarks>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Deletes an IPSec VPN DPD (Dead Peer Detection) Profile.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

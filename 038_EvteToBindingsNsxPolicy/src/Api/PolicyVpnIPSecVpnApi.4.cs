@@ -12,23 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     public partial class PolicyVpnIPSecVpnApi : System.IDisposable, IPolicyVpnIPSecVpnApi, IPolicyVpnIPSecVpnApiSync, IApiAccessor, IPolicyVpnIPSecVpnApiAsync
     {
         /// <summary>
-        /// Only the Async methods use AsynchronousClient, and only the synchronous ones use Client.
-        /// Each must be set for the style of call in use; setting one does not cover the other.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        public ISynchronousClient  Client { get; set; }
-        /// <summary>
-        /// Every request reads credentials from Configuration and passes it to the client, so it
-        /// must be set before any call. An unset value ends in a NullReferenceException, not an
-        /// ApiException.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// This hook is optional. When it is null, this class never turns a response into an
-        /// exception.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Only null counts as missing, so an empty tunnelProfileId passes and goes into the path
         /// as is. Both checks throw ApiException with status 400 before any header is built, so a
         /// missing argument never produces a network request. PUT on the id-specific path creates

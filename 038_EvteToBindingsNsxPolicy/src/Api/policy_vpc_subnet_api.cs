@@ -108,77 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         #endregion Synchronous Operations
     }
 
-    public interface IPolicyVpcSubnetApiAsync : IApiAccessor
-    {
-        #region Asynchronous Operations
-        /// <summary>
-        /// Create or replace VpcSubnetDhcpStaticBinding
-        /// </summary>
-        /// <remarks>
-        /// Create a VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID. If the VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID is not present, create the VpcSubnetDhcpStaticBinding instance with to given VpcSubnetDhcpStaticBinding ID. If it already exists, replace the VpcSubnetDhcpStaticBinding instance with the specified VpcSubnetDhcpStaticBinding ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="bindingId"></param>
-        /// <param name="dhcpStaticBindingConfig"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of DhcpStaticBindingConfig</returns>
-        System.Threading.Tasks.Task<DhcpStaticBindingConfig> CreateOrReplaceVpcSubnetDhcpStaticBindingAsync(string orgId, string projectId, string vpcId, string subnetId, string bindingId, DhcpStaticBindingConfig dhcpStaticBindingConfig, System.Threading.CancellationToken cancellationToken = default);
-
-        /// <summary>
-        /// Create or replace VpcSubnetDhcpStaticBinding
-        /// </summary>
-        /// <remarks>
-        /// Create a VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID. If the VpcSubnetDhcpStaticBinding instance with the VpcSubnetDhcpStaticBinding ID is not present, create the VpcSubnetDhcpStaticBinding instance with to given VpcSubnetDhcpStaticBinding ID. If it already exists, replace the VpcSubnetDhcpStaticBinding instance with the specified VpcSubnetDhcpStaticBinding ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="bindingId"></param>
-        /// <param name="dhcpStaticBindingConfig"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApiResponse (DhcpStaticBindingConfig)</returns>
-        System.Threading.Tasks.Task<ApiResponse<DhcpStaticBindingConfig>> CreateOrReplaceVpcSubnetDhcpStaticBindingWithHttpInfoAsync(string orgId, string projectId, string vpcId, string subnetId, string bindingId, DhcpStaticBindingConfig dhcpStaticBindingConfig, System.Threading.CancellationToken cancellationToken = default);
-        /// <summary>
-        /// Create or update SubnetConnectionBindingMap
-        /// </summary>
-        /// <remarks>
-        /// Create a SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID. If the SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID is not present, create the SubnetConnectionBindingMap instance with to given SubnetConnectionBindingMap ID. If it already exists, replace the SubnetConnectionBindingMap instance with the specified SubnetConnectionBindingMap ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="mapId"></param>
-        /// <param name="subnetConnectionBindingMap"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of SubnetConnectionBindingMap</returns>
-        System.Threading.Tasks.Task<SubnetConnectionBindingMap> CreateOrUpdateSubnetConnectionBindingMapAsync(string orgId, string projectId, string vpcId, string subnetId, string mapId, SubnetConnectionBindingMap subnetConnectionBindingMap, System.Threading.CancellationToken cancellationToken = default);
-
-        /// <summary>
-        /// Create or update SubnetConnectionBindingMap
-        /// </summary>
-        /// <remarks>
-        /// Create a SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID. If the SubnetConnectionBindingMap instance with the SubnetConnectionBindingMap ID is not present, create the SubnetConnectionBindingMap instance with to given SubnetConnectionBindingMap ID. If it already exists, replace the SubnetConnectionBindingMap instance with the specified SubnetConnectionBindingMap ID.
-        /// </remarks>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="vpcId"></param>
-        /// <param name="subnetId"></param>
-        /// <param name="mapId"></param>
-        /// <param name="subnetConnectionBindingMap"></param>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApiResponse (SubnetConnectionBindingMap)</returns>
-        System.Threading.Tasks.Task<ApiResponse<SubnetConnectionBindingMap>> CreateOrUpdateSubnetConnectionBindingMapWithHttpInfoAsync(string orgId, string projectId, string vpcId, string subnetId, string mapId, SubnetConnectionBindingMap subnetConnectionBindingMap, System.Threading.CancellationToken cancellationToken = default);
-        #endregion Asynchronous Operations
-    }
 
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
@@ -338,16 +267,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         public EvteTo.Binding.OpenApi.Client.ApiClient ApiClient { get; set; } = null;
 
         /// <summary>
-        /// Provides a getter for the asynchronousClient client.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Provides a getter for the synchronous client.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
         /// Gets the base path of the API client.
         /// </summary>
         /// <value>The base path</value>
@@ -357,12 +276,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // was given at construction.
             return this.Configuration.BasePath;
         }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Provides a factory method hook for the creation of exceptions.
