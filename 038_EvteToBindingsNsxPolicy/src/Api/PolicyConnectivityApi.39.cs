@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         using System.Threading;
         using System.Threading.Tasks;
         using EvteTo.Bindings.Nsx.Policy.Model;
-        using Client = EvteTo.Binding.OpenApi.Client;
 
     
     /// <summary>
@@ -27,18 +26,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending"> (optional, default to true)</param>
         /// <param name="sortBy">Field by which results are sorted (optional)</param>
         /// <returns>Tier0InterfaceListResult</returns>
-        public Client.ApiResponse<Tier0InterfaceListResult> GlobalInfraListTier0InterfacesWithHttpInfo(string tier0Id, string localeServiceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Tier0InterfaceListResult> GlobalInfraListTier0InterfacesWithHttpInfo(string tier0Id, string localeServiceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
         {
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
             // verify the required parameter 'localeServiceId' is set
             if (localeServiceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
 
             // A new options object is built for each call, so headers and parameters never carry
             // over between requests.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             // No request body is sent, so the candidate list is empty. The null check below keeps
             // a Content-Type header off the request whenever nothing is selected.
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            Client.ApiResponse<Tier0InterfaceListResult> localVarResponse = this.Client.Get<Tier0InterfaceListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Tier0InterfaceListResult> localVarResponse = this.Client.Get<Tier0InterfaceListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces", localVarRequestOptions, this.Configuration);
             // The factory sees every response, not only failures. It decides what counts as an
             // error. When it returns null, the response goes back to the caller unchanged.
             if (ExceptionFactory != null)
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // dropped. The same null checks and ExceptionFactory rules apply there.
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, which helps avoid deadlocks when a caller blocks on the task.
-            Client.ApiResponse<Tier0InterfaceListResult> localVarResponse = await GlobalInfraListTier0InterfacesWithHttpInfoAsync(tier0Id, localeServiceId, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Tier0InterfaceListResult> localVarResponse = await GlobalInfraListTier0InterfacesWithHttpInfoAsync(tier0Id, localeServiceId, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -157,18 +156,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which results are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Tier0InterfaceListResult)</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Tier0InterfaceListResult>> GlobalInfraListTier0InterfacesWithHttpInfoAsync(string tier0Id, string localeServiceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Tier0InterfaceListResult>> GlobalInfraListTier0InterfacesWithHttpInfoAsync(string tier0Id, string localeServiceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
             // verify the required parameter 'localeServiceId' is set
             if (localeServiceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->GlobalInfraListTier0Interfaces");
 
             // Each asynchronous call builds its own options, so concurrent calls on one instance
             // share no request state.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };
@@ -256,14 +255,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending"> (optional, default to true)</param>
         /// <param name="sortBy">Field by which results are sorted (optional)</param>
         /// <returns>LocaleServicesListResult</returns>
-        public Client.ApiResponse<LocaleServicesListResult> GlobalInfraListTier0LocaleServicesWithHttpInfo(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LocaleServicesListResult> GlobalInfraListTier0LocaleServicesWithHttpInfo(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
         {
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0LocaleServices");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0LocaleServices");
 
             // New options for each call, so no headers leak from earlier requests.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             // There is no request body, so no content type is offered.
             string[] _contentTypes = new string[] {
@@ -309,7 +308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            Client.ApiResponse<LocaleServicesListResult> localVarResponse = this.Client.Get<LocaleServicesListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LocaleServicesListResult> localVarResponse = this.Client.Get<LocaleServicesListResult>("/global-infra/tier-0s/{tier-0-id}/locale-services", localVarRequestOptions, this.Configuration);
             // The factory is consulted on every response. It returns null when no exception should
             // be raised.
             if (ExceptionFactory != null)
@@ -337,7 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         public async System.Threading.Tasks.Task<LocaleServicesListResult> GlobalInfraListTier0LocaleServicesAsync(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // Only Data is returned. The checks and the factory run in the WithHttpInfo variant.
-            Client.ApiResponse<LocaleServicesListResult> localVarResponse = await GlobalInfraListTier0LocaleServicesWithHttpInfoAsync(tier0Id, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LocaleServicesListResult> localVarResponse = await GlobalInfraListTier0LocaleServicesWithHttpInfoAsync(tier0Id, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -355,14 +354,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which results are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (LocaleServicesListResult)</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<LocaleServicesListResult>> GlobalInfraListTier0LocaleServicesWithHttpInfoAsync(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LocaleServicesListResult>> GlobalInfraListTier0LocaleServicesWithHttpInfoAsync(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0LocaleServices");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0LocaleServices");
 
             // Fresh options for each call keep concurrent calls independent.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };
@@ -447,14 +446,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending"> (optional, default to true)</param>
         /// <param name="sortBy">Field by which results are sorted (optional)</param>
         /// <returns>StaticRoutesListResult</returns>
-        public Client.ApiResponse<StaticRoutesListResult> GlobalInfraListTier0StaticRoutesWithHttpInfo(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<StaticRoutesListResult> GlobalInfraListTier0StaticRoutesWithHttpInfo(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
         {
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0StaticRoutes");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0StaticRoutes");
 
             // Options are built fresh for each request.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };
@@ -498,7 +497,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            Client.ApiResponse<StaticRoutesListResult> localVarResponse = this.Client.Get<StaticRoutesListResult>("/global-infra/tier-0s/{tier-0-id}/static-routes", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<StaticRoutesListResult> localVarResponse = this.Client.Get<StaticRoutesListResult>("/global-infra/tier-0s/{tier-0-id}/static-routes", localVarRequestOptions, this.Configuration);
             // When the factory returns null, the response goes to the caller unchanged.
             if (ExceptionFactory != null)
             {
@@ -525,7 +524,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         public async System.Threading.Tasks.Task<StaticRoutesListResult> GlobalInfraListTier0StaticRoutesAsync(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // Status and headers are dropped and only Data is returned.
-            Client.ApiResponse<StaticRoutesListResult> localVarResponse = await GlobalInfraListTier0StaticRoutesWithHttpInfoAsync(tier0Id, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<StaticRoutesListResult> localVarResponse = await GlobalInfraListTier0StaticRoutesWithHttpInfoAsync(tier0Id, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -543,14 +542,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which results are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (StaticRoutesListResult)</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<StaticRoutesListResult>> GlobalInfraListTier0StaticRoutesWithHttpInfoAsync(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<StaticRoutesListResult>> GlobalInfraListTier0StaticRoutesWithHttpInfoAsync(string tier0Id, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'tier0Id' is set
             if (tier0Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0StaticRoutes");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraListTier0StaticRoutes");
 
             // Fresh options for each call.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
             };

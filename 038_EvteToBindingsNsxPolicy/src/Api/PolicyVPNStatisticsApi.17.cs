@@ -7,7 +7,6 @@ using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Client;
-using Client = EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
@@ -21,36 +20,36 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// Clear all IPSec session statistics associated with a tier1 service This API resets all IPSec session statistics. This API is enhanced for bulk operation in NSX 3.2.0 onwards, use &#39;enforcement_point_path&#39; query parameter to clear statistics cross Sites / Enforcement Points. This API is deprecated since NSX policy 3.2.0 version. Use POST /policy/api/v1/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics?action&#x3D;clear API instead. 
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="localeServiceId">Locale service Id</param>
         /// <param name="serviceId">IPSec VPN service ID</param>
         /// <param name="sessionId">IPSec VPN session ID</param>
         /// <param name="action"></param>
         /// <param name="enforcementPointPath">enforcement point path. (optional)</param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of Object(void)</returns>
         [Obsolete]
-        public Client.ApiResponse<Object> ResetTier1IPSecVpnSessionStatisticsWithHttpInfo(string tier1Id, string localeServiceId, string serviceId, string sessionId, string action, string enforcementPointPath = null)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ResetTier1IPSecVpnSessionStatisticsWithHttpInfo(string tier1Id, string localeServiceId, string serviceId, string sessionId, string action, string enforcementPointPath = null)
         {
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'localeServiceId' is set
             if (localeServiceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'serviceId' is set
             if (serviceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'sessionId' is set
             if (sessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'action' is set
             if (action == null)
-                throw new Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
 
             // A new RequestOptions object is built for every call, so headers and parameters never
             // carry over from one request to the next.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -106,18 +105,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // passed to Post below. A name that does not match leaves the placeholder unfilled.
             // All four identifiers were checked for null above, so none of them reach this point
             // as null.
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("locale-service-id", (Object) localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("service-id", (Object) serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("session-id", (Object) sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (Object) localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id", (Object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-id", (Object) sessionId, false, false));
             // "action" is always sent, because a null value was rejected earlier. It uses form
             // style with explode set to true. No particular value is checked on the client side,
             // so whatever text is passed goes to the server unchanged.
-            localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("action", (Object) action, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", (Object) action, "form", true));
             // The enforcement point path is optional. It is left out completely when null, rather
             // than sent with an empty value. An empty string is not null, so it is still sent.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Post<Object>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration);
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// Clear all IPSec session statistics associated with a tier1 service This API resets all IPSec session statistics. This API is enhanced for bulk operation in NSX 3.2.0 onwards, use &#39;enforcement_point_path&#39; query parameter to clear statistics cross Sites / Enforcement Points. This API is deprecated since NSX policy 3.2.0 version. Use POST /policy/api/v1/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics?action&#x3D;clear API instead. 
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="localeServiceId">Locale service Id</param>
         /// <param name="serviceId">IPSec VPN service ID</param>
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// Clear all IPSec session statistics associated with a tier1 service This API resets all IPSec session statistics. This API is enhanced for bulk operation in NSX 3.2.0 onwards, use &#39;enforcement_point_path&#39; query parameter to clear statistics cross Sites / Enforcement Points. This API is deprecated since NSX policy 3.2.0 version. Use POST /policy/api/v1/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics?action&#x3D;clear API instead. 
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="localeServiceId">Locale service Id</param>
         /// <param name="serviceId">IPSec VPN service ID</param>
@@ -169,29 +168,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="action"></param>
         /// <param name="enforcementPointPath">enforcement point path. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of Client.ApiResponse (Object)</returns>
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (Object)</returns>
         [Obsolete]
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ResetTier1IPSecVpnSessionStatisticsWithHttpInfoAsync(string tier1Id, string localeServiceId, string serviceId, string sessionId, string action, string enforcementPointPath = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ResetTier1IPSecVpnSessionStatisticsWithHttpInfoAsync(string tier1Id, string localeServiceId, string serviceId, string sessionId, string action, string enforcementPointPath = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'localeServiceId' is set
             if (localeServiceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'serviceId' is set
             if (serviceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'sessionId' is set
             if (sessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
             // verify the required parameter 'action' is set
             if (action == null)
-                throw new Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1IPSecVpnSessionStatistics");
 
             // This is the asynchronous twin of the synchronous method above. The checks, headers
             // and parameters are the same, and only the transport call differs.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -232,15 +231,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
             // These names must match the placeholders in the locale-service route below.
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("locale-service-id", (Object) localeServiceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("service-id", (Object) serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("session-id", (Object) sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (Object) localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id", (Object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-id", (Object) sessionId, false, false));
             // "action" is required, and "enforcement_point_path" is only added when it is
             // non-null.
-            localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("action", (Object) action, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", (Object) action, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -259,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// Clear all IPSec session statistics associated with a tier1 This API resets all IPSec session statistics. This API is enhanced for bulk operation in NSX 3.2.0 onwards, use &#39;enforcement_point_path&#39; query parameter to clear statistics cross Sites / Enforcement Points.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="serviceId">IPSec VPN service ID</param>
         /// <param name="sessionId">IPSec VPN session ID</param>
@@ -276,31 +275,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// Clear all IPSec session statistics associated with a tier1 This API resets all IPSec session statistics. This API is enhanced for bulk operation in NSX 3.2.0 onwards, use &#39;enforcement_point_path&#39; query parameter to clear statistics cross Sites / Enforcement Points.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="serviceId">IPSec VPN service ID</param>
         /// <param name="sessionId">IPSec VPN session ID</param>
         /// <param name="action"></param>
         /// <param name="enforcementPointPath">enforcement point path. (optional)</param>
-        /// <returns>Client.ApiResponse of Object(void)</returns>
-        public Client.ApiResponse<Object> ResetTier1VpnIPSecVpnSessionStatisticsWithHttpInfo(string tier1Id, string serviceId, string sessionId, string action, string enforcementPointPath = null)
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ResetTier1VpnIPSecVpnSessionStatisticsWithHttpInfo(string tier1Id, string serviceId, string sessionId, string action, string enforcementPointPath = null)
         {
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
             // verify the required parameter 'serviceId' is set
             if (serviceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
             // verify the required parameter 'sessionId' is set
             if (sessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
             // verify the required parameter 'action' is set
             if (action == null)
-                throw new Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
 
             // Unlike the obsolete methods above, this route has no locale-service segment, so only
             // three path identifiers are needed.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -340,13 +339,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // Only three placeholders are filled: tier-1-id, service-id and session-id. They must
             // match the route passed to Post below.
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("service-id", (Object) serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("session-id", (Object) sessionId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id", (Object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-id", (Object) sessionId, false, false));
             // The query parameters follow the same rules as the locale-service variant.
-            localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("action", (Object) action, "form", true));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", (Object) action, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
 
             // make the HTTP request
             var localVarResponse = this.Client.Post<Object>("/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration);
@@ -364,7 +363,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// Clear all IPSec session statistics associated with a tier1 This API resets all IPSec session statistics. This API is enhanced for bulk operation in NSX 3.2.0 onwards, use &#39;enforcement_point_path&#39; query parameter to clear statistics cross Sites / Enforcement Points.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="serviceId">IPSec VPN service ID</param>
         /// <param name="sessionId">IPSec VPN session ID</param>
@@ -382,32 +381,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// Clear all IPSec session statistics associated with a tier1 This API resets all IPSec session statistics. This API is enhanced for bulk operation in NSX 3.2.0 onwards, use &#39;enforcement_point_path&#39; query parameter to clear statistics cross Sites / Enforcement Points.
         /// </summary>
-        /// <exception cref="Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="serviceId">IPSec VPN service ID</param>
         /// <param name="sessionId">IPSec VPN session ID</param>
         /// <param name="action"></param>
         /// <param name="enforcementPointPath">enforcement point path. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of Client.ApiResponse (Object)</returns>
-        public async System.Threading.Tasks.Task<Client.ApiResponse<Object>> ResetTier1VpnIPSecVpnSessionStatisticsWithHttpInfoAsync(string tier1Id, string serviceId, string sessionId, string action, string enforcementPointPath = null, CancellationToken cancellationToken = default(CancellationToken))
+        /// <returns>Task of EvteTo.Binding.OpenApi.Client.ApiResponse (Object)</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> ResetTier1VpnIPSecVpnSessionStatisticsWithHttpInfoAsync(string tier1Id, string serviceId, string sessionId, string action, string enforcementPointPath = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'tier1Id' is set
             if (tier1Id == null)
-                throw new Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
             // verify the required parameter 'serviceId' is set
             if (serviceId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
             // verify the required parameter 'sessionId' is set
             if (sessionId == null)
-                throw new Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
             // verify the required parameter 'action' is set
             if (action == null)
-                throw new Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'action' when calling PolicyVPNStatisticsApi->ResetTier1VpnIPSecVpnSessionStatistics");
 
             // This is the asynchronous twin of the synchronous method above, and the request is
             // built the same way.
-            Client.RequestOptions localVarRequestOptions = new Client.RequestOptions();
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
             };
@@ -446,12 +445,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
             // These path names must match the placeholders of the route without a locale service.
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("service-id", (Object) serviceId, false, false));
-            localVarRequestOptions.PathParameters2.Add(new Client.PathParameter("session-id", (Object) sessionId, false, false));
-            localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("action", (Object) action, "form", true));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", (Object) tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id", (Object) serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-id", (Object) sessionId, false, false));
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", (Object) action, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", (Object) enforcementPointPath, "form", true));
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/statistics", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);

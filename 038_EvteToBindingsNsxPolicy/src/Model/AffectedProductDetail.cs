@@ -23,6 +23,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 using System.Runtime.Serialization;

@@ -8,6 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -14,6 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 
     /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.ComponentModel.DataAnnotations;
     using Newtonsoft.Json.Serialization;
     using JsonSubTypes;

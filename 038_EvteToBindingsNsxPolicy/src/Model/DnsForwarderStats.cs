@@ -5,6 +5,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using System.Collections.Generic;

@@ -11,6 +11,7 @@ using JsonSubTypes;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Model;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

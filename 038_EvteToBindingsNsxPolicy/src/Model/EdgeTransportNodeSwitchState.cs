@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// Represents the collection of remote tunnel endpoint for an edge transport node, including the virtual tunnel interfaces (VTEPs) that reside on the hypervisors that are running VMs that are attached to a particular logical switch.

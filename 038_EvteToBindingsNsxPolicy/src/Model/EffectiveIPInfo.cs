@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Collections;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// Represents the effective IPs that belong to a site.

@@ -8,6 +8,7 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonConverter = Newtonsoft.Json.JsonConverterAttribute;
 using JsonConverterAttribute = Newtonsoft.Json.JsonConverterAttribute;
 using IComparable = System.IComparable;

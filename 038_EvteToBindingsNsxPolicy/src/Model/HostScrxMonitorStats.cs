@@ -20,6 +20,7 @@ using System.Collections.Generic;
 using System;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonConstructorAttribute = Newtonsoft.Json.JsonConstructorAttribute;
 using JsonConverterAttribute = Newtonsoft.Json.JsonConverterAttribute;
 using JsonExtensionDataAttribute = Newtonsoft.Json.JsonExtensionDataAttribute;

@@ -7,6 +7,7 @@ using EvteTo.Binding.OpenApi.Model;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Dynamic;
 using System.Linq;
 using System.Runtime.Serialization;

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json.Serialization;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

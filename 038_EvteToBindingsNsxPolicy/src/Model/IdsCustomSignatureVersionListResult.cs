@@ -12,6 +12,7 @@ using System.Runtime.CompilerServices;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -14,6 +14,7 @@ using System.Runtime.CompilerServices;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

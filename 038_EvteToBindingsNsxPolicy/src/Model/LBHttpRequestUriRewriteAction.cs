@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Collections.Generic;
 using JsonSubTypes;
 using Newtonsoft.Json;

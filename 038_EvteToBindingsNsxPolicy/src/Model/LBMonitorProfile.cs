@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	using JsonSubTypes;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
+	using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 	/// <summary>
 	/// The "resource_type" field picks the concrete subclass on deserialization; a value with no

@@ -11,6 +11,7 @@ using System.Dynamic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Linq;
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -10,6 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// LBServiceInstanceDetailPerStatus

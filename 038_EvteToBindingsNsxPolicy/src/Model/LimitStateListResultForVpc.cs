@@ -11,6 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// Every property setter also raises a flag, and the flag alone decides serialization, so a

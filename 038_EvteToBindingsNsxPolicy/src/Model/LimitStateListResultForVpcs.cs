@@ -11,6 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Dynamic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>
     /// Paged list of per-VPC limit states; paging fields come from ListResult and feed into

@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using EvteTo.Binding.OpenApi.Model;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -3,6 +3,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Text;
     using System.Collections;
     using System.Collections.Generic;

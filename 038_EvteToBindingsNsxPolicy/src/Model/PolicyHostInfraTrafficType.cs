@@ -7,6 +7,7 @@ using System.Text;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.ComponentModel.DataAnnotations;
 using System.Collections;
 using System.Collections.Generic;

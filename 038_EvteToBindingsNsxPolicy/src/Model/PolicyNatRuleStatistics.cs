@@ -10,6 +10,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

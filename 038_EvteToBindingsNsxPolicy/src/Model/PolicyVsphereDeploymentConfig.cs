@@ -10,6 +10,7 @@ using System.Text;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonSubTypes;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;

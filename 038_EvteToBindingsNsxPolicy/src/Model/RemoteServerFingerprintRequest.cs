@@ -29,6 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
   /// <summary>
   /// Request body asking for a remote server's certificate fingerprint; each property remembers

@@ -29,6 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
   /// <summary>
   /// Tunnel endpoint received from the server; Vlan has a private setter and is never serialized,

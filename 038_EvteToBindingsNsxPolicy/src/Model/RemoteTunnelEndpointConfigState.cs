@@ -29,6 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
   /// <summary>
   /// Read-only state of remote tunnel endpoints for one host switch; both properties have private

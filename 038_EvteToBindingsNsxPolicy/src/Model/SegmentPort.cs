@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Linq;
 using System.Text;
 using System.Collections;

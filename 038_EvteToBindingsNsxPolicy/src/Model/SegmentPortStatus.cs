@@ -12,6 +12,7 @@ using JsonSubTypes;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 #pragma warning disable CS1591
 

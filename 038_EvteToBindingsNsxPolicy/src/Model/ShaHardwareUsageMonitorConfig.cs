@@ -21,6 +21,7 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -13,6 +13,7 @@ using System.Dynamic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Client;
 

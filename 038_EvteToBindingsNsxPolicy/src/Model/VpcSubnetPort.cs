@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Text;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 
     /// <summary>

@@ -14,6 +14,7 @@ using Newtonsoft.Json.Serialization;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
