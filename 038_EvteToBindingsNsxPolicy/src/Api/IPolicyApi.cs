@@ -2375,7 +2375,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="domainId">Domain identifier</param>
         /// <param name="groupId">Group identifier</param>
         /// <returns>ApiResponse of GroupMemberTypeListResult</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse<Model.GroupMemberTypeListResult> GlobalInfraGetMemberTypesForGroupWithHttpInfo   (string domainId, string groupId);
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GroupMemberTypeListResult> GlobalInfraGetMemberTypesForGroupWithHttpInfo   (string domainId, string groupId);
 
         /// <summary>
         /// Paginated list of all Domains.
@@ -2388,7 +2388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>DomainListResult</returns>
-        Model.DomainListResult    GlobalInfraListDomainForInfra   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Bindings.Nsx.Policy.Model.DomainListResult    GlobalInfraListDomainForInfra   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// Paginated list of all Domains.
@@ -2401,7 +2401,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse of DomainListResult</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse<Model.DomainListResult> GlobalInfraListDomainForInfraWithHttpInfo   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.DomainListResult> GlobalInfraListDomainForInfraWithHttpInfo   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// Paginated list of all groups for a domain.
@@ -2416,7 +2416,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>GroupListResult</returns>
-        Model.GroupListResult    GlobalInfraListGroupForDomain   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Bindings.Nsx.Policy.Model.GroupListResult    GlobalInfraListGroupForDomain   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// Paginated list of all groups for a domain.
@@ -2431,7 +2431,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse of GroupListResult</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse<Model.GroupListResult> GlobalInfraListGroupForDomainWithHttpInfo   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GroupListResult> GlobalInfraListGroupForDomainWithHttpInfo   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// Paginated list of all service entries for service
@@ -2445,7 +2445,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ServiceEntryListResult</returns>
-        Model.ServiceEntryListResult    GlobalInfraListServiceEntries   (string serviceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Bindings.Nsx.Policy.Model.ServiceEntryListResult    GlobalInfraListServiceEntries   (string serviceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// Paginated list of all service entries for service
@@ -2459,7 +2459,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse of ServiceEntryListResult</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse<Model.ServiceEntryListResult> GlobalInfraListServiceEntriesWithHttpInfo   (string serviceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ServiceEntryListResult> GlobalInfraListServiceEntriesWithHttpInfo   (string serviceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// List all the services under infra
@@ -5236,7 +5236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="groupId">Group identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of GroupMemberTypeListResult</returns>
-        System.Threading.Tasks.Task<Model.GroupMemberTypeListResult> GlobalInfraGetMemberTypesForGroupAsync   (string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.GroupMemberTypeListResult> GlobalInfraGetMemberTypesForGroupAsync   (string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
 
         /// <summary>
         /// Return list of all group member types.
@@ -5246,7 +5246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="groupId">Group identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (GroupMemberTypeListResult)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Model.GroupMemberTypeListResult>> GlobalInfraGetMemberTypesForGroupWithHttpInfoAsync   (string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GroupMemberTypeListResult>> GlobalInfraGetMemberTypesForGroupWithHttpInfoAsync   (string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
 
         /// <summary>
         /// Paginated list of all Domains.
@@ -5260,7 +5260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of DomainListResult</returns>
-        System.Threading.Tasks.Task<Model.DomainListResult> GlobalInfraListDomainForInfraAsync   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.DomainListResult> GlobalInfraListDomainForInfraAsync   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
 
         /// <summary>
         /// Paginated list of all Domains.
@@ -5274,7 +5274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (DomainListResult)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Model.DomainListResult>> GlobalInfraListDomainForInfraWithHttpInfoAsync   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.DomainListResult>> GlobalInfraListDomainForInfraWithHttpInfoAsync   (string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
 
         /// <summary>
         /// Paginated list of all groups for a domain.
@@ -5290,7 +5290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of GroupListResult</returns>
-        System.Threading.Tasks.Task<Model.GroupListResult> GlobalInfraListGroupForDomainAsync   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.GroupListResult> GlobalInfraListGroupForDomainAsync   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
 
         /// <summary>
         /// Paginated list of all groups for a domain.
@@ -5306,7 +5306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (GroupListResult)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Model.GroupListResult>> GlobalInfraListGroupForDomainWithHttpInfoAsync   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GroupListResult>> GlobalInfraListGroupForDomainWithHttpInfoAsync   (string domainId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), string memberTypes = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
 
         /// <summary>
         /// Paginated list of all service entries for service
@@ -5321,7 +5321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ServiceEntryListResult</returns>
-        System.Threading.Tasks.Task<Model.ServiceEntryListResult> GlobalInfraListServiceEntriesAsync   (string serviceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.ServiceEntryListResult> GlobalInfraListServiceEntriesAsync   (string serviceId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), System.Threading.CancellationToken cancellationToken = default (System.Threading.CancellationToken));
 
         /// <summary>
         /// Request to list all the NS services defined on an enforcement point

@@ -6890,7 +6890,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="source">Source of information to be queried (optional)</param>
         /// <param name="transportNodeId">Transport Node ID (optional)</param>
         /// <returns>ApiResponse&lt;PolicyArpProxyTableListResult&gt;</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PolicyArpProxyTableListResult> GlobalInfraGetTier1ArpProxiesWithHttpInfo(string tier1Id, string localeServiceId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null, string source = null, string transportNodeId = null);
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult> GlobalInfraGetTier1ArpProxiesWithHttpInfo(string tier1Id, string localeServiceId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null, string source = null, string transportNodeId = null);
 
         /// <summary>
         /// Gets ForwardingTable (statistics) Retrieves information about routes on a Tier-1 Gateway&#39;s active SR component.
@@ -6909,7 +6909,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>RoutingTableListResult</returns>
-        Model.RoutingTableListResult GlobalInfraGetTier1ForwardingTable(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
+        EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult GlobalInfraGetTier1ForwardingTable(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
 
         /// <summary>
         /// Gets ForwardingTable (statistics) Retrieves information about routes on a Tier-1 Gateway&#39;s active SR component.
@@ -6928,7 +6928,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse&lt;RoutingTableListResult&gt;</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse<Model.RoutingTableListResult> GlobalInfraGetTier1ForwardingTableWithHttpInfo(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult> GlobalInfraGetTier1ForwardingTableWithHttpInfo(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
 
         /// <summary>
         /// Gets ForwardingTable information in a CSV
@@ -6947,7 +6947,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>GatewayRouteTableInCsvFormat</returns>
-        Model.GatewayRouteTableInCsvFormat GlobalInfraGetTier1ForwardingTableCsv(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
+        EvteTo.Bindings.Nsx.Policy.Model.GatewayRouteTableInCsvFormat GlobalInfraGetTier1ForwardingTableCsv(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
 
         /// <summary>
         /// Gets ForwardingTable information in a CSV
@@ -6966,7 +6966,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse&lt;GatewayRouteTableInCsvFormat&gt;</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse<Model.GatewayRouteTableInCsvFormat> GlobalInfraGetTier1ForwardingTableCsvWithHttpInfo(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
+        EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GatewayRouteTableInCsvFormat> GlobalInfraGetTier1ForwardingTableCsvWithHttpInfo(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null);
 
         /// <summary>
         /// Get ARP proxy table for a Tier-1 Gateway(legacy)
@@ -17290,7 +17290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="source">Source of information to be queried (optional)</param>
         /// <param name="transportNodeId">Transport Node ID (optional)</param>
         /// <returns>Task of PolicyArpProxyTableListResult</returns>
-        System.Threading.Tasks.Task<Model.PolicyArpProxyTableListResult> GlobalInfraGetTier1ArpProxiesAsync(string tier1Id, string localeServiceId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null, string source = null, string transportNodeId = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult> GlobalInfraGetTier1ArpProxiesAsync(string tier1Id, string localeServiceId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null, string source = null, string transportNodeId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Gets ArpProxies (statistics) Retrieves information about Address Resolution Protocol (ARP) proxy entries for a Tier-1 or Tier-0 Gateway&#39;s locale service. This information is received from the transport nodes.  Note: This API is deprecated. Please use GetArpProxiesWithSourceAndStatus API to retrieve ArpProxies table
@@ -17307,7 +17307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="source">Source of information to be queried (optional)</param>
         /// <param name="transportNodeId">Transport Node ID (optional)</param>
         /// <returns>Task of ApiResponse (PolicyArpProxyTableListResult)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PolicyArpProxyTableListResult>> GlobalInfraGetTier1ArpProxiesWithHttpInfoAsync(string tier1Id, string localeServiceId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null, string source = null, string transportNodeId = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult>> GlobalInfraGetTier1ArpProxiesWithHttpInfoAsync(string tier1Id, string localeServiceId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null, string source = null, string transportNodeId = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Gets ForwardingTable (statistics) Retrieves information about routes on a Tier-1 Gateway&#39;s active SR component.
@@ -17326,7 +17326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>Task of RoutingTableListResult</returns>
-        System.Threading.Tasks.Task<Model.RoutingTableListResult> GlobalInfraGetTier1ForwardingTableAsync(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult> GlobalInfraGetTier1ForwardingTableAsync(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Gets ForwardingTable (statistics) Retrieves information about routes on a Tier-1 Gateway&#39;s active SR component.
@@ -17345,7 +17345,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>Task of ApiResponse (RoutingTableListResult)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Model.RoutingTableListResult>> GlobalInfraGetTier1ForwardingTableWithHttpInfoAsync(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult>> GlobalInfraGetTier1ForwardingTableWithHttpInfoAsync(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Gets ForwardingTable information in a CSV
@@ -17364,7 +17364,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>Task of GatewayRouteTableInCsvFormat</returns>
-        System.Threading.Tasks.Task<Model.GatewayRouteTableInCsvFormat> GlobalInfraGetTier1ForwardingTableCsvAsync(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null, System.Threading.CancellationToken cancellationToken = default);
+        System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.GatewayRouteTableInCsvFormat> GlobalInfraGetTier1ForwardingTableCsvAsync(string tier1Id, string componentType = null, string cursor = null, string edgeId = null, string edgePath = null, string enforcementPointPath = null, string includedFields = null, string networkPrefix = null, ulong? pageSize = null, string routeSource = null, bool? sortAscending = null, string sortBy = null, System.Threading.CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Read forwarding route table loaded in the TIER1-GATEWAY.

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="includeEnforcedStatus">Include span definition status in response. (optional, default to false)</param>
         /// <param name="sitePath">Site path of the enforcement point. Required if querying for consolidated status for Edge. (optional)</param>
         /// <returns>ApiResponse of ConsolidatedRealizedStatus</returns>
-        EvtetoBindingClient.ApiResponse<ConsolidatedRealizedStatus> GlobalInfraReadIntentStatusWithHttpInfo(string intentPath, bool? includeEnforcedStatus = default(bool?), string sitePath = default(string));
+        EvteTo.Binding.OpenApi.Client.ApiResponse<ConsolidatedRealizedStatus> GlobalInfraReadIntentStatusWithHttpInfo(string intentPath, bool? includeEnforcedStatus = default(bool?), string sitePath = default(string));
 
         /// <summary>
         /// Triggers asynchronous refresh of the realized state of an entity on one or more enforcement points
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="intentPath">Policy path of the entity. Currently, route maps are the only entities that can be refreshed with this API.</param>
         /// <param name="enforcementPointPath">The policy path of the enforcement point to which the path belongs. If not specified, the refresh applies to all enforcement points. (optional)</param>
         /// <returns>ApiResponse of Object(void)</returns>
-        EvtetoBindingClient.ApiResponse<Object> GlobalInfraRefreshRealizedStateWithHttpInfo(string intentPath, string enforcementPointPath = default(string));
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraRefreshRealizedStateWithHttpInfo(string intentPath, string enforcementPointPath = default(string));
 
         /// <summary>
         /// API to query all the Alarms
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse of PolicyAlarmResourceListResult</returns>
-        EvtetoBindingClient.ApiResponse<PolicyAlarmResourceListResult> ListAlarmsWithHttpInfo(string cursor = default(string), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Binding.OpenApi.Client.ApiResponse<PolicyAlarmResourceListResult> ListAlarmsWithHttpInfo(string cursor = default(string), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// Virtual machines unassociated with any compute manager (paginated). Without pagination, response time depends upon scale. Can filter by enforcement point.
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse of VirtualMachineListResult</returns>
-        EvtetoBindingClient.ApiResponse<VirtualMachineListResult> ListAllUnAssociatedVirtualMachinesWithHttpInfo(string cursor = default(string), string enforcementPointPath = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Binding.OpenApi.Client.ApiResponse<VirtualMachineListResult> ListAllUnAssociatedVirtualMachinesWithHttpInfo(string cursor = default(string), string enforcementPointPath = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
 
         /// <summary>
         /// Virtual machines associated with one or more compute managers (paginated). Without pagination, response time depends upon scale. Can filter by enforcement point.   Note: it is possible for the Virtual Machines details to not be included if the Compute Manager has not communicated those details with NSX.
@@ -1083,7 +1083,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sitePath">Site path of the enforcement point. Required if querying for consolidated status for Edge. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (ConsolidatedRealizedStatus)</returns>
-        System.Threading.Tasks.Task<EvtetoBindingClient.ApiResponse<ConsolidatedRealizedStatus>> GlobalInfraReadIntentStatusWithHttpInfoAsync(string intentPath, bool? includeEnforcedStatus = default(bool?), string sitePath = default(string), CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<ConsolidatedRealizedStatus>> GlobalInfraReadIntentStatusWithHttpInfoAsync(string intentPath, bool? includeEnforcedStatus = default(bool?), string sitePath = default(string), CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
         /// Triggers asynchronous refresh of the realized state of an entity on one or more enforcement points
@@ -1103,7 +1103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="enforcementPointPath">The policy path of the enforcement point to which the path belongs. If not specified, the refresh applies to all enforcement points. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        System.Threading.Tasks.Task<EvtetoBindingClient.ApiResponse<Object>> GlobalInfraRefreshRealizedStateWithHttpInfoAsync(string intentPath, string enforcementPointPath = default(string), CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> GlobalInfraRefreshRealizedStateWithHttpInfoAsync(string intentPath, string enforcementPointPath = default(string), CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
         /// API to query all the Alarms
@@ -1129,7 +1129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PolicyAlarmResourceListResult)</returns>
-        System.Threading.Tasks.Task<EvtetoBindingClient.ApiResponse<PolicyAlarmResourceListResult>> ListAlarmsWithHttpInfoAsync(string cursor = default(string), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<PolicyAlarmResourceListResult>> ListAlarmsWithHttpInfoAsync(string cursor = default(string), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
         /// Virtual machines unassociated with any compute manager (paginated). Without pagination, response time depends upon scale. Can filter by enforcement point.
@@ -1159,7 +1159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (VirtualMachineListResult)</returns>
-        System.Threading.Tasks.Task<EvtetoBindingClient.ApiResponse<VirtualMachineListResult>> ListAllUnAssociatedVirtualMachinesWithHttpInfoAsync(string cursor = default(string), string enforcementPointPath = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VirtualMachineListResult>> ListAllUnAssociatedVirtualMachinesWithHttpInfoAsync(string cursor = default(string), string enforcementPointPath = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
         /// Returns the List of all the VMs that are configured in a NSX-T Manager instance and their realized status including the ones that are discovered from the underlying compute infrastructure such that the virtual machine is hosted by integrating with infrastructure managers like vCenter, KVM etc. New cursor will be emitted with each realized state call until all realized state information are fetched. &lt;/br&gt;**Note** This API is available from NSX version 3.0.0 onwards.
