@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Aggregate L2 Vpn Statistics
+    /// </summary>
+    [DataContract(Name = "AggregateL2VpnStatistics")]
+    public class AggregateL2VpnStatistics : AggregatePolicyRuntimeInfo, IEquatable<AggregateL2VpnStatistics>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AggregateL2VpnStatistics" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public AggregateL2VpnStatistics() { }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as AggregateL2VpnStatistics);
+        }
+
+        /// <summary>
+        /// Returns true if AggregateL2VpnStatistics instances are equal
+        /// </summary>
+        /// <param name="input">Instance of AggregateL2VpnStatistics to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(AggregateL2VpnStatistics input)
+        {
+            if (input == null)
+                return false;
+            return base.Equals(input);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = base.GetHashCode();
+                return hashCode;
+            }
+        }
+    }
+}

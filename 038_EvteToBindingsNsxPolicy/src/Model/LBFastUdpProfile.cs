@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// LB Fast Udp Profile
+    /// </summary>
+    [DataContract(Name = "LBFastUdpProfile")]
+    public class LBFastUdpProfile : LBAppProfile, IEquatable<LBFastUdpProfile>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LBFastUdpProfile" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public LBFastUdpProfile() { }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as LBFastUdpProfile);
+        }
+
+        /// <summary>
+        /// Returns true if LBFastUdpProfile instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LBFastUdpProfile to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LBFastUdpProfile input)
+        {
+            if (input == null)
+                return false;
+            return base.Equals(input);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = base.GetHashCode();
+                return hashCode;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// LB Icmp Monitor Profile
+    /// </summary>
+    [DataContract(Name = "LBIcmpMonitorProfile")]
+    public class LBIcmpMonitorProfile : LBActiveMonitor, IEquatable<LBIcmpMonitorProfile>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LBIcmpMonitorProfile" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public LBIcmpMonitorProfile() { }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as LBIcmpMonitorProfile);
+        }
+
+        /// <summary>
+        /// Returns true if LBIcmpMonitorProfile instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LBIcmpMonitorProfile to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LBIcmpMonitorProfile input)
+        {
+            if (input == null)
+                return false;
+            return base.Equals(input);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = base.GetHashCode();
+                return hashCode;
+            }
+        }
+    }
+}

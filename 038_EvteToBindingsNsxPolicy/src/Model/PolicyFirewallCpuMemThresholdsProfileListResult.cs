@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Policy Firewall Cpu Mem Thresholds Profile List Result
+    /// </summary>
+    [DataContract(Name = "PolicyFirewallCpuMemThresholdsProfileListResult")]
+    public class PolicyFirewallCpuMemThresholdsProfileListResult : ListResult, IEquatable<PolicyFirewallCpuMemThresholdsProfileListResult>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyFirewallCpuMemThresholdsProfileListResult" /> class.
+        /// </summary>
+        [JsonConstructor]
+        public PolicyFirewallCpuMemThresholdsProfileListResult() { }
+
+        /// <summary>
+        /// Gets or sets Results
+        /// </summary>
+        [DataMember(Name = "results", EmitDefaultValue = false)]
+        public virtual List<PolicyFirewallCpuMemThresholdsProfile> Results { get; set; }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyFirewallCpuMemThresholdsProfileListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyFirewallCpuMemThresholdsProfileListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyFirewallCpuMemThresholdsProfileListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyFirewallCpuMemThresholdsProfileListResult input)
+        {
+            if (input == null)
+                return false;
+            return base.Equals(input)
+                && (this.Results == input.Results || (this.Results != null && this.Results.Equals(input.Results)));
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                return hashCode;
+            }
+        }
+    }
+}
