@@ -6,8 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using 
-EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Security.Cryptography.X509Certificates;
 using System.Dynamic;

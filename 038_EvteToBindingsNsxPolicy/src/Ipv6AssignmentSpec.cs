@@ -8,8 +8,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using 
-EvteTo.Binding.OpenApi.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Security.Cryptography.X509Certificates;
 using JsonSubTypes;

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     [DataContract(Name="Evaluation")]
 [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-[JsonSubTypes.KnownSubType(typeof(SourceFieldEvaluation), "SourceFieldEvaluation")]
+[JsonSubtypes.KnownSubType(typeof(SourceFieldEvaluation), "SourceFieldEvaluation")]
     public class Evaluation : IExtensionData, IEquatable<Evaluation>, IValidatableObject
     {
         /// <summary>

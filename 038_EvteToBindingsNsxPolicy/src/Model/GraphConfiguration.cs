@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using Newtonsoft.Json;
+using JsonSubTypes;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

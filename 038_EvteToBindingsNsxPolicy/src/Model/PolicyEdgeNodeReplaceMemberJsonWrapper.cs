@@ -15,7 +15,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using global::Newtonsoft.Json.Linq;
     using global::Newtonsoft.Json.Converters;
     using global::EvteTo.Binding.OpenApi.Model;
-    using global::EvteTo.Binding.OpenApi.Attributes;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
     /// Wrapper over PolicyEdgeNodeReplaceMember

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "TraceflowObservationDelivered")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    [KnownSubType(typeof(PolicyTraceflowObservationDelivered), "PolicyTraceflowObservationDelivered")]
+    [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationDelivered), "PolicyTraceflowObservationDelivered")]
     public class TraceflowObservationDelivered : TraceflowObservation,  IExtensionData, IEquatable<TraceflowObservationDelivered>, IValidatableObject
     {
         /// <summary>

@@ -20,8 +20,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    /// </summary>
    [DataContract(Name = "Source")]
       [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-		[KnownSubType(typeof(ApiRequestBody), "ApiRequestBody")]
-		[KnownSubType(typeof(ResourceOperation), "ResourceOperation")]
+		[JsonSubtypes.KnownSubType(typeof(ApiRequestBody), "ApiRequestBody")]
+		[JsonSubtypes.KnownSubType(typeof(ResourceOperation), "ResourceOperation")]
 	public class Source : IExtensionData, IEquatable<Source>, IValidatableObject
 	{
 
