@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// </summary>
     [global::System.Runtime.Serialization.DataContract(Name = "ShaSubMonitorConfig")]
     [global::Newtonsoft.Json.JsonConverter(typeof(JsonSubtypes), "resource_type")]
-	[global::JsonSubTypes.KnownSubType(typeof(ShaEsxObsrvDatapathTrafficStatsMonitorConfig), "ShaEsxObsrvDatapathTrafficStatsMonitorConfig")]
-	[global::JsonSubTypes.KnownSubType(typeof(ShaEsxObsrvInfraStatsMonitorConfig), "ShaEsxObsrvInfraStatsMonitorConfig")]
+	[global::JsonSubTypes.JsonSubtypes.KnownSubType(typeof(ShaEsxObsrvDatapathTrafficStatsMonitorConfig), "ShaEsxObsrvDatapathTrafficStatsMonitorConfig")]
+	[global::JsonSubTypes.JsonSubtypes.KnownSubType(typeof(ShaEsxObsrvInfraStatsMonitorConfig), "ShaEsxObsrvInfraStatsMonitorConfig")]
     public partial class ShaSubMonitorConfig : global::EvteTo.Binding.OpenApi.Model.IExtensionData, global::System.IEquatable<ShaSubMonitorConfig>, global::EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 		/// <summary>
