@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The override flag is sent only when the caller passes true or false. A null value
             // leaves "override" out of the query, so the server's default applies.
             if (_Override != null)
-                    localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, delimiter: "form", explode: true));
+                    localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {
@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The query parameter is left out when the flag is null. This keeps the async request
             // the same as the blocking one.
             if (_Override != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, delimiter: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
 
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
             {

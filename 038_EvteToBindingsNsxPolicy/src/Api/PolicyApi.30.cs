@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // Form style with explode writes this primitive as one name=value pair in the
                 // query string.
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, format: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, "form", true));
             }
 
             // The config object becomes the request body; the null check above guarantees a body
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // As in the sync variant, null omits apply_locally instead of sending a value.
             if (applyLocally != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, format: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, "form", true));
             }
 
             // Set only after the null check, so the async PUT also never goes out without a body.
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // string parameters at all.
             if (applyLocally != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, format: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -331,7 +331,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Null leaves apply_locally out, exactly as in the sync read.
             if (applyLocally != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, format: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -542,7 +542,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match the {domain-id} placeholder in the path template. Only null is
             // rejected above, so an empty string still reaches the path.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, isUrlEncoded: false, explode: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -620,7 +620,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Must stay in step with the {domain-id} placeholder in the GetAsync path below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, isUrlEncoded: false, explode: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -693,7 +693,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Null omits apply_locally; true or false is sent as a single query pair.
             if (applyLocally != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, format: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -768,7 +768,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             if (applyLocally != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, format: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("apply_locally", applyLocally, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -851,8 +851,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Each name must match its placeholder in the path template, {domain-id} and
             // {group-id}; empty strings are not rejected and go into the path as they are.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, isUrlEncoded: false, explode: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, isUrlEncoded: false, explode: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -53,11 +53,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
             // Each placeholder name must match its brace token in the URL template exactly
             // ("project-id" fills {project-id}), or the token stays unfilled in the sent path.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
 
             // query parameters
             if (enforcementPointPath != null)
@@ -163,13 +163,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
             // Both locale-service-id and group-id are required segments, so the five ids together
             // locate exactly one interface group under the tier-1 gateway.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
             // The full group object is the PUT body, so the server receives the whole resource and
             // not a partial change.
             requestOptions.Data = tier1InterfaceGroup;
@@ -271,11 +271,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
             // The interface group model is the PUT body and replaces the stored resource.
             requestOptions.Data = tier1InterfaceGroup;
 
@@ -363,11 +363,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
             // The traceflow path is scoped by org and project, unlike the Antrea traceflow path,
             // which sits directly under /infra.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, false, false));
 
             // query parameters
             if (enforcementPointPath != null)
@@ -468,11 +468,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, is_explode: false, allow_reserved: false));
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
             // Only three path ids are needed for a project traceflow; enforcementPointPath travels
             // in the query string instead.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, false, false));
 
             // query parameters
             if (enforcementPointPath != null)
@@ -554,7 +554,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, false, false));
             // The Antrea traceflow config is the PATCH body.
             requestOptions.Data = antreaTraceflowConfig;
 
@@ -635,7 +635,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, is_explode: false, allow_reserved: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, false, false));
             // The Antrea traceflow model is the PATCH body here as well.
             requestOptions.Data = antreaTraceflowConfig;
 

@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			// The name "dad-profile-id" must match the placeholder in the path template passed to
 			// GetAsync below exactly. If either side is renamed alone, the id is no longer
 			// substituted into the URL.
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("dad-profile-id", dadProfileId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("dad-profile-id", dadProfileId, false, false));
 			// Basic credentials are sent only when the username is non-empty and the password is
 			// non-null with a non-zero length. If either part is missing, no Basic header is built
 			// at all.
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			}
 			// "ndra-profile-id" must stay identical to the placeholder in
 			// "/infra/ipv6-ndra-profiles/{ndra-profile-id}" below.
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ndra-profile-id", ndraProfileId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ndra-profile-id", ndraProfileId, false, false));
 			// The same three authentication schemes are applied in the same order as in every
 			// other operation. Each one is independent and is added only when its configuration
 			// value is present.
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			{
 				localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept2);
 			}
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ndra-profile-id", ndraProfileId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ndra-profile-id", ndraProfileId, false, false));
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{
 				localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -267,9 +267,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			// These three names must each match a placeholder in the path template. The order in
 			// which they are added does not need to follow the order of the placeholders in the
 			// path.
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, is_query: false, is_form: false));
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", enforcementPointId, is_query: false, is_form: false));
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profile-id", profileId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", enforcementPointId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profile-id", profileId, false, false));
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{
 				localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -339,9 +339,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			{
 				localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept2);
 			}
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, is_query: false, is_form: false));
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", enforcementPointId, is_query: false, is_form: false));
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profile-id", profileId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", enforcementPointId, false, false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profile-id", profileId, false, false));
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{
 				localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -403,7 +403,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			}
 			// "livetrace-id" is shared with the result and status endpoints. All three fill the
 			// same placeholder name.
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, false, false));
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{
 				localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -462,7 +462,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			{
 				localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept2);
 			}
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, false, false));
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{
 				localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -523,7 +523,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			{
 				localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept2);
 			}
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, false, false));
 			// The query parameter is added only when the value is non-null. An empty string is
 			// still sent as an empty "enforcement_point_path" value.
 			if (enforcementPointPath != null)
@@ -531,7 +531,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 				// The parameter is sent in form style with is_multi set, under the snake_case name
 				// the service expects. This differs from the hyphenated names used for the path
 				// placeholders.
-				localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", is_multi: true));
+				localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 			}
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{
@@ -594,12 +594,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			{
 				localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept2);
 			}
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, false, false));
 			// The optional query parameter is skipped only when it is null, the same rule as in
 			// the synchronous version.
 			if (enforcementPointPath != null)
 			{
-				localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", is_multi: true));
+				localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 			}
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{
@@ -660,12 +660,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			{
 				localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept2);
 			}
-			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, is_query: false, is_form: false));
+			localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("livetrace-id", livetraceId, false, false));
 			// The query value is included only when it is non-null, sent form-style under
 			// "enforcement_point_path".
 			if (enforcementPointPath != null)
 			{
-				localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", is_multi: true));
+				localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 			}
 			if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length != 0)
 			{

@@ -564,10 +564,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Path values are inserted with shouldEscape false, so the ids go into
             // "/infra/sites/{site-id}/..." exactly as given. A caller passing an id containing "/"
             // or "?" changes the path or query the server sees.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, isExplode: false, shouldEscape: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
             // This placeholder must match "{enforcement-point-id}" in the template below character
             // for character. Otherwise the placeholder is left in the URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcement-point-id", enforcementPointId, isExplode: false, shouldEscape: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcement-point-id", enforcementPointId, false, false));
             // This endpoint takes no include_mark_for_delete_objects filter, unlike the other list
             // calls in this class.
             if (cursor != null)
@@ -699,10 +699,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Same unescaped substitution as the synchronous variant. Ids must already be valid
             // path segments.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, isExplode: false, shouldEscape: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
             // The name must match the "{enforcement-point-id}" placeholder in the GetAsync
             // template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcement-point-id", enforcementPointId, isExplode: false, shouldEscape: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("enforcement-point-id", enforcementPointId, false, false));
             // Optional filters follow the same null-means-omitted rule as the synchronous call.
             if (cursor != null)
             {

@@ -55,39 +55,39 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             }
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "tier-0-id", value: tier0Id, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
             // Path values are passed with urlEncode false, so they go into the route as given and
             // callers must supply ids that are valid path segments.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "inter-vrf-routing-id", value: interVrfRoutingId, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("inter-vrf-routing-id", interVrfRoutingId, false, false));
             // query parameter
             if (cursor != null) {
                 // Query values are added only when non-null and are URL-encoded, so an omitted
                 // argument leaves the server default in place instead of sending an empty value.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "cursor", value: cursor, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             // query parameter
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "included_fields", value: includedFields, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // query parameter
             if (pageSize != null) {
                 // A null pageSize sends no page_size, so the server default described in the doc
                 // comment applies; passing 500 sends page_size with the value 500.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "page_size", value: pageSize, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             // query parameter
             if (sortAscending != null) {
                 // sortAscending is nullable so that "not given" differs from false; only a
                 // non-null value reaches the query.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_ascending", value: sortAscending, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             // query parameter
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_by", value: sortBy, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
@@ -185,43 +185,43 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             }
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "segment-id", value: segmentId, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
             // query parameter
             if (cursor != null) {
                 // The cursor comes from the previous result page and is passed back unchanged;
                 // leave it null to get the first page.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "cursor", value: cursor, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             // query parameter
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "included_fields", value: includedFields, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // query parameter
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "page_size", value: pageSize, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             // query parameter
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_ascending", value: sortAscending, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             // query parameter
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_by", value: sortBy, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // query parameter
             if (source != null) {
                 // A null source sends nothing and leaves the server to use its default.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "source", value: source, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", source, "form", true));
             }
             // query parameter
             if (transportNodeId != null) {
                 // transport_node_id is sent only when given. Without it the server chooses which
                 // node's table to return.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "transport_node_id", value: transportNodeId, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
@@ -312,38 +312,38 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             }
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "segment-id", value: segmentId, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
             // query parameter
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "cursor", value: cursor, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             // query parameter
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "included_fields", value: includedFields, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // query parameter
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "page_size", value: pageSize, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             // query parameter
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_ascending", value: sortAscending, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             // query parameter
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_by", value: sortBy, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // query parameter
             if (source != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "source", value: source, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", source, "form", true));
             }
             // query parameter
             if (transportNodeId != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "transport_node_id", value: transportNodeId, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
@@ -417,19 +417,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             }
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "segment-id", value: segmentId, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
             // query parameter
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null) {
                 // As in the JSON call, a null source leaves the server default in effect.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "source", value: source, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", source, "form", true));
             }
             // query parameter
             if (transportNodeId != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "transport_node_id", value: transportNodeId, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
@@ -503,18 +503,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             }
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "segment-id", value: segmentId, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
             // query parameter
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "source", value: source, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", source, "form", true));
             }
             // query parameter
             if (transportNodeId != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "transport_node_id", value: transportNodeId, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
@@ -601,44 +601,44 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             }
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "tier-1-id", value: tier1Id, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
             // Both ids fill separate placeholders in the route, so their order here does not
             // affect the path.
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "segment-id", value: segmentId, allowReserved: false, urlEncode: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
             // query parameter
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "cursor", value: cursor, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
             }
             // query parameter
             if (enforcementPointPath != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             // query parameter
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "included_fields", value: includedFields, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
             }
             // query parameter
             if (pageSize != null) {
                 // A null pageSize again omits page_size, leaving the server default described
                 // above.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "page_size", value: pageSize, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
             }
             // query parameter
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_ascending", value: sortAscending, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             // query parameter
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "sort_by", value: sortBy, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
             }
             // query parameter
             if (source != null) {
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "source", value: source, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("source", source, "form", true));
             }
             // query parameter
             if (transportNodeId != null) {
                 // transport_node_id is added only when supplied.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "transport_node_id", value: transportNodeId, collectionFormat: "form", urlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("transport_node_id", transportNodeId, "form", true));
             }
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // The config id fills the {config-id} placeholder in the route. It is known to be
             // non-null because of the check above.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, isFixed: false, isRequired: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, false, false));
             // The address filter is the only lease-specific query value. The state, stats and
             // status calls do not take it.
             if (address != null)
@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // {config-id} in the state route is filled from the configId argument, which was
             // checked as non-null above.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, isFixed: false, isRequired: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, false, false));
             // connectivity_path is required and is always sent. The optional values below are left
             // out when they are null.
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("connectivity_path", connectivityPath, style: "form", explode: true));
@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
 
             // The configId was checked for null before it fills the route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, isFixed: false, isRequired: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, false, false));
             // The required connectivity path is always sent.
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("connectivity_path", connectivityPath, style: "form", explode: true));
             // The cursor is passed back unchanged to get the next page.
@@ -500,7 +500,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
 
             // The configId was checked for null before it fills {config-id}.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, isFixed: false, isRequired: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, false, false));
             // The connectivity path is required and always sent.
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("connectivity_path", connectivityPath, style: "form", explode: true));
             // The opaque cursor comes from the previous page.
@@ -605,7 +605,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
 
             // The configId was checked for null before it fills the route.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, isFixed: false, isRequired: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, false, false));
             // The required connectivity path is always sent.
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("connectivity_path", connectivityPath, style: "form", explode: true));
             // The cursor is passed back unchanged.
@@ -730,7 +730,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
 
             // The configId was checked for null before it fills {config-id}.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, isFixed: false, isRequired: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("config-id", configId, false, false));
             // The required connectivity path is always sent.
             localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("connectivity_path", connectivityPath, style: "form", explode: true));
             // The cursor comes from the previous result page.

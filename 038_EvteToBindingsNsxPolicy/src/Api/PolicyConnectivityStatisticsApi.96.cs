@@ -91,28 +91,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // template passed to GetAsync. A name here must match its placeholder exactly, for
             // example "tier-1-id" to "{tier-1-id}", or that segment is not filled in. Null was
             // already rejected above, but an empty string passes through.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, required : false, inPath : false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // Every optional filter is added only when non-null. An empty string is still sent as
             // an empty query value, while null leaves the parameter out so the server applies its
             // own default.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "cursor", value : cursor, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "enforcement_point_path", value : enforcementPointPath, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "included_fields", value : includedFields, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // Only null suppresses page_size. Zero is sent as given, and because the type is
             // ulong, a negative value cannot reach here.
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "page_size", value : pageSize, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // sort_ascending is three-state. Null omits it, while true and false are both sent
             // explicitly.
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_ascending", value : sortAscending, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_by", value : sortBy, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
 
             // Basic credentials are sent only when the username is non-empty and the password has
@@ -233,31 +233,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // This route has four path values. "locale-service-id" is only present for the
             // locale-scoped endpoints and must match its placeholder in the route.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, required : false, inPath : false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // localeServiceId was checked for null above, so this placeholder always has a value,
             // though possibly an empty one.
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, required : false, inPath : false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "cursor", value : cursor, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "enforcement_point_path", value : enforcementPointPath, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "included_fields", value : includedFields, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "page_size", value : pageSize, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_ascending", value : sortAscending, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_by", value : sortBy, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             // source is passed through unvalidated; the server decides which values are accepted.
             if (source != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "source", value : source, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             // transport_node_id is sent only when given. Without it the server chooses which table
             // to return.
             if (transportNodeId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "transport_node_id", value : transportNodeId, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
 
 
             // The authentication rules are the same as in the other operations: Basic is sent only
@@ -367,28 +367,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The four path values must match the route placeholders by exact name.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, required : false, inPath : false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
             // Null optional values are left out of the query entirely.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "cursor", value : cursor, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "enforcement_point_path", value : enforcementPointPath, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "included_fields", value : includedFields, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // A page_size of zero is still sent, since only null is filtered.
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "page_size", value : pageSize, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_ascending", value : sortAscending, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_by", value : sortBy, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             if (source != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "source", value : source, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("source", source, "form", true));
             if (transportNodeId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "transport_node_id", value : transportNodeId, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("transport_node_id", transportNodeId, "form", true));
 
 
             // The authentication headers are assembled in the same order as in the synchronous
@@ -492,39 +492,39 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Three path values are needed here. This route has no locale-service segment.
-            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, required : false, inPath : false));
-            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, required : false, inPath : false));
+            requestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
             // component_type is passed as given and is not checked on the client side.
             if (componentType != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "component_type", value : componentType, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("component_type", componentType, "form", true));
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "cursor", value : cursor, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             // edge_id and edge_path are independent query values. Both are sent if both are
             // supplied, and the client does not choose between them.
             if (edgeId != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "edge_id", value : edgeId, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("edge_id", edgeId, "form", true));
             if (edgePath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "edge_path", value : edgePath, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("edge_path", edgePath, "form", true));
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "enforcement_point_path", value : enforcementPointPath, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "included_fields", value : includedFields, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // network_prefix is sent as a plain string, for example "10.168", with no parsing or
             // validation here.
             if (networkPrefix != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "network_prefix", value : networkPrefix, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("network_prefix", networkPrefix, "form", true));
             // Zero is sent, and only null is omitted.
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "page_size", value : pageSize, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // route_source narrows results when several routes share a prefix. Null omits the
             // filter.
             if (routeSource != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "route_source", value : routeSource, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("route_source", routeSource, "form", true));
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_ascending", value : sortAscending, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter(name : "sort_by", value : sortBy, collectionFormat : "form", inQuery : true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
 
             // Basic authentication needs both a non-empty username and a non-empty password.

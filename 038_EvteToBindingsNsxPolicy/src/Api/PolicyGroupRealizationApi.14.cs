@@ -66,8 +66,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The tier-0 ID is marked not to be escaped, so it goes into the path as given. The
             // earlier checks reject only null, so an empty ID still reaches this point and fills
             // the segment with nothing.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "tier-0-id", value: tier0Id, explode: false, escape: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "group-id", value: groupId, explode: false, escape: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
             // Each optional query parameter is added only when it is non-null, so an omitted value
             // leaves the server default in force. That default is 1000 for page_size and false for
             // include_mark_for_delete_objects.
@@ -207,8 +207,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The domain ID is inserted unescaped. Null is rejected above, but an empty string
             // passes and leaves the path segment blank.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "domain-id", value: domainId, explode: false, escape: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "group-id", value: groupId, explode: false, escape: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
             // Send the cursor from the previous page's result to continue paging. Leave it null
             // for the first page.
             if (cursor != null)
@@ -350,8 +350,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Path values are unescaped and checked only for null. An empty domain or group ID is
             // still sent.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "domain-id", value: domainId, explode: false, escape: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "group-id", value: groupId, explode: false, escape: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
             // The cursor comes from a previous page and is omitted for the first request.
             if (cursor != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "cursor", value: cursor));
@@ -478,8 +478,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The IDs go into the path unescaped. Only null is rejected, so an empty string still
             // produces a request.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "domain-id", value: domainId, explode: false, escape: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "group-id", value: groupId, explode: false, escape: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
             // Pass the cursor returned by the previous page to continue. Leave it null for the
             // first page.
             if (cursor != null)
@@ -610,8 +610,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // IDs are inserted unescaped. The null checks above do not reject empty strings.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "domain-id", value: domainId, explode: false, escape: false));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "group-id", value: groupId, explode: false, escape: false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("group-id", groupId, false, false));
             // Supply the cursor from the prior page to fetch the next one.
             if (cursor != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "cursor", value: cursor));

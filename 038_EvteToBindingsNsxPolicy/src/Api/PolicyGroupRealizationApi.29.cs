@@ -79,8 +79,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // orgId and projectId fill the {org-id} and {project-id} placeholders in the route
             // passed to Get below. Substitution is by name, so these strings must match the
             // placeholders exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isUrlEncoded:false, checkContains:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isUrlEncoded:false, checkContains:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // bmsi_external_id is always sent, unlike the optional keys below. The null check at
             // the top only rejects null, so an empty string passes and goes out as an empty value.
             localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bmsi_external_id", bmsiExternalId, style:"form", explode:true));
@@ -250,8 +250,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match the {org-id} and {project-id} placeholders in the GetAsync
             // route below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isUrlEncoded:false, checkContains:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isUrlEncoded:false, checkContains:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // bmsi_external_id is always added and is first in alphabetical order. An empty string
             // passes the null check above and is sent.
             localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bmsi_external_id", bmsiExternalId, style:"form", explode:true));
@@ -392,8 +392,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Path names must match the placeholders in the ip-address-group-associations route
             // below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isUrlEncoded:false, checkContains:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isUrlEncoded:false, checkContains:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             if (cursor != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
             if (enforcementPointPath != null)
@@ -533,8 +533,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isUrlEncoded:false, checkContains:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isUrlEncoded:false, checkContains:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             if (cursor != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
             if (enforcementPointPath != null)
@@ -670,8 +670,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Path names must match the placeholders in the group-associations route below.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isUrlEncoded:false, checkContains:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isUrlEncoded:false, checkContains:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             if (cursor != null)
                 localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
             if (enforcementPointPath != null)

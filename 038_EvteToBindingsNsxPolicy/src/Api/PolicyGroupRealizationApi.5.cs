@@ -60,9 +60,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
             // Each optional filter is sent only when it is non-null, so an omitted value falls
             // back to the server default. That means page_size 1000 and
             // include_mark_for_delete_objects false. An empty string is not null and is still
@@ -187,9 +187,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
             // Null optional filters are left off the query so the server applies its defaults.
             // Empty strings are still sent.
             if (clusterId != null)
@@ -300,9 +300,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
             // Only non-null filters are sent, and the server defaults apply otherwise: page size
             // 1000, marked-for-delete objects excluded.
             if (clusterId != null)
@@ -414,9 +414,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
             // Null filters are omitted so that server defaults apply. Empty strings are still
             // sent.
             if (clusterId != null)
@@ -526,9 +526,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
             // Only non-null filters reach the query string, and the server defaults cover the
             // rest.
             if (clusterId != null)
@@ -638,9 +638,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", accept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", (object)domainId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, allowNull: false, isNaturalString: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", (object)groupId, false, false));
             // Null filters are omitted so that the server applies its defaults. Empty strings are
             // still sent.
             if (clusterId != null)

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", httpHeaderAccept);
 
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false));
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false));
             // add query parameter, if any
             if (cursor != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, style: "form", explode: true));
@@ -214,9 +214,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", httpHeaderAccept);
 
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false));
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false));
             // add query parameter, if any
             if (cursor != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, style: "form", explode: true));
@@ -358,9 +358,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", httpHeaderAccept);
 
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false));
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false));
             // add query parameter, if any
             if (cursor != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, style: "form", explode: true));
@@ -498,9 +498,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", httpHeaderAccept);
 
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false));
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false));
             // add query parameter, if any
             if (cursor != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, style: "form", explode: true));
@@ -636,9 +636,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", httpHeaderAccept);
 
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false));
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false));
             // add query parameter, if any
             if (cursor != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, style: "form", explode: true));
@@ -774,9 +774,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", httpHeaderAccept);
 
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false));
             // add path parameter, if any
-            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, required: false));
+            requestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false));
             // add query parameter, if any
             if (cursor != null)
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, style: "form", explode: true));

@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name "version-id" must match the {version-id} placeholder in the request path
             // below, letter for letter. Renaming either one breaks the link between them.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             // The action is sent as a form-style query parameter next to the JSON body. It is
             // required, so null throws above, while an empty string is passed through.
             localVarRequestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", explode: true));
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This must stay in step with the synchronous version. The path name must match the
             // {version-id} placeholder in the PostAsync path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             localVarRequestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", explode: true));
             localVarRequestOptions.Data = customSignatureValidationPayload;
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpSignatureToken != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             // Several properties go into this one value, separated by commas, and the value is
             // sent as a single form-style query parameter. It is required, so null throws above,
             // while an empty string is sent.
@@ -337,7 +337,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpSignatureToken != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             // The comma-separated include list travels here exactly as the caller wrote it. This
             // method does not split or check it.
             localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include", include, "form", explode: true));
@@ -418,10 +418,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpSignatureToken != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             // Both names must match the {version-id} and {sig-id} placeholders in the request
             // path. The two path values are independent, and both are required.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("sig-id", sigId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("sig-id", sigId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -502,10 +502,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpSignatureToken != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             // This must stay in step with the synchronous read. The name "sig-id" must match its
             // placeholder in the GetAsync path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("sig-id", sigId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("sig-id", sigId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -579,7 +579,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This is the only path value sent. The version is read as a whole, with no signature
             // id.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -654,7 +654,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
 
             // The name "version-id" must match the placeholder in the GetAsync path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -727,7 +727,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Only one version id is sent. The request carries no second version to compare
             // against.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, isFormBased: false, isPath: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));

@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "identity-firewall-store-id", value: identityFirewallStoreId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
 
             // query parameter
             if (enforcementPointPath != null)
@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 // The parameter is left out entirely when null, so the server's own default
                 // applies. An empty string is not null and is still sent. URL encoding keeps
                 // characters such as '&' or '=' inside the path from splitting the query string.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Basic credentials go out only when both the user name and the password are
@@ -187,16 +187,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "identity-firewall-store-id", value: identityFirewallStoreId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "event-log-server-id", value: eventLogServerId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("event-log-server-id", eventLogServerId, false, false));
 
             // query parameter
             if (enforcementPointPath != null)
             {
                 // The enforcement point is optional and sent only when non-null. It is URL-encoded
                 // so a path-like value stays a single query value.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Basic needs both credentials to be non-empty. A user name without a password sends
@@ -304,17 +304,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "identity-firewall-store-id", value: identityFirewallStoreId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "event-log-server-id", value: eventLogServerId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("event-log-server-id", eventLogServerId, false, false));
 
             // query parameter
             if (enforcementPointPath != null)
             {
                 // The enforcement point is omitted when null. An empty string is still sent as an
                 // empty value.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Basic credentials are added only with both a non-empty user name and a non-empty
@@ -420,16 +420,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "identity-firewall-store-id", value: identityFirewallStoreId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "ldap-server-id", value: ldapServerId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ldap-server-id", ldapServerId, false, false));
 
             // query parameter
             if (enforcementPointPath != null)
             {
                 // The enforcement point is sent as a URL-encoded query value only when the caller
                 // supplies one.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Basic authentication is used only when both credentials are present and non-empty.
@@ -531,17 +531,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "identity-firewall-store-id", value: identityFirewallStoreId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("identity-firewall-store-id", identityFirewallStoreId, false, false));
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "ldap-server-id", value: ldapServerId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("ldap-server-id", ldapServerId, false, false));
 
             // query parameter
             if (enforcementPointPath != null)
             {
                 // The enforcement point is optional and sent only when non-null, URL-encoded as a
                 // single query value.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Both the user name and the password must be non-empty for Basic to be sent.
@@ -639,13 +639,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "firewall-identity-store-id", value: firewallIdentityStoreId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("firewall-identity-store-id", firewallIdentityStoreId, false, false));
 
             // query parameter
             if (enforcementPointPath != null)
             {
                 // The enforcement point is added only when given, and URL-encoded.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Basic authentication requires a non-empty user name and a non-empty password.
@@ -742,13 +742,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // path parameter
-            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name: "firewall-identity-store-id", value: firewallIdentityStoreId, isPathParam: false, isQueryParam: false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("firewall-identity-store-id", firewallIdentityStoreId, false, false));
 
             // query parameter
             if (enforcementPointPath != null)
             {
                 // The enforcement point is optional, sent only when non-null and URL-encoded.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // Basic authentication is sent only when both credentials are non-empty.
@@ -846,11 +846,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The enforcement point is added before group_path, which fixes their order in the
                 // query string. It is sent only when non-null.
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "enforcement_point_path", value: enforcementPointPath, collectionFormat: "form", useUrlEncode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
 
             // query parameter
-            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(name: "group_path", value: groupPath, collectionFormat: "form", useUrlEncode: true));
+            requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("group_path", groupPath, "form", true));
 
             // Basic authentication needs both a non-empty user name and a non-empty password.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)

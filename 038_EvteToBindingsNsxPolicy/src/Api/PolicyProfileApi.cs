@@ -864,5 +864,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // caller.
             GlobalInfraDeleteCPUMemThresholdsProfileWithHttpInfo(profileId, _Override);
         }
+
+        /// <summary>
+        /// Reads the plain text of a SecureString.
+        /// </summary>
+        /// <param name="secureString">The secure string to read.</param>
+        /// <returns>The plain text.</returns>
+        private static string ConvertSecureStringToString(System.Security.SecureString secureString)
+        {
+            IntPtr unSecureBytes = System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
+            try
+            {
+                return System.Runtime.InteropServices.Marshal.PtrToStringBSTR(unSecureBytes);
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(unSecureBytes);
+            }
+        }
     }
 }

@@ -68,11 +68,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Path values are inserted with encode:false, so they go into the URL exactly as
             // given. An id containing '/', '?' or '#' changes the path or query that is actually
             // requested, so callers must pass ids that are already URL-safe.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, encode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false));
             // Each optional query parameter is sent only when it is non-null. A pageSize of 0 and
             // a sortAscending of false are still sent, because only null leaves them out.
             if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
@@ -193,10 +193,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Values are inserted unencoded. Ids must already be URL-safe, or the requested path
             // changes.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, encode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false));
             // Optional parameters are omitted only when null. Zero, false and empty strings are
             // still sent.
             if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
@@ -313,10 +313,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Unencoded path values. A '/' in an id would add path segments.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, encode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false));
             // Null means omitted. Any other value, including 0 or false, is sent.
             if (cursor != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (includedFields != null) localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
@@ -430,12 +430,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Unlike the list calls, this path has no tier-1 segment. It addresses segments
             // directly under infra. Values are inserted unencoded.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, encode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false));
             // The binding map id is the last path segment and selects which map is patched.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, encode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false));
             // The model is assigned as the body and is serialized by the client when the request
             // is sent. The null check above guarantees a body is always present.
             localVarRequestOptions.Data = portQoSProfileBindingMap;
@@ -545,11 +545,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // This path has no tier-1 segment, and its values are inserted unencoded.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, encode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, encode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false));
             // The null check above guarantees that a body is always sent.
             localVarRequestOptions.Data = portQoSProfileBindingMap;
 

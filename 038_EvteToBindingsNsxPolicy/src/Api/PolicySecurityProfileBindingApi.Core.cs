@@ -69,5 +69,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         {
             return this.Configuration.BasePath;
         }
+
+        /// <summary>
+        /// Reads the plain text of a SecureString.
+        /// </summary>
+        /// <param name="secureString">The secure string to read.</param>
+        /// <returns>The plain text.</returns>
+        private static string ConvertSecureStringToString(System.Security.SecureString secureString)
+        {
+            IntPtr unSecureBytes = System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
+            try
+            {
+                return System.Runtime.InteropServices.Marshal.PtrToStringBSTR(unSecureBytes);
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(unSecureBytes);
+            }
+        }
     }
 }

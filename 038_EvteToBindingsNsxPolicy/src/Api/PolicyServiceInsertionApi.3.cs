@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 // same members without it. Both touch the same Configuration and helper. Basic
                 // auth needs a non-empty username and a password of length greater than zero. For
                 // "admin"/"pw" the encoded text is "admin:pw".
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
 
             }
             // authentication (ApiKeyAuth) required
@@ -447,7 +447,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // Basic auth requires both a username and a non-empty password. The text
                 // "user:password" is Base64 encoded after "Basic ".
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
 
             }
             // authentication (ApiKeyAuth) required
@@ -655,7 +655,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // Basic auth needs both a username and a non-empty password. The text
                 // "user:password" is Base64 encoded.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
 
             }
             // authentication (ApiKeyAuth) required
@@ -881,7 +881,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Basic auth requires both a username and a non-empty password.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
 
             }
             // authentication (ApiKeyAuth) required

@@ -638,7 +638,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // A null enforcementPointPath adds nothing, and the server applies its own default. An
             // empty string is not null and is sent as an empty value. The form style with
             // allowMultiple governs how the value is written into the query.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", allowMultiple: true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
             // to determine the Content-Type header
             if (httpContentType != null)
@@ -739,7 +739,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             requestOptions.PathParameters2.Add(new PathParameter("service-instance-id", serviceInstanceId));
             // The query parameter appears only when a path is given, exactly as in the synchronous
             // version.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", allowMultiple: true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
             // to determine the Content-Type header
             if (httpContentType != null)
@@ -835,7 +835,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The filter is optional. A null value leaves it out, while an empty string is still
             // sent. Form style with allowMultiple controls how the value is written into the
             // query.
-            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", allowMultiple: true));
+            if (enforcementPointPath != null) requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
             // to determine the Content-Type header
             if (httpContentType != null)

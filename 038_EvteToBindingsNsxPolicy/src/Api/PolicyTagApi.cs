@@ -569,8 +569,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match the {category-id} and {tag-id} placeholders in the URL template
             // passed to Patch; renaming either side leaves a placeholder unfilled.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "category-id", value: categoryId, isPath: false, isExplode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "tag-id", value: tagId, isPath: false, isExplode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("category-id", categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tag-id", tagId, false, false));
             // The attachment travels as the PATCH body, next to the two path values.
             localVarRequestOptions.Data = tagAttachment;
 
@@ -657,8 +657,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The names must match the {category-id} and {tag-id} placeholders in the PatchAsync
             // URL template.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "category-id", value: categoryId, isPath: false, isExplode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "tag-id", value: tagId, isPath: false, isExplode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("category-id", categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tag-id", tagId, false, false));
             localVarRequestOptions.Data = tagAttachment;
 
             // authentication (basicAuth) required
@@ -761,11 +761,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // These five names must match the placeholders in the VPC URL template: org-id,
             // project-id, vpc-id, category-id and tag-id. The null checks above cover only null,
             // so an empty string still gets substituted into the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "org-id", value: orgId, isPath: false, isExplode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "project-id", value: projectId, isPath: false, isExplode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "vpc-id", value: vpcId, isPath: false, isExplode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "category-id", value: categoryId, isPath: false, isExplode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter(name: "tag-id", value: tagId, isPath: false, isExplode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-id", vpcId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("category-id", categoryId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tag-id", tagId, false, false));
             // The attachment is the PATCH body; the five ids go only into the path.
             localVarRequestOptions.Data = tagAttachment;
 

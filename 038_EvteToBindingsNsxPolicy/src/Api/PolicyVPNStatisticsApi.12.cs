@@ -86,19 +86,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Path values are added with urlencode set to false, so each identifier is placed into
             // the route template as given. Identifiers containing "/" or "?" would change the
             // resolved path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, is_query: false, urlencode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, false, false));
             // query parameter
             if (enforcementPointPath != null)
             {
                 // This optional filter is added only when the caller passes a value. A null
                 // argument leaves it out of the query string entirely rather than sending an empty
                 // value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null)
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 // The accepted values are RUNNING, for expected realization, and REALIZED, for
                 // actual realization. A null argument omits the parameter and leaves the choice to
                 // the server.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -241,23 +241,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, is_query: false, urlencode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, false, false));
             if (enforcementPointPath != null)
             {
                 // This is added under the same condition as in the synchronous method, and a null
                 // argument omits it.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
             }
             if (source != null)
             {
                 // RUNNING or REALIZED chooses expected or actual realization, and a null argument
                 // omits the parameter.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -375,23 +375,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, is_query: false, urlencode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
             // The summary route ends at the service, so the set of path parameters must match the
             // placeholders in the summary URL.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, is_query: false, urlencode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
             // query parameter
             if (enforcementPointPath != null)
             {
                 // This optional filter is included only when it is non-null.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -504,18 +504,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, is_query: false, urlencode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-service-id", (object)localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
             if (enforcementPointPath != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
             }
             if (source != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -618,23 +618,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, is_query: false, urlencode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", (object)orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", (object)projectId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", (object)tier1Id, false, false));
             // The statistics route sits directly under tier-1s, without a locale-services segment,
             // so no locale value is bound here.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, is_query: false, urlencode: false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, is_query: false, urlencode: false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", (object)serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-id", (object)sessionId, false, false));
             // query parameter
             if (enforcementPointPath != null)
             {
                 // This optional filter is included only when it is non-null.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", (object)enforcementPointPath, "form", true));
             }
             // query parameter
             if (source != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, collection_format: "form", required: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("source", (object)source, "form", true));
             }
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -940,40 +940,40 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // Form style with explode gives name=value, so a cursor of "abc" is sent as
                 // cursor=abc. Pass the cursor from the previous page's result unchanged.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includeMarkForDeleteObjects != null)
             {
                 // false is sent as a value rather than omitted. Only null leaves the server's
                 // default in place.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
                 // Sent as one string, not split here: "id,display_name" goes out as a single
                 // included_fields value.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
                 // The ulong type rules out negative sizes, but 0 is still sent. The server may
                 // return fewer results than asked.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
                 // Sent independently of sort_by. Either can be given without the other.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
                 // The field name is passed through unchecked.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1077,34 +1077,34 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Same rule as the blocking form: only null omits a filter.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // A false value is sent. Only null leaves the parameter out.
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             // Zero is a value and is sent.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1209,36 +1209,36 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // first page.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // A value of false is sent, not dropped.
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             // The whole comma-separated list goes out as one value.
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             // Any non-null size is sent, including 0.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             // Sent as given, with no check against known field names.
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1341,32 +1341,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // form.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1470,34 +1470,34 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // sent.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             // Sent whenever it is non-null, including false.
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             // The unsigned type keeps the size non-negative. Zero is still sent.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
@@ -1599,32 +1599,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Filters are treated as in the blocking form: null omits, anything else is sent.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
 
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
 
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
 
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
 
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
 
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", isExplode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (basic) required
