@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (client == null) throw new ArgumentNullException("client");
             // Per-instance settings are merged over GlobalConfiguration.Instance, so anything left
             // unset here comes from the global instance.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The caller's configuration is merged over the global one rather than used as is, so
             // unset values still come from GlobalConfiguration.Instance.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             
             // The accessor's configuration is merged over the global instance, in the same way as
             // the other constructors.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration    
             );
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = this.ApiClient;
             // If the accessor supplies no factory, the configuration's default factory is used, so
             // ExceptionFactory is never left at the do-nothing value here.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         
         /// <summary>
@@ -301,12 +301,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
            // therefore leaves these clients alone, and the caller keeps ownership of them.
            this.Client = client;
            this.AsynchronousClient = asyncClient;
-           this.Configuration = Configuration.MergeConfigurations(
+           this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                GlobalConfiguration.Instance,
                configuration
            );
            // A null exceptionFactory argument falls back to the default factory in the same way.
-           this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+           this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }    
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			// The merged object, not the one built here, is what every later request reads for
 			// base path and credentials. The global instance takes part in the merge, so
 			// credentials set there can apply to this API.
-			this.Configuration = Configuration.MergeConfigurations(
+			this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
 				new Configuration { BasePath = basePath }
 			);
@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			this.AsynchronousClient = this.ApiClient;
             // This constructor takes no caller factory, so the default is always installed. Assign
             // ExceptionFactory afterwards to change it.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 			// Requests read the merged result, so values from GlobalConfiguration appear wherever
 			// the passed configuration leaves them out, according to MergeConfigurations.
-			this.Configuration = Configuration.MergeConfigurations(
+			this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
 				configuration
 			);
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 			this.AsynchronousClient = this.ApiClient;
 			// The handler argument plays no part, and there is no way to supply a factory through
 			// this constructor.
-			this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+			this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
 		}
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // As with the other constructors, the accessor's configuration is merged with the
             // global instance rather than used directly.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = this.ApiClient;
             // A factory on the accessor takes precedence. Only a null one falls back to the
             // default, so an accessor can install a factory that throws on nothing.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -174,13 +174,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = asyncClient;
             // Only this merged configuration is handed to each request call. The supplied clients
             // get no other setup here.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
 				configuration
 			);
             // A null exceptionFactory argument installs the default. It does not disable exception
             // mapping, which needs ExceptionFactory set to null afterwards.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The settings given here are merged over GlobalConfiguration.Instance, so any value
             // not supplied, such as credentials, is taken from the global instance. Only the base
             // path is set by this constructor.
-            Configuration = Configuration.MergeConfigurations(
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
             // This overload always installs the default factory; the handler argument is ignored.
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -75,14 +75,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
-            Configuration = Configuration.MergeConfigurations(
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             ApiClient = new ApiClient(client, Configuration.BasePath);
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            Configuration = Configuration.MergeConfigurations(
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = ApiClient;
             // A factory supplied by the accessor takes precedence; the configuration default is
             // used only when it supplies none.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -126,13 +126,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // nothing. The caller keeps ownership of the injected clients and must dispose them.
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             // A null exceptionFactory argument falls back to the configuration default instead of
             // leaving responses unchecked.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

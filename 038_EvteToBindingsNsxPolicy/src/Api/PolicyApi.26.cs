@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // apply_locally is sent only when the caller gives a value. Leaving it null omits the
             // query parameter entirely, so the server's own default applies rather than false.
             if (applyLocally != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
             // The OpsGlobalConfig body replaces the stored ops settings for this project.
             localVarRequestOptions.Data = opsGlobalConfig;
 
@@ -360,7 +360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // As in the synchronous form, a null applyLocally adds no query parameter.
             if (applyLocally != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
             localVarRequestOptions.Data = opsGlobalConfig;
 
             // authentication (BasicAuth) required
@@ -605,7 +605,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // apply_locally is included only when non-null, and is written as a form-style,
             // exploded query parameter.
             if (applyLocally != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null &&  this.Configuration.Password.Length > 0)
@@ -687,7 +687,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // The query parameter is omitted when applyLocally is null.
             if (applyLocally != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
 
             // authentication (BasicAuth) required
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null &&  this.Configuration.Password.Length > 0)

@@ -168,14 +168,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // and is therefore sent as an empty "base_path" value. The wire names use underscores
             // and differ from the C# parameter names.
             if (basePath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("base_path", basePath, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("base_path", basePath, "form", true));
             // A null filter is left off the query string entirely, rather than being sent empty.
             if (filter != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
             // The key is "type_filter", so changing it here without the matching async method
             // makes the two paths query differently.
             if (typeFilter != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("type_filter", typeFilter, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("type_filter", typeFilter, "form", true));
 
             // Same credential rules as every other operation in this class. Basic applies only
             // with a non-empty username and a non-empty password.
@@ -262,11 +262,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // A null basePath is omitted, while an empty string is still sent.
             if (basePath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("base_path", basePath, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("base_path", basePath, "form", true));
             if (filter != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("filter", filter, "form", true));
             if (typeFilter != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("type_filter", typeFilter, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("type_filter", typeFilter, "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // "apply_locally" altogether, while false and true are both sent explicitly. Leaving
             // it null defers to the server's default rather than forcing false.
             if (applyLocally != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Null omits the parameter; false is still sent as a value.
             if (applyLocally != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

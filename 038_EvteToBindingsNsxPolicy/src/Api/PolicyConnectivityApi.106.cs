@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // Data is set after the query parameter, but order does not matter here; only the
             // final state of requestOptions is used by Put.
             requestOptions.Data = traceflowConfig;
@@ -476,7 +476,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // query parameters
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // The config model is the PUT body for the traceflow.
             requestOptions.Data = traceflowConfig;
 

@@ -58,16 +58,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name must match the "{tier-0-id}" placeholder in the path template passed to
             // GetAsync below. A mismatch leaves the placeholder unfilled.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"tier-0-id",
-                value: tier0Id
+                @"tier-0-id",
+                tier0Id
             ));
 
             // The name must match "{community-list-id}" in the path template. The ID is passed as
             // given, and only null was rejected above, so an empty string still reaches the
             // request.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"community-list-id",
-                value: communityListId
+                @"community-list-id",
+                communityListId
             ));
 
             // authentication (BasicAuth) required
@@ -164,8 +164,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name must match "{dhcp-relay-config-id}" in the path template. Only null is
             // rejected, so an empty ID is still sent.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"dhcp-relay-config-id",
-                value: dhcpRelayConfigId
+                @"dhcp-relay-config-id",
+                dhcpRelayConfigId
             ));
 
             // authentication (BasicAuth) required
@@ -254,8 +254,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{dhcp-relay-config-id}" in the path template.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"dhcp-relay-config-id",
-                value: dhcpRelayConfigId
+                @"dhcp-relay-config-id",
+                dhcpRelayConfigId
             ));
 
             // authentication (BasicAuth) required
@@ -336,8 +336,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The name must match "{dhcp-server-config-id}" in the path template. An empty string
             // passes the null check.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"dhcp-server-config-id",
-                value: dhcpServerConfigId
+                @"dhcp-server-config-id",
+                dhcpServerConfigId
             ));
 
             // authentication (BasicAuth) required
@@ -422,8 +422,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{dhcp-server-config-id}" in the path template.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"dhcp-server-config-id",
-                value: dhcpServerConfigId
+                @"dhcp-server-config-id",
+                dhcpServerConfigId
             ));
 
             // authentication (BasicAuth) required
@@ -502,8 +502,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{qos-profile-id}" in the path template.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"qos-profile-id",
-                value: qosProfileId
+                @"qos-profile-id",
+                qosProfileId
             ));
 
             // authentication (BasicAuth) required
@@ -586,8 +586,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{qos-profile-id}" in the path template.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"qos-profile-id",
-                value: qosProfileId
+                @"qos-profile-id",
+                qosProfileId
             ));
 
             // authentication (BasicAuth) required
@@ -666,8 +666,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{segment-id}" in the path template.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"segment-id",
-                value: segmentId
+                @"segment-id",
+                segmentId
             ));
 
             // authentication (BasicAuth) required
@@ -751,8 +751,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{segment-id}" in the path template.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"segment-id",
-                value: segmentId
+                @"segment-id",
+                segmentId
             ));
 
             // authentication (BasicAuth) required
@@ -837,15 +837,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The name must match "{segment-id}" in the nested path template.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"segment-id",
-                value: segmentId
+                @"segment-id",
+                segmentId
             ));
 
             // The name must match "{binding-id}". The binding is looked up under the given
             // segment, so both IDs together identify it.
             _requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: @"binding-id",
-                value: bindingId
+                @"binding-id",
+                bindingId
             ));
 
             // authentication (BasicAuth) required

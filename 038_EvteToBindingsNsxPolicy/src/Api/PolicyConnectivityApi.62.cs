@@ -75,31 +75,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The cursor comes from the previous result page. Passing null starts from the
                 // first page.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
                 // pageSize is an unsigned 64-bit value, so negative sizes cannot be expressed.
                 // Zero is still sent as "page_size=0".
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
                 // Leaving sortAscending null omits the parameter rather than sending false, so the
                 // server's default order applies.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // Basic credentials are added only when both the username is non-empty and the
@@ -205,29 +205,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Only non-null filters reach the query string; the server's defaults cover the rest.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
                 // Unsigned type rules out negative sizes; zero or very large values go to the
                 // server unchanged.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // Same credential rule as the synchronous path: both a non-empty username and a
@@ -324,27 +324,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // "empty".
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // Basic is sent only when both username and password are non-empty; an empty password
@@ -439,27 +439,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // Same Basic rule as the other list calls; the checks are repeated per method, so a
@@ -572,25 +572,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // calls in this class.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             // A comma-separated list such as "id,display_name" is sent as a single value, not
             // split into repeated parameters.
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // Credentials are rebuilt from Configuration on every call, so changes to
@@ -706,23 +706,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Optional filters follow the same null-means-omitted rule as the synchronous call.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // Same rule: Basic only when both username and password are present.
@@ -813,28 +813,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Live trace listing uses the same paging and sort parameters as the profile lists.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (includeMarkForDeleteObjects != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             if (pageSize != null)
             {
                 // Zero is sent as-is; only null leaves the page size to the server.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // The three credential checks here mirror every other list call in this class.

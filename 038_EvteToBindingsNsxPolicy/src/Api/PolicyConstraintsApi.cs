@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The global instance is passed first and the per-instance settings second.
             // Credentials, tokens and the base path for every call are later read from this merged
             // object, not from GlobalConfiguration.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // HttpMessageInvoker, and one Dispose releases it for both.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = this.ApiClient;
             // A null factory on the accessor falls back to the default, so this path never starts
             // with response checking switched off.
-            this.ExceptionFactory = accessor.ExceptionFactory != null ? accessor.ExceptionFactory : Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory != null ? accessor.ExceptionFactory : EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

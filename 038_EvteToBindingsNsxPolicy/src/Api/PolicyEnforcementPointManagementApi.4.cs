@@ -68,11 +68,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The null check below keeps the Content-Type header out when no type is selected from
             // the empty list.
-            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes.ToArray());
             if (_contentType != null)
                 localVarOptions.HeaderParameters.Add("Content-Type", _contentType);
 
-            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts.ToArray());
             if (_accept != null)
                 localVarOptions.HeaderParameters.Add("Accept", _accept);
 
@@ -202,11 +202,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             List<string> _contentTypes = new List<string>(new string[] {});
             List<string> _accepts = new List<string>(new string[] {"application/json"});
 
-            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes.ToArray());
             if (_contentType != null)
                 localVarOptions.HeaderParameters.Add("Content-Type", _contentType);
 
-            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts.ToArray());
             if (_accept != null)
                 localVarOptions.HeaderParameters.Add("Accept", _accept);
 
@@ -317,11 +317,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             List<string> _contentTypes = new List<string>(new string[] {});
             List<string> _accepts = new List<string>(new string[] {"application/json"});
 
-            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes.ToArray());
             if (_contentType != null)
                 localVarOptions.HeaderParameters.Add("Content-Type", _contentType);
 
-            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts.ToArray());
             if (_accept != null)
                 localVarOptions.HeaderParameters.Add("Accept", _accept);
 
@@ -432,11 +432,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             List<string> _contentTypes = new List<string>(new string[] {});
             List<string> _accepts = new List<string>(new string[] {"application/json"});
 
-            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes.ToArray());
             if (_contentType != null)
                 localVarOptions.HeaderParameters.Add("Content-Type", _contentType);
 
-            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts.ToArray());
             if (_accept != null)
                 localVarOptions.HeaderParameters.Add("Accept", _accept);
 
@@ -548,11 +548,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             List<string> _contentTypes = new List<string>(new string[] {});
             List<string> _accepts = new List<string>(new string[] {"application/json"});
 
-            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes.ToArray());
             if (_contentType != null)
                 localVarOptions.HeaderParameters.Add("Content-Type", _contentType);
 
-            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts.ToArray());
             if (_accept != null)
                 localVarOptions.HeaderParameters.Add("Accept", _accept);
 

@@ -74,11 +74,11 @@ namespace  EvteTo.Bindings.Nsx.Policy.Api
 
             // These names must match the placeholders in the request path exactly, for example
             // "{org-id}". A name mismatch leaves that placeholder unfilled.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"org-id", value:orgId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"project-id", value:projectId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"tier1-id", value:tier1Id));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"locale-services-id", value:localeServicesId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"session-timer-profile-binding-id", value:sessionTimerProfileBindingId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-services-id", localeServicesId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-timer-profile-binding-id", sessionTimerProfileBindingId));
             // The model object becomes the request body, sent as JSON per the Content-Type chosen
             // above. It was checked for null earlier, so a request never goes out without a body.
             localVarRequestOptions.Data = sessionTimerProfileBindingMap;
@@ -197,10 +197,10 @@ namespace  EvteTo.Bindings.Nsx.Policy.Api
 
             // This path has no locale-services segment, unlike the locale-services overload.
             // Adding a "locale-services-id" parameter here would have no placeholder to fill.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"org-id", value:orgId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"project-id", value:projectId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"tier1-id", value:tier1Id));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"session-timer-profile-binding-id", value:sessionTimerProfileBindingId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-timer-profile-binding-id", sessionTimerProfileBindingId));
             // The same model instance is attached as the body, not a copy made here.
             localVarRequestOptions.Data = sessionTimerProfileBindingMap;
 
@@ -317,10 +317,10 @@ namespace  EvteTo.Bindings.Nsx.Policy.Api
 
             // Parameter names must equal the path placeholders; the path here has no
             // locale-services segment.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"org-id", value:orgId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"project-id", value:projectId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"tier1-id", value:tier1Id));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"session-timer-profile-binding-id", value:sessionTimerProfileBindingId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-timer-profile-binding-id", sessionTimerProfileBindingId));
             // The binding map is sent as the PATCH body.
             localVarRequestOptions.Data = sessionTimerProfileBindingMap;
 
@@ -437,10 +437,10 @@ namespace  EvteTo.Bindings.Nsx.Policy.Api
 
             // These four names fill the placeholders of the flood-protection path. Each must match
             // its "{...}" segment exactly.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"org-id", value:orgId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"project-id", value:projectId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"tier1-id", value:tier1Id));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"flood-protection-profile-binding-id", value:floodProtectionProfileBindingId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("flood-protection-profile-binding-id", floodProtectionProfileBindingId));
             // The binding map becomes the PUT body. This is a full update, unlike the PATCH used
             // for session timer bindings.
             localVarRequestOptions.Data = floodProtectionProfileBindingMap;
@@ -558,10 +558,10 @@ namespace  EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Path parameter names must equal the placeholders in the PUT path below.
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"org-id", value:orgId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"project-id", value:projectId));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"tier1-id", value:tier1Id));
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(name:"flood-protection-profile-binding-id", value:floodProtectionProfileBindingId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("flood-protection-profile-binding-id", floodProtectionProfileBindingId));
             // The binding map is the body of the PUT.
             localVarRequestOptions.Data = floodProtectionProfileBindingMap;
 

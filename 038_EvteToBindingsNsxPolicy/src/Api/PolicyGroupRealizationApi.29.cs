@@ -83,33 +83,33 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // bmsi_external_id is always sent, unlike the optional keys below. The null check at
             // the top only rejects null, so an empty string passes and goes out as an empty value.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bmsi_external_id", bmsiExternalId, style:"form", explode:true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bmsi_external_id", bmsiExternalId, "form", true));
             // Each optional argument is added only when it is non-null. Leaving it null omits the
             // key entirely and leaves the server to its own default. Passing false or 0 is
             // different: that value is sent explicitly. Keys are added in alphabetical order of
             // name, and new keys should keep that order.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             // The key is omitted when enforcementPointPath is null. No request-side check makes it
             // required.
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             // includeMarkForDeleteObjects is bool?, which gives three states. Null omits the key,
             // while false and true are both sent as given.
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // pageSize is ulong?, so a negative size cannot be expressed. Zero is not filtered
             // here and goes out as page_size=0, leaving its meaning to the server.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             // sort_ascending and sort_by are independent keys. Either can be sent without the
             // other, and the client does not pair them.
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password?.Length > 0)
@@ -254,21 +254,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             // bmsi_external_id is always added and is first in alphabetical order. An empty string
             // passes the null check above and is sent.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bmsi_external_id", bmsiExternalId, style:"form", explode:true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("bmsi_external_id", bmsiExternalId, "form", true));
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password?.Length > 0)
@@ -395,23 +395,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // ip_address is the required query key and is added unconditionally. It sits in
             // alphabetical order between included_fields and page_size rather than first. Only
             // null was rejected above, so an empty string is still sent.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", ipAddress, style:"form", explode:true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", ipAddress, "form", true));
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password?.Length > 0)
@@ -536,22 +536,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // ip_address is added unconditionally in its alphabetical slot between included_fields
             // and page_size. An empty string passes the null check and is sent.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", ipAddress, style:"form", explode:true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("ip_address", ipAddress, "form", true));
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password?.Length > 0)
@@ -673,23 +673,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
             if (cursor != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (enforcementPointPath != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             if (includeMarkForDeleteObjects != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // intent_path is the required query key and is added unconditionally. It sits in
             // alphabetical order between included_fields and page_size. Only null was rejected
             // above, so an empty path is still sent.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("intent_path", intentPath, style:"form", explode:true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("intent_path", intentPath, "form", true));
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style:"form", explode:true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (basicAuth) required
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password?.Length > 0)

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             // The action is sent as a form-style query parameter next to the JSON body. It is
             // required, so null throws above, while an empty string is passed through.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", explode: true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", true));
             // The payload becomes the request body. That is why this call, unlike the GET calls in
             // this class, offers application/json as its Content-Type.
             localVarRequestOptions.Data = customSignatureValidationPayload;
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // This must stay in step with the synchronous version. The path name must match the
             // {version-id} placeholder in the PostAsync path.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", explode: true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", true));
             localVarRequestOptions.Data = customSignatureValidationPayload;
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Several properties go into this one value, separated by commas, and the value is
             // sent as a single form-style query parameter. It is required, so null throws above,
             // while an empty string is sent.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include", include, "form", explode: true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include", include, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             localVarRequestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
             // The comma-separated include list travels here exactly as the caller wrote it. This
             // method does not split or check it.
-            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include", include, "form", explode: true));
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("include", include, "form", true));
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));

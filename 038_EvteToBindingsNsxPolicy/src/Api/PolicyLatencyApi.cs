@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // such as credentials and the API key come from the global instance. Changes to the
             // global configuration after construction are not seen through this object unless the
             // merge keeps a live link.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance,
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
             // The ApiClient is built from the merged base path, not the raw argument. When
@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // share one HttpMessageInvoker and one base path.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -80,11 +80,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // As above, the supplied configuration is merged over the global one rather than used
             // as is.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -108,13 +108,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Both the configuration and the invoker come from the accessor. The base path used by
             // ApiClient is the merged one.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
             this.ApiClient = new ApiClient(accessor.HttpMessageInvoker, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // An accessor without its own factory falls back to the default one, so API errors are
             // still mapped into exceptions.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -138,11 +138,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = asyncClient;
             // Credentials are read from this merged configuration on every call, so changing the
             // Configuration property later changes how following requests authenticate.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // A null factory argument also falls back to the default rather than turning exception
             // mapping off. The only way to turn mapping off is to assign null to the property
             // afterwards.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

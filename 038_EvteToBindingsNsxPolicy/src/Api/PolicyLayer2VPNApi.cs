@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // configuration carrying only this base path. Later changes to the global instance
             // after construction are not seen through this merged copy unless the merge keeps
             // references.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
             // This constructor has no factory argument, so it always installs the default factory.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -78,14 +78,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");            
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 accessor.Configuration
             );
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = this.ApiClient;
             // A null factory on the accessor falls back to the default, so the instance never
             // starts with the null-returning initial factory.
-            this.ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -132,13 +132,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // then does nothing, and the caller keeps ownership of both clients.
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             // A null exceptionFactory falls back to the default, so passing null does not disable
             // response-based exceptions.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

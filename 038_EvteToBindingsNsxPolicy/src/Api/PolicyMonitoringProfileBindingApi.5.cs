@@ -68,9 +68,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // "infra-segment-id" fills {infra-segment-id}. A misspelled name would leave its
             // placeholder unfilled.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-monitoring-profile-binding-map-id", segmentMonitoringProfileBindingMapId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             // Each optional filter is added only when it is non-null, so leaving one at its
             // default omits the query key entirely. An empty string is not null, so it is still
             // sent as an empty value.
@@ -78,32 +78,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The cursor must be the value returned by the previous result page. The server
                 // treats it as opaque, so it is passed on without changes.
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (enforcementPointPath != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             // pageSize is a ulong, so it can never be negative. A value of zero is not filtered
             // out here and still goes to the server. The server may return fewer items than asked
             // for.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             // sortAscending is a nullable bool. Null leaves ordering to the server, while false
             // explicitly requests descending order.
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -222,13 +222,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Each of the four names matches one placeholder in the port binding route, hyphens
             // included. They are all required, which is why null was rejected earlier.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", portMonitoringProfileBindingMapId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
@@ -332,13 +332,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The placeholder names are the same as in the sync variant. Both routes must stay in
             // step.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", portMonitoringProfileBindingMapId,
-                isPathSegment: false, isExplode: false));
+                false, false));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -449,39 +449,39 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The four identifiers fill the port binding route. The mirror-stack-status suffix
             // needs no parameter.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", portMonitoringProfileBindingMapId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             // As in the segment status call, only non-null options become query keys. An empty
             // string still produces a key with an empty value.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (enforcementPointPath != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             // Zero is forwarded unchanged. A ulong rules out negative sizes.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -594,39 +594,39 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The placeholder names must stay in step with the sync variant's route.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-id", portId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("port-monitoring-profile-binding-map-id", portMonitoringProfileBindingMapId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             // Only non-null options become query keys. An empty string still produces a key with
             // an empty value.
             if (cursor != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             }
             if (enforcementPointPath != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
             }
             if (includedFields != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             }
             // Zero is forwarded unchanged. A ulong rules out negative sizes.
             if (pageSize != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             }
             if (sortAscending != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             }
             if (sortBy != null)
             {
-                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style: "form", explode: true));
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
             }
 
             // authentication (BasicAuth) required
@@ -719,11 +719,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Three placeholders fill the tier-1 segment binding route. The null checks above
             // guarantee that none of them is missing.
             localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-monitoring-profile-binding-map-id", segmentMonitoringProfileBindingMapId,
-                isPathSegment: false, isExplode: false));
+                false, false));
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The basePath argument is merged with the process-wide GlobalConfiguration.Instance,
             // and the merge result, not the raw argument, is what every later line reads. A null
             // basePath is passed into the merge as is; the handler argument is never read.
-            Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath  });
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath  });
             // The ApiClient is built from the merged BasePath, so its address is fixed at
             // construction. Replacing Configuration later changes what GetBasePath reports and
             // what each request receives, but not the address this ApiClient was created with.
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             AsynchronousClient = ApiClient;
             // This constructor takes no custom factory. To change error translation, set the
             // ExceptionFactory property after construction.
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The stored Configuration is the merge of the global settings and the argument, not
             // the argument object itself.
-            Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // The address comes from the merged configuration, so a BasePath missing from the
             // argument can still be supplied by the global settings.
             ApiClient = new ApiClient(client, Configuration.BasePath);
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             AsynchronousClient = ApiClient;
             // As in the other obsolete constructor, the default factory is used and no custom one
             // can be passed.
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
             // The merge result is stored, not accessor.Configuration itself.
-            Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
             // The ApiClient wraps the accessor's invoker, and Dispose on this object disposes that
             // ApiClient.
             ApiClient = new ApiClient(accessor.HttpMessageInvoker, Configuration.BasePath);
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             AsynchronousClient = ApiClient;
             // A factory supplied by the accessor wins. The configuration default is used only when
             // the accessor's factory is null.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -141,11 +141,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // dispose them.
             Client = client;
             AsynchronousClient = asyncClient;
-            Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             // A null factory falls back to the configuration default, so passing null here does
             // not turn error translation off. Only assigning null to the property afterwards does
             // that.
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

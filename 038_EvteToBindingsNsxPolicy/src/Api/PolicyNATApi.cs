@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// arguments set to null.
         /// </summary>
         [Obsolete("Use public PolicyNATApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyNATApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, null, null)
+        public PolicyNATApi(HttpMessageInvoker client, HttpClientHandler handler) : this(client, (string)null, null)
         {
         }
 

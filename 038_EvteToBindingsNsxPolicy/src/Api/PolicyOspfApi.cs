@@ -274,20 +274,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // {area-id} placeholders in the route below. Renaming one side without the other
             // leaves a placeholder unfilled.
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "area-id",
-                value: areaId,
-                explode: false,
-                quote: false));
+                "area-id",
+                areaId,
+                false,
+                false));
             // The area object becomes the PUT body. It replaces the stored area rather than
             // merging with it, unlike PatchOspfAreaConfig.
             localVarRequestOptions.Data = ospfAreaConfig;
@@ -390,18 +390,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The three path parameters are added in one statement here; the order does not matter
             // because each is matched by name.
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                    name: "locale-service-id",
-                    value: localeServiceId,
-                    explode: false,
-                    quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                        name: "area-id",
-                        value: areaId,
-                        explode: false,
-                        quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                    "locale-service-id",
+                    localeServiceId,
+                    false,
+                    false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                        "area-id",
+                        areaId,
+                        false,
+                        false));
             localVarRequestOptions.Data = ospfAreaConfig;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
@@ -479,15 +479,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             // The whole routing configuration is the PUT body and replaces the stored OSPF
             // settings of the locale service.
             localVarRequestOptions.Data = ospfRoutingConfig;
@@ -567,15 +567,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             localVarRequestOptions.Data = ospfRoutingConfig;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
@@ -653,20 +653,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "area-id",
-                value: areaId,
-                explode: false,
-                quote: false));
+                "area-id",
+                areaId,
+                false,
+                false));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
             {
@@ -743,18 +743,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                    name: "locale-service-id",
-                    value: localeServiceId,
-                    explode: false,
-                    quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                        name: "area-id",
-                        value: areaId,
-                        explode: false,
-                        quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                    "locale-service-id",
+                    localeServiceId,
+                    false,
+                    false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                        "area-id",
+                        areaId,
+                        false,
+                        false));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
             {
@@ -839,58 +839,58 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             // Each optional query parameter is added only when it is non-null, so the server
             // applies its own default for any omitted one. The XML docs give false for
             // mark-for-delete and true for ascending sort.
             if (cursor != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "cursor",
-                    value: cursor,
-                    style: "form",
-                    explode: true));
+                    "cursor",
+                    cursor,
+                    "form",
+                    true));
             // The nullable bool is sent as a form-style query value only when the caller supplies
             // it. Passing false is sent explicitly; it is not the same as leaving it out.
             if (includeMarkForDeleteObjects != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "include_mark_for_delete_objects",
-                    value: includeMarkForDeleteObjects,
-                    style: "form",
-                    explode: true));
+                    "include_mark_for_delete_objects",
+                    includeMarkForDeleteObjects,
+                    "form",
+                    true));
             if (includedFields != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "included_fields",
-                    value: includedFields,
-                    style: "form",
-                    explode: true));
+                    "included_fields",
+                    includedFields,
+                    "form",
+                    true));
             // pageSize is an unsigned value, so negative sizes cannot be expressed. Per the docs,
             // the server may return fewer records than asked.
             if (pageSize != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "page_size",
-                    value: pageSize,
-                    style: "form",
-                    explode: true));
+                    "page_size",
+                    pageSize,
+                    "form",
+                    true));
             if (sortAscending != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "sort_ascending",
-                    value: sortAscending,
-                    style: "form",
-                    explode: true));
+                    "sort_ascending",
+                    sortAscending,
+                    "form",
+                    true));
             if (sortBy != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "sort_by",
-                    value: sortBy,
-                    style: "form",
-                    explode: true));
+                    "sort_by",
+                    sortBy,
+                    "form",
+                    true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
             {
@@ -974,52 +974,52 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                    name: "locale-service-id",
-                    value: localeServiceId,
-                    explode: false,
-                    quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                    "locale-service-id",
+                    localeServiceId,
+                    false,
+                    false));
             // Same optional query parameters as the synchronous list call, added only when
             // non-null.
             if (cursor != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "cursor",
-                    value: cursor,
-                    style: "form",
-                    explode: true));
+                    "cursor",
+                    cursor,
+                    "form",
+                    true));
             if (includeMarkForDeleteObjects != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "include_mark_for_delete_objects",
-                    value: includeMarkForDeleteObjects,
-                    style: "form",
-                    explode: true));
+                    "include_mark_for_delete_objects",
+                    includeMarkForDeleteObjects,
+                    "form",
+                    true));
             if (includedFields != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "included_fields",
-                    value: includedFields,
-                    style: "form",
-                    explode: true));
+                    "included_fields",
+                    includedFields,
+                    "form",
+                    true));
             if (pageSize != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "page_size",
-                    value: pageSize,
-                    style: "form",
-                    explode: true));
+                    "page_size",
+                    pageSize,
+                    "form",
+                    true));
             if (sortAscending != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "sort_ascending",
-                    value: sortAscending,
-                    style: "form",
-                    explode: true));
+                    "sort_ascending",
+                    sortAscending,
+                    "form",
+                    true));
             if (sortBy != null)
                 localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter(
-                    name: "sort_by",
-                    value: sortBy,
-                    style: "form",
-                    explode: true));
+                    "sort_by",
+                    sortBy,
+                    "form",
+                    true));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
             {
@@ -1101,20 +1101,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "area-id",
-                value: areaId,
-                explode: false,
-                quote: false));
+                "area-id",
+                areaId,
+                false,
+                false));
             // PATCH sends the same OspfAreaConfig type as the PUT, but the server applies it as a
             // partial update of the existing area.
             localVarRequestOptions.Data = ospfAreaConfig;
@@ -1199,18 +1199,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                    name: "locale-service-id",
-                    value: localeServiceId,
-                    explode: false,
-                    quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                        name: "area-id",
-                        value: areaId,
-                        explode: false,
-                        quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                    "locale-service-id",
+                    localeServiceId,
+                    false,
+                    false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                        "area-id",
+                        areaId,
+                        false,
+                        false));
             // The body is attached after the path parameters; this order has no effect, since each
             // part goes to its own field of RequestOptions.
             localVarRequestOptions.Data = ospfAreaConfig;
@@ -1288,15 +1288,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             // The routing configuration is sent as a PATCH body, so fields are merged on the
             // server, unlike the PUT in CreateOrReplaceOspfRoutingConfig.
             localVarRequestOptions.Data = ospfRoutingConfig;
@@ -1376,15 +1376,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             localVarRequestOptions.Data = ospfRoutingConfig;
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
@@ -1461,20 +1461,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "area-id",
-                value: areaId,
-                explode: false,
-                quote: false));
+                "area-id",
+                areaId,
+                false,
+                false));
 
             // Credentials are read from Configuration on every call, so replacing the
             // Configuration property after construction changes authentication for later requests.
@@ -1552,18 +1552,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                    name: "locale-service-id",
-                    value: localeServiceId,
-                    explode: false,
-                    quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                        name: "area-id",
-                        value: areaId,
-                        explode: false,
-                        quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                    "locale-service-id",
+                    localeServiceId,
+                    false,
+                    false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                        "area-id",
+                        areaId,
+                        false,
+                        false));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
             {
@@ -1636,15 +1636,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false));
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "locale-service-id",
-                value: localeServiceId,
-                explode: false,
-                quote: false));
+                "locale-service-id",
+                localeServiceId,
+                false,
+                false));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
             {
@@ -1717,14 +1717,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Both path parameters are added in one statement, unlike the synchronous variant; the
             // behaviour is the same.
             localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                name: "tier-0-id",
-                value: tier0Id,
-                explode: false,
-                quote: false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
-                    name: "locale-service-id",
-                    value: localeServiceId,
-                    explode: false,
-                    quote: false));
+                "tier-0-id",
+                tier0Id,
+                false,
+                false)); localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter(
+                    "locale-service-id",
+                    localeServiceId,
+                    false,
+                    false));
 
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
             {

@@ -73,27 +73,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             if (cursor != null) {
                 // The cursor is opaque and should come from the previous result page. Sending it
                 // unchanged continues the listing where that page ended.
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             }
             if (includedFields != null) {
                 // The included field list is passed as one comma-separated value and is not split
                 // here.
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             }
             if (pageSize != null) {
                 // The value stays a ulong here and is formatted by the query-parameter code. Zero
                 // is not filtered out and is sent as "page_size=0".
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             }
             if (sortAscending != null) {
                 // The value is sent only when set, so the server's default order applies
                 // otherwise.
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             }
             if (sortBy != null) {
                 // The sort field name is passed through unchecked, so an unknown field is left to
                 // the server to reject.
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
             }
             // The three credential blocks are checked one after another and none excludes the
             // others. A configuration holding credentials for more than one scheme reaches more
@@ -212,19 +212,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // Optional query values are sent only when non-null, exactly as in the synchronous
             // variant.
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             }
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
             }
             // Credential blocks are evaluated independently, as in the synchronous builder.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0) {
@@ -312,21 +312,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false)); // path parameter
             // Omitting the cursor requests the first page.
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             }
             // A null page size leaves the choice to the server. Any non-null value, including 0,
             // is sent as is.
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             }
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
             }
             // Basic credentials need both a user name and a non-empty password; either one alone
             // adds nothing.
@@ -420,19 +420,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // The placeholder name must match the GetAsync template below.
             requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false)); // path parameter
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             }
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
             }
             // The same independent credential checks as the synchronous segment call.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0) {
@@ -533,19 +533,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             requestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false)); // path parameter
             // Optional paging and sorting values are sent only when given.
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             }
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
             }
             // Credential headers are built the same way as for the infrastructure-level calls.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0) {
@@ -646,19 +646,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false)); // path parameter
             requestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false)); // path parameter
             if (cursor != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true)); // query parameter
             }
             if (includedFields != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true)); // query parameter
             }
             if (pageSize != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true)); // query parameter
             }
             if (sortAscending != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true)); // query parameter
             }
             if (sortBy != null) {
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", explode: true)); // query parameter
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true)); // query parameter
             }
             // Basic credentials are added only when both parts are non-empty.
             if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0) {

@@ -74,19 +74,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // include_mark_for_delete_objects false. Passing an explicit false or 1000 sends the
             // value even though it matches the default.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             // The page size is unsigned, so a negative size cannot be sent; zero is still passed
             // through unchanged.
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // When the enforcement point path is omitted, the server chooses the enforcement
             // point.
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             requestOptions.PathParameters2.Add(new PathParameter("service-profile-id", serviceProfileId));
 
             if (enforcementPointPath != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -375,17 +375,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Pass the cursor from the previous page's result to fetch the next page; null
             // requests the first page.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -473,17 +473,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Optional parameters are omitted when null, so the server defaults apply.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -592,17 +592,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Parameters are sent only when non-null, leaving the server defaults in force
             // otherwise.
             if (cursor != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("cursor", cursor, "form", true));
             if (includeMarkForDeleteObjects != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
             if (includedFields != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("included_fields", includedFields, "form", true));
             if (pageSize != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("page_size", pageSize, "form", true));
             if (sortAscending != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_ascending", sortAscending, "form", true));
             if (sortBy != null)
-                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, style: "form", explode: true));
+                requestOptions.QueryParameters2.Add(new QueryParameter("sort_by", sortBy, "form", true));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="client"> HttpMessageInvoker client</param>
         /// <param name="handler"> HttpClientHandler</param>
         [Obsolete("Use public PolicyVpcPolicyApi(HttpMessageInvoker client) instead. handler parameter is ignored.")]
-        public PolicyVpcPolicyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, null, null)
+        public PolicyVpcPolicyApi(System.Net.Http.HttpMessageInvoker client, System.Net.Http.HttpClientHandler handler) : this(client, (string)null, null)
         {}
 
         /// <summary>

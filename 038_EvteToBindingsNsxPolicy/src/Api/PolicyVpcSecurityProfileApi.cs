@@ -313,9 +313,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // These names must match the {org-id}, {project-id} and
             // {security-profile-attachment-id} placeholders in the request path exactly. isExplode
             // false sends each as a single value.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -430,9 +430,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Path values are taken exactly as passed. Only null was rejected above, so an empty
             // identifier still reaches the path.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -536,9 +536,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Names must match the {org-id}, {project-id} and {security-strategy-id} placeholders
             // in the path exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -636,9 +636,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Identifiers go into the path without any check beyond null.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-strategy-id", securityStrategyId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -733,9 +733,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Each name must match its placeholder in
             // "/orgs/{org-id}/projects/{project-id}/vpc-security-profiles/{vpc-security-profile-id}".
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -828,9 +828,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Empty identifiers are not refused and end up in the path as they are.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
 
             // authentication (basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
@@ -931,8 +931,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Only organisation and project go into the path. Everything optional becomes a query
             // parameter.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Each filter is sent only when it is non-null. An empty cursor string, false for
             // sortAscending and 0 for pageSize are all non-null and are sent. A null cursor asks
             // for the first page.
@@ -1072,8 +1072,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Same rule as the blocking form: only null omits a filter.
             if (cursor != null)
             {
@@ -1203,8 +1203,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // The cursor must come from the previous page's result. A null cursor starts from the
             // first page.
             if (cursor != null)
@@ -1335,8 +1335,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Optional filters are added only when non-null, in the same order as in the blocking
             // form.
             if (cursor != null)
@@ -1464,8 +1464,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // A null cursor requests the first page. Any other value, even an empty string, is
             // sent.
             if (cursor != null)
@@ -1594,8 +1594,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
             // Filters are treated as in the blocking form: null omits, anything else is sent.
             if (cursor != null)
             {
@@ -1723,9 +1723,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Names must match the placeholders of the attachment path exactly.
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // Holds the model object itself. Turning it into JSON is left to the client, which
             // uses the Content-Type chosen above.
             localVarRequestOptions.Data = securityProfileAttachment;
@@ -1829,9 +1829,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // The body object is sent as given, after serialization by the client.
             localVarRequestOptions.Data = securityProfileAttachment;
 
@@ -1931,9 +1931,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // The profile object is attached as the request body.
             localVarRequestOptions.Data = vpcSecurityProfile;
 
@@ -2030,9 +2030,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // Sent as the request body, as in the blocking form.
             localVarRequestOptions.Data = vpcSecurityProfile;
 
@@ -2133,9 +2133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // Put sends this object as the request body, and a typed SecurityProfileAttachment is
             // read back.
             localVarRequestOptions.Data = securityProfileAttachment;
@@ -2235,9 +2235,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("security-profile-attachment-id", securityProfileAttachmentId, false));
             // The body is sent as given.
             localVarRequestOptions.Data = securityProfileAttachment;
 
@@ -2337,9 +2337,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // The profile object is sent whole as the request body.
             localVarRequestOptions.Data = vpcSecurityProfile;
 
@@ -2438,9 +2438,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, isExplode:false));
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, isExplode:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("vpc-security-profile-id", vpcSecurityProfileId, false));
             // Sent as the Put body.
             localVarRequestOptions.Data = vpcSecurityProfile;
 

@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using System.Linq;
     using System.Text;
     using System.Collections;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Net.Http;

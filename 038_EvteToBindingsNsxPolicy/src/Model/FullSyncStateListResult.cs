@@ -2,7 +2,6 @@
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using Newtonsoft = global::Newtonsoft.Json;
     using Runtime = global::System.Runtime.Serialization;
     using Collections = global::System.Collections.Generic;

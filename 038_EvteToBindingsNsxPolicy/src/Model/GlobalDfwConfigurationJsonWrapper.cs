@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;

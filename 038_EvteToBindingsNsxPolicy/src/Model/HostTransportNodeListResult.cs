@@ -6,7 +6,6 @@
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-  using System = global::System;
   using System.Collections;
   using System.Collections.Generic;
   using System.Dynamic;

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using System.Collections;
     using System.Collections.Generic;
     using Newtonsoft.Json;

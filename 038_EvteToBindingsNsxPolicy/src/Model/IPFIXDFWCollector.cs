@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using System.Linq;
     using System.Text;
     using System.Collections;

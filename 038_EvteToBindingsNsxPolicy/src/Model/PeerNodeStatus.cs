@@ -2,7 +2,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     using Newtonsoft.Json.Converters;
     using System.Linq;
-    using System = global::System;
 
     /// <summary>
     /// Value model for one peer edge node's health, serialized with Json.NET and compared field by

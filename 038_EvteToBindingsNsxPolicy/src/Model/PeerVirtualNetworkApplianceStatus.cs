@@ -2,7 +2,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     using Newtonsoft.Json.Converters;
     using System.Linq;
-    using System = global::System;
 
     /// <summary>
     /// Value model for one peer virtual network appliance's health. AppliancePath and Status are

@@ -1,7 +1,6 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
 
-    using System = global::System;
     using Runtime = EvteTo.Binding.OpenApi.Model;
     using Models = EvteTo.Bindings.Nsx.Policy.Model;
     using Validation = EvteTo.Binding.OpenApi.Model.Validation;

@@ -11,7 +11,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
 
     /// <summary>
     /// Policy Edge cluster member status information.

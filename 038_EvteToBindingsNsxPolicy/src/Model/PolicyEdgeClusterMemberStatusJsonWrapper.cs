@@ -7,7 +7,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
 
     /// <summary>
     /// Stands in for a PolicyEdgeClusterMemberStatus whose JSON is kept as text; every typed

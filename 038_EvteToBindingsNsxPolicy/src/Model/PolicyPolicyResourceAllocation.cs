@@ -2,7 +2,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 {
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using System = global::System;
 	using System.Dynamic;
 	using System.Text;
 	using System.Linq;

@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using Collections = global::System.Collections.Generic;
     using Linq = global::System.Linq;
     using Text = global::System.Text;

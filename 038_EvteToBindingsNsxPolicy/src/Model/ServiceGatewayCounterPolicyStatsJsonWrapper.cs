@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using JsonSubTypes = JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -4,7 +4,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using System = global::System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 

@@ -7,7 +7,6 @@ using System.Text;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json.Converters;
-using System = global::System;
 using System.Runtime.CompilerServices;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

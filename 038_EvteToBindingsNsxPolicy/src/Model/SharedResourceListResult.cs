@@ -7,7 +7,6 @@
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using Collections = global::System.Collections.Generic;
     using DataContract = global::System.Runtime.Serialization.DataContractAttribute;
     using DataMember = global::System.Runtime.Serialization.DataMemberAttribute;
@@ -17,7 +16,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using JsonExtensionData = Newtonsoft.Json.JsonExtensionDataAttribute;
     using JsonIgnore = Newtonsoft.Json.JsonIgnoreAttribute;
     using JsonProperty = Newtonsoft.Json.JsonPropertyAttribute;
-    using JsonSubTypes = JsonSubTypes;
     using StringEnumConverter = Newtonsoft.Json.Converters.StringEnumConverter;
 
 

@@ -12,7 +12,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-using System = global::System;
 
 	/// <summary>
 	/// This object specifies the site-id ignoring/include import rule.

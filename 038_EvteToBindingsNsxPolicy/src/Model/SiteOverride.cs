@@ -12,7 +12,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-using System = global::System;
 
 /// <summary>
 /// Per-site overrides for an IPsec VPN session. Each property tracks whether it was ever assigned,

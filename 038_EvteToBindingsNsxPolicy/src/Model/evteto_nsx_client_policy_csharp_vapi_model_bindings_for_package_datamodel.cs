@@ -1,5 +1,4 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model {
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
