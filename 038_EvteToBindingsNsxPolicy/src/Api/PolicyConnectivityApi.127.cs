@@ -836,6 +836,87 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="tier1Id"></param>
         /// <param name="routeId"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>ApiResponse of EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes >> ReadTier1StaticRoutesWithHttpInfoAsync(string tier1Id, string routeId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityApi->ReadTier1StaticRoutes");
+            // verify the required parameter 'routeId' is set
+            if (routeId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'routeId' when calling PolicyConnectivityApi->ReadTier1StaticRoutes");
+            
+            // The options are per request.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // No body is sent.
+            String[] _contentTypes = new String[] {
+            };
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+            }
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            // JSON only.
+            var localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+            }
+
+
+            // Only two placeholders: static routes sit directly under the tier-1, with no
+            // locale-service segment.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id",  tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-id",  routeId, false, false));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Requires both the username and the password to be non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The header is named after the scheme, with any prefix applied.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // May add a second Authorization entry when Basic credentials are also configured.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync< EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes>("/infra/tier-1s/{tier-1-id}/static-routes/{route-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            // With no factory set, non-success responses are returned unchanged.
+            if (ExceptionFactory != null)
+            {
+                // A null result from the factory accepts the response.
+                Exception exception = ExceptionFactory("ReadTier1StaticRoutes", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Returned whole.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Read Tier-1 static route
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="routeId"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes> ReadTier1StaticRoutesAsync(string tier1Id, string routeId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {

@@ -665,6 +665,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// <param name="segmentDiscoveryProfileBindingMapId"></param>
         /// <param name="segmentDiscoveryProfileBindingMap"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>ApiResponse of SegmentDiscoveryProfileBindingMap</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<SegmentDiscoveryProfileBindingMap>> OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBindingWithHttpInfoAsync(string orgId, string projectId, string infraSegmentId, string segmentDiscoveryProfileBindingMapId, SegmentDiscoveryProfileBindingMap segmentDiscoveryProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken)) {
+            // verify the required parameter 'orgId' is set
+            if (orgId == null)
+                throw new ApiException(400, "Missing required parameter 'orgId' when calling PolicyDiscoveryProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding");
+            // verify the required parameter 'projectId' is set
+            if (projectId == null)
+                throw new ApiException(400, "Missing required parameter 'projectId' when calling PolicyDiscoveryProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding");
+            // verify the required parameter 'infraSegmentId' is set
+            if (infraSegmentId == null)
+                throw new ApiException(400, "Missing required parameter 'infraSegmentId' when calling PolicyDiscoveryProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding");
+            // verify the required parameter 'segmentDiscoveryProfileBindingMapId' is set
+            if (segmentDiscoveryProfileBindingMapId == null)
+                throw new ApiException(400, "Missing required parameter 'segmentDiscoveryProfileBindingMapId' when calling PolicyDiscoveryProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding");
+            // verify the required parameter 'segmentDiscoveryProfileBindingMap' is set
+            if (segmentDiscoveryProfileBindingMap == null)
+                throw new ApiException(400, "Missing required parameter 'segmentDiscoveryProfileBindingMap' when calling PolicyDiscoveryProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding");
+
+            // The segment binding needs four identifiers and a body. Only null is rejected; empty
+            // strings pass.
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // JSON is the only content type offered. A null selection omits the header.
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // JSON is the only accepted type. A null selection omits the header.
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("org-id", orgId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("project-id", projectId, false, false));
+            // No port level here: the binding hangs directly off the segment.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("infra-segment-id", infraSegmentId, false, false));
+            // The key is "segment-discovery-profile-binding-map-id", which must match the segment
+            // template below exactly.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-discovery-profile-binding-map-id", segmentDiscoveryProfileBindingMapId, false, false));
+            // The segment map object becomes the JSON body.
+            localVarRequestOptions.Data = segmentDiscoveryProfileBindingMap;
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if(!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic is sent only with a non-empty user name and password. The encoded text is
+                // the user name, a colon, then the password.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            // API key authentication
+            if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // Sent under the literal header name "ApiKeyAuth"; an empty key sends nothing.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (OAuth2) required
+            // oauth required
+            if(!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // Adds under Authorization after any Basic value, so both are added when both are
+                // configured.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // The segment template has two fewer levels than the port template. Its placeholders
+            // must match the four path parameters above.
+            var localVarResponse = await this.AsynchronousClient.PutAsync<SegmentDiscoveryProfileBindingMap>("/orgs/{org-id}/projects/{project-id}/infra/segments/{infra-segment-id}/segment-discovery-profile-binding-maps/{segment-discovery-profile-binding-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            // With no factory set, error responses return as ordinary responses.
+            if (ExceptionFactory != null) {
+                // The name passed to the factory has no WithHttpInfo suffix, matching the
+                // asynchronous variant.
+                Exception exception = ExceptionFactory("OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding", localVarResponse);
+                // A null from the factory lets the response through unchanged.
+                if (exception != null) {
+                    throw exception;
+                }
+            }
+
+            // The full response is returned, status and headers included.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// If parameter is incorrect, code - 400 gets returned. If config provided 
+        /// doesn&#39;t exist, code - 404 gets returned. Only IPDiscoveryProfile is
+        /// allowed in Profile_Binding_Map on Segment.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId">Organization identifier.</param>
+        /// <param name="projectId">Project identifier.</param>
+        /// <param name="infraSegmentId">Segment identifier.</param>
+        /// <param name="segmentDiscoveryProfileBindingMapId"></param>
+        /// <param name="segmentDiscoveryProfileBindingMap"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SegmentDiscoveryProfileBindingMap</returns>
         public async System.Threading.Tasks.Task<SegmentDiscoveryProfileBindingMap> OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBindingAsync(string orgId, string projectId, string infraSegmentId, string segmentDiscoveryProfileBindingMapId, SegmentDiscoveryProfileBindingMap segmentDiscoveryProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {

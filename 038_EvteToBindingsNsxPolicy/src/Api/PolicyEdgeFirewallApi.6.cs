@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Bindings.Nsx.Policy.Model;
+using Group = EvteTo.Bindings.Nsx.Policy.Model.Group;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -699,6 +699,88 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Patch the FloodProtectionProfileBindingMap on the Locale Services.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Tier-1 ID</param>
+        /// <param name="localeServicesId">Locale Services ID</param>
+        /// <param name="floodProtectionProfileBindingId">Flood Protection Profile Binding ID</param>
+        /// <param name="floodProtectionProfileBindingMap">Flood Protection Profile Binding Map Config</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMapWithHttpInfoAsync(string tier1Id, string localeServicesId, string floodProtectionProfileBindingId, FloodProtectionProfileBindingMap floodProtectionProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap");
+            // verify the required parameter 'localeServicesId' is set
+            if (localeServicesId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap");
+            // verify the required parameter 'floodProtectionProfileBindingId' is set
+            if (floodProtectionProfileBindingId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'floodProtectionProfileBindingId' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap");
+            // verify the required parameter 'floodProtectionProfileBindingMap' is set
+            if (floodProtectionProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'floodProtectionProfileBindingMap' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap");
+
+            // Each call builds its own options, with no shared header state.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // All three placeholders in the tier-1 locale-services URL must be filled by these
+            // names.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-services-id", localeServicesId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("flood-protection-profile-binding-id", floodProtectionProfileBindingId, false, false));
+            localVarRequestOptions.Data = floodProtectionProfileBindingMap;
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // The same basic-auth rule applies: a non-empty username and password are both
+                // required.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (apiKeyHeader) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BEARER) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // A second "Authorization" entry is added when basic credentials are also set.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
+            // With no factory, error responses are returned unthrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The caller must check the status itself when no factory is configured.
+            return localVarResponse;
+        }
+
+        /// <summary>
         /// Patch the FloodProtectionProfileBindingMap on the Locale Services. 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -769,6 +769,71 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="domainId">domain id</param>
         /// <param name="policyId">policy id</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>ApiResponse of IdsSecurityPolicy</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy>> GlobalInfraGetIdsSecurityPolicyWithHttpInfoAsync(string domainId, string policyId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSApi->GlobalInfraGetIdsSecurityPolicy");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSApi->GlobalInfraGetIdsSecurityPolicy");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+            string[] localVarContentTypes = new string[] {
+            };
+            string[] localVarAccepts = { 
+                "application/json"
+            };
+            string localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(localVarContentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            string localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(localVarAccepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The names must match the {domain-id} and {policy-id} placeholders in the policy
+            // path.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (ApiKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This shares the Authorization key with Basic credentials when both are
+                // configured.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy> localVarResponse = await this.AsynchronousClient.GetAsync<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy>("/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            if (ExceptionFactory != null)
+            {
+                // The operation name omits the WithHttpInfo suffix.
+                Exception exception = ExceptionFactory("GlobalInfraGetIdsSecurityPolicy", localVarResponse);
+                if (exception != null) throw exception;
+            }
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Read a intrusion services policy
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">domain id</param>
+        /// <param name="policyId">policy id</param>
         /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
         /// <returns>Task of IdsSecurityPolicy</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy> GlobalInfraGetIdsSecurityPolicyAsync(string domainId, string policyId, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))

@@ -748,6 +748,88 @@ public partial class  PolicyIDSCustomSignatureApi : IDisposable, IPolicyIDSCusto
     /// <param name="file"></param>
     /// <param name="versionName"></param>
     /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+    public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> UploadIdsCustomSignaturesWithHttpInfoAsync(string versionId, EvteTo.Binding.OpenApi.Client.FileParameter file, string versionName = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+    {
+        // verify the required parameter 'versionId' is set
+        if (versionId == null)
+            throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'versionId' when calling PolicyIDSCustomSignatureApi->UploadIdsCustomSignatures");
+        // verify the required parameter 'file' is set
+        if (file == null)
+            throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'file' when calling PolicyIDSCustomSignatureApi->UploadIdsCustomSignatures");
+
+        // The upload is a multipart form POST. The file goes as a form part, while versionName
+        // travels in the query string rather than in the form.
+        EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+        // multipart/form-data is the only content type offered, even though the file's own content
+        // is described as plain text.
+        string[] _contentTypes = new string[] {
+            "multipart/form-data"
+        };
+
+        // to determine the Content-Type header
+        string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+        if (localVarHttpContentType != null)
+            localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+        string[] _accepts = new string[] {
+            "application/json"
+        };
+
+
+        // to determine the Accept header
+        string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+        if (localVarHttpHeaderAccept != null)
+            localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+        // set "versionId" as a path parameter
+        localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("version-id", versionId, false, false));
+        // versionName is optional; when it is null, no version_name query value is sent.
+        if (versionName != null)
+            localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("version_name", versionName, "form", true));
+        // The file is keyed by its own Name, so that name becomes the form field name the server
+        // receives.
+        localVarRequestOptions.FileParameters.Add(file.Name, file);
+
+        // Security Headers
+        if (!string.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+        {
+            // Same credential rules as the other calls; the multipart body does not change how
+            // headers are added.
+            localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+        }
+        if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+        {
+            localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+        }
+        if (!string.IsNullOrEmpty(Configuration.AccessToken))
+        {
+            localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+        }
+
+
+        // make the HTTP request
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/infra/settings/firewall/security/intrusion-services/custom-signature-versions/{version-id}/custom-signatures/upload-custom-signatures", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+        // Errors are reported under the name UploadIdsCustomSignatures for the factory.
+        if (ExceptionFactory != null)
+        {
+            Exception exception = ExceptionFactory("UploadIdsCustomSignatures", localVarResponse);
+            if (exception != null) throw exception;
+        }
+
+        return localVarResponse;
+    }
+
+    /// <summary>
+    /// uploads a file with content type text/plain
+    /// </summary>
+    /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+    /// <param name="versionId"></param>
+    /// <param name="file"></param>
+    /// <param name="versionName"></param>
+    /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
     /// <returns>Task of void</returns>
     public async System.Threading.Tasks.Task UploadIdsCustomSignaturesAsync(string versionId, EvteTo.Binding.OpenApi.Client.FileParameter file, string versionName = null, System.Threading.CancellationToken cancellationToken = default)
     {

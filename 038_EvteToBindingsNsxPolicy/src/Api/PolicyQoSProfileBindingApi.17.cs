@@ -553,6 +553,86 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// <param name="portId"></param>
         /// <param name="portQosProfileBindingMapId"></param>
         /// <param name="portQoSProfileBindingMap"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> PatchInfraPortQoSBindingWithHttpInfoAsync(string segmentId, string portId, string portQosProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMap portQoSProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyQoSProfileBindingApi->PatchInfraPortQoSBinding");
+            // verify the required parameter 'portId' is set
+            if (portId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyQoSProfileBindingApi->PatchInfraPortQoSBinding");
+            // verify the required parameter 'portQosProfileBindingMapId' is set
+            if (portQosProfileBindingMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'portQosProfileBindingMapId' when calling PolicyQoSProfileBindingApi->PatchInfraPortQoSBinding");
+            // verify the required parameter 'portQoSProfileBindingMap' is set
+            if (portQoSProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'portQoSProfileBindingMap' when calling PolicyQoSProfileBindingApi->PatchInfraPortQoSBinding");
+
+            // This is reached only after all four arguments are non-null.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Only three placeholders appear in the /infra template, which has no org, project or
+            // tier-1 part. Adding those here would not change the path.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId, false, false));
+            // The binding id is the last path part and selects which port binding is patched.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-qos-profile-binding-map-id", portQosProfileBindingMapId, false, false));
+            // The port map becomes the PATCH body, which may carry only the fields being changed.
+            localVarRequestOptions.Data = portQoSProfileBindingMap;
+
+            // authentication (Basic) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            // authentication (OAUTH2) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/infra/segments/{segment-id}/ports/{port-id}/port-qos-profile-binding-maps/{port-qos-profile-binding-map-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            // A PATCH response is typed as Object, so failure can only be seen through the status
+            // this factory inspects.
+            if (ExceptionFactory != null)
+            {
+                // The name is "PatchInfraPortQoSBinding", not the Org/Project form, because this
+                // call targets the global infra path.
+                Exception exception = ExceptionFactory("PatchInfraPortQoSBinding", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The response is returned even though its Data is untyped, so the status stays
+            // visible.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Update the port's QosProfileBinding to override what's per segment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <param name="portQosProfileBindingMapId"></param>
+        /// <param name="portQoSProfileBindingMap"></param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task PatchInfraPortQoSBindingAsync(string segmentId, string portId, string portQosProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMap portQoSProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.Vpc == null) {
                 // The Vpc error comes first, and then the base results are added. A null Vpc does
                 // not stop the base checks from running.
-                yield return new ModelValidationResult("Vpc", "Vpc is a required property for ChildVpc and cannot be null");
+                yield return new ValidationResult("Vpc is a required property for ChildVpc and cannot be null", new[] { "Vpc" });
             }
             foreach (var x in base.Validate()) { yield return x; }
         }

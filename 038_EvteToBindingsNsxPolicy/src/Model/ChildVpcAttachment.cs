@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.VpcAttachment == null) {
                 // The missing-field error comes before the base results, and the base checks run
                 // either way.
-                yield return new ModelValidationResult("VpcAttachment", "VpcAttachment is a required property for ChildVpcAttachment and cannot be null");
+                yield return new ValidationResult("VpcAttachment is a required property for ChildVpcAttachment and cannot be null", new[] { "VpcAttachment" });
             }
             foreach (var x in base.Validate()) { yield return x; }
         }

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // VpcConnectivityProfile (VpcConnectivityProfile) required
             if (this.VpcConnectivityProfile == null) {
                 // Yields the null-profile error and then continues with the base validation.
-                yield return new ModelValidationResult("VpcConnectivityProfile", "VpcConnectivityProfile is a required property for ChildVpcConnectivityProfile and cannot be null");
+                yield return new ValidationResult("VpcConnectivityProfile is a required property for ChildVpcConnectivityProfile and cannot be null", new[] { "VpcConnectivityProfile" });
             }
             foreach (var x in base.Validate()) { yield return x; }
         }

@@ -379,9 +379,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // "ab-1" match, but "-a" and "a_" do not.
             if (this.ClusterId != null && false == regex.Match(this.ClusterId).Success)
             {
-                yield return new ValidationResult(new List<String>(){
-					"Invalid value for ClusterId, must match regular expression /^[a-zA-Z0-9](([a-zA-Z0-9-_]){0,126}[a-zA-Z0-9])?$/." + this.ClusterId + this
-				}, "ClusterId", this.GetType().Name);
+                yield return new ValidationResult("Invalid value for ClusterId, must match regular expression /^[a-zA-Z0-9](([a-zA-Z0-9-_]){0,126}[a-zA-Z0-9])?$/." + this.ClusterId + this, new[] { "ClusterId" });
             }
             
             // Version (string) pattern
@@ -391,9 +389,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Version != null && false == regex2.Match(this.Version).Success)
             {
                 // The message appends the rejected value and then this object's ToString text.
-                yield return new ValidationResult(new List<String>(){
-					"Invalid value for Version, must match regular expression /^(\\d+\\.\\d+\\.\\d+)$|^$/." + this.Version + this
-				}, "Version", this.GetType().Name);
+                yield return new ValidationResult("Invalid value for Version, must match regular expression /^(\\d+\\.\\d+\\.\\d+)$|^$/." + this.Version + this, new[] { "Version" });
             }
         }
     

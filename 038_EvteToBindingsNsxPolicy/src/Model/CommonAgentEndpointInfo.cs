@@ -6,6 +6,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   using System.Collections.Generic;
   using EvteTo.Binding.OpenApi.Model;
   using EvteTo.Binding.OpenApi.Model.Validation;
+  using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
   using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
   using Newtonsoft.Json;
   using Newtonsoft.Json.Converters;

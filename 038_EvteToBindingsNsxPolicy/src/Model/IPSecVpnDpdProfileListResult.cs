@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Validation Result</returns>
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
-            foreach (var x in BaseValidate()) {
+            foreach (var x in base.Validate()) {
                 yield return x;
             }
             yield break;

@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override IEnumerable<IValidationResult> Validate() {
             // PcapIds (IList<string>) maxItems
             if (this.PcapIds != null && this.PcapIds.Count > 500) {
-                yield return new OpenApiValidationResult("PcapIds Exceeds Max Elements in List", new [] { "PcapIds" });
+                yield return new ValidationResult("PcapIds Exceeds Max Elements in List", new [] { "PcapIds" });
             }
 
             foreach(IValidationResult validationResult in base.Validate()) { yield return validationResult; }

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this._flagResourceType  == false) {
                 // Triggered only by the flag, so a value that equals the enum default but was set
                 // explicitly still passes.
-                yield return new SerializableValidationResult(string.Format("A required property {0} was not present.", "ResourceType"));
+                yield return new ValidationResult(string.Format("A required property {0} was not present.", "ResourceType"), new[] { "ResourceType" });
             }
 
             // This type's own result comes before any results from the base class.

@@ -14,6 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
     using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
     /// <summary>

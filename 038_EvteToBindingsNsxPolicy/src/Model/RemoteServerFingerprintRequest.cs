@@ -29,6 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
     using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
   /// <summary>

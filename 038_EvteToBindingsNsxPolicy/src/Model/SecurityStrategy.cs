@@ -148,13 +148,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // RuleTemplates (System.Collections.Generic.List<RuleTemplate>) maxItems
             if (this.RuleTemplates != null && this.RuleTemplates.Count > 3)
             {
-                yield return new VmodlValidationResult("RuleTemplates", "RuleTemplates$maxItems", ErrorMessages.ValidationFirstPart + "RuleTemplates" + ErrorMessages.ValidationSecondPartArray + "3" + ErrorMessages.ValidationThirdPart);
+                yield return new ValidationResult("Invalid value for RuleTemplates, number of items must be less than or equal to 3.", new[] { "RuleTemplates" });
             }
 
             // RuleTemplates (System.Collections.Generic.List<RuleTemplate>) minItems
             if (this.RuleTemplates != null && this.RuleTemplates.Count < 1)
             {
-                yield return new VmodlValidationResult("RuleTemplates", "RuleTemplates$minItems", ErrorMessages.ValidationFirstPart + "RuleTemplates" + ErrorMessages.ValidationSecondPartArray + "1" + ErrorMessages.ValidationThirdPart);
+                yield return new ValidationResult("Invalid value for RuleTemplates, number of items must be greater than or equal to 1.", new[] { "RuleTemplates" });
             }
             // Own results come first, then those of the base class.
             foreach(var x in base.Validate()) yield return x;

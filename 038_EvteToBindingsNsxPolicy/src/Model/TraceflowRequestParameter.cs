@@ -194,9 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Runs only when the property was assigned; an instance that was never set skips
                 // this check despite the DataMember being marked required.
-                foreach(var x in EvteTo.Binding.OpenApi.Runtime.Client.ValidationHelper.ValidateProperty(this, EnforcementPointPath, "EnforcementPointPath", typeof(string), false, false, true, false, false)) 
+                if (this.EnforcementPointPath == null)
                 {
-                    yield return x;
+                    yield return new ValidationResult("EnforcementPointPath is a required property for TraceflowRequestParameter and cannot be null", new[] { "EnforcementPointPath" });
                 }
             }
         }

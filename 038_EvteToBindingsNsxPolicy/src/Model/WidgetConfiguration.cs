@@ -14,6 +14,7 @@ using Newtonsoft.Json.Serialization;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 

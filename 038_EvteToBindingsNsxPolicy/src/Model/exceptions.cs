@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // contract's IsRequired flag.
             if (this.Ipv6PoolId != null && false == regexIpv6PoolId.Match(this.Ipv6PoolId).Success)
             {
-                yield return ValidationResult.CreateFailureResult(
+                yield return new ValidationResult(
                         "Semantic validation on Task result failed for " + this.GetType(),
                         new string[] { "StaticIpv6PoolSpec", "Ipv6PoolId"}
                         );
@@ -612,7 +612,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // pattern.
             if (this.TextMessage != null && false == regexTextMessage.Match(this.TextMessage).Success)
             {
-                yield return ValidationResult.CreateFailureResult(
+                yield return new ValidationResult(
                         "Semantic validation on Task result failed for " + this.GetType(),
                         new string[] { "StaticMimeContent", "TextMessage"}
                         );
@@ -623,7 +623,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null template is skipped, which is consistent with this field being optional.
             if (this.HtmlTemplateWithMessage != null && false == regexHtmlTemplateWithMessage.Match(this.HtmlTemplateWithMessage).Success)
             {
-                yield return ValidationResult.CreateFailureResult(
+                yield return new ValidationResult(
                         "Semantic validation on Task result failed for " + this.GetType(),
                         new string[] { "StaticMimeContent", "HtmlTemplateWithMessage"}
                         );
@@ -634,7 +634,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null template is skipped.
             if (this.HtmlTemplate != null && false == regexHtmlTemplate.Match(this.HtmlTemplate).Success)
             {
-                yield return ValidationResult.CreateFailureResult(
+                yield return new ValidationResult(
                         "Semantic validation on Task result failed for " + this.GetType(),
                         new string[] { "StaticMimeContent", "HtmlTemplate"}
                         );

@@ -11,6 +11,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using JsonSubtypes = global::JsonSubTypes.JsonSubtypes;
 
