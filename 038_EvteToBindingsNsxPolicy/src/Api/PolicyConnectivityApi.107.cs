@@ -128,6 +128,114 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="bfdProfileId">Neighbor BFD Profile ID</param>
         /// <param name="bfdProfile"></param>
         /// <param name="_Override">Must be true or absent (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchBfdProfileWithHttpInfo(string bfdProfileId, BfdProfile bfdProfile, bool? _Override = default(bool?))
+        {
+            // verify the required parameter 'bfdProfileId' is set
+            if (bfdProfileId == null)
+            {
+                // Only null is rejected here, before any request is built. An empty identifier
+                // passes this check and is substituted into the path as is. The 400 status is
+                // raised locally, not returned by the server.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'bfdProfileId' when calling PolicyConnectivityApi->GlobalInfraPatchBfdProfile");
+            }
+
+            // verify the required parameter 'bfdProfile' is set
+            if (bfdProfile == null)
+            {
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'bfdProfile' when calling PolicyConnectivityApi->GlobalInfraPatchBfdProfile");
+            }
+
+            // A fresh options object per call keeps headers and parameters from one request out of
+            // the next.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The header is added only when a content type is selected. With a null result, the
+            // request goes out without an explicit Content-Type.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            }
+
+            // The Accept header is likewise added only when the selection is not null.
+            var localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+            }
+
+            // choose path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("bfd-profile-id", bfdProfileId, false, false));
+
+            // A null value leaves the override query parameter out entirely. False is not null, so
+            // false is still sent as "override=false", even though the documented rule is true or
+            // absent.
+            if (_Override != null)
+            {
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override, "form", true));
+            }
+
+            // The whole model object becomes the PATCH body. Whatever the serializer writes for
+            // its properties is what the server receives.
+            localVarRequestOptions.Data = bfdProfile;
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null  && this.Configuration.Password.Length > 0)
+            {
+                // Both this branch and the bearer branch below add under the same "Authorization"
+                // key. When a username, a non-empty password and an access token are all
+                // configured, both add calls run for one request, so keep the two branches in step
+                // when changing either.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The configured prefix is combined with the key and sent in a header literally
+                // named "ApiKeyAuth". This is added alongside any Authorization header, not
+                // instead of it.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAUTH2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This runs after the basic branch and writes the same "Authorization" key. Any
+                // change to the order or the add call changes what happens when basic and token
+                // credentials are both configured.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/bfd-profiles/{bfd-profile-id}", localVarRequestOptions, this.Configuration);
+            // With no factory set, the response is returned whatever its status code, so a failed
+            // patch reaches the caller only through the returned ApiResponse. With a factory set,
+            // any non-null exception it builds is thrown instead of returning.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here has no "WithHttpInfo" suffix, so the factory sees
+                // the same name for the blocking and asynchronous forms.
+                Exception exception = ExceptionFactory("GlobalInfraPatchBfdProfile", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create BfdProfile
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="bfdProfileId">Neighbor BFD Profile ID</param>
+        /// <param name="bfdProfile"></param>
+        /// <param name="_Override">Must be true or absent (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task PatchBfdProfileAsync(string bfdProfileId, BfdProfile bfdProfile, bool? _Override = default(bool?), CancellationToken cancellationToken = default(CancellationToken))

@@ -565,6 +565,90 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="interfaceId">Interface ID</param>
         /// <param name="tier0Interface"></param>
         /// <param name="_Override">If interface with the same name already exists on fabric, This attribute decides whether to override or fail the request (optional, default to false)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<System.Object> GlobalInfraPatchTier0InterfaceWithHttpInfo(string tier0Id, string localeServiceId, string interfaceId, EvteTo.Bindings.Nsx.Policy.Model.Tier0Interface tier0Interface, bool? _Override = default(bool?))
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraPatchTier0Interface");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->GlobalInfraPatchTier0Interface");
+            // verify the required parameter 'interfaceId' is set
+            if (interfaceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'interfaceId' when calling PolicyConnectivityApi->GlobalInfraPatchTier0Interface");
+            // verify the required parameter 'tier0Interface' is set
+            if (tier0Interface == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Interface' when calling PolicyConnectivityApi->GlobalInfraPatchTier0Interface");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            var localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // The three path parameters fill the placeholders in the order the path nests them:
+            // tier-0, then locale service, then interface.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("interface-id", interfaceId, false, false));
+            // When the override flag is null, the request has no "override" query key.
+            if (_Override != null)
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override, "form", true));
+            requestOptions.Data = tier0Interface;
+
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<System.Object>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interfaces/{interface-id}", requestOptions, this.Configuration);
+
+            // The factory sees the response only after the PATCH has finished. A thrown exception
+            // does not undo any change the server already made.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GlobalInfraPatchTier0Interface", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update Tier0Interface. tier0-interface can be realised if deriving intent tier0-interface got realised and its network binding(s) has been realised already.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="localeServiceId">Locale Service ID</param>
+        /// <param name="interfaceId">Interface ID</param>
+        /// <param name="tier0Interface"></param>
+        /// <param name="_Override">If interface with the same name already exists on fabric, This attribute decides whether to override or fail the request (optional, default to false)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task PatchTier0InterfaceAsync(string tier0Id, string localeServiceId, string interfaceId, EvteTo.Bindings.Nsx.Policy.Model.Tier0Interface tier0Interface, bool? _Override = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))

@@ -441,6 +441,97 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="enforcementPointId"></param>
         /// <param name="profileId"></param>
         /// <param name="l2BridgeEndpointProfile"></param>
+        /// <returns>ApiResponse of EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile> GlobalInfraUpdateL2BridgeProfileWithHttpInfo(string siteId, string enforcementPointId, string profileId, EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile l2BridgeEndpointProfile)
+        {
+            // verify the required parameter 'siteId' is set
+            if (siteId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'siteId' when calling PolicyConnectivityApi->GlobalInfraUpdateL2BridgeProfile");
+            // verify the required parameter 'enforcementPointId' is set
+            if (enforcementPointId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'enforcementPointId' when calling PolicyConnectivityApi->GlobalInfraUpdateL2BridgeProfile");
+            // verify the required parameter 'profileId' is set
+            if (profileId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'profileId' when calling PolicyConnectivityApi->GlobalInfraUpdateL2BridgeProfile");
+            // verify the required parameter 'l2BridgeEndpointProfile' is set
+            if (l2BridgeEndpointProfile == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'l2BridgeEndpointProfile' when calling PolicyConnectivityApi->GlobalInfraUpdateL2BridgeProfile");
+
+            // New options per call, so the three path parameters below never mix with those of
+            // another request.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // Only a JSON body is offered.
+            string[] _contentTypes = new string[] {
+                    "application/json"
+                };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                    "application/json"
+                };
+
+
+            // Content-Type is set only for a non-null selection.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // Accept is set only for a non-null selection.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // All three names must match the placeholders in the path template below. Any one left
+            // unmatched leaves its braces in the URL.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", siteId));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("enforcement-point-id", enforcementPointId));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profile-id", profileId));
+            // This is a create-or-update PUT. The same call creates the profile when the id is
+            // new.
+            requestOptions.Data = l2BridgeEndpointProfile;
+
+            // authentication (Basic) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password !=  null && this.Configuration.Password.Length != 0)
+            {
+                // Basic auth requires a non-empty username and a non-empty password.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key header is added whenever a key is configured.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Security) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // With Basic also set, two "Authorization" entries are added.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile>("/global-infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/edge-bridge-profiles/{profile-id}", requestOptions, this.Configuration);
+
+            // With no factory set, no status check happens here.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed to the shared factory.
+                Exception exception = ExceptionFactory("GlobalInfraUpdateL2BridgeProfile", response);
+                // A null result from the factory means the response is returned.
+                if (exception != null) throw exception;
+            }
+
+            // Returns the response with its status and headers.
+            return response;
+        }
+
+        /// <summary>
+        /// Create or update a L2 bridge endpoint profile with specified profile-id
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="siteId"></param>
+        /// <param name="enforcementPointId"></param>
+        /// <param name="profileId"></param>
+        /// <param name="l2BridgeEndpointProfile"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile> UpdateL2BridgeProfileAsync(

@@ -667,6 +667,79 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cascade">cascade this segment deletion with its child configuration only if it doesn&#39;t have any direct child port configuration. This param is deprecated, use query parameters &#39;force&#39; and/or &#39;recursive&#39; instead. (deprecated) (optional)</param>
+        public ApiResponse<Object> GlobalInfraForceDeleteInfraSegmentWithHttpInfo (string segmentId, bool? cascade = null)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraForceDeleteInfraSegment");
+
+            // Only segmentId is required. A null cascade is allowed.
+            RequestOptions requestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] {
+                "application/json"            };
+
+            // to determine the Content-Type header 
+            var _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The header is skipped when the content type list yields null.
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header 
+            var _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            // The Accept header is added only when a value is selected.
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // path (url) parameters
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            // query parameter
+            if (cascade != null) requestOptions.QueryParameters2.Add(new QueryParameter("cascade", cascade, "form", true));
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both a username and a non-empty password
+                // are set.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key goes in its own ApiKeyAuth header.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // Bearer shares the Authorization header name with Basic.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var response = this.Client.Delete<Object>("/global-infra/segments/{segment-id}?force=true", requestOptions, this.Configuration);
+            // Without a factory, error responses are returned, not thrown.
+            if (ExceptionFactory != null)
+            {
+                var exception = ExceptionFactory("GlobalInfraForceDeleteInfraSegment", response);
+                if (exception != null) throw exception;
+            }
+
+            // The caller receives the full response.
+            return response;
+        }
+
+        /// <summary>
+        /// Delete Segment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cascade">cascade this segment deletion with its child configuration only if it doesn&#39;t have any direct child port configuration. This param is deprecated, use query parameters &#39;force&#39; and/or &#39;recursive&#39; instead. (deprecated) (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task ForceDeleteInfraSegmentAsync(string segmentId, bool? cascade = null, CancellationToken cancellationToken = default(CancellationToken))

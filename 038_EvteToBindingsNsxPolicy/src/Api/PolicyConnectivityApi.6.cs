@@ -805,6 +805,81 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="tier1Id"></param>
         /// <param name="localeServicesId"></param>
         /// <param name="localeServices"></param>
+        /// <returns>ApiResponse of LocaleServices</returns>
+        public ApiResponse< LocaleServices > GlobalInfraCreateOrReplaceTier1LocaleServicesWithHttpInfo(string tier1Id, string localeServicesId, LocaleServices localeServices)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1LocaleServices");
+            // verify the required parameter 'localeServicesId' is set
+            if (localeServicesId == null)
+                throw new ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1LocaleServices");
+            // verify the required parameter 'localeServices' is set
+            if (localeServices == null)
+                throw new ApiException(400, "Missing required parameter 'localeServices' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1LocaleServices");
+
+            // Fresh options per call.
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Must match "{tier-1-id}" and "{locale-services-id}" in the path below.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
+            // The body replaces the locale services at this id in full.
+            localVarRequestOptions.Data = localeServices;
+
+            // authentication (DefaultAuthentication) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Authentication) required
+            // oauth required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<LocaleServices>("/global-infra/tier-1s/{tier-1-id}/locale-services/{locale-services-id}", localVarRequestOptions, this.Configuration);
+            // With no factory, error statuses return normally.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrReplaceTier1LocaleServices", localVarResponse);
+                if (exception != null) throw exception;
+            }
+            // Status and headers are kept.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or replace local services for a Tier-1 logical router Create or 
+        /// replace local services for a Tier-1 logical router for given ID.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="localeServices"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of LocaleServices</returns>
         public async System.Threading.Tasks.Task<LocaleServices> CreateOrReplaceTier1LocaleServicesAsync(string tier1Id, string localeServicesId, LocaleServices localeServices, CancellationToken cancellationToken = default(CancellationToken))

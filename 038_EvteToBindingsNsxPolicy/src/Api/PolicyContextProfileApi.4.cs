@@ -615,6 +615,107 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
+        /// <returns><see cref="ApiResponse" />: PolicyContextProfileListResult</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfileListResult> GlobalInfraListProfileSupportedAttributesWithHttpInfo(string attributeKey = default(string), string attributeSource = default(string), string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            // The attribute listing accepts two extra filters, key and source, ahead of the usual
+            // paging parameters.
+            EvteTo.Binding.OpenApi.Client.RequestOptions request_options = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] { "application/json" };
+            var request_options_content_type = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (request_options_content_type != null)
+                request_options.HeaderParameters.Add("Content-Type", request_options_content_type);
+
+            var request_options_accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (request_options_accept != null)
+                request_options.HeaderParameters.Add("Accept", request_options_accept);
+
+            if (attributeKey != null)
+            {
+                // The key filter is sent as given; null means no key filter.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("attribute_key", attributeKey));
+            }
+            if (attributeSource != null)
+            {
+                // Per the parameter description, the source filter takes POLICY_API or
+                // CUSTOM_ATTRIBUTES. The string is not checked here, so other values reach the
+                // server unchanged.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("attribute_source", attributeSource));
+            }
+            if (cursor != null)
+            {
+                // The cursor comes from the previous page of this same listing; null starts from
+                // the first page.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor));
+            }
+            if (includeMarkForDeleteObjects != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects));
+            }
+            if (includedFields != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields));
+            }
+            if (pageSize != null)
+            {
+                // A null page size defers to the server default of 1000.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize));
+            }
+            if (sortAscending != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending));
+            }
+            if (sortBy != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy));
+            }
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                request_options.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                request_options.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This header has the same name as the Basic header above.
+                request_options.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfileListResult>("/global-infra/context-profiles/attributes", request_options, this.Configuration);
+
+            // Without a factory, error responses are returned rather than thrown.
+            if (this.ExceptionFactory != null)
+            {
+                Exception exception = this.ExceptionFactory("GlobalInfraListProfileSupportedAttributes", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Paginated list of all PolicyContextProfiles attributes.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="attributeKey">Filter by attribute key of Profile Attribute (optional)</param>
+        /// <param name="attributeSource">Filter by attribute source  - POLICY_API or CUSTOM_ATTRIBUTES (optional)</param>
+        /// <param name="cursor">opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
+        /// <param name="includeMarkForDeleteObjects">Include objects that are marked for deletion in results (optional, default to false)</param>
+        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
+        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
+        /// <param name="sortAscending">(optional)</param>
+        /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PolicyContextProfileListResult</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfileListResult> ListProfileSupportedAttributesAsync(string attributeKey = default(string), string attributeSource = default(string), string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string), CancellationToken cancellationToken = default(CancellationToken))

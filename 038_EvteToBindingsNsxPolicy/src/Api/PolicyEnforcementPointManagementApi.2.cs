@@ -849,6 +849,95 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 return localVarResponse;
         }
 
+        /// <summary>
+        /// Create an individual Tier0DeploymentMap object (create a child Enforcement Point under Tier0 Gateway)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-O gateway Id</param>
+        /// <param name="localeServiceId">Locale Service ID</param>
+        /// <param name="tier0DeploymentMapId">Tier0DeploymentMap Id (This will be the id of child Enforcement Point)</param>
+        /// <param name="tier0DeploymentMap"></param>
+        /// <returns>ApiResponse of Tier0DeploymentMap</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap> CreateOrUpdateTier0DeploymentMapWithHttpInfo(string tier0Id, string localeServiceId, string tier0DeploymentMapId, EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap tier0DeploymentMap)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyEnforcementPointManagementApi->CreateOrUpdateTier0DeploymentMap");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyEnforcementPointManagementApi->CreateOrUpdateTier0DeploymentMap");
+            // verify the required parameter 'tier0DeploymentMapId' is set
+            if (tier0DeploymentMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0DeploymentMapId' when calling PolicyEnforcementPointManagementApi->CreateOrUpdateTier0DeploymentMap");
+            // verify the required parameter 'tier0DeploymentMap' is set
+            if (tier0DeploymentMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0DeploymentMap' when calling PolicyEnforcementPointManagementApi->CreateOrUpdateTier0DeploymentMap");
+            // This point is reached only when all three IDs and the map are non-null; a null
+            // throws a local 400.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+            string _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+
+            // These names match the "/infra/tier-0s/..." template. The deletion uses the
+            // same names under the "/infra" root.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", (object) tier0DeploymentMapId, false, false));
+            // The map is sent as the JSON body of the PUT.
+            requestOptions.Data = tier0DeploymentMap;
+
+            // authentication (basic) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // Both a non-empty username and a non-empty password are required.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+    
+            // authentication (apikey) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            
+            // authentication (oauth) required
+                    if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                    {
+                            // The Bearer value is added after any Basic value, under the same
+                            // header name.
+                            requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+                    }
+            
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap> localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-deployment-maps/{tier-0-deployment-map-id}", requestOptions, this.Configuration);
+
+                // With no factory set, error statuses are returned rather than thrown.
+                if (ExceptionFactory != null)
+                {
+                    // This operation name is shared with the async variant.
+                    Exception exception = ExceptionFactory("CreateOrUpdateTier0DeploymentMap", localVarResponse);
+                    if (exception != null) throw exception;
+                }
+
+                return localVarResponse;
+        }
+
         
         /// <summary>
         /// Create an individual Tier0DeploymentMap object (create a child Enforcement Point under Tier0 Gateway)

@@ -464,6 +464,88 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="tier1Id"></param>
         /// <param name="sessionTimerProfileBindingId"></param>
         /// <param name="sessionTimerProfileBindingMap"></param>
+        /// <returns>ApiResponse of SessionTimerProfileBindingMap</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SessionTimerProfileBindingMap> GlobalInfraUpdateTier1SessionTimerProfileBindingWithHttpInfo(string tier1Id, string sessionTimerProfileBindingId, EvteTo.Bindings.Nsx.Policy.Model.SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyGatewayProfileBindingApi->GlobalInfraUpdateTier1SessionTimerProfileBinding");
+            // verify the required parameter 'sessionTimerProfileBindingId' is set
+            if (sessionTimerProfileBindingId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionTimerProfileBindingId' when calling PolicyGatewayProfileBindingApi->GlobalInfraUpdateTier1SessionTimerProfileBinding");
+            // verify the required parameter 'sessionTimerProfileBindingMap' is set
+            if (sessionTimerProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionTimerProfileBindingMap' when calling PolicyGatewayProfileBindingApi->GlobalInfraUpdateTier1SessionTimerProfileBinding");
+
+            // A per-call options object holds headers, path values and the body.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The request body is JSON.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            // A JSON response is expected.
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // Content-Type is added only when one is selected.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // Accept is added only when one is selected.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+            // Only two path keys are needed, because this route has no locale-services segment.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-timer-profile-binding-id", sessionTimerProfileBindingId));
+            // The binding map is sent as the JSON body.
+            localVarRequestOptions.Data = sessionTimerProfileBindingMap;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic auth requires both a non-empty username and a non-empty password.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is added when a key is configured.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer header is added when an access token is configured.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.SessionTimerProfileBindingMap>("/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", localVarRequestOptions, this.Configuration);
+
+            // The optional factory can turn the response into an exception.
+            if (ExceptionFactory != null)
+            {
+                // The operation name lets one factory tell the endpoints apart.
+                Exception exception = ExceptionFactory("GlobalInfraUpdateTier1SessionTimerProfileBinding", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Status, headers and body are returned together.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Update the session timer profile binding for the given tier-1. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="sessionTimerProfileBindingId"></param>
+        /// <param name="sessionTimerProfileBindingMap"></param>
         /// <param name="cancellationToken">Cancellation token</param>
         /// <returns>Task of SessionTimerProfileBindingMap</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.SessionTimerProfileBindingMap> UpdateTier1SessionTimerProfileBindingAsync(string tier1Id, string sessionTimerProfileBindingId, EvteTo.Bindings.Nsx.Policy.Model.SessionTimerProfileBindingMap sessionTimerProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))

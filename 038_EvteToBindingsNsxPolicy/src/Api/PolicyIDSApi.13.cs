@@ -269,6 +269,80 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="policyId"></param>
         /// <param name="ruleId"></param>
         /// <param name="idsRule"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public ApiResponse<object> PatchIdsRuleWithHttpInfo(string domainId, string policyId, string ruleId, IdsRule idsRule)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSApi->PatchIdsRule");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSApi->PatchIdsRule");
+            // verify the required parameter 'ruleId' is set
+            if (ruleId == null)
+                throw new ApiException(400, "Missing required parameter 'ruleId' when calling PolicyIDSApi->PatchIdsRule");
+            // verify the required parameter 'idsRule' is set
+            if (idsRule == null)
+                throw new ApiException(400, "Missing required parameter 'idsRule' when calling PolicyIDSApi->PatchIdsRule");
+
+            var localVarRequestOptions = new RequestOptions();
+
+            ApiResponse<object> localVarResponse;
+            string[] _contentTypes = new string[] {
+                    "application/json"                };
+            string[] _accepts = new string[] {
+                    "application/json"                };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Each name must match its placeholder in the rule path ("domain-id", "policy-id",
+            // "rule-id"). Renaming one without the other leaves a literal brace segment in the
+            // URL.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("rule-id", ruleId, false, false));
+            // The rule model becomes the PATCH body.
+            localVarRequestOptions.Data = idsRule;
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // make the HTTP request
+            localVarResponse = this.Client.Patch<object>("/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                // The operation name here must stay in step with the one in the async variant, so
+                // a factory treats both forms alike.
+                Exception exception = ExceptionFactory("PatchIdsRule", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Returned even on an error status when no factory is configured.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// patch ids rule
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call</exception>
+        /// <param name="domainId"></param>
+        /// <param name="policyId"></param>
+        /// <param name="ruleId"></param>
+        /// <param name="idsRule"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchIdsRuleAsync(string domainId, string policyId, string ruleId, IdsRule idsRule, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))

@@ -158,6 +158,121 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="idsRule"></param>
         /// <param name="anchorPath">To be replaced by the value of policy path or rule path, depending on where the policy or rule request body is used.  When such a placeholder value is specified as the value of this query parameter, the API substitutes the placeholder with the actual computed policy path or rule path in the request. (optional)</param>
         /// <param name="operation">Operation to be performed on the IDS rule. If operation is set to NULL, the default value is considered as &#x60;increase_priority&#x60;. The field &#x60;anchor_path&#x60; must be set when operation id set to &#x60;insert_after&#x60; or &#x60;insert_before&#x60;. (optional)</param>
+        /// <returns>ApiResponse of IdsRule</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> GlobalInfraReviseIdsRuleWithHttpInfo(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule, string anchorPath = null, string operation = null)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSApi->GlobalInfraReviseIdsRule");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSApi->GlobalInfraReviseIdsRule");
+            // verify the required parameter 'ruleId' is set
+            if (ruleId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'ruleId' when calling PolicyIDSApi->GlobalInfraReviseIdsRule");
+            // verify the required parameter 'idsRule' is set
+            if (idsRule == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'idsRule' when calling PolicyIDSApi->GlobalInfraReviseIdsRule");
+
+            // The options object is built fresh for every call, so headers, path values and query
+            // values from one request never carry over into the next, and no state is shared
+            // between callers.
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // Only JSON is offered as the request content type, so the body is always serialized
+            // as JSON.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            // JSON is the only accepted response type, which is what the typed deserialization
+            // expects.
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The header is added only when a content type was chosen, so a null result leaves
+            // Content-Type unset rather than adding an empty header.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // As with Content-Type, Accept is added only when a value was selected.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The names must match the placeholders in the URL template exactly ("domain-id",
+            // "policy-id", "rule-id"); a misspelled name leaves its placeholder unfilled in the
+            // request path.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", (object)domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("policy-id", (object)policyId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("rule-id", (object)ruleId, false, false));
+            // Optional query values are added only when not null, so an omitted anchorPath sends
+            // no anchor_path at all. An empty string is not null and is still sent as an empty
+            // value.
+            if (anchorPath != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("anchor_path", (object)anchorPath, "form", true));
+            // When operation is left out, the server side uses its own default as described in the
+            // parameter notes; this client never fills in a default of its own.
+            if (operation != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("operation", (object)operation, "form", true));
+
+            // The rule object becomes the request body and is serialized as JSON, matching the
+            // single content type offered above.
+            localVarRequestOptions.Data = idsRule;
+
+            // Basic credentials are attached only when the username is non-empty and the password
+            // holds at least one character; an empty password skips Basic entirely rather than
+            // sending "user:".
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Username and password are joined with a colon and Base64 encoded. For example,
+                // user "admin" with password "pw" gives "admin:pw", which is sent as "Basic
+                // YWRtaW46cHc=".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key goes in a header named after the security scheme, "ApiKeyAuth",
+                // together with any prefix the configuration holds for that key.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Security) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This adds a second "Authorization" entry when basic credentials were also set,
+                // because both checks run independently; configure one scheme per client to get a
+                // single predictable header.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Post<EvteTo.Bindings.Nsx.Policy.Model.IdsRule>("/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}?action=revise", localVarRequestOptions, this.Configuration);
+
+            // Without an ExceptionFactory the response is returned as received, whatever its
+            // status, so callers then have to inspect it themselves.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here lets the factory tell which call produced the
+                // response.
+                Exception exception = ExceptionFactory("GlobalInfraReviseIdsRule", localVarResponse);
+                // The factory may return null to accept the response, in which case it is returned
+                // unchanged.
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Update Default IDS rule for the IDS policy
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">Policy ID</param>
+        /// <param name="ruleId">Rule ID</param>
+        /// <param name="idsRule"></param>
+        /// <param name="anchorPath">To be replaced by the value of policy path or rule path, depending on where the policy or rule request body is used.  When such a placeholder value is specified as the value of this query parameter, the API substitutes the placeholder with the actual computed policy path or rule path in the request. (optional)</param>
+        /// <param name="operation">Operation to be performed on the IDS rule. If operation is set to NULL, the default value is considered as &#x60;increase_priority&#x60;. The field &#x60;anchor_path&#x60; must be set when operation id set to &#x60;insert_after&#x60; or &#x60;insert_before&#x60;. (optional)</param>
         /// <returns>Task of IdsRule</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> ReviseIdsRuleAsync(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule, string anchorPath = null, string operation = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {

@@ -627,6 +627,72 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="profileId">Intrusion Service profile identifier</param>
         /// <param name="idsProfile"></param>
+        /// <returns>ApiResponse of IdsProfile</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsProfile> GlobalInfraCreateOrUpdateIdsProfileWithHttpInfo(string profileId, EvteTo.Bindings.Nsx.Policy.Model.IdsProfile idsProfile)
+        {
+            // verify the required parameter 'profileId' is set
+            if (profileId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'profileId' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsProfile");
+            // verify the required parameter 'idsProfile' is set
+            if (idsProfile == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'idsProfile' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsProfile");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The name must match the {profile-id} placeholder in the path below.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("profile-id", profileId));
+            // body params
+            localVarRequestOptions.Data = idsProfile;
+
+
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0) {
+                String authHeaderValueEncoded = EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + authHeaderValueEncoded);
+            }
+
+            // authentication (clientCertificate_OR_apiKey) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.IdsProfile>("/global-infra/settings/firewall/security/intrusion-services/profiles/{profile-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrUpdateIdsProfile", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update IdsProfile. IdsProfile contains meta data, such as the name and description of the profile. It also specifies the set of IDS signatures that the profile would monitor in the Distributed IDS Engine. Only the rules bound to a policy with image as Distributed IDS Engine use the IDS profile.  Distributed IDS Engine checks the network traffic coming to the VMs against the signatures, and if a signature matches, a very high severity NSX manager event is reported. The identified traffic flows can then be blocked by adding rules to the mandatory intrusion service policy associated with the Distributed IDS Engine. To identify malicious network traffic flows without blocking them, run the IDS profile in detect only mode. Customers can also import new signatures. These new signatures can be added to a IdsProfile the same way as the standard signatures available with NSX. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="profileId">Intrusion Service profile identifier</param>
+        /// <param name="idsProfile"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of IdsProfile</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsProfile> CreateOrUpdateIdsProfileAsync(string profileId, EvteTo.Bindings.Nsx.Policy.Model.IdsProfile idsProfile, System.Threading.CancellationToken cancellationToken = default(CancellationToken))

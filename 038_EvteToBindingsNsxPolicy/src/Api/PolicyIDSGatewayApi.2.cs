@@ -820,6 +820,95 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="domainId">The ID of the Domain entity. Only default Domain is products.(required)</param>
         /// <param name="policyId">The ID of the IdsRule entity.(required)</param>
         /// <param name="idsGatewayPolicy"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchIdsGatewayPolicyWithHttpInfo(string domainId, string policyId, EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy idsGatewayPolicy)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSGatewayApi->PatchIdsGatewayPolicy");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSGatewayApi->PatchIdsGatewayPolicy");
+            // verify the required parameter 'idsGatewayPolicy' is set
+            if (idsGatewayPolicy == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'idsGatewayPolicy' when calling PolicyIDSGatewayApi->PatchIdsGatewayPolicy");
+
+            // PATCH is the only call shown here that sends a body, which is why the policy object
+            // is also checked for null above.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new ApiClient.RequestOptions();
+
+            // This call sends the policy as JSON, so a Content-Type is selected from this list.
+            string[] _contentTypes = new string[] {
+            "application/json"
+        };
+
+            string[] _accepts = new string[] {
+            "application/json"
+        };
+
+
+            // With "application/json" listed, this yields a value and the header is sent.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            }
+
+            // The Accept header is JSON.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+            }
+
+            // Both path names must match the placeholders in the Patch path.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            // The policy ID names the policy being changed.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId, false, false));
+            // The policy object becomes the request body, so its serialized fields decide what the
+            // server updates.
+            localVarRequestOptions.Data = idsGatewayPolicy;
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic sign-in requires a non-empty user name and password.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (apiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key is sent only when non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (oauth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer header is added whenever a token is present.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/intrusion-service-gateway-policies/{policy-id}", localVarRequestOptions, this.Configuration);
+
+            // Only the factory can turn a failed PATCH into an exception.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("PatchIdsGatewayPolicy", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // This is the response to a body-less reply, typed as Object.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// API call:PATCH /global-infra/domains/{domain-id}/intrusion-service-gateway-policies/{policy-id}
+        /// </summary>
+        /// <exception cref = "EvteTo.Binding.OpenApi.Client.ApiException" > Thrown when fails to make API call</exception>
+        /// <param name="domainId">The ID of the Domain entity. Only default Domain is products.(required)</param>
+        /// <param name="policyId">The ID of the IdsRule entity.(required)</param>
+        /// <param name="idsGatewayPolicy"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchIdsGatewayPolicyAsync(string domainId, string policyId, EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy idsGatewayPolicy, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))

@@ -779,5 +779,97 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The raw response is returned for status checks, since this PATCH yields no data.
             return response;
         }
+
+        /// <summary>
+        /// Update or create a port:security profile binding map scope
+        /// </summary>
+        /// <remarks>
+        /// Update or create a port:security profile binding map scope
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Identifier for the Tier1</param>
+        /// <param name="segmentId">Identifier for the Segment</param>
+        /// <param name="portId">Identifier for the Port</param>
+        /// <param name="portSecurityProfileBindingMapId">Identifier for the port:security profile binding map</param>
+        /// <param name="portSecurityProfileBindingMap"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchPortSecurityProfileBindingWithHttpInfo(string tier1Id, string segmentId, string portId, string portSecurityProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.PortSecurityProfileBindingMap portSecurityProfileBindingMap)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier1Id' when calling PolicySecurityProfileBindingApi->PatchPortSecurityProfileBinding");
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new ApiException(400, "Missing required parameter 'segmentId' when calling PolicySecurityProfileBindingApi->PatchPortSecurityProfileBinding");
+            // verify the required parameter 'portId' is set
+            if (portId == null)
+                throw new ApiException(400, "Missing required parameter 'portId' when calling PolicySecurityProfileBindingApi->PatchPortSecurityProfileBinding");
+            // verify the required parameter 'portSecurityProfileBindingMapId' is set
+            if (portSecurityProfileBindingMapId == null)
+                throw new ApiException(400, "Missing required parameter 'portSecurityProfileBindingMapId' when calling PolicySecurityProfileBindingApi->PatchPortSecurityProfileBinding");
+            // verify the required parameter 'portSecurityProfileBindingMap' is set
+            if (portSecurityProfileBindingMap == null)
+                throw new ApiException(400, "Missing required parameter 'portSecurityProfileBindingMap' when calling PolicySecurityProfileBindingApi->PatchPortSecurityProfileBinding");
+
+            // Unlike the segment-scope port route, this one also needs a tier-1 identifier. All
+            // five arguments are checked for null above, and empty strings are not rejected.
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localContentType);
+
+            var localAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localAccept);
+
+            // Four path names fill the four placeholders of the tier-1 route. Each one must match
+            // its brace name exactly.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-security-profile-binding-map-id", portSecurityProfileBindingMapId, false, false));
+            // The port binding map is sent as the JSON body.
+            requestOptions.Data = portSecurityProfileBindingMap;
+            // authentication (BASIC) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when the username and password are both
+                // non-empty.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (APIKEY) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAUTH2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // When both Basic credentials and a token are configured, a Bearer "Authorization"
+                // entry follows the Basic one.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Patch<Object>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/port-security-profile-binding-maps/{port-security-profile-binding-map-id}", requestOptions, this.Configuration);
+
+            // Without a factory, error responses are returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("PatchPortSecurityProfileBinding", response);
+                if (exception != null) throw exception;
+            }
+
+            // The raw response is returned for status checks, since this PATCH yields no data.
+            return response;
+        }
     }
 }

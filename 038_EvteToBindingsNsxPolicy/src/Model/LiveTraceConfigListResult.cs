@@ -166,14 +166,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Results KnownLength
             if (this.Results != null && this.Results.Count > 1000)
             {
-                yield return new ValidationResult("Results length exceeds the maximum limit", "LiveTraceConfigListResult");
+                yield return new ValidationResult("Results length exceeds the maximum limit", new[] { "LiveTraceConfigListResult" });
             }
 
 
             // Results NotNull
             if (this.Results == null)
             {
-                yield return new ValidationResult("Results cannot be null", "LiveTraceConfigListResult");
+                yield return new ValidationResult("Results cannot be null", new[] { "LiveTraceConfigListResult" });
             }
        }
 

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Only the upper bound is checked here. A 1025-character EntityType fails, but an
                 // empty or null value passes.
                 yield return new ValidationResult(
-                    StringUtil.Format("Invalid value for &lt;PropertyName&gt;: {0}, length must be less than 1024.", this.EntityType),
+                    string.Format("Invalid value for &lt;PropertyName&gt;: {0}, length must be less than 1024.", this.EntityType),
                     new[] { "&lt;PropertyName&gt;" }
                 );
             }

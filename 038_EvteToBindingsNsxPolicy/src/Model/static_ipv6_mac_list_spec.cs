@@ -243,12 +243,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // PrefixLength (string) maxLength
             if (this.PrefixLength != null && this.PrefixLength.Length > 256)
             {
-                yield return ValidationResult.CreateValidationResult("PrefixLength", "PrefixLength exceeding length 256", new[] { "PrefixLength" });
+                yield return new ValidationResult("PrefixLength exceeding length 256", new[] { "PrefixLength" });
             }
             // DefaultGateway (string) maxLength
             if (this.DefaultGateway != null && this.DefaultGateway.Length > 256)
             {
-                yield return ValidationResult.CreateValidationResult("DefaultGateway", "DefaultGateway exceeding length 256", new[] { "DefaultGateway" });
+                yield return new ValidationResult("DefaultGateway exceeding length 256", new[] { "DefaultGateway" });
             }
             // Results from this class come before those from the base class.
             foreach (var validationResult in base.Validate())
