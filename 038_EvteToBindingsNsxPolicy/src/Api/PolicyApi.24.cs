@@ -139,6 +139,120 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="projectId">The ID that is used to access a project.</param>
         /// <param name="globalConfig"></param>
         /// <param name="applyLocally"> (optional)</param>
+        /// <returns>ApiResponse of GlobalConfig</returns>
+        public ApiResponse< EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig > UpdateConnectivityGlobalConfigWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig globalConfig, bool? applyLocally = null)
+        {
+            // verify the required parameter 'globalConfig' is set
+            if (globalConfig == null)
+                throw new ApiException(400, "Missing required parameter 'globalConfig' when calling PolicyApi->UpdateConnectivityGlobalConfig");
+
+            // One RequestOptions object collects headers, path and query parameters, and the body
+            // for this single call. It is created fresh for every request, so nothing carries over
+            // between calls.
+            var localVarRequestOptions = new RequestOptions();
+
+            // JSON is the only content type this operation declares for its request body.
+            string[] localVarHttpContentTypes = new string[] {
+                        "application/json"
+                    };
+            // The helper picks one content type from the declared list. The header is set only
+            // when it returns non-null, so it is never given an empty value.
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+            // The Accept header follows the same rule and is omitted when no type is selected.
+            var localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // set "format-param" path parameter
+            
+            
+            
+                // The names "org-id" and "project-id" must match the placeholders in the route
+                // template passed to Put below exactly. Otherwise the braces stay unreplaced in
+                // the URL. The null checks at the top guarantee that neither value is null here,
+                // but an empty string is still accepted and passed on.
+            
+            // query parameter
+            if (applyLocally != null)
+            {
+                // The query parameter is added only when applyLocally has a value, so leaving it
+                // null lets the server use its default. The "form" style with explode set to true
+                // is passed through as given, so a single boolean is written as
+                // "apply_locally=true" or "apply_locally=false".
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
+            }
+
+            // set "body" 
+            localVarRequestOptions.Data = globalConfig;
+
+            
+            // http basic authentication required
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The Basic credential is built only when the user name is non-empty and the
+                // password has at least one character, so a user name alone never yields a Basic
+                // header. The plain password is recovered from the SecureString here and joined as
+                // "user:password" before Base64 encoding. For example, user "admin" with password
+                // "secret" becomes "admin:secret", sent as "Basic YWRtaW46c2VjcmV0".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // API key authentication
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The header name and the configuration key are the same string, "ApiKeyAuth". The
+                // value comes from GetApiKeyWithPrefix, so any configured prefix is already part
+                // of it. This scheme is applied independently of Basic and bearer, so a request
+                // can carry several credentials at once.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // bearer token authentication
+            if (!string.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The Basic block above also adds an "Authorization" entry, so when both a user
+                // name with password and an access token are configured, this line adds a second
+                // value under the same key. What is sent then depends on how HeaderParameters
+                // treats a repeated key. Keep the order of these authentication blocks in mind
+                // before reordering them.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig>("/infra/connectivity-global-config", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here is the public method name, not the WithHttpInfo
+                // name, so a custom ExceptionFactory can match on it. The factory is consulted
+                // only after the request has completed. It returns null to accept the response.
+                Exception exception = ExceptionFactory("UpdateConnectivityGlobalConfig", localVarResponse);
+                // A non-null result is thrown in place of returning the response, so callers never
+                // see an ApiResponse the factory rejected. When ExceptionFactory is unset, every
+                // response is returned, whatever its status code.
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned so callers can read the status code and headers as
+            // well as the deserialized GlobalConfig.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch global connectivity configuration for specified VPC. This will be reflected on container cluster networks connected to the same VPC. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId">This is the id of the organization to which the project belongs.</param>
+        /// <param name="projectId">The ID that is used to access a project.</param>
+        /// <param name="globalConfig"></param>
+        /// <param name="applyLocally"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of GlobalConfig</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig> OrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfigAsync(string orgId, string projectId, EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig globalConfig, bool? applyLocally = null, System.Threading.CancellationToken cancellationToken = default)

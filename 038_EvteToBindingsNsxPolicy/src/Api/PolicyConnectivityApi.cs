@@ -144,6 +144,115 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Create or replace BGP Troubleshoot Configuration
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="bgpTroubleshootConfig"></param>
+        /// <param name="_Override"> (optional, default to false)</param>
+        /// <returns>Task of ApiResponse (BgpTroubleshootConfig)</returns>
+        public ApiResponse<BgpTroubleshootConfig> GlobalInfraCreateOrReplaceBgpTroubleshootConfigWithHttpInfo(string tier0Id, string localeServiceId, BgpTroubleshootConfig bgpTroubleshootConfig, bool? _Override = default(bool?))
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceBgpTroubleshootConfig");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceBgpTroubleshootConfig");
+            // verify the required parameter 'bgpTroubleshootConfig' is set
+            if (bgpTroubleshootConfig == null)
+                throw new ApiException(400, "Missing required parameter 'bgpTroubleshootConfig' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceBgpTroubleshootConfig");
+
+            // Each call builds fresh request options, so headers and parameters never carry over
+            // between requests.
+            RequestOptions requestOptions = new RequestOptions();
+
+            // The body is always JSON. The selected value below becomes the Content-Type header.
+            String[] _contentTypes = new String[] {
+                    "application/json"
+                };
+            String[] _accepts = new String[] {
+                    "application/json"
+                };
+
+            // If no content type is selected, the Content-Type header is simply not added, and the
+            // request proceeds without it.
+            var contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", contentType);
+
+            // A null Accept selection likewise leaves the header out rather than sending an empty
+            // one.
+            var localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Both basic credentials and a bearer token can be configured at once. In that
+                // case this branch and the bearer branch below each add an "Authorization" entry,
+                // basic first. What the request then carries depends on how HeaderParameters
+                // treats a repeated key. Basic auth is used only when the username is non-empty
+                // and the password has at least one character. The credentials are joined as
+                // "user:password" and Base64-encoded, so "a" and "b" become "Basic YTpi".
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (APIKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key is looked up twice, once for the test and once for the value. Both
+                // lookups should return the same prefixed key. An empty result means no
+                // "ApiKeyAuth" header is sent, and the other schemes still apply independently.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2AuthCodeBean) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer header is added after the basic header, so this order decides which
+                // value comes second under the same key. The token is sent as given, and an empty
+                // or null token skips the header entirely.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // The parameter names must match the placeholders in the route template passed to
+            // PutAsync exactly. A mismatch would leave a literal "{tier-0-id}" in the URL.
+            requestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
+            // The required-parameter checks above only reject null. An empty identifier passes and
+            // is substituted into the path as an empty segment.
+            requestOptions.PathParameters2.Add(new PathParameter("locale-service-id", localeServiceId, false, false));
+            // A null override leaves the query string out entirely, so the server applies its own
+            // default. An explicit false is still sent as "override=false".
+            if (_Override != null)
+                requestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
+
+            // make the HTTP request
+            requestOptions.Data = bgpTroubleshootConfig;
+
+            // ConfigureAwait(false) keeps the continuation off the caller's synchronization
+            // context. This avoids deadlocks when a caller blocks on the returned task. The
+            // cancellation token is passed through so the pending PUT can be abandoned.
+            var response = this.Client.Put<BgpTroubleshootConfig>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp/troubleshoot", requestOptions, this.Configuration);
+
+            // With no ExceptionFactory configured, the response is returned as is, whatever its
+            // HTTP status. Callers then have to check the status themselves.
+            if (ExceptionFactory != null)
+            {
+                // When a factory is set, it sees every response, and the operation name passed
+                // here identifies the call. It may return null to accept the response. Any
+                // exception it returns is thrown instead of returning the response.
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrReplaceBgpTroubleshootConfig", response);
+                if (exception != null) throw exception;
+            }
+
+            // The full ApiResponse is returned, so callers can read the status code and headers as
+            // well as the deserialized body.
+            return response;
+        }
+
+        /// <summary>
         /// Create a community list with specified id. If a community list with the specified id already exists, replace the existing community list.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

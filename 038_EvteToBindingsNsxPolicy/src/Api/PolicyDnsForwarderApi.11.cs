@@ -195,6 +195,89 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// the value is same as tier1_id in the path.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="policyDnsForwarder"></param>
+        /// <returns>Model.PolicyDnsForwarder</returns>
+        public ApiResponse<Model.PolicyDnsForwarder> OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderOnTier1WithHttpInfo(string orgId, string projectId, string tier1Id, Model.PolicyDnsForwarder policyDnsForwarder)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderOnTier1");
+            // verify the required parameter 'policyDnsForwarder' is set
+            if (policyDnsForwarder == null)
+                throw new ApiException(400, "Missing required parameter 'policyDnsForwarder' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderOnTier1");
+
+            // Synchronous counterpart of the tier-1 update. It validates the same way, only null
+            // arguments are rejected before sending, and it builds the same headers.
+            if (orgId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orgId' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderOnTier1");
+            if (projectId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'projectId' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderOnTier1");
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The name must match the "{tier-1-id}" placeholder in the path used below.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.Data = policyDnsForwarder;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
+            {
+                // Basic credentials are sent only when both a username and a non-empty
+                // SecureString password are present.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This shares the "Authorization" header name with the Basic block above, so only
+                // one of the two schemes is expected to be configured at a time.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // This blocks the calling thread until the server answers. There is no cancellation
+            // token on this path.
+            var response = this.Client.Put<Model.PolicyDnsForwarder>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/dns-forwarder", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here lets the factory identify which call failed.
+                Exception exception = ExceptionFactory("OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderOnTier1", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Update will update existing Policy DNS forwarder. If tier1_path is in the payload, please make sure 
+        /// the value is same as tier1_id in the path.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id"></param>
         /// <param name="policyDnsForwarder"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>

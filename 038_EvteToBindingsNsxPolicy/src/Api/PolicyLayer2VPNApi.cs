@@ -328,6 +328,105 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="localeServiceId"></param>
         /// <param name="serviceId"></param>
         /// <param name="l2VPNService"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        [Obsolete]
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<L2VPNService> CreateOrUpdateL2VPNServiceWithHttpInfo(string tier0Id, string localeServiceId, string serviceId, L2VPNService l2VPNService)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyLayer2VPNApi->CreateOrUpdateL2VPNService");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyLayer2VPNApi->CreateOrUpdateL2VPNService");
+            // verify the required parameter 'serviceId' is set
+            if (serviceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyLayer2VPNApi->CreateOrUpdateL2VPNService");
+            // verify the required parameter 'l2VPNService' is set
+            if (l2VPNService == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'l2VPNService' when calling PolicyLayer2VPNApi->CreateOrUpdateL2VPNService");
+
+            // A fresh RequestOptions is built per call, so headers and path values never carry
+            // over between calls. The null checks above run first, so a null argument throws
+            // ApiException with status 400 before any request is sent. Empty strings pass those
+            // checks.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                    "application/json"
+                };
+            String[] _accepts = new String[] {
+                    "application/json"
+                };
+            // The header is added only when a content type is selected from the list. A null
+            // selection leaves Content-Type unset rather than empty.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            // As with Content-Type, Accept is added only when the selection returns a value.
+            var localVarHttpSignatureAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpSignatureAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureAccept);
+
+            // The names given here must match the placeholders in the route template passed to
+            // Patch, or the placeholder is left unfilled.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id", serviceId, false, false));
+            // The model is set as the request body. Serialising it is left to the client.
+            localVarRequestOptions.Data = l2VPNService;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both the username and the password are
+                // non-empty. The header value is "Basic " plus Base64 of "username:password". For
+                // example, "admin" and "secret" give "Basic YWRtaW46c2VjcmV0".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key is sent under a header named "ApiKeyAuth", with any configured prefix
+                // already joined on. The lookup runs twice, once for the test and once for the
+                // value.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // Both this block and the Basic block above add an "Authorization" entry. When a
+                // username, password and access token are all set, both are added to
+                // HeaderParameters in this order.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<L2VPNService>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}", localVarRequestOptions, this.Configuration);
+
+            // The factory sees every response, successful or not, and decides on its own whether
+            // it warrants an exception. Reading ExceptionFactory here repeats the multicast check
+            // in its getter.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed is the short method name without "WithHttpInfo". A
+                // factory that switches on the name must use this form.
+                Exception exception = ExceptionFactory("CreateOrUpdateL2VPNService", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The response is returned only when the factory is null or returns null for it.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch L2VPN service for locale-service under Tier0. This API is deprecated. Use PATCH /infra/tier-0s/&lt;tier-0-id&gt;/locale-services/&lt;locale-service-id&gt;/l2vpn-services/&lt;service-id&gt; API to create or update the L2VPN service. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="serviceId"></param>
+        /// <param name="l2VPNService"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         [Obsolete]

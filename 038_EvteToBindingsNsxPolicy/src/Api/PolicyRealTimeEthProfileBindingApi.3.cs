@@ -723,6 +723,90 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="projectId">path project-id</param>
         /// <param name="segmentId">path segment-id</param>
         /// <param name="segmentRealTimeEthProfileBindingMapId">path segment-real-time-eth-profile-binding-map-id</param>
+        /// <returns>ApiResponse of SegmentRealTimeEthProfileBindingMap</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap> GetInfraSegmentRealTimeEthBindingWithHttpInfo(string segmentId, string segmentRealTimeEthProfileBindingMapId)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyRealTimeEthProfileBindingApi->GetInfraSegmentRealTimeEthBinding");
+            // verify the required parameter 'segmentRealTimeEthProfileBindingMapId' is set
+            if (segmentRealTimeEthProfileBindingMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentRealTimeEthProfileBindingMapId' when calling PolicyRealTimeEthProfileBindingApi->GetInfraSegmentRealTimeEthBinding");
+
+            // Built fresh per call so nothing carries over between reads.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // A read sends no body.
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            // Content-Type is added only when a value is chosen.
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // JSON is requested to match the SegmentRealTimeEthProfileBindingMap model.
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            // A null Accept value is never added.
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // path parameters
+            // Placeholders are filled by name; an empty id becomes an empty path segment.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            // Must match the last placeholder in the segment-level route.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-real-time-eth-profile-binding-map-id", segmentRealTimeEthProfileBindingMapId, false, false));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Sent only when the user name and a non-empty password are both set.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // Sent in its own header, alongside any Authorization value.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // Uses the same "Authorization" key as the Basic branch.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap>("/infra/segments/{segment-id}/segment-real-time-eth-profile-binding-maps/{segment-real-time-eth-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
+            // Without a factory, an error status is returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                // The operation name lets the factory report which call failed.
+                Exception exception = ExceptionFactory("GetInfraSegmentRealTimeEthBinding", localVarResponse);
+                // A null result from the factory lets the response through.
+                if (exception != null) throw exception;
+            }
+
+            // Status, headers and body are returned together.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// read SegmentRealTimeEthProfileBindingMap
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId">path org-id</param>
+        /// <param name="projectId">path project-id</param>
+        /// <param name="segmentId">path segment-id</param>
+        /// <param name="segmentRealTimeEthProfileBindingMapId">path segment-real-time-eth-profile-binding-map-id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SegmentRealTimeEthProfileBindingMap</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap> OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentRealTimeEthBindingAsync(string orgId, string projectId, string segmentId, string segmentRealTimeEthProfileBindingMapId, System.Threading.CancellationToken cancellationToken = default)

@@ -905,6 +905,91 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier0Id">Tier-0 ID</param>
         /// <param name="serviceId">IPSec Service ID</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnService> GetTier0VpnIPSecVpnServiceWithHttpInfo(string tier0Id, string serviceId)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyVpnIPSecVpnApi->GetTier0VpnIPSecVpnService");
+            // verify the required parameter 'serviceId' is set
+            if (serviceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVpnIPSecVpnApi->GetTier0VpnIPSecVpnService");
+
+            // Both IDs have passed the null check by this point. The tier-0 ID is checked first.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // No request body is sent, so no content types are listed.
+            String[] _contentTypes = new String[] {
+            };
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The header is added only when the helper returns a value.
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // The server is asked for JSON so that any error body can be read.
+            String[] _accepts = new String[] {
+                    "application/json"
+            };
+
+            // to determine the Accept header
+            String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            // The Accept header is skipped whenever the helper picks nothing.
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // The name must match "{tier-0-id}" in the request path.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id));
+            // The name must match "{service-id}" in the request path.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id", serviceId));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The Basic header is built only when both the username and the password are
+                // non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            String apiKey = Configuration.GetApiKeyWithPrefix("ApiKeyAuth");
+            // No key header is sent when the prefixed key is empty.
+            if (!String.IsNullOrEmpty(apiKey))
+            {
+                // The header name is the scheme name.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", apiKey);
+            }
+
+            // authentication (OAuth2AuthCode) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // This step runs after the Basic step and writes to the same "Authorization" key.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnService>("/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}", localVarRequestOptions, this.Configuration);
+
+            // The factory is optional. Without it, error statuses are returned and not thrown.
+            if (ExceptionFactory != null)
+            {
+                // The operation name lets the factory tell this call apart from the others.
+                Exception exception = ExceptionFactory("GetTier0VpnIPSecVpnService", localVarResponse);
+                // A null result means the response is accepted.
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned so callers can check the status.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Delete IPSec VPN Service
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="serviceId">IPSec Service ID</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task DeleteTier0VpnIPSecVpnServiceAsync(string tier0Id, string serviceId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
