@@ -828,6 +828,108 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="domainId">Domain ID</param>
         /// <param name="domain"></param>
+        /// <returns>ApiResponse of Domain</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Domain> UpdateDomainForInfraWithHttpInfo(string domainId, EvteTo.Bindings.Nsx.Policy.Model.Domain domain)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyApi->UpdateDomainForInfra");
+            // verify the required parameter 'domain' is set
+            if (domain == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domain' when calling PolicyApi->UpdateDomainForInfra");
+
+            // Options are built only after both arguments pass the null check.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+
+            // Unlike the reads, this PUT carries a body, so JSON is offered as the content type.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // Without this header the server would not know the body is JSON.
+            if (_contentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The updated Domain is read back as JSON.
+            String _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            // A null selection omits the Accept header.
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+
+                // The name must match "{domain-id}" in the route. The id in the path, not any id
+                // inside the body, selects the target.
+                localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            // The Domain object becomes the request body. It is serialized by the client when the
+            // request is sent, so changes made to it before that point affect what is sent.
+            localVarRequestOptions.Data = domain;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both values are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent alongside any Authorization header.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // This can add a second Authorization value.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.Domain>("/infra/domains/{domain-id}", localVarRequestOptions, this.Configuration);
+
+            // A rejected update is returned rather than thrown when no factory is set, so the
+            // caller must check the status to know whether the PUT applied.
+            if (ExceptionFactory != null)
+            {
+                // The name is shared with the async update.
+                Exception exception = ExceptionFactory("UpdateDomainForInfra", localVarResponse);
+                // The exception is thrown only on a non-null factory result.
+                if (exception != null) throw exception;
+            }
+
+            // The wrapper carries the status of the PUT.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Update the Domain that does not self manage the Groups, Communication maps, and/or Rules that belong to the Domain. Each of these objects can be managed directly through its API or can be provided in the body of the update(this API) request.&lt;p&gt; Modify a Domain by specifying a value for &#x60;id&#x60; that wasn&#x27;t used to create a Domain. &lt;p&gt; Replace attributes on a Domain by specifying the differing &#x60;id&#x60;. &lt;p&gt; Set the &#x27;locked&#x27; property to true to prevent modifications by subsequent PUTs and break-glass overrides on community maps. Set &#x27;locked&#x27; to false to enable subsequent PUTs or break-glass overrides for resources. &lt;p&gt; Note: POST apis are supported for backward compatibility &lt;p&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="domain"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.Domain</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.Domain UpdateDomainForInfra(string domainId, EvteTo.Bindings.Nsx.Policy.Model.Domain domain)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Domain> localVarResponse = UpdateDomainForInfraWithHttpInfo(domainId, domain);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Update the Domain that does not self manage the Groups, Communication maps, and/or Rules that belong to the Domain. Each of these objects can be managed directly through its API or can be provided in the body of the update(this API) request.&lt;p&gt; Modify a Domain by specifying a value for &#x60;id&#x60; that wasn&#x27;t used to create a Domain. &lt;p&gt; Replace attributes on a Domain by specifying the differing &#x60;id&#x60;. &lt;p&gt; Set the &#x27;locked&#x27; property to true to prevent modifications by subsequent PUTs and break-glass overrides on community maps. Set &#x27;locked&#x27; to false to enable subsequent PUTs or break-glass overrides for resources. &lt;p&gt; Note: POST apis are supported for backward compatibility &lt;p&gt;
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="domain"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Domain</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.Domain> GlobalInfraUpdateDomainForInfraAsync(string domainId, EvteTo.Bindings.Nsx.Policy.Model.Domain domain, System.Threading.CancellationToken cancellationToken = default)
@@ -1039,6 +1141,114 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The wrapper is returned with the PUT's status.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Replace or edit a specified Group under the given Domain, using the supplied Group object. Set the &#x27;locked&#x27; property to true to prevent modifications by subsequent PUTs and break-glass overrides on firewall rulesunder the group. Set &#x27;locked&#x27; to false to enable subsequent PUTs or break-glass overrides for resources. Optional overrides can be specified for mixed/all tenant context.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="groupId">Group ID</param>
+        /// <param name="group"></param>
+        /// <returns>ApiResponse of Group</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Group> UpdateGroupForDomainWithHttpInfo(string domainId, string groupId, EvteTo.Bindings.Nsx.Policy.Model.Group group)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyApi->UpdateGroupForDomain");
+            // verify the required parameter 'groupId' is set
+            if (groupId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'groupId' when calling PolicyApi->UpdateGroupForDomain");
+            // verify the required parameter 'group' is set
+            if (group == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'group' when calling PolicyApi->UpdateGroupForDomain");
+
+            // Options are created after all three null checks pass. Empty ids are not rejected.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+
+            // JSON is the body format for the Group.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The Content-Type header is added for the JSON body.
+            if (_contentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The updated Group is read back as JSON.
+            String _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            // A null selection skips the Accept header.
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+
+                // The name must match "{domain-id}" in the route.
+                localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+                // The name must match "{group-id}" in the route. Together the two ids pick the
+                // group to replace.
+                localVarRequestOptions.PathParameters2.Add(new PathParameter("group-id", groupId, false, false));
+            // The Group object is the PUT body.
+            localVarRequestOptions.Data = group;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both the username and the password are
+                // non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is independent of Authorization.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // This may be a second Authorization value.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.Group>("/infra/domains/{domain-id}/groups/{group-id}", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, a failed replace is returned, not thrown.
+            if (ExceptionFactory != null)
+            {
+                // The name is shared by all variants of this update.
+                Exception exception = ExceptionFactory("UpdateGroupForDomain", localVarResponse);
+                // The exception is thrown only on a non-null factory result.
+                if (exception != null) throw exception;
+            }
+
+            // The wrapper is returned with the PUT's status.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Replace or edit a specified Group under the given Domain, using the supplied Group object. Set the &#x27;locked&#x27; property to true to prevent modifications by subsequent PUTs and break-glass overrides on firewall rulesunder the group. Set &#x27;locked&#x27; to false to enable subsequent PUTs or break-glass overrides for resources. Optional overrides can be specified for mixed/all tenant context.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="groupId">Group ID</param>
+        /// <param name="group"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.Group</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.Group UpdateGroupForDomain(string domainId, string groupId, EvteTo.Bindings.Nsx.Policy.Model.Group group)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Group> localVarResponse = UpdateGroupForDomainWithHttpInfo(domainId, groupId, group);
+            return localVarResponse.Data;
         }
 
         /// <summary>

@@ -137,6 +137,125 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="serviceId">Service ID</param>
         /// <param name="serviceEntryId">Service entry ID</param>
         /// <param name="serviceEntry"></param>
+        /// <returns>ApiResponse of ServiceEntry</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry> UpdateServiceEntryWithHttpInfo(string serviceId, string serviceEntryId, EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry serviceEntry)
+        {
+            // verify the required parameter 'serviceId' is set
+            if (serviceId == null)
+            {
+                // The check happens locally before any request is built, so a null ID never
+                // reaches the server. An empty string is not null and still passes.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyApi->UpdateServiceEntry");
+            }
+
+            // verify the required parameter 'serviceEntryId' is set
+            if (serviceEntryId == null)
+            {
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceEntryId' when calling PolicyApi->UpdateServiceEntry");
+            }
+
+            // verify the required parameter 'serviceEntry' is set
+            if (serviceEntry == null)
+            {
+                // A null body is rejected here rather than sent as an empty PUT, which could
+                // replace the stored entry with nothing.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceEntry' when calling PolicyApi->UpdateServiceEntry");
+            }
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The body is always sent as JSON. The selector below may still return null, and in
+            // that case no Content-Type header is added.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // Null means no acceptable type was found, and the header is then left out rather than
+            // sent empty.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            }
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+            }
+
+            // Each name must match a placeholder in the path template passed to Put exactly,
+            // "service-id" and "service-entry-id". A renamed placeholder would leave the braces
+            // unreplaced in the URL.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-entry-id", serviceEntryId));
+            // The whole entry object is serialized as the PUT body, so fields left unset in it are
+            // sent as their default or omitted values.
+            localVarRequestOptions.Data = serviceEntry;
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The header value is "Basic " followed by Base64 of "user:password". The
+                // SecureString is converted to plain text only for this concatenation.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry>("/infra/services/{service-id}/service-entries/{service-entry-id}", localVarRequestOptions, this.Configuration);
+
+            // ExceptionFactory decides which responses count as failures. When it is unset, or
+            // returns null, every response, including error statuses, is returned to the caller
+            // unchanged.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here is the one used in error messages and by the
+                // factory. It must stay in sync with the method name.
+                System.Exception exception = ExceptionFactory("UpdateServiceEntry", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned so that callers of the WithHttpInfo form can inspect
+            // the status code and headers that the plain form discards.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update the given service entry for the service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceId">Service ID</param>
+        /// <param name="serviceEntryId">Service entry ID</param>
+        /// <param name="serviceEntry"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry UpdateServiceEntry(string serviceId, string serviceEntryId, EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry serviceEntry)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry> localVarResponse = UpdateServiceEntryWithHttpInfo(serviceId, serviceEntryId, serviceEntry);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Create or update the given service entry for the service.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceId">Service ID</param>
+        /// <param name="serviceEntryId">Service entry ID</param>
+        /// <param name="serviceEntry"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (ServiceEntry)</returns>
         public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry>> GlobalInfraUpdateServiceEntryWithHttpInfoAsync(string serviceId, string serviceEntryId, EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry serviceEntry, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
@@ -336,6 +455,102 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create a service (a collection of predefined service entries to bundle multiple applications) under a tenant
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceId">Service ID</param>
+        /// <param name="service"></param>
+        /// <returns>ApiResponse of Service</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Service> UpdateServiceForTenantWithHttpInfo(string serviceId, EvteTo.Bindings.Nsx.Policy.Model.Service service)
+        {
+            // verify the required parameter 'serviceId' is set
+            if (serviceId == null)
+            {
+                // Only null is rejected. Whether an ID with characters such as '/' survives in the
+                // path depends on how the client encodes path parameters.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyApi->UpdateServiceForTenant");
+            }
+
+            // verify the required parameter 'service' is set
+            if (service == null)
+            {
+                // The service body is mandatory because the PUT replaces the stored service with
+                // exactly this object.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'service' when calling PolicyApi->UpdateServiceForTenant");
+            }
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            }
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+            }
+
+            // This route has only one placeholder, "service-id". An extra path parameter would
+            // have nothing to replace.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId));
+            localVarRequestOptions.Data = service;
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.Service>("/infra/services/{service-id}", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                System.Exception exception = ExceptionFactory("UpdateServiceForTenant", localVarResponse);
+                // A non-null exception from the factory is thrown in place of returning the
+                // response, so callers see either a thrown error or the response, never both.
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create a service (a collection of predefined service entries to bundle multiple applications) under a tenant
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="serviceId">Service ID</param>
+        /// <param name="service"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.Service</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.Service UpdateServiceForTenant(string serviceId, EvteTo.Bindings.Nsx.Policy.Model.Service service)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Service> localVarResponse = UpdateServiceForTenantWithHttpInfo(serviceId, service);
+            return localVarResponse.Data;
         }
 
         /// <summary>
@@ -617,6 +832,89 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update the global security configs for all infra objects
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="infraSecurityConfig"></param>
+        /// <returns>ApiResponse of InfraSecurityConfig</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig> UpdateSecurityGlobalConfigWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig infraSecurityConfig)
+        {
+            // verify the required parameter 'infraSecurityConfig' is set
+            if (infraSecurityConfig == null)
+            {
+                // A null config is rejected locally rather than sent as an empty replacement of
+                // the global settings.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'infraSecurityConfig' when calling PolicyApi->UpdateSecurityGlobalConfig");
+            }
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            }
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+            }
+
+            // There are no path parameters because "/infra/security-global-config" is a
+            // fixed path. Only the body varies.
+            localVarRequestOptions.Data = infraSecurityConfig;
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig>("/infra/security-global-config", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                System.Exception exception = ExceptionFactory("UpdateSecurityGlobalConfig", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update the global security configs for all infra objects
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="infraSecurityConfig"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig UpdateSecurityGlobalConfig(EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig infraSecurityConfig)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig> localVarResponse = UpdateSecurityGlobalConfigWithHttpInfo(infraSecurityConfig);
+            return localVarResponse.Data;
         }
 
         /// <summary>

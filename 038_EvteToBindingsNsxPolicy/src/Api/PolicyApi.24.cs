@@ -506,6 +506,116 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="projectId">The ID that is used to access a project.</param>
         /// <param name="globalConfig"></param>
         /// <param name="applyLocally"> (optional)</param>
+        /// <returns>ApiResponse of GlobalConfig</returns>
+        public ApiResponse< EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig > UpdateGlobalConfigWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig globalConfig, bool? applyLocally = null)
+        {
+            // verify the required parameter 'globalConfig' is set
+            if (globalConfig == null)
+                throw new ApiException(400, "Missing required parameter 'globalConfig' when calling PolicyApi->UpdateGlobalConfig");
+
+            // This method differs from the connectivity variant only in its route, which ends in
+            // "global-config" rather than "connectivity-global-config", and in the operation name
+            // passed to the factory.
+            var localVarRequestOptions = new RequestOptions();
+
+            // The request body is always sent as JSON.
+            string[] localVarHttpContentTypes = new string[] {
+                        "application/json"
+                    };
+            // A Content-Type header is added only when a type is selected.
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+            // The Accept header is skipped when the helper returns null.
+            var localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // set "format-param" path parameter
+            
+            
+            
+                // The placeholder names must match the route template exactly.
+            
+            // query parameter
+            if (applyLocally != null)
+            {
+                // The "apply_locally" parameter is sent only when the caller supplies a value.
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("apply_locally", applyLocally, "form", true));
+            }
+
+            // set "body" 
+            localVarRequestOptions.Data = globalConfig;
+
+            
+            // http basic authentication required
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic authentication requires both a user name and a non-empty password, encoded
+                // as Base64 of "user:password".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // API key authentication
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // This API key header is added independently of the other two authentication
+                // schemes.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // bearer token authentication
+            if (!string.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // When Basic credentials are also configured, this adds a second "Authorization"
+                // entry.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig>("/infra/global-config", localVarRequestOptions, this.Configuration);
+
+            // Without an ExceptionFactory, non-success responses are returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                // The factory is keyed by the public operation name.
+                Exception exception = ExceptionFactory("UpdateGlobalConfig", localVarResponse);
+                // A non-null exception from the factory replaces the return value.
+                if (exception != null) throw exception;
+            }
+
+            // The response carries the status, headers and the GlobalConfig body.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch global configuration for specified VPC. This will be reflected on container cluster networks connected to the same VPC. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId">This is the id of the organization to which the project belongs.</param>
+        /// <param name="projectId">The ID that is used to access a project.</param>
+        /// <param name="globalConfig"></param>
+        /// <param name="applyLocally"> (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig UpdateGlobalConfig(EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig globalConfig, bool? applyLocally = null)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig> localVarResponse = UpdateGlobalConfigWithHttpInfo(globalConfig, applyLocally);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Patch global configuration for specified VPC. This will be reflected on container cluster networks connected to the same VPC. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId">This is the id of the organization to which the project belongs.</param>
+        /// <param name="projectId">The ID that is used to access a project.</param>
+        /// <param name="globalConfig"></param>
+        /// <param name="applyLocally"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of GlobalConfig</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig> OrgsOrgIdProjectsProjectIdInfraUpdateGlobalConfigAsync(string orgId, string projectId, EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig globalConfig, bool? applyLocally = null, System.Threading.CancellationToken cancellationToken = default)

@@ -183,6 +183,94 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Replace api for DhcpStaticBindingConfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="bindingId"></param>
+        /// <param name="dhcpStaticBindingConfig"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchInfraSegmentDhcpStaticBindingWithHttpInfo(string segmentId, string bindingId, EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfig dhcpStaticBindingConfig)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentDhcpStaticBinding");
+            // verify the required parameter 'bindingId' is set
+            if (bindingId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'bindingId' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentDhcpStaticBinding");
+            // verify the required parameter 'dhcpStaticBindingConfig' is set
+            if (dhcpStaticBindingConfig == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'dhcpStaticBindingConfig' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentDhcpStaticBinding");
+
+            // The null checks above throw before this point, so a missing segmentId, bindingId or
+            // body never reaches the network.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The names "segment-id" and "binding-id" must match the placeholders in the path
+            // template exactly.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("binding-id", bindingId, false, false));
+            // The binding config becomes the PATCH body.
+            localVarRequestOptions.Data = dhcpStaticBindingConfig;
+
+            // authentication (BasicAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            // authentication (ApiKeyAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // GetApiKeyWithPrefix is called twice, once for the check and once for the value,
+                // so both calls should return the same result.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+
+            // make the HTTP request
+
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/segments/{segment-id}/dhcp-static-binding-configs/{binding-id}", localVarRequestOptions, this.Configuration);
+
+            // With no ExceptionFactory, error statuses are not turned into exceptions here, and
+            // the response is returned as is.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GlobalInfraPatchInfraSegmentDhcpStaticBinding", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Replace api for DhcpStaticBindingConfig.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="bindingId"></param>
+        /// <param name="dhcpStaticBindingConfig"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchInfraSegmentDhcpStaticBinding(string segmentId, string bindingId, EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfig dhcpStaticBindingConfig)
+        {
+            GlobalInfraPatchInfraSegmentDhcpStaticBindingWithHttpInfo(segmentId, bindingId, dhcpStaticBindingConfig);
+        }
+
+        /// <summary>
         /// Replace api for DhcpStaticBindingConfig. 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
@@ -374,6 +462,93 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Patch api for SegmentPort
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <param name="segmentPort"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchInfraSegmentPortWithHttpInfo(string segmentId, string portId, EvteTo.Bindings.Nsx.Policy.Model.SegmentPort segmentPort)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentPort");
+            // verify the required parameter 'portId' is set
+            if (portId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentPort");
+            // verify the required parameter 'segmentPort' is set
+            if (segmentPort == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentPort' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentPort");
+
+            // All arguments are known to be non-null here. An empty string still passes those
+            // checks and goes into the path.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // These names bind to {segment-id} and {port-id} in the template, so both sides must
+            // change together.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId, false, false));
+            // The port model is sent as the PATCH body.
+            localVarRequestOptions.Data = segmentPort;
+
+            // authentication (BasicAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            // authentication (ApiKeyAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key header is added only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+
+            // make the HTTP request
+
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/segments/{segment-id}/ports/{port-id}", localVarRequestOptions, this.Configuration);
+
+            // A null factory, or a factory that returns null, lets any status code reach the
+            // caller inside the ApiResponse.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GlobalInfraPatchInfraSegmentPort", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch api for SegmentPort
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <param name="segmentPort"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchInfraSegmentPort(string segmentId, string portId, EvteTo.Bindings.Nsx.Policy.Model.SegmentPort segmentPort)
+        {
+            GlobalInfraPatchInfraSegmentPortWithHttpInfo(segmentId, portId, segmentPort);
+        }
+
+        /// <summary>
         /// Patch api for SegmentPort 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
@@ -553,6 +728,87 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch api for Segment to edit a set of properties in a L2 network between the gateway and VMs
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="segment"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchInfraSegmentWithForceWithHttpInfo(string segmentId, EvteTo.Bindings.Nsx.Policy.Model.Segment segment)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentWithForce");
+            // verify the required parameter 'segment' is set
+            if (segment == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segment' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegmentWithForce");
+
+            // Only null is rejected for segmentId and segment, so an empty id still produces a
+            // request.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Only the path placeholder is bound by name, and the force query suffix in the
+            // template is not a parameter.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            // The whole Segment model is the body, and its serialization is left to the client.
+            localVarRequestOptions.Data = segment;
+
+            // authentication (BasicAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            // authentication (ApiKeyAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // An empty or missing key skips this header without raising an error.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+
+            // make the HTTP request
+
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/segments/{segment-id}?force=true", localVarRequestOptions, this.Configuration);
+
+            // Same contract as the other calls: only a non-null exception from the factory aborts,
+            // and otherwise the response is returned.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GlobalInfraPatchInfraSegmentWithForce", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch api for Segment to edit a set of properties in a L2 network between the gateway and VMs
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="segment"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchInfraSegmentWithForce(string segmentId, EvteTo.Bindings.Nsx.Policy.Model.Segment segment)
+        {
+            GlobalInfraPatchInfraSegmentWithForceWithHttpInfo(segmentId, segment);
         }
 
         /// <summary>

@@ -834,6 +834,94 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="localeServiceId">Locale Service ID</param>
         /// <param name="labelId">Interface Label ID</param>
         /// <param name="tier0InterfaceGroup"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<System.Object> GlobalInfraPatchTier0InterfaceGroupWithHttpInfo(string tier0Id, string localeServiceId, string labelId, EvteTo.Bindings.Nsx.Policy.Model.Tier0InterfaceGroup tier0InterfaceGroup)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraPatchTier0InterfaceGroup");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->GlobalInfraPatchTier0InterfaceGroup");
+            // verify the required parameter 'labelId' is set
+            if (labelId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'labelId' when calling PolicyConnectivityApi->GlobalInfraPatchTier0InterfaceGroup");
+            // verify the required parameter 'tier0InterfaceGroup' is set
+            if (tier0InterfaceGroup == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0InterfaceGroup' when calling PolicyConnectivityApi->GlobalInfraPatchTier0InterfaceGroup");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            var localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            // "label-id" fills the last segment of the interface-groups path. A null labelId is
+            // rejected above.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("label-id", labelId, false, false));
+            requestOptions.Data = tier0InterfaceGroup;
+
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<System.Object>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/interface-groups/{label-id}", requestOptions, this.Configuration);
+
+            // The operation name "PatchTier0InterfaceGroup" is what the factory receives for this
+            // call.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GlobalInfraPatchTier0InterfaceGroup", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="localeServiceId">Locale Service ID</param>
+        /// <param name="labelId">Interface Label ID</param>
+        /// <param name="tier0InterfaceGroup"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchTier0InterfaceGroup(string tier0Id, string localeServiceId, string labelId, EvteTo.Bindings.Nsx.Policy.Model.Tier0InterfaceGroup tier0InterfaceGroup)
+        {
+            GlobalInfraPatchTier0InterfaceGroupWithHttpInfo(tier0Id, localeServiceId, labelId, tier0InterfaceGroup);
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="localeServiceId">Locale Service ID</param>
+        /// <param name="labelId">Interface Label ID</param>
+        /// <param name="tier0InterfaceGroup"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task PatchTier0InterfaceGroupAsync(string tier0Id, string localeServiceId, string labelId, EvteTo.Bindings.Nsx.Policy.Model.Tier0InterfaceGroup tier0InterfaceGroup, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))

@@ -349,6 +349,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Create or patch the LocaleServices. Since NSX-T 2.5.0 This API creates or patches the LocaleServices. If this API is invoked to update an existing LocaleServices, then the request payload must contain updated values of all the mandatory attributes. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="localeServicesId">LocaleServices ID</param>
+        /// <param name="localeServices">LocaleServices</param>
+        /// <returns></returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchTier0LocaleServicesWithHttpInfo(string tier0Id, string localeServicesId, LocaleServices localeServices)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraPatchTier0LocaleServices");
+            // verify the required parameter 'localeServicesId' is set
+            if (localeServicesId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyConnectivityApi->GlobalInfraPatchTier0LocaleServices");
+            // verify the required parameter 'localeServices' is set
+            if (localeServices == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServices' when calling PolicyConnectivityApi->GlobalInfraPatchTier0LocaleServices");
+
+            // A fresh options object is built per call.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // Only JSON is offered for the body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            // Only JSON is accepted in the response.
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+            // The Content-Type header is added only if a type was selected.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // The Accept header is added only if a value was selected.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The placeholder names must match "{tier-0-id}" and "{locale-services-id}" in the
+            // route below.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            // An empty localeServicesId is not rejected and produces an empty path segment.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-services-id", localeServicesId, false, false));
+            // The whole LocaleServices model is serialized as the body, and the service expects
+            // all mandatory attributes on update.
+            requestOptions.Data = localeServices;
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The synchronous path builds the same Basic header. For example, username "u"
+                // with password "p" gives "Basic dTpw". The SecureString is converted to a plain
+                // string to build it.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key is sent in its own header regardless of the other schemes.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuthJWT) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // When Basic credentials are also set, this adds a second Authorization value, and
+                // the effect depends on HeaderParameters.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/global-infra/tier-0s/{tier-0-id}/locale-services/{locale-services-id}", requestOptions, this.Configuration);
+            // The synchronous client returns non-success statuses as responses, and only the
+            // factory turns them into exceptions.
+            if (ExceptionFactory != null)
+            {
+                // This uses the same operation name as the async path, so one factory handles
+                // both.
+                Exception exception = ExceptionFactory("GlobalInfraPatchTier0LocaleServices", localVarResponse);
+                // Null from the factory leaves the response to be returned.
+                if (exception != null) throw exception;
+            }
+
+            // The response is returned whether or not the status indicated success, unless the
+            // factory threw.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or patch the LocaleServices. Since NSX-T 2.5.0 This API creates or patches the LocaleServices. If this API is invoked to update an existing LocaleServices, then the request payload must contain updated values of all the mandatory attributes. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="localeServicesId">LocaleServices ID</param>
+        /// <param name="localeServices">LocaleServices</param>
+        /// <returns></returns>
+        public void GlobalInfraPatchTier0LocaleServices(string tier0Id, string localeServicesId, LocaleServices localeServices)
+        {
+            GlobalInfraPatchTier0LocaleServicesWithHttpInfo(tier0Id, localeServicesId, localeServices);
+        }
+
+        /// <summary>
         /// **Deprecated** Use PATCH /infra/tier-0s/{tier-0-id}/static-routes/{route-id} instead. Create or update a static route Since this resource cannot be patched, Use &#39;PUT /infra/tier-0s/{tier-0-id}/static-routes/{route-id}&#39; API instead.
         /// </summary>
         /// <remarks>
@@ -563,6 +668,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The status code and headers remain available to the caller.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// **Deprecated** Use PATCH /infra/tier-0s/{tier-0-id}/static-routes/{route-id} instead. Create or update a static route Since this resource cannot be patched, Use &#39;PUT /infra/tier-0s/{tier-0-id}/static-routes/{route-id}&#39; API instead.
+        /// </summary>
+        /// <remarks>
+        /// **Deprecated** Use PATCH /infra/tier-0s/{tier-0-id}/static-routes/{route-id} instead. 
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="routeId">Static id</param>
+        /// <param name="staticRoutes">Static route</param>
+        /// <returns></returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchTier0StaticRoutesWithHttpInfo(string tier0Id, string routeId, StaticRoutes staticRoutes)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GlobalInfraPatchTier0StaticRoutes");
+            // verify the required parameter 'routeId' is set
+            if (routeId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'routeId' when calling PolicyConnectivityApi->GlobalInfraPatchTier0StaticRoutes");
+            // verify the required parameter 'staticRoutes' is set
+            if (staticRoutes == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'staticRoutes' when calling PolicyConnectivityApi->GlobalInfraPatchTier0StaticRoutes");
+
+            // A new options object is built for this call.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+            // The Content-Type header is added only when one was selected.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // The Accept header is added only when one was selected.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The names must match "{tier-0-id}" and "{route-id}" in the route.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            // An empty string is accepted and yields an empty path segment.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-id", routeId, false, false));
+            // The static route model becomes the request body.
+            requestOptions.Data = staticRoutes;
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The Basic header uses Base64 of "user:password"; for example, "u:p" gives
+                // "dTpw". The password is converted from its SecureString to a plain string to
+                // build it.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent independently of the Authorization schemes.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuthJWT) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // When both credential kinds are set, a second Authorization entry is added after
+                // the Basic one.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/global-infra/tier-0s/{tier-0-id}/static-routes/{route-id}", requestOptions, this.Configuration);
+            // Only the factory converts a non-success status into an exception here.
+            if (ExceptionFactory != null)
+            {
+                // The reported operation name is the same as in the async path.
+                Exception exception = ExceptionFactory("GlobalInfraPatchTier0StaticRoutes", localVarResponse);
+                // A null from the factory means the response is returned as is.
+                if (exception != null) throw exception;
+            }
+
+            // The status code and headers remain available to the caller.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// **Deprecated** Use PATCH /infra/tier-0s/{tier-0-id}/static-routes/{route-id} instead. Create or update a static route Since this resource cannot be patched, Use &#39;PUT /infra/tier-0s/{tier-0-id}/static-routes/{route-id}&#39; API instead.
+        /// </summary>
+        /// <remarks>
+        /// **Deprecated** Use PATCH /infra/tier-0s/{tier-0-id}/static-routes/{route-id} instead. 
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 ID</param>
+        /// <param name="routeId">Static id</param>
+        /// <param name="staticRoutes">Static route</param>
+        /// <returns></returns>
+        public void GlobalInfraPatchTier0StaticRoutes(string tier0Id, string routeId, StaticRoutes staticRoutes)
+        {
+            GlobalInfraPatchTier0StaticRoutesWithHttpInfo(tier0Id, routeId, staticRoutes);
         }
 
         /// <summary>

@@ -108,6 +108,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Send an modified Antrea packet in a traceflow. This action will inject a new Antrea packet based on the traceflow-id request parameter and the configuration (Antrea packet, capture configuration etc.) values passed in the request URI. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="traceflowId">traceflow-id</param>
+        /// <param name="action">Action type (optional)</param>
+        /// <returns>Task of ApiResponse (AntreaTraceflowConfig)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<AntreaTraceflowConfig> RestartAntreaTraceflowWithHttpInfo(string traceflowId, string action = null)
+        {
+
+            
+
+            // verify the required parameter 'traceflowId' is set
+            if (traceflowId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'traceflowId' when calling PolicyConnectivityApi->RestartAntreaTraceflow");
+
+            // The null check above runs before anything is built, so a missing id raises a local
+            // 400 ApiException and no request is sent. An empty string passes the check and goes
+            // into the path as is.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The restart call sends no body, so no content type is listed. The Content-Type
+            // header below is added only when one is actually chosen.
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // set "traceflowId" as a path parameter
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, false, false));
+            // The path parameter just added fills {traceflow-id} by name, so its name must match
+            // the placeholder in the template exactly. Only null leaves out the action query
+            // parameter; an empty string is still added.
+            if (action != null)
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("action", action, "form", true));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when the user name is non-empty and the password
+                // has a length above zero, so a user name alone adds nothing. The value is "Basic
+                // " plus Base64 of "user:password": user "a" with password "b" gives "Basic YTpi".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key is looked up under the scheme name "ApiKeyAuth" and sent in a header of
+                // that same name. GetApiKeyWithPrefix is called twice, once to test the value and
+                // once to send it.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (HttpBasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This branch uses the same Authorization header name as the Basic branch above,
+                // and it runs after that branch.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            
+
+            EvteTo.Binding.OpenApi.Client.ApiResponse<AntreaTraceflowConfig> localVarResponse = this.Client.Post<AntreaTraceflowConfig>("/infra/antrea/traceflows/{traceflow-id}", localVarRequestOptions, this.Configuration);
+            // With no ExceptionFactory set, this method does no status check. An error status then
+            // comes back inside the returned ApiResponse instead of as an exception.
+            if (ExceptionFactory != null)
+            {
+                // The base operation name is passed, without the WithHttpInfo or Async suffix, so
+                // one factory can treat every form of this call alike.
+                Exception exception = ExceptionFactory("RestartAntreaTraceflow", localVarResponse);
+                // If the factory returns null, the response is accepted and returned unchanged.
+                if (exception != null) throw exception;
+            }
+            // The whole response is returned so callers can read the status code and headers as
+            // well as Data.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Send an modified Antrea packet in a traceflow. This action will inject a new Antrea packet based on the traceflow-id request parameter and the configuration (Antrea packet, capture configuration etc.) values passed in the request URI. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="traceflowId">traceflow-id</param>
+        /// <param name="action">Action type (optional)</param>
+        /// <returns>AntreaTraceflowConfig</returns>
+        public AntreaTraceflowConfig RestartAntreaTraceflow(string traceflowId, string action = null)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<AntreaTraceflowConfig> localVarResponse = RestartAntreaTraceflowWithHttpInfo(traceflowId, action);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Send a modified packet in a livetrace. This action will inject a new packet based on the livetrace-id request parameter and the configuration (packet, capture configuration etc.) values passed in the request URI. 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

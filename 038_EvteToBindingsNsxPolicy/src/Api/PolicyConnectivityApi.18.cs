@@ -916,6 +916,91 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// Delete Segment
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public ApiResponse<Object> GlobalInfraForceDeleteSegmentWithHttpInfo (string tier1Id, string segmentId)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityApi->GlobalInfraForceDeleteSegment");
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraForceDeleteSegment");
+
+            // Both tier1Id and segmentId were checked for null above.
+            RequestOptions requestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] {
+                "application/json"            };
+
+            // to determine the Content-Type header 
+            var _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The header is skipped when the content type list yields null.
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header 
+            var _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            // The Accept header is added only when a value is selected.
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // path (url) parameters
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            // The name must match the {segment-id} placeholder under the tier-1 path.
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both a username and a non-empty password
+                // are set.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key goes in its own ApiKeyAuth header.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // Bearer shares the Authorization header name with Basic.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var response = this.Client.Delete<Object>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}?force=true", requestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                // "ForceDeleteSegment" names the operation for the factory.
+                var exception = ExceptionFactory("GlobalInfraForceDeleteSegment", response);
+                if (exception != null) throw exception;
+            }
+
+            // The caller receives the full response.
+            return response;
+        }
+
+        /// <summary>
+        /// Delete Segment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public void GlobalInfraForceDeleteSegment(string tier1Id, string segmentId)
+        {
+            GlobalInfraForceDeleteSegmentWithHttpInfo(tier1Id, segmentId);
+        }
+
+        /// <summary>
+        /// Delete Segment
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task ForceDeleteSegmentAsync(string tier1Id, string segmentId, CancellationToken cancellationToken = default(CancellationToken))
@@ -1083,6 +1168,84 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The caller receives the full response.
             return response;
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public ApiResponse<Object> GlobalInfraGatewaySiteFailoverActionWithHttpInfo (GatewaySiteFailoverActionConfig gatewaySiteFailoverActionConfig)
+        {
+            // verify the required parameter 'gatewaySiteFailoverActionConfig' is set
+            if (gatewaySiteFailoverActionConfig == null)
+                throw new ApiException(400, "Missing required parameter 'gatewaySiteFailoverActionConfig' when calling PolicyConnectivityApi->GlobalInfraGatewaySiteFailoverAction");
+
+            // The body object was checked for null above. Its contents are not validated here.
+            RequestOptions requestOptions = new RequestOptions();
+
+            // This is the only operation here that sends a body, so it is the only one with a
+            // non-empty content type list. The DELETE operations leave the list empty so that no
+            // Content-Type header is added.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"            };
+
+            // to determine the Content-Type header 
+            var _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The list holds application/json, so a Content-Type header is expected here.
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header 
+            var _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            // The Accept header is added only when a value is selected.
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // body params
+            requestOptions.Data = gatewaySiteFailoverActionConfig;
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both a username and a non-empty password
+                // are set.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key goes in its own ApiKeyAuth header.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // Bearer shares the Authorization header name with Basic.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var response = this.Client.Post<Object>("/global-infra/tier-0s?action=site_failover", requestOptions, this.Configuration);
+            // Without a factory, error responses are returned, not thrown.
+            if (ExceptionFactory != null)
+            {
+                // "GatewaySiteFailoverAction" names the operation for the factory.
+                var exception = ExceptionFactory("GlobalInfraGatewaySiteFailoverAction", response);
+                if (exception != null) throw exception;
+            }
+
+            // The caller receives the full response.
+            return response;
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public void GlobalInfraGatewaySiteFailoverAction(GatewaySiteFailoverActionConfig gatewaySiteFailoverActionConfig)
+        {
+            GlobalInfraGatewaySiteFailoverActionWithHttpInfo(gatewaySiteFailoverActionConfig);
         }
 
     }

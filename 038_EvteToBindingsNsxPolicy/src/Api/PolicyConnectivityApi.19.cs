@@ -104,6 +104,106 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Read the information of a Tier-0 Gateway Route Map (asynchronously)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="routeMapId"></param>
+        /// <returns>Task of ApiResponse (Tier0RouteMap)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap> GetRouteMapWithHttpInfo(string tier0Id, string routeMapId)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->GetRouteMap");
+            // verify the required parameter 'routeMapId' is set
+            if (routeMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'routeMapId' when calling PolicyConnectivityApi->GetRouteMap");
+
+            // The four identifiers are checked only for null before this point, so an empty string
+            // passes and is placed into the path as it is.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            String[] _contentTypes = new String[] {
+            };
+            // A GET here sends no body, so the list of content types is empty. The Content-Type
+            // header is added only when the helper returns a value other than null.
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                    "application/json"
+            };
+            // Only JSON is offered. The Accept header is set only when the helper gives back a
+            // value.
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // Each name must match a placeholder in the route template exactly, for example
+            // "tier-0-id" for "{tier-0-id}". A name that does not match leaves that placeholder
+            // unfilled.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-map-id", routeMapId, false, false));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both a non-empty username and a password of
+                // length above zero are set. The password is turned into plain text here so it can
+                // be joined as "user:password" before encoding.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key is looked up once for the test and again for the value. The header is
+                // added only when the prefixed key is not empty.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuthz) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This check runs after the basic one and uses the same header name. When both a
+                // username and password and an access token are set, both values go to
+                // HeaderParameters under "Authorization".
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap>("/infra/tier-0s/{tier-0-id}/route-maps/{route-map-id}", requestOptions, this.Configuration);
+
+            // With no factory set, every response is returned to the caller whatever its status.
+            if (this.ExceptionFactory != null)
+            {
+                // The operation name passed here lets the factory tell which call produced the
+                // response. A null result means the response is accepted.
+                Exception _exception = this.ExceptionFactory("GetRouteMap", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            // The full response is returned, so callers can still read the status and headers
+            // after the factory has let it through.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Read the information of a Tier-0 Gateway Route Map (asynchronously)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="routeMapId"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap GetRouteMap(string tier0Id, string routeMapId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap> localVarResponse = GetRouteMapWithHttpInfo(tier0Id, routeMapId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Read segment specified by path
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
@@ -434,6 +534,121 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// If a BGP neighbor config with the neighbor-id is not already present, create a new BGP neighbor config. If it already exists, replace the BGP neighbor config with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="neighborId"></param>
+        /// <param name="bgpNeighborConfig"></param>
+        /// <param name="_Override">.</param>
+        /// <returns>ApiResponse of BgpNeighborConfig</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig > CreateOrReplaceBgpNeighborConfigWithHttpInfo(string tier0Id, string localeServiceId, string neighborId, EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig bgpNeighborConfig, bool? _Override = default(bool?))
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->CreateOrReplaceBgpNeighborConfig");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->CreateOrReplaceBgpNeighborConfig");
+            // verify the required parameter 'neighborId' is set
+            if (neighborId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'neighborId' when calling PolicyConnectivityApi->CreateOrReplaceBgpNeighborConfig");
+            // verify the required parameter 'bgpNeighborConfig' is set
+            if (bgpNeighborConfig == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'bgpNeighborConfig' when calling PolicyConnectivityApi->CreateOrReplaceBgpNeighborConfig");
+
+            // All four arguments, the body included, are checked for null above. A null body
+            // therefore fails before any request is sent.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            // This call sends a body, so JSON is offered as its content type.
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                    "application/json"
+            };
+            // A JSON reply is expected.
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // The tier-0 identifier fills the first placeholder in the global-infra route.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            // The locale service identifier fills the second placeholder.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            // The neighbor identifier picks the entry that this PUT creates or replaces.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("neighbor-id", neighborId, false, false));
+            // The override flag is added to the query only when the caller passes true or false.
+            // With null it is left off, and the server's own default applies.
+            if (_Override != null)
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override, "form", true));
+
+            // The whole object is sent as the body. A PUT replaces an existing entry with it, so
+            // fields left unset are sent as the object holds them.
+            requestOptions.Data = bgpNeighborConfig;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // This runs only when a username and a password of length above zero are both set.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key value is sent under its own header name, with its prefix if one is
+                // configured.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuthz) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This is added after the basic value and under the same header name.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig> localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp/neighbors/{neighbor-id}", requestOptions, this.Configuration);
+            // The PUT response passes through the factory hook before it is returned.
+            if (this.ExceptionFactory != null)
+            {
+                // The name is the operation name, which both the synchronous and asynchronous
+                // versions share.
+                Exception _exception = this.ExceptionFactory("CreateOrReplaceBgpNeighborConfig", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            // The full response is returned so callers can read the status of the create or
+            // replace.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// If a BGP neighbor config with the neighbor-id is not already present, create a new BGP neighbor config. If it already exists, replace the BGP neighbor config with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="neighborId"></param>
+        /// <param name="bgpNeighborConfig"></param>
+        /// <param name="_Override">.</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig CreateOrReplaceBgpNeighborConfig(string tier0Id, string localeServiceId, string neighborId, EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig bgpNeighborConfig, bool? _Override = default(bool?))
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig> localVarResponse = CreateOrReplaceBgpNeighborConfigWithHttpInfo(tier0Id, localeServiceId, neighborId, bgpNeighborConfig, _Override);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// If a BGP neighbor config with the neighbor-id is not already present, create a new BGP neighbor config. If it already exists, replace the BGP neighbor config with this object. (asynchronously)
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
@@ -653,6 +868,109 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The full response is returned.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// If the BGP routing config under the given parents is not already present, create a new BGP routing config. If it already exists, replace the BGP routing config with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="bgpRoutingConfig"></param>
+        /// <param name="_Override">.</param>
+        /// <returns>ApiResponse of BgpRoutingConfig</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig > CreateOrReplaceBgpRoutingConfigWithHttpInfo(string tier0Id, string localeServiceId, EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig bgpRoutingConfig, bool? _Override = default(bool?))
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->CreateOrReplaceBgpRoutingConfig");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyConnectivityApi->CreateOrReplaceBgpRoutingConfig");
+            // verify the required parameter 'bgpRoutingConfig' is set
+            if (bgpRoutingConfig == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'bgpRoutingConfig' when calling PolicyConnectivityApi->CreateOrReplaceBgpRoutingConfig");
+
+            // The body and both identifiers are checked for null before this point.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            // The body is sent as JSON.
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                    "application/json"
+            };
+            // A JSON reply is expected.
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // This route has no neighbor part. It ends at "/bgp", so it addresses the single BGP
+            // routing config under the locale service.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false, false));
+            // The locale service identifier is the last placeholder in this route.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            // The override flag is sent only when it is not null.
+            if (_Override != null)
+                requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override, "form", true));
+
+            // The whole routing config is the body. An existing config is replaced by it.
+            requestOptions.Data = bgpRoutingConfig;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials need both a username and a non-empty password.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key header is added when a key is configured.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuthz) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer value uses the same header name as basic and is added after it.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig> localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/bgp", requestOptions, this.Configuration);
+            // Any non-null exception that the factory returns is thrown here.
+            if (this.ExceptionFactory != null)
+            {
+                // This name identifies the routing config operation to the factory.
+                Exception _exception = this.ExceptionFactory("CreateOrReplaceBgpRoutingConfig", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            // The full response is returned.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// If the BGP routing config under the given parents is not already present, create a new BGP routing config. If it already exists, replace the BGP routing config with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="bgpRoutingConfig"></param>
+        /// <param name="_Override">.</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig CreateOrReplaceBgpRoutingConfig(string tier0Id, string localeServiceId, EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig bgpRoutingConfig, bool? _Override = default(bool?))
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig> localVarResponse = CreateOrReplaceBgpRoutingConfigWithHttpInfo(tier0Id, localeServiceId, bgpRoutingConfig, _Override);
+            return localVarResponse.Data;
         }
 
         /// <summary>

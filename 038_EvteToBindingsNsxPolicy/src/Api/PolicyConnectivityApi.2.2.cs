@@ -354,6 +354,114 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Create or update Segment
+        /// </summary>
+        /// <remarks>
+        /// API to create or replace segment
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="segment"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchInfraSegmentWithHttpInfo(string segmentId, Segment segment)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+            {
+                // A null segment id fails locally with 400, while an empty string is not caught
+                // here.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegment");
+            }
+
+            // verify the required parameter 'segment' is set
+            if (segment == null)
+            {
+                // The segment body is required and becomes the PATCH payload.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segment' when calling PolicyConnectivityApi->GlobalInfraPatchInfraSegment");
+            }
+
+            // Options are per call so concurrent calls stay isolated.
+            var localVarRequestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            // Content-Type is only set when a value is chosen.
+            String localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            }
+
+            // Accept is only set when a value is chosen.
+            String localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+            }
+
+            // "segment-id" must match the route placeholder below.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            // The segment model is sent as the body.
+            localVarRequestOptions.Data = segment;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials need both parts to be non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key header is added only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The token branch is independent of the Basic branch.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/segments/{segment-id}", localVarRequestOptions, this.Configuration);
+            // When no factory is set, an error status reaches the caller as a returned response.
+            if (ExceptionFactory != null)
+            {
+                // This call is identified to the factory by its operation name.
+                Exception _exception = ExceptionFactory("GlobalInfraPatchInfraSegment", localVarResponse);
+                if (_exception != null)
+                {
+                    // A null from the factory lets the response through.
+                    throw _exception;
+                }
+            }
+
+            // The response is returned unchanged.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update Segment
+        /// </summary>
+        /// <remarks>
+        /// API to create or replace segment
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="segment"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchInfraSegment(string segmentId, Segment segment)
+        {
+            GlobalInfraPatchInfraSegmentWithHttpInfo(segmentId, segment);
+        }
+
+        /// <summary>
         /// Create or replace SegmentConnectionBindingMap for given segment
         /// </summary>
         /// <remarks>

@@ -111,6 +111,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
   /// <param name="qosProfileId">Qos Profile ID</param>
   /// <param name="gatewayQosProfile"></param>
   /// <param name="_Override">Is this change a global config override. Setting 'true' sets this as a user provided global config value. Setting 'false' sets this as the built-in global config (optional, default to true)</param>
+  /// <returns>GatewayQosProfile</returns>
+        public GatewayQosProfile GlobalInfraCreateOrReplaceGatewayQosProfile(string qosProfileId, GatewayQosProfile gatewayQosProfile, bool? _Override = default(bool?))
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<GatewayQosProfile> localVarResponse = GlobalInfraCreateOrReplaceGatewayQosProfileWithHttpInfo(qosProfileId, gatewayQosProfile, _Override);
+            return localVarResponse.Data;
+        }
+
+  /// <summary>
+  /// Set the user&#39;s Qos Profile
+  /// </summary>
+  /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+  /// <param name="qosProfileId">Qos Profile ID</param>
+  /// <param name="gatewayQosProfile"></param>
+  /// <param name="_Override">Is this change a global config override. Setting 'true' sets this as a user provided global config value. Setting 'false' sets this as the built-in global config (optional, default to true)</param>
   /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
   /// <returns>Task of GatewayQosProfile</returns>
 

@@ -113,6 +113,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="tier1Id">tier-1 id associated with a logical router</param>
         /// <param name="segmentId">segment id of Tier-1 Segment</param>
         /// <param name="portId">port id</param>
+        /// <returns>SegmentPort</returns>
+        public SegmentPort GlobalInfraGetTier1SegmentPort(string tier1Id, string segmentId, string portId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<SegmentPort> localVarResponse = GlobalInfraGetTier1SegmentPortWithHttpInfo(tier1Id, segmentId, portId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Read Port for Segment attached to Tier1. (Available in NSX version 3.2.0 onwards.)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">tier-1 id associated with a logical router</param>
+        /// <param name="segmentId">segment id of Tier-1 Segment</param>
+        /// <param name="portId">port id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SegmentPort</returns>
         public async System.Threading.Tasks.Task<SegmentPort> GlobalInfraGetTier1SegmentPortAsync(string tier1Id, string segmentId, string portId, CancellationToken cancellationToken = default)

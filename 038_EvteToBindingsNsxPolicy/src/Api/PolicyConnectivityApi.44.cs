@@ -119,6 +119,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="dadProfileId"></param>
         /// <param name="ipv6DadProfile"></param>
         /// <param name="_Override"> (optional)</param>
+        /// <returns></returns>
+        public void GlobalInfraPatchIpv6DadProfile(string dadProfileId, Ipv6DadProfile ipv6DadProfile, bool? _Override = default(bool?))
+        {
+            GlobalInfraPatchIpv6DadProfileWithHttpInfo(dadProfileId, ipv6DadProfile, _Override);
+        }
+
+        /// <summary>
+        /// Replace Ipv6DadProfile with PATCH. Required parameters are dad_profile_id, Ipv6DadProfile
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="dadProfileId"></param>
+        /// <param name="ipv6DadProfile"></param>
+        /// <param name="_Override"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of EvteTo.Bindings.Nsx.Policy.Client.ApiResponse</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchIpv6DadProfileAsync(string dadProfileId, Ipv6DadProfile ipv6DadProfile, bool? _Override = default(bool?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))

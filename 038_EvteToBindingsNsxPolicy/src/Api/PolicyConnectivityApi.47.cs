@@ -116,6 +116,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id">Tier-1 ID</param>
         /// <param name="tier1">Tier 1</param>
+        public void GlobalInfraPatchTier1(string tier1Id, Tier1 tier1)
+        {
+            GlobalInfraPatchTier1WithHttpInfo(tier1Id, tier1);
+        }
+
+        /// <summary>
+        /// Update tier-1 Update tier-1 This API is deprecated. Please use PATCH /global-infra/tier-1s/{tier-1-id} instead. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Tier-1 ID</param>
+        /// <param name="tier1">Tier 1</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchTier1Async(string tier1Id, Tier1 tier1, CancellationToken cancellationToken = default)

@@ -855,6 +855,88 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             return localVarResponse;
         }
 
+        /// <summary>
+        /// Read traceflow
+        /// </summary>
+        /// <remarks>
+        /// Read Traceflow.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="traceflowId"></param>
+        /// <returns>ApiResponse of TraceflowConfig</returns>
+        public ApiResponse<TraceflowConfig> ReadTraceflowConfigWithHttpInfo(string traceflowId) {
+            // verify the required parameter 'traceflowId' is set
+            if (traceflowId == null)
+                throw new ApiException(400, "Missing required parameter 'traceflowId' when calling PolicyConnectivityApi->ReadTraceflowConfig");
+
+            // This route lives under /global-infra/traceflows and has no tier-1 or locale segment.
+            var localVarRequestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+            };
+            String[] _accepts = new String[] {
+                    "application/json"
+            };
+
+            // to determine the Content-Type header
+            String _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            String _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // "traceflow-id" is the only placeholder in this route's template.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("traceflow-id", traceflowId, false, false));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic auth is sent only with a non-empty username and password.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if(!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2AuthCode) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This Bearer header shares the "Authorization" key with the Basic header.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // make the HTTP request
+            var localVarResponse = this.Client.Get< TraceflowConfig>("/infra/traceflows/{traceflow-id}", localVarRequestOptions, this.Configuration);
+
+            // The operation name must match the one in this method's parameter message.
+            if (ExceptionFactory != null) {
+                Exception exception = ExceptionFactory("ReadTraceflowConfig", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Callers get the full response, including status and headers.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Read traceflow
+        /// </summary>
+        /// <remarks>
+        /// Read Traceflow.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="traceflowId"></param>
+        /// <returns>TraceflowConfig</returns>
+        public TraceflowConfig ReadTraceflowConfig(string traceflowId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<TraceflowConfig> localVarResponse = ReadTraceflowConfigWithHttpInfo(traceflowId);
+            return localVarResponse.Data;
+        }
+
         #endregion Synchronous Operations
     }
 }

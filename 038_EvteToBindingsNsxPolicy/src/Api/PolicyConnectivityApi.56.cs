@@ -173,6 +173,81 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Read traceflow status summary
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="traceflowId"></param>
+        /// <param name="enforcementPointPath">Path of the enforcement point on which traceflow was injected (optional)</param>
+        /// <returns>ApiResponse of Traceflow</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Traceflow> ReadTraceflowStatusWithHttpInfo(string traceflowId, string enforcementPointPath = null)
+        {
+            // verify the required parameter 'traceflowId' is set
+            if (traceflowId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'traceflowId' when calling PolicyConnectivityApi->ReadTraceflowStatus");
+
+            // The required traceflow identifier is checked above before any request state is
+            // built. A null identifier fails with a local 400 error and nothing is sent.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("traceflow-id", traceflowId, false,false));
+            // The enforcement point is a query parameter, not part of the path. It is left out
+            // entirely when null, so the server decides which point to report.
+            if (enforcementPointPath != null) 
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Traceflow> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.Traceflow>("/infra/traceflows/{traceflow-id}/status", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ReadTraceflowStatus", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Read traceflow status summary
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="traceflowId"></param>
+        /// <param name="enforcementPointPath">Path of the enforcement point on which traceflow was injected (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.Traceflow</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.Traceflow ReadTraceflowStatus(string traceflowId, string enforcementPointPath = null)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.Traceflow> localVarResponse = ReadTraceflowStatusWithHttpInfo(traceflowId, enforcementPointPath);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// This is the awaitable form of the status read. It takes the same optional enforcement
         /// point and a token that can cancel the request.
         /// </summary>
@@ -314,6 +389,82 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Delete RouteMaps
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="routeMapId"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> RemoveRouteMapWithHttpInfo(string tier0Id, string routeMapId)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyConnectivityApi->RemoveRouteMap");
+            // verify the required parameter 'routeMapId' is set
+            if (routeMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'routeMapId' when calling PolicyConnectivityApi->RemoveRouteMap");
+
+            // Both identifiers are checked for null above, because each one fills a path segment.
+            // An empty string passes the check and produces an empty segment.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The names "tier-0-id" and "route-map-id" must match the placeholders in the delete
+            // route. The order in which they are added does not change the URL.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", tier0Id, false,false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("route-map-id", routeMapId, false,false));
+
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = this.Client.Delete<object>("/infra/tier-0s/{tier-0-id}/route-maps/{route-map-id}", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("RemoveRouteMap", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Delete RouteMaps
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="routeMapId"></param>
+        /// <returns></returns>
+        public void RemoveRouteMap(string tier0Id, string routeMapId)
+        {
+            RemoveRouteMapWithHttpInfo(tier0Id, routeMapId);
         }
 
         /// <summary>

@@ -236,6 +236,113 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Create strongly referenced Tier-1 Segment Port
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Tier-1 ID</param>
+        /// <param name="segmentId">Segment ID under which Tier1 Port has to be created</param>
+        /// <param name="portId">Segment Port ID</param>
+        /// <param name="segmentPort"></param>
+        /// <returns>ApiResponse of SegmentPort</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<SegmentPort> GlobalInfraCreateOrReplaceTier1SegmentPortWithHttpInfo(string tier1Id, string segmentId, string portId, SegmentPort segmentPort)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1SegmentPort");
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1SegmentPort");
+            // verify the required parameter 'portId' is set
+            if (portId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1SegmentPort");
+            // verify the required parameter 'segmentPort' is set
+            if (segmentPort == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentPort' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1SegmentPort");
+
+            // Each synchronous call builds its own options. Nothing is shared with the
+            // asynchronous path or with concurrent calls.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+            // The segment port route needs three path values: "tier-1-id", "segment-id" and
+            // "port-id". All three must match the placeholders in the route.
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("port-id", portId, false, false));
+            // The SegmentPort is sent whole as the PUT body, which replaces any existing port with
+            // the same ID.
+            requestOptions.Data = segmentPort;
+
+
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length>0)
+            {
+                // This is the same basic-credential rule as the other calls. It applies only when
+                // both the username and the password are non-empty.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent independently of the other credentials.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // The bearer token is written under the Authorization name after any basic
+                // credentials.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Put<SegmentPort>("/global-infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}", requestOptions, this.Configuration);
+
+            // Without an ExceptionFactory, an error status does not throw here.
+            if (ExceptionFactory != null)
+            {
+                // The name "CreateOrReplaceTier1SegmentPort" is what the factory sees for both the
+                // blocking and the asynchronous form of this call.
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrReplaceTier1SegmentPort", response);
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned, including status and headers.
+            return response;
+        }
+
+        /// <summary>
+        /// Create strongly referenced Tier-1 Segment Port
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Tier-1 ID</param>
+        /// <param name="segmentId">Segment ID under which Tier1 Port has to be created</param>
+        /// <param name="portId">Segment Port ID</param>
+        /// <param name="segmentPort"></param>
+        /// <returns>SegmentPort</returns>
+        public SegmentPort GlobalInfraCreateOrReplaceTier1SegmentPort(string tier1Id, string segmentId, string portId, SegmentPort segmentPort)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<SegmentPort> localVarResponse = GlobalInfraCreateOrReplaceTier1SegmentPortWithHttpInfo(tier1Id, segmentId, portId, segmentPort);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Create strongly referenced Tier-1 Segment Port Create strongly referenced Tier-1 Segment Port
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
@@ -441,6 +548,103 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The full response is returned.
             return response;
+        }
+
+        /// <summary>
+        /// To create StaticRoutes on Tier-1 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Tier1 id</param>
+        /// <param name="routeId">Static routes id</param>
+        /// <param name="staticRoutes">API to create or update route in Tier1</param>
+        /// <returns>ApiResponse of StaticRoutes</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<StaticRoutes> GlobalInfraCreateOrReplaceTier1StaticRoutesWithHttpInfo(string tier1Id, string routeId, StaticRoutes staticRoutes)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1StaticRoutes");
+            // verify the required parameter 'routeId' is set
+            if (routeId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'routeId' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1StaticRoutes");
+            // verify the required parameter 'staticRoutes' is set
+            if (staticRoutes == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'staticRoutes' when calling PolicyConnectivityApi->GlobalInfraCreateOrReplaceTier1StaticRoutes");
+
+            // The static route request uses a fresh options object for each call.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+            // "tier-1-id" and "route-id" fill the placeholders of
+            // "/global-infra/tier-1s/{tier-1-id}/static-routes/{route-id}".
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("route-id", routeId, false, false));
+            // The StaticRoutes object replaces the route stored under routeId.
+            requestOptions.Data = staticRoutes;
+
+
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length>0)
+            {
+                // Basic credentials are sent only when both the username and the password are
+                // non-empty.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is added independently of the other credentials.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // The bearer token is added under the same Authorization name.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Put<StaticRoutes>("/global-infra/tier-1s/{tier-1-id}/static-routes/{route-id}", requestOptions, this.Configuration);
+
+            // Without an ExceptionFactory, error responses come back unthrown.
+            if (ExceptionFactory != null)
+            {
+                // The operation name is shared with the asynchronous variant.
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrReplaceTier1StaticRoutes", response);
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned.
+            return response;
+        }
+
+        /// <summary>
+        /// To create StaticRoutes on Tier-1 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Tier1 id</param>
+        /// <param name="routeId">Static routes id</param>
+        /// <param name="staticRoutes">API to create or update route in Tier1</param>
+        /// <returns>StaticRoutes</returns>
+        public StaticRoutes GlobalInfraCreateOrReplaceTier1StaticRoutes(string tier1Id, string routeId, StaticRoutes staticRoutes)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<StaticRoutes> localVarResponse = GlobalInfraCreateOrReplaceTier1StaticRoutesWithHttpInfo(tier1Id, routeId, staticRoutes);
+            return localVarResponse.Data;
         }
 
         /// <summary>
@@ -821,6 +1025,96 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The full response is returned.
             return response;
+        }
+
+        /// <summary>
+        /// Create or Update EvpnTenantConfig This API is used to configure EVPN sub-object classes like tunnels, VNI(Virtual Network Identifier) pools and import/export hosts etc. Create or update EVPN tenant configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="configId"></param>
+        /// <param name="evpnTenantConfig">EVPN tenant configuration request body</param>
+        /// <returns>ApiResponse of EvpnTenantConfig</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvpnTenantConfig> GlobalInfraCreateOrUpdateEvpnTenantConfigWithHttpInfo(string configId, EvpnTenantConfig evpnTenantConfig)
+        {
+            // verify the required parameter 'configId' is set
+            if (configId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'configId' when calling PolicyConnectivityApi->GlobalInfraCreateOrUpdateEvpnTenantConfig");
+            // verify the required parameter 'evpnTenantConfig' is set
+            if (evpnTenantConfig == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'evpnTenantConfig' when calling PolicyConnectivityApi->GlobalInfraCreateOrUpdateEvpnTenantConfig");
+
+            // A fresh options object is created for each tenant update.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+            // "config-id" must match the placeholder in "/global-infra/evpn-tenant-configs/{config-id}".
+            requestOptions.PathParameters2.Add(new PathParameter("config-id", configId, false, false));
+            // The PUT body creates the tenant configuration or updates the existing one.
+            requestOptions.Data = evpnTenantConfig;
+
+
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length>0)
+            {
+                // Basic credentials are sent only when both the username and the password are
+                // non-empty.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent independently of the other credentials.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // The bearer token is written under the Authorization name.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Put<EvpnTenantConfig>("/global-infra/evpn-tenant-configs/{config-id}", requestOptions, this.Configuration);
+
+            // Without a factory, error responses are returned unthrown.
+            if (ExceptionFactory != null)
+            {
+                // This name is shared with the asynchronous form.
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrUpdateEvpnTenantConfig", response);
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned.
+            return response;
+        }
+
+        /// <summary>
+        /// Create or Update EvpnTenantConfig This API is used to configure EVPN sub-object classes like tunnels, VNI(Virtual Network Identifier) pools and import/export hosts etc. Create or update EVPN tenant configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="configId"></param>
+        /// <param name="evpnTenantConfig">EVPN tenant configuration request body</param>
+        /// <returns>EvpnTenantConfig</returns>
+        public EvpnTenantConfig GlobalInfraCreateOrUpdateEvpnTenantConfig(string configId, EvpnTenantConfig evpnTenantConfig)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvpnTenantConfig> localVarResponse = GlobalInfraCreateOrUpdateEvpnTenantConfigWithHttpInfo(configId, evpnTenantConfig);
+            return localVarResponse.Data;
         }
 
         /// <summary>

@@ -234,6 +234,210 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="projectId"></param>
         /// <param name="segmentId"></param>
         /// <param name="portId"></param>
+        /// <returns>ApiResponse of SegmentPort</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentPort> GlobalInfraGetInfraSegmentPortWithHttpInfo(string segmentId, string portId)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GlobalInfraGetInfraSegmentPort");
+            // verify the required parameter 'portId' is set
+            if (portId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityApi->GlobalInfraGetInfraSegmentPort");
+
+            // The checks above reject only null identifiers, and they do so locally with a 400
+            // ApiException before any network call. Empty strings pass those checks and go into
+            // the path unchanged.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // A GET sends no body, so there are no content types to offer. The Content-Type header
+            // is added only if SelectHeaderContentType still returns something for an empty list.
+            string[] _contentTypes = new string[] {
+            };
+            // to determine the Content-Type header
+            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The Accept header is added only when a value was selected. The response is
+            // deserialized into SegmentPort.
+            var localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // This method addresses a port on a segment directly under the project's infra, with
+            // no tier-1 in the path. The keys must match the placeholders in the Get path below.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId, false, false));
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // Basic credentials require both a non-empty username and a non-empty password.
+                // Otherwise this step adds no header, and the request may go out with no
+                // credentials at all.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (apiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The prefixed key is looked up twice, once to test it and once to send it.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearerAuth) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // If basic credentials were set too, this adds a second "Authorization" entry
+                // after the Basic one.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.SegmentPort>("/global-infra/segments/{segment-id}/ports/{port-id}", localVarRequestOptions, this.Configuration);
+
+            // The blocking call goes through this.Client, while the async form uses
+            // AsynchronousClient. Any configuration applied to one of these clients does not
+            // affect the other.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here is the one ExceptionFactory sees. It is shared by
+                // the blocking and async forms, so both report identically.
+                Exception exception = ExceptionFactory("GlobalInfraGetInfraSegmentPort", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The full ApiResponse is returned, so callers can inspect status and headers
+            // alongside Data.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// API call to GetInfraSegmentPort
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.SegmentPort</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentPort GlobalInfraGetInfraSegmentPort(string segmentId, string portId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentPort> localVarResponse = GlobalInfraGetInfraSegmentPortWithHttpInfo(segmentId, portId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// API call to GetInfraSegmentPort
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <returns>ApiResponse of SegmentPort</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentPort> GetInfraSegmentPortWithHttpInfo(string segmentId, string portId)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyConnectivityApi->GetInfraSegmentPort");
+            // verify the required parameter 'portId' is set
+            if (portId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'portId' when calling PolicyConnectivityApi->GetInfraSegmentPort");
+
+            // The checks above reject only null identifiers, and they do so locally with a 400
+            // ApiException before any network call. Empty strings pass those checks and go into
+            // the path unchanged.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // A GET sends no body, so there are no content types to offer. The Content-Type header
+            // is added only if SelectHeaderContentType still returns something for an empty list.
+            string[] _contentTypes = new string[] {
+            };
+            // to determine the Content-Type header
+            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The Accept header is added only when a value was selected. The response is
+            // deserialized into SegmentPort.
+            var localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // This method addresses a port on a segment directly under the project's infra, with
+            // no tier-1 in the path. The keys must match the placeholders in the Get path below.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId, false, false));
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // Basic credentials require both a non-empty username and a non-empty password.
+                // Otherwise this step adds no header, and the request may go out with no
+                // credentials at all.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (apiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The prefixed key is looked up twice, once to test it and once to send it.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearerAuth) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // If basic credentials were set too, this adds a second "Authorization" entry
+                // after the Basic one.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.SegmentPort>("/infra/segments/{segment-id}/ports/{port-id}", localVarRequestOptions, this.Configuration);
+
+            // The blocking call goes through this.Client, while the async form uses
+            // AsynchronousClient. Any configuration applied to one of these clients does not
+            // affect the other.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here is the one ExceptionFactory sees. It is shared by
+                // the blocking and async forms, so both report identically.
+                Exception exception = ExceptionFactory("GetInfraSegmentPort", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The full ApiResponse is returned, so callers can inspect status and headers
+            // alongside Data.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// API call to GetInfraSegmentPort
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.SegmentPort</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentPort GetInfraSegmentPort(string segmentId, string portId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentPort> localVarResponse = GetInfraSegmentPortWithHttpInfo(segmentId, portId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// API call to GetInfraSegmentPort
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SegmentPort</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.SegmentPort> OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentPortAsync(string orgId, string projectId, string segmentId, string portId, System.Threading.CancellationToken cancellationToken = default)

@@ -104,6 +104,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Create or replace PolicyContextProfile. This operation is the same as a PATCH operation. If a PolicyContextProfile with the context-profile-id is not already present, create a new PolicyContextProfile. If it already exists, replace the PolicyContextProfile with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="contextProfileId">Context profile ID</param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override">Please use the HTTP request header X-Allow-Overwrite instead (optional)</param>
+        /// <returns><see cref="ApiResponse" />: Custom signature schema which can be shared across policy objects.</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile> GlobalInfraPutCreateOrUpdatePolicyContextProfileWithHttpInfo(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = default(bool?))
+        {
+            // verify the required parameter 'contextProfileId' is set
+            if (contextProfileId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'contextProfileId' when calling PolicyContextProfileApi->GlobalInfraPutCreateOrUpdatePolicyContextProfile");
+            // verify the required parameter 'policyContextProfile' is set
+            if (policyContextProfile == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyContextProfile' when calling PolicyContextProfileApi->GlobalInfraPutCreateOrUpdatePolicyContextProfile");
+
+            // A fresh RequestOptions per call keeps headers, path and query values from one
+            // request out of the next, since every step below only adds to it.
+            EvteTo.Binding.OpenApi.Client.RequestOptions request_options = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The body is sent as JSON, so both the request content type and the accepted response
+            // type are JSON.
+            string[] _contentTypes = new string[] { "application/json" };
+            string[] _accepts = new string[] { "application/json" };
+            // The selected content type may be null, and the header is then left out rather than
+            // sent empty.
+            var request_options_content_type = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (request_options_content_type != null)
+                request_options.HeaderParameters.Add("Content-Type", request_options_content_type);
+
+            var request_options_accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (request_options_accept != null)
+                request_options.HeaderParameters.Add("Accept", request_options_accept);
+
+            // The value fills the {context-profile-id} placeholder in the PUT path; null was
+            // already rejected above, so this always has a value.
+            request_options.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("context-profile-id", contextProfileId));
+
+            // Only a non-null flag is sent as the "override" query parameter; leaving it null
+            // sends nothing and the server applies its own default.
+            if (_Override != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override));
+            }
+
+            // The profile object becomes the PUT body; it replaces any existing profile with the
+            // same id rather than merging into it.
+            request_options.Data = policyContextProfile;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both username and password are non-empty.
+                // For example, user "user" with password "pw" gives "Basic dXNlcjpwdw==".
+                request_options.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key value is read twice, once for the check and once for the header, and
+                // goes under its own "ApiKeyAuth" header name.
+                request_options.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer token uses the same "Authorization" header name as Basic above, and
+                // it is added after it. A configuration holding both credentials therefore reaches
+                // this line with that header already present.
+                request_options.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile>("/global-infra/context-profiles/{context-profile-id}", request_options, this.Configuration);
+
+            // With no ExceptionFactory set, the response is returned whatever its status, and the
+            // caller must inspect it; a factory that returns null for a response also lets it
+            // through.
+            if (this.ExceptionFactory != null)
+            {
+                Exception exception = this.ExceptionFactory("GlobalInfraPutCreateOrUpdatePolicyContextProfile", response);
+                if (exception != null) throw exception;
+            }
+
+            // The full ApiResponse is returned so callers can read the status and headers as well
+            // as the deserialized profile.
+            return response;
+        }
+
+        /// <summary>
+        /// Create or replace PolicyContextProfile. This operation is the same as a PATCH operation. If a PolicyContextProfile with the context-profile-id is not already present, create a new PolicyContextProfile. If it already exists, replace the PolicyContextProfile with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="contextProfileId">Context profile ID</param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override">Please use the HTTP request header X-Allow-Overwrite instead (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile GlobalInfraPutCreateOrUpdatePolicyContextProfile(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = default(bool?))
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile> localVarResponse = GlobalInfraPutCreateOrUpdatePolicyContextProfileWithHttpInfo(contextProfileId, policyContextProfile, _Override);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Retrieve the information about profiles and its attribute types that support the start and end ports property. Following are the supported profiles and its attributes:.  1) PrefixListProfile but doesn&#x27;t support start and end ports.Use AttributeSet instead. 2) AttributeSet, support start and end ports for all the attributes.  3) AttributeReflectorProfile - Supports AVI_POOL_CONFIG attribute that supports Start and End ports. 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -254,6 +254,212 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="contextProfileId"></param>
         /// <param name="policyContextProfile"></param>
         /// <param name="_Override"> Default is false; If true: Server will override mark_for_delete flag on referenced object (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchCreateOrUpdatePolicyContextProfileWithHttpInfo(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = null)
+        {
+            // verify the required parameter 'contextProfileId' is set
+            if (contextProfileId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'contextProfileId' when calling PolicyContextProfileApi->PatchCreateOrUpdatePolicyContextProfile");
+            // verify the required parameter 'policyContextProfile' is set
+            if (policyContextProfile == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyContextProfile' when calling PolicyContextProfileApi->PatchCreateOrUpdatePolicyContextProfile");
+
+            // All four required arguments, including the request body, are checked against null
+            // above. The checks happen before this point, so a missing body never becomes an empty
+            // PATCH.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The profile is sent as the JSON body, so the content type is "application/json".
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // "context-profile-id" fills the last placeholder of the PATCH path. The three path
+            // parameters must stay in step with the URL template below.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("context-profile-id", contextProfileId));
+            // The override flag is sent only when the caller supplies it. When it is null, the
+            // server default, described as false, applies.
+            if (_Override != null) 
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
+            // The profile object becomes the request body and is serialised by the client when the
+            // request is sent.
+            localVarRequestOptions.Data = policyContextProfile;
+
+            // authentication (basic_auth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // This uses the same rule as the other operations: basic auth is added only when
+                // both the username and the password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is added only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearer token) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This also writes "Authorization", after the basic block. Keep the order in line
+                // with the other operations in this class.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/context-profiles/{context-profile-id}", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, a non-success response to this PATCH is returned rather than
+            // thrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("PatchCreateOrUpdatePolicyContextProfile", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The response type is Object because this operation defines no response model. The
+            // Data property carries no typed profile.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or patch a ContextProfile instance
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="contextProfileId"></param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override"> Default is false; If true: Server will override mark_for_delete flag on referenced object (optional)</param>
+        /// <returns></returns>
+        public void PatchCreateOrUpdatePolicyContextProfile(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = null)
+        {
+            PatchCreateOrUpdatePolicyContextProfileWithHttpInfo(contextProfileId, policyContextProfile, _Override);
+        }
+
+        /// <summary>
+        /// Create or patch a ContextProfile instance
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="contextProfileId"></param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override"> Default is false; If true: Server will override mark_for_delete flag on referenced object (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchCreateOrUpdatePolicyContextProfileWithHttpInfo(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = null)
+        {
+            // verify the required parameter 'contextProfileId' is set
+            if (contextProfileId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'contextProfileId' when calling PolicyContextProfileApi->GlobalInfraPatchCreateOrUpdatePolicyContextProfile");
+            // verify the required parameter 'policyContextProfile' is set
+            if (policyContextProfile == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyContextProfile' when calling PolicyContextProfileApi->GlobalInfraPatchCreateOrUpdatePolicyContextProfile");
+
+            // All four required arguments, including the request body, are checked against null
+            // above. The checks happen before this point, so a missing body never becomes an empty
+            // PATCH.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The profile is sent as the JSON body, so the content type is "application/json".
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // "context-profile-id" fills the last placeholder of the PATCH path. The three path
+            // parameters must stay in step with the URL template below.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("context-profile-id", contextProfileId));
+            // The override flag is sent only when the caller supplies it. When it is null, the
+            // server default, described as false, applies.
+            if (_Override != null) 
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("override", _Override, "form", true));
+            // The profile object becomes the request body and is serialised by the client when the
+            // request is sent.
+            localVarRequestOptions.Data = policyContextProfile;
+
+            // authentication (basic_auth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // This uses the same rule as the other operations: basic auth is added only when
+                // both the username and the password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is added only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearer token) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This also writes "Authorization", after the basic block. Keep the order in line
+                // with the other operations in this class.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/global-infra/context-profiles/{context-profile-id}", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, a non-success response to this PATCH is returned rather than
+            // thrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraPatchCreateOrUpdatePolicyContextProfile", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The response type is Object because this operation defines no response model. The
+            // Data property carries no typed profile.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or patch a ContextProfile instance
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="contextProfileId"></param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override"> Default is false; If true: Server will override mark_for_delete flag on referenced object (optional)</param>
+        /// <returns></returns>
+        public void GlobalInfraPatchCreateOrUpdatePolicyContextProfile(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = null)
+        {
+            GlobalInfraPatchCreateOrUpdatePolicyContextProfileWithHttpInfo(contextProfileId, policyContextProfile, _Override);
+        }
+
+        /// <summary>
+        /// Create or patch a ContextProfile instance
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="contextProfileId"></param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override"> Default is false; If true: Server will override mark_for_delete flag on referenced object (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task OrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfileAsync(string orgId, string projectId, string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
@@ -454,6 +660,176 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="orgId"></param>
         /// <param name="projectId"></param>
         /// <param name="policyCustomAttributes"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchCustomAttributeWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes policyCustomAttributes)
+        {
+            // verify the required parameter 'policyCustomAttributes' is set
+            if (policyCustomAttributes == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyCustomAttributes' when calling PolicyContextProfileApi->PatchCustomAttribute");
+
+            // Three arguments are required above, and there is no path parameter for an attribute
+            // id.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The custom attributes are sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Only the org and project placeholders appear in this path. The fixed "default"
+            // segment in the URL is not a parameter.
+            // The custom attributes object is the request body.
+            localVarRequestOptions.Data = policyCustomAttributes;
+
+            // authentication (basic_auth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic auth is added only when both the username and the password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearer token) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This block also sets "Authorization" and runs after the basic block.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/context-profiles/custom-attributes/default", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, error statuses are returned to the caller rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("PatchCustomAttribute", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // This returns an untyped response because the operation has no response model.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyCustomAttributes"></param>
+        /// <returns></returns>
+        public void PatchCustomAttribute(EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes policyCustomAttributes)
+        {
+            PatchCustomAttributeWithHttpInfo(policyCustomAttributes);
+        }
+
+        /// <summary>
+        /// Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyCustomAttributes"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchCustomAttributeWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes policyCustomAttributes)
+        {
+            // verify the required parameter 'policyCustomAttributes' is set
+            if (policyCustomAttributes == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyCustomAttributes' when calling PolicyContextProfileApi->GlobalInfraPatchCustomAttribute");
+
+            // Three arguments are required above, and there is no path parameter for an attribute
+            // id.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The custom attributes are sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Only the org and project placeholders appear in this path. The fixed "default"
+            // segment in the URL is not a parameter.
+            // The custom attributes object is the request body.
+            localVarRequestOptions.Data = policyCustomAttributes;
+
+            // authentication (basic_auth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic auth is added only when both the username and the password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearer token) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This block also sets "Authorization" and runs after the basic block.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/global-infra/context-profiles/custom-attributes/default", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, error statuses are returned to the caller rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraPatchCustomAttribute", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // This returns an untyped response because the operation has no response model.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyCustomAttributes"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchCustomAttribute(EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes policyCustomAttributes)
+        {
+            GlobalInfraPatchCustomAttributeWithHttpInfo(policyCustomAttributes);
+        }
+
+        /// <summary>
+        /// Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyCustomAttributes"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task OrgsOrgIdProjectsProjectIdInfraPatchCustomAttributeAsync(string orgId, string projectId, EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes policyCustomAttributes, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
@@ -637,6 +1013,178 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This returns an untyped response.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// (deprecated) Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyAttributes"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        [Obsolete]
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchCustomAttributeListWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.PolicyAttributes policyAttributes)
+        {
+            // verify the required parameter 'policyAttributes' is set
+            if (policyAttributes == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyAttributes' when calling PolicyContextProfileApi->PatchCustomAttributeList");
+
+            // The three required arguments are checked above before this point.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The PolicyAttributes body is sent as JSON.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The Content-Type header is added only when a type is selected.
+            string localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // Accept is always "application/json" for this operation.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Only the org and project placeholders exist in this path.
+            // PolicyAttributes becomes the request body.
+            localVarRequestOptions.Data = policyAttributes;
+
+            // authentication (basic_auth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic auth requires both a non-empty username and a non-empty password.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearer token) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer block sets the same header name as basic, after it.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/context-profiles/custom-attributes", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, non-success statuses are returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("PatchCustomAttributeList", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // This returns an untyped response.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// (deprecated) Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyAttributes"></param>
+        /// <returns></returns>
+        public void PatchCustomAttributeList(EvteTo.Bindings.Nsx.Policy.Model.PolicyAttributes policyAttributes)
+        {
+            PatchCustomAttributeListWithHttpInfo(policyAttributes);
+        }
+
+        /// <summary>
+        /// (deprecated) Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyAttributes"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        [Obsolete]
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchCustomAttributeListWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.PolicyAttributes policyAttributes)
+        {
+            // verify the required parameter 'policyAttributes' is set
+            if (policyAttributes == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyAttributes' when calling PolicyContextProfileApi->GlobalInfraPatchCustomAttributeList");
+
+            // The three required arguments are checked above before this point.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The PolicyAttributes body is sent as JSON.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The Content-Type header is added only when a type is selected.
+            string localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // Accept is always "application/json" for this operation.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Only the org and project placeholders exist in this path.
+            // PolicyAttributes becomes the request body.
+            localVarRequestOptions.Data = policyAttributes;
+
+            // authentication (basic_auth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic auth requires both a non-empty username and a non-empty password.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is sent only when the prefixed key is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearer token) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer block sets the same header name as basic, after it.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/global-infra/context-profiles/custom-attributes", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, non-success statuses are returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraPatchCustomAttributeList", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // This returns an untyped response.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// (deprecated) Create or update custom attributes in context profile
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="policyAttributes"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchCustomAttributeList(EvteTo.Bindings.Nsx.Policy.Model.PolicyAttributes policyAttributes)
+        {
+            GlobalInfraPatchCustomAttributeListWithHttpInfo(policyAttributes);
         }
 
         /// <summary>

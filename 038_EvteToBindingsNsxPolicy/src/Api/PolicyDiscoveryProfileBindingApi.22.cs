@@ -126,6 +126,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="groupId"> </param>
         /// <param name="discoveryProfileBindingMapId"> </param>
         /// <param name="groupDiscoveryProfileBindingMap"> </param>
+        /// <returns></returns>
+        public void PatchGroupDiscoveryProfileBinding(string domainId, string groupId, string discoveryProfileBindingMapId, GroupDiscoveryProfileBindingMap groupDiscoveryProfileBindingMap)
+        {
+            PatchGroupDiscoveryProfileBindingWithHttpInfo(domainId, groupId, discoveryProfileBindingMapId, groupDiscoveryProfileBindingMap);
+        }
+
+        /// <summary>
+        /// Add Group DiscoveryProfileBindingMap For Domain
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <param name="domainId"> </param>
+        /// <param name="groupId"> </param>
+        /// <param name="discoveryProfileBindingMapId"> </param>
+        /// <param name="groupDiscoveryProfileBindingMap"> </param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task PatchGroupDiscoveryProfileBindingAsync(string domainId, string groupId, string discoveryProfileBindingMapId, GroupDiscoveryProfileBindingMap groupDiscoveryProfileBindingMap, CancellationToken cancellationToken = default)

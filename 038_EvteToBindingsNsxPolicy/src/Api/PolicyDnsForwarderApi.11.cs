@@ -450,6 +450,100 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// Update will update the Policy DNS forwarder zone.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="dnsForwarderZoneId"></param>
+        /// <param name="policyDnsForwarderZone"></param>
+        /// <returns>Model.PolicyDnsForwarderZone</returns>
+        public ApiResponse<Model.PolicyDnsForwarderZone> OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZoneWithHttpInfo(string orgId, string projectId, string dnsForwarderZoneId, Model.PolicyDnsForwarderZone policyDnsForwarderZone)
+        {
+            // verify the required parameter 'dnsForwarderZoneId' is set
+            if (dnsForwarderZoneId == null)
+                throw new ApiException(400, "Missing required parameter 'dnsForwarderZoneId' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZone");
+            // verify the required parameter 'policyDnsForwarderZone' is set
+            if (policyDnsForwarderZone == null)
+                throw new ApiException(400, "Missing required parameter 'policyDnsForwarderZone' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZone");
+
+            // The zone update targets a zone by its own identifier, not by a gateway, so the path
+            // has no tier segment.
+            if (orgId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orgId' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZone");
+            if (projectId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'projectId' when calling PolicyDnsForwarderApi->OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZone");
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The name must match the "{dns-forwarder-zone-id}" placeholder in the path used
+            // below.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("dns-forwarder-zone-id", dnsForwarderZoneId, false, false));
+            requestOptions.Data = policyDnsForwarderZone;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null && this.Configuration.Password.Length > 0))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // This is a synchronous, blocking PUT with no cancellation.
+            var response = this.Client.Put<Model.PolicyDnsForwarderZone>("/orgs/{org-id}/projects/{project-id}/infra/dns-forwarder-zones/{dns-forwarder-zone-id}", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // If the factory returns an exception, it is thrown after the server has already
+                // handled the request.
+                Exception exception = ExceptionFactory("OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZone", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Update will update the Policy DNS forwarder zone.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="dnsForwarderZoneId"></param>
+        /// <param name="policyDnsForwarderZone"></param>
+        /// <returns>Model.PolicyDnsForwarderZone</returns>
+        public Model.PolicyDnsForwarderZone OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZone(string orgId, string projectId, string dnsForwarderZoneId, Model.PolicyDnsForwarderZone policyDnsForwarderZone)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PolicyDnsForwarderZone> localVarResponse = OrgsOrgIdProjectsProjectIdInfraUpdatePolicyDnsForwarderZoneWithHttpInfo(orgId, projectId, dnsForwarderZoneId, policyDnsForwarderZone);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Update will update the Policy DNS forwarder zone.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="dnsForwarderZoneId"></param>
         /// <param name="policyDnsForwarderZone"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>

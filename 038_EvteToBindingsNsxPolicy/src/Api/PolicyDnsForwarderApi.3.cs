@@ -107,6 +107,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Updates the forwarders status for specified tier-1.
+        /// </summary>
+        /// <exception cref="Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="action"></param>
+        /// <param name="enforcementPointPath">Path of the enforcement point (optional)</param>
+        /// <returns>Task of ApiResponse</returns>
+        public Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPerformEPActionForDnsForwarderAtTier1WithHttpInfo(string tier1Id, string action, string enforcementPointPath = null)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyDnsForwarderApi->GlobalInfraPerformEPActionForDnsForwarderAtTier1");
+            // verify the required parameter 'action' is set
+            if (action == null)
+                throw new Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'action' when calling PolicyDnsForwarderApi->GlobalInfraPerformEPActionForDnsForwarderAtTier1");
+
+            // The options object is built fresh for each call, so headers and parameters from one
+            // request never carry over into the next.
+            RequestOptions requestOptions = new RequestOptions();
+
+            // The list of body types is empty because this POST sends no body; the action travels
+            // only in the query string.
+            String[] contentTypes = new String[0];
+            // The header is added only when the helper returns a value, so an empty list of body
+            // types can leave Content-Type off the request.
+            String contentType = Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(contentTypes);
+            if (contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", contentType);
+
+            // Only JSON is offered, so the response is always requested as JSON.
+            String acceptType = Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(new String[] { "application/json" });
+            if (acceptType != null)
+                requestOptions.HeaderParameters.Add("Accept", acceptType);
+
+            // The tier-1 id fills the {tier-1-id} placeholder in the route below. An empty string
+            // passes the null check above and is still substituted.
+            requestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            // The action is always sent because it is required. Null is rejected above, but an
+            // empty string is not.
+            requestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", true));
+            // The enforcement point is added only when given, so a null value leaves it out of the
+            // query entirely.
+            if (enforcementPointPath != null)
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic sign-in is added only when both a user name and a non-empty password are
+                // set. The value is the Base64 of "user:password"; for example, "a:b" becomes
+                // "Basic YTpi".
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key goes in a header named "ApiKeyAuth", with any configured prefix
+                // already joined by GetApiKeyWithPrefix. It is added independently of the other
+                // two schemes.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuthAccessToken) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer token is checked after Basic and uses the same "Authorization" name,
+                // so the configuration decides which schemes end up on the request.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            ApiResponse<Object> apiResponse =
+                this.Client.Post<Object>("/global-infra/tier-1s/{tier-1-id}/dns-forwarder", requestOptions, this.Configuration);
+
+            // When no factory is set, the response is returned as it came back, whatever its
+            // status.
+            if (ExceptionFactory != null)
+            {
+                // The factory gets the operation name and the full response. It decides whether
+                // this outcome counts as an error.
+                Exception exception = ExceptionFactory("GlobalInfraPerformEPActionForDnsForwarderAtTier1", apiResponse);
+                // A null result from the factory means the response is accepted and returned
+                // unchanged.
+                if (exception != null) throw exception;
+            }
+
+            // The raw response is returned so callers can read the status and headers; the body is
+            // typed only as Object.
+            return apiResponse;
+        }
+
+        /// <summary>
+        /// Updates the forwarders status for specified tier-1.
+        /// </summary>
+        /// <exception cref="Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="action"></param>
+        /// <param name="enforcementPointPath">Path of the enforcement point (optional)</param>
+        /// <returns></returns>
+        public void GlobalInfraPerformEPActionForDnsForwarderAtTier1(string tier1Id, string action, string enforcementPointPath = null)
+        {
+            GlobalInfraPerformEPActionForDnsForwarderAtTier1WithHttpInfo(tier1Id, action, enforcementPointPath);
+        }
+
+        /// <summary>
         /// Lists down all the failed queries for given tier-0.  Supports customized pagination.
         /// </summary>
         /// <exception cref="Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -108,6 +108,100 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// Patch DNS Forwarder For Tier-1. Update DNS forwarder configuration.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <returns>ApiResponse</returns>
+        public ApiResponse<object> GlobalInfraPatchPolicyDnsForwarderOnTier1WithHttpInfo(string tier1Id, PolicyDnsForwarder policyDnsForwarder)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyDnsForwarderApi->GlobalInfraPatchPolicyDnsForwarderOnTier1");
+            // verify the required parameter 'policyDnsForwarder' is set
+            if (policyDnsForwarder == null)
+                throw new ApiException(400, "Missing required parameter 'policyDnsForwarder' when calling PolicyDnsForwarderApi->GlobalInfraPatchPolicyDnsForwarderOnTier1");
+
+            // A new RequestOptions is built for every call, so headers and parameters from one
+            // request never carry into the next.
+            var localVarRequestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            // The Content-Type header is added only when the selector returns a non-null value.
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // The Accept header asks for JSON and is added only when the selector returns a value.
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // to determine the Path parameters
+            // Each PathParameter name must equal a placeholder in the path template, such as
+            // {project-id}. Renaming either side leaves that placeholder unfilled.
+            // "tier-1-id" fills the {tier-1-id} segment of the dns-forwarder path.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            // The forwarder object is the request body, serialized under the JSON content type
+            // selected above. It was already checked for null, so a body is always present.
+            localVarRequestOptions.Data = policyDnsForwarder;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The Basic credential is the user name and password joined by a colon, then
+                // Base64 encoded. For example, user "a" and password "b" give "a:b", which encodes
+                // to "YTpi". This header is added only when both values are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key goes in a header literally named "ApiKeyAuth". Its value is whatever
+                // GetApiKeyWithPrefix returns for that name, so any configured prefix is already
+                // included.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (AuthenticationHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer check is independent of the Basic check above. Whether a Bearer value
+                // is added depends only on AccessToken being non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/tier-1s/{tier-1-id}/dns-forwarder", localVarRequestOptions, this.Configuration);
+            // ExceptionFactory, when set, decides whether this response becomes an exception. When
+            // it is null, the response is returned whatever its status code.
+            if (ExceptionFactory != null)
+            {
+                // Any non-null exception returned by the factory is thrown as is, replacing the
+                // normal return.
+                Exception exception = ExceptionFactory("GlobalInfraPatchPolicyDnsForwarderOnTier1", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The caller receives the full response, including the status code and headers.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch DNS Forwarder For Tier-1. Update DNS forwarder configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
+        /// <returns></returns>
+        public void GlobalInfraPatchPolicyDnsForwarderOnTier1(string tier1Id, PolicyDnsForwarder policyDnsForwarder)
+        {
+            GlobalInfraPatchPolicyDnsForwarderOnTier1WithHttpInfo(tier1Id, policyDnsForwarder);
+        }
+
+        /// <summary>
+        /// Patch DNS Forwarder For Tier-1. Update DNS forwarder configuration.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call.</exception>
         /// <param name="cancellationToken">Cancellation token.</param>
         /// <returns>Task of ApiResponse</returns>
         public async System.Threading.Tasks.Task OrgsOrgIdProjectsProjectIdInfraPatchPolicyDnsForwarderOnTier1Async(string orgId, string projectId, string tier1Id, PolicyDnsForwarder policyDnsForwarder, CancellationToken cancellationToken = default(CancellationToken))

@@ -106,6 +106,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Patch Tier-1 dns forwarder configuration. A successful call has no response body.<br>
+                /// API is deprecated since NSX 3.0.0. Instead please use PolicyDnsForwarderApi->patch_policy_dns_forwarder_zone. DNS Forwarder configuration under Tier-1, when set, overrides the DNS Forwarder configuration defined under Tier-0. <br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="policyDnsForwarder"></param>
+        /// <returns>Task of ApiResponse (Object)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchPolicyDnsForwarderOnTier1WithHttpInfo(string tier1Id, PolicyDnsForwarder policyDnsForwarder)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyDnsForwarderApi->PatchPolicyDnsForwarderOnTier1");
+            // verify the required parameter 'policyDnsForwarder' is set
+            if (policyDnsForwarder == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyDnsForwarder' when calling PolicyDnsForwarderApi->PatchPolicyDnsForwarderOnTier1");
+
+            // Every call builds a fresh RequestOptions, so headers, path values and body from one
+            // call never carry over into another.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            String[] _contentTypes = new String[] {
+                "application/json"                    };
+            // The result is null-checked, so the Content-Type header is only set when a type was
+            // chosen from the list.
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"                    };
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // The name "tier-1-id" must match the {tier-1-id} placeholder in the request path
+            // exactly, or the placeholder is left unfilled.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+
+            // Path parameters
+            // Query parameters
+            // Header parameters
+            // Form parameters
+            // Cookie parameters
+            // Body parameter
+            localVarRequestOptions.Data = policyDnsForwarder;
+
+            // authentication (Basic) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic sign-in runs only when both the username and the password are non-empty;
+                // an empty password skips it. The value is "user:password" Base64-encoded, so
+                // "admin" and "secret" give "Basic YWRtaW46c2VjcmV0".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key is read through GetApiKeyWithPrefix, so any prefix configured for
+                // "ApiKeyAuth" is part of the header value.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This branch is independent of the Basic branch. With both a username/password
+                // and an access token set, a second "Authorization" entry is added to
+                // HeaderParameters after the Basic one.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/infra/tier-1s/{tier-1-id}/dns-forwarder", localVarRequestOptions, this.Configuration);
+
+            // With no factory set, the response is returned as-is, and this method applies no
+            // status check of its own.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here lets the factory tell which call produced the
+                // response.
+                Exception exception = ExceptionFactory("PatchPolicyDnsForwarderOnTier1", localVarResponse);
+                // A factory that returns null accepts the response, and it is returned unchanged.
+                if (exception != null) throw exception;
+            }
+
+            // The body type is Object because a successful patch has no response body, so only the
+            // status and headers carry information.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch Tier-1 dns forwarder configuration. A successful call has no response body.<br>
+                /// API is deprecated since NSX 3.0.0. Instead please use PolicyDnsForwarderApi->patch_policy_dns_forwarder_zone. DNS Forwarder configuration under Tier-1, when set, overrides the DNS Forwarder configuration defined under Tier-0. <br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="policyDnsForwarder"></param>
+        /// <returns></returns>
+        public void PatchPolicyDnsForwarderOnTier1(string tier1Id, PolicyDnsForwarder policyDnsForwarder)
+        {
+            PatchPolicyDnsForwarderOnTier1WithHttpInfo(tier1Id, policyDnsForwarder);
+        }
+
+        /// <summary>
         /// API is deprecated since NSX 3.0.0. Instead please use PolicyDnsForwarderApi->patch_policy_dns_forwarder_zone. This API will be removed in a future release. 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
@@ -204,6 +309,105 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // This is returned even on a non-success status when no factory is set, or when the
             // factory returns null.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// API is deprecated since NSX 3.0.0. Instead please use PolicyDnsForwarderApi->patch_policy_dns_forwarder_zone. This API will be removed in a future release. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="dnsForwarderZoneId"></param>
+        /// <param name="policyDnsForwarderZone"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchPolicyDnsForwarderZoneWithHttpInfo(string dnsForwarderZoneId, PolicyDnsForwarderZone policyDnsForwarderZone)
+        {
+            // verify the required parameter 'dnsForwarderZoneId' is set
+            if (dnsForwarderZoneId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'dnsForwarderZoneId' when calling PolicyDnsForwarderApi->GlobalInfraPatchPolicyDnsForwarderZone");
+            // verify the required parameter 'policyDnsForwarderZone' is set
+            if (policyDnsForwarderZone == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyDnsForwarderZone' when calling PolicyDnsForwarderApi->GlobalInfraPatchPolicyDnsForwarderZone");
+
+            // The null checks above only reject null; an empty zone id passes them and is sent in
+            // the path.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            String[] _contentTypes = new String[] {
+                "application/json"                    };
+            // A JSON content type is offered because the zone object is sent as the request body.
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"                    };
+            // The result is null-checked, so the Accept header is only added when one was
+            // selected.
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // "dns-forwarder-zone-id" must match the {dns-forwarder-zone-id} placeholder in the
+            // path below.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("dns-forwarder-zone-id", dnsForwarderZoneId, false, false));
+
+            // Path parameters
+            // Query parameters
+            // Header parameters
+            // Form parameters
+            // Cookie parameters
+            // Body parameter
+            localVarRequestOptions.Data = policyDnsForwarderZone;
+
+            // authentication (Basic) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Same rule as the other calls: Basic is added only when both the username and the
+                // password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // Sent under its own header name, "ApiKeyAuth", so it can sit alongside an
+                // Authorization header.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // Added after any Basic value, so with both configured there are two Authorization
+                // entries.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/dns-forwarder-zones/{dns-forwarder-zone-id}", localVarRequestOptions, this.Configuration);
+
+            // The exception check runs only after the blocking call has returned a response.
+            if (ExceptionFactory != null)
+            {
+                // The name matches the async variant, so one factory treats both forms alike.
+                Exception exception = ExceptionFactory("GlobalInfraPatchPolicyDnsForwarderZone", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // This is returned even on a non-success status when no factory is set, or when the
+            // factory returns null.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// API is deprecated since NSX 3.0.0. Instead please use PolicyDnsForwarderApi->patch_policy_dns_forwarder_zone. This API will be removed in a future release. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="dnsForwarderZoneId"></param>
+        /// <param name="policyDnsForwarderZone"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchPolicyDnsForwarderZone(string dnsForwarderZoneId, PolicyDnsForwarderZone policyDnsForwarderZone)
+        {
+            GlobalInfraPatchPolicyDnsForwarderZoneWithHttpInfo(dnsForwarderZoneId, policyDnsForwarderZone);
         }
 
         /// <summary>
@@ -408,6 +612,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The Object payload holds nothing of use; the status is the result.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Allowed action parameter values are enable/disable. This API is not supported at Global Manager. Tier-1&#39;s DNS forwarder service must already be assigned in order to enable/disable it. Also See PolicyDnsForwarderApi->assign_policy_dns_forwarder() DNS forwarder service can be enabled/disabled independently. Typically, DNS forwarder services are enabled on all edge nodes, however these services may also be enabled only on specific edge nodes to optimize resource utilization in production.<br>
+                /// API is deprecated since NSX 3.0.0. Instead please use PolicyDnsForwarderApi->patch_policy_dns_forwarder_zone. DNS forwarder services are configured at Tier-0 and run on all edge nodes on the Tier-0 span or only certain edge nodes on which the Tier-0 is realized, determined by the span configuration.<br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="action">Allowed values are enable,disable</param>
+        /// <param name="enforcementPointPath">Only for NSX use (optional)</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPerformEPActionForDnsForwarderAtTier0WithHttpInfo(string tier0Id, string action, string enforcementPointPath = null)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyDnsForwarderApi->GlobalInfraPerformEPActionForDnsForwarderAtTier0");
+            // verify the required parameter 'action' is set
+            if (action == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'action' when calling PolicyDnsForwarderApi->GlobalInfraPerformEPActionForDnsForwarderAtTier0");
+
+            // This POST carries no body; the action travels in the query string.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            String[] _contentTypes = new String[] {
+                    };
+            // The content-type list is empty because no body is sent. The null check leaves the
+            // header off when nothing is selected.
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            // With nothing selected, no Content-Type header is added.
+            if (_contentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"                    };
+            // The response is still requested as JSON even though nothing is read from it.
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            // Only added when a value was selected.
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // "tier-0-id" must match the {tier-0-id} placeholder in the path.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-0-id", tier0Id, false, false));
+
+            // Path parameters
+            // Query parameters
+            localVarRequestOptions.QueryParameters2.Add(new QueryParameter("action", action, "form", true));
+            // Optional parameters are added only when non-null, so leaving one out sends no key at
+            // all rather than an empty one. The action value itself is passed on as given, with no
+            // check here against enable or disable.
+            if (enforcementPointPath != null)
+                localVarRequestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            // Header parameters
+            // Form parameters
+            // Cookie parameters
+            // Body parameter
+
+            // authentication (Basic) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic is added only when both the username and the password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The prefixed key goes under "ApiKeyAuth".
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The Bearer value is added after any Basic value.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Post<Object>("/global-infra/tier-0s/{tier-0-id}/dns-forwarder", localVarRequestOptions, this.Configuration);
+
+            // With no factory, a failing status is not turned into an exception here.
+            if (ExceptionFactory != null)
+            {
+                // The operation name tells the factory which call failed.
+                Exception exception = ExceptionFactory("GlobalInfraPerformEPActionForDnsForwarderAtTier0", localVarResponse);
+                // A null result from the factory means the response is accepted.
+                if (exception != null) throw exception;
+            }
+
+            // The Object payload holds nothing of use; the status is the result.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Allowed action parameter values are enable/disable. This API is not supported at Global Manager. Tier-1&#39;s DNS forwarder service must already be assigned in order to enable/disable it. Also See PolicyDnsForwarderApi->assign_policy_dns_forwarder() DNS forwarder service can be enabled/disabled independently. Typically, DNS forwarder services are enabled on all edge nodes, however these services may also be enabled only on specific edge nodes to optimize resource utilization in production.<br>
+                /// API is deprecated since NSX 3.0.0. Instead please use PolicyDnsForwarderApi->patch_policy_dns_forwarder_zone. DNS forwarder services are configured at Tier-0 and run on all edge nodes on the Tier-0 span or only certain edge nodes on which the Tier-0 is realized, determined by the span configuration.<br>
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="action">Allowed values are enable,disable</param>
+        /// <param name="enforcementPointPath">Only for NSX use (optional)</param>
+        /// <returns></returns>
+        public void GlobalInfraPerformEPActionForDnsForwarderAtTier0(string tier0Id, string action, string enforcementPointPath = null)
+        {
+            GlobalInfraPerformEPActionForDnsForwarderAtTier0WithHttpInfo(tier0Id, action, enforcementPointPath);
         }
 
         /// <summary>

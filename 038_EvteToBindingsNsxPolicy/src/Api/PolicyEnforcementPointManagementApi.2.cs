@@ -120,6 +120,127 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 return localVarResponse;
         }
 
+        /// <summary>
+        /// Deletes an existing Tier0DeploymentMap object (deletes a collection of individual Enforcement Points under Tier0 Gateway)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 gateway ID</param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="tier0DeploymentMapId">Tier0DeploymentMap ID</param>
+        /// <returns>Task of ApiResponse</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> DeleteTier0DeploymentMapWithHttpInfo(string tier0Id, string localeServiceId, string tier0DeploymentMapId)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyEnforcementPointManagementApi->DeleteTier0DeploymentMap");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyEnforcementPointManagementApi->DeleteTier0DeploymentMap");
+            // verify the required parameter 'tier0DeploymentMapId' is set
+            if (tier0DeploymentMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier0DeploymentMapId' when calling PolicyEnforcementPointManagementApi->DeleteTier0DeploymentMap");
+
+            
+            // This point is reached only when all three IDs are non-null. A null ID throws
+            // ApiException with status 400 before any request is built, so nothing goes out. Empty
+            // strings pass those checks and are sent as empty path segments. A fresh options
+            // object per call keeps headers and path values of one request out of the next.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // Deletion sends no body, so the list of body media types is empty.
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The helper can return null here, most likely with the empty list above. This check
+            // keeps the Content-Type header off the request in that case.
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+            // If the helper yields null, no Accept header is sent and the server chooses the
+            // response format.
+            string _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+
+            // Each name must match a placeholder in the route template exactly; "tier-0-id" fills
+            // "{tier-0-id}". If a name is changed here but not in the template, that placeholder
+            // stays unfilled.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-id", (object) tier0Id, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", (object) localeServiceId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-0-deployment-map-id", (object) tier0DeploymentMapId, false, false));
+
+            
+            // authentication (basic) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // Basic is added only when both the username and the password are non-empty. An
+                // empty or null password skips it even if a username is set. The two are joined
+                // with a colon before encoding, so user "admin" and password "pw" become
+                // "admin:pw". Basic authentication does not allow a colon in the username, since
+                // the server splits at the first one.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+    
+            // authentication (apikey) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // "ApiKeyAuth" is both the key looked up in the configuration and the name of the
+                // header sent. The value includes whatever prefix is configured for that key. It
+                // is read twice, once for the emptiness test and once here, so both reads must
+                // give the same result.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            
+            // authentication (oauth) required
+                    if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                    {
+                            // This adds a second value under the same "Authorization" name as the
+                            // Basic block above. When a username, password and access token are
+                            // all configured, both blocks run. The Basic value is added first and
+                            // the Bearer value second.
+                            requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+                    }
+            
+
+            // make the HTTP request
+                EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Delete<Object>("/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/tier-0-deployment-maps/{tier-0-deployment-map-id}", requestOptions, this.Configuration);
+
+                // Without a factory, the response is returned as received, whatever its status
+                // code. A set factory sees every response: it may return an exception to throw, or
+                // null to let the response through.
+                if (ExceptionFactory != null)
+                {
+                    // The operation name has no Async or WithHttpInfo suffix. The factory
+                    // therefore sees one name per operation, whichever variant made the call.
+                    Exception exception = ExceptionFactory("DeleteTier0DeploymentMap", localVarResponse);
+                    if (exception != null) throw exception;
+                }
+
+                // Deletion has no typed result. The caller reads status, headers and raw content
+                // through ApiResponse<Object>.
+                return localVarResponse;
+        }
+
+        /// <summary>
+        /// Deletes an existing Tier0DeploymentMap object (deletes a collection of individual Enforcement Points under Tier0 Gateway)
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id">Tier-0 gateway ID</param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="tier0DeploymentMapId">Tier0DeploymentMap ID</param>
+        /// <returns></returns>
+        public void DeleteTier0DeploymentMap(string tier0Id, string localeServiceId, string tier0DeploymentMapId)
+        {
+            DeleteTier0DeploymentMapWithHttpInfo(tier0Id, localeServiceId, tier0DeploymentMapId);
+        }
+
         
         /// <summary>
         /// Performs a full sync of the enforcement point specified with the given ID.

@@ -199,6 +199,83 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// Delete
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public ApiResponse<Object> DeleteDomainDeploymentMapWithHttpInfo(string domainId, string domainDeploymentMapId)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new ApiException(400, "Missing required parameter 'domainId' when calling PolicyEnforcementPointManagementApi->DeleteDomainDeploymentMap");
+            // verify the required parameter 'domainDeploymentMapId' is set
+            if (domainDeploymentMapId == null)
+                throw new ApiException(400, "Missing required parameter 'domainDeploymentMapId' when calling PolicyEnforcementPointManagementApi->DeleteDomainDeploymentMap");
+
+            // The synchronous and asynchronous DELETE methods build identical requests. Any change
+            // to headers, path names or authentication here must be copied into the async method
+            // below, or the two forms will send different requests.
+            RequestOptions requestOptions = new RequestOptions();
+
+            // Empty because this DELETE sends no body, and requestOptions.Data is never set here.
+            String[] _contentTypes = new String[] {
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localContentType);
+
+            var localAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localAccept);
+
+            // Both names must match the placeholders in the DELETE template below exactly.
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            requestOptions.PathParameters2.Add(new PathParameter("domain-deployment-map-id", domainDeploymentMapId, false, false));
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2IdToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/infra/domains/{domain-id}/domain-deployment-maps/{domain-deployment-map-id}", requestOptions, this.Configuration);
+            // This uses the synchronous Client, and the async copy uses AsynchronousClient. Both
+            // pass their response through the same ExceptionFactory check.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteDomainDeploymentMap", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Delete
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns></returns>
+        public void DeleteDomainDeploymentMap(string domainId, string domainDeploymentMapId)
+        {
+            DeleteDomainDeploymentMapWithHttpInfo(domainId, domainDeploymentMapId);
+        }
+
+        /// <summary>
+        /// Delete
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>A Task</returns>
         public async System.Threading.Tasks.Task GlobalInfraDeleteDomainDeploymentMapAsync(string domainId, string domainDeploymentMapId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
@@ -355,6 +432,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Method to delete EnforcementPoint
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="siteId">site-id</param>
+        /// <param name="enforcementpointId">enforcement point Id</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public ApiResponse<Object> DeleteEnforcementPointForSiteWithHttpInfo(string siteId, string enforcementpointId)
+        {
+            // verify the required parameter 'siteId' is set
+            if (siteId == null)
+                throw new ApiException(400, "Missing required parameter 'siteId' when calling PolicyEnforcementPointManagementApi->DeleteEnforcementPointForSite");
+            // verify the required parameter 'enforcementpointId' is set
+            if (enforcementpointId == null)
+                throw new ApiException(400, "Missing required parameter 'enforcementpointId' when calling PolicyEnforcementPointManagementApi->DeleteEnforcementPointForSite");
+
+            // Kept in step with the async delete of an enforcement point further down. A change to
+            // one must be made to the other.
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localContentType);
+
+            var localAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localAccept);
+
+            requestOptions.PathParameters2.Add(new PathParameter("site-id", siteId, false, false));
+            // This template spells the placeholder "enforcementpoint-id", without the inner hyphen
+            // that full sync uses. The name here follows this DELETE template and must not be
+            // aligned with the full-sync one.
+            requestOptions.PathParameters2.Add(new PathParameter("enforcementpoint-id", enforcementpointId, false, false));
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2IdToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}", requestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeleteEnforcementPointForSite", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Method to delete EnforcementPoint
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="siteId">site-id</param>
+        /// <param name="enforcementpointId">enforcement point Id</param>
+        /// <returns></returns>
+        public void DeleteEnforcementPointForSite(string siteId, string enforcementpointId)
+        {
+            DeleteEnforcementPointForSiteWithHttpInfo(siteId, enforcementpointId);
         }
 
         /// <summary>

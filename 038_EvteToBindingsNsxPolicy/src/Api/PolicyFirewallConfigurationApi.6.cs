@@ -249,6 +249,59 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// sent according to its serializer settings. The response body type is object because no
         /// typed result is expected.
         /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchDfwFirewallConfigurationWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration dfwFirewallConfiguration) {
+            // A missing configuration fails locally with code 400, without contacting the server.
+            if (dfwFirewallConfiguration == null) {
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'dfwFirewallConfiguration' when calling PolicyFirewallConfigurationApi->PatchDfwFirewallConfiguration");
+            }
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+         string[] contentTypes = new string[]{"application/json"};
+            string[] accepts = new string[]{"application/json"};
+            string contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(contentTypes);
+            if (contentType != null) {
+                requestOptions.HeaderParameters.Add("Content-Type", contentType);
+            }
+            string accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(accepts);
+            if (accept != null) {
+                requestOptions.HeaderParameters.Add("Accept", accept);
+            }
+            requestOptions.Data = (object) dfwFirewallConfiguration;
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!string.IsNullOrEmpty(this.Configuration.AccessToken)) {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // Targets the global settings path, not a per-site path. Every site is affected by
+            // this update.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> response = this.Client.Patch<object>("/infra/settings/firewall/security", requestOptions, this.Configuration);
+            if ((object) this.ExceptionFactory != null) {
+                System.Exception exception = this.ExceptionFactory("PatchDfwFirewallConfiguration", response);
+                if (exception != null) {
+                    throw exception;
+                }
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// Applies the global firewall settings with PATCH, so fields left unset in the model are
+        /// sent according to its serializer settings. The response body type is object because no
+        /// typed result is expected.
+        /// </summary>
+        public void PatchDfwFirewallConfiguration(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration dfwFirewallConfiguration)
+        {
+            PatchDfwFirewallConfigurationWithHttpInfo(dfwFirewallConfiguration);
+        }
+
+        /// <summary>
+        /// Applies the global firewall settings with PATCH, so fields left unset in the model are
+        /// sent according to its serializer settings. The response body type is object because no
+        /// typed result is expected.
+        /// </summary>
         public EvteTo.Binding.OpenApi.Client.ApiResponse<object> OrgsOrgIdProjectsProjectIdInfraPatchDfwFirewallConfigurationWithHttpInfo(string orgId, string projectId, EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration dfwFirewallConfiguration) {
             // A missing configuration fails locally with code 400, without contacting the server.
             if (dfwFirewallConfiguration == null) {

@@ -114,6 +114,103 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="globalIdentityFirewallConfiguration"></param>
         /// <returns>Task of ApiResponse (GlobalIdentityFirewallConfiguration)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<GlobalIdentityFirewallConfiguration> GlobalInfraPutGlobalIdentityFirewallConfigurationWithHttpInfo(GlobalIdentityFirewallConfiguration globalIdentityFirewallConfiguration)
+        {
+            // verify the required parameter 'globalIdentityFirewallConfiguration' is set
+            if (globalIdentityFirewallConfiguration == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'globalIdentityFirewallConfiguration' when calling PolicyFirewallConfigurationApi->GlobalInfraPutGlobalIdentityFirewallConfiguration");
+
+            // All headers, the body and the authentication for this call are collected on this one
+            // options object before the request is sent. A fresh object per call keeps one
+            // request's headers out of the next.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] localVarHttpContentTypes = new String[] {
+                "application/json"
+            };
+            // The null check below keeps the Content-Type header off the request whenever no type
+            // is selected.
+            String localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            if (localVarHttpContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // The configuration object becomes the PUT body. It was checked for null above, so a
+            // request is never sent without a body.
+            requestOptions.Data = globalIdentityFirewallConfiguration;
+
+            // authentication (BasicAuthentication) required
+
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials go out as Base64 of "username:password". For example, user
+                // "admin" with password "pw" encodes the text "admin:pw". This block runs only
+                // when the username is non-empty and the password exists and has at least one
+                // character. If either is missing, no Basic header is added.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + PolicyFirewallConfigurationApi.ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key goes out under a header literally named "ApiKeyAuth", with any
+                // configured prefix already joined to the value. The same lookup is made twice,
+                // once to test and once to add, so the prefix logic must give the same result on
+                // both calls.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This check runs after the Basic check, so a configuration with both credentials
+                // and an access token adds a Bearer "Authorization" value after the Basic one.
+                // Keep this order in mind when changing either block, since the two share one
+                // header name.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Put<GlobalIdentityFirewallConfiguration>("/global-infra/settings/firewall/idfw/global-config-setting", requestOptions, this.Configuration);
+
+            // The exception hook is optional. When it is unset, or returns null for this response,
+            // the response goes back to the caller unchanged.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here lets one shared hook tell apart which call
+                // produced the response.
+                Exception exception = ExceptionFactory("GlobalInfraPutGlobalIdentityFirewallConfiguration", response);
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned, not only the body, so callers can still read the
+            // status and headers.
+            return response;
+        }
+
+        /// <summary>
+        /// Change the global security on NSXT for the DFW configuration
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="globalIdentityFirewallConfiguration"></param>
+        /// <returns>GlobalIdentityFirewallConfiguration</returns>
+        public GlobalIdentityFirewallConfiguration GlobalInfraPutGlobalIdentityFirewallConfiguration(GlobalIdentityFirewallConfiguration globalIdentityFirewallConfiguration)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<GlobalIdentityFirewallConfiguration> localVarResponse = GlobalInfraPutGlobalIdentityFirewallConfigurationWithHttpInfo(globalIdentityFirewallConfiguration);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Change the global security on NSXT for the DFW configuration
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="globalIdentityFirewallConfiguration"></param>
+        /// <returns>Task of ApiResponse (GlobalIdentityFirewallConfiguration)</returns>
         public EvteTo.Binding.OpenApi.Client.ApiResponse<GlobalIdentityFirewallConfiguration> GlobalInfraPatchGlobalIdentityFirewallConfigurationWithHttpInfo(GlobalIdentityFirewallConfiguration globalIdentityFirewallConfiguration)
         {
             // verify the required parameter 'globalIdentityFirewallConfiguration' is set

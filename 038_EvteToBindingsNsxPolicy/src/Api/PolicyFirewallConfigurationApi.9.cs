@@ -102,6 +102,106 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // needing the status or headers read them from this ApiResponse.
             return response;
         }
+
+        /// <summary>
+        /// Reverts back the list of excluded members to default values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policyExcludeList">exclude list to revert</param>
+        /// <returns>Task&lt;ApiResponse&lt;Object&gt;&gt;</returns>
+        public ApiResponse<Object> PatchExcludeListWithHttpInfo(PolicyExcludeList policyExcludeList)
+        {
+            // verify the required parameter 'policyExcludeList' is set
+            if (policyExcludeList == null)
+                throw new ApiException(400, "Missing required parameter 'policyExcludeList' when calling PolicyFirewallConfigurationApi->PatchExcludeList");
+
+            // This PATCH goes to ".../exclude-list", while the PMAAS methods below go to
+            // ".../exclude-list/global". A null body has already been rejected with a local 400
+            // ApiException, so no request is built or sent in that case.
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                    "application/json"
+                };
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                    "application/json"
+                };
+
+            // When no content type is selected, the Content-Type header is left out rather than
+            // sent empty. The Accept header below follows the same rule.
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // Accept and Content-Type are added before any credential header. A single
+            // RequestOptions instance carries every header for this one call and is never shared
+            // between calls.
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // set the request body
+            requestOptions.Data = policyExcludeList;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && Configuration.Password != null && new NetworkCredential("", Configuration.Password).Password.Length > 0)
+            {
+                // Basic sign-in encodes "username:password" with ClientUtils.Base64Encode. For
+                // example, "admin" with "pw" gives "Basic YWRtaW46cHc=". The header is skipped
+                // when the username is empty, or when the password is null or converts to zero
+                // characters, so a username alone sends no credentials.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key goes in a separate header literally named "ApiKeyAuth", not in
+                // "Authorization", so it can travel alongside Basic or Bearer. The prefixed key is
+                // looked up twice. A missing or empty key sends no header.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // When a username, a non-empty password and an access token are all configured,
+                // this line writes to the same "Authorization" key as the Basic header above. Both
+                // schemes then target one header name, and the Basic entry is always added first.
+                // The same pairing recurs in every method of this class.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Patch<Object>("/infra/settings/firewall/security/exclude-list", requestOptions, this.Configuration);
+
+            // Nothing in this method checks the HTTP status. With no ExceptionFactory set, an
+            // error reply comes back as an ordinary response, and the caller must inspect it.
+            if (ExceptionFactory != null)
+            {
+                // The factory receives the public operation name, "PatchExcludeList", even though
+                // this is its HttpInfo async form. A null result means the response is accepted
+                // and returned unchanged.
+                Exception exception = ExceptionFactory("PatchExcludeList", response);
+                if (exception != null) throw exception;
+            }
+
+            // The type argument is Object because this PATCH expects no typed body back. Callers
+            // needing the status or headers read them from this ApiResponse.
+            return response;
+        }
+
+        /// <summary>
+        /// Reverts back the list of excluded members to default values.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policyExcludeList">exclude list to revert</param>
+        /// <returns></returns>
+        public void PatchExcludeList(PolicyExcludeList policyExcludeList)
+        {
+            PatchExcludeListWithHttpInfo(policyExcludeList);
+        }
         /// <summary>
         /// Transforms exclude list into PMAAS exclude list.
         /// </summary>
@@ -648,6 +748,160 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="dfwFirewallConfiguration">DFW firewall configuration</param>
+        /// <returns>ApiResponse of DfwFirewallConfiguration</returns>
+        public ApiResponse<DfwFirewallConfiguration> OrgsOrgIdProjectsProjectIdInfraPutDfwFirewallConfigurationWithHttpInfo(string orgId, string projectId, DfwFirewallConfiguration dfwFirewallConfiguration)
+        {
+            // verify the required parameter 'dfwFirewallConfiguration' is set
+            if (dfwFirewallConfiguration == null)
+                throw new ApiException(400, "Missing required parameter 'dfwFirewallConfiguration' when calling PolicyFirewallConfigurationApi->OrgsOrgIdProjectsProjectIdInfraPutDfwFirewallConfiguration");
+
+            // PUT sends the whole DfwFirewallConfiguration to "/orgs/{org-id}/projects/{project-id}/infra/settings/firewall/security".
+            // This path is the parent of the exclude-list paths, and the server's copy of the
+            // configuration is deserialized and returned.
+            if (orgId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orgId' when calling PolicyFirewallConfigurationApi->OrgsOrgIdProjectsProjectIdInfraPutDfwFirewallConfiguration");
+            if (projectId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'projectId' when calling PolicyFirewallConfigurationApi->OrgsOrgIdProjectsProjectIdInfraPutDfwFirewallConfiguration");
+            RequestOptions requestOptions = new RequestOptions();
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+
+            String[] _contentTypes = new String[] {
+                    "application/json"
+                };
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                    "application/json"
+                };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // set the request body
+            requestOptions.Data = dfwFirewallConfiguration;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && Configuration.Password != null && new NetworkCredential("", Configuration.Password).Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Put<DfwFirewallConfiguration>("/orgs/{org-id}/projects/{project-id}/infra/settings/firewall/security", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("OrgsOrgIdProjectsProjectIdInfraPutDfwFirewallConfiguration", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="dfwFirewallConfiguration">DFW firewall configuration</param>
+        /// <returns>DfwFirewallConfiguration</returns>
+        public DfwFirewallConfiguration OrgsOrgIdProjectsProjectIdInfraPutDfwFirewallConfiguration(string orgId, string projectId, DfwFirewallConfiguration dfwFirewallConfiguration)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DfwFirewallConfiguration> localVarResponse = OrgsOrgIdProjectsProjectIdInfraPutDfwFirewallConfigurationWithHttpInfo(orgId, projectId, dfwFirewallConfiguration);
+            return localVarResponse.Data;
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="dfwFirewallConfiguration">DFW firewall configuration</param>
+        /// <returns>ApiResponse of DfwFirewallConfiguration</returns>
+        public ApiResponse<DfwFirewallConfiguration> GlobalInfraPutDfwFirewallConfigurationWithHttpInfo(DfwFirewallConfiguration dfwFirewallConfiguration)
+        {
+            // verify the required parameter 'dfwFirewallConfiguration' is set
+            if (dfwFirewallConfiguration == null)
+                throw new ApiException(400, "Missing required parameter 'dfwFirewallConfiguration' when calling PolicyFirewallConfigurationApi->GlobalInfraPutDfwFirewallConfiguration");
+
+            // PUT sends the whole DfwFirewallConfiguration to "/global-infra/settings/firewall/security".
+            // This path is the parent of the exclude-list paths, and the server's copy of the
+            // configuration is deserialized and returned.
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                    "application/json"
+                };
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                    "application/json"
+                };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // set the request body
+            requestOptions.Data = dfwFirewallConfiguration;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && Configuration.Password != null && new NetworkCredential("", Configuration.Password).Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Put<DfwFirewallConfiguration>("/global-infra/settings/firewall/security", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraPutDfwFirewallConfiguration", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="dfwFirewallConfiguration">DFW firewall configuration</param>
+        /// <returns>DfwFirewallConfiguration</returns>
+        public DfwFirewallConfiguration GlobalInfraPutDfwFirewallConfiguration(DfwFirewallConfiguration dfwFirewallConfiguration)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<DfwFirewallConfiguration> localVarResponse = GlobalInfraPutDfwFirewallConfigurationWithHttpInfo(dfwFirewallConfiguration);
+            return localVarResponse.Data;
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="dfwFirewallConfiguration">DFW firewall configuration</param>
         /// <returns>Task of DfwFirewallConfiguration</returns>
         public async System.Threading.Tasks.Task<DfwFirewallConfiguration> PutDfwFirewallConfigurationAsync(DfwFirewallConfiguration dfwFirewallConfiguration, CancellationToken cancellationToken = default(CancellationToken))
@@ -800,6 +1054,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return response;
+        }
+
+        /// <summary>
+        /// Update the list of excluded members.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policyExcludeList">exclude list to update</param>
+        /// <returns>ApiResponse of PolicyExcludeList</returns>
+        public ApiResponse<PolicyExcludeList> GlobalInfraPutExcludeListWithHttpInfo(PolicyExcludeList policyExcludeList)
+        {
+            // verify the required parameter 'policyExcludeList' is set
+            if (policyExcludeList == null)
+                throw new ApiException(400, "Missing required parameter 'policyExcludeList' when calling PolicyFirewallConfigurationApi->GlobalInfraPutExcludeList");
+
+            // This PUT targets the same ".../exclude-list" path that PatchExcludeList sends a
+            // PATCH to. Unlike the PATCH, it asks for a typed PolicyExcludeList back.
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                    "application/json"
+                };
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                    "application/json"
+                };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // set the request body
+            requestOptions.Data = policyExcludeList;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && Configuration.Password != null && new NetworkCredential("", Configuration.Password).Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var response = this.Client.Put<PolicyExcludeList>("/global-infra/settings/firewall/security/exclude-list", requestOptions, this.Configuration);
+
+            // A factory that returns null lets even an error status through, and the caller then
+            // receives Data as whatever the client produced for that reply.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraPutExcludeList", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Update the list of excluded members.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="policyExcludeList">exclude list to update</param>
+        /// <returns>PolicyExcludeList</returns>
+        public PolicyExcludeList GlobalInfraPutExcludeList(PolicyExcludeList policyExcludeList)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PolicyExcludeList> localVarResponse = GlobalInfraPutExcludeListWithHttpInfo(policyExcludeList);
+            return localVarResponse.Data;
         }
 
         /// <summary>

@@ -131,6 +131,146 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="localeServicesId"></param>
         /// <param name="floodProtectionProfileBindingId"></param>
         /// <param name="floodProtectionProfileBindingMap"></param>
+        /// <returns>FloodProtectionProfileBindingMap</returns>
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap> UpdateTier0LocaleServicesFloodProtectionProfileBindingWithHttpInfo(string tier0Id, string localeServicesId, string floodProtectionProfileBindingId, EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap floodProtectionProfileBindingMap)
+        {
+            // verify the required parameter 'tier0Id' is set
+            if (tier0Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier0Id' when calling PolicyGatewayProfileBindingApi->UpdateTier0LocaleServicesFloodProtectionProfileBinding");
+            // verify the required parameter 'localeServicesId' is set
+            if (localeServicesId == null)
+                throw new ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyGatewayProfileBindingApi->UpdateTier0LocaleServicesFloodProtectionProfileBinding");
+            // verify the required parameter 'floodProtectionProfileBindingId' is set
+            if (floodProtectionProfileBindingId == null)
+                throw new ApiException(400, "Missing required parameter 'floodProtectionProfileBindingId' when calling PolicyGatewayProfileBindingApi->UpdateTier0LocaleServicesFloodProtectionProfileBinding");
+            // verify the required parameter 'floodProtectionProfileBindingMap' is set
+            if (floodProtectionProfileBindingMap == null)
+                throw new ApiException(400, "Missing required parameter 'floodProtectionProfileBindingMap' when calling PolicyGatewayProfileBindingApi->UpdateTier0LocaleServicesFloodProtectionProfileBinding");
+
+            // A new options object is built on every call, so headers, path values and body from
+            // one request never carry over into the next.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // If no content type is chosen, the request goes out with no Content-Type header
+            // rather than an empty one.
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            // The Accept header follows the same rule: it is added only when a value comes back.
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // Each name here must match a placeholder in the route passed to Put, character for
+            // character. For example, "tier0-id" fills {tier0-id}, so renaming either side leaves
+            // that placeholder unfilled.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier0-id", tier0Id, false, false));
+            // The locale-services segment sits between the tier-0 and the binding segments in the
+            // route. It is required here, and the check above already rejects null.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
+            // The binding id is the last path segment and names the binding that the PUT replaces.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("flood-protection-profile-binding-id", floodProtectionProfileBindingId, false, false));
+
+            // The body is the binding map object as given. The client turns it into the JSON
+            // payload named by the Content-Type above.
+            localVarRequestOptions.Data = floodProtectionProfileBindingMap;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The Basic credential is the Base64 form of "username:password". For example,
+                // "admin" and "pw" become "YWRtaW46cHc=". This header is added only when both the
+                // username and the password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key header is added only when the configured key, with any prefix, is
+                // non-empty. The lookup is repeated to get the value that is sent.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (bearer token) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The token is sent after the word "Bearer" and a space, and only when the token
+                // is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap> localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap>("/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", localVarRequestOptions, this.Configuration);
+
+
+            // ExceptionFactory is an optional hook. When it is unset, the response is returned
+            // from here with no status check in this method.
+            if (ExceptionFactory != null)
+            {
+                // The operation name is passed without the WithHttpInfo suffix, so the hook sees
+                // the same name for the plain and the detailed calls.
+                Exception exception = ExceptionFactory("UpdateTier0LocaleServicesFloodProtectionProfileBinding", localVarResponse);
+                // A null result from the hook means the response is accepted and returned to the
+                // caller.
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned, with status and headers as well as the data. The
+            // plain wrapper keeps only Data.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Updates a flood protection profile binding along with the enforcement points where the
+        /// profile needs to be realized.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="floodProtectionProfileBindingId"></param>
+        /// <param name="floodProtectionProfileBindingMap"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap UpdateTier0LocaleServicesFloodProtectionProfileBinding(string tier0Id, string localeServicesId, string floodProtectionProfileBindingId, EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap floodProtectionProfileBindingMap)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap> localVarResponse = UpdateTier0LocaleServicesFloodProtectionProfileBindingWithHttpInfo(tier0Id, localeServicesId, floodProtectionProfileBindingId, floodProtectionProfileBindingMap);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Updates a flood protection profile binding along with the enforcement points where the
+        /// profile needs to be realized.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="floodProtectionProfileBindingId"></param>
+        /// <param name="floodProtectionProfileBindingMap"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding(string tier0Id, string localeServicesId, string floodProtectionProfileBindingId, EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap floodProtectionProfileBindingMap)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap> localVarResponse = GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBindingWithHttpInfo(tier0Id, localeServicesId, floodProtectionProfileBindingId, floodProtectionProfileBindingMap);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Updates a flood protection profile binding along with the enforcement points where the
+        /// profile needs to be realized.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="floodProtectionProfileBindingId"></param>
+        /// <param name="floodProtectionProfileBindingMap"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of FloodProtectionProfileBindingMap</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap> GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBindingAsync(string tier0Id, string localeServicesId, string floodProtectionProfileBindingId, EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap floodProtectionProfileBindingMap, System.Threading.CancellationToken cancellationToken = default)

@@ -115,6 +115,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="tier1Id"></param>
         /// <param name="localeServicesId"></param>
         /// <param name="sessionTimerProfileBindingId"></param>
+        /// <returns></returns>
+        public void OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBinding(string orgId, string projectId, string tier1Id, string localeServicesId, string sessionTimerProfileBindingId)
+        {
+            OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBindingWithHttpInfo(orgId, projectId, tier1Id, localeServicesId, sessionTimerProfileBindingId);
+        }
+
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="sessionTimerProfileBindingId"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task</returns>
         public async System.Threading.Tasks.Task OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBindingAsync(string orgId, string projectId, string tier1Id, string localeServicesId, string sessionTimerProfileBindingId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))

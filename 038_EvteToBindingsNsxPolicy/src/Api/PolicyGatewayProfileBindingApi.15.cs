@@ -606,6 +606,112 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="localeServicesId">The localeServicesId.</param>
         /// <param name="sessionTimerProfileBindingId">The sessionTimerProfileBindingId.</param>
         /// <param name="sessionTimerProfileBindingMap">sessionTimerProfileBindingMap</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public ApiResponse<object> GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMapWithHttpInfo(string tier1Id, string localeServicesId, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap");
+            // verify the required parameter 'localeServicesId' is set
+            if (localeServicesId == null)
+                throw new ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap");
+            // verify the required parameter 'sessionTimerProfileBindingId' is set
+            if (sessionTimerProfileBindingId == null)
+                throw new ApiException(400, "Missing required parameter 'sessionTimerProfileBindingId' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap");
+            // verify the required parameter 'sessionTimerProfileBindingMap' is set
+            if (sessionTimerProfileBindingMap == null)
+                throw new ApiException(400, "Missing required parameter 'sessionTimerProfileBindingMap' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap");
+
+            // New options for each request.
+            var localVarRequestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            // Content-Type is added only when a JSON type is selected.
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // Accept is added only when a type is selected.
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Placeholder names have to match the template, since values are bound by name.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("locale-services-id", localeServicesId, false, false));
+            // This name must match the last placeholder of the session-timer path exactly.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("session-timer-profile-binding-id", sessionTimerProfileBindingId, false, false));
+            // The session-timer map is the PATCH body.
+            localVarRequestOptions.Data = sessionTimerProfileBindingMap;
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Sent only when both the username and the password are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (session) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The prefixed key is sent as "ApiKeyAuth" only when it is non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (csp) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // If basic credentials are also set, a second Authorization entry follows the
+                // basic one.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // The session-timer path ends in a "session-timer-profile-bindings" segment, in
+            // contrast to the flood-protection routes. Its last placeholder is
+            // "session-timer-profile-binding-id".
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", localVarRequestOptions, this.Configuration);
+            // With no factory, error statuses are returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                // A non-null exception from the factory is thrown in place of the response.
+                Exception exception = ExceptionFactory("GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The body is untyped. The status is the useful part.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// patch SessionTimerProfileBindingMap policy for Tier1Locale-Service
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId">The orgId.</param>
+        /// <param name="projectId">The projectId.</param>
+        /// <param name="tier1Id">The tier1Id.</param>
+        /// <param name="localeServicesId">The localeServicesId.</param>
+        /// <param name="sessionTimerProfileBindingId">The sessionTimerProfileBindingId.</param>
+        /// <param name="sessionTimerProfileBindingMap">sessionTimerProfileBindingMap</param>
+        /// <returns></returns>
+        public void GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap(string tier1Id, string localeServicesId, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMapWithHttpInfo(tier1Id, localeServicesId, sessionTimerProfileBindingId, sessionTimerProfileBindingMap);
+        }
+
+        /// <summary>
+        /// patch SessionTimerProfileBindingMap policy for Tier1Locale-Service
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId">The orgId.</param>
+        /// <param name="projectId">The projectId.</param>
+        /// <param name="tier1Id">The tier1Id.</param>
+        /// <param name="localeServicesId">The localeServicesId.</param>
+        /// <param name="sessionTimerProfileBindingId">The sessionTimerProfileBindingId.</param>
+        /// <param name="sessionTimerProfileBindingMap">sessionTimerProfileBindingMap</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesSessionTimerProfileBindingMapAsync(string orgId, string projectId, string tier1Id, string localeServicesId, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))

@@ -241,6 +241,216 @@ namespace  EvteTo.Bindings.Nsx.Policy.Api
 
             return localVarResponse;
         }
+
+        /// <summary>
+        /// Patch SessionTimerProfileBindingMap 
+        /// </summary>
+        /// <remarks>
+        /// Patch session timer profile binding map for provided Tier-1
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="sessionTimerProfileBindingId"></param>
+        /// <param name="sessionTimerProfileBindingMap"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchTier1SessionTimerProfileBindingMapWithHttpInfo(string tier1Id, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyGatewayProfileBindingApi->PatchTier1SessionTimerProfileBindingMap");
+            // verify the required parameter 'sessionTimerProfileBindingId' is set
+            if (sessionTimerProfileBindingId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionTimerProfileBindingId' when calling PolicyGatewayProfileBindingApi->PatchTier1SessionTimerProfileBindingMap");
+            // verify the required parameter 'sessionTimerProfileBindingMap' is set
+            if (sessionTimerProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionTimerProfileBindingMap' when calling PolicyGatewayProfileBindingApi->PatchTier1SessionTimerProfileBindingMap");
+
+            // All null checks above run before this point, so a missing argument throws a 400
+            // ApiException without any network call.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            String localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            String localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // This path has no locale-services segment, unlike the locale-services overload.
+            // Adding a "locale-services-id" parameter here would have no placeholder to fill.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-timer-profile-binding-id", sessionTimerProfileBindingId));
+            // The same model instance is attached as the body, not a copy made here.
+            localVarRequestOptions.Data = sessionTimerProfileBindingMap;
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials require both a non-empty username and a non-empty password. An
+                // empty password skips Basic entirely, even if a username is set.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The "ApiKeyAuth" header is sent only when a prefixed key exists for that name.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2AccessCode) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // A non-empty access token adds a Bearer value under "Authorization", the same
+                // header name the Basic block uses.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, a non-success response is returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                // This name matches the public operation, not the WithHttpInfo variant, so factory
+                // logic keyed on names sees one name for all overloads.
+                Exception _exception = ExceptionFactory("PatchTier1SessionTimerProfileBindingMap", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch SessionTimerProfileBindingMap 
+        /// </summary>
+        /// <remarks>
+        /// Patch session timer profile binding map for provided Tier-1
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="sessionTimerProfileBindingId"></param>
+        /// <param name="sessionTimerProfileBindingMap"></param>
+        /// <returns></returns>
+        public void PatchTier1SessionTimerProfileBindingMap(string tier1Id, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            PatchTier1SessionTimerProfileBindingMapWithHttpInfo(tier1Id, sessionTimerProfileBindingId, sessionTimerProfileBindingMap);
+        }
+
+        /// <summary>
+        /// Patch SessionTimerProfileBindingMap 
+        /// </summary>
+        /// <remarks>
+        /// Patch session timer profile binding map for provided Tier-1
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="sessionTimerProfileBindingId"></param>
+        /// <param name="sessionTimerProfileBindingMap"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchTier1SessionTimerProfileBindingMapWithHttpInfo(string tier1Id, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1SessionTimerProfileBindingMap");
+            // verify the required parameter 'sessionTimerProfileBindingId' is set
+            if (sessionTimerProfileBindingId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionTimerProfileBindingId' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1SessionTimerProfileBindingMap");
+            // verify the required parameter 'sessionTimerProfileBindingMap' is set
+            if (sessionTimerProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionTimerProfileBindingMap' when calling PolicyGatewayProfileBindingApi->GlobalInfraPatchTier1SessionTimerProfileBindingMap");
+
+            // All null checks above run before this point, so a missing argument throws a 400
+            // ApiException without any network call.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            String localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            String localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // This path has no locale-services segment, unlike the locale-services overload.
+            // Adding a "locale-services-id" parameter here would have no placeholder to fill.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", tier1Id));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-timer-profile-binding-id", sessionTimerProfileBindingId));
+            // The same model instance is attached as the body, not a copy made here.
+            localVarRequestOptions.Data = sessionTimerProfileBindingMap;
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials require both a non-empty username and a non-empty password. An
+                // empty password skips Basic entirely, even if a username is set.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The "ApiKeyAuth" header is sent only when a prefixed key exists for that name.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2AccessCode) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // A non-empty access token adds a Bearer value under "Authorization", the same
+                // header name the Basic block uses.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}", localVarRequestOptions, this.Configuration);
+
+            // Without a factory, a non-success response is returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                // This name matches the public operation, not the WithHttpInfo variant, so factory
+                // logic keyed on names sees one name for all overloads.
+                Exception _exception = ExceptionFactory("GlobalInfraPatchTier1SessionTimerProfileBindingMap", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch SessionTimerProfileBindingMap 
+        /// </summary>
+        /// <remarks>
+        /// Patch session timer profile binding map for provided Tier-1
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="sessionTimerProfileBindingId"></param>
+        /// <param name="sessionTimerProfileBindingMap"></param>
+        /// <returns></returns>
+        public void GlobalInfraPatchTier1SessionTimerProfileBindingMap(string tier1Id, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            GlobalInfraPatchTier1SessionTimerProfileBindingMapWithHttpInfo(tier1Id, sessionTimerProfileBindingId, sessionTimerProfileBindingMap);
+        }
         #endregion Synchronous Operations
         #region Asynchronous Operations
         /// <summary>

@@ -117,6 +117,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="localeServicesId"></param>
         /// <param name="sessionTimerProfileBindingId"></param>
         /// <param name="sessionTimerProfileBindingMap"></param>
+        /// <returns>SessionTimerProfileBindingMap</returns>
+        public SessionTimerProfileBindingMap UpdateTier0LocaleServicesSessionTimerProfileBinding(string tier0Id, string localeServicesId, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<SessionTimerProfileBindingMap> localVarResponse = UpdateTier0LocaleServicesSessionTimerProfileBindingWithHttpInfo(tier0Id, localeServicesId, sessionTimerProfileBindingId, sessionTimerProfileBindingMap);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Session Timer Profile Binding A session timer profile is a set of attributes relating to the session timer that can be bound to a Tier-0 Gateway. This setting is pushed down to the Datapath Layer and overrides what is defined in the bound profile. The settings on a Tier-0 Gateway Locale-Services will always take precedence.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier0Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="sessionTimerProfileBindingId"></param>
+        /// <param name="sessionTimerProfileBindingMap"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SessionTimerProfileBindingMap</returns>
         public async System.Threading.Tasks.Task<SessionTimerProfileBindingMap> UpdateTier0LocaleServicesSessionTimerProfileBindingAsync(string tier0Id, string localeServicesId, string sessionTimerProfileBindingId, SessionTimerProfileBindingMap sessionTimerProfileBindingMap, CancellationToken cancellationToken = default(CancellationToken))

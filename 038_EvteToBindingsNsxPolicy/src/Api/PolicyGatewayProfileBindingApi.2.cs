@@ -208,6 +208,108 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// Profile Binding associated with this Tier-1.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="floodProtectionProfileBindingId"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBindingWithHttpInfo(string orgId, string projectId, string tier1Id, string floodProtectionProfileBindingId)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding");
+            // verify the required parameter 'floodProtectionProfileBindingId' is set
+            if (floodProtectionProfileBindingId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'floodProtectionProfileBindingId' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding");
+
+            // Everything from here to the request mirrors the asynchronous form. The only
+            // difference is the blocking Client.Delete call.
+            if (orgId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orgId' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding");
+            if (projectId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'projectId' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding");
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // No body is sent, so no content types are listed.
+            string[] _contentTypes = new string[0];
+            string[] _accepts = new string[] { 
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            // Content-Type is added only when one was selected.
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            // Accept is added only when selection returns a value.
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // set "tier1Id" as a path parameter
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", (object)tier1Id, false, false));
+            // set "floodProtectionProfileBindingId" as a path parameter
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("flood-protection-profile-binding-id", (object)floodProtectionProfileBindingId, false, false));
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The Base64 text of "username:password" is sent. The header is added only when
+                // both parts are non-empty.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // Any configured prefix is already included. The key is skipped when empty.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // This uses the same "Authorization" name as the Basic step above.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+            // make the HTTP request
+            var response = this.Client.Delete<Object>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", requestOptions, this.Configuration);
+
+            // The same check applies to blocking calls: a non-null exception from the factory is
+            // thrown instead of the response being returned.
+            if (ExceptionFactory != null)
+            {
+                // The operation name matches the missing-parameter messages for this method.
+                Exception exception = ExceptionFactory("OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding", response);
+                // A null from the factory means the response is returned unchanged.
+                if (exception != null) throw exception;
+            }
+
+            // This response is only reached when no factory is set or the factory accepted it.
+            return response;
+        }
+
+        /// <summary>
+        /// Delete TIER-1 Flood Protection Profile Binding Delete Flood Protection 
+        /// Profile Binding associated with this Tier-1.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="floodProtectionProfileBindingId"></param>
+        /// <returns></returns>
+        public void OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding(string orgId, string projectId, string tier1Id, string floodProtectionProfileBindingId)
+        {
+            OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBindingWithHttpInfo(orgId, projectId, tier1Id, floodProtectionProfileBindingId);
+        }
+
+        /// <summary>
+        /// Delete TIER-1 Flood Protection Profile Binding Delete Flood Protection 
+        /// Profile Binding associated with this Tier-1.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="tier1Id"></param>
         /// <param name="floodProtectionProfileBindingId"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -394,6 +496,112 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
 
             // Returned only when the factory accepted it or is absent.
             return response;
+        }
+
+        /// <summary>
+        /// Delete Flood Protection Profile Binding for Locale Service
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="floodProtectionProfileBindingId"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBindingWithHttpInfo(string orgId, string projectId, string tier1Id, string localeServicesId, string floodProtectionProfileBindingId)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding");
+            // verify the required parameter 'localeServicesId' is set
+            if (localeServicesId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServicesId' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding");
+            // verify the required parameter 'floodProtectionProfileBindingId' is set
+            if (floodProtectionProfileBindingId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'floodProtectionProfileBindingId' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding");
+
+            // The locale-service form adds a third path segment. All three identifiers must be
+            // non-null before this point.
+            if (orgId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orgId' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding");
+            if (projectId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'projectId' when calling PolicyGatewayProfileBindingApi->OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding");
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // No body is sent with this delete.
+            string[] _contentTypes = new string[0];
+            string[] _accepts = new string[] { 
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            // Content-Type is added only when one was selected.
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            // Accept is added only when selection returns a value.
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // set "tier1Id" as a path parameter
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier1-id", (object)tier1Id, false, false));
+            // set "localeServicesId" as a path parameter
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-services-id", (object)localeServicesId, false, false));
+            // set "floodProtectionProfileBindingId" as a path parameter
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("flood-protection-profile-binding-id", (object)floodProtectionProfileBindingId, false, false));
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Credentials are "username:password" in Base64, sent only when both are
+                // non-empty.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The prefix is applied by GetApiKeyWithPrefix. The header is skipped when empty.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // This uses the same header name as the Basic step.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+            // make the HTTP request
+            var response = this.Client.Delete<Object>("/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}", requestOptions, this.Configuration);
+
+            // A non-null exception from the factory is thrown instead of returning the response.
+            if (ExceptionFactory != null)
+            {
+                // The name matches this method's missing-parameter messages.
+                Exception exception = ExceptionFactory("OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding", response);
+                // Null means the response passes through.
+                if (exception != null) throw exception;
+            }
+
+            // Returned only when the factory accepted it or is absent.
+            return response;
+        }
+
+        /// <summary>
+        /// Delete Flood Protection Profile Binding for Locale Service
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="localeServicesId"></param>
+        /// <param name="floodProtectionProfileBindingId"></param>
+        /// <returns></returns>
+        public void OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding(string orgId, string projectId, string tier1Id, string localeServicesId, string floodProtectionProfileBindingId)
+        {
+            OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBindingWithHttpInfo(orgId, projectId, tier1Id, localeServicesId, floodProtectionProfileBindingId);
         }
 
         /// <summary>

@@ -512,6 +512,86 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="domainId"></param>
         /// <param name="policyId"></param>
         /// <param name="idsSecurityPolicy"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public ApiResponse<object> PatchIdsSecurityPolicyWithHttpInfo(string domainId, string policyId, IdsSecurityPolicy idsSecurityPolicy)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSApi->PatchIdsSecurityPolicy");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSApi->PatchIdsSecurityPolicy");
+            // verify the required parameter 'idsSecurityPolicy' is set
+            if (idsSecurityPolicy == null)
+                throw new ApiException(400, "Missing required parameter 'idsSecurityPolicy' when calling PolicyIDSApi->PatchIdsSecurityPolicy");
+
+            var localVarRequestOptions = new RequestOptions();
+
+            ApiResponse<object> localVarResponse;
+            string[] _contentTypes = new string[] {
+                    "application/json"                };
+            string[] _accepts = new string[] {
+                    "application/json"                };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // These names must match the {domain-id} and {policy-id} placeholders in the security
+            // policy path. Empty strings pass the null checks above and are substituted as is.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId, false, false));
+            // The security policy model becomes the PATCH body.
+            localVarRequestOptions.Data = idsSecurityPolicy;
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // make the HTTP request
+            localVarResponse = this.Client.Patch<object>("/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                // A null result from the factory means the response is accepted.
+                Exception exception = ExceptionFactory("PatchIdsSecurityPolicy", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Returned even on an error status when no factory is configured.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// patch ids securitypolicy
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call</exception>
+        /// <param name="domainId"></param>
+        /// <param name="policyId"></param>
+        /// <param name="idsSecurityPolicy"></param>
+        /// <returns></returns>
+        public void PatchIdsSecurityPolicy(string domainId, string policyId, IdsSecurityPolicy idsSecurityPolicy)
+        {
+            PatchIdsSecurityPolicyWithHttpInfo(domainId, policyId, idsSecurityPolicy);
+        }
+
+        /// <summary>
+        /// patch ids securitypolicy
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call</exception>
+        /// <param name="domainId"></param>
+        /// <param name="policyId"></param>
+        /// <param name="idsSecurityPolicy"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchIdsSecurityPolicyAsync(string domainId, string policyId, IdsSecurityPolicy idsSecurityPolicy, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
@@ -660,6 +740,80 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Returned even on an error status when no factory is configured.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// patch ids signature threshold_config
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call</exception>
+        /// <param name="signatureId"></param>
+        /// <param name="idsThresholdConfig"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public ApiResponse<object> PatchIdsSignatureThresholdConfigWithHttpInfo(string signatureId, IdsThresholdConfig idsThresholdConfig)
+        {
+            // verify the required parameter 'signatureId' is set
+            if (signatureId == null)
+                throw new ApiException(400, "Missing required parameter 'signatureId' when calling PolicyIDSApi->PatchIdsSignatureThresholdConfig");
+            // verify the required parameter 'idsThresholdConfig' is set
+            if (idsThresholdConfig == null)
+                throw new ApiException(400, "Missing required parameter 'idsThresholdConfig' when calling PolicyIDSApi->PatchIdsSignatureThresholdConfig");
+
+            var localVarRequestOptions = new RequestOptions();
+
+            ApiResponse<object> localVarResponse;
+            string[] _contentTypes = new string[] {
+                    "application/json"                };
+            string[] _accepts = new string[] {
+                    "application/json"                };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // "signature-id" must match the placeholder in the threshold-config path. Only null is
+            // rejected beforehand, so an empty id still reaches the request.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("signature-id", signatureId, false, false));
+            // The threshold config model becomes the PATCH body.
+            localVarRequestOptions.Data = idsThresholdConfig;
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // make the HTTP request
+            localVarResponse = this.Client.Patch<object>("/infra/settings/firewall/security/intrusion-services/global-signatures/threshold-configs/{signature-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                // The factory decides whether a non-success status becomes an exception.
+                Exception exception = ExceptionFactory("PatchIdsSignatureThresholdConfig", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Returned even on an error status when no factory is configured.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// patch ids signature threshold_config
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make the API call</exception>
+        /// <param name="signatureId"></param>
+        /// <param name="idsThresholdConfig"></param>
+        /// <returns></returns>
+        public void PatchIdsSignatureThresholdConfig(string signatureId, IdsThresholdConfig idsThresholdConfig)
+        {
+            PatchIdsSignatureThresholdConfigWithHttpInfo(signatureId, idsThresholdConfig);
         }
 
         /// <summary>

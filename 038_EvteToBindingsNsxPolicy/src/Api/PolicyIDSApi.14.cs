@@ -138,6 +138,151 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// List global IDS signatures. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cursor">Opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
+        /// <param name="includeMarkForDeleteObjects">Include objects that are marked for deletion in results (optional, default to false)</param>
+        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
+        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
+        /// <param name="sortAscending">(optional, default to true)</param>
+        /// <param name="sortBy">Field by which records are sorted (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignatureListResult</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignatureListResult> ListGlobalIdsSignaturesGMWithHttpInfo(string cursor = null, bool? includeMarkForDeleteObjects = default(bool?), string includedFields = null, ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = null)
+        {
+            
+            // A new RequestOptions is built for each call, so headers and query parameters never
+            // carry over from one request to the next.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // There is no request body on this GET, so no content types are listed. A Content-Type
+            // header is added only if SelectHeaderContentType returns non-null for an empty list.
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+            }
+
+            // Only JSON is accepted, because the response is deserialized into a typed list
+            // result.
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+            }
+
+            // query parameter
+            if (cursor != null)
+            {
+                // Each optional filter is sent only when it is non-null, so the server-side
+                // defaults apply to anything left out: page size 1000, ascending sort, and no
+                // objects marked for deletion. An empty string is still sent, because the check is
+                // against null, not against empty. The cursor should be the one returned by the
+                // previous page, and null requests the first page.
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor, "form", true));
+            }
+            if (includeMarkForDeleteObjects != null)
+            {
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects, "form", true));
+            }
+            if (includedFields != null)
+            {
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields, "form", true));
+            }
+            if (pageSize != null)
+            {
+                // The page size is a ulong?, so negative values cannot be expressed. Zero is still
+                // sent if given. The server may return fewer records than requested.
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize, "form", true));
+            }
+            if (sortAscending != null)
+            {
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending, "form", true));
+            }
+            if (sortBy != null)
+            {
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy, "form", true));
+            }
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent as "Basic " plus the Base64 of "username:password".
+                // For example, "admin" and "pw" become "admin:pw", which encodes to
+                // "YWRtaW46cHc=". This header is added only when the username is non-empty and the
+                // password has at least one character.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key goes in a header literally named "ApiKeyAuth", and any configured
+                // prefix is already included. This check is independent of the other two schemes,
+                // so several schemes can be sent on one request.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2AuthCodeScheme) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // A bearer token is also written under the "Authorization" name. If basic
+                // credentials and an access token are both configured, both Add calls run, Basic
+                // first and Bearer second. The request then carries whatever HeaderParameters
+                // keeps for two values under one key.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignatureListResult> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignatureListResult>("/infra/settings/firewall/security/intrusion-services/gsm/global-signatures", localVarRequestOptions, this.Configuration);
+
+            // ExceptionFactory decides whether a response counts as a failure. It gets the
+            // operation name and the full response. If it returns null, the response is passed
+            // back unchanged. If it returns an exception, that exception is thrown here and no
+            // response is returned.
+            if (ExceptionFactory != null)
+            {
+                // The string passed here is the operation name without the "Async" or
+                // "WithHttpInfo" suffix. A factory that switches on this name sees the blocking
+                // and asynchronous forms the same way.
+                Exception _exception = ExceptionFactory("ListGlobalIdsSignaturesGM", localVarResponse);
+                if (_exception != null)
+                {
+                    throw _exception;
+                }
+            }
+
+            // The raw ApiResponse is returned, so callers can read the status and headers as well
+            // as Data.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// List global IDS signatures. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cursor">Opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
+        /// <param name="includeMarkForDeleteObjects">Include objects that are marked for deletion in results (optional, default to false)</param>
+        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
+        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
+        /// <param name="sortAscending">(optional, default to true)</param>
+        /// <param name="sortBy">Field by which records are sorted (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignatureListResult</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignatureListResult ListGlobalIdsSignaturesGM(string cursor = null, bool? includeMarkForDeleteObjects = default(bool?), string includedFields = null, ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = null)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignatureListResult> localVarResponse = ListGlobalIdsSignaturesGMWithHttpInfo(cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// List all clusters configurations 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -240,6 +240,107 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="domainId">Security policy domain id</param>
         /// <param name="policyId">Security policy id</param>
         /// <param name="idsSecurityPolicy"></param>
+        /// <returns>ApiResponse of IdsSecurityPolicy</returns>
+        public ApiResponse<IdsSecurityPolicy> GlobalInfraCreateOrUpdateIdsSecurityPolicyWithHttpInfo(string domainId, string policyId, IdsSecurityPolicy idsSecurityPolicy)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsSecurityPolicy");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsSecurityPolicy");
+            // verify the required parameter 'idsSecurityPolicy' is set
+            if (idsSecurityPolicy == null)
+                throw new ApiException(400, "Missing required parameter 'idsSecurityPolicy' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsSecurityPolicy");
+
+            // Every call builds its own RequestOptions. The rules sent in idsSecurityPolicy
+            // replace all rules already on the policy, so an empty rule list clears them.
+            RequestOptions requestOptions = new RequestOptions();
+
+            string[] localVarHttpContentTypes = new string[] {
+                "application/json"
+            };
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            if (localVarHttpContentType != null) requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] localVarHttpHeaderAccepts = new string[] {
+                "application/json"
+            };
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null) requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // path (url path) parameters
+            requestOptions.PathParameters2.Add(new PathParameter("domain-id", domainId));
+            // The domain and policy ids fill the {domain-id} and {policy-id} placeholders of the
+            // route.
+            requestOptions.PathParameters2.Add(new PathParameter("policy-id", policyId));
+
+            // body parameters
+            requestOptions.Data = idsSecurityPolicy;
+
+            // Basic credentials need both a non-empty username and a non-empty password; otherwise
+            // this header is skipped.
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // The Basic value is the Base64 of "username:password".
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // The API key header does not depend on the other credentials.
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // When an access token is set, a Bearer "Authorization" entry is added even if a Basic
+            // one was added above.
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Put<IdsSecurityPolicy>("/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}", requestOptions, this.Configuration);
+            
+            // With no ExceptionFactory set, error statuses reach the caller only through the
+            // returned response.
+            if (ExceptionFactory != null)
+            {
+                // The operation name must match this method for the factory's message to be
+                // accurate.
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrUpdateIdsSecurityPolicy", response);
+                if (exception != null) throw exception;
+            }
+
+            // The synchronous wrapper relies on this full response to pull out Data.
+            return response;
+        }
+
+        /// <summary>
+        /// Create or update IDS security policy
+        /// </summary>
+        /// <remarks>
+        /// Create or update IDS security policy. The list of rules specified will replace all existing rules on a security policy if there are any.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Security policy domain id</param>
+        /// <param name="policyId">Security policy id</param>
+        /// <param name="idsSecurityPolicy"></param>
+        /// <returns>IdsSecurityPolicy</returns>
+        public IdsSecurityPolicy GlobalInfraCreateOrUpdateIdsSecurityPolicy(string domainId, string policyId, IdsSecurityPolicy idsSecurityPolicy)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<IdsSecurityPolicy> localVarResponse = GlobalInfraCreateOrUpdateIdsSecurityPolicyWithHttpInfo(domainId, policyId, idsSecurityPolicy);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Create or update IDS security policy
+        /// </summary>
+        /// <remarks>
+        /// Create or update IDS security policy. The list of rules specified will replace all existing rules on a security policy if there are any.
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Security policy domain id</param>
+        /// <param name="policyId">Security policy id</param>
+        /// <param name="idsSecurityPolicy"></param>
         /// <returns>Task of IdsSecurityPolicy</returns>
         public async System.Threading.Tasks.Task<IdsSecurityPolicy> CreateOrUpdateIdsSecurityPolicyAsync(string domainId, string policyId, IdsSecurityPolicy idsSecurityPolicy, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {

@@ -481,6 +481,104 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="idsSecurityPolicy"></param>
         /// <param name="anchorPath">To be replaced by the value of policy path or rule path, depending on where the policy or rule request body is used.  When such a placeholder value is specified as the value of this query parameter, the API substitutes the placeholder with the actual computed policy path or rule path in the request. (optional)</param>
         /// <param name="operation">Operation to be performed on the IDS rule. If operation is set to NULL, the default value is considered as &#x60;increase_priority&#x60;. The field &#x60;anchor_path&#x60; must be set when operation id set to &#x60;insert_after&#x60; or &#x60;insert_before&#x60;. (optional)</param>
+        /// <returns>ApiResponse of IdsSecurityPolicy</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy> GlobalInfraReviseIdsSecurityPolicyWithHttpInfo(string domainId, string policyId, EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy idsSecurityPolicy, string anchorPath = null, string operation = null)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSApi->GlobalInfraReviseIdsSecurityPolicy");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSApi->GlobalInfraReviseIdsSecurityPolicy");
+            // verify the required parameter 'idsSecurityPolicy' is set
+            if (idsSecurityPolicy == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'idsSecurityPolicy' when calling PolicyIDSApi->GlobalInfraReviseIdsSecurityPolicy");
+
+            // Each call gets its own options, so concurrent revisions do not share headers or
+            // parameters.
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Only domain and policy identify the target here; unlike the rule revision, no rule
+            // id is part of the path.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", (object)domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("policy-id", (object)policyId, false, false));
+            // anchorPath and operation follow the same rule as for rules: sent only when not null,
+            // and an empty string still counts as a value.
+            if (anchorPath != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("anchor_path", (object)anchorPath, "form", true));
+            if (operation != null) localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("operation", (object)operation, "form", true));
+
+            // The policy object is posted as the JSON body of the revise action.
+            localVarRequestOptions.Data = idsSecurityPolicy;
+
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Credentials are encoded as "username:password" in Base64, sent after "Basic ".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Security) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Post<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy>("/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}?action=revise", localVarRequestOptions, this.Configuration);
+
+            // If no factory is set, error responses flow back to the caller unchanged.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraReviseIdsSecurityPolicy", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Perform operations on IDS Policy Update the IDS Security policy with result of a contextual profile discovery based on a specified context profile object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">Policy ID</param>
+        /// <param name="idsSecurityPolicy"></param>
+        /// <param name="anchorPath">To be replaced by the value of policy path or rule path, depending on where the policy or rule request body is used.  When such a placeholder value is specified as the value of this query parameter, the API substitutes the placeholder with the actual computed policy path or rule path in the request. (optional)</param>
+        /// <param name="operation">Operation to be performed on the IDS rule. If operation is set to NULL, the default value is considered as &#x60;increase_priority&#x60;. The field &#x60;anchor_path&#x60; must be set when operation id set to &#x60;insert_after&#x60; or &#x60;insert_before&#x60;. (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy GlobalInfraReviseIdsSecurityPolicy(string domainId, string policyId, EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy idsSecurityPolicy, string anchorPath = null, string operation = null)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy> localVarResponse = GlobalInfraReviseIdsSecurityPolicyWithHttpInfo(domainId, policyId, idsSecurityPolicy, anchorPath, operation);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Perform operations on IDS Policy Update the IDS Security policy with result of a contextual profile discovery based on a specified context profile object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">Policy ID</param>
+        /// <param name="idsSecurityPolicy"></param>
+        /// <param name="anchorPath">To be replaced by the value of policy path or rule path, depending on where the policy or rule request body is used.  When such a placeholder value is specified as the value of this query parameter, the API substitutes the placeholder with the actual computed policy path or rule path in the request. (optional)</param>
+        /// <param name="operation">Operation to be performed on the IDS rule. If operation is set to NULL, the default value is considered as &#x60;increase_priority&#x60;. The field &#x60;anchor_path&#x60; must be set when operation id set to &#x60;insert_after&#x60; or &#x60;insert_before&#x60;. (optional)</param>
         /// <returns>Task of IdsSecurityPolicy</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy> ReviseIdsSecurityPolicyAsync(string domainId, string policyId, EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy idsSecurityPolicy, string anchorPath = null, string operation = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
@@ -805,6 +903,90 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Update the threshold configurations for the IDS signature.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="signatureId">Id Value of Threshold Config</param>
+        /// <param name="idsThresholdConfig"></param>
+        /// <returns>ApiResponse of IdsThresholdConfig</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig> GlobalInfraUpdateIdsSignatureThresholdConfigWithHttpInfo(string signatureId, EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig idsThresholdConfig)
+        {
+            // verify the required parameter 'signatureId' is set
+            if (signatureId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'signatureId' when calling PolicyIDSApi->GlobalInfraUpdateIdsSignatureThresholdConfig");
+            // verify the required parameter 'idsThresholdConfig' is set
+            if (idsThresholdConfig == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'idsThresholdConfig' when calling PolicyIDSApi->GlobalInfraUpdateIdsSignatureThresholdConfig");
+
+            // The signature id is the only path value; the configuration itself travels in the
+            // body.
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // "signature-id" must match the placeholder at the end of the threshold-config URL.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("signature-id", (object)signatureId, false, false));
+
+            // The threshold configuration replaces the stored one for this signature through PUT.
+            localVarRequestOptions.Data = idsThresholdConfig;
+
+            // The same three credential checks run in the same order as in the other operations.
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Security) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig>("/global-infra/settings/firewall/security/intrusion-services/global-signatures/threshold-configs/{signature-id}", localVarRequestOptions, this.Configuration);
+
+            // A null return from the factory accepts the response; any exception it returns is
+            // thrown here.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraUpdateIdsSignatureThresholdConfig", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Update the threshold configurations for the IDS signature.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="signatureId">Id Value of Threshold Config</param>
+        /// <param name="idsThresholdConfig"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig GlobalInfraUpdateIdsSignatureThresholdConfig(string signatureId, EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig idsThresholdConfig)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig> localVarResponse = GlobalInfraUpdateIdsSignatureThresholdConfigWithHttpInfo(signatureId, idsThresholdConfig);
+            return localVarResponse.Data;
         }
 
         /// <summary>

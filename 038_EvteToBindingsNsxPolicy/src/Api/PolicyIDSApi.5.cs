@@ -519,6 +519,89 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="versionId"></param>
         /// <param name="sigId"></param>
+        /// <returns>ApiResponse of IdsSignature</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSignature> GlobalInfraGetIdsSignatureWithHttpInfo(string versionId, string sigId)
+        {
+            // verify the required parameter 'versionId' is set
+            if (versionId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'versionId' when calling PolicyIDSApi->GlobalInfraGetIdsSignature");
+            // verify the required parameter 'sigId' is set
+            if (sigId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sigId' when calling PolicyIDSApi->GlobalInfraGetIdsSignature");
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null) {
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+            }
+
+            // Create collection for model property values
+            requestOptions.PathParameters2.Add(new PathParameter("version-id", versionId, false, false));
+            // "version-id" and "sig-id" must match the placeholders in the signature path below.
+            requestOptions.PathParameters2.Add(new PathParameter("sig-id", sigId, false, false));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Authentication) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.IdsSignature>("/global-infra/settings/firewall/security/intrusion-services/signature-versions/{version-id}/signatures/{sig-id}", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // Sync and async forms pass the same operation name, so a factory cannot tell them
+                // apart.
+                Exception exception = ExceptionFactory("GlobalInfraGetIdsSignature", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Read the status of a single IDS signature on a particular enforcement point. If enforcement_point_path is not provided, the API will read the default enforcement point.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="versionId"></param>
+        /// <param name="sigId"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsSignature</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsSignature GlobalInfraGetIdsSignature(string versionId, string sigId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSignature> localVarResponse = GlobalInfraGetIdsSignatureWithHttpInfo(versionId, sigId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Read the status of a single IDS signature on a particular enforcement point. If enforcement_point_path is not provided, the API will read the default enforcement point.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="versionId"></param>
+        /// <param name="sigId"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of IdsSignature</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsSignature> GetIdsSignatureAsync(string versionId, string sigId, CancellationToken cancellationToken = default(CancellationToken))
@@ -678,6 +761,79 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="enforcementPointPath">Enforcement Point for status (optional)</param>
+        /// <returns>ApiResponse of IdsSignatureStatus</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureStatus> GlobalInfraGetIdsSignatureStatusWithHttpInfo(string enforcementPointPath = null)
+        {
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null) {
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+            }
+
+            // The parameter is added only when it is not null, so null means "omit". An empty
+            // string is still sent as enforcement_point_path with no value.
+            if (enforcementPointPath != null) { requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true)); }
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Authentication) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureStatus>("/global-infra/settings/firewall/security/intrusion-services/signatures/status", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // The operation name matches the blocking and async forms alike.
+                Exception exception = ExceptionFactory("GlobalInfraGetIdsSignatureStatus", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Read the status of all IDS signatures on a particular enforcement point. If enforcement_point_path is not provided, the API will read status of default enforcement point.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="enforcementPointPath">Enforcement Point for status (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureStatus</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureStatus GlobalInfraGetIdsSignatureStatus(string enforcementPointPath = null)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureStatus> localVarResponse = GlobalInfraGetIdsSignatureStatusWithHttpInfo(enforcementPointPath);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Read the status of all IDS signatures on a particular enforcement point. If enforcement_point_path is not provided, the API will read status of default enforcement point.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="enforcementPointPath">Enforcement Point for status (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of IdsSignatureStatus</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureStatus> GetIdsSignatureStatusAsync(string enforcementPointPath = null, CancellationToken cancellationToken = default(CancellationToken))
@@ -824,6 +980,82 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             return response;
+        }
+
+        /// <summary>
+        /// Read the IDS signature threshold config.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="signatureId"></param>
+        /// <returns>ApiResponse of IdsThresholdConfig</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig> GlobalInfraGetIdsSignatureThresholdConfigWithHttpInfo(string signatureId)
+        {
+            // verify the required parameter 'signatureId' is set
+            if (signatureId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'signatureId' when calling PolicyIDSApi->GlobalInfraGetIdsSignatureThresholdConfig");
+            // Only one path value, "signature-id", is needed for this endpoint.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null) {
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+            }
+
+            // Create collection for model property values
+            requestOptions.PathParameters2.Add(new PathParameter("signature-id", signatureId, false, false));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2Authentication) required
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig>("/global-infra/settings/firewall/security/intrusion-services/global-signatures/threshold-configs/{signature-id}", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // The operation name handed to the factory for threshold-config reads.
+                Exception exception = ExceptionFactory("GlobalInfraGetIdsSignatureThresholdConfig", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Read the IDS signature threshold config.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="signatureId"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig GlobalInfraGetIdsSignatureThresholdConfig(string signatureId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig> localVarResponse = GlobalInfraGetIdsSignatureThresholdConfigWithHttpInfo(signatureId);
+            return localVarResponse.Data;
         }
 
         /// <summary>

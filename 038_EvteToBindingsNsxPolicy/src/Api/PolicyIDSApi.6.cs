@@ -202,6 +202,90 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="versionId">version-id</param>
+        /// <returns>ApiResponse of IdsSignatureVersion</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion> GlobalInfraGetIdsSignatureVersionWithHttpInfo(string versionId)
+        {
+            // verify the required parameter 'versionId' is set
+            if (versionId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'versionId' when calling PolicyIDSApi->GlobalInfraGetIdsSignatureVersion");
+
+            // A separate options object per call keeps concurrent calls from sharing header state.
+            EvteTo.Binding.OpenApi.Client.RequestOptions __requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                __requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                __requestOptions.HeaderParameters.Add("Accept", _accept);
+            // The value is bound to the "{version-id}" placeholder. A null versionId was already
+            // rejected with a 400 ApiException before any request, but an empty string passes the
+            // check and is sent as-is.
+            __requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("version-id", versionId));
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null  && this.Configuration.Password.Length > 0)
+            {
+                // Basic auth is added under the same rules as the other operations: non-empty
+                // username and non-empty password.
+                __requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key travels in its own "ApiKeyAuth" header rather than in Authorization.
+                __requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (Session_Header_Auth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer token uses the Authorization header name that Basic auth also writes.
+                __requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion>("/global-infra/settings/firewall/security/intrusion-services/signature-versions/{version-id}", __requestOptions, this.Configuration);
+
+            // With no factory configured, a non-success status is not turned into an exception
+            // here.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraGetIdsSignatureVersion", localVarResponse);
+                // Only a non-null exception from the factory is thrown. Null means success.
+                if (exception != null) throw exception;
+            }
+
+            // The raw ApiResponse is returned so the caller can see status as well as Data.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Read IdsSignatureVersion This API reads a signature versions synchronized from a Gateway Security Manager, or all such versions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="versionId">version-id</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion GlobalInfraGetIdsSignatureVersion(string versionId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion> localVarResponse = GlobalInfraGetIdsSignatureVersionWithHttpInfo(versionId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Read IdsSignatureVersion This API reads a signature versions synchronized from a Gateway Security Manager, or all such versions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="versionId">version-id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of IdsSignatureVersion</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion> GetIdsSignatureVersionAsync(string versionId, CancellationToken cancellationToken = default)

@@ -109,6 +109,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // void wrappers discard.
             return localVarResponse;
         }
+
+        /// <summary>
+        /// Deletes/unstages a pcap file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">ID of Pcap File that needs to be unstaged</param>
+        /// <param name="enforcementPointPath">Path of the stack that the pcap file was uploaded on. (optional)</param>
+        /// <returns>Task of ApiResponse</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraDeleteIdsPcapFileWithHttpInfo(string id, string enforcementPointPath = default(string))
+        {
+            // verify the required parameter 'id' is set
+            if (id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling PolicyIDSApi->GlobalInfraDeleteIdsPcapFile");
+
+            // The null checks above run before any request state is built, so a missing ID throws
+            // ApiException with code 400 and nothing is sent. An empty string passes those checks
+            // and is sent as-is.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // The content-type list is empty because a DELETE here carries no body. The header is
+            // added only when SelectHeaderContentType returns a non-null value.
+            var _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+            
+            // Only "application/json" is offered, so any response body is expected as JSON.
+            var _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
+
+            // The name "id" must match the "{id}" placeholder in the URL template passed to
+            // DeleteAsync, or the placeholder will not be filled.
+            requestOptions.PathParameters2.Add(new PathParameter("id", id, false, false));
+            if (enforcementPointPath != null) {
+                // The query parameter is added only for a non-null path, so omitting the argument
+                // leaves the URL without "enforcement_point_path". An empty string is not null, so
+                // it is still added.
+                requestOptions.QueryParameters2.Add(new QueryParameter("enforcement_point_path", enforcementPointPath, "form", true));
+            }
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Credentials are joined as "user:password" before encoding, so "admin" with "pw"
+                // gives "admin:pw" and the header "Basic YWRtaW46cHc=". Basic credentials are sent
+                // only when the user name is non-empty and the password exists with at least one
+                // character.
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key is sent under its own header name, "ApiKeyAuth", not under
+                // "Authorization". It can therefore go out together with Basic or Bearer
+                // credentials. GetApiKeyWithPrefix is called a second time here rather than
+                // reusing the value it returned for the test.
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This writes the same "Authorization" header name as the Basic branch. When a
+                // user name, password and access token are all configured, both branches run, and
+                // which credential reaches the server depends on how HeaderParameters handles a
+                // repeated name.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Delete<Object>("/global-infra/settings/firewall/security/intrusion-services/pcaps/{id}", requestOptions, this.Configuration);
+
+            // With no ExceptionFactory set, the response is returned whatever its status code, so
+            // callers must inspect it themselves. A factory that returns null for a response also
+            // lets it through unchanged.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraDeleteIdsPcapFile", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Returning the full ApiResponse gives callers the status code and headers, which the
+            // void wrappers discard.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Deletes/unstages a pcap file.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">ID of Pcap File that needs to be unstaged</param>
+        /// <param name="enforcementPointPath">Path of the stack that the pcap file was uploaded on. (optional)</param>
+        /// <returns></returns>
+        public void GlobalInfraDeleteIdsPcapFile(string id, string enforcementPointPath = default(string))
+        {
+            GlobalInfraDeleteIdsPcapFileWithHttpInfo(id, enforcementPointPath);
+        }
         
 
         /// <summary>

@@ -872,6 +872,98 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="policyId">Intrusion Service Policy ID</param>
         /// <param name="ruleId">Intrusion Service Rule ID</param>
         /// <param name="idsRule"></param>
+        /// <returns>ApiResponse of IdsRule</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> GlobalInfraCreateOrUpdateIdsRuleWithHttpInfo(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsRule");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsRule");
+            // verify the required parameter 'ruleId' is set
+            if (ruleId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'ruleId' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsRule");
+            // verify the required parameter 'idsRule' is set
+            if (idsRule == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'idsRule' when calling PolicyIDSApi->GlobalInfraCreateOrUpdateIdsRule");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // All three names must match the placeholders in the rule path. The order they are
+            // added in does not have to follow their order in the path.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("policy-id", policyId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("rule-id", ruleId));
+            // body params
+            localVarRequestOptions.Data = idsRule;
+
+
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0) {
+                String authHeaderValueEncoded = EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + authHeaderValueEncoded);
+            }
+
+            // authentication (clientCertificate_OR_apiKey) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.IdsRule>("/global-infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraCreateOrUpdateIdsRule", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or replace the specified Intrusion Service Rule. Short Description: Intrusion Service Rules control intrusion detection and prevention for hosts.  Detailed Description: Intrusion Service Rules define criteria used to detect intrusions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">Intrusion Service Policy ID</param>
+        /// <param name="ruleId">Intrusion Service Rule ID</param>
+        /// <param name="idsRule"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsRule</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsRule GlobalInfraCreateOrUpdateIdsRule(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> localVarResponse = GlobalInfraCreateOrUpdateIdsRuleWithHttpInfo(domainId, policyId, ruleId, idsRule);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Create or replace the specified Intrusion Service Rule. Short Description: Intrusion Service Rules control intrusion detection and prevention for hosts.  Detailed Description: Intrusion Service Rules define criteria used to detect intrusions.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">Intrusion Service Policy ID</param>
+        /// <param name="ruleId">Intrusion Service Rule ID</param>
+        /// <param name="idsRule"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of IdsRule</returns>
         public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> CreateOrUpdateIdsRuleAsync(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule, System.Threading.CancellationToken cancellationToken = default(CancellationToken))

@@ -114,6 +114,112 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="policyId">IDS gateway policy ID</param>
         /// <param name="ruleId">IDS gateway Rule ID</param>
         /// <param name="idsRule"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchIdsGatewayRuleWithHttpInfo(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSGatewayApi->PatchIdsGatewayRule");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSGatewayApi->PatchIdsGatewayRule");
+            // verify the required parameter 'ruleId' is set
+            if (ruleId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'ruleId' when calling PolicyIDSGatewayApi->PatchIdsGatewayRule");
+            // verify the required parameter 'idsRule' is set
+            if (idsRule == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'idsRule' when calling PolicyIDSGatewayApi->PatchIdsGatewayRule");
+
+            // All of the request is collected here: headers, path values, body. It is built fresh
+            // on every call and never shared between calls.
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The body is sent as JSON.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // Selection can yield null; in that case no Content-Type header is added.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The names "domain-id", "policy-id" and "rule-id" must match the placeholders in the
+            // path template exactly, or a placeholder stays unfilled.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("policy-id", policyId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("rule-id", ruleId, false, false));
+            // Assigned only after the null check above, so a PATCH never goes out without a body.
+            localVarRequestOptions.Data = idsRule;
+
+            // Basic credentials are sent only when both a username and a non-empty password are
+            // configured; a username alone adds nothing.
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                // The header value is "Basic " plus base64 of "username:password", e.g. "admin"
+                // and "pw" give "Basic YWRtaW46cHc=". The password is turned into a plain string
+                // only to build this value.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            // The key is looked up twice, once for the test and once for the header. Both lookups
+            // must use the same "ApiKeyAuth" identifier, which is also the header name.
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // Bearer tokens are added after any basic credentials and under the same
+            // "Authorization" name. If both are configured, both reach the header collection,
+            // basic first.
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // PATCH sends idsRule as the JSON body. The call returns a response object whether or
+            // not the server reported an error; error handling is left to ExceptionFactory below.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/domains/{domain-id}/intrusion-service-gateway-policies/{policy-id}/rules/{rule-id}", localVarRequestOptions, this.Configuration);
+            // Without a factory, an error status is returned to the caller like any other
+            // response, not thrown.
+            if (ExceptionFactory != null)
+            {
+                // The factory is given the operation name so one hook can tell calls apart. A null
+                // result means the response is accepted as is.
+                Exception exception = ExceptionFactory("PatchIdsGatewayRule", localVarResponse);
+                if (exception != null) throw exception;
+            }
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Update IDS gateway rule in the IDS gateway security policy attached to the security policy Id is passed to this URI.This operation is idempotent
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">IDS gateway policy ID</param>
+        /// <param name="ruleId">IDS gateway Rule ID</param>
+        /// <param name="idsRule"></param>
+        /// <returns></returns>
+        public void PatchIdsGatewayRule(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule)
+        {
+            PatchIdsGatewayRuleWithHttpInfo(domainId, policyId, ruleId, idsRule);
+        }
+
+        /// <summary>
+        /// Update IDS gateway rule in the IDS gateway security policy attached to the security policy Id is passed to this URI.This operation is idempotent
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">IDS gateway policy ID</param>
+        /// <param name="ruleId">IDS gateway Rule ID</param>
+        /// <param name="idsRule"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchIdsGatewayRuleAsync(string domainId, string policyId, string ruleId, EvteTo.Bindings.Nsx.Policy.Model.IdsRule idsRule, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
@@ -308,6 +414,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="domainId">Domain ID</param>
         /// <param name="policyId">IDS gateway policy ID</param>
+        /// <returns>ApiResponse of IdsGatewayPolicy</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy> ReadIdsGatewayPolicyWithHttpInfo(string domainId, string policyId)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSGatewayApi->ReadIdsGatewayPolicy");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSGatewayApi->ReadIdsGatewayPolicy");
+
+            // A GET carries no body, so no path for Data is set below.
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // Empty because a GET sends no body. The null check below then skips the Content-Type
+            // header if nothing is selected.
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // The identifiers are checked only for null. An empty string passes and is substituted
+            // into the path as it is.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("policy-id", policyId, false, false));
+
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // This returns NOT_FOUND when the policy does not exist. Whether that becomes an
+            // exception depends on the factory below.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy>("/infra/domains/{domain-id}/intrusion-service-gateway-policies/{policy-id}", localVarRequestOptions, this.Configuration);
+            // If the factory is unset, a failed read returns a response whose Data may be null.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ReadIdsGatewayPolicy", localVarResponse);
+                if (exception != null) throw exception;
+            }
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Read IDS gateway security policy The operation returns NOT_FOUND error if the specified policy does not exist.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">IDS gateway policy ID</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy ReadIdsGatewayPolicy(string domainId, string policyId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy> localVarResponse = ReadIdsGatewayPolicyWithHttpInfo(domainId, policyId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Read IDS gateway security policy The operation returns NOT_FOUND error if the specified policy does not exist.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">IDS gateway policy ID</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (IdsGatewayPolicy)</returns>
         public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy>> GlobalInfraReadIdsGatewayPolicyWithHttpInfoAsync(string domainId, string policyId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
@@ -462,6 +647,88 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 if (exception != null) throw exception;
             }
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Find IDS gateway policy in Security Policy attached to the paths passed to this URI. The corresponding IDS gateway policy is returned if the it exists.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">IDS gateway policy ID</param>
+        /// <param name="ruleId">IDS gateway Rule ID</param>
+        /// <returns>ApiResponse of IdsRule</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> ReadIdsGatewayRuleWithHttpInfo(string domainId, string policyId, string ruleId)
+        {
+            // verify the required parameter 'domainId' is set
+            if (domainId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling PolicyIDSGatewayApi->ReadIdsGatewayRule");
+            // verify the required parameter 'policyId' is set
+            if (policyId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyId' when calling PolicyIDSGatewayApi->ReadIdsGatewayRule");
+            // verify the required parameter 'ruleId' is set
+            if (ruleId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'ruleId' when calling PolicyIDSGatewayApi->ReadIdsGatewayRule");
+
+            // Three path values are needed here, against two for the policy read.
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // Empty because a GET sends no body.
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("domain-id", domainId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("policy-id", policyId, false, false));
+            // The rule is addressed under its policy, so the same rule id in a different policy is
+            // a different resource.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("rule-id", ruleId, false, false));
+
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // The path is the same as the PATCH target; only the method differs.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.IdsRule>("/infra/domains/{domain-id}/intrusion-service-gateway-policies/{policy-id}/rules/{rule-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ReadIdsGatewayRule", localVarResponse);
+                if (exception != null) throw exception;
+            }
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Find IDS gateway policy in Security Policy attached to the paths passed to this URI. The corresponding IDS gateway policy is returned if the it exists.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="domainId">Domain ID</param>
+        /// <param name="policyId">IDS gateway policy ID</param>
+        /// <param name="ruleId">IDS gateway Rule ID</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.IdsRule</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsRule ReadIdsGatewayRule(string domainId, string policyId, string ruleId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.IdsRule> localVarResponse = ReadIdsGatewayRuleWithHttpInfo(domainId, policyId, ruleId);
+            return localVarResponse.Data;
         }
 
         /// <summary>

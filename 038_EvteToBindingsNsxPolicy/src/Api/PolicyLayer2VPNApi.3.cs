@@ -154,6 +154,137 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // as Data.
             return localVarResponse;
         }
+
+        /// <summary>
+        /// Create or update the L2 VPN Session.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="serviceId"></param>
+        /// <param name="sessionId"></param>
+        /// <param name="l2VPNSession"></param>
+        /// <returns>Task of ApiResponse (L2VPNSession)</returns>
+        [Obsolete]
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession> CreateOrUpdateTier1L2VPNSessionWithHttpInfo(string tier1Id, string localeServiceId, string serviceId, string sessionId, EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession l2VPNSession)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyLayer2VPNApi->CreateOrUpdateTier1L2VPNSession");
+            // verify the required parameter 'localeServiceId' is set
+            if (localeServiceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localeServiceId' when calling PolicyLayer2VPNApi->CreateOrUpdateTier1L2VPNSession");
+            // verify the required parameter 'serviceId' is set
+            if (serviceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyLayer2VPNApi->CreateOrUpdateTier1L2VPNSession");
+            // verify the required parameter 'sessionId' is set
+            if (sessionId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'sessionId' when calling PolicyLayer2VPNApi->CreateOrUpdateTier1L2VPNSession");
+            // verify the required parameter 'l2VPNSession' is set
+            if (l2VPNSession == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'l2VPNSession' when calling PolicyLayer2VPNApi->CreateOrUpdateTier1L2VPNSession");
+
+            // A fresh RequestOptions per call keeps headers and path values from leaking between
+            // concurrent requests on the same instance. All five null checks above have already
+            // run, so a missing argument fails with ApiException 400 before anything is built or
+            // sent. Empty strings are not rejected and go into the path as they are.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The body is sent as JSON, so only one content type is offered.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The null check lets the Content-Type header be skipped whenever no type is selected
+            // from the list.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // The Accept header is set only when a value is selected, in the same way as
+            // Content-Type.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Each name must match a placeholder in the path template passed to PutAsync exactly,
+            // hyphens included ("tier-1-id", not "tier1Id"). Otherwise that segment stays
+            // unfilled.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("locale-service-id", localeServiceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("service-id", serviceId, false, false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("session-id", sessionId, false, false));
+
+            // The whole session model goes into the PUT body, so this call both creates and
+            // replaces the session with the given id.
+            localVarRequestOptions.Data = l2VPNSession;
+            // authentication (basic) required
+               if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+
+                {
+                    // Basic credentials are "user:password" in Base64. For example, user "admin"
+                    // and password "pw" give "admin:pw", which becomes "Basic YWRtaW46cHc=". The
+                    // header is added only when the username is non-empty and the password has at
+                    // least one character.
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+                }
+            // authentication (ApiKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The value is read through GetApiKeyWithPrefix, so any configured prefix is sent
+                // together with the key under the header name "ApiKeyAuth".
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+
+            // authentication (OAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This adds a second value under the same "Authorization" name used by the basic
+                // block. Both are added when both a username and password and an access token are
+                // configured.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession> localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession>("/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id}/sessions/{session-id}", localVarRequestOptions, this.Configuration);
+
+            // With no ExceptionFactory set, the response is returned whatever its status. Error
+            // handling then falls to the caller.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed here lets the factory tell calls apart. It must stay
+                // in step with the method's operation name.
+                Exception exception = ExceptionFactory("CreateOrUpdateTier1L2VPNSession", localVarResponse);
+                // A factory that returns null accepts the response, and execution falls through to
+                // the return.
+                if (exception != null) throw exception;
+            }
+
+            // The full ApiResponse is returned so callers can inspect status and headers as well
+            // as Data.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update the L2 VPN Session.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="localeServiceId"></param>
+        /// <param name="serviceId"></param>
+        /// <param name="sessionId"></param>
+        /// <param name="l2VPNSession"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession CreateOrUpdateTier1L2VPNSession(string tier1Id, string localeServiceId, string serviceId, string sessionId, EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession l2VPNSession)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession> localVarResponse = CreateOrUpdateTier1L2VPNSessionWithHttpInfo(tier1Id, localeServiceId, serviceId, sessionId, l2VPNSession);
+            return localVarResponse.Data;
+        }
         /// <summary>
         /// Api call to delete the baseline config for Layer 2 VPN Service The baseline config object will be deleted. DELETE /policy/api/v1/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-services/{service-id} 
         /// </summary>

@@ -716,6 +716,102 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="segmentId">Segment id</param>
         /// <param name="segmentQosProfileBindingMapId">Segment QoS profile binding map id</param>
         /// <param name="segmentQoSProfileBindingMap"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PatchInfraSegmentQoSBindingWithHttpInfo(string segmentId, string segmentQosProfileBindingMapId, Model.SegmentQoSProfileBindingMap segmentQoSProfileBindingMap)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new ApiException(400, "Missing required parameter 'segmentId' when calling PolicyQoSProfileBindingApi->PatchInfraSegmentQoSBinding");
+            // verify the required parameter 'segmentQosProfileBindingMapId' is set
+            if (segmentQosProfileBindingMapId == null)
+                throw new ApiException(400, "Missing required parameter 'segmentQosProfileBindingMapId' when calling PolicyQoSProfileBindingApi->PatchInfraSegmentQoSBinding");
+            // verify the required parameter 'segmentQoSProfileBindingMap' is set
+            if (segmentQoSProfileBindingMap == null)
+                throw new ApiException(400, "Missing required parameter 'segmentQoSProfileBindingMap' when calling PolicyQoSProfileBindingApi->PatchInfraSegmentQoSBinding");
+
+            // This builds a new options object for each request.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            // The PATCH body is JSON, so JSON is chosen as the content type.
+            string localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            // The header is added only when a content type was selected.
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+
+            // JSON is accepted for any reply.
+            var localVarContentType2 = ClientUtils.SelectHeaderAccept(_accepts);
+            // The header is skipped on a null selection.
+            if (localVarContentType2 != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType2);
+
+            // A segment binding is addressed by segment id and map id alone.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            // The name must match "{segment-qos-profile-binding-map-id}" exactly.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-qos-profile-binding-map-id", segmentQosProfileBindingMapId, false, false));
+            // The model was checked for null above, so a body is always sent.
+            localVarRequestOptions.Data = segmentQoSProfileBindingMap;
+            // The credential rule is the same as in the other calls.
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length != 0)
+            {
+                // The credentials are joined as "user:password".
+                string basic_value = String.Concat(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password));
+                // The joined text is Base64-encoded behind the "Basic " prefix.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(basic_value));
+            }
+
+            // The key header is sent only when the key is non-empty.
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+
+            // The token header is sent only when the token is non-empty.
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/infra/segments/{segment-id}/segment-qos-profile-binding-maps/{segment-qos-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
+            // Without a factory, a failed response is returned rather than thrown.
+            if (ExceptionFactory != null)
+            {
+                // The name given to the factory is shared with the async form.
+                Exception exception = ExceptionFactory("PatchInfraSegmentQoSBinding", localVarResponse);
+                // A null result means the response is accepted.
+                if (exception != null) throw exception;
+            }
+
+            // The body type is Object since no model comes back.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Patch segment QoS profile binding map
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId">Segment id</param>
+        /// <param name="segmentQosProfileBindingMapId">Segment QoS profile binding map id</param>
+        /// <param name="segmentQoSProfileBindingMap"></param>
+        /// <returns></returns>
+        public void PatchInfraSegmentQoSBinding(string segmentId, string segmentQosProfileBindingMapId, Model.SegmentQoSProfileBindingMap segmentQoSProfileBindingMap)
+        {
+            PatchInfraSegmentQoSBindingWithHttpInfo(segmentId, segmentQosProfileBindingMapId, segmentQoSProfileBindingMap);
+        }
+
+        /// <summary>
+        /// Patch segment QoS profile binding map
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId">Segment id</param>
+        /// <param name="segmentQosProfileBindingMapId">Segment QoS profile binding map id</param>
+        /// <param name="segmentQoSProfileBindingMap"></param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchInfraSegmentQoSBindingAsync(string segmentId, string segmentQosProfileBindingMapId, Model.SegmentQoSProfileBindingMap segmentQoSProfileBindingMap, CancellationToken cancellationToken = default(CancellationToken))
         { 

@@ -122,6 +122,124 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Realized Binding - Get binding of a Segment with SegmentRealTimeEthProfile Update or replace the reference to a RealTimeEthProfile on the Segment.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId">Segment ID</param>
+        /// <param name="segmentRealTimeEthProfileBindingMapId">Segment Realized Realtime Eth Profile Binding Map ID</param>
+        /// <param name="segmentRealTimeEthProfileBindingMap">segmentRealTimeEthProfileBindingMap</param>
+        /// <returns>Task of ApiResponse (SegmentRealTimeEthProfileBindingMap)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap> GlobalInfraUpdateInfraSegmentRealTimeEthBindingWithHttpInfo(string segmentId, string segmentRealTimeEthProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap segmentRealTimeEthProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraUpdateInfraSegmentRealTimeEthBinding");
+            // verify the required parameter 'segmentRealTimeEthProfileBindingMapId' is set
+            if (segmentRealTimeEthProfileBindingMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentRealTimeEthProfileBindingMapId' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraUpdateInfraSegmentRealTimeEthBinding");
+            // verify the required parameter 'segmentRealTimeEthProfileBindingMap' is set
+            if (segmentRealTimeEthProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentRealTimeEthProfileBindingMap' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraUpdateInfraSegmentRealTimeEthBinding");
+
+            // One options object is built per call and is never shared, so concurrent calls on the
+            // same instance do not mix headers or parameters.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // This PUT is the only call here that sends a body, so it is the only one that
+            // declares a JSON content type.
+            string[] _contentTypes = new string[] {
+            "application/json"
+          };
+            // The Content-Type header is added only when the selection returns a value.
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+            "application/json"
+          };
+            // The Accept header is added only when the selection returns a value. Every call in
+            // this class offers JSON as the only choice.
+            string _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+
+
+            // path parameters  
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId));
+
+            // path parameters  
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-real-time-eth-profile-binding-map-id", segmentRealTimeEthProfileBindingMapId));
+
+            // body params  
+            localVarRequestOptions.Data = segmentRealTimeEthProfileBindingMap;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic sign-in is sent only when the user name is non-empty and the password has
+                // at least one character; either missing skips this header entirely. The
+                // SecureString password is turned into a plain string only here, joined to the
+                // user name with a colon, then Base64-encoded. For example, user "user" with
+                // password "pw" gives "user:pw", which becomes "Basic dXNlcjpwdw==".
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (APIKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The key is read a second time rather than reused from the check, so the value
+                // sent is whatever the configuration returns on this second call. Any prefix the
+                // configuration attaches is part of the header value.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This uses the same header name as the Basic branch above and is added after it.
+                // When both a user name with password and an access token are configured, both
+                // branches run against the one header collection.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap>("/global-infra/segments/{segment-id}/segment-real-time-eth-profile-binding-maps/{segment-real-time-eth-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
+
+            // When no factory is set, the response is returned unchanged whatever its status code.
+            // Callers then have to inspect the status themselves.
+            if (ExceptionFactory != null)
+            {
+                // The factory receives the operation name, not the method name, so the sync and
+                // async variants report under the same key.
+                Exception _exception = ExceptionFactory("GlobalInfraUpdateInfraSegmentRealTimeEthBinding", localVarResponse);
+                // A factory that returns null for a response lets that response through as a
+                // success.
+                if (_exception != null)
+                    throw _exception;
+            }
+
+            // The full response is returned so callers of the WithHttpInfo variant can read the
+            // status code and headers, not only the body.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Realized Binding - Get binding of a Segment with SegmentRealTimeEthProfile Update or replace the reference to a RealTimeEthProfile on the Segment.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId">Segment ID</param>
+        /// <param name="segmentRealTimeEthProfileBindingMapId">Segment Realized Realtime Eth Profile Binding Map ID</param>
+        /// <param name="segmentRealTimeEthProfileBindingMap">segmentRealTimeEthProfileBindingMap</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap GlobalInfraUpdateInfraSegmentRealTimeEthBinding(string segmentId, string segmentRealTimeEthProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap segmentRealTimeEthProfileBindingMap, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap> localVarResponse = GlobalInfraUpdateInfraSegmentRealTimeEthBindingWithHttpInfo(segmentId, segmentRealTimeEthProfileBindingMapId, segmentRealTimeEthProfileBindingMap, cancellationToken);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Realized Binding - List bindings of a Port with PortRealTimeEthProfile The results do not include the included profile  objects.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

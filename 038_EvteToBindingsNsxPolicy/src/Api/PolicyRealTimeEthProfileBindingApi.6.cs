@@ -683,6 +683,91 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             return localVarResponse;
         }
 
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraPatchInfraSegmentRealTimeEthBindingWithHttpInfo (string segmentId, string segmentRealTimeEthProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap segmentRealTimeEthProfileBindingMap)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraPatchInfraSegmentRealTimeEthBinding");
+            // verify the required parameter 'segmentRealTimeEthProfileBindingMapId' is set
+            if (segmentRealTimeEthProfileBindingMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentRealTimeEthProfileBindingMapId' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraPatchInfraSegmentRealTimeEthBinding");
+            // verify the required parameter 'segmentRealTimeEthProfileBindingMap' is set
+            if (segmentRealTimeEthProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentRealTimeEthProfileBindingMap' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraPatchInfraSegmentRealTimeEthBinding");
+            
+    
+            // create path and map variables
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+    
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+    
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            String _contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null) {
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
+            }
+    
+            // to determine the Accept header
+            String _accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
+    
+            // path parameters
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false));
+            // The route is global, with no org or project part, and is scoped to the segment, not
+            // a port.
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-real-time-eth-profile-binding-map-id", segmentRealTimeEthProfileBindingMapId, false, false));
+            // The body must be non-null, which was checked above, and is sent as JSON.
+            localVarRequestOptions.Data = segmentRealTimeEthProfileBindingMap;
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are used only when both the username and the password are
+                // non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
+                // The API key is sent in its own header, and only when the prefixed key is
+                // non-empty.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OauthBasicAuth) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // A Bearer entry is added under Authorization whenever a token is set, after any
+                // Basic entry.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+    
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/segments/{segment-id}/segment-real-time-eth-profile-binding-maps/{segment-real-time-eth-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
+    
+            // Without a factory, or when it returns null, error statuses are returned as ordinary
+            // responses.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GlobalInfraPatchInfraSegmentRealTimeEthBinding", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+    
+            // The type parameter is Object because no typed body is expected.
+            return localVarResponse;
+        }
+
+
+        public void GlobalInfraPatchInfraSegmentRealTimeEthBinding(string segmentId, string segmentRealTimeEthProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap segmentRealTimeEthProfileBindingMap)
+        {
+            GlobalInfraPatchInfraSegmentRealTimeEthBindingWithHttpInfo(segmentId, segmentRealTimeEthProfileBindingMapId, segmentRealTimeEthProfileBindingMap);
+        }
+
         /// <summary>
         /// Patches the real time ethernet profile binding map of a segment.</summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

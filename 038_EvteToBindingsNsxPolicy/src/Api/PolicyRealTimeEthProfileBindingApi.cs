@@ -477,6 +477,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="segmentId">Segment ID</param>
         /// <param name="segmentRealTimeEthProfileBindingMapId">Segment RealTime Eth Profile Binding Map ID</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> GlobalInfraDeleteInfraSegmentRealTimeEthBindingWithHttpInfo(string segmentId, string segmentRealTimeEthProfileBindingMapId)
+        {
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraDeleteInfraSegmentRealTimeEthBinding");
+            // verify the required parameter 'segmentRealTimeEthProfileBindingMapId' is set
+            if (segmentRealTimeEthProfileBindingMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentRealTimeEthProfileBindingMapId' when calling PolicyRealTimeEthProfileBindingApi->GlobalInfraDeleteInfraSegmentRealTimeEthBinding");
+
+            var localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {
+                };
+            String localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                    "application/json"
+                };
+            String localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-real-time-eth-profile-binding-map-id", segmentRealTimeEthProfileBindingMapId));
+
+            // authentication (basic) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (APIKeyHeader) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // make the HTTP request
+
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/segments/{segment-id}/segment-real-time-eth-profile-binding-maps/{segment-real-time-eth-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GlobalInfraDeleteInfraSegmentRealTimeEthBinding", localVarResponse);
+                if (exception != null)
+                {
+                    throw exception;
+                }
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Delete the SegmentRealTimeEthProfileBindingMap for the Segment  
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId">Segment ID</param>
+        /// <param name="segmentRealTimeEthProfileBindingMapId">Segment RealTime Eth Profile Binding Map ID</param>
+        /// <returns></returns>
+        public void GlobalInfraDeleteInfraSegmentRealTimeEthBinding(string segmentId, string segmentRealTimeEthProfileBindingMapId)
+        {
+            GlobalInfraDeleteInfraSegmentRealTimeEthBindingWithHttpInfo(segmentId, segmentRealTimeEthProfileBindingMapId);
+        }
+
+        /// <summary>
+        /// Delete the SegmentRealTimeEthProfileBindingMap for the Segment  
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId">Segment ID</param>
+        /// <param name="segmentRealTimeEthProfileBindingMapId">Segment RealTime Eth Profile Binding Map ID</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param> 
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task DeleteInfraSegmentRealTimeEthBindingAsync(string segmentId, string segmentRealTimeEthProfileBindingMapId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))

@@ -690,5 +690,97 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // The whole response is returned, including status and headers.
             return localVarResponse;
         }
+
+        /// <summary>
+        /// Creates or updates SegmentSecurityProfileBindingMap for a given segment 
+        ///  
+        ///  
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="segmentSecurityProfileBindingMapId"></param>
+        /// <param name="segmentSecurityProfileBindingMap"></param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse of EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap> CreateOrUpdateInfraSegmentSecurityProfileBindingWithHttpInfo(string segmentId, string segmentSecurityProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap segmentSecurityProfileBindingMap) {
+            
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicySecurityProfileBindingApi->CreateOrUpdateInfraSegmentSecurityProfileBinding");
+            // verify the required parameter 'segmentSecurityProfileBindingMapId' is set
+            if (segmentSecurityProfileBindingMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentSecurityProfileBindingMapId' when calling PolicySecurityProfileBindingApi->CreateOrUpdateInfraSegmentSecurityProfileBinding");
+            // verify the required parameter 'segmentSecurityProfileBindingMap' is set
+            if (segmentSecurityProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentSecurityProfileBindingMap' when calling PolicySecurityProfileBindingApi->CreateOrUpdateInfraSegmentSecurityProfileBinding");
+
+            // A new options object per call keeps this body and these headers separate from other
+            // requests.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The PUT body is sent as JSON.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            // The reply is read as JSON into SegmentSecurityProfileBindingMap.
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // Content-Type is added only when a value is selected.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // Accept is added only when a value is selected.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+             // Only two path values are needed, and the names must match the Put route's
+             // placeholders.
+             localVarRequestOptions.PathParameters2 .Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId, false, false)); 
+             localVarRequestOptions.PathParameters2 .Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId, false, false)); 
+
+            // The checked, non-null model is sent as the request body.
+            localVarRequestOptions.Data = segmentSecurityProfileBindingMap;
+
+            // Basic auth needs a non-empty username and password.
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password != null && Configuration.Password.Length > 0)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            // The key header is independent of the other schemes.
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            // A token adds a bearer value after any basic value under "Authorization".
+            if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap>("/infra/segments/{segment-id}/segment-security-profile-binding-maps/{segment-security-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
+            // With no factory, or a null result from it, the response is returned whatever its
+            // status.
+            if (ExceptionFactory != null) {
+                Exception exception = ExceptionFactory("CreateOrUpdateInfraSegmentSecurityProfileBinding", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The whole response is returned, including status and headers.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Creates or updates SegmentSecurityProfileBindingMap for a given segment 
+        ///  
+        ///  
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="segmentId"></param>
+        /// <param name="segmentSecurityProfileBindingMapId"></param>
+        /// <param name="segmentSecurityProfileBindingMap"></param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap CreateOrUpdateInfraSegmentSecurityProfileBinding(string segmentId, string segmentSecurityProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap segmentSecurityProfileBindingMap)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap> localVarResponse = CreateOrUpdateInfraSegmentSecurityProfileBindingWithHttpInfo(segmentId, segmentSecurityProfileBindingMapId, segmentSecurityProfileBindingMap);
+            return localVarResponse.Data;
+        }
     }
 }

@@ -671,6 +671,114 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="segmentId">Required.</param>
         /// <param name="segmentSecurityProfileBindingMapId">Required.</param>
         /// <param name="segmentSecurityProfileBindingMap"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< Object > PatchSegmentSecurityProfileBindingWithHttpInfo(string tier1Id, string segmentId, string segmentSecurityProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap segmentSecurityProfileBindingMap)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicySecurityProfileBindingApi->PatchSegmentSecurityProfileBinding");
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentId' when calling PolicySecurityProfileBindingApi->PatchSegmentSecurityProfileBinding");
+            // verify the required parameter 'segmentSecurityProfileBindingMapId' is set
+            if (segmentSecurityProfileBindingMapId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentSecurityProfileBindingMapId' when calling PolicySecurityProfileBindingApi->PatchSegmentSecurityProfileBinding");
+            // verify the required parameter 'segmentSecurityProfileBindingMap' is set
+            if (segmentSecurityProfileBindingMap == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'segmentSecurityProfileBindingMap' when calling PolicySecurityProfileBindingApi->PatchSegmentSecurityProfileBinding");
+
+            // A fresh options object is built per call.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+
+            // The body is sent as JSON.
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            // Content-Type is set from the JSON list above.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // The reply is requested in JSON.
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // authentication (BasicAuth) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are applied only when both parts are non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key header is added only when the key is present.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer token is applied independently of the Basic credentials.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // path parameter
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id));
+            // Unlike the port variant, no port id is used here. The binding attaches to the whole
+            // segment.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-id", segmentId));
+            // The map id names the segment-level binding being created or updated.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("segment-security-profile-binding-map-id", segmentSecurityProfileBindingMapId));
+
+            // body params
+            localVarRequestOptions.Data = segmentSecurityProfileBindingMap;
+
+            // Route example: "t1", "web", "m1" give
+            // /global-infra/tier-1s/t1/segments/web/segment-security-profile-binding-maps/m1.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = this.Client.Patch<Object>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/segment-security-profile-binding-maps/{segment-security-profile-binding-map-id}", localVarRequestOptions, this.Configuration);
+            // With no factory set, a failed PATCH returns normally.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("PatchSegmentSecurityProfileBinding", localVarResponse);
+                // A non-null exception from the factory aborts the call.
+                if (exception != null) throw exception;
+            }
+
+            // The response is returned for status inspection.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Creates or updates a network segment level security profile binding map under the given network span.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Required.</param>
+        /// <param name="segmentId">Required.</param>
+        /// <param name="segmentSecurityProfileBindingMapId">Required.</param>
+        /// <param name="segmentSecurityProfileBindingMap"></param>
+        /// <returns></returns>
+        public void PatchSegmentSecurityProfileBinding(string tier1Id, string segmentId, string segmentSecurityProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap segmentSecurityProfileBindingMap)
+        {
+            PatchSegmentSecurityProfileBindingWithHttpInfo(tier1Id, segmentId, segmentSecurityProfileBindingMapId, segmentSecurityProfileBindingMap);
+        }
+
+        /// <summary>
+        /// Creates or updates a network segment level security profile binding map under the given network span.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Required.</param>
+        /// <param name="segmentId">Required.</param>
+        /// <param name="segmentSecurityProfileBindingMapId">Required.</param>
+        /// <param name="segmentSecurityProfileBindingMap"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
         public async System.Threading.Tasks.Task GlobalInfraPatchSegmentSecurityProfileBindingAsync(string tier1Id, string segmentId, string segmentSecurityProfileBindingMapId, EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap segmentSecurityProfileBindingMap, System.Threading.CancellationToken cancellationToken = default)

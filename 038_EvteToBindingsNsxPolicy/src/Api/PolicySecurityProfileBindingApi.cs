@@ -131,6 +131,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// Create or update port-level security profile binding map
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <param name="portSecurityProfileBindingMapId">Port Security Profile Binding Map ID</param>
+        /// <param name="portSecurityProfileBindingMap"></param>
+        /// <returns>Task of ApiResponse (PortSecurityProfileBindingMap)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<PortSecurityProfileBindingMap> CreateOrUpdatePortSecurityProfileBindingWithHttpInfo(string tier1Id, string segmentId, string portId, string portSecurityProfileBindingMapId, PortSecurityProfileBindingMap portSecurityProfileBindingMap)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+            {
+                // Only null is rejected here; an empty string passes this check and is placed into
+                // the request path as it stands. The 400 status is raised locally, before any
+                // request is sent.
+                throw new ApiException(400, "Missing required parameter 'tier1Id' when calling PolicySecurityProfileBindingApi->CreateOrUpdatePortSecurityProfileBinding");
+            }
+            // verify the required parameter 'segmentId' is set
+            if (segmentId == null)
+            {
+                throw new ApiException(400, "Missing required parameter 'segmentId' when calling PolicySecurityProfileBindingApi->CreateOrUpdatePortSecurityProfileBinding");
+            }
+            // verify the required parameter 'portId' is set
+            if (portId == null)
+            {
+                throw new ApiException(400, "Missing required parameter 'portId' when calling PolicySecurityProfileBindingApi->CreateOrUpdatePortSecurityProfileBinding");
+            }
+            // verify the required parameter 'portSecurityProfileBindingMapId' is set
+            if (portSecurityProfileBindingMapId == null)
+            {
+                throw new ApiException(400, "Missing required parameter 'portSecurityProfileBindingMapId' when calling PolicySecurityProfileBindingApi->CreateOrUpdatePortSecurityProfileBinding");
+            }
+            // verify the required parameter 'portSecurityProfileBindingMap' is set
+            if (portSecurityProfileBindingMap == null)
+            {
+                throw new ApiException(400, "Missing required parameter 'portSecurityProfileBindingMap' when calling PolicySecurityProfileBindingApi->CreateOrUpdatePortSecurityProfileBinding");
+            }
+
+            // A fresh options object is built for every call, so headers and path values never
+            // carry over between requests that share this instance.
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // The Content-Type header is added only when a type is selected from the list. Callers
+            // of this overload must not rely on a default type.
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Each parameter name must match a {placeholder} in the PUT route below exactly.
+            // Renaming either side alone leaves that placeholder unfilled.
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("tier-1-id", tier1Id));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("segment-id", segmentId));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-id", portId));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("port-security-profile-binding-map-id", portSecurityProfileBindingMapId));
+            // The body object is passed to the request as it stands. Serialization happens later
+            // in the asynchronous client.
+            requestOptions.Data = portSecurityProfileBindingMap;
+
+            // Basic credentials are sent only when both a non-empty username and a non-empty
+            // password are set. The value is "user:password" in Base64, so "admin" and "pw" give
+            // "Basic YWRtaW46cHc=".
+            if (!String.IsNullOrEmpty(Configuration.Username) && Configuration.Password  != null &&
+               Configuration.Password.Length > 0)
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(
+                    Configuration.Username + ":" + ConvertSecureStringToString(Configuration.Password)));
+            }
+            // The prefixed key is looked up twice, once for the test and once for the value. Both
+            // lookups must agree for the header to match what was tested.
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // bearer access token authentication
+            if (!string.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                // This adds a second Authorization entry after the Basic one when a token is also
+                // configured. How the two entries interact depends on how HeaderParameters treats
+                // a repeated name, so keep the order of these blocks in mind.
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<PortSecurityProfileBindingMap>("/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/{port-id}/port-security-profile-binding-maps/{port-security-profile-binding-map-id}", requestOptions, Configuration);
+
+            // When no factory is set, error responses are not turned into exceptions here. The raw
+            // response, whatever its status, is returned to the caller.
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("CreateOrUpdatePortSecurityProfileBinding", localVarResponse);
+                // The factory may return null for responses it accepts. Only a non-null result
+                // aborts the call.
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create or update port-level security profile binding map
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id"></param>
+        /// <param name="segmentId"></param>
+        /// <param name="portId"></param>
+        /// <param name="portSecurityProfileBindingMapId">Port Security Profile Binding Map ID</param>
+        /// <param name="portSecurityProfileBindingMap"></param>
+        /// <returns>PortSecurityProfileBindingMap</returns>
+        public PortSecurityProfileBindingMap CreateOrUpdatePortSecurityProfileBinding(string tier1Id, string segmentId, string portId, string portSecurityProfileBindingMapId, PortSecurityProfileBindingMap portSecurityProfileBindingMap)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<PortSecurityProfileBindingMap> localVarResponse = CreateOrUpdatePortSecurityProfileBindingWithHttpInfo(tier1Id, segmentId, portId, portSecurityProfileBindingMapId, portSecurityProfileBindingMap);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Create or update segment-level security profile binding map
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -524,6 +524,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
         /// Return the settings for local endpoint
         /// </summary>
         /// <summary>
+        /// Returns the ApiResponse Object which has a strongly typed Data member. 
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="serviceId"></param>
+        /// <param name="localEndpointId"></param>
+        /// <returns>EvteTo.Binding.OpenApi.Client.ApiResponse (Object(IPSecVpnLocalEndpoint)</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<IPSecVpnLocalEndpoint> GetTier1VpnIPSecVpnLocalEndpointWithHttpInfo(string tier1Id, string serviceId, string localEndpointId)
+        {
+            // verify the required parameter 'tier1Id' is set
+            if (tier1Id == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tier1Id' when calling PolicyVpnIPSecVpnApi->GetTier1VpnIPSecVpnLocalEndpoint");
+            // verify the required parameter 'serviceId' is set
+            if (serviceId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'serviceId' when calling PolicyVpnIPSecVpnApi->GetTier1VpnIPSecVpnLocalEndpoint");
+            // verify the required parameter 'localEndpointId' is set
+            if (localEndpointId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'localEndpointId' when calling PolicyVpnIPSecVpnApi->GetTier1VpnIPSecVpnLocalEndpoint");
+
+            // Null checks run for all five ids before anything is built. A null id fails with
+            // status 400 before any request is sent.
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+            // The path values are added in template order, but each is matched by name. The order
+            // of these lines does not change the resulting path.
+            // Note the spelling "tier-1-id" with a hyphen before the digit. The path template uses
+            // "{tier-1-id}", and the two must stay identical.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("tier-1-id", tier1Id, false, false));
+            // The service id fills "{service-id}" under ipsec-vpn-services in the path.
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("service-id", serviceId, false, false));
+            // The local endpoint id fills the last segment, "{local-endpoint-id}".
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("local-endpoint-id", localEndpointId, false, false));
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are included only when both username and password are
+                // non-empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key is sent under the "ApiKeyAuth" header with its prefix already
+                // applied.
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // A Bearer header is added alongside any Basic one.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            EvteTo.Binding.OpenApi.Client.ApiResponse<IPSecVpnLocalEndpoint> localVarResponse = this.Client.Get<IPSecVpnLocalEndpoint>("/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // The operation name is reported without the "WithHttpInfo" suffix.
+                Exception exception = ExceptionFactory("GetTier1VpnIPSecVpnLocalEndpoint", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // The full response is returned, including status and headers.
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Return the settings for local endpoint
+        /// </summary>
+        /// <summary>
+        /// Returns the ApiResponse Object which has a strongly typed Data member. 
+        /// </summary>
+        /// <param name="orgId"></param>
+        /// <param name="projectId"></param>
+        /// <param name="tier1Id"></param>
+        /// <param name="serviceId"></param>
+        /// <param name="localEndpointId"></param>
+        /// <returns>IPSecVpnLocalEndpoint</returns>
+        public IPSecVpnLocalEndpoint GetTier1VpnIPSecVpnLocalEndpoint(string tier1Id, string serviceId, string localEndpointId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<IPSecVpnLocalEndpoint> localVarResponse = GetTier1VpnIPSecVpnLocalEndpointWithHttpInfo(tier1Id, serviceId, localEndpointId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Return the settings for local endpoint
+        /// </summary>
+        /// <summary>
         /// Returns the ApiResponse Object which has a strongly typed Data member.
         /// </summary>
         /// <param name="orgId"></param>

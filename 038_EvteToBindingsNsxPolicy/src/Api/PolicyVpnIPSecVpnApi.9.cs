@@ -123,6 +123,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <param name="serviceId">IPSec VPN Service ID.</param>
         /// <param name="sessionId">IPSec VPN Session ID.</param>
         /// <param name="enforcementPointPath">Policy path to the enforcement point (optional)</param>
+        /// <returns>string</returns>
+        public string GetTier1VpnIPSecVpnPeerConfig(string tier1Id, string serviceId, string sessionId, string enforcementPointPath = null)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = GetTier1VpnIPSecVpnPeerConfigWithHttpInfo(tier1Id, serviceId, sessionId, enforcementPointPath);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets the IPSec VPN peer configure file Get IPSec VPN peer configure file for given VPN session. 
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="tier1Id">Tier-1 ID.</param>
+        /// <param name="serviceId">IPSec VPN Service ID.</param>
+        /// <param name="sessionId">IPSec VPN Session ID.</param>
+        /// <param name="enforcementPointPath">Policy path to the enforcement point (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request (optional)</param>
         /// <returns>Task of string</returns>
         public async System.Threading.Tasks.Task<string> GetTier1VpnIPSecVpnPeerConfigAsync(string tier1Id, string serviceId, string sessionId, string enforcementPointPath = null, System.Threading.CancellationToken cancellationToken = default)
