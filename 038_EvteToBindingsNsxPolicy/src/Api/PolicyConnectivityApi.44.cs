@@ -1,7 +1,4 @@
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Http;
-using EvteTo.Binding.OpenApi.Client.Model;
-using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Threading;
@@ -113,6 +110,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The raw response is returned so that callers can read the status and headers. The
             // void and Task wrappers discard it.
             return localVarResponse;
+        }
+
+        /// <summary>
+        /// Replace Ipv6DadProfile with PATCH. Required parameters are dad_profile_id, Ipv6DadProfile
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="dadProfileId"></param>
+        /// <param name="ipv6DadProfile"></param>
+        /// <param name="_Override"> (optional)</param>
+        /// <returns></returns>
+        public void GlobalInfraPatchIpv6DadProfile(string dadProfileId, Ipv6DadProfile ipv6DadProfile, bool? _Override = default(bool?))
+        {
+            GlobalInfraPatchIpv6DadProfileWithHttpInfo(dadProfileId, ipv6DadProfile, _Override);
         }
 
         /// <summary>

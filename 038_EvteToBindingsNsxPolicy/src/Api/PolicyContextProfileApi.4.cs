@@ -11,26 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyContextProfileApi : IDisposable, IPolicyContextProfileApi, IPolicyContextProfileApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyContextProfileApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <remarks>A <see cref="IReadableConfiguration"/> instance providing the api client configuration.</remarks>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or replace PolicyContextProfile. This operation is the same as a PATCH operation. If a PolicyContextProfile with the context-profile-id is not already present, create a new PolicyContextProfile. If it already exists, replace the PolicyContextProfile with this object.
@@ -121,6 +101,111 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The full ApiResponse is returned so callers can read the status and headers as well
             // as the deserialized profile.
             return response;
+        }
+
+        /// <summary>
+        /// Create or replace PolicyContextProfile. This operation is the same as a PATCH operation. If a PolicyContextProfile with the context-profile-id is not already present, create a new PolicyContextProfile. If it already exists, replace the PolicyContextProfile with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="contextProfileId">Context profile ID</param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override">Please use the HTTP request header X-Allow-Overwrite instead (optional)</param>
+        /// <returns><see cref="ApiResponse" />: Custom signature schema which can be shared across policy objects.</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile> GlobalInfraPutCreateOrUpdatePolicyContextProfileWithHttpInfo(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = default(bool?))
+        {
+            // verify the required parameter 'contextProfileId' is set
+            if (contextProfileId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'contextProfileId' when calling PolicyContextProfileApi->GlobalInfraPutCreateOrUpdatePolicyContextProfile");
+            // verify the required parameter 'policyContextProfile' is set
+            if (policyContextProfile == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'policyContextProfile' when calling PolicyContextProfileApi->GlobalInfraPutCreateOrUpdatePolicyContextProfile");
+
+            // A fresh RequestOptions per call keeps headers, path and query values from one
+            // request out of the next, since every step below only adds to it.
+            EvteTo.Binding.OpenApi.Client.RequestOptions request_options = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            // The body is sent as JSON, so both the request content type and the accepted response
+            // type are JSON.
+            string[] _contentTypes = new string[] { "application/json" };
+            string[] _accepts = new string[] { "application/json" };
+            // The selected content type may be null, and the header is then left out rather than
+            // sent empty.
+            var request_options_content_type = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (request_options_content_type != null)
+                request_options.HeaderParameters.Add("Content-Type", request_options_content_type);
+
+            var request_options_accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (request_options_accept != null)
+                request_options.HeaderParameters.Add("Accept", request_options_accept);
+
+            // The value fills the {context-profile-id} placeholder in the PUT path; null was
+            // already rejected above, so this always has a value.
+            request_options.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("context-profile-id", contextProfileId));
+
+            // Only a non-null flag is sent as the "override" query parameter; leaving it null
+            // sends nothing and the server applies its own default.
+            if (_Override != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override));
+            }
+
+            // The profile object becomes the PUT body; it replaces any existing profile with the
+            // same id rather than merging into it.
+            request_options.Data = policyContextProfile;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                // Basic credentials are sent only when both username and password are non-empty.
+                // For example, user "user" with password "pw" gives "Basic dXNlcjpwdw==".
+                request_options.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                // The API key value is read twice, once for the check and once for the header, and
+                // goes under its own "ApiKeyAuth" header name.
+                request_options.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // The bearer token uses the same "Authorization" header name as Basic above, and
+                // it is added after it. A configuration holding both credentials therefore reaches
+                // this line with that header already present.
+                request_options.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile>("/global-infra/context-profiles/{context-profile-id}", request_options, this.Configuration);
+
+            // With no ExceptionFactory set, the response is returned whatever its status, and the
+            // caller must inspect it; a factory that returns null for a response also lets it
+            // through.
+            if (this.ExceptionFactory != null)
+            {
+                Exception exception = this.ExceptionFactory("GlobalInfraPutCreateOrUpdatePolicyContextProfile", response);
+                if (exception != null) throw exception;
+            }
+
+            // The full ApiResponse is returned so callers can read the status and headers as well
+            // as the deserialized profile.
+            return response;
+        }
+
+        /// <summary>
+        /// Create or replace PolicyContextProfile. This operation is the same as a PATCH operation. If a PolicyContextProfile with the context-profile-id is not already present, create a new PolicyContextProfile. If it already exists, replace the PolicyContextProfile with this object.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="contextProfileId">Context profile ID</param>
+        /// <param name="policyContextProfile"></param>
+        /// <param name="_Override">Please use the HTTP request header X-Allow-Overwrite instead (optional)</param>
+        /// <returns>EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile</returns>
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile GlobalInfraPutCreateOrUpdatePolicyContextProfile(string contextProfileId, EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile policyContextProfile, bool? _Override = default(bool?))
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile> localVarResponse = GlobalInfraPutCreateOrUpdatePolicyContextProfileWithHttpInfo(contextProfileId, policyContextProfile, _Override);
+            return localVarResponse.Data;
         }
 
         /// <summary>
@@ -617,6 +702,107 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (this.ExceptionFactory != null)
             {
                 Exception exception = this.ExceptionFactory("ListProfileSupportedAttributes", response);
+                if (exception != null) throw exception;
+            }
+
+            return response;
+        }
+
+        /// <summary>
+        /// Paginated list of all PolicyContextProfiles attributes.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="attributeKey">Filter by attribute key of Profile Attribute (optional)</param>
+        /// <param name="attributeSource">Filter by attribute source  - POLICY_API or CUSTOM_ATTRIBUTES (optional)</param>
+        /// <param name="cursor">opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
+        /// <param name="includeMarkForDeleteObjects">Include objects that are marked for deletion in results (optional, default to false)</param>
+        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
+        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
+        /// <param name="sortAscending">(optional)</param>
+        /// <param name="sortBy">Field by which records are sorted (optional)</param>
+        /// <returns><see cref="ApiResponse" />: PolicyContextProfileListResult</returns>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfileListResult> GlobalInfraListProfileSupportedAttributesWithHttpInfo(string attributeKey = default(string), string attributeSource = default(string), string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            // The attribute listing accepts two extra filters, key and source, ahead of the usual
+            // paging parameters.
+            EvteTo.Binding.OpenApi.Client.RequestOptions request_options = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+            string[] _accepts = new string[] { "application/json" };
+            var request_options_content_type = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (request_options_content_type != null)
+                request_options.HeaderParameters.Add("Content-Type", request_options_content_type);
+
+            var request_options_accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (request_options_accept != null)
+                request_options.HeaderParameters.Add("Accept", request_options_accept);
+
+            if (attributeKey != null)
+            {
+                // The key filter is sent as given; null means no key filter.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("attribute_key", attributeKey));
+            }
+            if (attributeSource != null)
+            {
+                // Per the parameter description, the source filter takes POLICY_API or
+                // CUSTOM_ATTRIBUTES. The string is not checked here, so other values reach the
+                // server unchanged.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("attribute_source", attributeSource));
+            }
+            if (cursor != null)
+            {
+                // The cursor comes from the previous page of this same listing; null starts from
+                // the first page.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("cursor", cursor));
+            }
+            if (includeMarkForDeleteObjects != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("include_mark_for_delete_objects", includeMarkForDeleteObjects));
+            }
+            if (includedFields != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("included_fields", includedFields));
+            }
+            if (pageSize != null)
+            {
+                // A null page size defers to the server default of 1000.
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("page_size", pageSize));
+            }
+            if (sortAscending != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_ascending", sortAscending));
+            }
+            if (sortBy != null)
+            {
+                request_options.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", sortBy));
+            }
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                request_options.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                request_options.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BearerTokenAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                // This header has the same name as the Basic header above.
+                request_options.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var response = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfileListResult>("/global-infra/context-profiles/attributes", request_options, this.Configuration);
+
+            // Without a factory, error responses are returned rather than thrown.
+            if (this.ExceptionFactory != null)
+            {
+                Exception exception = this.ExceptionFactory("GlobalInfraListProfileSupportedAttributes", response);
                 if (exception != null) throw exception;
             }
 

@@ -10,8 +10,8 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Client.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
+using Group = EvteTo.Bindings.Nsx.Policy.Model.Group;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

@@ -13,6 +13,8 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
@@ -169,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.VpcAttachment == null) {
                 // The missing-field error comes before the base results, and the base checks run
                 // either way.
-                yield return new ModelValidationResult("VpcAttachment", "VpcAttachment is a required property for ChildVpcAttachment and cannot be null");
+                yield return new ValidationResult("VpcAttachment is a required property for ChildVpcAttachment and cannot be null", new[] { "VpcAttachment" });
             }
             foreach (var x in base.Validate()) { yield return x; }
         }

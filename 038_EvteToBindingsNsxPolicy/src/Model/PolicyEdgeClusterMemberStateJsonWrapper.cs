@@ -4,12 +4,9 @@ using Newtonsoft.Json.Converters;
 using System;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Client;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
 
     /// <summary>
     /// Stands in for a PolicyEdgeClusterMemberState whose JSON is kept as text; every typed

@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Core;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
@@ -225,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Only the upper bound is checked here. A 1025-character EntityType fails, but an
                 // empty or null value passes.
                 yield return new ValidationResult(
-                    StringUtil.Format("Invalid value for &lt;PropertyName&gt;: {0}, length must be less than 1024.", this.EntityType),
+                    string.Format("Invalid value for &lt;PropertyName&gt;: {0}, length must be less than 1024.", this.EntityType),
                     new[] { "&lt;PropertyName&gt;" }
                 );
             }

@@ -8,10 +8,8 @@ using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Lib;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using JsonSubTypes = JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

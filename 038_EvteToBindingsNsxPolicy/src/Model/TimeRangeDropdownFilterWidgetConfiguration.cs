@@ -14,11 +14,7 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using IReadOnlyModel = EvteTo.Binding.OpenApi.Model.IReadOnlyModel;
-using IModelObject = EvteTo.Binding.OpenApi.Model.IModelObject;
-using IPropertyObject = EvteTo.Binding.OpenApi.Model.IPropertyObject;
-using IBaseValidateModel = EvteTo.Binding.OpenApi.Model.IBaseValidateModel;
-using IConstraint = EvteTo.Binding.OpenApi.Model.IConstraint;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -13,12 +13,9 @@ using System.Runtime.Serialization;
 using System.Text;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Header;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Converters;
-using EvteTo.Binding.OpenApi.SerializationConverters;
-using EvteTo.Binding.OpenApi.ValueObject;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
