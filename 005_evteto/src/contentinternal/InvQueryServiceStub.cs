@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.std;
 using TypeReferenceImpl = evteto.vapi.bindings.type.TypeReferenceImpl;
-using ValidationError = evteto.vapi.bindings.error.ValidationError;
 using System.Threading.Tasks;
 
 // using statements for classes generated for specified package
@@ -58,10 +55,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "query"), inputValue, InvQueryServiceDefinitions.queryInput.Value, InvQueryServiceDefinitions.queryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -82,10 +79,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "query"), inputValue, InvQueryServiceDefinitions.queryInput.Value, InvQueryServiceDefinitions.queryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
         
@@ -104,10 +101,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "synchronized_query"), inputValue, InvQueryServiceDefinitions.synchronizedQueryInput.Value, InvQueryServiceDefinitions.synchronizedQueryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -124,10 +121,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<System.Collections.Generic.List<evteto.vapi.bindings.IStructure>>(new MethodIdentifier(interfaceId, "synchronized_query"), inputValue, InvQueryServiceDefinitions.synchronizedQueryInput.Value, InvQueryServiceDefinitions.synchronizedQueryOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
         
@@ -145,10 +142,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<string>(new MethodIdentifier(interfaceId, "query_xml"), inputValue, InvQueryServiceDefinitions.queryXmlInput.Value, InvQueryServiceDefinitions.queryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -165,10 +162,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<string>(new MethodIdentifier(interfaceId, "query_xml"), inputValue, InvQueryServiceDefinitions.queryXmlInput.Value, InvQueryServiceDefinitions.queryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
         
@@ -187,10 +184,10 @@ namespace evteto.contentinternal
             return this.InvokeMethod<string>(new MethodIdentifier(interfaceId, "synchronized_query_xml"), inputValue, InvQueryServiceDefinitions.synchronizedQueryXmlInput.Value, InvQueryServiceDefinitions.synchronizedQueryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
 
@@ -207,10 +204,10 @@ namespace evteto.contentinternal
             return this.InvokeMethodAsync<string>(new MethodIdentifier(interfaceId, "synchronized_query_xml"), inputValue, InvQueryServiceDefinitions.synchronizedQueryXmlInput.Value, InvQueryServiceDefinitions.synchronizedQueryXmlOutput.Value, new List<evteto.vapi.bindings.type.IType>
                 {new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                  })), new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => 
                 {
-                    return StructDefinitions.invalidArgument.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                  }))}, _invocationConfig, _progress);
         }
     }

@@ -5,10 +5,16 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using JsonSubTypes;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceHealthStorageApi : IApplianceHealthStorageApiSync, IApplianceHealthStorageApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

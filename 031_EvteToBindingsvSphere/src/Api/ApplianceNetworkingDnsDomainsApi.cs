@@ -9,10 +9,16 @@ using System.Net.Http.Headers;
 using System.Threading;
 using System.Threading.Tasks;
 using FileParameter = EvteTo.Binding.OpenApi.Client.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplianceNetworkingDnsDomainsApi : IApplianceNetworkingDnsDomainsApiSync, IApplianceNetworkingDnsDomainsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

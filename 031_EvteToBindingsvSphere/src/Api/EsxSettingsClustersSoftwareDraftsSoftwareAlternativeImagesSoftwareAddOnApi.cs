@@ -9,10 +9,16 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi : IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApiSync, IEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
         /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -8,10 +8,16 @@ using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsClustersSoftwareHardwareSupportApi : IEsxSettingsClustersSoftwareHardwareSupportApiSync, IEsxSettingsClustersSoftwareHardwareSupportApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -7,11 +7,17 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Reflection;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi : IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApiSync, IEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -9,6 +9,63 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Bindings.vSphere.Api
 {
     /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreDefaultPolicyApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>string</returns>
+        string VcenterDatastoreDefaultPolicyGet(string datastore);
+
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <returns>ApiResponse of string</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<string> VcenterDatastoreDefaultPolicyGetWithHttpInfo(string datastore);
+        #endregion Synchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreDefaultPolicyApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Asynchronous Operations
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of string</returns>
+        System.Threading.Tasks.Task<string> VcenterDatastoreDefaultPolicyGetAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+        /// <summary>
+        /// Returns the default storage policy of the specified datastore.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="datastore">Identifier for the datastore.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (string)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> VcenterDatastoreDefaultPolicyGetWithHttpInfoAsync(string datastore, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterDatastoreDefaultPolicyApi : IVcenterDatastoreDefaultPolicyApiSync, IVcenterDatastoreDefaultPolicyApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
     /// Provides access to the default storage policy of datastores in vCenter Server.
     /// </summary>
     public class VcenterDatastoreDefaultPolicyApi : IDisposable, IVcenterDatastoreDefaultPolicyApi, IVcenterDatastoreDefaultPolicyApiSync, IApiAccessor, IVcenterDatastoreDefaultPolicyApiAsync
@@ -34,14 +91,14 @@ namespace EvteTo.Bindings.vSphere.Api
 
             // Only the base path is set explicitly. The global instance supplies everything else,
             // including the session key that the requests read.
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Configuration { BasePath = basePath });
 
             // An ApiClient created here is owned by this instance and released in Dispose.
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
 
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
         [Obsolete("Use public VcenterDatastoreDefaultPolicyApi(HttpMessageInvoker client, EvteTo.Binding.OpenApi.Client.Configuration configuration) instead. handler parameter is ignored.", false)]
         public VcenterDatastoreDefaultPolicyApi(HttpMessageInvoker client, Configuration configuration, HttpClientHandler handler)
@@ -53,13 +110,13 @@ namespace EvteTo.Bindings.vSphere.Api
             // arguments are null.
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
 
             ApiClient = new ApiClient(client, this.Configuration.BasePath);
 
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -73,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (accessor.Configuration == null) throw new ArgumentNullException("Configuration");
             if (accessor.HttpMessageInvoker == null) throw new ArgumentNullException("HttpMessageInvoker");
 
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
 
             // The base path is taken from the merged configuration, not directly from the
             // accessor.
@@ -82,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Api
             this.Client = ApiClient;
             this.AsynchronousClient = ApiClient;
             // The accessor's factory wins when set; otherwise the default is used.
-            ExceptionFactory = accessor.ExceptionFactory ?? Configuration.DefaultExceptionFactory;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
 
         }
 
@@ -103,8 +160,8 @@ namespace EvteTo.Bindings.vSphere.Api
 
             this.Client = client;
             this.AsynchronousClient = asyncClient;
-            this.Configuration = Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
-            this.ExceptionFactory = exceptionFactory ?? Configuration.DefaultExceptionFactory;
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

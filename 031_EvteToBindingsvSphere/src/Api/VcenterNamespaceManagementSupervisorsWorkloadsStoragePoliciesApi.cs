@@ -14,6 +14,110 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+        #region Synchronous Operations
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <returns>VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo</returns>
+        EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGet(String supervisor);
+
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <returns>ApiResponse of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo > VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGetWithHttpInfo(String supervisor);
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        void VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdate(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec);
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        EvteTo.Binding.OpenApi.Client.ApiResponse<Object> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateWithHttpInfo(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec);
+        #endregion Synchronous Operations
+        #region Asynchronous Operations
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo</returns>
+        System.Threading.Tasks.Task<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGetAsync(String supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// List the storage policy usage for this Supervisor cluster.
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo)</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo>> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGetWithHttpInfoAsync(String supervisor, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        System.Threading.Tasks.Task VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateAsync(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Enforce the same storage policy as system policy on every child workload namespace. This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </summary>
+        /// <remarks>
+        /// This method is only used by EvteTo vSphere Lifecycle Manager(vLCM).
+        /// </remarks>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="supervisor">Identifier of the Supervisor cluster.</param>
+        /// <param name="vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec">The requested enforcing of storage policy.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Object>> VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateWithHttpInfoAsync(String supervisor, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
+        #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi : IDisposable, IVcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi
     {
         /// <summary>
@@ -272,7 +376,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The session header is sent only when a key is stored. With no key, the request still
             // goes out, just without the header.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -362,7 +466,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The session key is added only when it is non-empty, the same as on the synchronous
             // path.
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("evteto-api-session-id")))
@@ -449,7 +553,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The spec becomes the request body. It was checked for null above, so a body is
             // always sent.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec;
@@ -539,7 +643,7 @@ namespace EvteTo.Bindings.vSphere.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "supervisor" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, isRequired:false, isDeepObject:false));
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("supervisor", supervisor, false, false));
             // The spec, already checked for null, is sent as the body.
             localVarRequestOptions.Data = vcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec;
             // The session header is sent only when the key is non-empty.

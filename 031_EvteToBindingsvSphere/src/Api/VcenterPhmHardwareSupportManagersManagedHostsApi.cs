@@ -5,11 +5,17 @@ using System.Threading.Tasks;
 using System.Security;
 using System.Runtime.InteropServices;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Mime;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterPhmHardwareSupportManagersManagedHostsApi : IVcenterPhmHardwareSupportManagersManagedHostsApiSync, IVcenterPhmHardwareSupportManagersManagedHostsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -2,16 +2,20 @@ using System;
 using System.Security;
 using System.Threading.Tasks;
 
-using EvteTo.Bindings.vSphere.Client;
 using VM = EvteTo.Bindings.vSphere;
-using QUALALIA = EvteTo.Bindings.vSphere.Client;
-using VML = EvteTo.Bindings.vSphere.LocalTypes;
 using VMM = EvteTo.Bindings.vSphere.Model;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApi : IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApiSync, IVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

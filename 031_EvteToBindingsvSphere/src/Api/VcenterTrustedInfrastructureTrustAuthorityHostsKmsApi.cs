@@ -14,6 +14,13 @@ namespace EvteTo.Bindings.vSphere.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustAuthorityHostsKmsApi : IVcenterTrustedInfrastructureTrustAuthorityHostsKmsApiSync, IVcenterTrustedInfrastructureTrustAuthorityHostsKmsApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi : IDisposable, IVcenterTrustedInfrastructureTrustAuthorityHostsKmsApi, IVcenterTrustedInfrastructureTrustAuthorityHostsKmsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IVcenterTrustedInfrastructureTrustAuthorityHostsKmsApiAsync
     {
         /// <summary>
@@ -261,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "host" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, @explode:false, @required:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, false, false));
 
             
             // The session header is sent only when the key, with any prefix, is non-empty.
@@ -344,7 +351,7 @@ namespace EvteTo.Bindings.vSphere.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // set "host" as a path parameter
-            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, @explode:false, @required:false));
+            localVarRequestOptions.PathParameters2.Add(new PathParameter("host", host, false, false));
 
             
             // The same session-header rule applies as in the blocking call.

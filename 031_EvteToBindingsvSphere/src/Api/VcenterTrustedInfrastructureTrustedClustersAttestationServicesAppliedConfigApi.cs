@@ -9,11 +9,17 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
-using IApiRequestOptionsBuilder = EvteTo.Binding.OpenApi.Client.IApiRequestOptionsBuilder;
 using RequestOptions = EvteTo.Binding.OpenApi.Client.RequestOptions;
 
 namespace EvteTo.Bindings.vSphere.Api
 {
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApi : IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApiSync, IVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigApiAsync, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+    }
+
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>

@@ -1,7 +1,6 @@
 #if (NETSTANDARD || UWP || NET45 || NET451 || NET452 || NET46 || NET461 || NET462 || NET47)
 using System.ComponentModel.DataAnnotations;
 #endif
-using System = global::System;
 using System.Text;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,8 +10,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using System.Dynamic;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Runtime.Client.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Runtime.Serialization;

@@ -4,13 +4,13 @@ namespace EvteTo.Bindings.vSphere.Model {
     using System.Text;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
     using System.Collections;
     using System.Collections.Generic;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json.Converters;
     using System.Dynamic;
-    using EvteTo.Binding.OpenApi.Polymorphism;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -10,28 +10,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client <see cref="EvteTo.Binding.OpenApi.Client.IAsynchronousClient"/>
-        /// </summary>
-        /// <value>An instance of the AsynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the synchronous client <see cref="EvteTo.Binding.OpenApi.Client.ISynchronousClient"/>
-        /// </summary>
-        /// <value>An instance of the SynchronousClient</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of <see cref="EvteTo.Binding.OpenApi.Client.IReadableConfiguration"/>
-        /// </summary>
-        /// <value>An instance of EvteTo.Binding.OpenApi.Client.IReadableConfiguration</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the <see cref="EvteTo.Binding.OpenApi.Client.ExceptionFactory"/>
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or replace CommunityList for specified Tier-0. If CommunityList with communityList-id is not already present, create a new CommunityList.  If it already exists, replace the CommunityList with this object.
@@ -849,6 +827,88 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
             // make the HTTP request
             var localVarResponse = this.Client.Patch<Object>("/global-infra/gateway-qos-profiles/{qos-profile-id}", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                // The factory is checked last, after the request has already been sent.
+                Exception exception = ExceptionFactory("GlobalInfraPatchGatewayQosProfile", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Api will be deprecated in future releases. Use Create or Replace a specified Qos-profile. Create a new gateway QOS profile. If a profile exists pointing to IPFIX collector, then other gateway policy rules will refer to this QOS to enable IPFIX on those rules.
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="qosProfileId"></param>
+        /// <param name="gatewayQosProfile"></param>
+        /// <param name="override"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> GlobalInfraPatchGatewayQosProfileWithHttpInfoAsync(string qosProfileId, GatewayQosProfile gatewayQosProfile, bool? _Override = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'qosProfileId' is set
+            if (qosProfileId == null)
+            {
+                // Only null is rejected, with a locally raised 400.
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'qosProfileId' when calling PolicyConnectivityApi->GlobalInfraPatchGatewayQosProfile");
+            }
+
+            // verify the required parameter 'gatewayQosProfile' is set
+            if (gatewayQosProfile == null)
+            {
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'gatewayQosProfile' when calling PolicyConnectivityApi->GlobalInfraPatchGatewayQosProfile");
+            }
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("qos-profile-id", qosProfileId, false, false));
+            // The query parameter is sent only when the caller supplied a value. Null omits
+            // "override" entirely, while false is sent explicitly, so the server sees these as two
+            // different requests.
+            if (_Override != null)
+            {
+                // The value is sent as a form-style query parameter named "override".
+                localVarRequestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("override", _Override, "form", true));
+            }
+            // The profile is the JSON body. The path identifier, not any id inside the body,
+            // selects which profile is written.
+            localVarRequestOptions.Data = gatewayQosProfile;
+
+            // authentication (basicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BEARER) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<Object>("/global-infra/gateway-qos-profiles/{qos-profile-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // Basic credentials are sent only when both the username and the password are
             // non-empty. A username with an empty password sends no Basic header.
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // The API key is looked up under the "ApiKeyAuth" name, and its value, with any
             // configured prefix, is sent in a header of that same name. The lookup runs twice, so
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             // The authentication headers are added in a fixed order: Basic, API key, then bearer.
             // This order matches every other operation in this class.
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
                 requestOptions.QueryParameters2.Add(new EvteTo.Binding.OpenApi.Client.QueryParameter("sort_by", (object) sortBy, "form", true));
             }
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
             requestOptions.Data = (object) dfwFirewallConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
@@ -237,6 +237,108 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             EvteTo.Binding.OpenApi.Client.ApiResponse<object> response = this.Client.Patch<object>("/global-infra/settings/firewall/security", requestOptions, this.Configuration);
             if ((object) this.ExceptionFactory != null) {
                 System.Exception exception = this.ExceptionFactory("GlobalInfraPatchDfwFirewallConfiguration", response);
+                if (exception != null) {
+                    throw exception;
+                }
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// Applies the global firewall settings with PATCH, so fields left unset in the model are
+        /// sent according to its serializer settings. The response body type is object because no
+        /// typed result is expected.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> PatchDfwFirewallConfigurationWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration dfwFirewallConfiguration) {
+            // A missing configuration fails locally with code 400, without contacting the server.
+            if (dfwFirewallConfiguration == null) {
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'dfwFirewallConfiguration' when calling PolicyFirewallConfigurationApi->PatchDfwFirewallConfiguration");
+            }
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+         string[] contentTypes = new string[]{"application/json"};
+            string[] accepts = new string[]{"application/json"};
+            string contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(contentTypes);
+            if (contentType != null) {
+                requestOptions.HeaderParameters.Add("Content-Type", contentType);
+            }
+            string accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(accepts);
+            if (accept != null) {
+                requestOptions.HeaderParameters.Add("Accept", accept);
+            }
+            requestOptions.Data = (object) dfwFirewallConfiguration;
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!string.IsNullOrEmpty(this.Configuration.AccessToken)) {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // Targets the global settings path, not a per-site path. Every site is affected by
+            // this update.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> response = this.Client.Patch<object>("/infra/settings/firewall/security", requestOptions, this.Configuration);
+            if ((object) this.ExceptionFactory != null) {
+                System.Exception exception = this.ExceptionFactory("PatchDfwFirewallConfiguration", response);
+                if (exception != null) {
+                    throw exception;
+                }
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// Applies the global firewall settings with PATCH, so fields left unset in the model are
+        /// sent according to its serializer settings. The response body type is object because no
+        /// typed result is expected.
+        /// </summary>
+        public void PatchDfwFirewallConfiguration(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration dfwFirewallConfiguration)
+        {
+            PatchDfwFirewallConfigurationWithHttpInfo(dfwFirewallConfiguration);
+        }
+
+        /// <summary>
+        /// Applies the global firewall settings with PATCH, so fields left unset in the model are
+        /// sent according to its serializer settings. The response body type is object because no
+        /// typed result is expected.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> OrgsOrgIdProjectsProjectIdInfraPatchDfwFirewallConfigurationWithHttpInfo(string orgId, string projectId, EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration dfwFirewallConfiguration) {
+            // A missing configuration fails locally with code 400, without contacting the server.
+            if (dfwFirewallConfiguration == null) {
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'dfwFirewallConfiguration' when calling PolicyFirewallConfigurationApi->OrgsOrgIdProjectsProjectIdInfraPatchDfwFirewallConfiguration");
+            }
+            if (orgId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orgId' when calling PolicyFirewallConfigurationApi->OrgsOrgIdProjectsProjectIdInfraPatchDfwFirewallConfiguration");
+            if (projectId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'projectId' when calling PolicyFirewallConfigurationApi->OrgsOrgIdProjectsProjectIdInfraPatchDfwFirewallConfiguration");
+            EvteTo.Binding.OpenApi.Client.RequestOptions requestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("org-id", orgId, false, false));
+            requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("project-id", projectId, false, false));
+         string[] contentTypes = new string[]{"application/json"};
+            string[] accepts = new string[]{"application/json"};
+            string contentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(contentTypes);
+            if (contentType != null) {
+                requestOptions.HeaderParameters.Add("Content-Type", contentType);
+            }
+            string accept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(accepts);
+            if (accept != null) {
+                requestOptions.HeaderParameters.Add("Accept", accept);
+            }
+            requestOptions.Data = (object) dfwFirewallConfiguration;
+            if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
+                requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!string.IsNullOrEmpty(this.Configuration.AccessToken)) {
+                requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+            // Targets the global settings path, not a per-site path. Every site is affected by
+            // this update.
+            EvteTo.Binding.OpenApi.Client.ApiResponse<object> response = this.Client.Patch<object>("/orgs/{org-id}/projects/{project-id}/infra/settings/firewall/security", requestOptions, this.Configuration);
+            if ((object) this.ExceptionFactory != null) {
+                System.Exception exception = this.ExceptionFactory("OrgsOrgIdProjectsProjectIdInfraPatchDfwFirewallConfiguration", response);
                 if (exception != null) {
                     throw exception;
                 }
@@ -272,7 +374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
             requestOptions.Data = (object) dfwFirewallConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
@@ -318,7 +420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
             requestOptions.Data = (object) policyExcludeList;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
@@ -363,7 +465,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             }
             requestOptions.Data = (object) policyExcludeList;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
@@ -415,7 +517,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
             requestOptions.Data = (object) globalDfwConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
@@ -464,7 +566,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api {
             requestOptions.PathParameters2.Add(new EvteTo.Binding.OpenApi.Client.PathParameter("site-id", (object) siteId, false, false));
             requestOptions.Data = (object) globalDfwConfiguration;
             if (!string.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"))) {
                 requestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));

@@ -1,6 +1,5 @@
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    using System = global::System;
     using System.Linq;
     using System.Collections;
     using System.Collections.Generic;
@@ -10,7 +9,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     using JsonSubTypes;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Model.Converters;
 	using COL = System.Collections.ObjectModel;
     using SER = System.Runtime.Serialization;
     using DAT = System.ComponentModel.DataAnnotations;

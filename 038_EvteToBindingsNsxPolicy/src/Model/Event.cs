@@ -11,8 +11,8 @@ using JsonSubTypes;
 using Newtonsoft.Json.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Model.Validation;
+using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>

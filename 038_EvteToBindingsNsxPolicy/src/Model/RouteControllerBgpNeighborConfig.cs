@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
@@ -10,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.data.serializers.cleanjson;
 
 namespace evteto.esx.settings_daemon {
     using evteto.vapi.std.errors;
@@ -49,22 +47,22 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, IService { 
         // lazily, only when first needed.
         return InvokeMethod<String>(new MethodIdentifier(this.interfaceId, "apply$task"), applyInputBuilder, ComponentsDefinitions.applyInput.Value, new evteto.vapi.bindings.type.StringType(), new List<IType>{
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.internalServerError.Value;
+                return evteto.vapi.std.errors.StructDefinitions.internalServerError.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.notAllowedInCurrentState.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notAllowedInCurrentState.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.serviceUnavailable.Value;
+                return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.timedOut.Value;
+                return evteto.vapi.std.errors.StructDefinitions.timedOut.Value;
             })),
             new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             }))
             }, _invocationConfig, _progress);
     }

@@ -4,7 +4,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.reflection;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 
@@ -14,7 +13,7 @@ namespace evteto.snapservice.info {
 /// <summary>
 /// Get takes no arguments, so it needs no site, cluster or other identifier.
 /// </summary>
-public interface About : IService
+public partial interface About : IService
 {
     @AboutTypes.Info Get();
     @AboutTypes.Info Get(Action<Progress> _progress, InvocationConfig _invocationConfig);

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
@@ -73,7 +69,7 @@ namespace evteto.vcenter.tokenservice {
         /// call here goes through it.
         /// </summary>
         public virtual evteto.vapi.bindings.type.StructType _GetType() {
-            return StructDefinitions.error.Value;
+            return evteto.vapi.std.errors.StructDefinitions.error.Value;
         }
 
         ///
@@ -134,7 +130,7 @@ namespace evteto.vcenter.tokenservice {
         /// as an error rather than a data structure.
         /// </summary>
         private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.ErrorValue(((evteto.vapi.bindings.type.StructType)StructDefinitions.error.Value).Name);
+            return new evteto.vapi.data.ErrorValue(((evteto.vapi.bindings.type.StructType)evteto.vapi.std.errors.StructDefinitions.error.Value).Name);
         }
 
 

@@ -4,16 +4,11 @@ namespace evteto.vcenter.tokenservice {
     using evteto.vapi.std;
     using evteto.vapi.core;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
+    using evteto.vapi.bindings.type;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.util;
     using evteto.vapi.data;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider.local;
     using evteto.vapi.security;
-    using evteto.vapi.lib.rest;
-    using evteto.vapi.@internal.protocol.client.rest.authn;
 
 
     /// <summary>
@@ -49,7 +44,7 @@ namespace evteto.vcenter.tokenservice {
         }
 
         public override StructType _GetType() {
-            return StructDefinitions.invalidRequest.Value;
+            return evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value;
         }
 
         /// <summary>
@@ -134,7 +129,7 @@ namespace evteto.vcenter.tokenservice {
         private static StructValue CreateEmptyStructValue() {
             // The value's name comes from the invalid_request type definition, which is what
             // _HasTypeNameOf later matches against.
-            return new ErrorValue((StructDefinitions.invalidRequest.Value).Name);
+            return new ErrorValue((evteto.vapi.std.errors.StructDefinitions.invalidRequest.Value).Name);
         }
     }
     

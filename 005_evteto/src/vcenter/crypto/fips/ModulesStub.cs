@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using evteto.vapi.protocol.client;
 using evteto.vapi.std.errors;
 using System.Threading.Tasks;
@@ -55,7 +52,7 @@ public class ModulesStub : Stub, Modules, IService {
         // The server's error struct is the only declared error type for this call.
         return this.InvokeMethod<List<ModulesTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
             listBuilder, ModulesDefinitions.listInput.Value, ModulesDefinitions.listOutput.Value,
-            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))},
+            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))},
             _invocationConfig,
             _progress);
     }
@@ -75,7 +72,7 @@ public class ModulesStub : Stub, Modules, IService {
         StructValueBuilder listBuilder = new StructValueBuilder(ModulesDefinitions.listInput.Value, converter);
         return this.InvokeMethodAsync<List<ModulesTypes.Info>>(new evteto.vapi.core.MethodIdentifier(interfaceId, "list"),
             listBuilder, ModulesDefinitions.listInput.Value, ModulesDefinitions.listOutput.Value,
-            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))},
+            new List<IType> () {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))},
             _invocationConfig,
             _progress);
     }

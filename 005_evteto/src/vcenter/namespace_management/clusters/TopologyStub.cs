@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
@@ -39,13 +36,13 @@ public class TopologyStub : Stub, Topology {
             TopologyDefinitions.get_Input.Value,
             TopologyDefinitions.get_Output.Value,
             new List<IType>() {new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))},
             _invocationConfig,
             _progress
@@ -68,13 +65,13 @@ public class TopologyStub : Stub, Topology {
             TopologyDefinitions.get_Input.Value,
             TopologyDefinitions.get_Output.Value,
             new List<IType>() {new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.error.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.notFound.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthenticated.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                 })),new TypeReferenceImpl(new Lazy<IType> ( () => {
-                    return StructDefinitions.unauthorized.Value;
+                    return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
                 }))},
             _invocationConfig,
             _progress

@@ -1,14 +1,9 @@
 namespace evteto.cis.license.subscription.entitlement {
-    using static evteto.vapi.bindings.data.TypeConversionUtil.Helper;
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.data;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

@@ -5,14 +5,9 @@ namespace evteto.cis.license.subscription.entitlement {
 
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structure;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.cis.authn;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol.client;
     using evteto.vapi.security;
     using evteto.vapi.std;
@@ -78,7 +73,7 @@ namespace evteto.cis.license.subscription.entitlement {
                 _params,
                 LicenseServersDefinitions.deleteInput.Value,
                 LicenseServersDefinitions.deleteOutput.Value,
-                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},   
+                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},   
                 _invocationConfig, 
                 _progress
             );
@@ -103,7 +98,7 @@ namespace evteto.cis.license.subscription.entitlement {
                 _params,
                 LicenseServersDefinitions.deleteInput.Value,
                 LicenseServersDefinitions.deleteOutput.Value,
-                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value))},
+                new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))},
                 _invocationConfig, 
                 _progress
             );

@@ -5,8 +5,6 @@ using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.std.errors;
 
@@ -92,8 +90,8 @@ public class NotificationsStub : Stub, Notifications {
                 NotificationsDefinitions.notifyInput.Value,
                 NotificationsDefinitions.notifyOutput.Value,
                 new List<IType>() {
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.unauthorized.Value; })),
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.error.Value; }))
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; }))
                 },
                 _invocationConfig,
                 _progress);
@@ -144,8 +142,8 @@ public class NotificationsStub : Stub, Notifications {
                 NotificationsDefinitions.notifyInput.Value,
                 NotificationsDefinitions.notifyOutput.Value,
                 new List<IType>() {
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.unauthorized.Value; })),
-                        new TypeReferenceImpl(new Lazy<IType> (() => { return StructDefinitions.error.Value; }))
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value; })),
+                        new TypeReferenceImpl(new Lazy<IType> (() => { return evteto.vapi.std.errors.StructDefinitions.error.Value; }))
                 },
                 _invocationConfig,
                 _progress);

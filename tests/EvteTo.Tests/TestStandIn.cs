@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using EvteTo.StandIn;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    /// <summary>
+    /// Test classes that start the stand-in belong to this collection, so that they run one at a time.
+    /// </summary>
+    [CollectionDefinition("StandIn")]
+    public class StandInCollection
+    {
+    }
+
+    internal static class TestStandIn
+    {
+        /// <summary>
+        /// Starts the stand-in with every kind on free ports, then the given settings on top.
+        /// </summary>
+        public static StandInHost Start(IDictionary<string, string> settings = null)
+        {
+            var overrides = new Dictionary<string, string>();
+            foreach (var kind in Program.Kinds())
+            {
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpsPort"] = "0";
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
+            }
+            if (settings != null)
+            {
+                foreach (var pair in settings)
+                {
+                    overrides[pair.Key] = pair.Value;
+                }
+            }
+            return StandInHost.Start(overrides);
+        }
+    }
+}
