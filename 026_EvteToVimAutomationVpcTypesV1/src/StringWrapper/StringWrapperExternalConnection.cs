@@ -1,4 +1,4 @@
-using EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue;
+using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
 
 namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
 {

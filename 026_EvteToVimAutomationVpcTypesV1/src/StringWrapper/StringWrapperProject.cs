@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// member below throws NotSupportedException, so code handed one of these must use the wrapped
     /// string and never read a property, not even Name or Id.
     /// </summary>
-    public class StringWrapperProject : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Project
+    public class StringWrapperProject : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Project
     {
         /// <summary>
         /// Each message spells the property name as a literal, so renaming a property means editing

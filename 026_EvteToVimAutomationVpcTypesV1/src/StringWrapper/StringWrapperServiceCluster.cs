@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// Placeholder ServiceCluster holding just a string; every member throws NotSupportedException
     /// when read.
     /// </summary>
-    public class StringWrapperServiceCluster : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, ServiceCluster
+    public class StringWrapperServiceCluster : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, ServiceCluster
     {
         public string ShortId => throw new NotSupportedException($"'ShortId' Property is not supported on type '{nameof(StringWrapperServiceCluster)}'");
 

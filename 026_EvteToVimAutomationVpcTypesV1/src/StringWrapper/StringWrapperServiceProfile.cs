@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// NotSupportedException, including the DNS, NTP and relay server lists, so code that walks
     /// those lists needs a real profile.
     /// </summary>
-    public class StringWrapperServiceProfile : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, ServiceProfile
+    public class StringWrapperServiceProfile : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, ServiceProfile
     {
         /// <summary>
         /// The string is the only state and is handed to the base type as given.

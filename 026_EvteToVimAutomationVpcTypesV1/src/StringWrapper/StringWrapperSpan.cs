@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// Placeholder Span wrapping a string; every member, Exclusive included, throws
     /// NotSupportedException when read.
     /// </summary>
-    public class StringWrapperSpan : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, Span
+    public class StringWrapperSpan : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, Span
     {
         public StringWrapperSpan(string str) : base(str)
         {

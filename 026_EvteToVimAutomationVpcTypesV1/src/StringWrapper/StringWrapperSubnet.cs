@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// with NotSupportedException, so the wrapper can stand where a Subnet is expected but cannot
     /// describe one.
     /// </summary>
-    public class StringWrapperSubnet : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Subnet
+    public class StringWrapperSubnet : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Subnet
     {
         /// <summary>
         /// Passes the string to the base type unchanged.

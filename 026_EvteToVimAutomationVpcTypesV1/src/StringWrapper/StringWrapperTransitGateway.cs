@@ -8,7 +8,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// Placeholder TransitGateway carrying just a string; every member throws
     /// NotSupportedException.
     /// </summary>
-    public class StringWrapperTransitGateway : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, TransitGateway
+    public class StringWrapperTransitGateway : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, TransitGateway
     {
         /// <summary>
         /// The string is passed through to the base type; nothing else is stored.

@@ -7,7 +7,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// Placeholder VcCluster around a string. It has no Description or ExtensionData, and every
     /// member it does have throws NotSupportedException.
     /// </summary>
-    public class StringWrapperVcCluster : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, VcCluster
+    public class StringWrapperVcCluster : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, VcCluster
     {
         public string ShortId => throw new NotSupportedException($"'ShortId' Property is not supported on type '{nameof(StringWrapperVcCluster)}'");
 

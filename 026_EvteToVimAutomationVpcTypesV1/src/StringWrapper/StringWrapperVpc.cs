@@ -9,7 +9,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1.StringWrapper
     /// EvteTo.VimAutomation namespaces the simple name Vpc resolves to the namespace, not the
     /// type.
     /// </summary>
-    public class StringWrapperVpc : global::EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue.StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Vpc
+    public class StringWrapperVpc : global::EvteTo.VimAutomation.Sdk.Util10.Surrogate.StringWrapperImpl, global::EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Vpc
     {
         public string ShortId => throw new NotSupportedException($"'ShortId' Property is not supported on type '{nameof(StringWrapperVpc)}'");
 
