@@ -4,10 +4,11 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 namespace EvteTo.VimAutomation.Vpc.Types.V1
 {
     /// <summary>
-    /// Members start at 1, so default(ConnectivityPolicyType) is 0 and matches no named value.
+    /// The connectivity scope of a policy; a policy without a scope applies on the transit gateway's gateway connection.
     /// </summary>
     public enum ConnectivityPolicyType
     {
+        APPLIED_ON_TGW_GW_CONNECTION = 0,
         Isolated = 1,
         Community = 2,
         Promiscuous = 3,

@@ -28,18 +28,18 @@ namespace EvteTo.VimAutomation.Vpc.Interop.V1.Services
         List<string> GetIpBlocksPath(IEnumerable<IpBlock> ipBlocks);
 
         /// <summary>
-        /// Visibility defaults to EXTERNAL when creating.
+        /// Visibility defaults to External when creating.
         /// </summary>
-        IpBlockInterop NewIpBlock(string name, string[] cidr, string[] ipRange, string[] reservedIp, IpBlockVisibility visibility = IpBlockVisibility.EXTERNAL,
+        IpBlockInterop NewIpBlock(string name, string[] cidr, string[] ipRange, string[] reservedIp, IpBlockVisibility visibility = IpBlockVisibility.External,
             bool SubnetExclusive = false, string description = null);
         /// <summary>
-        /// Visibility defaults to UNSPECIFIED here, so the default leaves the existing value as it
-        /// was rather than forcing EXTERNAL again. Null add and remove lists mean no change to that
+        /// Visibility defaults to Unset here, so the default leaves the existing value as it
+        /// was rather than forcing External again. Null add and remove lists mean no change to that
         /// list.
         /// </summary>
         IpBlockInterop SetIpBlock(IpBlock ipBlock, string name = null, string[] addCidr = null, string[] removeCidr = null,
             string[] addIpRange = null, string[] removeIpRange = null, string[] addReservedIp = null, string[] removeReservedIp = null,
-            IpBlockVisibility visibility = IpBlockVisibility.UNSPECIFIED, string description = null);
+            IpBlockVisibility visibility = IpBlockVisibility.Unset, string description = null);
         /// <summary>
         /// Takes the block object, not an id.
         /// </summary>

@@ -27,11 +27,11 @@ namespace EvteTo.VimAutomation.Vpc.Interop.V1.Services
 
       IEnumerable<SubnetStatusInterop> GetSubnetsStatus(IEnumerable<Project> projects, IEnumerable<ViCore.Types.V1.Vpc.Vpc> vpcs, IEnumerable<Subnet> subnets);
       /// <summary>
-      /// Defaults are PRIVATE access, 64 IPv4 addresses, gateway connectivity on and DHCP in SERVER
+      /// Defaults are Private access, 64 IPv4 addresses, gateway connectivity on and DHCP in Local
       /// mode. ipv4Size is a count of addresses, so 64 corresponds to a /26.
       /// </summary>
-      SubnetInterop NewVpcSubnet(ViCore.Types.V1.Vpc.Vpc vpc, string name, SubnetAccessMode accessMode = SubnetAccessMode.PRIVATE,
-         string[] ipAddress = null, int ipv4Size = 64, bool gatewayConnectivity = true, DhcpMode dhcpMode = DhcpMode.SERVER,
+      SubnetInterop NewVpcSubnet(ViCore.Types.V1.Vpc.Vpc vpc, string name, SubnetAccessMode accessMode = SubnetAccessMode.Private,
+         string[] ipAddress = null, int ipv4Size = 64, bool gatewayConnectivity = true, DhcpMode dhcpMode = DhcpMode.Local,
          string[] reservedIpRange = null, DhcpGenericOption[] dhcpGenericOption = null, DhcpClasslessStaticRoute[] dhcpClasslessStaticRoute = null,
          string description = null);
       /// <summary>

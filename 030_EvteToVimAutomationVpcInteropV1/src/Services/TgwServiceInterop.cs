@@ -81,9 +81,9 @@ namespace EvteTo.VimAutomation.Vpc.Interop.V1.Services
       IEnumerable<ConnectivityPolicyInterop> GetConnectivityPoliciesById(string[] id);
 
       /// <summary>
-      /// The type defaults to GATEWAY; both the gateway and the group are required.
+      /// The type defaults to APPLIED_ON_TGW_GW_CONNECTION; both the gateway and the group are required.
       /// </summary>
-      ConnectivityPolicyInterop NewConnectivityPolicy(string name, TransitGateway transitGateway, Group group, ConnectivityPolicyType type = ConnectivityPolicyType.GATEWAY, string description = null);
+      ConnectivityPolicyInterop NewConnectivityPolicy(string name, TransitGateway transitGateway, Group group, ConnectivityPolicyType type = ConnectivityPolicyType.APPLIED_ON_TGW_GW_CONNECTION, string description = null);
 
       /// <summary>
       /// Takes the policy object, not an id.
