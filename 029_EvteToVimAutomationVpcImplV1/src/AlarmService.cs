@@ -23,6 +23,7 @@ using EvteTo.VimAutomation.Vpc.Types.V1;
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {
    using Vpc = EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Vpc;
+   using Project = EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Project;
 
    public class AlarmService
       : AlarmServiceInterop, ComponentServiceInterop

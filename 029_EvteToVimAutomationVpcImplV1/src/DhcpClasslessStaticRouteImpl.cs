@@ -1,6 +1,6 @@
 using System;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
-using EvteTo.VimAutomation.Vpc.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {
@@ -29,6 +29,29 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
       {
          get;
          internal set;
+      }
+      #endregion
+
+      #region Interop
+
+      /// <summary>
+      /// A value with no identity on the server has no unique id.
+      /// </summary>
+      public string Uid => null;
+
+      EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop.GetClient()
+      {
+         return null;
+      }
+
+      T EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop.ConvertToVersion<T>()
+      {
+         return (T)(object)this;
+      }
+
+      bool EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop.IsConvertableTo(Type toType)
+      {
+         return toType.IsInstanceOfType(this);
       }
       #endregion
 

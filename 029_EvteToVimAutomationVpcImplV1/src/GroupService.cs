@@ -14,9 +14,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System.Management.Automation;
     using EvteTo.VimAutomation.Vpc.Types.V1;
-    using EvteTo.VimAutomation.Vpc.Types.V1.ErrorHandling;
     using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Tags;
 
 
     /// <summary>

@@ -288,7 +288,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         public IpBlockInterop SetIpBlock(IpBlock ipBlock, string name = null, string[] addCidr = null, string[] removeCidr = null,
                                             string[] addIpRange = null, string[] removeIpRange = null,
                                             string[] addReservedIp = null, string[] removeReservedIp = null, 
-                                            IpBlockVisibility visibility = IpBlockVisibility.Default, string description = null)
+                                            IpBlockVisibility visibility = IpBlockVisibility.Unset, string description = null)
         {
             var ipAddressBlock = GetPolicyIpBlock(ipBlock.IpBlockId);
             if(name != null)
@@ -320,8 +320,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 ipAddressBlock.ExcludedIps = ToIpPoolRangeList(reservedIp);
             }
             
-            // Default is a marker for "leave unchanged" and is never sent to the service.
-            if(visibility != IpBlockVisibility.Default)
+            // Unset is a marker for "leave unchanged" and is never sent to the service.
+            if(visibility != IpBlockVisibility.Unset)
             {
                 ipAddressBlock.Visibility = (IpAddressBlock.VisibilityEnum)visibility;
             }

@@ -5,11 +5,9 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ObjectManagement;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Vpc.Impl.V1.ErrorHandling;
-using EvteTo.VimAutomation.Vpc.Impl.V1.Utils;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Vpc.Interop.V1.Services;
 using EvteTo.VimAutomation.Vpc.Types.V1;
@@ -17,6 +15,7 @@ using EvteTo.VimAutomation.Vpc.Types.V1;
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {
     using Vpc = EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Vpc;
+    using Project = EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Project;
 
     public class NatService : NatServiceInterop, ComponentServiceInterop
     {

@@ -16,6 +16,9 @@ using EvteTo.VimAutomation.Vpc.Types.V1;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {
+   using Project = EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Project;
+   using TransitGateway = EvteTo.VimAutomation.Vpc.Types.V1.TransitGateway;
+
    public class ProfileService : ProfileServiceInterop, ComponentServiceInterop
    {
         const string DEFAULT_ORG = "default";

@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.Vpc.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using VpcSubnet = EvteTo.Bindings.Nsx.Policy.Model.VpcSubnet;
+using SubnetStatistics = EvteTo.Bindings.Nsx.Policy.Model.SubnetStatistics;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {

@@ -726,7 +726,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             // Type is set only when the server returned a connectivity scope.
             if (conPolicy.ConnectivityScope != null)
             {
-                ret.Type = conPolicy.ConnectivityScope.Value;
+                ret.Type = (ConnectivityPolicyType)conPolicy.ConnectivityScope.Value;
             }
             // A group passed in is used as is, which saves a lookup by path. Otherwise the group
             // is resolved from the policy's group path.
@@ -782,10 +782,13 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             }
         }
 
-        public ConnectivityPolicyInterop NewConnectivityPolicy(string name, Types.V1.TransitGateway transitGateway, Group group, ConnectivityPolicyType type = ConnectivityPolicyType.Customized, string description = null)
+        public ConnectivityPolicyInterop NewConnectivityPolicy(string name, Types.V1.TransitGateway transitGateway, Group group, ConnectivityPolicyType type = ConnectivityPolicyType.APPLIED_ON_TGW_GW_CONNECTION, string description = null)
         {
             var policy = new EvteTo.Bindings.Nsx.Policy.Model.ConnectivityPolicy();
-            policy.ConnectivityScope = type;
+            if (type != ConnectivityPolicyType.APPLIED_ON_TGW_GW_CONNECTION)
+            {
+                policy.ConnectivityScope = (EvteTo.Bindings.Nsx.Policy.Model.ConnectivityPolicy.ConnectivityScopeEnum)type;
+            }
             if (group != null)
             {
                 policy.Group = group.Path;

@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Bindings.Nsx.Policy.Client.Builders;
 using EvteTo.Bindings.Nsx.Policy.Api;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1

@@ -1,7 +1,4 @@
 using System;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
-using EvteTo.VimAutomation.ViCore.Interop.V1.ViCmdletManagementService;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ApplicationServices;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Sdk.Interop.V1;

@@ -1,6 +1,4 @@
 using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
-using EvteTo.VimAutomation.ViCore.Interop.V1.ViCmdletManagementService;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ApplicationServices;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
@@ -16,6 +14,12 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
         #region Properties
 
+        public string Uid { get; internal set; }
+
+        public string Id { get; internal set; }
+
+        public string Name { get; internal set; }
+
         public string Description { get; internal set; }
 
         public object[] ExtensionData { get; internal set; }
@@ -26,6 +30,25 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         public string VpcId { get; internal set; }
         public string Subnet { get; internal set; }
         public string SubnetId { get; internal set; }
+        #endregion
+
+        #region Interop
+
+        EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop.GetClient()
+        {
+            return null;
+        }
+
+        T EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop.ConvertToVersion<T>()
+        {
+            return (T)(object)this;
+        }
+
+        bool EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop.IsConvertableTo(System.Type toType)
+        {
+            return toType.IsInstanceOfType(this);
+        }
+
         #endregion
 
     }

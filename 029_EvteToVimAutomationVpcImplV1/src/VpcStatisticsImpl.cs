@@ -1,7 +1,5 @@
-using EvteTo.Binding.OpenApi.Provider;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Vpc.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.VIObject.API;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1

@@ -1,11 +1,7 @@
 using System;
-using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
-using EvteTo.VimAutomation.ViCore.Interop.V1.ViCmdletManagementService;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1.ApplicationServices;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 
@@ -18,15 +14,20 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
     /// </summary>
     internal class VpcVIObjectImpl : VIObjectImpl, EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
+        internal VpcVIObjectImpl(string id, string name, string distinguishedNameKey, VIAutomation client)
+            : base(id, name, distinguishedNameKey, client)
+        {
+        }
+
         EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop.GetClient()
         {
             return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId) as EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation;
         }
-        protected VimClient VimClient
+        protected VIAutomation2 VimClient
         {
             get
             {
-                return (VimClient)SharedParameterHelper.TryGetClient(_connectionId);
+                return (VIAutomation2)SharedParameterHelper.TryGetClient(_connectionId);
             }
         }
 

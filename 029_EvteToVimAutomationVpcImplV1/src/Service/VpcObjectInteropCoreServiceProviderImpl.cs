@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
+using NamedObjectInterop = EvteTo.VimAutomation.Sdk.Interop.V1.NamedObjectInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1.Service
 {
