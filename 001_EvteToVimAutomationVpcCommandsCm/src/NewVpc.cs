@@ -17,6 +17,7 @@ using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimExceptio
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets 
 {
    using Vpc = global::EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Vpc;
+   using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
    /// <summary>
    /// The cmdlet creates VPC.

@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.Vpc.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets 
 {

@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.Vpc.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets 
@@ -120,10 +121,10 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
             TransitGateway tgw = moList?.OfType<TransitGateway>().FirstOrDefault();
             // The blocks are converted to the interop type and then filtered to those of this
             // client's connection, so blocks from other servers are dropped here and not sent.
-            IList<IpBlockInterop> privateTgwIps = SharedParameterHelper.FilterListByClient(MoHelper.ConvertToVersion<IpBlockInterop>(PrivateTgwIpBlock), client.VimClient);
+            IList<IpBlockInterop> privateTgwIps = SharedParameterHelper.FilterListByClient(PrivateTgwIpBlock?.Select(MoHelper.ConvertToVersion<IpBlockInterop>).ToList(), client.VimClient);
             // External blocks go through the same conversion and per-client filter as the private
             // ones.
-            IList<IpBlockInterop> externalIps = SharedParameterHelper.FilterListByClient(MoHelper.ConvertToVersion<IpBlockInterop>(ExternalIpBlock), client.VimClient);
+            IList<IpBlockInterop> externalIps = SharedParameterHelper.FilterListByClient(ExternalIpBlock?.Select(MoHelper.ConvertToVersion<IpBlockInterop>).ToList(), client.VimClient);
             // EnableServiceGateway is passed on as the NAT flag; it is false when the switch is
             // not given.
             bool enableNat = EnableServiceGateway;

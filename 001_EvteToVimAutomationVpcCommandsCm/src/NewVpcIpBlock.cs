@@ -1,22 +1,20 @@
 using System.Collections.Generic;
 using System;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Vpc.Common;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.Vpc.Common.Platform;
 using EvteTo.VimAutomation.Vpc.Types.V1;
 using System.Linq;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Reflection;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using Server = EvteTo.VimAutomation.ViCore.Types.V1.VIServer;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using V = EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 {

@@ -9,9 +9,9 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
-using EvteTo.VimAutomation.Vpc.Commands.Util;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets {
     /// <summary>
@@ -185,7 +185,7 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets {
 
             // Reserved ranges, generic options and classless static routes apply only to a DHCP
             // server. With Relay or None, supplying any of them is an error.
-            if (this.DhcpMode != DhcpMode.Server) {
+            if (this.DhcpMode != DhcpMode.Local) {
                 if (this.ReservedIpRange != null || this.DhcpGenericOption != null || this.DhcpClasslessStaticRoute != null) {
                     throw new VimException(
                         nameof(Strings.Vpc_NewVpcSubnet_TryValidateParameterList_OnBeginProcessing_BadDhcpModeParameters),

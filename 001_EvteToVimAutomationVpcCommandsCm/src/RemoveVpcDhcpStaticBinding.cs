@@ -8,9 +8,9 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
-using EvteTo.VimAutomation.Vpc.Commands.Util;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Vpc.Types.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets {
     /// <summary>

@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 {

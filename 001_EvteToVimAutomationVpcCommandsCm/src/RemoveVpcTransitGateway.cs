@@ -12,6 +12,7 @@ using EvteTo.VimAutomation.Vpc.Types.V1;
 
 using System.Linq;
 using VIServer = EvteTo.VimAutomation.ViCore.Types.V1.VIServer;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 {

@@ -12,6 +12,7 @@ using EvteTo.VimAutomation.Vpc.Commands.Resources;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 using VIServer = EvteTo.VimAutomation.ViCore.Types.V1.VIServer;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 {

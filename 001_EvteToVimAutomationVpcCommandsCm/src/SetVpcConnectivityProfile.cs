@@ -1,11 +1,7 @@
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Util10.Metadata;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.Vpc.Commands.Helpers;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
-using EvteTo.VimAutomation.Vpc.Interop.V1.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
@@ -18,17 +14,14 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
     using Sdk.Interop.V1;
     using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
     using System.Management.Automation.Provider;
-    using EvteTo.VimAutomation.Sdk.Util10.Metadata;
-    using EvteTo.VimAutomation.Sdk.Util10.Formatters;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using ViCore.Util10;
     using Vpc.Interop.V1;
-    using ViCore.Interop.V1.Utils;
-    using EvteTo.VimAutomation.Vpc.Interop.V1.Cmdlet;
     using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
     using EvteTo.VimAutomation.Vpc.Types.V1;
     using EvteTo.VimAutomation.Vpc.Commands.Resources;
-    using EvteTo.VimAutomation.Vpc.Commands.Helpers;
+    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+    using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 	#region Cmdlet VpcConnectivityProfile API Commands
 
@@ -67,10 +60,10 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
                     // blocks from another connection.
                     var result = client.ProfileService.SetVpcConnectivityProfile(connectivity_profile,
                         Name,
-EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>(AddExternalIpBlock), client.VimClient),
-EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>(RemoveExternalIpBlock), client.VimClient),
-EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>(AddPrivateTgwIpBlock), client.VimClient),
-EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>(RemovePrivateTgwIpBlock), client.VimClient),
+EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(AddExternalIpBlock?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>).ToList(), client.VimClient),
+EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(RemoveExternalIpBlock?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>).ToList(), client.VimClient),
+EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(AddPrivateTgwIpBlock?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>).ToList(), client.VimClient),
+EvteTo.VimAutomation.ViCore.Util10.SharedParameterHelper.FilterListByClient(RemovePrivateTgwIpBlock?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Vpc.Interop.V1.IpBlockInterop>).ToList(), client.VimClient),
                         EnableServiceGateway,
                         moList?.OfType<EvteTo.VimAutomation.Vpc.Types.V1.EdgeCluster>().FirstOrDefault(),
                         moList?.OfType<EvteTo.VimAutomation.Vpc.Types.V1.ServiceCluster>().FirstOrDefault(),

@@ -1,9 +1,6 @@
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
-using EvteTo.VimAutomation.Vpc.Commands.Helpers;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
-using EvteTo.VimAutomation.Vpc.Interop.V1.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
@@ -17,17 +14,14 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
     using System.Collections;
     using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
     using System.Management.Automation.Provider;
-    using EvteTo.VimAutomation.Sdk.Util10.Metadata;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
-    using EvteTo.VimAutomation.Sdk.Util10.Formatters;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using ViCore.Util10;
     using Vpc.Interop.V1;
-    using EvteTo.VimAutomation.Vpc.Interop.V1.Cmdlet;
     using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
     using EvteTo.VimAutomation.Vpc.Types.V1;
     using EvteTo.VimAutomation.Vpc.Commands.Resources;
-    using EvteTo.VimAutomation.Vpc.Commands.Helpers;
+    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+    using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 	#region Cmdlet VpcDhcpStaticBinding API Commands
 

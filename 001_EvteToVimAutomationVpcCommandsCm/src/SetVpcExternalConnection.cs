@@ -1,16 +1,14 @@
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Util10.Metadata;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
-using EvteTo.VimAutomation.Vpc.Interop.V1.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Collections.Generic;
 using System.Linq;
 using System;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.Vpc.Commands.Helpers;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 {

@@ -1,11 +1,7 @@
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Util10.Metadata;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.Vpc.Commands.Helpers;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
-using EvteTo.VimAutomation.Vpc.Interop.V1.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using EvteTo.VimAutomation.Vpc.Types.V1;
@@ -13,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System;
 using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
 {
@@ -50,8 +47,8 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
                     var result = client.GroupService
                         .SetGroup(group,
                         Name,
-SharedParameterHelper.FilterListByClient(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.ViCore.Interop.V1.Vpc.VpcInterop>(AddMember), client.VimClient),
-SharedParameterHelper.FilterListByClient(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.ViCore.Interop.V1.Vpc.VpcInterop>(RemoveMember), client.VimClient),
+SharedParameterHelper.FilterListByClient(AddMember?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.ViCore.Interop.V1.Vpc.VpcInterop>).ToList(), client.VimClient),
+SharedParameterHelper.FilterListByClient(RemoveMember?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.ViCore.Interop.V1.Vpc.VpcInterop>).ToList(), client.VimClient),
                         Description);
 
                     // A null result writes nothing to the pipeline.

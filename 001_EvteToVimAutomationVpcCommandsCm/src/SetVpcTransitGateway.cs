@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Vpc.Commands.Resources;
-using EvteTo.VimAutomation.Vpc.Commands.Utilities;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Vpc.Interop.V1.Services;
 using EvteTo.VimAutomation.Vpc.Types.V1;
@@ -120,8 +119,8 @@ namespace EvteTo.VimAutomation.Vpc.Commands.Cmdlets
                         // span is taken as the first Span found in moList, not from the Span
                         // parameter, and it is null when moList holds none.
                         var newTransitGateway = client.TgwService.SetTransitGateway(transitGateway, Name,
-                            SharedParameterHelper.FilterListByClient((IList<ExternalConnectionInterop>)AddExternalConnection.ConvertToVersion<ExternalConnectionInterop>(), client.VimClient),
-                            SharedParameterHelper.FilterListByClient((IList<ExternalConnectionInterop>)RemoveExternalConnection.ConvertToVersion<ExternalConnectionInterop>(), client.VimClient),
+                            SharedParameterHelper.FilterListByClient(AddExternalConnection?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<ExternalConnectionInterop>).ToList(), client.VimClient),
+                            SharedParameterHelper.FilterListByClient(RemoveExternalConnection?.Select(EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<ExternalConnectionInterop>).ToList(), client.VimClient),
                             TransitSubnet, moList?.OfType<Span>().FirstOrDefault(), Description);
                         // Nothing is written when the service returns null.
                         if (newTransitGateway != null)

@@ -46,7 +46,7 @@ namespace EvteTo.VimAutomation.Vpc.Types.V1
    /// </summary>
    public enum GroupType
    {
-      Generic = 1, IPAddressOnly
+      Generic = 1, IPAddressOnly, VpcMember
    }
 
    /// <summary>

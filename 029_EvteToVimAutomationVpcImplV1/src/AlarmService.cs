@@ -68,15 +68,15 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          {
             projects = client.ProjectService.GetProjects(null).ToArray();
 
-            vpcs = client.VpcService.GetVpcs(projects, null).ToArray();
+            vpcs = client.VpcService.GetVpcs(projects, (string[])null).ToArray();
 
-            sbnets = client.SubnetService.GetSubnets(projects, vpcs, null).ToArray();
+            sbnets = client.SubnetService.GetSubnets(projects, vpcs, (string[])null).ToArray();
          }
          else
          {
             if (hasProjects)
             {
-               var getVpcResult = client.VpcService.GetVpcs(projects, null).ToArray();
+               var getVpcResult = client.VpcService.GetVpcs(projects, (string[])null).ToArray();
 
                // When projects are given, explicitly chosen private clouds are kept only if they
                // belong to those projects; otherwise all private clouds of the projects are used.
@@ -89,7 +89,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             // stay as they were.
             if (vpcs?.Any() ?? false)
             {
-               var getSubnetResult = client.SubnetService.GetSubnets(projects, vpcs, null).ToArray();
+               var getSubnetResult = client.SubnetService.GetSubnets(projects, vpcs, (string[])null).ToArray();
 
                sbnets = !hasSubnetrs ?
                   getSubnetResult :
@@ -166,7 +166,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          // (UTC).
          DateTime time = DateTimeOffset.FromUnixTimeMilliseconds(dyn.last_reported_time).DateTime;
 
-         var alarm = new VpcAlarmImpl(typeof(VpcAlarmImpl), dyn.id, dyn.display_name, client, false)
+         var alarm = new VpcAlarmImpl(dyn.id, dyn.display_name, client, false)
          {
             ExtensionData = new[] { dyn },
             Feature = dyn.feature_display_name,

@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
    {
       #region Constructors
 
-      internal DhcpStaticBindingImpl(string id, string name, VpcClient client, bool initialized) :
+      internal DhcpStaticBindingImpl(string id, string name, VpcClient client, bool initialized = false) :
           base(id, name, "VpcDhcpStaticBinding", client.VimClient)
       {
          _initialized = initialized;

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
       internal bool _initialized;
       #endregion
       #region Constructors
-      internal EdgeClusterImpl(string id, string name, VpcClient client, bool initialized)
+      internal EdgeClusterImpl(string id, string name, VpcClient client, bool initialized = false)
          : base(id, name, "VpcEdgeCluster", client.VimClient)
       {
          _initialized = initialized;

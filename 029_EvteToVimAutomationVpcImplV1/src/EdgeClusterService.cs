@@ -10,6 +10,7 @@ using EvteTo.VimAutomation.Vpc.Interop.V1.Services;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {

@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.Vpc.Impl.V1.ErrorHandling;
 using EvteTo.VimAutomation.Vpc.Interop.V1;
 using EvteTo.VimAutomation.Vpc.Interop.V1.Services;
 using EvteTo.VimAutomation.Vpc.Types.V1;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1

@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
     using System.Management.Automation;
     using EvteTo.VimAutomation.Vpc.Types.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
+    using CommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 
     /// <summary>
@@ -69,7 +70,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             try
             {
                 // member_types limits the listing to groups whose members are VPCs.
-                var result = CreateApiProxy(client).ListGroupForDomain(domain_id: domainId, member_types: VPC_GROUP_MEMBER_TYPES);
+                var result = CreateApiProxy(client).ListGroupForDomain(domainId: domainId, memberTypes: VPC_GROUP_MEMBER_TYPES);
                 return result;
             }
             catch (EvteTo.Binding.OpenApi.Client.ApiException e)
@@ -156,12 +157,12 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                     "Vpc.Impl.GroupService.NewGroup.InvalidOperation",
                     Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                     string.Format("Duplicate Group name {0}", name),
-                    Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Severe);
+                    Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error);
             }
 
             var group = new Models.Group();
             var pathExpression = new Models.PathExpression();
-            pathExpression.ResourceType = Models.Expression.ResourceTypeEnum.PATHEXPRESSION;
+            pathExpression.ResourceType = Models.Expression.ResourceTypeEnum.PathExpression;
             pathExpression.Paths = new List<string>();
             foreach (var m in member ?? Enumerable.Empty<VpcCmdlets.Vpc>())
             {
@@ -192,8 +193,8 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         {
             try
             {
-                var result = CreateApiProxy(client).UpdateGroupForDomain(
-                    domain_id: DEFAULT_DOMAIN, group_id: groupId, body: group);
+                var result = CreateApiProxy(client).OrgsOrgIdProjectsProjectIdInfraUpdateGroupForDomain(
+                    orgId: DEFAULT_ORG, projectId: DEFAULT_PROJECT, domainId: DEFAULT_DOMAIN, groupId: groupId, group: group);
                 return result;
             }
             catch (EvteTo.Binding.OpenApi.Client.ApiException e)
@@ -209,7 +210,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             try
             {
                 var result = CreateApiProxy(client).ReadGroupForDomain(
-                    domain_id: DEFAULT_DOMAIN, group_id: groupId);
+                    domainId: DEFAULT_DOMAIN, groupId: groupId);
                 return result;
             }
             catch (EvteTo.Binding.OpenApi.Client.ApiException e)
@@ -296,7 +297,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 throw new BindingApiException("Vpc.Impl.GroupService.SetGroup.InvalidOperation",
                     Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                     string.Format("Can not set Group {0} in non-default project {1}", group.Name, group.Project),
-                    Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Severe);
+                    Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error);
             }
             var isAdd = addMember != null && addMember.Any();
             var isRemove = removeMember != null && removeMember.Any();
@@ -310,7 +311,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                     throw new BindingApiException("Vpc.Impl.GroupService.SetGroup.InvalidOperation",
                         Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                         string.Format("Can not set same {0} into both AddMember and RemoveMember", string.Join(",", intersectMembers.Select(p=> p.Name))),
-                        Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Severe);
+                        Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error);
                 }
             }
             #endregion Argument checks
@@ -379,9 +380,9 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             // earlier intersection check prevents.
             var members = group.Member; // Existing VPC members
             if (isRemove)
-                members = members.Except(removeMember);
+                members = members.Except(removeMember).ToArray();
             if (isAdd)
-                members = members.Union(addMember);
+                members = members.Union(addMember).ToArray();
             return ToGroupInterop(DEFAULT_PROJECT, DEFAULT_PROJECT_DISPLAY_NAME, result, members);
         }
 
@@ -410,7 +411,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 throw new BindingApiException("Vpc.Impl.GroupService.RemoveGroup.InvalidOperation",
                     Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                     string.Format("Can not remove Group {0} in non-default project {1}", group.Name, group.Project),
-                    Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Severe);
+                    Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error);
             }
 
             #endregion Argument checks
@@ -418,7 +419,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             try
             {
                 // The delete uses GroupId, while errors report the group by Name.
-                CreateApiProxy(client).DeleteGroup(domain_id: DEFAULT_DOMAIN, group_id: group.GroupId);
+                CreateApiProxy(client).DeleteGroup(domainId: DEFAULT_DOMAIN, groupId: group.GroupId);
             }
             catch (EvteTo.Binding.OpenApi.Client.ApiException e)
             {
@@ -457,14 +458,14 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 // listed through the org/project-scoped endpoint under the default org.
                 if (projectId == DEFAULT_PROJECT)
                 {
-                    return proxy.ListGroupForDomain(domain_id: DEFAULT_DOMAIN, member_types: VPC_GROUP_MEMBER_TYPES);
+                    return proxy.ListGroupForDomain(domainId: DEFAULT_DOMAIN, memberTypes: VPC_GROUP_MEMBER_TYPES);
                 }
                 else
                 {
-                    return proxy.OrgsOrgIdProjectsProjectIdInfraListGroupForDomain(org: DEFAULT_ORG,
-                                                                                   project: projectId,
-                                                                                   domain_id: DEFAULT_DOMAIN,
-                                                                                   member_types: VPC_GROUP_MEMBER_TYPES);
+                    return proxy.OrgsOrgIdProjectsProjectIdInfraListGroupForDomain(orgId: DEFAULT_ORG,
+                                                                                   projectId: projectId,
+                                                                                   domainId: DEFAULT_DOMAIN,
+                                                                                   memberTypes: VPC_GROUP_MEMBER_TYPES);
                 }
                 
             }

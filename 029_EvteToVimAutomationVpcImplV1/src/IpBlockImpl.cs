@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
    {
       #region Constructors
 
-      internal IpBlockImpl(string id, string name, VpcClient client, bool initialized)
+      internal IpBlockImpl(string id, string name, VpcClient client, bool initialized = false)
          : base(id, name, "VpcIpBlock", client.VimClient)
       {
          _initialized = initialized;

@@ -89,10 +89,10 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             try
             {
                 return CreateApiProxy(client).ListPolicyNatRulesOnVpc(
-                    org_id: DEFAULT_ORG,
-                    project_id: vpc.ProjectId,
-                    vpc_id: vpc.VpcId,
-                    nat_type: natType.ToString());
+                    orgId: DEFAULT_ORG,
+                    projectId: vpc.ProjectId,
+                    vpcId: vpc.VpcId,
+                    natId: natType.ToString());
             }
             catch (Binding.OpenApi.Client.ApiException ex)
             {
@@ -124,7 +124,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
                 Description = rule.Description,
                 RuleId = rule.Id,
-                Action = rule.Action,
+                Action = (NatRuleAction)rule.Action,
                 SourceNetwork = rule.SourceNetwork,
                 DestinationNetwork = rule.DestinationNetwork,
                 TranslatedNetwork = rule.TranslatedNetwork,
@@ -175,7 +175,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             foreach(var item in ListNats(vpc)?.Results)
             {
                 // Value throws if a NAT section comes back without a type.
-                var natType = item.NatType.Value;
+                var natType = (NatType)item.NatType.Value;
 
                 result.Add(natType);
             }
@@ -188,9 +188,9 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             try
             {
                 return CreateApiProxy(client).ListPolicyNatOnVpc(
-                    org_id: DEFAULT_ORG,
-                    project_id: vpc.ProjectId,
-                    vpc_id: vpc.VpcId);
+                    orgId: DEFAULT_ORG,
+                    projectId: vpc.ProjectId,
+                    vpcId: vpc.VpcId);
             }
             catch (Binding.OpenApi.Client.ApiException ex)
             {
@@ -242,11 +242,11 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 // Statistics are addressed by the rule's project, network, type and short RuleId,
                 // all copied at conversion time; a rule built elsewhere needs these set.
                 return CreateApiProxy(client).GetPolicyVpcNatRuleStatistics(
-                    org_id: DEFAULT_ORG,
-                    project_id: rule.ProjectId,
-                    vpc_id: rule.VpcId,
-                    nat_type: rule.NatType.ToString(),
-                    id: rule.RuleId);
+                    orgId: DEFAULT_ORG,
+                    projectId: rule.ProjectId,
+                    vpcId: rule.VpcId,
+                    natId: rule.NatType.ToString(),
+                    natRuleId: rule.RuleId);
             }
             catch (Binding.OpenApi.Client.ApiException ex)
             {

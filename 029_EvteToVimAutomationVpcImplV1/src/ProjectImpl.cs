@@ -14,7 +14,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
    internal class ProjectImpl : VpcObjectImpl,  ProjectInterop, Project
    {
       #region Constructors
-      internal ProjectImpl(string id, string name, VpcClient client, bool initialized)
+      internal ProjectImpl(string id, string name, VpcClient client, bool initialized = false)
          : base(id, name, "VpcProject", client.VimClient)
       {
          _initialized = initialized;

@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Vpc.Types.V1;
 using EvteTo.VimAutomation.Vpc.Impl.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 
 
@@ -228,7 +229,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 (span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).UniqueId,
                     (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).DisplayName,
                     client,
-                    readOnly: false
+                    initialized: false
                     );
             spanInterop.ExtensionData = new object[] { span as EvteTo.Bindings.Nsx.Policy.Model.NetworkSpan };
             spanInterop.Description = (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).Description;
@@ -269,7 +270,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                     "Vpc.Impl.SpanService.NewSpan.InvalidOperation",
                     VimException.ErrorCategory.InvalidOperation,
                     string.Format("Duplicate Span name {0}", name),
-                    VimException.VimExceptionSeverity.Important);
+                    VimException.VimExceptionSeverity.Error);
 
             }
 
@@ -344,7 +345,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                             "Vpc.Impl.SpanService.SetSpan.InvalidOperation",
                             VimException.ErrorCategory.InvalidOperation,
                             string.Format("The span {0} has already associated with cluster {1}.", span.SpanId , clusterToAdd.VcClusterName),
-                            VimException.VimExceptionSeverity.Important);
+                            VimException.VimExceptionSeverity.Error);
                     }
                 }
             }
@@ -360,7 +361,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                             "Vpc.Impl.SpanService.SetSpan.InvalidOperation",
                             VimException.ErrorCategory.InvalidOperation,
                             string.Format("The span {0} has not yet associated with cluster {1}.", span.SpanId, removeCluster.VcClusterName),
-                            VimException.VimExceptionSeverity.Important);
+                            VimException.VimExceptionSeverity.Error);
                     }
                 }
             }
@@ -514,7 +515,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                                     "Vpc.Impl.SpanService.NewSpan.InvalidOperation",
                                     VimException.ErrorCategory.InvalidOperation,
                                     string.Format("No HostTransportNodeCollection with {0}", cluster.VcClusterName),
-                                    VimException.VimExceptionSeverity.Important);
+                                    VimException.VimExceptionSeverity.Error);
                             }
 
                         }
@@ -706,7 +707,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
                 (span as EvteTo.Bindings.Nsx.Policy.Model.PolicyResource).UniqueId,
                     (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).DisplayName,
                     client,
-                    readOnly: false
+                    initialized: false
                     );
             spanInterop.ExtensionData = new object[] { span as EvteTo.Bindings.Nsx.Policy.Model.NetworkSpan };
             spanInterop.Description = (span as EvteTo.Bindings.Nsx.Policy.Model.ManagedResource).Description;

@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
         private bool _initialized;
 
-        internal SubnetImpl(string id, string name, VpcClient client, bool initialized) : base(id, name, "VpcSubnet", client.VimClient)
+        internal SubnetImpl(string id, string name, VpcClient client, bool initialized = false) : base(id, name, "VpcSubnet", client.VimClient)
         {
             _initialized = initialized;
         }
@@ -25,7 +25,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         /// <summary>
         /// Defaults to DHCP server mode when no mode is assigned.
         /// </summary>
-        public DhcpMode DhcpMode { get; internal set; } = DhcpMode.DHCP_SERVER;
+        public DhcpMode DhcpMode { get; internal set; } = DhcpMode.Local;
         public string[] IpAddress { get; internal set; }
         /// <summary>
         /// Nullable, so an unset IPv4 size stays distinct from a size of zero.

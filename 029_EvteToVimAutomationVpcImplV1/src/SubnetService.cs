@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
 using VpcSubnet = EvteTo.Bindings.Nsx.Policy.Model.VpcSubnet;
 using SubnetStatistics = EvteTo.Bindings.Nsx.Policy.Model.SubnetStatistics;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {
@@ -187,7 +188,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          subnet.SubnetDhcpConfig = new SubnetDhcpConfig();
          if (dhcpMode == DhcpMode.Local)
          {
-            subnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.LOCAL_DHCP_SERVER;
+            subnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.SERVER;
             // Reserved ranges and DHCP options are sent only in local DHCP mode. For relay or none
             // mode they are ignored.
             if (reservedIpRange != null || dhcpGenericOption != null || dhcpClasslessStaticRoute != null)
@@ -203,11 +204,11 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          }
          else if (dhcpMode == DhcpMode.Relay)
          {
-            subnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.DHCP_RELAY;
+            subnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.RELAY;
          }
          else if (dhcpMode == DhcpMode.None)
          {
-            subnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.NONE;
+            subnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.DEACTIVATED;
          }
          // The name is used as the subnet id in the patch URL. The subnet is then read back so the
          // caller gets its server-side state.
@@ -256,7 +257,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          if (patchedSubnet.SubnetDhcpConfig == null)
          {
             patchedSubnet.SubnetDhcpConfig = new SubnetDhcpConfig();
-            patchedSubnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.NONE;
+            patchedSubnet.SubnetDhcpConfig.Mode = SubnetDhcpConfig.ModeEnum.DEACTIVATED;
          }
          if (dhcpMode != null)
          {
@@ -475,7 +476,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
          }
          else
          {
-            result.DhcpMode = (DhcpMode) (subnet.SubnetDhcpConfig?.Mode != null ? (SubnetDhcpConfig.ModeEnum)subnet.SubnetDhcpConfig.Mode : SubnetDhcpConfig.ModeEnum.NONE);
+            result.DhcpMode = (DhcpMode) (subnet.SubnetDhcpConfig?.Mode != null ? (SubnetDhcpConfig.ModeEnum)subnet.SubnetDhcpConfig.Mode : SubnetDhcpConfig.ModeEnum.DEACTIVATED);
          }
          if (result.DhcpMode != DhcpMode.None)
          {
@@ -847,7 +848,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
          DhcpV4StaticBindingConfig binding = new DhcpV4StaticBindingConfig();
          binding.IpAddress = ipAddress;
-         binding.ResourceType = DhcpStaticBindingConfig.ResourceTypeEnum.StaticBindingConfig;
+         binding.ResourceType = DhcpStaticBindingConfig.ResourceTypeEnum.DhcpV4StaticBindingConfig;
          binding.MacAddress = macAddress;
          binding.GatewayAddress = gateway;
          binding.LeaseTime = leaseTime;

@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
     using EvteTo.VimAutomation.ViCore.Interop.V1.Vpc;
     using EvteTo.VimAutomation.ViCore.Types.V1.Vpc;
     using Types.V1;
+    using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
     /// <summary>
     /// This service reads and writes transit gateways, their attachments to external connections,
     /// and their connectivity policies through the NSX Policy API. All writes go to the default org
@@ -189,7 +190,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             if (span != null)
             {
                 var clusterSpan = new EvteTo.Bindings.Nsx.Policy.Model.ClusterBasedSpan();
-                clusterSpan.Type = EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedTNP;
+                clusterSpan.Type = EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedSpan;
                 clusterSpan.SpanPath = span.Path;
                 transitGateway.Span = clusterSpan;
             }
@@ -295,7 +296,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             ret.ExternalConnection = getExternalConnections(projectId, tgw.Id);
             // A span name is set only for cluster-based spans that the span service can resolve.
             // Other span types leave Span unset.
-            if (tgw.Span != null && tgw.Span.Type == EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedTNP)
+            if (tgw.Span != null && tgw.Span.Type == EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedSpan)
             {
                 var spanPath = ((EvteTo.Bindings.Nsx.Policy.Model.ClusterBasedSpan)tgw.Span).SpanPath;
                 var span = client.SpanService.GetSpanByPath(spanPath);
@@ -380,7 +381,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             if (span != null)
             {
                 var clusterSpan = new EvteTo.Bindings.Nsx.Policy.Model.ClusterBasedSpan();
-                clusterSpan.Type = EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedTNP;
+                clusterSpan.Type = EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedSpan;
                 clusterSpan.SpanPath = span.Path;
                 gateway.Span = clusterSpan;
             }
@@ -589,7 +590,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             {
                 foreach (var tgw in ListTransitGateways(project.Id)?.Results)
                 {
-                    if (tgw.Span?.Type == EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedTNP)
+                    if (tgw.Span?.Type == EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedSpan)
                     {
                         string path = ((EvteTo.Bindings.Nsx.Policy.Model.ClusterBasedSpan)tgw.Span).SpanPath;
                         // This is a substring match on the span path, so a short span string can
@@ -643,7 +644,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             var ret = new HashSet<string>();
             foreach (var tgw in ListTransitGateways(projectId)?.Results)
             {
-                if (tgw.Span?.Type == EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedTNP)
+                if (tgw.Span?.Type == EvteTo.Bindings.Nsx.Policy.Model.BaseSpan.TypeEnum.ClusterBasedSpan)
                 {
                     string spanPath = ((EvteTo.Bindings.Nsx.Policy.Model.ClusterBasedSpan)tgw.Span).SpanPath;
                     if (!string.IsNullOrEmpty(spanPath))

@@ -188,7 +188,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         {
             // The raw search result is kept in ExtensionData so fields not mapped to properties
             // stay reachable from the returned object.
-            return new VcClusterImpl(typeof(VcClusterImpl), dyn.external_id, dyn.display_name, client, false)
+            return new VcClusterImpl(dyn.external_id, dyn.display_name, client, false)
             {
                 ExtensionData = new object[] {dyn as object},
                 Description = dyn.description,

@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Vpc.Impl.V1.Service;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.Vpc.Impl.V1
 {

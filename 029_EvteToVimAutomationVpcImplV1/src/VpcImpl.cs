@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
         /// The distinguished-name key is fixed to "Vpc", and the object binds to the client's
         /// underlying connection, so client must not be null.
         /// </summary>
-        internal VpcImpl(string id, string name, VpcClient client, bool initialized)
+        internal VpcImpl(string id, string name, VpcClient client, bool initialized = false)
             : base(id, name, "Vpc", client.VimClient)
         {
             _initialized = initialized;

@@ -21,6 +21,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
    using ConnectivityPolicy = EvteTo.VimAutomation.Vpc.Types.V1.ConnectivityPolicy;
    using ConnectivityProfile = EvteTo.VimAutomation.Vpc.Types.V1.ConnectivityProfile;
    using TransitGateway = EvteTo.VimAutomation.Vpc.Types.V1.TransitGateway;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
    /// <summary>
    /// Implements VPC listing, creation, update and removal. Writes (create, update, remove) work
@@ -685,7 +686,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             ExtensionData  = new object[] { vpc },
             Description    = vpc.Description,
             ConnectivityProfilePath = GetConnectivityProfile(projectId, vpc.Id),
-            IpAddressType           = vpc.IpAddressType,
+            IpAddressType           = (EvteTo.VimAutomation.ViCore.Types.V1.Vpc.IpAddressType)vpc.IpAddressType,
             ServiceProfile          = vpc.VpcServiceProfile
          };
 
@@ -807,7 +808,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
 
             // Only cluster-based spans are resolved. Any other span type, or no span, gives an
             // empty array rather than null.
-            if (vpcStatus.Span != null && vpcStatus.Span.Type == BaseSpan.TypeEnum.CLUSTERBASED)
+            if (vpcStatus.Span != null && vpcStatus.Span.Type == BaseSpan.TypeEnum.ClusterBasedSpan)
             {
                var clusterSpan = (ClusterBasedSpan)vpcStatus.Span;
                var spanPath = clusterSpan.SpanPath;
@@ -937,7 +938,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             VpcId = vpc.Id,
             ExtensionData = new object[] { vpc },
             Description = vpc.Description,
-            IpAddressType = vpc.IpAddressType,
+            IpAddressType = (EvteTo.VimAutomation.ViCore.Types.V1.Vpc.IpAddressType)vpc.IpAddressType,
             ServiceProfile = vpc.VpcServiceProfile
          };
 
@@ -977,7 +978,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1
             ExtensionData = new object[] { vpc },
             Description = vpc.Description,
             ConnectivityProfilePath = GetConnectivityProfile(vpcManager.Project.ProjectId, vpc.Id),
-            IpAddressType = vpc.IpAddressType,
+            IpAddressType = (EvteTo.VimAutomation.ViCore.Types.V1.Vpc.IpAddressType)vpc.IpAddressType,
             ServiceProfile = vpc.VpcServiceProfile
          };
 

@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1.ErrorHandling
         /// <param name="errorId">Predefined string that identifies the error.</param>
         /// <param name="messageArguments">Arguments to be added to the prefix error message.</param>
         /// <returns></returns>
-        public static System.Exception ToApiException(this ApiException apiException, string errorId = null, string[] messageArguments = null)
+        public static System.Exception ToApiException(this ApiException apiException, string errorId = null, params string[] messageArguments)
         {
             // errorId is used as the resource key itself, such as
             // "Vpc.Impl.SubnetService.ListSubnets.Error", not as the property name; a key with no

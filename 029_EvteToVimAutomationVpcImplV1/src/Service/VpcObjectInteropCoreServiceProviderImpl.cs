@@ -260,33 +260,33 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1.Service
 
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Vpc)))
             {
-                result.AddRange(actualClient.VpcService.GetVpcs().UpcastStream<VpcInterop, NamedObjectInterop>());
+                result.AddRange(actualClient.VpcService.GetVpcs(null).UpcastStream<VpcInterop, NamedObjectInterop>());
             }
 
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.ViCore.Types.V1.Vpc.Subnet)))
             {
-                result.AddRange(actualClient.SubnetService.GetSubnets().UpcastStream<SubnetInterop, NamedObjectInterop>());
+                result.AddRange(actualClient.SubnetService.GetSubnets(null, null).UpcastStream<SubnetInterop, NamedObjectInterop>());
             }
 
             // A request for a broad type lists static bindings along with subnets, so one listing
             // can issue many server calls.
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.Vpc.Types.V1.DhcpStaticBinding)))
             {
-                result.AddRange(actualClient.SubnetService.GetDhcpStaticBindings().UpcastStream<DhcpStaticBindingInterop, NamedObjectInterop>());
+                result.AddRange(actualClient.SubnetService.GetDhcpStaticBindings(null, null, null).UpcastStream<DhcpStaticBindingInterop, NamedObjectInterop>());
             }
 
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.Vpc.Types.V1.ServiceProfile)))
             {
-                result.AddRange(actualClient.ProfileService.GetServiceProfiles().UpcastStream<ServiceProfileInterop, NamedObjectInterop>());
+                result.AddRange(actualClient.ProfileService.GetServiceProfiles(null).UpcastStream<ServiceProfileInterop, NamedObjectInterop>());
             }
 
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.Vpc.Types.V1.NatRule)))
             {
-                result.AddRange(actualClient.NatService.GetNatRules().UpcastStream<NatRuleInterop, NamedObjectInterop>());
+                result.AddRange(actualClient.NatService.GetNatRules(null, null).UpcastStream<NatRuleInterop, NamedObjectInterop>());
             }
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.Vpc.Types.V1.ConnectivityProfile)))
             {
-                result.AddRange(actualClient.ProfileService.GetConnectivityProfiles().UpcastStream<ConnectivityProfileInterop, NamedObjectInterop>());
+                result.AddRange(actualClient.ProfileService.GetConnectivityProfiles(null).UpcastStream<ConnectivityProfileInterop, NamedObjectInterop>());
             }
 
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.Vpc.Types.V1.IpBlock)))
@@ -306,7 +306,7 @@ namespace EvteTo.VimAutomation.Vpc.Impl.V1.Service
             }
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.Vpc.Types.V1.TransitGateway)))
             {
-                result.AddRange(actualClient.TgwService.GetTransitGateways().UpcastStream<TransitGatewayInterop, NamedObjectInterop>());
+                result.AddRange(actualClient.TgwService.GetTransitGateways(null).UpcastStream<TransitGatewayInterop, NamedObjectInterop>());
             }
             if (type.IsAssignableFrom(typeof(EvteTo.VimAutomation.Vpc.Types.V1.EdgeCluster)))
             {
