@@ -14,13 +14,25 @@ using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Vcf.SddcManager {
 	public class VcfSddcManagerViClient : OpenApiBaseVIClient {
-		private readonly int _keepAlivePeriodInMinutes;
+		private readonly int _keepAlivePeriodInMinutes = 10;
 		private SecureString _password;
 		private SessionKeepAliveManager _sessionKeepAliveManager;
 
 		public String AccessToken => InternalConnection.SessionSecret;
 
 		public String RefreshToken { get; private set; }
+
+		public VcfSddcManagerViClient(HttpMessageInvoker httpMessageInvoker, Uri server, String username, SecureString password,
+			Configuration configuration = null, ExceptionFactory exceptionFactory = null)
+			: base(httpMessageInvoker,
+				configuration ?? new Configuration { BasePath = server.GetLeftPart(UriPartial.Authority), OmitRequiredValidationInResponses = true },
+				exceptionFactory,
+				server,
+				username,
+				"EvteTo.Sdk.Vcf.SddcManager",
+				"VcfSddcManagerServer") {
+			_password = password;
+		}
 
 		public override void Connect() {
 			// The token must exist before the keep-alive timer starts, since its callback

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Reads the available node form factors for load-balancer controller clusters, with no input
     /// other than the target servers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetALBClustersFormFactors", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetALBClustersFormFactors", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ALBControllerNodeFormFactors))]
     public class InvokeVcfGetALBClustersFormFactors : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi>
     {
@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Same as the command above, but sends an optional Version to the numbered variant of the
     /// operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetALBClustersFormFactors1", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetALBClustersFormFactors1", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ALBControllerNodeFormFactors))]
     public class InvokeVcfGetALBClustersFormFactors1 : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi>
     {
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Fetches one load-balancer cluster by its id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetAviLBCluster", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetAviLBCluster", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxALBCluster))]
     public class InvokeVcfGetAviLBCluster : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi>
     {
@@ -180,7 +180,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Lists load-balancer clusters one page at a time, optionally filtered by domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetAviLBClusters", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetAviLBClusters", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.PageOfALBCluster))]
     public class InvokeVcfGetAviLBClusters : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi>
     {
@@ -244,7 +244,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Reports capacity for deploying a load-balancer cluster against the given NSX id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetClusterCapacityForALBDeployment", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClusterCapacityForALBDeployment", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Capacity))]
     public class InvokeVcfGetClusterCapacityForALBDeployment : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi>
     {
@@ -293,7 +293,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Removes a load-balancer cluster and returns the task the server creates for the removal.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUndeployALBCluster", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUndeployALBCluster", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task))]
     public class InvokeVcfUndeployALBCluster : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Cmdlet that sends a cluster update to each selected server and writes the returned Task.
     /// ConfirmImpact High makes PowerShell ask for confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task))]
     public class InvokeVcfUpdateCluster : OpenApiInvokeCmdlet2<ClustersApi>
     {

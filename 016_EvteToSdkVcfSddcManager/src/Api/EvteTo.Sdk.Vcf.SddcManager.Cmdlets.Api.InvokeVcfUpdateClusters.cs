@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Cmdlet that sends one update spec covering several clusters and writes the returned Task.
     /// High impact means a confirmation prompt by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task))]
     public class InvokeVcfUpdateClusters : OpenApiInvokeCmdlet2<ClustersApi>
     {

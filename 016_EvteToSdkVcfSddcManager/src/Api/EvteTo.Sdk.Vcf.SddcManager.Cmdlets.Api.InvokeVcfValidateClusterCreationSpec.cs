@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Cmdlet that checks a planned new cluster and writes the Validation result. It sends a POST
     /// but still carries High confirm impact.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateClusterCreationSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateClusterCreationSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Validation))]
     public class InvokeVcfValidateClusterCreationSpec : OpenApiInvokeCmdlet2<ClustersApi>
     {

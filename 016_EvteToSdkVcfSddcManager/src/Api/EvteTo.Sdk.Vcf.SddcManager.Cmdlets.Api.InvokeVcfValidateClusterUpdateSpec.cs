@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Cmdlet that checks a change to an existing cluster without applying it and writes the
     /// Validation result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateClusterUpdateSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateClusterUpdateSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Validation))]
     public class InvokeVcfValidateClusterUpdateSpec : OpenApiInvokeCmdlet2<ClustersApi>
     {

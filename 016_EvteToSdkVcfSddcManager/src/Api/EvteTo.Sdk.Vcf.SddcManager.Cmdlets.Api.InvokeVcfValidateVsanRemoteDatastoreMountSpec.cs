@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Cmdlet that checks a remote datastore mount for a cluster before it is applied and writes
     /// the Validation result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateVsanRemoteDatastoreMountSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateVsanRemoteDatastoreMountSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Validation))]
     public class InvokeVcfValidateVsanRemoteDatastoreMountSpec : OpenApiInvokeCmdlet2<ClustersApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// ADMIN,LCM
     /// 	</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfAddIpPoolToNetworkOfNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfAddIpPoolToNetworkOfNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Network))]
     public class InvokeVcfAddIpPoolToNetworkOfNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi> {
         #region Parameters

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used to cancel the task by id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfCancelTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfCancelTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfCancelTask : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Configure the specified Certificate Authority
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfConfigureCertificateAuthority", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfConfigureCertificateAuthority", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfConfigureCertificateAuthority : OpenApiInvokeCmdlet2<CertificatesApi>
     {

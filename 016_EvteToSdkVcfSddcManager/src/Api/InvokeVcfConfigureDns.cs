@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This command invokes the ConfigureDns API operation.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"VcfConfigureDns", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"VcfConfigureDns", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task))]
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This command invokes the ConfigureNtp API operation.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"VcfConfigureNtp", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"VcfConfigureNtp", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task))]
 

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Configure OIDC for NSX-T for management domain or create a new VI domain and configure OIDC for its NSX-T.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfConnectOpenId", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfConnectOpenId", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 #pragma warning disable CS0612
     [OutputType(typeof(void))]
 #pragma warning restore CS0612

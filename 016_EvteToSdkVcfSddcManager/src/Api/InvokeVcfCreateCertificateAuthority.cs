@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Create a Certificate Authority
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfCreateCertificateAuthority", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfCreateCertificateAuthority", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfCreateCertificateAuthority : OpenApiInvokeCmdlet2<CertificatesApi>
     {

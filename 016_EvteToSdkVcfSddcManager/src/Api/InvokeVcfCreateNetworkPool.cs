@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// ADMIN,LCM
     /// 	</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfCreateNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfCreateNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NetworkPool))]
     public class InvokeVcfCreateNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi> {
         #region Parameters

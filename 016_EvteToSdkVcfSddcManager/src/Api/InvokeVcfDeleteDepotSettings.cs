@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// This cmdlet invokes API DeleteDepotSettings in the corresponding API class.
     /// It has one cmdlet of the same name for each operation defined by the API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfDeleteDepotSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteDepotSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeVcfDeleteDepotSettings : OpenApiInvokeCmdlet2<DepotSettingsApi>
     {

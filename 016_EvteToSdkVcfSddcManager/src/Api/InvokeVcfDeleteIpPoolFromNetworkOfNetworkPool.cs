@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// ADMIN,LCM
     /// 	</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfDeleteIpPoolFromNetworkOfNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteIpPoolFromNetworkOfNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfDeleteIpPoolFromNetworkOfNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi> {
         #region Parameters

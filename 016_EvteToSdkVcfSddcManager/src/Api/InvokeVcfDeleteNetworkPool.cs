@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// ADMIN,LCM
     /// 	</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfDeleteNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteNetworkPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfDeleteNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi> {
         #region Parameters

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used delete task histories from start time till the number of days set in taskSettings
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfDeleteTaskHistories", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfDeleteTaskHistories", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TaskHistoryDeletionResult))]
     public class InvokeVcfDeleteTaskHistories : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>

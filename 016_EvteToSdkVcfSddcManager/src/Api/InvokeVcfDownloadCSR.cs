@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Download all or part of the CSR request information and generate, if applicable, the CSR request PEM encoded file for self-signed certificates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfDownloadCSR", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfDownloadCSR", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(byte[]))]
     public class InvokeVcfDownloadCSR : OpenApiInvokeCmdlet2<CertificatesApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Signs the csr request specified by the id with the specific CA type
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGenerateCertificates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGenerateCertificates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfGenerateCertificates : OpenApiInvokeCmdlet2<CertificatesApi>
     {

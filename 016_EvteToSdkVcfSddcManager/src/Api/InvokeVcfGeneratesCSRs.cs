@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Generates CSRs for the requested set of resources and csr generation spec specified via the request body and updates the resources with the csr ids.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGeneratesCSRs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGeneratesCSRs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfGeneratesCSRs : OpenApiInvokeCmdlet2<CertificatesApi>
     {

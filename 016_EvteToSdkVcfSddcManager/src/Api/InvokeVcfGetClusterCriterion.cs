@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve detailed information about a cluster criterion.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetClusterCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClusterCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ClusterCriterion))]
     public class InvokeVcfGetClusterCriterion : OpenApiInvokeCmdlet2<DomainsApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve detailed information about a query report.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetClusterQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClusterQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ClusterQueryResponse))]
     public class InvokeVcfGetClusterQueryResponse : OpenApiInvokeCmdlet2<DomainsApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve the query report for all clusters being queried.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetClustersQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClustersQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ClusterQueryResponse))]
     public class InvokeVcfGetClustersQueryResponse : OpenApiInvokeCmdlet2<DomainsApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Returns a page of available compatibility matrices.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetCompatibilityMatrices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCompatibilityMatrices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PageOfCompatibilityMatrix))]
     public class InvokeVcfGetCompatibilityMatrices : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Returns the compatibility matrix details for the specified source.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetCompatibilityMatrix", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCompatibilityMatrix", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CompatibilityMatrix))]
     public class InvokeVcfGetCompatibilityMatrix : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
     {

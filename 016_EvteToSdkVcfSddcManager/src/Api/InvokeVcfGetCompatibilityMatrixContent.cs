@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Returns the contents of the compatibility matrix for the specified source.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetCompatibilityMatrixContent", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCompatibilityMatrixContent", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeVcfGetCompatibilityMatrixContent : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
     {

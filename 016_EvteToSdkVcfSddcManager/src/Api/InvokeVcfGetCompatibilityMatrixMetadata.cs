@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Returns the compatibility matrix metadata for the specified source.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetCompatibilityMatrixMetadata", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCompatibilityMatrixMetadata", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CompatibilityMatrixMetadata))]
     public class InvokeVcfGetCompatibilityMatrixMetadata : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
     {

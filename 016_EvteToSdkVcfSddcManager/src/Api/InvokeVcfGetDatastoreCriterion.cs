@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve detailed information about a Datastore Criterion.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetDatastoreCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoreCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DatastoreCriterion))]
     public class InvokeVcfGetDatastoreCriterion : OpenApiInvokeCmdlet2<DomainsApi>
     {

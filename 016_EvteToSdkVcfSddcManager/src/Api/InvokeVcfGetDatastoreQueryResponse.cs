@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve datastore query response for all hosts being queried.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetDatastoreQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoreQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DatastoreQueryResponse))]
     public class InvokeVcfGetDatastoreQueryResponse : OpenApiInvokeCmdlet2<DomainsApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve paginated datastore criteria associated with a workload domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetDatastoresCriteria", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoresCriteria", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PageOfDatastoreCriterion))]
     public class InvokeVcfGetDatastoresCriteria : OpenApiInvokeCmdlet2<DomainsApi>
     {

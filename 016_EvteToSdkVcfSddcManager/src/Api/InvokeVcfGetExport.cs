@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Return export task information.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetExport", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetExport", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(ExportTaskRest))]
     public class InvokeVcfGetExport : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<CheckSetsApi>
     {

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// Returns the content of an exported .zip file comprised of summary, HTML and
     ///JSON reports.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetExportResource", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetExportResource", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(FileParameter))]
     public class InvokeVcfGetExportResource : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<CheckSetsApi>
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve last assessment info
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetLastAssessmentRunInfo", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetLastAssessmentRunInfo", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(List<AssessmentTaskInfo>))]
     public class InvokeVcfGetLastAssessmentRunInfo : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<CheckSetsApi>
     {

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfGetNotifications
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfGetNotifications", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNotifications", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(List<Notification>))]
     public class InvokeVcfGetNotifications : OpenApiInvokeCmdlet2<NotificationsApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve information about an NSX-T cluster or an NSX Edge cluster.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetNsxCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNsxCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 #pragma warning disable CS0612
     [OutputType(typeof(NsxTCluster))]
 #pragma warning restore CS0612

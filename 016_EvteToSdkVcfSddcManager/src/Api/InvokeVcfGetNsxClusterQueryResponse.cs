@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Configuration details of NSX-T concerning VI workload domains.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetNsxClusterQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNsxClusterQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 #pragma warning disable CS0612
     [OutputType(typeof(NsxTQueryResponse))]
 #pragma warning restore CS0612

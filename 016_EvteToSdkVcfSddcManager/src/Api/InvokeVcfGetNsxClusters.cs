@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve a list of NSX-T clusters and NSX Edge clusters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetNsxClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNsxClusters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 #pragma warning disable CS0612
     [OutputType(typeof(PageOfNsxTCluster))]
 #pragma warning restore CS0612

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve criteria for filtering NSX-T clusters and NSX Edge clusters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetNsxCriteria", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNsxCriteria", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 #pragma warning disable CS0612
     [OutputType(typeof(PageOfNsxTCriterion))]
 #pragma warning restore CS0612

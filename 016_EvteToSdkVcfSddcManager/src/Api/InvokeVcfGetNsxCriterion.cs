@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve the specified criterion for filtering NSX-T clusters and NSX Edge clusters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetNsxCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNsxCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 #pragma warning disable CS0612
     [OutputType(typeof(NsxTCriterion))]
 #pragma warning restore CS0612

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// This cmdlet invokes API GetPasswordExpiration in the corresponding API class.
     /// It has one cmdlet of the same name for each operation defined by the API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetPasswordExpiration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetPasswordExpiration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CredentialsExpiration)})]
     public class InvokeVcfGetPasswordExpiration : OpenApiInvokeCmdlet2<CredentialsApi>
     {

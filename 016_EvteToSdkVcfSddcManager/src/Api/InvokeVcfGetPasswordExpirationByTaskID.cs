@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// This cmdlet invokes API GetPasswordExpirationByTaskID in the corresponding API class.
     /// It has one cmdlet of the same name for each operation defined by the API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetPasswordExpirationByTaskID", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetPasswordExpirationByTaskID", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CredentialsExpiration)})]
     public class InvokeVcfGetPasswordExpirationByTaskID : OpenApiInvokeCmdlet2<CredentialsApi>
     {

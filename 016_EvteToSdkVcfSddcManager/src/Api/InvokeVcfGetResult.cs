@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Retrieve the results of a assessment run
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetResult", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetResult", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(AssessmentOutput))]
     public class InvokeVcfGetResult : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<CheckSetsApi>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This command invokes the GetSystemVcfManagementComponents API operation.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"VcfGetSystemVcfManagementComponents", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"VcfGetSystemVcfManagementComponents", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VcfManagementComponents))]
 

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used to query task by task id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfGetTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfGetTask : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>

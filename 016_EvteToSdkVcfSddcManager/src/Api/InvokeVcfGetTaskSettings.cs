@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used to perform crud operation on Task Settings. Currently it only has concurrency support. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfGetTaskSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetTaskSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TaskSettings))]
     public class InvokeVcfGetTaskSettings : OpenApiInvokeCmdlet2<TaskSettingsApi>  {
         /// <summary>

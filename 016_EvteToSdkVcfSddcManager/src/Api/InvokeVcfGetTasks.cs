@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// API to query the list of tasks. Specify any individual filter or a combination of filters as query parameters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfGetTasks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetTasks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PageOfTask))]
     public class InvokeVcfGetTasks : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// This operation returns the mapping between the servers and the supported host image
     /// versions.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetVersionAliasConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetVersionAliasConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Vcf.SddcManager.Model.PageOfVersionAliasesForBundleComponentType))]
     public class InvokeVcfGetVersionAliasConfiguration : OpenApiInvokeCmdlet2<VersionAliasesForBundleComponentTypeApi> {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Initiate cache refresh
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfInitiateCacheRefreshRequest", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfInitiateCacheRefreshRequest", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CacheRefreshResponse))]
     public class InvokeVcfInitiateCacheRefreshRequest : OpenApiInvokeCmdlet2<CacheApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Deletes the identified certificate authority.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfRemoveCertificateAuthority", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfRemoveCertificateAuthority", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(void)
    })]

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Replaces the current CSR or certificates with new ones.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfReplaceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfReplaceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(Task)
    })]

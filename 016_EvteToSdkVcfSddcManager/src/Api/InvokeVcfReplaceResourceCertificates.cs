@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Replaces certificates for the specified components of the domain.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfReplaceResourceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfReplaceResourceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(Task)
    })]

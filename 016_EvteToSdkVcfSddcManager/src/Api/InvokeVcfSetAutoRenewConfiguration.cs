@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Updates the certificate auto-renew configuration.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfSetAutoRenewConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfSetAutoRenewConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(void)
    })]

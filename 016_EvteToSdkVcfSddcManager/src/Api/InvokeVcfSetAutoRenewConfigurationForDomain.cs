@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Updates the certificate auto-renew configuration of the domain.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfSetAutoRenewConfigurationForDomain", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfSetAutoRenewConfigurationForDomain", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(void)
    })]

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// This cmdlet invokes API UpdateOrRotatePasswords in the corresponding API class.
     /// It has one cmdlet of the same name for each operation defined by the API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateOrRotatePasswords", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateOrRotatePasswords", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task)})]
     public class InvokeVcfUpdateOrRotatePasswords : OpenApiInvokeCmdlet2<CredentialsApi>
     {

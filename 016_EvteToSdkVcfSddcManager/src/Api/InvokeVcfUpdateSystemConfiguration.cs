@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This command invokes the UpdateSystemConfiguration API operation.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Invoke, @"VcfUpdateSystemConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [CmdletAttribute(VerbsLifecycle.Invoke, @"VcfUpdateSystemConfiguration", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputTypeAttribute(
         typeof(void))]
 

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used to update Task Settings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfUpdateTaskSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfUpdateTaskSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TaskSettings))]
     public class InvokeVcfUpdateTaskSettings : OpenApiInvokeCmdlet2<TaskSettingsApi>  {
         /// <summary>

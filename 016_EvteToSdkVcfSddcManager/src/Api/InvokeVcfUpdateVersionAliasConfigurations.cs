@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// This operation updates version alias configurations to contain a custom mapping between the
     /// servers and the supported image versions.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateVersionAliasConfigurations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateVersionAliasConfigurations", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Vcf.SddcManager.Model.PageOfVersionAliasesForBundleComponentType))]
     public class InvokeVcfUpdateVersionAliasConfigurations : OpenApiInvokeCmdlet2<VersionAliasesForBundleComponentTypeApi> {
 

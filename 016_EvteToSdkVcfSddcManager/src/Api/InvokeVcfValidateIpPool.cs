@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// ADMIN,LCM,READ_ONLY
     /// 	</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateIpPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateIpPool", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Validation))]
     public class InvokeVcfValidateIpPool : OpenApiInvokeCmdlet2<NSXTClustersApi> {
         #region Parameters

@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     ///Certificate Authority (CA), and that the private key and certificate
     ///match. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateResourceCertificates", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateResourceCertificates", SupportsShouldProcess = true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(CertificateValidationTask))]
     public class InvokeVcfValidateResourceCertificates : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<CertificatesApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Validate the spec input for attaching a remote vSAN datastore to a cluster.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateVsanRemoteDatastoreSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateVsanRemoteDatastoreSpec", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Validation))]
     public class InvokeVcfValidateVsanRemoteDatastoreSpec : OpenApiInvokeCmdlet2<ClustersApi>
     {

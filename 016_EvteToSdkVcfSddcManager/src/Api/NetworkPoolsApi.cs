@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateIpPoolToNetworkOfNetworkPool
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateIpPoolToNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateIpPoolToNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(Network))]
     public class InvokeVcfUpdateIpPoolToNetworkOfNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateIpsFromNetwork
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateIpsFromNetwork", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateIpsFromNetwork", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(List<string>))]
     public class InvokeVcfUpdateIpsFromNetwork : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {
@@ -166,7 +166,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateNetworkOfNetworkPool
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(Network))]
     public class InvokeVcfUpdateNetworkOfNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {
@@ -228,7 +228,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateNetworkPool
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(NetworkPool))]
     public class InvokeVcfUpdateNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {

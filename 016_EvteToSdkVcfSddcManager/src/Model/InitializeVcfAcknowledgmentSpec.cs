@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AcknowledgmentSpec from the given parameters and checks it with the model's own
     /// validation before writing it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAcknowledgmentSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAcknowledgmentSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.AcknowledgmentSpec))]
     public class InitializeVcfAcknowledgmentSpec : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AdvancedOptions from the given parameters and checks it with the model's own
     /// validation before writing it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAdvancedOptions", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAdvancedOptions", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.AdvancedOptions))]
     public class InitializeVcfAdvancedOptions : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Has no parameters, so the output is always a default AlbControllerClusterSpec that has
     /// passed the model's validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAlbControllerClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAlbControllerClusterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.AlbControllerClusterSpec))]
     public class InitializeVcfAlbControllerClusterSpec : PSCmdlet
     {

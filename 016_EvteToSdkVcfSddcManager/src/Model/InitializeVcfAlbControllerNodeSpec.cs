@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Has no parameters, so the output is always a default AlbControllerNodeSpec that has passed
     /// the model's validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAlbControllerNodeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAlbControllerNodeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.AlbControllerNodeSpec))]
     public class InitializeVcfAlbControllerNodeSpec : PSCmdlet
     {

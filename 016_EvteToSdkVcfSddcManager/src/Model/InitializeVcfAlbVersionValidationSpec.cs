@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Has no parameters, so the output is always a default AlbVersionValidationSpec that has
     /// passed the model's validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAlbVersionValidationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAlbVersionValidationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.AlbVersionValidationSpec))]
     public class InitializeVcfAlbVersionValidationSpec : PSCmdlet
     {

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AliasSpec from the bound parameters, validates it and writes it to the pipeline;
     /// nothing is sent to the service here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAliasSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAliasSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AliasSpec))]
     public class InitializeVcfAliasSpec : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds an Artifact from the bound Bundles and writes it once validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfArtifact", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfArtifact", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Artifact))]
     public class InitializeVcfArtifact : PSCmdlet
     {

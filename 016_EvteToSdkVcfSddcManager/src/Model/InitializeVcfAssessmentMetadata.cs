@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AssessmentMetadata from target version, resources and upgrade id; every parameter
     /// is optional, so an empty object may be emitted if it validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssessmentMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssessmentMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssessmentMetadata))]
     public class InitializeVcfAssessmentMetadata : PSCmdlet
     {

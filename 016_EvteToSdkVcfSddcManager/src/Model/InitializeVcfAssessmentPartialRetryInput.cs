@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AssessmentPartialRetryInput; ErrorIds is mandatory, so PowerShell prompts for it
     /// or fails binding before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssessmentPartialRetryInput", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssessmentPartialRetryInput", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssessmentPartialRetryInput))]
     public class InitializeVcfAssessmentPartialRetryInput : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds one AssessmentResource to use in the Resources list of an AssessmentMetadata; all
     /// five fields are optional here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssessmentResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssessmentResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssessmentResource))]
     public class InitializeVcfAssessmentResource : PSCmdlet
     {

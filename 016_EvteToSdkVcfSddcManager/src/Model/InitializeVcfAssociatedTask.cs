@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AssociatedTask; TaskId is mandatory, while SubTaskId is optional and stays unset
     /// unless given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssociatedTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssociatedTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssociatedTask))]
     public class InitializeVcfAssociatedTask : PSCmdlet
     {

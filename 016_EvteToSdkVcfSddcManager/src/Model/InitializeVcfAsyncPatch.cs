@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Takes no parameters: it emits a fresh AsyncPatch after the same validation step every other
     /// builder uses.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAsyncPatch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAsyncPatch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AsyncPatch))]
     public class InitializeVcfAsyncPatch : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AutoRotateCredentialPolicyInputSpec; EnableAutoRotatePolicy is mandatory, while
     /// FrequencyInDays is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAutoRotateCredentialPolicyInputSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAutoRotateCredentialPolicyInputSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AutoRotateCredentialPolicyInputSpec))]
     public class InitializeVcfAutoRotateCredentialPolicyInputSpec : PSCmdlet
     {

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupConfigurationSpec from encryption, locations and schedules; only Encryption
     /// can come from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupConfigurationSpec))]
     public class InitializeVcfBackupConfigurationSpec : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupLocation; server, port, protocol, username and directory are mandatory, while
     /// password and SSH fingerprint are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupLocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupLocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupLocation))]
     public class InitializeVcfBackupLocation : PSCmdlet
     {

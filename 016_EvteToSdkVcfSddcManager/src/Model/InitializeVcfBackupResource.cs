@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupResource around a single mandatory ResourceType string, which is passed on
     /// without checks here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupResource))]
     public class InitializeVcfBackupResource : PSCmdlet
     {

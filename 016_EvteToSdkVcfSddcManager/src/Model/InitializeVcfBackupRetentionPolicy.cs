@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupRetentionPolicy; the most-recent count is a signed mandatory int, and the two
     /// day counts are optional uints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupRetentionPolicy))]
     public class InitializeVcfBackupRetentionPolicy : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BrownfieldValidationGroupsTask instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BrownfieldValidationGroupsTask instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBrownfieldValidationGroupsTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBrownfieldValidationGroupsTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.BrownfieldValidationGroupsTask))]
     public class InitializeVcfBrownfieldValidationGroupsTask : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BrownfieldValidationSummary instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BrownfieldValidationSummary instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBrownfieldValidationSummary", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBrownfieldValidationSummary", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.BrownfieldValidationSummary))]
     public class InitializeVcfBrownfieldValidationSummary : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BundleDownloadSpec instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BundleDownloadSpec instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBundleDownloadSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBundleDownloadSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.BundleDownloadSpec))]
     public class InitializeVcfBundleDownloadSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BundleRecall instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BundleRecall instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBundleRecall", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBundleRecall", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.BundleRecall))]
     public class InitializeVcfBundleRecall : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BundleUploadSpec instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.BundleUploadSpec instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBundleUploadSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBundleUploadSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.BundleUploadSpec))]
     public class InitializeVcfBundleUploadSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CacheUpdateSpec instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CacheUpdateSpec instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCacheUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCacheUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CacheUpdateSpec))]
     public class InitializeVcfCacheUpdateSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCertificateAuthorityCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCertificateAuthorityCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec))]
     public class InitializeVcfCertificateAuthorityCreationSpec : PSCmdlet
     {

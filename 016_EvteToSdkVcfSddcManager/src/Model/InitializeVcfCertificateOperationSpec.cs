@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CertificateOperationSpec instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CertificateOperationSpec instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCertificateOperationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCertificateOperationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CertificateOperationSpec))]
     public class InitializeVcfCertificateOperationSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CertificatesGenerationSpec instance</para>
     /// <para type="description">Returns a default EvteTo.Bindings.Vcf.SddcManager.Model.CertificatesGenerationSpec instance</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCertificatesGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCertificatesGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CertificatesGenerationSpec))]
     public class InitializeVcfCertificatesGenerationSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds one CheckSetQueryDomainResources per pipeline record. Only the values the caller
     /// bound are copied, and the object is validated before it is written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCheckSetQueryDomainResources", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCheckSetQueryDomainResources", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CheckSetQueryDomainResources))]
     public class InitializeVcfCheckSetQueryDomainResources : PSCmdlet
     {

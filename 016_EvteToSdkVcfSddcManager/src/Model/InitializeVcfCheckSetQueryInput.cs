@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a CheckSetQueryInput from a check set type and a list of per-domain resource objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCheckSetQueryInput", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCheckSetQueryInput", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CheckSetQueryInput))]
     public class InitializeVcfCheckSetQueryInput : PSCmdlet
     {

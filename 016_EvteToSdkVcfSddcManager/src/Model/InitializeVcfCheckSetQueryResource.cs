@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a CheckSetQueryResource. Only ResourceType is mandatory, and an unbound id or target
     /// version is never assigned.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCheckSetQueryResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCheckSetQueryResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CheckSetQueryResource))]
     public class InitializeVcfCheckSetQueryResource : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a CheckSetResourceSelection. Name, id, type and check sets are mandatory, and Domain
     /// is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCheckSetResourceSelection", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCheckSetResourceSelection", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CheckSetResourceSelection))]
     public class InitializeVcfCheckSetResourceSelection : PSCmdlet
     {

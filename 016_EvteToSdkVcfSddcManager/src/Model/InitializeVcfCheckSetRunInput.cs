@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds the input for a check set run from a query id, the selected resources and optional
     /// assessment metadata.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCheckSetRunInput", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCheckSetRunInput", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CheckSetRunInput))]
     public class InitializeVcfCheckSetRunInput : PSCmdlet
     {

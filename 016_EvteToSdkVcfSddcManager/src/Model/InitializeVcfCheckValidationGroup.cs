@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a CheckValidationGroup. Every parameter is optional, so the command can run with none
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCheckValidationGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCheckValidationGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.CheckValidationGroup))]
     public class InitializeVcfCheckValidationGroup : PSCmdlet
     {

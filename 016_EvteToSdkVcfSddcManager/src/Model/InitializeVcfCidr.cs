@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a Cidr from an address string and an integer prefix length.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCidr", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCidr", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Cidr))]
     public class InitializeVcfCidr : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a ClusterCompactionSpec from the hosts to remove and two optional force switches.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterCompactionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterCompactionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterCompactionSpec))]
     public class InitializeVcfClusterCompactionSpec : PSCmdlet
     {

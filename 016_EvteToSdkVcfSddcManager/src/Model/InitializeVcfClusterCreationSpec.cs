@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a ClusterCreationSpec from a domain id and a compute spec, plus optional license, DNS
     /// and NTP settings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterCreationSpec))]
     public class InitializeVcfClusterCreationSpec : PSCmdlet
     {

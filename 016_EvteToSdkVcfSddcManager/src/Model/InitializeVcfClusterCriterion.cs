@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a ClusterCriterion from an optional string-to-string argument map.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterCriterion))]
     public class InitializeVcfClusterCriterion : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a ClusterExpansionNetworkProfile from a name, an optional description and the NSX-T
     /// host switch configs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterExpansionNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterExpansionNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterExpansionNetworkProfile))]
     public class InitializeVcfClusterExpansionNetworkProfile : PSCmdlet
     {

@@ -4,7 +4,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterExpansionNetworkSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterExpansionNetworkSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterExpansionNetworkSpec))]
     public class InitializeVcfClusterExpansionNetworkSpec : PSCmdlet
     {

@@ -4,7 +4,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterExpansionNsxSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterExpansionNsxSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterExpansionNsxSpec))]
     public class InitializeVcfClusterExpansionNsxSpec : PSCmdlet
     {

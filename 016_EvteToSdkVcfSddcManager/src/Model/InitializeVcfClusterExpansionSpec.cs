@@ -4,7 +4,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterExpansionSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterExpansionSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterExpansionSpec))]
     public class InitializeVcfClusterExpansionSpec : PSCmdlet
     {

@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterImageComplianceCheckSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterImageComplianceCheckSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterImageComplianceCheckSpec))]
     public class InitializeVcfClusterImageComplianceCheckSpec : PSCmdlet
     {

@@ -4,7 +4,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterNetworkConfigurationCriterion")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterNetworkConfigurationCriterion")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterNetworkConfigurationCriterion))]
     public class InitializeVcfClusterNetworkConfigurationCriterion : PSCmdlet
     {

@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterPrimaryDatastoreUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterPrimaryDatastoreUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterPrimaryDatastoreUpdateSpec))]
     public class InitializeVcfClusterPrimaryDatastoreUpdateSpec : PSCmdlet
     {

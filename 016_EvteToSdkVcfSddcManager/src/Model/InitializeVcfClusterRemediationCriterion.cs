@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterRemediationCriterion")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterRemediationCriterion")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterRemediationCriterion))]
     public class InitializeVcfClusterRemediationCriterion : PSCmdlet
     {

@@ -4,7 +4,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterSpec))]
     public class InitializeVcfClusterSpec : PSCmdlet
     {

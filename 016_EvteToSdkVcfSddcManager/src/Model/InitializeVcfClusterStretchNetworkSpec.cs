@@ -4,7 +4,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterStretchNetworkSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterStretchNetworkSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ClusterStretchNetworkSpec))]
     public class InitializeVcfClusterStretchNetworkSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// copied, so unset ones keep whatever the model's constructor gives them. The object is
     /// written to the pipeline only if its own validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterStretchSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterStretchSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ClusterStretchSpec))]
     public class InitializeVcfClusterStretchSpec : PSCmdlet {
 

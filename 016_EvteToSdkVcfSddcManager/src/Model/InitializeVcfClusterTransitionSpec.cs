@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a ClusterTransitionSpec. Its only input, RemediationOptionsSpec, can come from the
     /// pipeline, so one spec is produced for each piped object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterTransitionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterTransitionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ClusterTransitionSpec))]
     public class InitializeVcfClusterTransitionSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds a ClusterUnstretchSpec. AzToRemove is optional and is copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterUnstretchSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterUnstretchSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ClusterUnstretchSpec))]
     public class InitializeVcfClusterUnstretchSpec : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Nothing here stops several operations, such as expansion and compaction, from being set
     /// together, so any such rule rests with Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ClusterUpdateSpec))]
     public class InitializeVcfClusterUpdateSpec : PSCmdlet {
 

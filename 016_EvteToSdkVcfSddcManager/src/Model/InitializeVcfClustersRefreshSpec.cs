@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a ClustersRefreshSpec. ForceRefresh is mandatory, so the Specified flag is always set
     /// once binding succeeds.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClustersRefreshSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClustersRefreshSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ClustersRefreshSpec))]
     public class InitializeVcfClustersRefreshSpec : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a ClustersUpdateSpec. ClusterIds is required, and ClustersRefreshSpec is optional and
     /// copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfClustersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfClustersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ClustersUpdateSpec))]
     public class InitializeVcfClustersUpdateSpec : PSCmdlet {
 

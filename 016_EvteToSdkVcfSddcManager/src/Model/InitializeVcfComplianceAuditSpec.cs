@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// true after binding. The checks remain so this follows the same pattern as the other
     /// commands.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfComplianceAuditSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfComplianceAuditSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ComplianceAuditSpec))]
     public class InitializeVcfComplianceAuditSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a ComplianceResource. ResourceType is required and ResourceName is optional, so one
     /// resource can be described by type alone.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfComplianceResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfComplianceResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.ComplianceResource))]
     public class InitializeVcfComplianceResource : PSCmdlet {
 

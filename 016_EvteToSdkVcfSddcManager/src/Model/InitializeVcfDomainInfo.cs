@@ -3,7 +3,7 @@ using System.Management.Automation;
 using System.Linq;
 using System.Collections.Generic;
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
-    [Cmdlet(VerbsCommon.Initialize, "VcfDomainInfo", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDomainInfo", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.DomainInfo)})]
     public class InitializeVcfDomainInfo : PSCmdlet {
         #region default members
@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
         #endregion overridden methods
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcfDomainRelease", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDomainRelease", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.DomainRelease)})]
     public class InitializeVcfDomainRelease : PSCmdlet {
         #region default members
@@ -194,7 +194,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
         #endregion overridden methods
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcfDomainResourceCertificatesUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDomainResourceCertificatesUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.DomainResourceCertificatesUpdateSpec)})]
     public class InitializeVcfDomainResourceCertificatesUpdateSpec : PSCmdlet {
         #region default members
@@ -239,7 +239,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
         #endregion overridden methods
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcfDomainUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDomainUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.DomainUpdateSpec)})]
     public class InitializeVcfDomainUpdateSpec : PSCmdlet {
         #region default members
@@ -450,7 +450,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
         #endregion overridden methods
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcfDomains", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDomains", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Domains)})]
     public class InitializeVcfDomains : PSCmdlet {
         #region default members
@@ -512,7 +512,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
         #endregion overridden methods
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcfDomainsRefreshSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDomainsRefreshSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.DomainsRefreshSpec)})]
     public class InitializeVcfDomainsRefreshSpec : PSCmdlet {
         #region default members
@@ -556,7 +556,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
         #endregion overridden methods
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcfDomainsUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDomainsUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.DomainsUpdateSpec)})]
     public class InitializeVcfDomainsUpdateSpec : PSCmdlet {
         #region default members
@@ -619,7 +619,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
         #endregion overridden methods
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcfDtgwSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfDtgwSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.DtgwSpec)})]
     public class InitializeVcfDtgwSpec : PSCmdlet {
         #region default members

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an EdgeClusterCreationSpec from the bound parameters and emits it only if its own
     /// Validate() reports no failures.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEdgeClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEdgeClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EdgeClusterCreationSpec))]
     public class InitializeVcfEdgeClusterCreationSpec : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an EdgeClusterExpansionSpec, which can be passed to
     /// Initialize-VcfEdgeClusterUpdateSpec through the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEdgeClusterExpansionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEdgeClusterExpansionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EdgeClusterExpansionSpec))]
     public class InitializeVcfEdgeClusterExpansionSpec : PSCmdlet
     {

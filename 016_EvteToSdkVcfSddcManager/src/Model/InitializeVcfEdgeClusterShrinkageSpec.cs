@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds an EdgeClusterShrinkageSpec listing the edge node ids to remove.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEdgeClusterShrinkageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEdgeClusterShrinkageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec))]
     public class InitializeVcfEdgeClusterShrinkageSpec : PSCmdlet
     {

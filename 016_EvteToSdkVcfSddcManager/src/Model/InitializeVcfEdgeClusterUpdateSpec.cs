@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Combines an expansion or shrinkage spec with an Operation string. It accepts an expansion
     /// spec from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEdgeClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEdgeClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EdgeClusterUpdateSpec))]
     public class InitializeVcfEdgeClusterUpdateSpec : PSCmdlet
     {

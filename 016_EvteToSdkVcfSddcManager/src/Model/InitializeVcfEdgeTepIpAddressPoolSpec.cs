@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an EdgeTepIpAddressPoolSpec. Both parameters are optional, so the command can run
     /// with no arguments.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEdgeTepIpAddressPoolSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEdgeTepIpAddressPoolSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec))]
     public class InitializeVcfEdgeTepIpAddressPoolSpec : PSCmdlet
     {

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds an Encryption object holding the passphrase.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEncryption", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEncryption", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Encryption))]
     public class InitializeVcfEncryption : PSCmdlet
     {

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an EncryptionConfig that wraps a DataInTransitConfig, which can come from the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEncryptionConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEncryptionConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EncryptionConfig))]
     public class InitializeVcfEncryptionConfig : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfError object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.Error.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfError", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfError", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Error))]
     public class InitializeVcfError: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfEsaConfig object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.EsaConfig.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEsaConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEsaConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EsaConfig))]
     public class InitializeVcfEsaConfig: PSCmdlet
     {

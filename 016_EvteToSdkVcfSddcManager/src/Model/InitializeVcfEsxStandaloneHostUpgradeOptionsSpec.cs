@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfEsxStandaloneHostUpgradeOptionsSpec object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.EsxStandaloneHostUpgradeOptionsSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEsxStandaloneHostUpgradeOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEsxStandaloneHostUpgradeOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EsxStandaloneHostUpgradeOptionsSpec))]
     public class InitializeVcfEsxStandaloneHostUpgradeOptionsSpec: PSCmdlet
     {

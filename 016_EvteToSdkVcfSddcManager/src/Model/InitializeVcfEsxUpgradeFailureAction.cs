@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfEsxUpgradeFailureAction object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.EsxUpgradeFailureAction.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEsxUpgradeFailureAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEsxUpgradeFailureAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EsxUpgradeFailureAction))]
     public class InitializeVcfEsxUpgradeFailureAction: PSCmdlet
     {

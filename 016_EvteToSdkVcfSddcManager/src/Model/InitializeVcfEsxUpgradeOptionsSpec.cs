@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfEsxUpgradeOptionsSpec object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.EsxUpgradeOptionsSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfEsxUpgradeOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfEsxUpgradeOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.EsxUpgradeOptionsSpec))]
     public class InitializeVcfEsxUpgradeOptionsSpec: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfFcSpec object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.FcSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfFcSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfFcSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.FcSpec))]
     public class InitializeVcfFcSpec: PSCmdlet
     {

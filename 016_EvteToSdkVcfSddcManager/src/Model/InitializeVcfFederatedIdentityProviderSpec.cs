@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfFederatedIdentityProviderSpec object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.FederatedIdentityProviderSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfFederatedIdentityProviderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfFederatedIdentityProviderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.FederatedIdentityProviderSpec))]
     public class InitializeVcfFederatedIdentityProviderSpec: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="synopsis">Initialize VcfFleetDepotServiceSpec object with the given specifications.</para>
     /// <para type="description">Use this cmdlet to create EvteTo.Bindings.Vcf.SddcManager.Model.FleetDepotServiceSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfFleetDepotServiceSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfFleetDepotServiceSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.FleetDepotServiceSpec))]
     public class InitializeVcfFleetDepotServiceSpec: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// out. Nothing is sent to the service, so ConfirmImpact.None never triggers a prompt.
     /// </summary>
     [OutputType(typeof(HealthSummarySpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHealthSummarySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHealthSummarySpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHealthSummarySpec :
     PSCmdlet {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds and validates a HighAvailability object locally without contacting the service.
     /// </summary>
     [OutputType(typeof(HighAvailability))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHighAvailability", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHighAvailability", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHighAvailability :
     PSCmdlet {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// writing it out.
     /// </summary>
     [OutputType(typeof(HostBundleDepotUpdateSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostBundleDepotUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostBundleDepotUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostBundleDepotUpdateSpec :
     PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// there. The rest are copied only when given.
     /// </summary>
     [OutputType(typeof(HostCommissionSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostCommissionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostCommissionSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostCommissionSpec :
     PSCmdlet {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a HostCriterion from an optional string-to-string map.
     /// </summary>
     [OutputType(typeof(HostCriterion))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostCriterion", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostCriterion :
     PSCmdlet {

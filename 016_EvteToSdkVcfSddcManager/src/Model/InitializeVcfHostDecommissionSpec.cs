@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a HostDecommissionSpec that identifies the host by Fqdn alone.
     /// </summary>
     [OutputType(typeof(HostDecommissionSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostDecommissionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostDecommissionSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostDecommissionSpec :
     PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// -HostNetworkSpec.
     /// </summary>
     [OutputType(typeof(HostNetworkSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostNetworkSpec :
     PSCmdlet {

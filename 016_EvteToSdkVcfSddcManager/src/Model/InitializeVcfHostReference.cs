@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Fqdn or IpAddress) must be present is left to Validate.
     /// </summary>
     [OutputType(typeof(HostReference))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostReference", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostReference :
     PSCmdlet {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a HostRemediationOptionsSpec from up to three optional settings.
     /// </summary>
     [OutputType(typeof(HostRemediationOptionsSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostRemediationOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostRemediationOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostRemediationOptionsSpec :
     PSCmdlet {

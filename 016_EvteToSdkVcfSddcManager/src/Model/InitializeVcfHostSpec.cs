@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// and Password are optional here, so they are copied only when given.
     /// </summary>
     [OutputType(typeof(HostSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostSpec :
     PSCmdlet {

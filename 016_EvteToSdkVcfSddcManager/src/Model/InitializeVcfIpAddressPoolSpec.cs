@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="IpAddressPoolSpec" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpAddressPoolSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfIpAddressPoolSpec")]
     [OutputType(typeof(IpAddressPoolSpec))]
     public class InitializeVcfIpAddressPoolSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="IpAddressPoolSubnetSpec" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpAddressPoolSubnetSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfIpAddressPoolSubnetSpec")]
     [OutputType(typeof(IpAddressPoolSubnetSpec))]
     public class InitializeVcfIpAddressPoolSubnetSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="IpPool" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpPool")]
+    [Cmdlet(VerbsData.Initialize, "VcfIpPool")]
     [OutputType(typeof(IpPool))]
     public class InitializeVcfIpPool : PSCmdlet
     {

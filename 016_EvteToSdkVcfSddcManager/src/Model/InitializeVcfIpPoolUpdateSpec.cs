@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="IpPoolUpdateSpec" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpPoolUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfIpPoolUpdateSpec")]
     [OutputType(typeof(IpPoolUpdateSpec))]
     public class InitializeVcfIpPoolUpdateSpec : PSCmdlet
     {

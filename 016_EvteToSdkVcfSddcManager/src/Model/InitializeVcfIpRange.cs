@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="IpRange" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpRange")]
+    [Cmdlet(VerbsData.Initialize, "VcfIpRange")]
     [OutputType(typeof(IpRange))]
     public class InitializeVcfIpRange : PSCmdlet
     {

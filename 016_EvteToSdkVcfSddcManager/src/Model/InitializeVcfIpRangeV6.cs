@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="IpRangeV6" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpRangeV6")]
+    [Cmdlet(VerbsData.Initialize, "VcfIpRangeV6")]
     [OutputType(typeof(IpRangeV6))]
     public class InitializeVcfIpRangeV6 : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="Ipv6NetworkSpec" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpv6NetworkSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfIpv6NetworkSpec")]
     [OutputType(typeof(Ipv6NetworkSpec))]
     public class InitializeVcfIpv6NetworkSpec : PSCmdlet
     {

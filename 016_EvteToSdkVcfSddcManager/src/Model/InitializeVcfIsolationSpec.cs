@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="IsolationSpec" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIsolationSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfIsolationSpec")]
     [OutputType(typeof(IsolationSpec))]
     public class InitializeVcfIsolationSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="LagSpec" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLagSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfLagSpec")]
     [OutputType(typeof(LagSpec))]
     public class InitializeVcfLagSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="LdapSpec" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLdapSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfLdapSpec")]
     [OutputType(typeof(LdapSpec))]
     public class InitializeVcfLdapSpec : PSCmdlet
     {

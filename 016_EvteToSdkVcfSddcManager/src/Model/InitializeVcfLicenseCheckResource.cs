@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
      /// <summary>
      /// Initializes <see cref="LicenseCheckResource" /> object instance.
      /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseCheckResource")]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseCheckResource")]
     [OutputType(typeof(LicenseCheckResource))]
     public class InitializeVcfLicenseCheckResource : PSCmdlet
     {

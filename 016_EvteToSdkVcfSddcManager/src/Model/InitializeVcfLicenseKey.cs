@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a LicenseKey from the optional parameters, validates it, and writes it to the
     /// pipeline only when validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseKey", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseKey", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKey))]
     public class InitializeVcfLicenseKey : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Takes no parameters: the object is built with its defaults and validated as is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseKeyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseKeyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKeyUpdateSpec))]
     public class InitializeVcfLicenseKeyUpdateSpec : PSCmdlet
     {

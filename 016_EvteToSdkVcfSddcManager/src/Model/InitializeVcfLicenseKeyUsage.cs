@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Has no parameters; emits a default LicenseKeyUsage once validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseKeyUsage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseKeyUsage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKeyUsage))]
     public class InitializeVcfLicenseKeyUsage : PSCmdlet
     {

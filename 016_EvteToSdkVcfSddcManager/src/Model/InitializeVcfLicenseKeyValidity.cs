@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Has no parameters; emits a default LicenseKeyValidity once validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseKeyValidity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseKeyValidity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKeyValidity))]
     public class InitializeVcfLicenseKeyValidity : PSCmdlet
     {

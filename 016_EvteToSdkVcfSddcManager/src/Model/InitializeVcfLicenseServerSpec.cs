@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a LicenseServerSpec; Hostname must be supplied, while the other fields stay at the
     /// model defaults unless bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseServerSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseServerSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseServerSpec))]
     public class InitializeVcfLicenseServerSpec : PSCmdlet
     {

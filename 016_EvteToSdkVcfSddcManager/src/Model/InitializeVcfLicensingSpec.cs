@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a LicensingSpec from a mandatory list of ResourceLicensingInfo items.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicensingSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicensingSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicensingSpec))]
     public class InitializeVcfLicensingSpec : PSCmdlet
     {

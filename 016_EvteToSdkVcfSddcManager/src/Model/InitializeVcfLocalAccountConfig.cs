@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a LocalAccountConfig with one optional flag; omitted, the model keeps its own
     /// default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLocalAccountConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLocalAccountConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LocalAccountConfig))]
     public class InitializeVcfLocalAccountConfig : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Has no parameters; emits a default LocalAccountPasswordInfo if it passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLocalAccountPasswordInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLocalAccountPasswordInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LocalAccountPasswordInfo))]
     public class InitializeVcfLocalAccountPasswordInfo : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a password-change spec; username, new and old password are all mandatory plain
     /// strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLocalOsUserAccountUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLocalOsUserAccountUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LocalOsUserAccountUpdateSpec))]
     public class InitializeVcfLocalOsUserAccountUpdateSpec : PSCmdlet
     {

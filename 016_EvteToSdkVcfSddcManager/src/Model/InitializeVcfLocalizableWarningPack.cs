@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a LocalizableWarningPack; four strings are mandatory, while Arguments and
     /// ReferenceToken are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLocalizableWarningPack", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLocalizableWarningPack", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LocalizableWarningPack))]
     public class InitializeVcfLocalizableWarningPack : PSCmdlet
     {

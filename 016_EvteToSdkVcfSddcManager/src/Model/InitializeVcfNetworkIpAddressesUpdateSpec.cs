@@ -9,7 +9,7 @@ using System.Management.Automation;
 /// Builds a NetworkIpAddressesUpdateSpec from the supplied parameters; only parameters the caller
 /// actually bound are copied, so unbound ones keep the model's own defaults.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNetworkIpAddressesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNetworkIpAddressesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NetworkIpAddressesUpdateSpec))]
 public class InitializeVcfNetworkIpAddressesUpdateSpec : PSCmdlet
 {

@@ -9,7 +9,7 @@ using System.Management.Automation;
 /// Builds a NetworkPool; Name and Networks are mandatory, so PowerShell refuses to run the command
 /// until both are bound.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNetworkPool", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNetworkPool", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NetworkPool))]
 public class InitializeVcfNetworkPool : PSCmdlet
 {

@@ -8,7 +8,7 @@ using System.Management.Automation;
 /// Builds a NetworkPoolUpdateSpec holding only a name; Name is mandatory, so the specified check
 /// below always passes once binding succeeds.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNetworkPoolUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNetworkPoolUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NetworkPoolUpdateSpec))]
 public class InitializeVcfNetworkPoolUpdateSpec : PSCmdlet
 {

@@ -9,7 +9,7 @@ using System.Management.Automation;
 /// Builds a NetworkProfile; Name and NsxtHostSwitchConfigs are mandatory, Description and IsDefault
 /// optional.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NetworkProfile))]
 public class InitializeVcfNetworkProfile : PSCmdlet
 {

@@ -9,7 +9,7 @@ using System.Management.Automation;
 /// Builds a NetworkSpec; all three parameters are optional, so with none bound the output is a bare
 /// model that still goes through validation.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NetworkSpec))]
 public class InitializeVcfNetworkSpec : PSCmdlet
 {

@@ -9,7 +9,7 @@ using System.Management.Automation;
 /// PowerShell does no numeric conversion and any format checks come only from the model's
 /// validation.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NetworkUpdateSpec))]
 public class InitializeVcfNetworkUpdateSpec : PSCmdlet
 {

@@ -7,7 +7,7 @@ using System.Management.Automation;
 /// <summary>
 /// Builds an NfsDatastoreSpec; NasVolume is mandatory while DatastoreName may be omitted.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNfsDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNfsDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NfsDatastoreSpec))]
 public class InitializeVcfNfsDatastoreSpec : PSCmdlet
 {

@@ -7,7 +7,7 @@ using System.Management.Automation;
 /// <summary>
 /// Builds a NiocBandwidthAllocationSpec; both Type and NiocTrafficResourceAllocation are mandatory.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNiocBandwidthAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNiocBandwidthAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NiocBandwidthAllocationSpec))]
 public class InitializeVcfNiocBandwidthAllocationSpec : PSCmdlet
 {

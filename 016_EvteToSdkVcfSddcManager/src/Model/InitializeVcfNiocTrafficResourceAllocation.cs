@@ -8,7 +8,7 @@ using System.Management.Automation;
 /// Builds a NiocTrafficResourceAllocation; Limit and Reservation are longs, and all three
 /// parameters are optional.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNiocTrafficResourceAllocation", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNiocTrafficResourceAllocation", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NiocTrafficResourceAllocation))]
 public class InitializeVcfNiocTrafficResourceAllocation : PSCmdlet
 {

@@ -8,7 +8,7 @@ using System.Management.Automation;
 /// Takes no parameters; it outputs a default NsxAlbControllerClusterSpec after running it through
 /// the model's validation.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNsxAlbControllerClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNsxAlbControllerClusterSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NsxAlbControllerClusterSpec))]
 public class InitializeVcfNsxAlbControllerClusterSpec : PSCmdlet
 {

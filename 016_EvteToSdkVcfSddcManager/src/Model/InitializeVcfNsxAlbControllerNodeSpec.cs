@@ -7,7 +7,7 @@ using System.Management.Automation;
 /// <summary>
 /// Takes no parameters and outputs a default NsxAlbControllerNodeSpec once it passes validation.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNsxAlbControllerNodeSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNsxAlbControllerNodeSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NsxAlbControllerNodeSpec))]
 public class InitializeVcfNsxAlbControllerNodeSpec : PSCmdlet
 {

@@ -7,7 +7,7 @@ using System.Management.Automation;
 /// <summary>
 /// Takes no parameters and outputs a default NsxAlbVersionValidationSpec once it passes validation.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNsxAlbVersionValidationSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNsxAlbVersionValidationSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NsxAlbVersionValidationSpec))]
 public class InitializeVcfNsxAlbVersionValidationSpec : PSCmdlet
 {

@@ -7,7 +7,7 @@ using System.Management.Automation;
 /// <summary>
 /// Builds an NsxClusterSpec wrapping an optional NsxTClusterSpec that can come from the pipeline.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfNsxClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfNsxClusterSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(global::EvteTo.Bindings.Vcf.SddcManager.Model.NsxClusterSpec))]
 public class InitializeVcfNsxClusterSpec : PSCmdlet
 {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Stores the parameters that define uplink network and BGP peers of a NSX-T Edge node in
     /// the Workload Domain
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTEdgeUplinkNetwork")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTEdgeUplinkNetwork")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxTEdgeUplinkNetwork))]
     public class InitializeVcfNsxTEdgeUplinkNetwork : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <remarks>
     /// Details about the NSX-T deployment
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxTSpec))]
     public class InitializeVcfNsxTSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <remarks>
     /// Payload to upgrade NSX Edge Duster component.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtEdgeClusterUpgradeSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtEdgeClusterUpgradeSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtEdgeClusterUpgradeSpec))]
     public class InitializeVcfNsxtEdgeClusterUpgradeSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <remarks>
     /// Payload to upgrade NSX Host-Cluster component.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtHostClusterUpgradeSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtHostClusterUpgradeSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtHostClusterUpgradeSpec))]
     public class InitializeVcfNsxtHostClusterUpgradeSpec : PSCmdlet {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// The <b>nsxtClusterSpec</b> has to be defined to get the cluster Ip id) ,and the
     /// Uplink mapping.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtHostSwitchConfig")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtHostSwitchConfig")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtHostSwitchConfig))]
     public class InitializeVcfNsxtHostSwitchConfig : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <remarks>
     /// Used to provide parmaters for NSX IP Pool validation
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtIpAddressPoolValidationSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtIpAddressPoolValidationSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec))]
     public class InitializeVcfNsxtIpAddressPoolValidationSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <remarks>
     /// NSX Manager parameters input spec
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtManagerSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtManagerSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtManagerSpec))]
     public class InitializeVcfNsxtManagerSpec : PSCmdlet {
 

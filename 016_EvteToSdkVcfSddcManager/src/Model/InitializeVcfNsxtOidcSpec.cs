@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <remarks>
     /// NSX OIDC component parameters input spec
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtOidcSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtOidcSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtOidcSpec))]
     public class InitializeVcfNsxtOidcSpec : PSCmdlet {
 

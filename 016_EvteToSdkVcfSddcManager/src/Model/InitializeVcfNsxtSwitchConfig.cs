@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <remarks>
     /// NSX host transport node switch details
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtSwitchConfig")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtSwitchConfig")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtSwitchConfig))]
     public class InitializeVcfNsxtSwitchConfig : PSCmdlet {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// the pipeline. Only parameters the caller actually passed are copied, so the model keeps its
     /// own defaults for the rest.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtUpgradeOptions", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtUpgradeOptions", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtUpgradeOptions))]
     public class InitializeVcfNsxtUpgradeOptions : PSCmdlet
     {

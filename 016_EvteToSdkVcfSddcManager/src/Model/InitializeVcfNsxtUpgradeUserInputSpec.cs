@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// options and an NSX id, validates it and writes it out. Every parameter is optional; unbound
     /// ones stay at the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NsxtUpgradeUserInputSpec))]
     public class InitializeVcfNsxtUpgradeUserInputSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds an NtpConfiguration from a list of NtpServer objects, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNtpConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNtpConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NtpConfiguration))]
     public class InitializeVcfNtpConfiguration : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a single NtpServer from an IP address, validates it and writes it out; such objects
     /// feed the NtpServers list of Initialize-VcfNtpConfiguration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNtpServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNtpServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NtpServer))]
     public class InitializeVcfNtpServer : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an OidcSpec from a client id, client secret and discovery endpoint, validates it and
     /// writes it out. All three are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOidcSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOidcSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.OidcSpec))]
     public class InitializeVcfOidcSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an OpenSSLCertificateAuthoritySpec from six subject fields, validates it and writes
     /// it out. Every field is mandatory, so all six are always set on the output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpenSSLCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpenSSLCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.OpenSSLCertificateAuthoritySpec))]
     public class InitializeVcfOpenSSLCertificateAuthoritySpec : PSCmdlet
     {

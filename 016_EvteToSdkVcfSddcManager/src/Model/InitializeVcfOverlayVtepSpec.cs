@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds an OverlayVtepSpec with an optional VtepType, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOverlayVtepSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOverlayVtepSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.OverlayVtepSpec))]
     public class InitializeVcfOverlayVtepSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a PackageSpec from a mandatory name and version, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPackageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfPackageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.PackageSpec))]
     public class InitializeVcfPackageSpec : PSCmdlet
     {

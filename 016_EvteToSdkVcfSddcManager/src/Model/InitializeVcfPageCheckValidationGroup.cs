@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds one page of CheckValidationGroup elements together with its PageMetadata, validates
     /// it and writes it out. Both parts are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPageCheckValidationGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfPageCheckValidationGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.PageCheckValidationGroup))]
     public class InitializeVcfPageCheckValidationGroup : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a PageOfValidationResults from a list of Error elements and PageMetadata, validates
     /// it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPageOfValidationResults", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfPageOfValidationResults", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.PageOfValidationResults))]
     public class InitializeVcfPageOfValidationResults : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a Patch from a single Artifact object, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPatch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfPatch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Patch))]
     public class InitializeVcfPatch : PSCmdlet
     {

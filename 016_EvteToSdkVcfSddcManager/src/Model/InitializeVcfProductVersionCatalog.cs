@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds one ProductVersionCatalog per pipeline record from the bound parameters, validates
     /// it, and writes it to the pipeline only when validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfProductVersionCatalog", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfProductVersionCatalog", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ProductVersionCatalog))]
     public class InitializeVcfProductVersionCatalog: PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Both paths are mandatory, so PowerShell prompts for or rejects a call that omits them before
     /// ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfProductVersionCatalogWithSignatureSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfProductVersionCatalogWithSignatureSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ProductVersionCatalogWithSignatureSpec))]
     public class InitializeVcfProductVersionCatalogWithSignatureSpec: PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Every parameter is optional, so a call with no arguments yields a ProxyConfiguration holding
     /// only the model's defaults, subject to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfProxyConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfProxyConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ProxyConfiguration))]
     public class InitializeVcfProxyConfiguration: PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// QuickPatchMode is a mandatory free-form string; no set of allowed values is enforced here,
     /// only whatever Validate checks.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfQuickPatchOptions", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfQuickPatchOptions", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.QuickPatchOptions))]
     public class InitializeVcfQuickPatchOptions: PSCmdlet
     {

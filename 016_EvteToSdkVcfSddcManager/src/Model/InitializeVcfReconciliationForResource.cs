@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// ResourceId and ApplyAll are mandatory, while ConfigDriftIds and ApplyFixes are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ReconciliationForResource))]
     public class InitializeVcfReconciliationForResource: PSCmdlet
     {

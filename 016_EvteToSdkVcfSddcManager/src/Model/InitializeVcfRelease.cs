@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Takes no parameters, so the written Release is exactly what the constructor produced,
     /// provided Validate accepts it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRelease", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRelease", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Release))]
     public class InitializeVcfRelease: PSCmdlet
     {

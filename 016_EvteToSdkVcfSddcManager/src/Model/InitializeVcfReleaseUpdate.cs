@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Has no parameters; it writes a default-constructed ReleaseUpdate once Validate returns no
     /// errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfReleaseUpdate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfReleaseUpdate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ReleaseUpdate))]
     public class InitializeVcfReleaseUpdate: PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Has no parameters; the written Remediation holds only the constructor's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRemediation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRemediation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Remediation))]
     public class InitializeVcfRemediation: PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// All three parameters are mandatory, so binding fails before ProcessRecord if any is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRemediationFailureAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRemediationFailureAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.RemediationFailureAction))]
     public class InitializeVcfRemediationFailureAction: PSCmdlet
     {

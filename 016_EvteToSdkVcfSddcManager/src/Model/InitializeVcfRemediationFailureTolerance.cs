@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Both parameters are optional, so the percentage can be given without the enabled flag and
     /// the other way round.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRemediationFailureTolerance", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRemediationFailureTolerance", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.RemediationFailureTolerance))]
     public class InitializeVcfRemediationFailureTolerance: PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Takes an optional RemediationFailureAction from the pipeline, so the output of
     /// Initialize-VcfRemediationFailureAction can be piped straight in.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRemediationOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRemediationOptionsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.RemediationOptionsSpec))]
     public class InitializeVcfRemediationOptionsSpec: PSCmdlet
     {

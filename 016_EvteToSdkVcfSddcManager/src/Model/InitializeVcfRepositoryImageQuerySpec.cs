@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// VCenterIds is mandatory, and the list is passed on to the model unchanged.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRepositoryImageQuerySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRepositoryImageQuerySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.RepositoryImageQuerySpec))]
     public class InitializeVcfRepositoryImageQuerySpec: PSCmdlet
     {

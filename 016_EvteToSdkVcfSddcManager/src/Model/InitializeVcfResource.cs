@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResource creates an in-memory object which is of type
     /// com.evteto.vcf.sddc.v1.model.resource.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Resource))]
     public class InitializeVcfResource : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceCertificateSpec creates an in-memory object which is of
     /// type com.evteto.vcf.sddc.v1.model.resourceCertificateSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCertificateSpec))]
     public class InitializeVcfResourceCertificateSpec : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceCertificatesUpdateSpec creates an in-memory object
     /// which is of type com.evteto.vcf.sddc.v1.model.resourceCertificatesUpdateSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceCertificatesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceCertificatesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCertificatesUpdateSpec))]
     public class InitializeVcfResourceCertificatesUpdateSpec : PSCmdlet
     {

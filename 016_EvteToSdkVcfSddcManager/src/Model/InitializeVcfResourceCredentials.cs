@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceCredentials creates an in-memory object which is of type
     /// com.evteto.vcf.sddc.v1.model.resourceCredentials.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCredentials))]
     public class InitializeVcfResourceCredentials : PSCmdlet
     {

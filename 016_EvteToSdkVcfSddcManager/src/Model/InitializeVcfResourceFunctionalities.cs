@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceFunctionalities creates an in-memory object which is of
     /// type com.evteto.vcf.sddc.v1.model.resourceFunctionalities.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceFunctionalities", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceFunctionalities", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceFunctionalities))]
     public class InitializeVcfResourceFunctionalities : PSCmdlet
     {

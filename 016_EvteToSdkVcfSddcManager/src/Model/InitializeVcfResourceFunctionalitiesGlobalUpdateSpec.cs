@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceFunctionalitiesGlobalUpdateSpec creates an in-memory
     /// object which is of type com.evteto.vcf.sddc.v1.model.resourceFunctionalitiesGlobalUpdateSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceFunctionalitiesGlobalUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceFunctionalitiesGlobalUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceFunctionalitiesGlobalUpdateSpec))]
     public class InitializeVcfResourceFunctionalitiesGlobalUpdateSpec : PSCmdlet
     {

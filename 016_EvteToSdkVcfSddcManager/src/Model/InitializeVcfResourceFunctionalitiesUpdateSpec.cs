@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceFunctionalitiesUpdateSpec creates an in-memory object
     /// which is of type com.evteto.vcf.sddc.v1.model.resourceFunctionalitiesUpdateSpec.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceFunctionalitiesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceFunctionalitiesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceFunctionalitiesUpdateSpec))]
     public class InitializeVcfResourceFunctionalitiesUpdateSpec : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceInfo creates an in-memory object which is of type
     /// com.evteto.vcf.sddc.v1.model.resource_info.ResourceInfo.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceInfo))]
     public class InitializeVcfResourceInfo : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceLicensingInfo creates an in-memory object which is of
     /// type com.evteto.vcf.sddc.v1.model.resourceLicensingInfo.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceLicensingInfo))]
     public class InitializeVcfResourceLicensingInfo : PSCmdlet
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceUpgradeSpec))]
     public class InitializeVcfResourceUpgradeSpec : PSCmdlet
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceWarningCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceWarningCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceWarningCreationSpec))]
     public class InitializeVcfResourceWarningCreationSpec : PSCmdlet
     {

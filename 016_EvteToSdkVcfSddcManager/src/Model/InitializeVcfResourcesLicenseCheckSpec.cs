@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourcesLicenseCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourcesLicenseCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourcesLicenseCheckSpec))]
     public class InitializeVcfResourcesLicenseCheckSpec : PSCmdlet
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRestoreSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRestoreSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RestoreSpec))]
     public class InitializeVcfRestoreSpec : PSCmdlet
     {

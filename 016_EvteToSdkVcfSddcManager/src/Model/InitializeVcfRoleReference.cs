@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRoleReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRoleReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RoleReference))]
     public class InitializeVcfRoleReference : PSCmdlet
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRootCaCerts", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRootCaCerts", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RootCaCerts))]
     public class InitializeVcfRootCaCerts : PSCmdlet
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSaltSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSaltSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SaltSpec))]
     public class InitializeVcfSaltSpec : PSCmdlet
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <remarks>
     /// Operation is Pure In-Memory constructor
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSddcCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSddcCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SddcCredentials))]
     public class InitializeVcfSddcCredentials : PSCmdlet
     {

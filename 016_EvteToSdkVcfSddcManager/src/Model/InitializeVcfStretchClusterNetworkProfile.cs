@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a StretchClusterNetworkProfile from the bound parameters, validates it and writes it
     /// to the pipeline; nothing is sent to the service here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfStretchClusterNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfStretchClusterNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.StretchClusterNetworkProfile))]
     public class InitializeVcfStretchClusterNetworkProfile : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a SupervisorActivationSpec from the bound parameters, validates it and writes it to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupervisorActivationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSupervisorActivationSpec", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.SupervisorActivationSpec))]
     public class InitializeVcfSupervisorActivationSpec : PSCmdlet
     {

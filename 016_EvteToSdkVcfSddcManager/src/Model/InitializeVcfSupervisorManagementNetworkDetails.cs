@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a SupervisorManagementNetworkDetails, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupervisorManagementNetworkDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSupervisorManagementNetworkDetails", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.SupervisorManagementNetworkDetails))]
     public class InitializeVcfSupervisorManagementNetworkDetails : PSCmdlet
     {

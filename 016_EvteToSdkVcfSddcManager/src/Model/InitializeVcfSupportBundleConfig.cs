@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a SupportBundleConfig, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleConfig", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.SupportBundleConfig))]
     public class InitializeVcfSupportBundleConfig : PSCmdlet
     {

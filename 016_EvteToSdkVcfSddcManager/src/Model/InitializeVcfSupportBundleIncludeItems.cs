@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a SupportBundleIncludeItems, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleIncludeItems", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleIncludeItems", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.SupportBundleIncludeItems))]
     public class InitializeVcfSupportBundleIncludeItems : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a SupportBundleOption from a config and include items, validates it and writes it to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleOption", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleOption", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.SupportBundleOption))]
     public class InitializeVcfSupportBundleOption : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a SupportBundleScope, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleScope", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleScope", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.SupportBundleScope))]
     public class InitializeVcfSupportBundleScope : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a SupportBundleSpec from options, scope and logs, validates it and writes it to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleSpec", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.SupportBundleSpec))]
     public class InitializeVcfSupportBundleSpec : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes SystemUpdateSpec</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfSystemUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfSystemUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.SystemUpdateSpec))]
 	public class InitializeVcfSystemUpdateSpec : PSCmdlet
 	{

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TagsSpec</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTagsSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTagsSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TagsSpec))]
 	public class InitializeVcfTagsSpec : PSCmdlet
 	{

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TargetProductVersion</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTargetProductVersion", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTargetProductVersion", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TargetProductVersion))]
 	public class InitializeVcfTargetProductVersion : PSCmdlet
 	{

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TaskHistoryDeletionRequest</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTaskHistoryDeletionRequest", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTaskHistoryDeletionRequest", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TaskHistoryDeletionRequest))]
 	public class InitializeVcfTaskHistoryDeletionRequest : PSCmdlet
 	{

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TaskSettings</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTaskSettings", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTaskSettings", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TaskSettings))]
 	public class InitializeVcfTaskSettings : PSCmdlet
 	{

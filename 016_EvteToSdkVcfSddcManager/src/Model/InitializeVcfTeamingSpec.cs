@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TeamingSpec</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTeamingSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTeamingSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TeamingSpec))]
 	public class InitializeVcfTeamingSpec : PSCmdlet
 	{

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TelemetryAcceptorSpec</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTelemetryAcceptorSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTelemetryAcceptorSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TelemetryAcceptorSpec))]
 	public class InitializeVcfTelemetryAcceptorSpec : PSCmdlet
 	{

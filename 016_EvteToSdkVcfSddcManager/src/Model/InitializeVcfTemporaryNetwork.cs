@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TemporaryNetwork</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTemporaryNetwork", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTemporaryNetwork", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TemporaryNetwork))]
 	public class InitializeVcfTemporaryNetwork : PSCmdlet
 	{

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TokenCreationSpec</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTokenCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTokenCreationSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TokenCreationSpec))]
 	public class InitializeVcfTokenCreationSpec : PSCmdlet
 	{

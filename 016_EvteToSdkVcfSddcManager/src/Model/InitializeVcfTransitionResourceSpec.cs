@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TransitionResourceSpec</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTransitionResourceSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTransitionResourceSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TransitionResourceSpec))]
 	public class InitializeVcfTransitionResourceSpec : PSCmdlet
 	{

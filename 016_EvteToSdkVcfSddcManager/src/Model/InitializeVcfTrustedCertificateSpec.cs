@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 	using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>Initializes TrustedCertificateSpec</summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfTrustedCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfTrustedCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.TrustedCertificateSpec))]
 	public class InitializeVcfTrustedCertificateSpec : PSCmdlet
 	{

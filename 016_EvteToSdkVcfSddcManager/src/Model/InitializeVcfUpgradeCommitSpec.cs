@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize UpgradeCommitSpec object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUpgradeCommitSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUpgradeCommitSpec", ConfirmImpact = ConfirmImpact.None)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UpgradeCommitSpec))]
     public class InitializeVcfUpgradeCommitSpec : PSCmdlet

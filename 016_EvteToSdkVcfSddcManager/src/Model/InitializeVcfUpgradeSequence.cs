@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize UpgradeSequence object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUpgradeSequence", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUpgradeSequence", ConfirmImpact = ConfirmImpact.None)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UpgradeSequence))]
     public class InitializeVcfUpgradeSequence : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize UplinkMapping object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUplinkMapping", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUplinkMapping", ConfirmImpact = ConfirmImpact.None)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UplinkMapping))]
     public class InitializeVcfUplinkMapping : PSCmdlet

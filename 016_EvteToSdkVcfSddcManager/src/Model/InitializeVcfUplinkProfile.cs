@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize UplinkProfile object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUplinkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUplinkProfile", ConfirmImpact = ConfirmImpact.None)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UplinkProfile))]
     public class InitializeVcfUplinkProfile : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize VMNicInfo object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVMNicInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVMNicInfo", ConfirmImpact = ConfirmImpact.None)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VMNicInfo))]
     public class InitializeVcfVMNicInfo : PSCmdlet

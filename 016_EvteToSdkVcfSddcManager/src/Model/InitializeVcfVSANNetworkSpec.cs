@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize VSANNetworkSpec object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVSANNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVSANNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VSANNetworkSpec))]
     public class InitializeVcfVSANNetworkSpec : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize ValidationNotification object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfValidationNotification", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfValidationNotification", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ValidationNotification))]
     public class InitializeVcfValidationNotification : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize VasaProvider object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VasaProvider))]
     public class InitializeVcfVasaProvider : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// </summary>
 
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfVcfOperationsDiscoverySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVcfOperationsDiscoverySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VcfOperationsDiscoverySpec))]
     public class InitializeVcfVcfOperationsDiscoverySpec : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// </summary>
 
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfVcfOperationsNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVcfOperationsNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VcfOperationsNode))]
     public class InitializeVcfVcfOperationsNode : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// </summary>
 
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfVdsUplinkToNsxUplinkConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVdsUplinkToNsxUplinkConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VdsUplinkToNsxUplinkConfiguration))]
     public class InitializeVcfVdsUplinkToNsxUplinkConfiguration : PSCmdlet
     {

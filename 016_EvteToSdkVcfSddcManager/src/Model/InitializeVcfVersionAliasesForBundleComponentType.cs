@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// </summary>
 
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VersionAliasesForBundleComponentType))]
     public class InitializeVcfVersionAliasesForBundleComponentType : PSCmdlet
     {

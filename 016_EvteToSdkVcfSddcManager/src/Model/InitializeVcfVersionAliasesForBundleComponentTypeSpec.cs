@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// </summary>
 
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfVersionAliasesForBundleComponentTypeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVersionAliasesForBundleComponentTypeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VersionAliasesForBundleComponentTypeSpec))]
     public class InitializeVcfVersionAliasesForBundleComponentTypeSpec : PSCmdlet
     {

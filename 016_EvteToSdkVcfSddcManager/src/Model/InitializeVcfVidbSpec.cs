@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// </summary>
 
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfVidbSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVidbSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.SddcManager.Model.VidbSpec))]
     public class InitializeVcfVidbSpec : PSCmdlet
     {

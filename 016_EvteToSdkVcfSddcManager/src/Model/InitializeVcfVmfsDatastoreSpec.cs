@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Creates an additional vmfs datastore.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVmfsDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVmfsDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VmfsDatastoreSpec))]
 	public class InitializeVcfVmfsDatastoreSpec : PSCmdlet {
 

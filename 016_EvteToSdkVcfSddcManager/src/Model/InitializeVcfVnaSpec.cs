@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// VNA specification.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVnaSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVnaSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VnaSpec))]
 	public class InitializeVcfVnaSpec : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// VPC specification
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVpcSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVpcSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VpcSpec))]
 	public class InitializeVcfVpcSpec : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Vsan datastore specification.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVsanDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVsanDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VsanDatastoreSpec))]
 	public class InitializeVcfVsanDatastoreSpec : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// VSAN cluster hardware compatiblity list configuration
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVsanHclConfiguration", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVsanHclConfiguration", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VsanHclConfiguration))]
 	public class InitializeVcfVsanHclConfiguration : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// VSAN Max config specification.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVsanMaxConfig", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVsanMaxConfig", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VsanMaxConfig))]
 	public class InitializeVcfVsanMaxConfig : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Vsan remote datastore cluster specification.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVsanRemoteDatastoreClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVsanRemoteDatastoreClusterSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VsanRemoteDatastoreClusterSpec))]
 	public class InitializeVcfVsanRemoteDatastoreClusterSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Vsan remote datastore specification
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVsanRemoteDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVsanRemoteDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VsanRemoteDatastoreSpec))]
 	public class InitializeVcfVsanRemoteDatastoreSpec : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Vsan site affinity specification.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVsanSiteAffinity", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVsanSiteAffinity", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VsanSiteAffinity))]
 	public class InitializeVcfVsanSiteAffinity : PSCmdlet {
 

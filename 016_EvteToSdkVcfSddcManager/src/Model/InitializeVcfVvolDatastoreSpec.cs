@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 	/// <summary>
 	/// Vvol datastore specification.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfVvolDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfVvolDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(Binding.Model.VvolDatastoreSpec))]
 	public class InitializeVcfVvolDatastoreSpec : PSCmdlet {
 

@@ -2,6 +2,7 @@ using System;
 using System.Net.Http;
 using System.Security.Authentication;
 using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Sdk.OpenApi.Connectivity;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 

@@ -12,13 +12,14 @@ using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.Common.Interop.V1;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Ceip;
+using EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.OpenApi.Connectivity
 {
 	/// <summary>
 	/// Base class for Open Api based Vi Connection.
 	/// </summary>
-	public abstract class OpenApiBaseViConnection : OpenApiViConnection
+	public abstract class OpenApiBaseViConnection : OpenApiViConnection, IApiConnection
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="OpenApiBaseViConnection"/> class.
@@ -92,5 +93,25 @@ namespace EvteTo.Sdk.OpenApi.Connectivity
 		/// the current registration.
 		/// </summary>
 		public VIClient GetClient() => CoreServiceFactory.CoreService.VIClientRegistry.GetClient(this);
+
+		/// <summary>
+		/// <see cref="System.Net.Http.HttpMessageInvoker"/> of the registered client.
+		/// </summary>
+		public HttpMessageInvoker HttpMessageInvoker => (GetClient() as OpenAPIVIClient)?.HttpMessageInvoker;
+
+		/// <summary>
+		/// Client configuration of the registered client.
+		/// </summary>
+		public IReadableConfiguration Configuration => (GetClient() as OpenAPIVIClient)?.Configuration;
+
+		/// <summary>
+		/// <see cref="EvteTo.Binding.OpenApi.Client.ExceptionFactory"/> of the registered client.
+		/// </summary>
+		public ExceptionFactory ExceptionFactory => (GetClient() as OpenAPIVIClient)?.ExceptionFactory;
+
+		/// <summary>
+		/// Version of the connected server.
+		/// </summary>
+		public string Version => ProductVersion;
 	}
 }

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.OpenApi.Connectivity {
    using System.Runtime.InteropServices;
    using EvteTo.VimAutomation.Sdk.Types.V1;
    using EvteTo.Binding.OpenApi.Client;
+   using EvteTo.Sdk.OpenApi.Cmdlets;
 
    /// <summary>
    /// Simple class that supports creation and modification of <see cref="VIConnection" />
