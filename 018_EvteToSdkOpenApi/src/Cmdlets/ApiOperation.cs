@@ -5,6 +5,7 @@ using System.Net.Http;
 using System.Reflection;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
+using HttpMethod = System.Net.Http.HttpMethod;
 
 namespace EvteTo.Sdk.OpenApi.Cmdlets
 {
