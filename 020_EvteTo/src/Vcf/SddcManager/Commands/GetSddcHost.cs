@@ -1,5 +1,7 @@
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Vcf.SddcManager.Interop.V1;
 using EvteTo.Vcf.SddcManager.Commands;

@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.Vcf.SddcManager.Interop.V1;
 using EvteTo.Vcf.SddcManager.Interop.V1.Types;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
+using TaskInterop = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Vcf.SddcManager.Commands

@@ -1,7 +1,10 @@
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
+using TaskInterop = EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop;
 using EvteTo.Vcf.SddcManager.Interop.V1;
 using EvteTo.Vcf.SddcManager.Commands;
 using System.Linq;
@@ -10,7 +13,6 @@ using System.Management.Automation;
 using System;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Tasks;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Vcf.SddcManager.Interop.V1.Services;
 using EvteTo.Vcf.SddcManager.Interop.V1.Types;

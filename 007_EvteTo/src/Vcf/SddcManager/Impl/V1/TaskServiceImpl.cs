@@ -8,6 +8,7 @@ using EvteTo.Vcf.SddcManager.Interop.V1.Services;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.Vcf.SddcManager.Interop.V1.Types;
+using TaskInterop = EvteTo.Vcf.SddcManager.Interop.V1.Types.TaskInterop;
 
 namespace EvteTo.Vcf.SddcManager.Impl.V1
 {

@@ -6,7 +6,6 @@ using EvteTo.Vcf.SddcManager.Api.Model;
 using System.Management.Automation;
 using tSdk = EvteTo.Sdk.Vcf.SddcManager.Types;
 using core = EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.Vcf.SddcManager.Impl.V1.ServiceImpl;
 
 namespace EvteTo.Vcf.SddcManager.Impl.V1.Models {
    #region Implementation
