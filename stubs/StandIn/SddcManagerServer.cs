@@ -46,9 +46,9 @@ namespace EvteTo.StandIn
             app.MapMethods("/v1/{**path}", new[] { "GET", "POST", "PUT", "PATCH", "DELETE" }, Handle);
         }
 
-        private async Task<IResult> CreateTokens(HttpContext context)
+        private async Task<IResult> CreateTokens(HttpRequest request)
         {
-            var body = await ReadBody(context);
+            var body = await ReadBody(request);
             if (!_login.Check((string)body?["username"], (string)body?["password"]))
             {
                 return Error(401, "AUTHENTICATION_FAILED", "Invalid username or password.");
@@ -62,9 +62,9 @@ namespace EvteTo.StandIn
             }
         }
 
-        private async Task<IResult> Refresh(HttpContext context)
+        private async Task<IResult> Refresh(HttpRequest request)
         {
-            var refreshToken = (await ReadBody(context))?.GetValue<string>();
+            var refreshToken = (await ReadBody(request))?.GetValue<string>();
             lock (_lock)
             {
                 if (refreshToken == null || !_refreshTokens.Contains(refreshToken))
@@ -75,9 +75,9 @@ namespace EvteTo.StandIn
             }
         }
 
-        private async Task<IResult> Logout(HttpContext context)
+        private async Task<IResult> Logout(HttpRequest request)
         {
-            var refreshToken = (await ReadBody(context))?.GetValue<string>();
+            var refreshToken = (await ReadBody(request))?.GetValue<string>();
             lock (_lock)
             {
                 if (refreshToken == null || !_refreshTokens.Remove(refreshToken))
@@ -102,7 +102,7 @@ namespace EvteTo.StandIn
         private async Task<IResult> Handle(HttpContext context, string path)
         {
             var authorization = context.Request.Headers.Authorization.ToString();
-            var body = await ReadBody(context);
+            var body = await ReadBody(context.Request);
             lock (_lock)
             {
                 if (!authorization.StartsWith("Bearer ") || !_accessTokens.ContainsKey(authorization.Substring(7)))
@@ -312,9 +312,9 @@ namespace EvteTo.StandIn
             return node is JsonObject o && o.TryGetPropertyValue(name, out var v) && v is JsonValue ? v.ToString() : null;
         }
 
-        private static async Task<JsonNode> ReadBody(HttpContext context)
+        private static async Task<JsonNode> ReadBody(HttpRequest request)
         {
-            using (var reader = new StreamReader(context.Request.Body))
+            using (var reader = new StreamReader(request.Body))
             {
                 var text = await reader.ReadToEndAsync();
                 return string.IsNullOrWhiteSpace(text) ? null : JsonNode.Parse(text);
