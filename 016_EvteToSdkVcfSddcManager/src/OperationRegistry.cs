@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using OpenAPIUtilities.Cmdlets;
 using System.Collections.Concurrent;
 using BindingOpenAPI = EvteTo.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;

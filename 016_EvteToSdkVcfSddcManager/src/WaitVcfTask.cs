@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             {
                 throw new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViServerConnectionException(
                     "Client_OpenApiClientDispatchingCmdlet_BeginProcessing_NoServer",
-                    EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.PowerCLIInternal,
+                    EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ConnectionError,
                     "You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
             }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                 {
                     this.MessageHelper.WriteNonTerminatingError(new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViServerConnectionException(
                         "Client_OpenApiClientDispatchingCmdlet_ProcessRecordInternal_ClientMissing",
-                        EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.PowerCLIInternal,
+                        EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ConnectionError,
                         $"Client-server '{viServer.Name}' type mismatch.",
                         new { viServer, viClient }), viServer.Uid);
                 }
@@ -166,7 +166,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                 {
                     this.MessageHelper.WriteNonTerminatingError(new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViServerConnectionException(
                         "Client_OpenApiClientDispatchingCmdlet_ProcessRecordInternal_ClientMissing",
-                        EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.PowerCLIInternal,
+                        EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ConnectionError,
                         $"Server {viServer.Name} has been disconnected.",
                         viServer), viServer.Uid);
                 }

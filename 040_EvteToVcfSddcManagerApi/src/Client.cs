@@ -409,19 +409,19 @@ namespace EvteTo.Vcf.SddcManager.Api
             switch (status)
             {
                 case Model.FullTaskStatus.COMPLETED_WITH_WARNING:
-                    return VimAutomation.Sdk.Types.V1.TaskState.SUCCESS;
+                    return VimAutomation.Sdk.Types.V1.TaskState.Success;
                 case Model.FullTaskStatus.FAILED:
-                    return VimAutomation.Sdk.Types.V1.TaskState.ERROR;
+                    return VimAutomation.Sdk.Types.V1.TaskState.Error;
                 case Model.FullTaskStatus.IN_PROGRESS:
-                    return VimAutomation.Sdk.Types.V1.TaskState.RUNNING;
+                    return VimAutomation.Sdk.Types.V1.TaskState.Running;
                 case Model.FullTaskStatus.PENDING:
-                    return VimAutomation.Sdk.Types.V1.TaskState.QUEUED;
+                    return VimAutomation.Sdk.Types.V1.TaskState.Queued;
                 case Model.FullTaskStatus.SKIPPED:
-                    return VimAutomation.Sdk.Types.V1.TaskState.SUCCESS;
+                    return VimAutomation.Sdk.Types.V1.TaskState.Success;
                 case Model.FullTaskStatus.CANCELLED:
-                    return VimAutomation.Sdk.Types.V1.TaskState.ABORTED;
+                    return VimAutomation.Sdk.Types.V1.TaskState.Stopped;
                 case Model.FullTaskStatus.SUCCESSFUL:
-                    return VimAutomation.Sdk.Types.V1.TaskState.SUCCESS;
+                    return VimAutomation.Sdk.Types.V1.TaskState.Success;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(value));   
             }
@@ -430,7 +430,7 @@ namespace EvteTo.Vcf.SddcManager.Api
         public static float ToTaskPercentageComplete(Bindings.Vcf.SddcManager.Model.SubTask[] subTasks, string rawStatus)
         {
             // Any status that maps to success reports 100 regardless of subtask progress.
-            if (ToTaskState(rawStatus) == VimAutomation.Sdk.Types.V1.TaskState.SUCCESS)
+            if (ToTaskState(rawStatus) == VimAutomation.Sdk.Types.V1.TaskState.Success)
             {
                 return 100;
             }

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime.Operation;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;

@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.ParameterTransformers;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationExtensions;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

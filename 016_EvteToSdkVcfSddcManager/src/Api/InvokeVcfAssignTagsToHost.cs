@@ -5,11 +5,8 @@ using System.Collections.Generic;
 using System.Net.Http;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common;
 using EvteTo.Sdk.Vcf.SddcManager.Api;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
-using EvteTo.Sdk.Vcf.SddcManager.Cmdlets;
-using EvteTo.Sdk.Vcf.SddcManager.Cmdlets.Core;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api

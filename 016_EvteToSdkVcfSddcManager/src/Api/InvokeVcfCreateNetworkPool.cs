@@ -4,12 +4,10 @@ using System.Runtime.CompilerServices;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.SddcManager;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>

@@ -2,8 +2,6 @@ using EvteTo.Bindings.Vcf.SddcManager.Api;
 using System.Collections;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.Sdk.Vcf.SddcManager.Cmdlets.Utilities;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

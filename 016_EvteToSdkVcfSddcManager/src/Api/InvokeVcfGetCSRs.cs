@@ -40,7 +40,7 @@ public class InvokeVcfGetCSRs : OpenApiInvokeCmdlet2<CertificatesApi>
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
     protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
-    protected override System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+    protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
                             // Yields one page of requests for the given Id. Piping in several Ids
                             // runs this once for each of them.
                             yield return api.GetCSRs(

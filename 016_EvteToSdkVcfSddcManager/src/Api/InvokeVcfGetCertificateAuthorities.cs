@@ -39,7 +39,7 @@ public class InvokeVcfGetCertificateAuthorities : OpenApiInvokeCmdlet2<Certifica
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
     protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
-    protected override System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+    protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
                             // Called with no arguments. The result is declared as a page of
                             // authorities, not a single item.
                             yield return api.GetCertificateAuthorities(

@@ -43,7 +43,7 @@ public class InvokeVcfGetCertificateAuthorityById : OpenApiInvokeCmdlet2<Certifi
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
     protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
-    protected override System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+    protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
                             // Id is passed to the client exactly as given. No further check runs
                             // here, only the usual mandatory binding.
                             yield return api.GetCertificateAuthorityById(

@@ -54,7 +54,7 @@ public class InvokeVcfGetCertificatesByDomain : OpenApiInvokeCmdlet2<Certificate
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
     protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
-    protected override System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+    protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
         // The argument order must match the client signature: Id, ExcludeResourceType, PageNumber,
         // PageSize.
         yield return api.GetCertificatesByDomain(

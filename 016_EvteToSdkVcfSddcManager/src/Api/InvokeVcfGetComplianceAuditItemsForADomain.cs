@@ -3,7 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Common;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.SddcManager.Types;

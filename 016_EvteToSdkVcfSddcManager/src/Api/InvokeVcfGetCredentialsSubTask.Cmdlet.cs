@@ -6,7 +6,6 @@ using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.PowerShell.Common;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.Sdk.Vcf.SddcManager.Types;

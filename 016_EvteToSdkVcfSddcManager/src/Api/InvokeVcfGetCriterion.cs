@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// Cmdlet parameter "Name". id
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Name { get; set; }
+        public global::System.String Name { get; set; }
 
         // Identifies which operation this cmdlet invokes; the base class receives this string, so
         // it has to match the operation name the API binding exposes.

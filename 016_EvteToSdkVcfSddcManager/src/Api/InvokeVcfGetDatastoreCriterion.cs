@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Vcf.SddcManager.Cmdlets;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
 
     /// <summary>

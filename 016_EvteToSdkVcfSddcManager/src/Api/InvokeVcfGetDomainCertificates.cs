@@ -39,7 +39,7 @@ public class InvokeVcfGetDomainCertificates : OpenApiInvokeCmdlet2<CertificatesA
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
     protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
-    protected override System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+    protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
                             // Yields the page of certificates returned for the domain Id.
                             yield return api.GetDomainCertificates(
 Id

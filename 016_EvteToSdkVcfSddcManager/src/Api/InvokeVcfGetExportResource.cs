@@ -3,20 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Reflection;
 using EvteTo.VimAutomation.Sdk.Util10;
 
-using EvteTo.Sdk.Vcf.SddcManager.Runtime.Connection;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.Internal;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Sdk.Vcf.SddcManager.Runtime.Requests;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// Cmdlet parameter "Id". id
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         // The base class receives this operation name; renaming it must keep it in step with the
         // binding's operation identifier.

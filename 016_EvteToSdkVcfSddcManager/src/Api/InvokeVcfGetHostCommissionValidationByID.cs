@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// Cmdlet parameter "Id". id
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         // The operation name given to the base class; it must match the binding's operation
         // identifier exactly, including the "ByID" casing.

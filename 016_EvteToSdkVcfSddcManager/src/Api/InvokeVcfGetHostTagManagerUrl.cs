@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// Cmdlet parameter "Id". string
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         // The operation name handed to the base class; it must match the binding's identifier for
         // the tag manager address call.

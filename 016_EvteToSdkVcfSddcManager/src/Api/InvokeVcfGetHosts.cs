@@ -41,92 +41,92 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// Cmdlet parameter "PageSize". The number of items per page.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public System.Nullable<int> PageSize { get; set; }
+        public global::System.Nullable<int> PageSize { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "PageNumber". The page number in the paginated output.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Nullable<int> PageNumber { get; set; }
+        public global::System.Nullable<int> PageNumber { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "Fqdn". The partial or full fully qualified domain name (FQDN) of the host.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Fqdn { get; set; }
+        public global::System.String Fqdn { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "Status". The host status.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Status { get; set; }
+        public global::System.String Status { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "DomainId". The ID of the domain that the host belongs to.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String DomainId { get; set; }
+        public global::System.String DomainId { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "ClusterId". The ID of the cluster that the host belongs to.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String ClusterId { get; set; }
+        public global::System.String ClusterId { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "NetworkpoolId". The ID of the network pool that the host is associated with.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String NetworkpoolId { get; set; }
+        public global::System.String NetworkpoolId { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "StorageType". The storage type on the host.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String StorageType { get; set; }
+        public global::System.String StorageType { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "DatastoreName". The name of the datastore on the host.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String DatastoreName { get; set; }
+        public global::System.String DatastoreName { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "IpAddressVersionForVmotion". The IP address version configured for vMotion vmknic.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String IpAddressVersionForVmotion { get; set; }
+        public global::System.String IpAddressVersionForVmotion { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "IsStandalone". Whether the host is installed in to the environment as a standalone host.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Nullable<bool> IsStandalone { get; set; }
+        public global::System.Nullable<bool> IsStandalone { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "IsLifecycleManaged". Whether the host is enabled for upgrades and patches.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Nullable<bool> IsLifecycleManaged { get; set; }
+        public global::System.Nullable<bool> IsLifecycleManaged { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "IsVsanWitnessHost". Whether the host is configured as a vSAN witness host.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Nullable<bool> IsVsanWitnessHost { get; set; }
+        public global::System.Nullable<bool> IsVsanWitnessHost { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "Size". The number of items per page.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Nullable<int> Size { get; set; }
+        public global::System.Nullable<int> Size { get; set; }
 
         /// <summary>
         /// Cmdlet parameter "Page". The page number in the paginated output (this is for backwards compatibility page numbering starts at 0, 
         /// for new endpoints use the pageSize and pageNumber query parameters).
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Nullable<int> Page { get; set; }
+        public global::System.Nullable<int> Page { get; set; }
 
         // The operation name given to the base class; it must stay aligned with the binding's
         // identifier for the list call.

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// <summary>
         /// Iterator method with no inputs, so each enumeration sends one GET request.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
     #pragma warning restore CS1998
             // One Manifest is yielded per enumeration, the service's current manifest.
             yield return api.GetManifest();

@@ -5,13 +5,10 @@ using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using NotificationSeverity = EvteTo.Bindings.Vcf.SddcManager.Model.NotificationSeverity;
-using ManagedSolutionSpecKubernetesRelease = EvteTo.Bindings.Vcf.SddcManager.Model.ManagedSolutionSpecKubernetesRelease;
 using System.Collections.Generic;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Types;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api

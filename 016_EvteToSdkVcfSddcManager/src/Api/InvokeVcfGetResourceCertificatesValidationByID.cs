@@ -46,7 +46,7 @@ public class InvokeVcfGetResourceCertificatesValidationByID : OpenApiInvokeCmdle
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
     protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
-    protected override System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+    protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
         // Id comes first, then ValidationId, in the order the client method expects.
         yield return api.GetResourceCertificatesValidationByID(
 Id

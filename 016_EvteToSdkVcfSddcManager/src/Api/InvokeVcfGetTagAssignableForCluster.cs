@@ -10,10 +10,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     
     using System.Collections.Generic;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Model;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Model;
 
     /// <summary>
     /// Cmdlet that returns the page of tags that can be assigned to the cluster given by Id, as a
@@ -56,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
+        protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
             // Yields the whole page as one object rather than enumerating its elements.
             yield return api.GetTagAssignableForCluster(this.Id);
         }

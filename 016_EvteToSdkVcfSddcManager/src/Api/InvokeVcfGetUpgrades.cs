@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using System.Management.Automation;
     using System.Collections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Bindings.Vcf.SddcManager.Client;
     using EvteTo.Bindings.Vcf.SddcManager.Api;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.Vcf.SddcManager.Types;

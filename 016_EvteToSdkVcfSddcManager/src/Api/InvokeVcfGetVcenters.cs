@@ -22,57 +22,57 @@ public class InvokeVcfGetVcenters : OpenApiInvokeCmdlet2<VCentersApi>
     /// <para type="description">SDDC Manager servers to run the operation against</para>
     /// </summary>
     [ServerByNameTransformation(typeof(VcfSddcManagerServer))]
-    [System.Management.Automation.Parameter]
-    [System.Management.Automation.ValidateNotNullOrEmpty()]
+    [global::System.Management.Automation.Parameter]
+    [global::System.Management.Automation.ValidateNotNullOrEmpty()]
     public EvteTo.Sdk.Vcf.SddcManager.Types.VcfSddcManagerServer[] Server { get; set; }
 
     /// <summary>
     /// <para type="description">Navigation (inventory tree) or filter on the domain ID of a VCenter.</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipeline = true)]
+    [global::System.Management.Automation.Parameter(Mandatory = false, ValueFromPipeline = true)]
     public string DomainId { get; set; }
 
     /// <summary>
     /// <para type="description">Filter on the vCenter Server fully qualified domain name (FQDN).</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false)]
+    [global::System.Management.Automation.Parameter(Mandatory = false)]
     public string VcFqdn { get; set; }
 
     /// <summary>
     /// <para type="description">Navigation (inventory tree) or filter on the vCenter Server instance UUID.</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false)]
+    [global::System.Management.Automation.Parameter(Mandatory = false)]
     public string VcInstanceId { get; set; }
 
     /// <summary>
     /// <para type="description">Filter on the vCenter Server version.</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false)]
+    [global::System.Management.Automation.Parameter(Mandatory = false)]
     public string VcVersion { get; set; }
 
     /// <summary>
     /// <para type="description">Filter on the minimum vCenter Server version.</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false)]
+    [global::System.Management.Automation.Parameter(Mandatory = false)]
     public string MinVcVersion { get; set; }
 
     /// <summary>
     /// <para type="description">Filter on the maximum vCenter Server version.</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false)]
+    [global::System.Management.Automation.Parameter(Mandatory = false)]
     public string MaxVcVersion { get; set; }
 
     /// <summary>
     /// <para type="description">The page number.</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false)]
-    public System.Nullable<int> PageNumber { get; set; }
+    [global::System.Management.Automation.Parameter(Mandatory = false)]
+    public global::System.Nullable<int> PageNumber { get; set; }
 
     /// <summary>
     /// <para type="description">The number of elements in each page.</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = false)]
-    public System.Nullable<int> PageSize { get; set; }
+    [global::System.Management.Automation.Parameter(Mandatory = false)]
+    public global::System.Nullable<int> PageSize { get; set; }
 
     #endregion
 
@@ -91,7 +91,7 @@ public class InvokeVcfGetVcenters : OpenApiInvokeCmdlet2<VCentersApi>
     }
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.CallApiProxy(TApiProxy)"/>
-    protected override System.Collections.IEnumerable CallApiProxy(VCentersApi api)
+    protected override global::System.Collections.IEnumerable CallApiProxy(VCentersApi api)
     {
         // All eight filters go through as given. A null filter is passed as null rather than
         // dropped here, and a null PageNumber or PageSize leaves paging to the server. The order

@@ -10,17 +10,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     
     using System.Collections.Generic;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Model;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Model;
 
     /// <summary>
     /// Cmdlet that lists the distributed switches of the cluster given by ClusterId, writing each
     /// Vds separately.
     /// </summary>
     [Cmdlet("Invoke", "VcfGetVdses", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]    
-    [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>))]
+    [OutputType(typeof(global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>))]
     public class InvokeVcfGetVdses : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi> {
 
         /// <summary>
@@ -54,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
+        protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
             // The API returns a whole list. It is unrolled below so that the pipeline receives
             // individual Vds objects, not the List declared in OutputType.
             System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds> v = api.GetVdses(this.ClusterId);

@@ -22,20 +22,20 @@ public class InvokeVcfGetVsanHealthCheckByTaskID : OpenApiInvokeCmdlet2<VSANHeal
     /// <para type="description">SDDC Manager servers to run the operation against</para>
     /// </summary>
     [ServerByNameTransformation(typeof(VcfSddcManagerServer))]
-    [System.Management.Automation.Parameter]
-    [System.Management.Automation.ValidateNotNullOrEmpty()]
+    [global::System.Management.Automation.Parameter]
+    [global::System.Management.Automation.ValidateNotNullOrEmpty()]
     public EvteTo.Sdk.Vcf.SddcManager.Types.VcfSddcManagerServer[] Server { get; set; }
 
     /// <summary>
     /// <para type="description">Domain ID</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
+    [global::System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
     public string DomainId { get; set; }
 
     /// <summary>
     /// <para type="description">Task ID</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = true)]
+    [global::System.Management.Automation.Parameter(Mandatory = true)]
     public string TaskId { get; set; }
 
     #endregion
@@ -55,7 +55,7 @@ public class InvokeVcfGetVsanHealthCheckByTaskID : OpenApiInvokeCmdlet2<VSANHeal
     }
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.CallApiProxy(TApiProxy)"/>
-    protected override System.Collections.IEnumerable CallApiProxy(VSANHealthCheckApi api)
+    protected override global::System.Collections.IEnumerable CallApiProxy(VSANHealthCheckApi api)
     {
         // Both arguments are strings, so the order DomainId then TaskId must match the API
         // signature, because a swap would still compile. Each piped DomainId is paired with the

@@ -10,10 +10,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using EvteTo.Sdk.Vcf.SddcManager.Types;
 
     using System.Collections.Generic;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Model;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Model;
 
     /// <summary>
     /// Cmdlet that imports a distributed switch into the inventory of the cluster given by
@@ -63,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
+        protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
             // Writes the returned Task object once per cluster id.
             yield return api.ImportVdsToInventory(this.ClusterId, this.ImportVdsSpec);
         }

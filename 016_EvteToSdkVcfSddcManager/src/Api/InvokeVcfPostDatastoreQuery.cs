@@ -11,8 +11,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Common;
-    using EvteTo.Sdk.VimAutomation.Common.RemoteMessaging.Model;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     using EvteTo.Binding.OpenApi.Client;
     /// <summary>

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Iterator method, so the delete runs only when the base class enumerates the result, once
         /// per enumeration.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
     #pragma warning restore CS1998
             api.RemoveLicenseKey(Key);
             // The delete returns nothing to emit, so the sequence ends empty and the cmdlet writes

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Vcf.SddcManager.Types;

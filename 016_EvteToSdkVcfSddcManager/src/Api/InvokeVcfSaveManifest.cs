@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// <summary>
         /// Iterator method, so the upload is sent only when the base class enumerates the result.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
     #pragma warning restore CS1998
             api.SaveManifest(Manifest);
             // The upload returns nothing, so the sequence ends empty and the cmdlet writes no

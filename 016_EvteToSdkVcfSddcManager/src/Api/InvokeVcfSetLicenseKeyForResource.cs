@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Iterator method: the PUT is sent only when the base class enumerates the result, not
         /// when it is called.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
     #pragma warning restore CS1998
             // Exactly one item per enumeration, the service's reply, matching the declared output
             // type of Task.

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Iterator method, so the check request is sent only when the base class enumerates the
         /// result.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
     #pragma warning restore CS1998
             // A single item is yielded: the check result for the resources in the spec, of the
             // declared output type.

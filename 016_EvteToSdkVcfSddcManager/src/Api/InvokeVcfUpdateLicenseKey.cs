@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Iterator method, so the PATCH runs only on enumeration. LicenseKeyOrId may come from the
         /// pipeline, but LicenseKeyUpdateSpec is bound once and reused for every piped key.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
     #pragma warning restore CS1998
             api.UpdateLicenseKey(LicenseKeyOrId, LicenseKeyUpdateSpec);
             // The update returns nothing to emit, so no output is written.

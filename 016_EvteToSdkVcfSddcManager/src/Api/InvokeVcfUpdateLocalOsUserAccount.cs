@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Internal;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     using EvteTo.VimAutomation.Sdk.Types.V1;
 

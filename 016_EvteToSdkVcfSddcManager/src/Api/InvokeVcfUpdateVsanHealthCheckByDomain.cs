@@ -22,21 +22,21 @@ public class InvokeVcfUpdateVsanHealthCheckByDomain : OpenApiInvokeCmdlet2<VSANH
     /// <para type="description">SDDC Manager servers to run the operation against</para>
     /// </summary>
     [ServerByNameTransformation(typeof(VcfSddcManagerServer))]
-    [System.Management.Automation.Parameter]
-    [System.Management.Automation.ValidateNotNullOrEmpty()]
+    [global::System.Management.Automation.Parameter]
+    [global::System.Management.Automation.ValidateNotNullOrEmpty()]
     public EvteTo.Sdk.Vcf.SddcManager.Types.VcfSddcManagerServer[] Server { get; set; }
 
     /// <summary>
     /// <para type="description">Domain ID</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
+    [global::System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
     public string DomainId { get; set; }
 
     /// <summary>
     /// <para type="description">Enable or disable health checks</para>
     /// </summary>
-    [System.Management.Automation.Parameter(Mandatory = true)]
-    public System.Collections.Generic.List<HealthCheckSpec> HealthCheckSpec { get; set; }
+    [global::System.Management.Automation.Parameter(Mandatory = true)]
+    public global::System.Collections.Generic.List<HealthCheckSpec> HealthCheckSpec { get; set; }
 
     #endregion
 
@@ -55,7 +55,7 @@ public class InvokeVcfUpdateVsanHealthCheckByDomain : OpenApiInvokeCmdlet2<VSANH
     }
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.CallApiProxy(TApiProxy)"/>
-    protected override System.Collections.IEnumerable CallApiProxy(VSANHealthCheckApi api)
+    protected override global::System.Collections.IEnumerable CallApiProxy(VSANHealthCheckApi api)
     {
         // The whole HealthCheckSpec list goes in one request for the domain. It is the only call
         // in these files that changes state, yet SuppressShouldProcess above always evaluates to

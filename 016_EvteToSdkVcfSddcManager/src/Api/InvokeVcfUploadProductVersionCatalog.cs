@@ -8,11 +8,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Connections;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     using System.Management.Automation;
     using EvteTo.Bindings.Vcf.SddcManager.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Client;
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.VimAutomation.Sdk.Util10;
 

@@ -8,7 +8,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 
-using ApiType = EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi;
 
 
 

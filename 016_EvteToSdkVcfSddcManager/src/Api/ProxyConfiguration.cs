@@ -3,21 +3,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using System.Net.Http;
     using System.Collections.Generic;
     using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Collections.Generic;
     using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.Common.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.DataValue;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Context;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.ExecutionContext;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ComObjectWrapper;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ComObjectWrapper.Helper;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.RetryPolicies;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.RetryPolicyPresets;
 
     /// <summary>
     /// Read-only cmdlet that returns the current proxy configuration of each target SDDC Manager;

@@ -10,10 +10,6 @@ using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Util;
-using SystemHelpers = EvteTo.VimAutomation.Sdk.Interop.V1.Helpers.SystemHelpers;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api
 {

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using Api = EvteTo.Bindings.Vcf.SddcManager.Api;
 
-    using Data = EvteTo.Bindings.Vcf.SddcManager.Data;
     using Model = EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.SddcManager.Types;

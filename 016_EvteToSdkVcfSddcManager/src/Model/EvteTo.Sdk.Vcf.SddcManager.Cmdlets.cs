@@ -9,9 +9,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// left out keeps the model's own default value. ProcessRecord does no work of its own beyond
     /// copying, validating and emitting the object.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfLogs", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Logs)})]
-    public class InitializeVcfLogs : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfLogs", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Logs)})]
+    public class InitializeVcfLogs : global::System.Management.Automation.PSCmdlet
     {
         private bool _VcLogs;
         // Each option has a companion "Specified" flag. The setter raises it whenever PowerShell
@@ -57,22 +57,22 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private bool _VraLogsSpecified;
         // Obsolete options are still accepted and still copied when given. The attribute only
         // causes compiler warnings where the property is read inside ProcessRecord.
-        [System.Obsolete]
+        [global::System.Obsolete]
         [Parameter(Mandatory=false)]
         public bool VraLogs { get { return _VraLogs; } set { _VraLogs = value; _VraLogsSpecified = true;} }
         private bool _VropsLogs;
         private bool _VropsLogsSpecified;
-        [System.Obsolete]
+        [global::System.Obsolete]
         [Parameter(Mandatory=false)]
         public bool VropsLogs { get { return _VropsLogs; } set { _VropsLogs = value; _VropsLogsSpecified = true;} }
         private bool _VrliLogs;
         private bool _VrliLogsSpecified;
-        [System.Obsolete]
+        [global::System.Obsolete]
         [Parameter(Mandatory=false)]
         public bool VrliLogs { get { return _VrliLogs; } set { _VrliLogs = value; _VrliLogsSpecified = true;} }
         private bool _VrslcmLogs;
         private bool _VrslcmLogsSpecified;
-        [System.Obsolete]
+        [global::System.Obsolete]
         [Parameter(Mandatory=false)]
         public bool VrslcmLogs { get { return _VrslcmLogs; } set { _VrslcmLogs = value; _VrslcmLogsSpecified = true;} }
         private bool _AutomationLogs;
@@ -204,9 +204,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a discovery spec from an optional name and the paging values Size and Page. Each one
     /// is copied only when given.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfManagementVcenterNetworkDiscoverySpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ManagementVcenterNetworkDiscoverySpec)})]
-    public class InitializeVcfManagementVcenterNetworkDiscoverySpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfManagementVcenterNetworkDiscoverySpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.ManagementVcenterNetworkDiscoverySpec)})]
+    public class InitializeVcfManagementVcenterNetworkDiscoverySpec : global::System.Management.Automation.PSCmdlet
     {
         private string _Name;
         private bool _NameSpecified;
@@ -262,9 +262,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// same validation as the other commands. If the model's defaults ever fail validation, this
     /// command can only report errors and never produce output.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfManifest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Manifest)})]
-    public class InitializeVcfManifest : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfManifest", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Manifest)})]
+    public class InitializeVcfManifest : global::System.Management.Automation.PSCmdlet
     {
         // With no inputs, validation here checks only the model's default state.
         protected override void ProcessRecord()
@@ -288,14 +288,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// The Configuration list is handed to the model as given. A list that is given but empty still
     /// counts as given and is assigned.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfMetadata", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Metadata)})]
-    public class InitializeVcfMetadata : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfMetadata", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Metadata)})]
+    public class InitializeVcfMetadata : global::System.Management.Automation.PSCmdlet
     {
-        private System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Configuration> _Configuration;
+        private global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Configuration> _Configuration;
         private bool _ConfigurationSpecified;
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Configuration> Configuration { get { return _Configuration; } set { _Configuration = value; _ConfigurationSpecified = true;} }
+        public global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Configuration> Configuration { get { return _Configuration; } set { _Configuration = value; _ConfigurationSpecified = true;} }
 
         // Copy, validate, then emit. A rejected object is never written.
         protected override void ProcessRecord()
@@ -324,9 +324,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// ProcessRecord runs, so their Specified flags are always set by this point. The checks below
     /// keep the same shape as the optional commands.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfMicrosoftCertificateAuthoritySpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.MicrosoftCertificateAuthoritySpec)})]
-    public class InitializeVcfMicrosoftCertificateAuthoritySpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfMicrosoftCertificateAuthoritySpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.MicrosoftCertificateAuthoritySpec)})]
+    public class InitializeVcfMicrosoftCertificateAuthoritySpec : global::System.Management.Automation.PSCmdlet
     {
         // Mandatory string parameters reject null and empty strings at binding time unless
         // AllowNull or AllowEmptyString is added. Adding either attribute would let such values
@@ -387,16 +387,16 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// ServerName, Path and ReadOnly are mandatory. UserTag and EnableBindToVmknic are copied only
     /// when given.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfNasVolumeSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NasVolumeSpec)})]
-    public class InitializeVcfNasVolumeSpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfNasVolumeSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NasVolumeSpec)})]
+    public class InitializeVcfNasVolumeSpec : global::System.Management.Automation.PSCmdlet
     {
         // A mandatory collection parameter rejects an empty collection at binding unless
         // AllowEmptyCollection is present. So at least one server name arrives here.
-        private System.Collections.Generic.List<string> _ServerName;
+        private global::System.Collections.Generic.List<string> _ServerName;
         private bool _ServerNameSpecified;
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<string> ServerName { get { return _ServerName; } set { _ServerName = value; _ServerNameSpecified = true;} }
+        public global::System.Collections.Generic.List<string> ServerName { get { return _ServerName; } set { _ServerName = value; _ServerNameSpecified = true;} }
         private string _Path;
         private bool _PathSpecified;
         [Parameter(Mandatory=true)]
@@ -458,9 +458,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a network object. Type, VlanId and Mtu are required at binding; the address fields
     /// and the pool list are optional and copied only when given.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfNetwork", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Network)})]
-    public class InitializeVcfNetwork : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfNetwork", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Network)})]
+    public class InitializeVcfNetwork : global::System.Management.Automation.PSCmdlet
     {
         private string _Type;
         private bool _TypeSpecified;
@@ -498,10 +498,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         public string Gateway { get { return _Gateway; } set { _Gateway = value; _GatewaySpecified = true;} }
         // The pool list is passed through whole. Checks on the individual pools, if any, happen
         // only inside Validate.
-        private System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.IpPool> _IpPools;
+        private global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.IpPool> _IpPools;
         private bool _IpPoolsSpecified;
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.IpPool> IpPools { get { return _IpPools; } set { _IpPools = value; _IpPoolsSpecified = true;} }
+        public global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.IpPool> IpPools { get { return _IpPools; } set { _IpPools = value; _IpPoolsSpecified = true;} }
 
         // Type, VlanId and Mtu are always bound at this point; the other fields depend on what the
         // caller passed.
@@ -564,14 +564,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds per-host network details. DnsName is the only required value, and the IPv4 and IPv6
     /// fields are each optional.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfNetworkDetailsSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NetworkDetailsSpec)})]
-    public class InitializeVcfNetworkDetailsSpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfNetworkDetailsSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.NetworkDetailsSpec)})]
+    public class InitializeVcfNetworkDetailsSpec : global::System.Management.Automation.PSCmdlet
     {
         private string _IpAddress;
         private bool _IpAddressSpecified;
         // IpAddress is obsolete but still copied when given, the same as the current options.
-        [System.Obsolete]
+        [global::System.Obsolete]
         [Parameter(Mandatory=false)]
         public string IpAddress { get { return _IpAddress; } set { _IpAddress = value; _IpAddressSpecified = true;} }
         private string _DnsName;

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private bool _FrequencySpecified;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<string> DaysOfWeek
+        public global::System.Collections.Generic.List<string> DaysOfWeek
         {
             get { return this._DaysOfWeek; }
             set
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 this._DaysOfWeekSpecified = true;
             }
         }
-        private System.Collections.Generic.List<string> _DaysOfWeek;
+        private global::System.Collections.Generic.List<string> _DaysOfWeek;
         private bool _DaysOfWeekSpecified;
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     {
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<BackupResource> Elements
+        public global::System.Collections.Generic.List<BackupResource> Elements
         {
             get { return this._Elements; }
             set
@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 this._ElementsSpecified = true;
             }
         }
-        private System.Collections.Generic.List<BackupResource> _Elements;
+        private global::System.Collections.Generic.List<BackupResource> _Elements;
         private bool _ElementsSpecified;
 
         protected override void ProcessRecord()

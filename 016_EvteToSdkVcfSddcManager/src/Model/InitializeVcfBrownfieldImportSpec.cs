@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// which is different from sending an empty list.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<SddcHostSpec> HostSpecs
+        public global::System.Collections.Generic.List<SddcHostSpec> HostSpecs
         {
             get { return this._HostSpecs; }
             set
@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 this._HostSpecsSpecified = true;
             }
         }
-        private System.Collections.Generic.List<SddcHostSpec> _HostSpecs;
+        private global::System.Collections.Generic.List<SddcHostSpec> _HostSpecs;
         private bool _HostSpecsSpecified;
 
         /// <summary>

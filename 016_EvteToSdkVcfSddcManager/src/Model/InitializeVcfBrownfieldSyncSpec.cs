@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private bool _SkipEsxThumbprintValidationSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<SddcHostSpec> HostSpecs
+        public global::System.Collections.Generic.List<SddcHostSpec> HostSpecs
         {
             get { return this._HostSpecs; }
             set
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 this._HostSpecsSpecified = true;
             }
         }
-        private System.Collections.Generic.List<SddcHostSpec> _HostSpecs;
+        private global::System.Collections.Generic.List<SddcHostSpec> _HostSpecs;
         private bool _HostSpecsSpecified;
 
         [Parameter(Mandatory = false)]

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = false
         )]
-        public  System.String RemediationMessage 
+        public  global::System.String RemediationMessage 
         {
             // Returns the bound value, or null when the parameter was never given, since the field
             // keeps its default.
@@ -37,13 +37,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the remediationMessage property was set.</summary>
         private bool _RemediationMessageSpecified;
         /// <summary>Backing store of the remediationMessage property.</summary>
-        private  System.String _RemediationMessage;
+        private  global::System.String _RemediationMessage;
 
         /// <para type="description">Error causes.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ErrorCause> Causes 
+        public  global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ErrorCause> Causes 
         {
             get { return _Causes; }
             set 
@@ -55,13 +55,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the causes property was set.</summary>
         private bool _CausesSpecified;
         /// <summary>Backing store of the causes property.</summary>
-        private  System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ErrorCause> _Causes;
+        private  global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ErrorCause> _Causes;
 
         /// <para type="description">Nested Error Messages.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Error> NestedErrors 
+        public  global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Error> NestedErrors 
         {
             get { return _NestedErrors; }
             set 
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the nestedErrors property was set.</summary>
         private bool _NestedErrorsSpecified;
         /// <summary>Backing store of the nestedErrors property.</summary>
-        private  System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Error> _NestedErrors;
+        private  global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Error> _NestedErrors;
 
         /// <summary>
         /// Builds one Error from the supplied options, validates it and either writes it to the

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = true
         )]
-        public  System.Boolean Enabled 
+        public  global::System.Boolean Enabled 
         {
             // Returns false until set, since the backing field starts at the bool default.
             get { return _Enabled; }
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the enabled property was set.</summary>
         private bool _EnabledSpecified;
         /// <summary>Backing store of the enabled property.</summary>
-        private  System.Boolean _Enabled;
+        private  global::System.Boolean _Enabled;
 
         /// <para type="description">Field value.</para>
         /// <para type="link" uri="(Initialize-VcfVsanMaxConfig)"></para>
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean SkipHclAutoDiskClaim 
+        public  global::System.Boolean SkipHclAutoDiskClaim 
         {
             // An unset switch reads false here, but is not copied, so false given explicitly and
             // no value at all stay distinguishable.
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the skipHclAutoDiskClaim property was set.</summary>
         private bool _SkipHclAutoDiskClaimSpecified;
         /// <summary>Backing store of the skipHclAutoDiskClaim property.</summary>
-        private  System.Boolean _SkipHclAutoDiskClaim;
+        private  global::System.Boolean _SkipHclAutoDiskClaim;
 
         /// <summary>
         /// Builds one EsaConfig from the given options, validates it and writes it or reports every

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean EnableQuickboot 
+        public  global::System.Boolean EnableQuickboot 
         {
             get { return _EnableQuickboot; }
             set 
@@ -55,13 +55,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the enableQuickboot property was set.</summary>
         private bool _EnableQuickbootSpecified;
         /// <summary>Backing store of the enableQuickboot property.</summary>
-        private  System.Boolean _EnableQuickboot;
+        private  global::System.Boolean _EnableQuickboot;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.String PreRemediationPowerAction 
+        public  global::System.String PreRemediationPowerAction 
         {
             // A plain string: the command passes any text through and leaves value checks to
             // Validate.
@@ -75,13 +75,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the preRemediationPowerAction property was set.</summary>
         private bool _PreRemediationPowerActionSpecified;
         /// <summary>Backing store of the preRemediationPowerAction property.</summary>
-        private  System.String _PreRemediationPowerAction;
+        private  global::System.String _PreRemediationPowerAction;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean SkipReservedVibsCaching 
+        public  global::System.Boolean SkipReservedVibsCaching 
         {
             // The bool default false reads the same as an explicit false, so the flag below
             // decides whether it is copied.
@@ -95,7 +95,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the skipReservedVibsCaching property was set.</summary>
         private bool _SkipReservedVibsCachingSpecified;
         /// <summary>Backing store of the skipReservedVibsCaching property.</summary>
-        private  System.Boolean _SkipReservedVibsCaching;
+        private  global::System.Boolean _SkipReservedVibsCaching;
 
         /// <summary>
         /// Builds one standalone host upgrade options object per record, so piping several failure

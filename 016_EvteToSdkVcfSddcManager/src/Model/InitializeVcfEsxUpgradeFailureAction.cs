@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = true
         )]
-        public  System.Int64 RetryDelay 
+        public  global::System.Int64 RetryDelay 
         {
             // Returns 0 until set.
             get { return _RetryDelay; }
@@ -34,13 +34,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the retryDelay property was set.</summary>
         private bool _RetryDelaySpecified;
         /// <summary>Backing store of the retryDelay property.</summary>
-        private  System.Int64 _RetryDelay;
+        private  global::System.Int64 _RetryDelay;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = true
         )]
-        public  System.Int64 RetryCount 
+        public  global::System.Int64 RetryCount 
         {
             // Int64 allows any value, including zero or negative; range rules, if any, live in
             // Validate.
@@ -54,13 +54,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the retryCount property was set.</summary>
         private bool _RetryCountSpecified;
         /// <summary>Backing store of the retryCount property.</summary>
-        private  System.Int64 _RetryCount;
+        private  global::System.Int64 _RetryCount;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = true
         )]
-        public  System.String Action 
+        public  global::System.String Action 
         {
             // Passed through as given; Validate decides whether the text is acceptable.
             get { return _Action; }
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the action property was set.</summary>
         private bool _ActionSpecified;
         /// <summary>Backing store of the action property.</summary>
-        private  System.String _Action;
+        private  global::System.String _Action;
 
         /// <summary>
         /// Builds one EsxUpgradeFailureAction, validates it and writes it, ready to bind to the

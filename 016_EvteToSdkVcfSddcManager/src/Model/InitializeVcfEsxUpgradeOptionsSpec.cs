@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean EnforceHclValidation 
+        public  global::System.Boolean EnforceHclValidation 
         {
             get { return _EnforceHclValidation; }
             set 
@@ -54,13 +54,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the enforceHclValidation property was set.</summary>
         private bool _EnforceHclValidationSpecified;
         /// <summary>Backing store of the enforceHclValidation property.</summary>
-        private  System.Boolean _EnforceHclValidation;
+        private  global::System.Boolean _EnforceHclValidation;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean EnableQuickPatch 
+        public  global::System.Boolean EnableQuickPatch 
         {
             // EnableQuickPatch and QuickPatchOptions are set and copied independently; nothing
             // here ties one to the other.
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the enableQuickPatch property was set.</summary>
         private bool _EnableQuickPatchSpecified;
         /// <summary>Backing store of the enableQuickPatch property.</summary>
-        private  System.Boolean _EnableQuickPatch;
+        private  global::System.Boolean _EnableQuickPatch;
 
         /// <para type="description">Field value.</para>
         /// <para type="link" uri="(Initialize-VcfQuickPatchOptions)"></para>
@@ -121,7 +121,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean SkipReservedVibsCaching 
+        public  global::System.Boolean SkipReservedVibsCaching 
         {
             // Each bool option defaults to false, and the flag below separates an explicit false
             // from an omitted option.
@@ -135,13 +135,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the skipReservedVibsCaching property was set.</summary>
         private bool _SkipReservedVibsCachingSpecified;
         /// <summary>Backing store of the skipReservedVibsCaching property.</summary>
-        private  System.Boolean _SkipReservedVibsCaching;
+        private  global::System.Boolean _SkipReservedVibsCaching;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean SilenceVsanHclDuringUpgrade 
+        public  global::System.Boolean SilenceVsanHclDuringUpgrade 
         {
             // Reads false when not supplied.
             get { return _SilenceVsanHclDuringUpgrade; }
@@ -154,13 +154,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the silenceVsanHclDuringUpgrade property was set.</summary>
         private bool _SilenceVsanHclDuringUpgradeSpecified;
         /// <summary>Backing store of the silenceVsanHclDuringUpgrade property.</summary>
-        private  System.Boolean _SilenceVsanHclDuringUpgrade;
+        private  global::System.Boolean _SilenceVsanHclDuringUpgrade;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean EnableQuickboot 
+        public  global::System.Boolean EnableQuickboot 
         {
             // Same flag pattern as the other switches: copied only when supplied.
             get { return _EnableQuickboot; }
@@ -173,13 +173,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the enableQuickboot property was set.</summary>
         private bool _EnableQuickbootSpecified;
         /// <summary>Backing store of the enableQuickboot property.</summary>
-        private  System.Boolean _EnableQuickboot;
+        private  global::System.Boolean _EnableQuickboot;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean EvacuateOfflineVms 
+        public  global::System.Boolean EvacuateOfflineVms 
         {
             // Reads false when not supplied.
             get { return _EvacuateOfflineVms; }
@@ -192,13 +192,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the evacuateOfflineVms property was set.</summary>
         private bool _EvacuateOfflineVmsSpecified;
         /// <summary>Backing store of the evacuateOfflineVms property.</summary>
-        private  System.Boolean _EvacuateOfflineVms;
+        private  global::System.Boolean _EvacuateOfflineVms;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean DisableHac 
+        public  global::System.Boolean DisableHac 
         {
             // Reads false when not supplied.
             get { return _DisableHac; }
@@ -211,13 +211,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the disableHac property was set.</summary>
         private bool _DisableHacSpecified;
         /// <summary>Backing store of the disableHac property.</summary>
-        private  System.Boolean _DisableHac;
+        private  global::System.Boolean _DisableHac;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.Boolean DisableDpm 
+        public  global::System.Boolean DisableDpm 
         {
             // Reads false when not supplied.
             get { return _DisableDpm; }
@@ -230,13 +230,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the disableDpm property was set.</summary>
         private bool _DisableDpmSpecified;
         /// <summary>Backing store of the disableDpm property.</summary>
-        private  System.Boolean _DisableDpm;
+        private  global::System.Boolean _DisableDpm;
 
         /// <para type="description">Field value.</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.String PreRemediationPowerAction 
+        public  global::System.String PreRemediationPowerAction 
         {
             // Any string is accepted here; checks belong to Validate.
             get { return _PreRemediationPowerAction; }
@@ -249,7 +249,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the preRemediationPowerAction property was set.</summary>
         private bool _PreRemediationPowerActionSpecified;
         /// <summary>Backing store of the preRemediationPowerAction property.</summary>
-        private  System.String _PreRemediationPowerAction;
+        private  global::System.String _PreRemediationPowerAction;
 
         /// <summary>
         /// Builds one EsxUpgradeOptionsSpec per record from up to eleven optional fields, validates

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = false
         )]
-        public  System.String DatastoreName 
+        public  global::System.String DatastoreName 
         {
             // Returns null until set.
             get { return _DatastoreName; }
@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the datastoreName property was set.</summary>
         private bool _DatastoreNameSpecified;
         /// <summary>Backing store of the datastoreName property.</summary>
-        private  System.String _DatastoreName;
+        private  global::System.String _DatastoreName;
 
         /// <summary>
         /// Builds one FcSpec from the optional datastore name, validates it and writes it.

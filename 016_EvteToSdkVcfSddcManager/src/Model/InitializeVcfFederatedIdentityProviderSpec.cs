@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = true
         )]
-        public  System.String Name 
+        public  global::System.String Name 
         {
             // Returns null until set.
             get { return _Name; }
@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the name property was set.</summary>
         private bool _NameSpecified;
         /// <summary>Backing store of the name property.</summary>
-        private  System.String _Name;
+        private  global::System.String _Name;
 
         /// <para type="description">Directory details</para>
         /// <para type="link" uri="(Initialize-VcfIdentityProviderDirectory)"></para>
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             Mandatory = false
         )]
         [Obsolete()]
-        public  System.Int64 SyncClientTokenTTL 
+        public  global::System.Int64 SyncClientTokenTTL 
         {
             // Marked obsolete, but still copied to the result when given.
             get { return _SyncClientTokenTTL; }
@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the syncClientTokenTTL property was set.</summary>
         private bool _SyncClientTokenTTLSpecified;
         /// <summary>Backing store of the syncClientTokenTTL property.</summary>
-        private  System.Int64 _SyncClientTokenTTL;
+        private  global::System.Int64 _SyncClientTokenTTL;
 
         /// <summary>
         /// Builds one FederatedIdentityProviderSpec from the name, directory, OIDC settings and

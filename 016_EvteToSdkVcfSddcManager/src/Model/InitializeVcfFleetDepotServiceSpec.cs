@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         [Parameter(
             Mandatory = false
         )]
-        public  System.String Version 
+        public  global::System.String Version 
         {
             // Returns null until set.
             get { return _Version; }
@@ -34,13 +34,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the version property was set.</summary>
         private bool _VersionSpecified;
         /// <summary>Backing store of the version property.</summary>
-        private  System.String _Version;
+        private  global::System.String _Version;
 
         /// <para type="description">Fleet Depot service size</para>
         [Parameter(
             Mandatory = false
         )]
-        public  System.String Size 
+        public  global::System.String Size 
         {
             // Read back from the backing field; null when never supplied.
             get { return _Size; }
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>Whether the size property was set.</summary>
         private bool _SizeSpecified;
         /// <summary>Backing store of the size property.</summary>
-        private  System.String _Size;
+        private  global::System.String _Size;
 
         /// <summary>
         /// Builds one FleetDepotServiceSpec from the optional version and size, validates it and

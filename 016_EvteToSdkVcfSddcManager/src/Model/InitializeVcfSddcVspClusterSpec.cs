@@ -8,11 +8,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using Model = EvteTo.Bindings.Vcf.SddcManager.Model;
 
-    using EvteTo.Bindings.Common.RequestAdapter;
-    using EvteTo.Bindings.Common;
-    using EvteTo.Bindings.Common.Serializers;
-    using EvteTo.Bindings.Common.Model;
-    using SerializationContext = EvteTo.Binding.SerializationContext;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

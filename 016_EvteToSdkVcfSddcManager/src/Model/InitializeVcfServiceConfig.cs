@@ -144,7 +144,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceNode> _Nodes;
+        private global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceNode> _Nodes;
 
         private bool _NodesSpecified;
 

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceNodeAddress> _Addresses;
+        private global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceNodeAddress> _Addresses;
 
         private bool _AddressesSpecified;
 
@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<string> _Certificates;
+        private global::System.Collections.Generic.List<string> _Certificates;
 
         private bool _CertificatesSpecified;
 

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceConfig> _Services;
+        private global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.ServiceConfig> _Services;
 
         private bool _ServicesSpecified;
 

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<string> _VcenterIds;
+        private global::System.Collections.Generic.List<string> _VcenterIds;
 
         private bool _VcenterIdsSpecified;
 

@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<string> _CertChain;
+        private global::System.Collections.Generic.List<string> _CertChain;
 
         private bool _CertChainSpecified;
 
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<string> _ServerEndpoints;
+        private global::System.Collections.Generic.List<string> _ServerEndpoints;
 
         private bool _ServerEndpointsSpecified;
 

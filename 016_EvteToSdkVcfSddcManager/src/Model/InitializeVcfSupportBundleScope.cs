@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletModule;
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using System;

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Helper cmdlet to initialize UpgradeCommitSpec object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfUpgradeCommitSpec", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UpgradeCommitSpec))]
     public class InitializeVcfUpgradeCommitSpec : PSCmdlet
     {
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private bool _MarkForCancellation;
         private bool _MarkForCancellationSpecified;
 
-        private System.Collections.Generic.List<VcenterUpgradePatchSpec> _VcenterUpgradePatchSpecs;
+        private global::System.Collections.Generic.List<VcenterUpgradePatchSpec> _VcenterUpgradePatchSpecs;
         private bool _VcenterUpgradePatchSpecsSpecified;
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<VcenterUpgradePatchSpec> VcenterUpgradePatchSpecs {
+        public global::System.Collections.Generic.List<VcenterUpgradePatchSpec> VcenterUpgradePatchSpecs {
             get { return _VcenterUpgradePatchSpecs; }
             set {
                 _VcenterUpgradePatchSpecs = value;

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Helper cmdlet to initialize UpgradeSpec object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UpgradeSpec))]
     public class InitializeVcfUpgradeSpec : PSCmdlet
     {
@@ -39,13 +39,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private bool _DraftMode;
         private bool _DraftModeSpecified;
 
-        private System.Collections.Generic.List<ResourceUpgradeSpec> _ResourceUpgradeSpecs;
+        private global::System.Collections.Generic.List<ResourceUpgradeSpec> _ResourceUpgradeSpecs;
         private bool _ResourceUpgradeSpecsSpecified;
 
-        private System.Collections.Generic.List<NsxtUpgradeUserInputSpec> _NsxtUpgradeUserInputSpecs;
+        private global::System.Collections.Generic.List<NsxtUpgradeUserInputSpec> _NsxtUpgradeUserInputSpecs;
         private bool _NsxtUpgradeUserInputSpecsSpecified;
 
-        private System.Collections.Generic.List<VcenterUpgradeUserInputSpec> _VcenterUpgradeUserInputSpecs;
+        private global::System.Collections.Generic.List<VcenterUpgradeUserInputSpec> _VcenterUpgradeUserInputSpecs;
         private bool _VcenterUpgradeUserInputSpecsSpecified;
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<ResourceUpgradeSpec> ResourceUpgradeSpecs {
+        public global::System.Collections.Generic.List<ResourceUpgradeSpec> ResourceUpgradeSpecs {
             get { return _ResourceUpgradeSpecs; }
             set {
                 _ResourceUpgradeSpecs = value;
@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<NsxtUpgradeUserInputSpec> NsxtUpgradeUserInputSpecs {
+        public global::System.Collections.Generic.List<NsxtUpgradeUserInputSpec> NsxtUpgradeUserInputSpecs {
             get { return _NsxtUpgradeUserInputSpecs; }
             set {
                 _NsxtUpgradeUserInputSpecs = value;
@@ -138,7 +138,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<VcenterUpgradeUserInputSpec> VcenterUpgradeUserInputSpecs {
+        public global::System.Collections.Generic.List<VcenterUpgradeUserInputSpec> VcenterUpgradeUserInputSpecs {
             get { return _VcenterUpgradeUserInputSpecs; }
             set {
                 _VcenterUpgradeUserInputSpecs = value;

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Helper cmdlet to initialize UplinkProfile object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfUplinkProfile", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UplinkProfile))]
     public class InitializeVcfUplinkProfile : PSCmdlet
     {
@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private string _Name;
         private bool _NameSpecified;
 
-        private System.Collections.Generic.List<TeamingSpec> _Teamings;
+        private global::System.Collections.Generic.List<TeamingSpec> _Teamings;
         private bool _TeamingsSpecified;
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private uint _TransportVlan;
         private bool _TransportVlanSpecified;
 
-        private System.Collections.Generic.Dictionary<string, string> _SupportedTeamingPolicies;
+        private global::System.Collections.Generic.Dictionary<string, string> _SupportedTeamingPolicies;
         private bool _SupportedTeamingPoliciesSpecified;
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<TeamingSpec> Teamings {
+        public global::System.Collections.Generic.List<TeamingSpec> Teamings {
             get { return _Teamings; }
             set {
                 _Teamings = value;
@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.Dictionary<string, string> SupportedTeamingPolicies {
+        public global::System.Collections.Generic.Dictionary<string, string> SupportedTeamingPolicies {
             get { return _SupportedTeamingPolicies; }
             set {
                 _SupportedTeamingPolicies = value;

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Helper cmdlet to initialize VMNicInfo object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfVMNicInfo", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VMNicInfo))]
     public class InitializeVcfVMNicInfo : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Helper cmdlet to initialize VSANNetworkSpec object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfVSANNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VSANNetworkSpec))]
     public class InitializeVcfVSANNetworkSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Helper cmdlet to initialize VasaProvider object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VasaProvider))]
     public class InitializeVcfVasaProvider : PSCmdlet
     {
@@ -31,10 +31,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Both lists are mandatory, but binding accepts an empty list. Whether an empty list is
         /// rejected depends on Validate.
         /// </summary>
-        private System.Collections.Generic.List<StorageContainer> _StorageContainers;
+        private global::System.Collections.Generic.List<StorageContainer> _StorageContainers;
         private bool _StorageContainersSpecified;
 
-        private System.Collections.Generic.List<VasaUser> _Users;
+        private global::System.Collections.Generic.List<VasaUser> _Users;
         private bool _UsersSpecified;
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<StorageContainer> StorageContainers {
+        public global::System.Collections.Generic.List<StorageContainer> StorageContainers {
             get { return _StorageContainers; }
             set {
                 _StorageContainers = value;
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<VasaUser> Users {
+        public global::System.Collections.Generic.List<VasaUser> Users {
             get { return _Users; }
             set {
                 _Users = value;

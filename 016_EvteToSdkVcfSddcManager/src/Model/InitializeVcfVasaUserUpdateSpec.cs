@@ -6,7 +6,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using ServiceContracts = EvteTo.Binding.OpenApi.ServiceContracts;
 using Dynamic = System.Dynamic;
 using VcfApi = EvteTo.Bindings.Vcf.SddcManager;
 using EvteTo.Sdk.Vcf.SddcManager;

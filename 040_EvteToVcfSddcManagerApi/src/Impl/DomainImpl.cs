@@ -8,6 +8,7 @@ using EvteTo.Vcf.SddcManager.Api.Model;
 using EvteTo.Vcf.SddcManager.Api.Resources;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
+using DomainInfo = EvteTo.Vcf.SddcManager.Api.Model.DomainInfo;
 
 namespace EvteTo.Vcf.SddcManager.Api.Impl
 {

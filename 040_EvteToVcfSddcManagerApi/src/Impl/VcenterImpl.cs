@@ -30,7 +30,6 @@ namespace EvteTo.Vcf.SddcManager.Api.Impl {
                 Domain = new DomainId { Self = rawData.Domain?.Id },
                 Id = new VcenterId { Self = Transformations.AssumeNotNull(rawData.Id) },
                 Name = Transformations.AssumeNotNull(rawData.Fqdn),
-                Status = rawData.Status,
                 Version = rawData.Version,
             };
         }
