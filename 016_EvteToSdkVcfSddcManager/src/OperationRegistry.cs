@@ -28,18 +28,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         }
 
 
-        /// <summary>
-        /// Each of these factories wraps the caller's HTTP accessor in a client for one API area.
-        /// The accessor is passed through as given and never replaced, so every client built from
-        /// the same accessor sends its requests over that one connection and shares its settings. A
-        /// null accessor is not checked here; what happens then is up to the client's constructor.
-        /// </summary>
-        private BindingOpenAPI.Client.IApiAccessor GetALBClustersApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            // A new client object is created on every call; nothing is cached, so two calls with
-            // the same accessor yield two distinct clients that share only the accessor.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ALBClustersApi(accessor); 
-        }
 
         /// <summary>
         /// The factories are private and are not called anywhere in this file, so renaming or
@@ -51,20 +39,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.BackupRestoreApi(accessor); 
         }
 
-        /// <summary>
-        /// The factory's name follows the pattern "Get" + client type name + "Accessor", and the
-        /// client type is always built in the same namespace. Keeping that pattern when adding an
-        /// area keeps the list uniform and easy to check against the client types.
-        /// </summary>
-        private BindingOpenAPI.Client.IApiAccessor GetBrownfieldImportApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.BrownfieldImportApi(accessor); 
-        }
 
-        private BindingOpenAPI.Client.IApiAccessor GetBundlesApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi(accessor); 
-        }
 
         /// <summary>
         /// Letter case in the area names is kept exactly as in the client type names, so this
@@ -85,10 +60,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.CertificatesApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetCheckSetsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.CheckSetsApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetClustersApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -150,10 +121,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.HostsApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetIdentityProviderPrecheckApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.IdentityProviderPrecheckApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetIdentityProvidersApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -165,10 +132,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.LicenseKeysApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetManifestsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ManifestsApi(accessor); 
-        }
 
         /// <summary>
         /// NSXTClustersApi and NsxTEdgeClustersApi differ in letter case as well as in name; both
@@ -185,55 +148,22 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.NetworkPoolsApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetNotificationsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.NotificationsApi(accessor); 
-        }
 
-        private BindingOpenAPI.Client.IApiAccessor GetNsxTEdgeClustersApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi(accessor); 
-        }
 
-        private BindingOpenAPI.Client.IApiAccessor GetPSCsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.PSCsApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetPersonalitiesApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Vcf.SddcManager.Api.PersonalitiesApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetProductBinariesApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProductBinariesApi(accessor); 
-        }
 
-        /// <summary>
-        /// ProductVersionCatalogApi and ProductVersionCatalogsApi are two different client types
-        /// whose names differ by one letter. Each has its own factory, and mixing them up compiles
-        /// cleanly while sending requests to the wrong area.
-        /// </summary>
-        private BindingOpenAPI.Client.IApiAccessor GetProductVersionCatalogApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProductVersionCatalogApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetProductVersionCatalogsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
             return new EvteTo.Bindings.Vcf.SddcManager.Api.ProductVersionCatalogsApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetProxyConfigurationApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProxyConfigurationApi(accessor); 
-        }
 
-        private BindingOpenAPI.Client.IApiAccessor GetReleasesApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetRepositoryImagesApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -250,10 +180,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.ResourceWarningsApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetSOSApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.SOSApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetSddcManagerConfigurationApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -279,14 +205,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.ServicesConfigApi(accessor); 
         }
 
-        /// <summary>
-        /// SystemApi and SystemConfigurationApi are separate clients even though both concern
-        /// system settings; each is built only by its own factory.
-        /// </summary>
-        private BindingOpenAPI.Client.IApiAccessor GetSystemApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.SystemApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetSystemConfigurationApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -343,10 +261,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.UsersApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetVCFManagementComponentsApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.VCFManagementComponentsApi(accessor); 
-        }
 
         private BindingOpenAPI.Client.IApiAccessor GetVCentersApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
         {
@@ -372,19 +286,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             return new EvteTo.Bindings.Vcf.SddcManager.Api.VasaProvidersApi(accessor); 
         }
 
-        private BindingOpenAPI.Client.IApiAccessor GetVcfServicesApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.VcfServicesApi(accessor); 
-        }
 
-        /// <summary>
-        /// This is the last area in the list. The factories are ordered alphabetically by type
-        /// name, upper case before lower case where names share a prefix, which makes a missing or
-        /// duplicated area easy to spot when the list is compared with the client types.
-        /// </summary>
-        private BindingOpenAPI.Client.IApiAccessor GetVersionAliasesForBundleComponentTypeApiAccessor(EvteTo.Binding.OpenApi.Client.IHttpApiAccessor accessor)
-        {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi(accessor); 
-        }
     }
 }

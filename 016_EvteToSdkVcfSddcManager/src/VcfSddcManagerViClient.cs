@@ -11,6 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Connectivity;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.VimAutomation.Sdk.Util10;
+using HttpMethod = System.Net.Http.HttpMethod;
 
 namespace EvteTo.Sdk.Vcf.SddcManager {
 	public class VcfSddcManagerViClient : OpenApiBaseVIClient {

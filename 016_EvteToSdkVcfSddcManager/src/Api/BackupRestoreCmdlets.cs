@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -180,7 +180,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -218,7 +218,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)
@@ -254,7 +254,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override BackupRestoreApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new BackupRestoreApi(client, client, configuration);
+            return new BackupRestoreApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(BackupRestoreApi api)

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
                                                 EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
                 // The same client is passed twice, filling both client slots of the proxy
                 // constructor.
-                return new CheckSetsApi(client, client, configuration);
+                return new CheckSetsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override CheckSetsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, 
                                                 EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-                return new CheckSetsApi(client, client, configuration);
+                return new CheckSetsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
@@ -104,7 +104,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override CheckSetsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, 
                                                 EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-                return new CheckSetsApi(client, client, configuration);
+                return new CheckSetsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
@@ -142,7 +142,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override CheckSetsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, 
                                                 EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-                return new CheckSetsApi(client, client, configuration);
+                return new CheckSetsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {

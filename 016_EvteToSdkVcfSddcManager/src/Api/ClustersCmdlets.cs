@@ -64,7 +64,7 @@ public class InvokeVcfGetClusterDatastores : OpenApiInvokeCmdlet2<ClustersApi>
     protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The same ApiClient instance is passed for both client arguments of the proxy.
-        return new ClustersApi(client, client, configuration);
+        return new ClustersApi(client, client, configuration, null);
     }
 
     /// <summary>
@@ -147,7 +147,7 @@ public class InvokeVcfGetClusterImageCompliance : OpenApiInvokeCmdlet2<ClustersA
     /// <returns>The new proxy object.</returns>
     protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new ClustersApi(client, client, configuration);
+        return new ClustersApi(client, client, configuration, null);
     }
 
     /// <summary>
@@ -225,7 +225,7 @@ public class InvokeVcfGetClusterNetworkConfiguration : OpenApiInvokeCmdlet2<Clus
     /// <returns>The new proxy object.</returns>
     protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new ClustersApi(client, client, configuration);
+        return new ClustersApi(client, client, configuration, null);
     }
 
     /// <summary>
@@ -294,7 +294,7 @@ public class InvokeVcfGetClusterNetworkConfigurationCriteria : OpenApiInvokeCmdl
     /// <returns>The new proxy object.</returns>
     protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new ClustersApi(client, client, configuration);
+        return new ClustersApi(client, client, configuration, null);
     }
 
     /// <summary>
@@ -369,7 +369,7 @@ public class InvokeVcfGetClusterNetworkConfigurationQueryResponse : OpenApiInvok
     /// <returns>The new proxy object.</returns>
     protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-        return new ClustersApi(client, client, configuration);
+        return new ClustersApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client is passed twice, so one client object serves both roles the
             // ClustersApi constructor takes.
-            return new ClustersApi(client, client, configuration);
+            return new ClustersApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // One client object fills both client arguments of ClustersApi.
-            return new ClustersApi(client, client, configuration);
+            return new ClustersApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ClustersApi(client, client, configuration);
+            return new ClustersApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		/// ApiClient instance serves both roles for this proxy.
 		/// </summary>
 		protected override HcxManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-			=> new HcxManagersApi(client, client, configuration);
+			=> new HcxManagersApi(client, client, configuration, null);
 
 		/// <summary>
 		/// The base class enumerates this sequence and emits each yielded item as cmdlet output.
@@ -118,7 +118,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		/// One client instance fills both of the first two constructor arguments.
 		/// </summary>
 		protected override HcxManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-			=> new HcxManagersApi(client, client, configuration);
+			=> new HcxManagersApi(client, client, configuration, null);
 
 		/// <summary>
 		/// Yields zero or more version items; an empty sequence means no compatible versions were
@@ -185,7 +185,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		/// One client instance fills both of the first two constructor arguments.
 		/// </summary>
 		protected override HcxManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-			=> new HcxManagersApi(client, client, configuration);
+			=> new HcxManagersApi(client, client, configuration, null);
 
 		/// <summary>
 		/// Yields exactly one item, the fetched validation.
@@ -239,7 +239,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		/// One client instance fills both of the first two constructor arguments.
 		/// </summary>
 		protected override HcxManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-			=> new HcxManagersApi(client, client, configuration);
+			=> new HcxManagersApi(client, client, configuration, null);
 
 		/// <summary>
 		/// Yields zero or more managers; an empty sequence means none were returned for the domain.
@@ -312,7 +312,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		/// One client instance fills both of the first two constructor arguments.
 		/// </summary>
 		protected override HcxManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-			=> new HcxManagersApi(client, client, configuration);
+			=> new HcxManagersApi(client, client, configuration, null);
 
 		/// <summary>
 		/// Yields exactly one item, the task returned by the undeploy call.

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override IdentityProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new IdentityProvidersApi(client, client, configuration);
+            return new IdentityProvidersApi(client, client, configuration, null);
         }
 
         /// <summary>

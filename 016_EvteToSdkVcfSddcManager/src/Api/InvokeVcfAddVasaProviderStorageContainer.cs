@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             get { return "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override VasaProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VasaProvidersApi(client, client, configuration);
+            return new VasaProvidersApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
         /// <summary>

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             // The client is passed twice because the proxy constructor takes separate synchronous
             // and asynchronous clients, and one ApiClient serves both roles. A new proxy is built
             // for each call, so no state carries over between servers.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override bool SuppressShouldProcess { get { return  "get".Equals("PUT", StringComparison.OrdinalIgnoreCase) || true; }}
         protected override SystemConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object is passed for both client arguments of the proxy.
-            return new SystemConfigurationApi(client, client, configuration);
+            return new SystemConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CertificatesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // One client instance serves as both of the first two constructor arguments.
-            return new CertificatesApi(client, client, configuration);
+            return new CertificatesApi(client, client, configuration, null);
         }
 
         /// <summary>

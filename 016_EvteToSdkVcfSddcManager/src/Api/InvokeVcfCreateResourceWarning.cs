@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     
         protected override ResourceWarningsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceWarningsApi(client, client, configuration);
+            return new ResourceWarningsApi(client, client, configuration, null);
         }
     
         // One creation request is made per bound spec.

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.BundlesApi api) {

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override DepotSettingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient fills both the synchronous and the asynchronous client roles.
-            return new DepotSettingsApi(client, client, configuration); 
+            return new DepotSettingsApi(client, client, configuration, null); 
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new DomainsApi(client, client, configuration);
+            return new DomainsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DomainsApi api)

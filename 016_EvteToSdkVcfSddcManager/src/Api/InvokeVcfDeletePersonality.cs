@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         }
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.PersonalitiesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-		    return new EvteTo.Bindings.Vcf.SddcManager.Api.PersonalitiesApi(client, client, configuration);
+		    return new EvteTo.Bindings.Vcf.SddcManager.Api.PersonalitiesApi(client, client, configuration, null);
 	    }
 
         /// <summary>

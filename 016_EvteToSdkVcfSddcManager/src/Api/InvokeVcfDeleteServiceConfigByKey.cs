@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override bool SuppressShouldProcess
         {
             // Although "get" differs from "DELETE", "|| true" makes this always true.
-            get { return "get".Equals("DELETE", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("DELETE", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override ServicesConfigApi CreateApiProxy(
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new ServicesConfigApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

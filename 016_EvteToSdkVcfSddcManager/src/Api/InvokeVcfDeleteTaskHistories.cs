@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// One ApiClient fills both client roles of TasksApi.
         /// </summary>
         protected override TasksApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }        
 
         /// <summary>

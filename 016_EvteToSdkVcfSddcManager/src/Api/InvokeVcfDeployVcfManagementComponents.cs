@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             // A VCFManagementComponentsApi proxy is built here, with the same client object passed
             // for both of the first two constructor arguments.
             return new EvteTo.Bindings.Vcf.SddcManager.Api.VCFManagementComponentsApi
-                (client, client, configuration);
+                (client, client, configuration, null);
         }
 
         /// <summary>Calls API proxy's method implementing API operation.</summary>

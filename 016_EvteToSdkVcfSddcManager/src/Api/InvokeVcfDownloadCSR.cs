@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CertificatesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client is passed twice, once for each of the first two arguments.
-            return new CertificatesApi(client, client, configuration);
+            return new CertificatesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CertificatesApi api)

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     
         protected override SOSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SOSApi(client, client, configuration);
+            return new SOSApi(client, client, configuration, null);
         }
     
         // The whole archive is yielded as a single byte array object.

@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     
         protected override SOSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SOSApi(client, client, configuration);
+            return new SOSApi(client, client, configuration, null);
         }
     
         // Yields one byte array holding the complete bundle for this ID.

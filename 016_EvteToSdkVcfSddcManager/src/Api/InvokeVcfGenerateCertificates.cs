@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CertificatesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // Both of the first two constructor arguments take the same client.
-            return new CertificatesApi(client, client, configuration);
+            return new CertificatesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -34,12 +34,12 @@ public class InvokeVcfGetCSRs : OpenApiInvokeCmdlet2<CertificatesApi>
 
 
 
-    "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true
+    "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true
     ;
 
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
-    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
+    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration, null);
     protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
                             // Yields one page of requests for the given Id. Piping in several Ids
                             // runs this once for each of them.

@@ -30,7 +30,7 @@ public class InvokeVcfGetCertificateAuthorities : OpenApiInvokeCmdlet2<Certifica
 
 
 
-    "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true
+    "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true
     ;
 
     /// <summary>
@@ -38,7 +38,7 @@ public class InvokeVcfGetCertificateAuthorities : OpenApiInvokeCmdlet2<Certifica
     /// </summary>
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
-    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
+    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration, null);
     protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
                             // Called with no arguments. The result is declared as a page of
                             // authorities, not a single item.

@@ -37,12 +37,12 @@ public class InvokeVcfGetCertificateAuthorityById : OpenApiInvokeCmdlet2<Certifi
 
 
 
-    "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true
+    "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true
     ;
 
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
-    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
+    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration, null);
     protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
                             // Id is passed to the client exactly as given. No further check runs
                             // here, only the usual mandatory binding.

@@ -48,12 +48,12 @@ public class InvokeVcfGetCertificatesByDomain : OpenApiInvokeCmdlet2<Certificate
 
 
 
-    "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true
+    "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true
     ;
 
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
-    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
+    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration, null);
     protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
         // The argument order must match the client signature: Id, ExcludeResourceType, PageNumber,
         // PageSize.

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, filling both of the first two constructor parameters.
-            return new DomainsApi(client, client, configuration);
+            return new DomainsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DomainsApi api)

@@ -66,7 +66,7 @@ protected override bool SuppressShouldProcess { get { return ("get".Equals("GET"
 /// The same ApiClient instance is passed as both the sync and the async client.
 /// </summary>
 protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-return new ClustersApi(client, client, configuration);
+return new ClustersApi(client, client, configuration, null);
 }
 protected override IEnumerable CallApiProxy(ClustersApi api) {
 

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             // The one ApiClient fills both the synchronous and asynchronous client slots of the
             // proxy. The configuration carries the connection settings for the server being
             // called, so each server gets its own proxy.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration, null);
         }
 
         /// <summary>

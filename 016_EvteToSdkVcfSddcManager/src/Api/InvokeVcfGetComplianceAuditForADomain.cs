@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             // The same ApiClient goes in twice, as the synchronous and the asynchronous client.
             // Keep this argument order in step with the other compliance cmdlets, which build the
             // proxy the same way.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // One ApiClient serves as both the synchronous and asynchronous client of the proxy.
             // The configuration passed alongside belongs to the server currently being called.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // As in the other compliance cmdlets, the single client fills both client parameters
             // of the proxy constructor.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The ApiClient appears twice because the proxy takes a synchronous client and an
             // asynchronous client, and this one object covers both.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ComplianceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient is passed twice, serving as both the synchronous and the
             // asynchronous client of the proxy.
-            return new CredentialsApi(client, client, configuration); 
+            return new CredentialsApi(client, client, configuration, null); 
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client object is passed for two constructor arguments, so one ApiClient
             // serves both of those roles for this proxy.
-            return new HostsApi(client, client, configuration);
+            return new HostsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(HostsApi api)

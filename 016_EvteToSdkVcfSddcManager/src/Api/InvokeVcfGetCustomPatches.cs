@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override FlexibleProductPatchesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new FlexibleProductPatchesApi(client, client, configuration);
+            return new FlexibleProductPatchesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(FlexibleProductPatchesApi api)

@@ -64,7 +64,7 @@ protected override string OpenAPIOperationId
 /// </summary>
 protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true); } }
 protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-return new ClustersApi(client, client, configuration);
+return new ClustersApi(client, client, configuration, null);
 }
 protected override IEnumerable CallApiProxy(ClustersApi api) {
 

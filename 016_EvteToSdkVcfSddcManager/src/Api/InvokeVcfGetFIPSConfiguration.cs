@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client object is passed for both the synchronous and asynchronous client
             // arguments.
-            return new FIPSModeDetailsApi(client, client, configuration);
+            return new FIPSModeDetailsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(FIPSModeDetailsApi api)

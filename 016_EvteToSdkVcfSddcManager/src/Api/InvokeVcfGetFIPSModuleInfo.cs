@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override FIPSModeDetailsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new FIPSModeDetailsApi(client, client, configuration);
+            return new FIPSModeDetailsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(FIPSModeDetailsApi api)

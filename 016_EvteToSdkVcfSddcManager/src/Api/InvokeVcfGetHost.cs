@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // One client instance is passed for two constructor arguments, so the same ApiClient
             // fills both of those roles.
-            return new HostsApi(client, client, configuration);
+            return new HostsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(HostsApi api)

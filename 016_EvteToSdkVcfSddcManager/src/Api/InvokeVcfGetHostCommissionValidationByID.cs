@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The client object goes in for two constructor arguments, so one ApiClient covers
             // both of those roles.
-            return new HostsApi(client, client, configuration);
+            return new HostsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(HostsApi api)

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client is supplied twice to the constructor, so one ApiClient fills both
             // roles.
-            return new HostsApi(client, client, configuration);
+            return new HostsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(HostsApi api)

@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // Both client arguments receive the same object, so one ApiClient serves both roles.
-            return new HostsApi(client, client, configuration);
+            return new HostsApi(client, client, configuration, null);
         }
 
         // All fifteen optional filters and paging values are forwarded exactly as bound. Any left

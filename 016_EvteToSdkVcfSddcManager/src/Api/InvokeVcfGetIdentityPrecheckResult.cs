@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override IdentityProviderPrecheckApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new IdentityProviderPrecheckApi(client, client, configuration);
+            return new IdentityProviderPrecheckApi(client, client, configuration, null);
         }
 
         /// <summary>

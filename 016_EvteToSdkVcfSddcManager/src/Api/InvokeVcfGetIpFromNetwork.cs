@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client object is passed twice, filling both client slots of the proxy
             // constructor.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.NetworkPoolsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.NetworkPoolsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.NetworkPoolsApi api)

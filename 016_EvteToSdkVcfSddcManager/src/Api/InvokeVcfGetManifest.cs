@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// arguments.
         /// </summary>
         protected override ManifestsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ManifestsApi(client, client, configuration);
+            return new ManifestsApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>

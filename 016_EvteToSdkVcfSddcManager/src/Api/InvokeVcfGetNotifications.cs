@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override NotificationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NotificationsApi(client, client, configuration);
+            return new NotificationsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(NotificationsApi api)
         {

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
         protected override UpgradablesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new UpgradablesApi(client, client, configuration);
+            new UpgradablesApi(client, client, configuration, null);
 
         /// <summary>
         /// BundleId is optional and is passed through as null when omitted.

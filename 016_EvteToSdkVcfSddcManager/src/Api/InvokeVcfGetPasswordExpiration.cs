@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // One ApiClient fills both client roles of the proxy, so both share the same
             // connection settings.
-            return new CredentialsApi(client, client, configuration); 
+            return new CredentialsApi(client, client, configuration, null); 
         }
 
         /// <summary>

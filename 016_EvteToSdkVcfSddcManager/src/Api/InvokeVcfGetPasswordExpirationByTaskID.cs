@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The single ApiClient is passed as both the synchronous and the asynchronous client.
-            return new CredentialsApi(client, client, configuration); 
+            return new CredentialsApi(client, client, configuration, null); 
         }
 
         /// <summary>

@@ -40,12 +40,12 @@ public class InvokeVcfGetResourceCertificatesValidationByID : OpenApiInvokeCmdle
 
 
 
-    "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true
+    "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true
     ;
 
     protected override string DefaultConnectionsVarName {get;} = $"global:defaultSddcManagerConnections";
 
-    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration);
+    protected override CertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CertificatesApi(client, client, configuration, null);
     protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
         // Id comes first, then ValidationId, in the order the client method expects.
         yield return api.GetResourceCertificatesValidationByID(

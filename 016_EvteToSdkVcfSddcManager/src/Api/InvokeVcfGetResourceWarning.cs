@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     
         protected override ResourceWarningsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceWarningsApi(client, client, configuration);
+            return new ResourceWarningsApi(client, client, configuration, null);
         }
     
         // The ID is passed through unchanged to the proxy.

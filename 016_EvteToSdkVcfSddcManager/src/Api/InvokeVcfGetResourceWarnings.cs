@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     
         protected override ResourceWarningsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceWarningsApi(client, client, configuration);
+            return new ResourceWarningsApi(client, client, configuration, null);
         }
     
         // Argument order must follow the proxy signature: type, IDs, names.

@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // Always true: the trailing "|| true" makes the result independent of the method-name
             // comparison.
-            get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override SddcManagersApi CreateApiProxy(
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new SddcManagersApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // Returns true for every call because of "|| true"; the string comparison alone would
             // not change that.
-            get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override SddcManagersApi CreateApiProxy(
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new SddcManagersApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override bool SuppressShouldProcess
         {
             // The "|| true" forces this to true regardless of the compared strings.
-            get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override SddcManagersApi CreateApiProxy(
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new SddcManagersApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override bool SuppressShouldProcess { get { return  "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; }}
         protected override SystemApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object is passed for both client arguments of the proxy.
-            return new SystemApi(client, client, configuration);
+            return new SystemApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration){
             // The client is passed for both the synchronous and asynchronous slots of the proxy.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration, null);
         }
 
         protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration){
             // The same client fills both client arguments of the proxy constructor.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration, null);
         }
 
         protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){

@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration){
             // The client serves as both the synchronous and asynchronous client of the proxy.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration, null);
         }
 
         protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// parameters.
         /// </summary>
         protected override TaskSettingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TaskSettingsApi(client, client, configuration);
+            return new TaskSettingsApi(client, client, configuration, null);
         }        
 
         /// <summary>

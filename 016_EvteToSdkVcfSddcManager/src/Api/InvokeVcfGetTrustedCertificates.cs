@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// constructor takes.
         /// </summary>
         protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new TrustedCertificatesApi(client, client, configuration);
+            new TrustedCertificatesApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(TrustedCertificatesApi api)
         {

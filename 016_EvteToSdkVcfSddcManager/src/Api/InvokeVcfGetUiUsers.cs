@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             // one client serves both roles the proxy takes; the configuration comes from the base
             // class unchanged.
             return new EvteTo.Bindings.Vcf.SddcManager.Api.UsersApi
-                (client, client, configuration);
+                (client, client, configuration, null);
         }
 
         /// <summary>Calls API proxy's method implementing API operation.</summary>

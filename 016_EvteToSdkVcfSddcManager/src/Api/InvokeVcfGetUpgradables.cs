@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
         protected override UpgradablesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new UpgradablesApi(client, client, configuration);
+            new UpgradablesApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(UpgradablesApi api)
         {

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
         protected override UpgradablesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new UpgradablesApi(client, client, configuration);
+            new UpgradablesApi(client, client, configuration, null);
 
         /// <summary>
         /// TargetVersion is optional and passed as null when omitted.

@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
 		protected override UpgradesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-			new UpgradesApi(client, client, configuration);
+			new UpgradesApi(client, client, configuration, null);
 
 		/// <summary>
 		/// Being an iterator, the request runs only when the base class enumerates it, and it

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
 		protected override UpgradesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-			new UpgradesApi(client, client, configuration);
+			new UpgradesApi(client, client, configuration, null);
 
 		protected override IEnumerable CallApiProxy(UpgradesApi api)
 		{

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             // The same client object fills both of the first two constructor arguments, so one
             // connection handles both roles the proxy needs.
             return new EvteTo.Bindings.Vcf.SddcManager.Api.UsersApi
-                (client, client, configuration);
+                (client, client, configuration, null);
         }
 
         /// <summary>Calls API proxy's method implementing API operation.</summary>

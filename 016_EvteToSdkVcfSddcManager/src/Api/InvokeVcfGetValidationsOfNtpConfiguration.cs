@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// <inheritdoc/>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
         /// <inheritdoc/>
-        protected override EvteToBinding.SystemConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) { return new EvteToBinding.SystemConfigurationApi(client, client, configuration); }
+        protected override EvteToBinding.SystemConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) { return new EvteToBinding.SystemConfigurationApi(client, client, configuration, null); }
         /// <inheritdoc/>
         protected override System.Collections.IEnumerable CallApiProxy(EvteToBinding.SystemConfigurationApi api)
         {

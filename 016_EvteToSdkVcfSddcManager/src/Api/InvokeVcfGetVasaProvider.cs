@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override VasaProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VasaProvidersApi(client, client, configuration);
+            return new VasaProvidersApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       /// The client is passed both as the synchronous and the asynchronous client argument.
       /// </summary>
       protected override VCentersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new VCentersApi(client, client, configuration);
+        return new VCentersApi(client, client, configuration, null);
       }
 
       /// <summary>

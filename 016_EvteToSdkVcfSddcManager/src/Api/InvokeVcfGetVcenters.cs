@@ -80,14 +80,14 @@ public class InvokeVcfGetVcenters : OpenApiInvokeCmdlet2<VCentersApi>
     protected override string OpenAPIOperationId => "GetVcenters";
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.SuppressShouldProcess"/>
-    protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
+    protected override bool SuppressShouldProcess => "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true;
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.CreateApiProxy"/>
     protected override VCentersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The same client is passed as both the synchronous and asynchronous transport, so every
         // call from this proxy shares one connection and its settings.
-        return new VCentersApi(client, client, configuration);
+        return new VCentersApi(client, client, configuration, null);
     }
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.CallApiProxy(TApiProxy)"/>

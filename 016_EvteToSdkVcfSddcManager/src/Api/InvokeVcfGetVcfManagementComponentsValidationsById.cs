@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       }
 
       protected override VCFManagementComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-        return new VCFManagementComponentsApi(client, client, configuration);
+        return new VCFManagementComponentsApi(client, client, configuration, null);
       }
 
       /// <summary>

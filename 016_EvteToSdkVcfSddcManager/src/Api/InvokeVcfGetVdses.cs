@@ -47,18 +47,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration){
             // The same client is passed for both client parameters.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration, null);
         }
 
         protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
             // The API returns a whole list. It is unrolled below so that the pipeline receives
             // individual Vds objects, not the List declared in OutputType.
-            System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds> v = api.GetVdses(this.ClusterId);
+            global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds> v = api.GetVdses(this.ClusterId);
             
             // A null response is treated as an empty list, so the cmdlet writes nothing instead of
             // throwing. For example, a null result yields zero objects and a three-element list
             // yields three.
-            foreach (var i in (v != null ) ? (v) : (new System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>())) {
+            foreach (var i in (v != null ) ? (v) : (new global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>())) {
                 yield return i;
             };
         }

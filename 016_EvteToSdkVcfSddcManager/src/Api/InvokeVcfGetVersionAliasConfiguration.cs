@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             // The same client is passed twice, once for synchronous and once for asynchronous
             // calls, so both paths share the one connection and configuration prepared by the base
             // class.
-            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration);
+            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration, null);
         }
 
         /// <summary>

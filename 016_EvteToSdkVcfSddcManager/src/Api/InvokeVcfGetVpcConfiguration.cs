@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override NSXTClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed twice to the proxy constructor.
-            return new NSXTClustersApi(client, client, configuration);
+            return new NSXTClustersApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(NSXTClustersApi api)

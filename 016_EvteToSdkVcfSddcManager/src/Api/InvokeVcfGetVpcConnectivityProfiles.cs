@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override NSXTClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NSXTClustersApi(client, client, configuration);
+            return new NSXTClustersApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override VSanHclApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VSanHclApi(client, client, configuration);
+            return new VSanHclApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
         /// <summary>

@@ -44,14 +44,14 @@ public class InvokeVcfGetVsanHealthCheckByQueryID : OpenApiInvokeCmdlet2<VSANHea
     protected override string OpenAPIOperationId => "GetVsanHealthCheckByQueryID";
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.SuppressShouldProcess"/>
-    protected override bool SuppressShouldProcess => "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true;
+    protected override bool SuppressShouldProcess => "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true;
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.CreateApiProxy"/>
     protected override VSANHealthCheckApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
         // The same client serves as both the synchronous and asynchronous transport for this
         // health check proxy, so both use the connection chosen for the current server.
-        return new VSANHealthCheckApi(client, client, configuration);
+        return new VSANHealthCheckApi(client, client, configuration, null);
     }
 
     /// <inheritdoc cref="EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2{TApiProxy}.CallApiProxy(TApiProxy)"/>

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CacheApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed as both of the first two constructor arguments.
-            return new CacheApi(client, client, configuration);
+            return new CacheApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CacheApi api)

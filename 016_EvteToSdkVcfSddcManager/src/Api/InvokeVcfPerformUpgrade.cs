@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true;
 
 		protected override UpgradesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-			new UpgradesApi(client, client, configuration);
+			new UpgradesApi(client, client, configuration, null);
 
 		/// <summary>
 		/// Sends the spec unchanged and yields the single returned task when the base class

@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             }
         }
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi api) {
             yield return api.QueryDomainImageCompliance(DomainId, DomainImageComplianceQuerySpec);

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       // The same client is passed as both the first and second argument, together with the
       // configuration for the connection.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // The server returns nothing for a removal, so the call is made for its effect and the

@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       // One client serves as both of the first two arguments. A new proxy is built from the
       // configuration each time this is called.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // Unlike the removal and auto-renew commands, this one yields the returned object, which

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
       // The client fills both of the first two arguments of the proxy constructor.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // The result of the call is yielded, so one Task-typed object is emitted for each

@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient serves as both the synchronous and the asynchronous client of the
             // proxy.
-            return new CredentialsApi(client, client, configuration); 
+            return new CredentialsApi(client, client, configuration, null); 
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same client object fills both of the first two ManifestsApi constructor arguments.
         /// </summary>
         protected override ManifestsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ManifestsApi(client, client, configuration);
+            return new ManifestsApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       // The client is passed twice, as the first and second arguments, along with the
       // configuration.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // This sets the global auto-renew configuration and has no domain Id. The pipeline input

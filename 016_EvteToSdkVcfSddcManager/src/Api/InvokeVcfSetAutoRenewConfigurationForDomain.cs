@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
       // The same client serves as the first two arguments of the proxy.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // This is the per-domain form of the auto-renew update. The domain Id is piped in, and the

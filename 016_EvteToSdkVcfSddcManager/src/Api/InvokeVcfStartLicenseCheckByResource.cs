@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// arguments.
         /// </summary>
         protected override LicenseKeysApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new LicenseKeysApi(client, client, configuration);
+            return new LicenseKeysApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>

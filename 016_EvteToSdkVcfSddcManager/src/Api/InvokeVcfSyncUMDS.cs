@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
         protected override UMDSApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new UMDSApi(client, client, configuration);
+            new UMDSApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(UMDSApi api)
         {

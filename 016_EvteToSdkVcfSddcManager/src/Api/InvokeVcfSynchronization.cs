@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         }
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.BrownfieldImportApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.BrownfieldImportApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.BrownfieldImportApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.BrownfieldImportApi api) {

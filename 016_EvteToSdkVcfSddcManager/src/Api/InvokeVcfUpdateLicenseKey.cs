@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same client object fills both of the first two LicenseKeysApi constructor arguments.
         /// </summary>
         protected override LicenseKeysApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new LicenseKeysApi(client, client, configuration);
+            return new LicenseKeysApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>

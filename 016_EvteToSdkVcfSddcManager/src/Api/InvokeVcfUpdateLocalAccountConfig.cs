@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client object fills both of the first two constructor arguments.
             return new EvteTo.Bindings.Vcf.SddcManager.Api.UsersApi
-                (client, client, configuration);
+                (client, client, configuration, null);
         }
 
         /// <summary>Calls API proxy's method implementing API operation.</summary>

@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The comparison here is "get" against "PATCH", which is false, but "|| true" still
             // makes the property always true.
-            get { return "get".Equals("PATCH", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("PATCH", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override SddcManagersApi CreateApiProxy(
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new SddcManagersApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

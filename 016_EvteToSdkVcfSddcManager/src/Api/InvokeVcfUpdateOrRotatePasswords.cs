@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // One ApiClient is passed for both client roles of the proxy.
-            return new CredentialsApi(client, client, configuration); 
+            return new CredentialsApi(client, client, configuration, null); 
         }
 
         /// <summary>

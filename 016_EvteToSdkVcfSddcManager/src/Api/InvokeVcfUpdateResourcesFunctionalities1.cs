@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         // The same client instance fills both client arguments of the generated proxy.
         protected override ResourceFunctionalitiesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceFunctionalitiesApi(client, client, configuration);
+            return new ResourceFunctionalitiesApi(client, client, configuration, null);
         }
     
         // Yields exactly one result per pipeline input, since this is an iterator with a single

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same ApiClient serves as both the synchronous and asynchronous client.
         /// </summary>
         protected override TaskSettingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TaskSettingsApi(client, client, configuration);
+            return new TaskSettingsApi(client, client, configuration, null);
         }        
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 		protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true;
 
 		protected override UpgradesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) =>
-			new UpgradesApi(client, client, configuration);
+			new UpgradesApi(client, client, configuration, null);
 
 		/// <summary>
 		/// The id comes before the spec to match UpdateUpgradeSchedule's parameter order. One

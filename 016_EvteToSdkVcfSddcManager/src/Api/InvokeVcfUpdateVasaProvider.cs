@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// </summary>
         protected override VasaProvidersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
 
-            return new VasaProvidersApi(client, client, configuration);
+            return new VasaProvidersApi(client, client, configuration, null);
         }
 
         /// <summary>

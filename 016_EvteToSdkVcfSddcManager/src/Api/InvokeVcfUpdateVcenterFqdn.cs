@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
         protected override UpdateVcenterFqdnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new UpdateVcenterFqdnApi(client, client, configuration);
+            new UpdateVcenterFqdnApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(UpdateVcenterFqdnApi api)
         {

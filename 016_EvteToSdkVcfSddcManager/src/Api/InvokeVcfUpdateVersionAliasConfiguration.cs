@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             // The same client fills both the synchronous and asynchronous slots of the proxy, so
             // every call made through it reuses the connection chosen by the base class for this
             // server.
-            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration);
+            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration, null);
         }
 
         /// <summary>

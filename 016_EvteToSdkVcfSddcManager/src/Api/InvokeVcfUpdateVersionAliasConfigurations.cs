@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         protected override VersionAliasesForBundleComponentTypeApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The client is passed for both the synchronous and asynchronous calls, so they share
             // whatever connection and settings the base class resolved for the selected server.
-            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration);
+            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration, null);
         }
 
         /// <summary>

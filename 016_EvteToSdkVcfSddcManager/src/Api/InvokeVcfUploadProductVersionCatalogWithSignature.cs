@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// constructor takes; configuration is passed through unchanged.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ProductVersionCatalogsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProductVersionCatalogsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProductVersionCatalogsApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override HostsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new HostsApi(client, client, configuration);
+            return new HostsApi(client, client, configuration, null);
         }
 
         /// <summary>

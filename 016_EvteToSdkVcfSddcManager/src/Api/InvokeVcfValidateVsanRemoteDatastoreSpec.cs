@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// <summary>
         /// The same client object is passed as both the first and second constructor argument.
         /// </summary>
-        protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ClustersApi(client, client, configuration);
+        protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ClustersApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(ClustersApi api)
         {

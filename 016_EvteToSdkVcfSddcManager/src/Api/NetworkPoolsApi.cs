@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Yields exactly one object, the updated network, just as the server returned it. A null
@@ -134,7 +134,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Streams the returned IP addresses one by one. Zero addresses give empty output.
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         /// <summary>
         /// One result object per invocation. Because NetworkPoolId accepts pipeline input, each
@@ -261,7 +261,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(NetworkPoolsApi api)
         {

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// client and the configuration of the chosen server.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-		    return new EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi(client, client, configuration);
+		    return new EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi(client, client, configuration, null);
 	    }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         }
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-		    return new EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi(client, client, configuration);
+		    return new EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi(client, client, configuration, null);
 	    }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         }
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-		    return new EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi(client, client, configuration);
+		    return new EvteTo.Bindings.Vcf.SddcManager.Api.NsxTEdgeClustersApi(client, client, configuration, null);
 	    }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// The same ApiClient fills both client arguments.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.PSCsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-		    return new EvteTo.Bindings.Vcf.SddcManager.Api.PSCsApi(client, client, configuration);
+		    return new EvteTo.Bindings.Vcf.SddcManager.Api.PSCsApi(client, client, configuration, null);
 	    }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         }
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.PSCsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-		    return new EvteTo.Bindings.Vcf.SddcManager.Api.PSCsApi(client, client, configuration);
+		    return new EvteTo.Bindings.Vcf.SddcManager.Api.PSCsApi(client, client, configuration, null);
 	    }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// every cmdlet in these files.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ProxyConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProxyConfigurationApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProxyConfigurationApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         }
         
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ProxyConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProxyConfigurationApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ProxyConfigurationApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------

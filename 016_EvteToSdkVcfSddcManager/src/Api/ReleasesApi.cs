@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// for both client arguments.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------
@@ -146,7 +146,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Built the same way as in the other release cmdlets.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------
@@ -199,7 +199,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// Built the same way as in the other release cmdlets.
         /// </summary>
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ReleasesApi(client, client, configuration, null);
         }
         
       // ------------ Method --------------

@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client instance is passed for both of the first two constructor arguments.
             // Each proxy built here therefore shares one client and one configuration.
-            return new RepositoryImagesApi(client, client, configuration);
+            return new RepositoryImagesApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // Both leading constructor arguments receive the same client, as in the other cmdlets
             // in this file.
-            return new RepositoryImagesApi(client, client, configuration);
+            return new RepositoryImagesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override ResourceFunctionalitiesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // One client object serves as both leading constructor arguments of the proxy.
-            return new ResourceFunctionalitiesApi(client, client, configuration);
+            return new ResourceFunctionalitiesApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override ResourceFunctionalitiesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The shared client is given for both of the first two constructor arguments.
-            return new ResourceFunctionalitiesApi(client, client, configuration);
+            return new ResourceFunctionalitiesApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override ResourceFunctionalitiesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // As elsewhere, the same client instance fills both leading constructor arguments.
-            return new ResourceFunctionalitiesApi(client, client, configuration);
+            return new ResourceFunctionalitiesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// one. The configuration comes from the base class for the server currently being
         /// processed, so a proxy is bound to a single connection.
         /// </summary>
-        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration);
+        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration, null);
 
         /// <summary>
         /// The method is an iterator, so CreateEdgeCluster is not sent when this method is called,
@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration);
+        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(NsxTEdgeClustersApi api)
         {
@@ -158,7 +158,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration);
+        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(NsxTEdgeClustersApi api)
         {
@@ -203,7 +203,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration);
+        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(NsxTEdgeClustersApi api)
         {
@@ -253,7 +253,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
 
-        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration);
+        protected override NsxTEdgeClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new NsxTEdgeClustersApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(NsxTEdgeClustersApi api)
         {

@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client instance is passed for both client parameters the proxy constructor
             // takes, so requests and async calls share one configured connection per appliance.
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -159,7 +159,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -215,7 +215,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -268,7 +268,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -315,7 +315,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)

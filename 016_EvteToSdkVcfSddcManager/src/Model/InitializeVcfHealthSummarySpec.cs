@@ -79,11 +79,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             var validationResult = element.Validate();
             if ((null != validationResult) && global::System.Linq.Enumerable.Any(validationResult)) {
                 foreach (var message in validationResult) {
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
                 // All messages are written first so every failure is visible. The throw then stops
                 // the pipeline, and no spec reaches WriteObject.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

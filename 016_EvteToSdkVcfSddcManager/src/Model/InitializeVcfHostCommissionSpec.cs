@@ -202,11 +202,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                     // Each failure becomes its own non-terminating record with category
                     // InvalidArgument, an empty error ID and the validation message as target
                     // object.
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
                 // The throw turns the batch into a terminating error. Without it the invalid spec
                 // would still be written below.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

@@ -44,9 +44,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             // A null or empty result means the criterion is accepted and written out.
             if ((null != validationResult) && global::System.Linq.Enumerable.Any(validationResult)) {
                 foreach (var message in validationResult) {
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

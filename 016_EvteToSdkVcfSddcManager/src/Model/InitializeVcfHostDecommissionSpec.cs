@@ -42,10 +42,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             var validationResult = element.Validate();
             if ((null != validationResult) && global::System.Linq.Enumerable.Any(validationResult)) {
                 foreach (var message in validationResult) {
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
                 // Stops the pipeline once all messages are written.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

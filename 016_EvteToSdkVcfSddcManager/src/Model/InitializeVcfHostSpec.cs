@@ -201,10 +201,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 foreach (var message in validationResult) {
                     // One non-terminating record per failure, each with category InvalidArgument,
                     // an empty error ID and the validation message as target.
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
                 // Makes the failure terminating, so an invalid HostSpec never reaches WriteObject.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

@@ -192,12 +192,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     // One error record is written per failed rule, each marked InvalidArgument,
                     // before the single throw below ends the command.
-                    WriteError(new ErrorRecord(new System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
                 }
 
                 // The exception carries no message; the detail is in the error records written
                 // just above.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             else
             {

@@ -192,11 +192,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (var err in emitErrors)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
                 }
 
                 // Ends the command so no invalid node reaches the pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             else
             {

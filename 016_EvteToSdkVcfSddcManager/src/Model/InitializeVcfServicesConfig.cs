@@ -72,10 +72,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (var err in emitErrors)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
                 }
 
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             else
             {

@@ -157,11 +157,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (var err in emitErrors)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
                 }
 
                 // Stops the command once every error has been reported.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             else
             {

@@ -128,14 +128,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                     // first.
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
                 // Throwing ends the record as a terminating error. It prevents WriteObject from
                 // ever emitting an object that failed validation.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

@@ -83,12 +83,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

@@ -124,14 +124,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
                 // Throwing after reporting every error keeps an invalid UplinkProfile out of the
                 // pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

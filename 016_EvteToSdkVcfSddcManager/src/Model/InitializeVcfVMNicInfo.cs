@@ -143,14 +143,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
                 // After all errors are written, this terminates the record so no invalid VMNicInfo
                 // is emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);
