@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Vcf.SddcManager.Interop.V1.Services;
+using TaskService = EvteTo.Vcf.SddcManager.Interop.V1.Services.TaskService;
 using EvteTo.Vcf.SddcManager.Interop.V1.Types;
 using EvteTo.Vcf.SddcManager.Api.Model;
 using EvteTo.Vcf.SddcManager.Types;
