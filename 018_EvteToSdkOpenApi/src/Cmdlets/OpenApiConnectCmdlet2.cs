@@ -119,6 +119,8 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets {
             // Use the connection ID instead of the UUID for feature reporting.
             ReportServerConnection(connection.Id, ProductName);
          }
+
+         WriteObject(connection);
       }
    }
 }
