@@ -107,9 +107,18 @@ namespace EvteTo.Sdk.OpenApi.Connectivity
 		private readonly object _lock = new object();
 
 		/// <summary>
-		/// Auto-property that is never assigned, so it stays 0 and does not follow _refCount.
+		/// Current number of references.
 		/// </summary>
-		public int RefCount { get; }
+		public int RefCount
+		{
+			get
+			{
+				lock (_lock)
+				{
+					return _refCount;
+				}
+			}
+		}
 
 		/// <summary>
 		/// Captures a new reference to the client.
