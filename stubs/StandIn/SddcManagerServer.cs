@@ -113,7 +113,7 @@ namespace EvteTo.StandIn
                 var segments = path.Trim('/').Split('/');
                 var collection = segments[0];
                 var method = context.Request.Method;
-                if (segments.Length >= 2 && segments[segments.Length - 1] == "validations" && method == "POST")
+                if (segments.Contains("validations") && method == "POST")
                 {
                     return Results.Json(Track("validations", new JsonObject { ["description"] = "Validate " + path, ["executionStatus"] = "IN_PROGRESS", ["resultStatus"] = "IN_PROGRESS" }));
                 }
@@ -256,6 +256,13 @@ namespace EvteTo.StandIn
                 ["isCancellable"] = false,
                 ["isRetryable"] = false,
                 ["resources"] = resources,
+                ["subTasks"] = new JsonArray(new JsonObject
+                {
+                    ["name"] = $"{operation} {collection}",
+                    ["description"] = $"{operation} {collection}",
+                    ["status"] = "IN_PROGRESS",
+                    ["creationTimestamp"] = DateTime.UtcNow.ToString("o"),
+                }),
             });
         }
 
@@ -285,6 +292,10 @@ namespace EvteTo.StandIn
                 else
                 {
                     item["status"] = "SUCCESSFUL";
+                    foreach (var subTask in item["subTasks"]?.AsArray() ?? new JsonArray())
+                    {
+                        subTask["status"] = "SUCCESSFUL";
+                    }
                     item["completionTimestamp"] = DateTime.UtcNow.ToString("o");
                 }
             }
