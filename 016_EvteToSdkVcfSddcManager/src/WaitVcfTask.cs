@@ -121,7 +121,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                             var psapiClient = new EvteTo.Sdk.OpenApi.Client.PSApiClient(openAPIClient.HttpMessageInvoker, openAPIClient.Configuration?.BasePath);
                             var connection = new ConnectionTasks() {
                                 Server = viServer,
-                                Api = new EvteTo.Bindings.Vcf.SddcManager.Api.TasksApi(psapiClient, psapiClient, openAPIClient.Configuration),
+                                Api = new EvteTo.Bindings.Vcf.SddcManager.Api.TasksApi(psapiClient, psapiClient, openAPIClient.Configuration, null),
                             };
                             // An id missing on this server is logged as verbose and skipped, so a
                             // task that exists on one of several servers is waited on only there.

@@ -41,7 +41,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new TasksApi(
                 client, // ISynchronousClient
                 client, // IAsynchronousClient
-                configuration);
+                configuration,
+                null);
         }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
