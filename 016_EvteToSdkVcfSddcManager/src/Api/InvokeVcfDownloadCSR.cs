@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Download all or part of the CSR request information and generate, if applicable, the CSR request PEM encoded file for self-signed certificates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfDownloadCSR", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfDownloadCSR", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(byte[]))]
     public class InvokeVcfDownloadCSR : OpenApiInvokeCmdlet2<CertificatesApi>
     {
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CertificatesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client is passed twice, once for each of the first two arguments.
-            return new CertificatesApi(client, client, configuration);
+            return new CertificatesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CertificatesApi api)

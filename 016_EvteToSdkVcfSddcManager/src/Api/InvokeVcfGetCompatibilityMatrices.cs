@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Returns a page of available compatibility matrices.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetCompatibilityMatrices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCompatibilityMatrices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PageOfCompatibilityMatrix))]
     public class InvokeVcfGetCompatibilityMatrices : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
     {
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// <summary>
         /// The client serves as both of the first two constructor arguments.
         /// </summary>
-        protected override CompatibilityMatrixApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CompatibilityMatrixApi(client, client, configuration);
+        protected override CompatibilityMatrixApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CompatibilityMatrixApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(CompatibilityMatrixApi api)
         {

@@ -10,13 +10,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Vcf.SddcManager.Cmdlets;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
 
     /// <summary>
     /// Retrieve detailed information about a Datastore Criterion.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetDatastoreCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoreCriterion", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DatastoreCriterion))]
     public class InvokeVcfGetDatastoreCriterion : OpenApiInvokeCmdlet2<DomainsApi>
     {
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client serves as both of the first two constructor arguments.
-            return new DomainsApi(client, client, configuration);
+            return new DomainsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DomainsApi api)

@@ -10,13 +10,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Vcf.SddcManager.Cmdlets;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
 
     /// <summary>
     /// Retrieve paginated datastore criteria associated with a workload domain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetDatastoresCriteria", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoresCriteria", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PageOfDatastoreCriterion))]
     public class InvokeVcfGetDatastoresCriteria : OpenApiInvokeCmdlet2<DomainsApi>
     {
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, for both of the first two constructor parameters.
-            return new DomainsApi(client, client, configuration);
+            return new DomainsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DomainsApi api)

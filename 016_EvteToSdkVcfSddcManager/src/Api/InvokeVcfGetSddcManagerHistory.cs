@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Internal;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     using EvteTo.VimAutomation.Sdk.Types.V1;
 
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // Returns true for every call because of "|| true"; the string comparison alone would
             // not change that.
-            get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override SddcManagersApi CreateApiProxy(
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new SddcManagersApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

@@ -10,10 +10,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     
     using System.Collections.Generic;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Model;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Model;
 
     /// <summary>
     /// Cmdlet that returns the page of tags that can be assigned to the cluster given by Id, as a
@@ -53,10 +49,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration){
             // The client is passed for both the synchronous and asynchronous slots of the proxy.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration, null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
+        protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
             // Yields the whole page as one object rather than enumerating its elements.
             yield return api.GetTagAssignableForCluster(this.Id);
         }

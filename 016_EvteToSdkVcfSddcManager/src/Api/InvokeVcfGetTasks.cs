@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// API to query the list of tasks. Specify any individual filter or a combination of filters as query parameters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfGetTasks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetTasks", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PageOfTask))]
     public class InvokeVcfGetTasks : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// One ApiClient fills both client roles of TasksApi.
         /// </summary>
         protected override TasksApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }        
 
         /// <summary>

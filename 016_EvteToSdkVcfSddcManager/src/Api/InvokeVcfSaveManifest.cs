@@ -62,13 +62,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same client object fills both of the first two ManifestsApi constructor arguments.
         /// </summary>
         protected override ManifestsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ManifestsApi(client, client, configuration);
+            return new ManifestsApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>
         /// Iterator method, so the upload is sent only when the base class enumerates the result.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ManifestsApi api) {
     #pragma warning restore CS1998
             api.SaveManifest(Manifest);
             // The upload returns nothing, so the sequence ends empty and the cmdlet writes no

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// This operation updates the version alias configurations of a bundle to contain a custom mapping
     /// between the hosts and the supported image versions.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateVersionAliasConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateVersionAliasConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Vcf.SddcManager.Model.PageOfVersionAliasesForBundleComponentType))]
     public class InvokeVcfUpdateVersionAliasConfiguration : OpenApiInvokeCmdlet2<VersionAliasesForBundleComponentTypeApi> {
 
@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             // The same client fills both the synchronous and asynchronous slots of the proxy, so
             // every call made through it reuses the connection chosen by the base class for this
             // server.
-            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration);
+            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using Api = EvteTo.Bindings.Vcf.SddcManager.Api;
 
-    using Data = EvteTo.Bindings.Vcf.SddcManager.Data;
     using Model = EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
@@ -71,7 +70,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // The same client instance is passed for both client parameters the proxy constructor
             // takes, so requests and async calls share one configured connection per appliance.
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -116,7 +115,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -160,7 +159,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -216,7 +215,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -269,7 +268,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)
@@ -316,7 +315,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
 
         protected override Api.NSXTClustersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.NSXTClustersApi(client,client, configuration);
+            return new Api.NSXTClustersApi(client,client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(Api.NSXTClustersApi api)

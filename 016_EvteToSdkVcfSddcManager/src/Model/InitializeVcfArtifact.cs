@@ -13,20 +13,16 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     /// <summary>
     /// Builds an Artifact from the bound Bundles and writes it once validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfArtifact", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfArtifact", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Artifact))]
     public class InitializeVcfArtifact : PSCmdlet
     {

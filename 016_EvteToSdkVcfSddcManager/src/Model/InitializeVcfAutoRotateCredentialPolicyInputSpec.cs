@@ -12,13 +12,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -26,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AutoRotateCredentialPolicyInputSpec; EnableAutoRotatePolicy is mandatory, while
     /// FrequencyInDays is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAutoRotateCredentialPolicyInputSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAutoRotateCredentialPolicyInputSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AutoRotateCredentialPolicyInputSpec))]
     public class InitializeVcfAutoRotateCredentialPolicyInputSpec : PSCmdlet
     {

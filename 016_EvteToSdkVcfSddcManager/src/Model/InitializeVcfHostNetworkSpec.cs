@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// -HostNetworkSpec.
     /// </summary>
     [OutputType(typeof(HostNetworkSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
     public
     class InitializeVcfHostNetworkSpec :
     PSCmdlet {
@@ -62,9 +62,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             var validationResult = element.Validate();
             if ((null != validationResult) && global::System.Linq.Enumerable.Any(validationResult)) {
                 foreach (var message in validationResult) {
-                    this.WriteError(new ErrorRecord(new System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
+                    this.WriteError(new ErrorRecord(new global::System.ArgumentException(message.ErrorMessage), "", ErrorCategory.InvalidArgument, message));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             this.WriteObject(element);
         }

@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<string> _CertChain;
+        private global::System.Collections.Generic.List<string> _CertChain;
 
         private bool _CertChainSpecified;
 
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<string> _ServerEndpoints;
+        private global::System.Collections.Generic.List<string> _ServerEndpoints;
 
         private bool _ServerEndpointsSpecified;
 
@@ -157,11 +157,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (var err in emitErrors)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(err.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, err));
                 }
 
                 // Stops the command once every error has been reported.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             else
             {

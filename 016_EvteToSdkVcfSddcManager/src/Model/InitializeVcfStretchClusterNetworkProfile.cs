@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletModule;
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using System;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a StretchClusterNetworkProfile from the bound parameters, validates it and writes it
     /// to the pipeline; nothing is sent to the service here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfStretchClusterNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfStretchClusterNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
      [OutputType(typeof(Bindings.Vcf.SddcManager.Model.StretchClusterNetworkProfile))]
     public class InitializeVcfStretchClusterNetworkProfile : PSCmdlet
     {
