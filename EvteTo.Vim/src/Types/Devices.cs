@@ -1,0 +1,196 @@
+namespace EvteTo.Vim
+{
+   /// <summary>Base of the virtual devices of a virtual machine.</summary>
+   public class VirtualDevice : DynamicData
+   {
+      public int Key { get; set; }
+      public Description DeviceInfo { get; set; }
+      public VirtualDeviceBackingInfo Backing { get; set; }
+      public VirtualDeviceConnectInfo Connectable { get; set; }
+      public VirtualDeviceBusSlotInfo SlotInfo { get; set; }
+      public int? ControllerKey { get; set; }
+      public int? UnitNumber { get; set; }
+      public int? NumaNode { get; set; }
+   }
+
+   public class VirtualDeviceBackingInfo : DynamicData { }
+   public class VirtualDeviceBusSlotInfo : DynamicData { }
+   public class VirtualDevicePciBusSlotInfo : VirtualDeviceBusSlotInfo { public int PciSlotNumber { get; set; } }
+
+   /// <summary>How a device is connected.</summary>
+   public class VirtualDeviceConnectInfo : DynamicData
+   {
+      public string MigrateConnect { get; set; }
+      public bool StartConnected { get; set; }
+      public bool AllowGuestControl { get; set; }
+      public bool Connected { get; set; }
+      public string Status { get; set; }
+   }
+
+   public class VirtualDeviceFileBackingInfo : VirtualDeviceBackingInfo { public string FileName { get; set; } public ManagedObjectReference Datastore { get; set; } public string BackingObjectId { get; set; } }
+   public class VirtualDeviceDeviceBackingInfo : VirtualDeviceBackingInfo { public string DeviceName { get; set; } public bool? UseAutoDetect { get; set; } }
+
+   /// <summary>A virtual disk.</summary>
+   public class VirtualDisk : VirtualDevice
+   {
+      public long? CapacityInKB { get; set; }
+      public long? CapacityInBytes { get; set; }
+      public SharesInfo Shares { get; set; }
+      public StorageIOAllocationInfo StorageIOAllocation { get; set; }
+      public string DiskObjectId { get; set; }
+      public ID VDiskId { get; set; }
+      public bool? NativeUnmanagedLinkedClone { get; set; }
+   }
+
+   /// <summary>Storage I/O settings of a disk.</summary>
+   public class StorageIOAllocationInfo : DynamicData { public long? Limit { get; set; } public SharesInfo Shares { get; set; } public int? Reservation { get; set; } }
+
+   public class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo
+   {
+      public string DiskMode { get; set; }
+      public bool? Split { get; set; }
+      public bool? WriteThrough { get; set; }
+      public bool? ThinProvisioned { get; set; }
+      public bool? EagerlyScrub { get; set; }
+      public string Uuid { get; set; }
+      public string ContentId { get; set; }
+      public string ChangeId { get; set; }
+      public VirtualDiskFlatVer2BackingInfo Parent { get; set; }
+      public string DeltaDiskFormat { get; set; }
+      public bool? DigestEnabled { get; set; }
+      public string Sharing { get; set; }
+      public CryptoKeyId KeyId { get; set; }
+   }
+
+   public class VirtualDiskSparseVer2BackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? Split { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } }
+   public class VirtualDiskRawDiskMappingVer1BackingInfo : VirtualDeviceFileBackingInfo { public string LunUuid { get; set; } public string DeviceName { get; set; } public string CompatibilityMode { get; set; } public string DiskMode { get; set; } public string Uuid { get; set; } public string Sharing { get; set; } }
+   public class VirtualDiskSeSparseBackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } public int? GrainSize { get; set; } }
+
+   /// <summary>Base of the network adapters.</summary>
+   public class VirtualEthernetCard : VirtualDevice
+   {
+      public string AddressType { get; set; }
+      public string MacAddress { get; set; }
+      public bool? WakeOnLanEnabled { get; set; }
+      public VirtualEthernetCardResourceAllocation ResourceAllocation { get; set; }
+      public string ExternalId { get; set; }
+      public bool? UptCompatibilityEnabled { get; set; }
+   }
+
+   public class VirtualEthernetCardResourceAllocation : DynamicData { public long? Reservation { get; set; } public SharesInfo Share { get; set; } public long? Limit { get; set; } }
+   public class VirtualE1000 : VirtualEthernetCard { }
+   public class VirtualE1000e : VirtualEthernetCard { }
+   public class VirtualPCNet32 : VirtualEthernetCard { }
+   public class VirtualVmxnet : VirtualEthernetCard { }
+   public class VirtualVmxnet2 : VirtualVmxnet { }
+   public class VirtualVmxnet3 : VirtualVmxnet { }
+   public class VirtualVmxnet3Vrdma : VirtualVmxnet3 { public string DeviceProtocol { get; set; } }
+   public class VirtualSriovEthernetCard : VirtualEthernetCard { public bool? AllowGuestOSMtuChange { get; set; } }
+   public class VirtualEthernetCardNetworkBackingInfo : VirtualDeviceDeviceBackingInfo { public ManagedObjectReference Network { get; set; } public bool? InPassthroughMode { get; set; } }
+   public class VirtualEthernetCardDistributedVirtualPortBackingInfo : VirtualDeviceBackingInfo { public DistributedVirtualSwitchPortConnection Port { get; set; } }
+   public class VirtualEthernetCardOpaqueNetworkBackingInfo : VirtualDeviceBackingInfo { public string OpaqueNetworkId { get; set; } public string OpaqueNetworkType { get; set; } }
+   public class DistributedVirtualSwitchPortConnection : DynamicData { public string SwitchUuid { get; set; } public string PortgroupKey { get; set; } public string PortKey { get; set; } public int? ConnectionCookie { get; set; } }
+
+   /// <summary>Base of the controllers.</summary>
+   public class VirtualController : VirtualDevice { public int BusNumber { get; set; } public int[] Device { get; set; } }
+   public class VirtualSCSIController : VirtualController { public string SharedBus { get; set; } public int? ScsiCtlrUnitNumber { get; set; } public bool? HotAddRemove { get; set; } }
+   public class ParaVirtualSCSIController : VirtualSCSIController { }
+   public class VirtualBusLogicController : VirtualSCSIController { }
+   public class VirtualLsiLogicController : VirtualSCSIController { }
+   public class VirtualLsiLogicSASController : VirtualSCSIController { }
+   public class VirtualIDEController : VirtualController { }
+   public class VirtualSATAController : VirtualController { }
+   public class VirtualAHCIController : VirtualSATAController { }
+   public class VirtualNVMEController : VirtualController { public string SharedBus { get; set; } }
+   public class VirtualPCIController : VirtualController { }
+   public class VirtualCdrom : VirtualDevice { }
+   public class VirtualFloppy : VirtualDevice { }
+   public class VirtualPCIPassthrough : VirtualDevice { }
+   public class VirtualUSB : VirtualDevice { public bool Connected { get; set; } }
+   public class VirtualVideoCard : VirtualDevice { public long? VideoRamSizeInKB { get; set; } public int? NumDisplays { get; set; } }
+
+   /// <summary>A change to one device of a virtual machine.</summary>
+   public class VirtualDeviceConfigSpec : DynamicData
+   {
+      public VirtualDeviceConfigSpecOperation? Operation { get; set; }
+      public VirtualDeviceConfigSpecFileOperation? FileOperation { get; set; }
+      public VirtualDevice Device { get; set; }
+      public VirtualMachineProfileSpec[] Profile { get; set; }
+      public VirtualDeviceConfigSpecBackingSpec Backing { get; set; }
+   }
+
+   public enum VirtualDeviceConfigSpecOperation { add, remove, edit }
+   public enum VirtualDeviceConfigSpecFileOperation { create, destroy, replace }
+   public class VirtualDeviceConfigSpecBackingSpec : DynamicData { public VirtualDeviceConfigSpecBackingSpec Parent { get; set; } public CryptoSpec Crypto { get; set; } }
+   public class VirtualMachineProfileSpec : DynamicData { }
+   public class VirtualMachineDefinedProfileSpec : VirtualMachineProfileSpec { public string ProfileId { get; set; } }
+   public class VirtualMachineEmptyProfileSpec : VirtualMachineProfileSpec { }
+   public class CryptoSpec : DynamicData { }
+
+   /// <summary>A change to a virtual machine's configuration.</summary>
+   public class VirtualMachineConfigSpec : DynamicData
+   {
+      public string ChangeVersion { get; set; }
+      public string Name { get; set; }
+      public string Version { get; set; }
+      public string Uuid { get; set; }
+      public string InstanceUuid { get; set; }
+      public string GuestId { get; set; }
+      public string AlternateGuestName { get; set; }
+      public string Annotation { get; set; }
+      public VirtualMachineFileInfo Files { get; set; }
+      public ToolsConfigInfo Tools { get; set; }
+      public VirtualMachineFlagInfo Flags { get; set; }
+      public VirtualMachineDefaultPowerOpInfo PowerOpInfo { get; set; }
+      public int? NumCPUs { get; set; }
+      public int? NumCoresPerSocket { get; set; }
+      public long? MemoryMB { get; set; }
+      public bool? MemoryHotAddEnabled { get; set; }
+      public bool? CpuHotAddEnabled { get; set; }
+      public bool? CpuHotRemoveEnabled { get; set; }
+      public VirtualDeviceConfigSpec[] DeviceChange { get; set; }
+      public ResourceAllocationInfo CpuAllocation { get; set; }
+      public ResourceAllocationInfo MemoryAllocation { get; set; }
+      public OptionValue[] ExtraConfig { get; set; }
+      public string SwapPlacement { get; set; }
+      public VirtualMachineBootOptions BootOptions { get; set; }
+      public bool? ChangeTrackingEnabled { get; set; }
+      public string Firmware { get; set; }
+      public bool? NestedHVEnabled { get; set; }
+      public bool? VPMCEnabled { get; set; }
+      public VirtualMachineProfileSpec[] VmProfile { get; set; }
+      public CryptoSpec Crypto { get; set; }
+   }
+
+   /// <summary>Where a clone or relocated machine goes.</summary>
+   public class VirtualMachineRelocateSpec : DynamicData
+   {
+      public string Service { get; set; }
+      public ManagedObjectReference Folder { get; set; }
+      public ManagedObjectReference Datastore { get; set; }
+      public string DiskMoveType { get; set; }
+      public ManagedObjectReference Pool { get; set; }
+      public ManagedObjectReference Host { get; set; }
+      public VirtualMachineRelocateSpecDiskLocator[] Disk { get; set; }
+      public string Transform { get; set; }
+      public VirtualDeviceConfigSpec[] DeviceChange { get; set; }
+      public VirtualMachineProfileSpec[] Profile { get; set; }
+   }
+
+   public class VirtualMachineRelocateSpecDiskLocator : DynamicData { public int DiskId { get; set; } public ManagedObjectReference Datastore { get; set; } public string DiskMoveType { get; set; } public VirtualDeviceBackingInfo DiskBackingInfo { get; set; } public VirtualMachineProfileSpec[] Profile { get; set; } }
+
+   /// <summary>How a machine is cloned.</summary>
+   public class VirtualMachineCloneSpec : DynamicData
+   {
+      public VirtualMachineRelocateSpec Location { get; set; }
+      public bool Template { get; set; }
+      public VirtualMachineConfigSpec Config { get; set; }
+      public CustomizationSpec Customization { get; set; }
+      public bool PowerOn { get; set; }
+      public ManagedObjectReference Snapshot { get; set; }
+      public bool? Memory { get; set; }
+   }
+
+   /// <summary>A guest customization.</summary>
+   public class CustomizationSpec : DynamicData { public object Options { get; set; } public object Identity { get; set; } public object GlobalIPSettings { get; set; } public object[] NicSettingMap { get; set; } public byte[] EncryptionKey { get; set; } }
+}
