@@ -162,7 +162,8 @@ namespace EvteTo.Vim
          string xsiType = (string)element.Attribute(Xsi + "type");
          if (xsiType != null)
          {
-            type = ResolveType(xsiType, type);
+            Type resolved = ResolveType(xsiType, type);
+            type = type == typeof(object) || type.IsAssignableFrom(resolved) ? resolved : type;
          }
          if (type == typeof(ManagedObjectReference))
          {

@@ -1,0 +1,521 @@
+// Stand-in for the virtualisation manager's vim25 SOAP endpoint (settings kind "Vim", POST /sdk): service
+// content, session login and logout, the property collector over the inventory of VimInventory.cs, custom
+// fields and the tasks of a few entity operations, all kept in memory.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Xml;
+using System.Xml.Linq;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+
+namespace EvteTo.StandIn
+{
+    /// <summary>
+    /// The vim25 SOAP server. A request is a SOAP 1.1 envelope whose body holds one operation element in the
+    /// urn:vim25 namespace with its <c>_this</c> reference and arguments; the answer holds
+    /// <c>{operation}Response</c> with the <c>returnval</c> elements, or a SOAP fault whose detail is the
+    /// method fault (<c>xsi:type</c> set). The session is the "vim_session" cookie that Login sets.
+    /// Settings: "Path" (default /sdk), "PageSize" (objects per RetrievePropertiesEx page when the request
+    /// sets none, default 100) and "Inventory" (see appsettings.json).
+    /// </summary>
+    public sealed class VimServer : IServerKind
+    {
+        private const string SessionCookie = "vim_session";
+        private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        private static readonly XNamespace V = VimInventory.V;
+        private static readonly XNamespace Xsi = VimInventory.Xsi;
+
+        private readonly object _lock = new object();
+        private readonly ConcurrentDictionary<string, XElement> _sessions = new ConcurrentDictionary<string, XElement>();
+        private readonly Dictionary<string, string> _cloneTickets = new Dictionary<string, string>();
+        private readonly Dictionary<string, Queue<XElement>> _pages = new Dictionary<string, Queue<XElement>>();
+        private VimInventory _inventory;
+        private Login _login;
+        private int _pageSize;
+
+        /// <inheritdoc/>
+        public string Name => "Vim";
+
+        /// <inheritdoc/>
+        public void Map(WebApplication app, KindSettings settings)
+        {
+            _login = new Login(settings);
+            _inventory = new VimInventory(settings.Section.GetSection("Inventory"));
+            _pageSize = int.Parse(settings.Get("PageSize", "100"), CultureInfo.InvariantCulture);
+            app.MapPost(settings.Get("Path", "/sdk"), HandleAsync);
+        }
+
+        private async Task HandleAsync(HttpContext context)
+        {
+            XElement call;
+            try
+            {
+                XDocument request = await XDocument.LoadAsync(context.Request.Body, LoadOptions.None, context.RequestAborted);
+                call = request.Root?.Element(Soap + "Body")?.Elements().FirstOrDefault();
+            }
+            catch (XmlException)
+            {
+                call = null;
+            }
+            XElement body;
+            if (call == null)
+            {
+                body = Fault("InvalidRequest", "The request is not a SOAP envelope.");
+            }
+            else
+            {
+                try
+                {
+                    string cookie = context.Request.Cookies[SessionCookie];
+                    XElement session;
+                    _sessions.TryGetValue(cookie ?? string.Empty, out session);
+                    XElement[] returns;
+                    lock (_lock)
+                    {
+                        returns = Dispatch(call, session, context);
+                    }
+                    body = new XElement(V + (call.Name.LocalName + "Response"), returns);
+                }
+                catch (VimFault fault)
+                {
+                    body = Fault(fault.Type, fault.Message, fault.Content);
+                }
+            }
+            bool isFault = body.Name == Soap + "Fault";
+            var envelope = new XElement(Soap + "Envelope",
+                new XAttribute(XNamespace.Xmlns + "soapenv", Soap.NamespaceName),
+                new XAttribute(XNamespace.Xmlns + "xsd", "http://www.w3.org/2001/XMLSchema"),
+                new XAttribute(XNamespace.Xmlns + "xsi", Xsi.NamespaceName),
+                new XElement(Soap + "Body", body));
+            context.Response.StatusCode = isFault ? 500 : 200;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            await context.Response.WriteAsync(envelope.ToString(SaveOptions.DisableFormatting));
+        }
+
+        private static XElement Fault(string type, string message, params object[] content)
+        {
+            return new XElement(Soap + "Fault",
+                new XElement("faultcode", "ServerFaultCode"),
+                new XElement("faultstring", message),
+                new XElement("detail", new XElement(V + (type + "Fault"), new XAttribute(Xsi + "type", type), content)));
+        }
+
+        private XElement[] Dispatch(XElement call, XElement session, HttpContext context)
+        {
+            string operation = call.Name.LocalName;
+            ManagedObject target = _inventory.Get(Arg(call, "_this"));
+            switch (operation)
+            {
+                case "RetrieveServiceContent":
+                    return Return(new XElement(_inventory.Get("ServiceInstance").Props["content"]));
+                case "Login":
+                    return Return(Login(Arg(call, "userName"), Arg(call, "password"), context));
+                case "CloneSession":
+                    string ticketUser;
+                    if (!_cloneTickets.Remove(Arg(call, "cloneTicket") ?? string.Empty, out ticketUser))
+                    {
+                        throw new VimFault("InvalidLogin", "Cannot complete login due to an incorrect user name or password.");
+                    }
+                    return Return(StartSession(ticketUser, context));
+            }
+            if (session == null)
+            {
+                throw new VimFault("NotAuthenticated", "The session is not authenticated.",
+                    VimInventory.Ref("object", target), VimInventory.Str("privilegeId", "System.View"));
+            }
+            if (target == null)
+            {
+                throw new VimFault("ManagedObjectNotFound", "The object has already been deleted or has not been completely created",
+                    call.Element(V + "_this") == null ? null : new XElement(call.Element(V + "_this")) { Name = V + "obj" });
+            }
+            switch (operation)
+            {
+                case "Logout":
+                    _sessions.TryRemove(context.Request.Cookies[SessionCookie] ?? string.Empty, out _);
+                    return Return();
+                case "AcquireCloneTicket":
+                    string ticket = "cst-" + Guid.NewGuid().ToString("N");
+                    _cloneTickets[ticket] = session.Element(V + "userName").Value;
+                    return Return(VimInventory.Str("returnval", ticket));
+                case "SessionIsActive":
+                    return Return(VimInventory.Bool("returnval", _sessions.Values.Any(s => s.Element(V + "key").Value == Arg(call, "sessionID"))));
+                case "CurrentTime":
+                    return Return(VimInventory.Time("returnval", DateTime.UtcNow));
+                case "RetrieveProperties":
+                    return Retrieve(call, session).Select(c => Named(c, "returnval")).ToArray();
+                case "RetrievePropertiesEx":
+                    int max;
+                    string maxText = call.Element(V + "options")?.Element(V + "maxObjects")?.Value;
+                    return Page(new Queue<XElement>(Retrieve(call, session)), int.TryParse(maxText, out max) && max > 0 ? max : _pageSize);
+                case "ContinueRetrievePropertiesEx":
+                    Queue<XElement> rest;
+                    if (!_pages.Remove(Arg(call, "token") ?? string.Empty, out rest))
+                    {
+                        throw new VimFault("InvalidArgument", "The token is not valid.", VimInventory.Str("invalidProperty", "token"));
+                    }
+                    return Page(rest, _pageSize);
+                case "CancelRetrievePropertiesEx":
+                    _pages.Remove(Arg(call, "token") ?? string.Empty);
+                    return Return();
+                case "AddCustomFieldDef":
+                    string fieldName = Arg(call, "name");
+                    string moType = Arg(call, "moType");
+                    if (_inventory.Fields.Elements().Any(d => d.Element(V + "name").Value == fieldName && (string)d.Element(V + "managedObjectType") == moType))
+                    {
+                        throw new VimFault("DuplicateName", "The name '" + fieldName + "' already exists.", VimInventory.Str("name", fieldName));
+                    }
+                    return Return(Named(_inventory.AddField(fieldName, moType), "returnval"));
+                case "RemoveCustomFieldDef":
+                    XElement removed = Field(call);
+                    removed.Remove();
+                    foreach (ManagedObject mo in _inventory.All)
+                    {
+                        VimInventory.SetCustomValue(mo, int.Parse(Arg(call, "key"), CultureInfo.InvariantCulture), null);
+                    }
+                    return Return();
+                case "RenameCustomFieldDef":
+                    Field(call).Element(V + "name").Value = Arg(call, "name");
+                    return Return();
+                case "SetField":
+                    XElement definition = Field(call);
+                    ManagedObject entity = _inventory.Get(Arg(call, "entity"));
+                    if (entity == null)
+                    {
+                        throw new VimFault("ManagedObjectNotFound", "The object has already been deleted or has not been completely created",
+                            new XElement(call.Element(V + "entity")) { Name = V + "obj" });
+                    }
+                    string fieldType = (string)definition.Element(V + "managedObjectType");
+                    if (fieldType != null && !VimInventory.IsA(entity.Type, fieldType))
+                    {
+                        throw new VimFault("InvalidArgument", "A specified parameter was not correct: entity", VimInventory.Str("invalidProperty", "entity"));
+                    }
+                    VimInventory.SetCustomValue(entity, int.Parse(Arg(call, "key"), CultureInfo.InvariantCulture), Arg(call, "value"));
+                    return Return();
+                case "SetCustomValue":
+                    string key = Arg(call, "key");
+                    XElement byName = _inventory.Fields.Elements().FirstOrDefault(d => d.Element(V + "name").Value == key
+                        && (d.Element(V + "managedObjectType") == null || VimInventory.IsA(target.Type, d.Element(V + "managedObjectType").Value)));
+                    if (byName == null)
+                    {
+                        throw new VimFault("InvalidArgument", "A specified parameter was not correct: key", VimInventory.Str("invalidProperty", "key"));
+                    }
+                    VimInventory.SetCustomValue(target, int.Parse(byName.Element(V + "key").Value, CultureInfo.InvariantCulture), Arg(call, "value"));
+                    return Return();
+                case "CreateFolder":
+                    return Return(VimInventory.Ref("returnval", CreateFolder(target, Arg(call, "name"))));
+                case "Rename_Task":
+                    return Task(target, "Rename", session, () => Rename(target, Arg(call, "newName")));
+                case "PowerOnVM_Task":
+                case "PowerOffVM_Task":
+                    bool on = operation == "PowerOnVM_Task";
+                    return Task(target, on ? "PowerOn" : "PowerOff", session, () => SetPower(target, on));
+                case "Destroy_Task":
+                    return Task(target, "Destroy", session, () => Destroy(target));
+                default:
+                    throw new VimFault("NotImplemented", "The operation " + operation + " is not implemented by the stand-in.");
+            }
+        }
+
+        #region Sessions
+
+        private XElement Login(string user, string password, HttpContext context)
+        {
+            if (!_login.Check(user, password))
+            {
+                throw new VimFault("InvalidLogin", "Cannot complete login due to an incorrect user name or password.");
+            }
+            return StartSession(user, context);
+        }
+
+        private XElement StartSession(string user, HttpContext context)
+        {
+            string cookie = Guid.NewGuid().ToString("N");
+            DateTime now = DateTime.UtcNow;
+            var session = VimInventory.El("returnval", "UserSession",
+                VimInventory.Str("key", Guid.NewGuid().ToString().ToUpperInvariant()), VimInventory.Str("userName", user),
+                VimInventory.Str("fullName", user), VimInventory.Time("loginTime", now), VimInventory.Time("lastActiveTime", now),
+                VimInventory.Str("locale", "en"), VimInventory.Str("messageLocale", "en"), VimInventory.Bool("extensionSession", false),
+                VimInventory.Str("ipAddress", context.Connection.RemoteIpAddress?.ToString() ?? "127.0.0.1"),
+                VimInventory.Str("userAgent", context.Request.Headers.UserAgent.ToString()), VimInventory.Long("callCount", 0));
+            _sessions[cookie] = session;
+            context.Response.Cookies.Append(SessionCookie, cookie, new CookieOptions { Path = "/", HttpOnly = true });
+            return new XElement(session);
+        }
+
+        #endregion
+
+        #region Property collector
+
+        private IEnumerable<XElement> Retrieve(XElement call, XElement session)
+        {
+            var contents = new List<XElement>();
+            foreach (XElement filter in call.Elements(V + "specSet"))
+            {
+                Dictionary<string, XElement> named = filter.Descendants(V + "selectSet")
+                    .Where(s => s.Element(V + "path") != null && s.Element(V + "name") != null)
+                    .GroupBy(s => s.Element(V + "name").Value).ToDictionary(g => g.Key, g => g.First());
+                var found = new List<ManagedObject>();
+                var added = new HashSet<string>();
+                var followed = new HashSet<string>();
+                foreach (XElement objectSpec in filter.Elements(V + "objectSet"))
+                {
+                    ManagedObject start = _inventory.Get(objectSpec.Element(V + "obj")?.Value);
+                    if (start == null)
+                    {
+                        throw new VimFault("ManagedObjectNotFound", "The object has already been deleted or has not been completely created",
+                            new XElement(objectSpec.Element(V + "obj")));
+                    }
+                    Visit(start, objectSpec.Elements(V + "selectSet"), Flag(objectSpec, "skip"), named, found, added, followed);
+                }
+                XElement[] propSpecs = filter.Elements(V + "propSet").ToArray();
+                foreach (ManagedObject mo in found)
+                {
+                    XElement[] specs = propSpecs.Where(p => VimInventory.IsA(mo.Type, p.Element(V + "type")?.Value)).ToArray();
+                    if (specs.Length == 0)
+                    {
+                        continue;
+                    }
+                    IEnumerable<string> paths = specs.Any(p => Flag(p, "all"))
+                        ? mo.Props.Keys.Concat(IsEntity(mo) ? new[] { "availableField" } : new string[0])
+                        : specs.SelectMany(p => p.Elements(V + "pathSet").Select(e => e.Value));
+                    var content = new XElement(V + "objects", VimInventory.Ref("obj", mo));
+                    foreach (string path in paths.Distinct())
+                    {
+                        XElement value = ReadProperty(mo, path, session);
+                        if (value != null)
+                        {
+                            content.Add(new XElement(V + "propSet", new XElement(V + "name", path), value));
+                        }
+                    }
+                    contents.Add(content);
+                }
+            }
+            return contents;
+        }
+
+        private void Visit(ManagedObject mo, IEnumerable<XElement> selectSet, bool skip, Dictionary<string, XElement> named,
+            List<ManagedObject> found, HashSet<string> added, HashSet<string> followed)
+        {
+            if (!skip && added.Add(mo.Id))
+            {
+                found.Add(mo);
+            }
+            foreach (XElement selection in selectSet)
+            {
+                XElement traversal = selection.Element(V + "path") != null ? selection
+                    : named.GetValueOrDefault(selection.Element(V + "name")?.Value ?? string.Empty);
+                if (traversal == null || !VimInventory.IsA(mo.Type, traversal.Element(V + "type")?.Value))
+                {
+                    continue;
+                }
+                string path = traversal.Element(V + "path").Value;
+                if (!followed.Add(mo.Id + "|" + traversal.Element(V + "type").Value + "|" + path + "|" + (string)traversal.Element(V + "name")))
+                {
+                    continue;
+                }
+                foreach (ManagedObject next in _inventory.RefsAt(mo, path))
+                {
+                    Visit(next, traversal.Elements(V + "selectSet"), Flag(traversal, "skip"), named, found, added, followed);
+                }
+            }
+        }
+
+        private XElement ReadProperty(ManagedObject mo, string path, XElement session)
+        {
+            if (mo.Type == "SessionManager" && path == "currentSession")
+            {
+                return new XElement(session) { Name = V + "val" };
+            }
+            if (path == "availableField" && IsEntity(mo))
+            {
+                XElement fields = _inventory.AvailableFields(mo);
+                fields.Name = V + "val";
+                return fields;
+            }
+            return _inventory.Read(mo, path);
+        }
+
+        private XElement[] Page(Queue<XElement> contents, int size)
+        {
+            var result = VimInventory.El("returnval", "RetrieveResult");
+            if (contents.Count == 0)
+            {
+                return Return();
+            }
+            for (int i = 0; i < size && contents.Count > 0; i++)
+            {
+                result.Add(contents.Dequeue());
+            }
+            if (contents.Count > 0)
+            {
+                string token = Guid.NewGuid().ToString("N");
+                _pages[token] = contents;
+                result.AddFirst(new XElement(V + "token", token));
+            }
+            return Return(result);
+        }
+
+        private static bool IsEntity(ManagedObject mo) => VimInventory.IsA(mo.Type, "ManagedEntity");
+
+        #endregion
+
+        #region Inventory changes
+
+        private XElement Field(XElement call)
+        {
+            string key = Arg(call, "key");
+            XElement definition = _inventory.Fields.Elements().FirstOrDefault(d => d.Element(V + "key").Value == key);
+            if (definition == null)
+            {
+                throw new VimFault("InvalidArgument", "A specified parameter was not correct: key", VimInventory.Str("invalidProperty", "key"));
+            }
+            return definition;
+        }
+
+        private ManagedObject CreateFolder(ManagedObject parent, string name)
+        {
+            if (parent.Type != "Folder")
+            {
+                throw new VimFault("NotSupported", "The operation is not supported on the object.");
+            }
+            if (_inventory.RefsAt(parent, "childEntity").Any(c => c.Props["name"].Value == name))
+            {
+                throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", VimInventory.Str("name", name), VimInventory.Ref("object", parent));
+            }
+            ManagedObject folder = _inventory.Add("Folder", "group-v");
+            VimInventory.Set(folder, VimInventory.Str("name", name));
+            VimInventory.Set(folder, VimInventory.Ref("parent", parent));
+            VimInventory.Set(folder, VimInventory.Enum("overallStatus", "ManagedEntityStatus", "green"));
+            VimInventory.Set(folder, VimInventory.Array("customValue", "CustomFieldValue", new XElement[0]));
+            VimInventory.Set(folder, new XElement(parent.Props["childType"]));
+            VimInventory.Set(folder, VimInventory.Refs("childEntity", new ManagedObject[0]));
+            VimInventory.AddRef(parent, "childEntity", folder);
+            return folder;
+        }
+
+        private void Rename(ManagedObject mo, string name)
+        {
+            ManagedObject parent = _inventory.Get(mo.Props.GetValueOrDefault("parent")?.Value);
+            if (parent != null && _inventory.RefsAt(parent, "childEntity").Any(c => c != mo && c.Props["name"].Value == name))
+            {
+                throw new VimFault("DuplicateName", "The name '" + name + "' already exists.", VimInventory.Str("name", name), VimInventory.Ref("object", parent));
+            }
+            VimInventory.Set(mo, VimInventory.Str("name", name));
+            VimInventory.Write(mo, "config.name", VimInventory.Str("name", name));
+            VimInventory.Write(mo, "summary.config.name", VimInventory.Str("name", name));
+        }
+
+        private void SetPower(ManagedObject vm, bool on)
+        {
+            if (vm.Type != "VirtualMachine")
+            {
+                throw new VimFault("NotSupported", "The operation is not supported on the object.");
+            }
+            string state = on ? "poweredOn" : "poweredOff";
+            if (_inventory.Read(vm, "runtime.powerState")?.Value == state)
+            {
+                throw new VimFault("InvalidPowerState", "The attempted operation cannot be performed in the current state (" + (on ? "Powered on" : "Powered off") + ").",
+                    VimInventory.Enum("existingState", "VirtualMachinePowerState", state));
+            }
+            foreach (string path in new[] { "runtime.powerState", "summary.runtime.powerState" })
+            {
+                VimInventory.Write(vm, path, VimInventory.Enum("powerState", "VirtualMachinePowerState", state));
+            }
+            VimInventory.Write(vm, "guest.guestState", VimInventory.Str("guestState", on ? "running" : "notRunning"));
+        }
+
+        private void Destroy(ManagedObject mo)
+        {
+            if (mo.Type == "VirtualMachine" && _inventory.Read(mo, "runtime.powerState")?.Value == "poweredOn")
+            {
+                throw new VimFault("InvalidPowerState", "The attempted operation cannot be performed in the current state (Powered on).",
+                    VimInventory.Enum("existingState", "VirtualMachinePowerState", "poweredOn"));
+            }
+            if (mo.Type == "Folder" && _inventory.RefsAt(mo, "childEntity").Any())
+            {
+                throw new VimFault("ResourceInUse", "The resource is in use.", VimInventory.Str("name", mo.Props["name"].Value));
+            }
+            if (mo.Type != "VirtualMachine" && mo.Type != "Folder")
+            {
+                throw new VimFault("NotSupported", "The operation is not supported on the object.");
+            }
+            foreach (ManagedObject other in _inventory.All)
+            {
+                foreach (string property in new[] { "childEntity", "vm" })
+                {
+                    VimInventory.RemoveRef(other, property, mo);
+                }
+            }
+            _inventory.Remove(mo);
+        }
+
+        private XElement[] Task(ManagedObject entity, string method, XElement session, Action run)
+        {
+            ManagedObject task = _inventory.Add("Task", "task");
+            DateTime queued = DateTime.UtcNow;
+            XElement error = null;
+            try
+            {
+                run();
+            }
+            catch (VimFault fault)
+            {
+                error = VimInventory.El("error", "LocalizedMethodFault",
+                    VimInventory.El("fault", fault.Type, fault.Content), VimInventory.Str("localizedMessage", fault.Message));
+            }
+            string entityType = entity.Type == "ClusterComputeResource" ? "ClusterComputeResource" : entity.Type;
+            VimInventory.Set(task, VimInventory.El("info", "TaskInfo",
+                VimInventory.Str("key", task.Id), VimInventory.Ref("task", task), VimInventory.Str("name", method),
+                VimInventory.Str("descriptionId", (entityType == "VirtualMachine" ? "VirtualMachine." : "ManagedEntity.") + char.ToLowerInvariant(method[0]) + method.Substring(1)),
+                VimInventory.Ref("entity", entity), VimInventory.Str("entityName", entity.Props.GetValueOrDefault("name")?.Value),
+                VimInventory.Enum("state", "TaskInfoState", error == null ? "success" : "error"), VimInventory.Bool("cancelled", false),
+                VimInventory.Bool("cancelable", false), error,
+                VimInventory.El("reason", "TaskReasonUser", VimInventory.Str("userName", session.Element(V + "userName").Value)),
+                VimInventory.Time("queueTime", queued), VimInventory.Time("startTime", queued), VimInventory.Time("completeTime", DateTime.UtcNow),
+                VimInventory.Int("eventChainId", 0)));
+            VimInventory.AddRef(_inventory.Get("TaskManager"), "recentTask", task);
+            return Return(VimInventory.Ref("returnval", task));
+        }
+
+        #endregion
+
+        private static XElement[] Return(params XElement[] values)
+        {
+            return values.Where(v => v != null).Select(v => Named(v, "returnval")).ToArray();
+        }
+
+        private static XElement Named(XElement element, string name)
+        {
+            element.Name = V + name;
+            return element;
+        }
+
+        private static string Arg(XElement call, string name)
+        {
+            return call.Element(V + name)?.Value;
+        }
+
+        private static bool Flag(XElement element, string name)
+        {
+            return element.Element(V + name)?.Value == "true";
+        }
+
+        /// <summary>A method fault to send back: its vim25 type, message and detail elements.</summary>
+        private sealed class VimFault : Exception
+        {
+            public VimFault(string type, string message, params object[] content) : base(message)
+            {
+                Type = type;
+                Content = content;
+            }
+
+            public string Type { get; }
+
+            public object[] Content { get; }
+        }
+    }
+}
