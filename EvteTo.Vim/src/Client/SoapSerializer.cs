@@ -52,7 +52,8 @@ namespace EvteTo.Vim
                chain.Insert(0, c);
             }
             return chain.SelectMany(c => c.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-               .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.Name != "LinkedView").ToArray();
+               .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.Name != "LinkedView")
+               .GroupBy(p => p.Name).Select(g => g.Last()).ToArray();
          });
       }
 
@@ -61,6 +62,20 @@ namespace EvteTo.Vim
       {
          Type type;
          return name != null && Types.TryGetValue(name, out type) ? type : null;
+      }
+
+      /// <summary>The XML text of a data object, its type named by <c>xsi:type</c>.</summary>
+      internal static string ToXml(object value)
+      {
+         var root = new XElement("root", new XAttribute(XNamespace.Xmlns + "xsi", Xsi.NamespaceName), new XAttribute(XNamespace.Xmlns + "xsd", Xsd.NamespaceName));
+         Write(root, "obj", value, typeof(object));
+         return root.Elements().Single().ToString(SaveOptions.DisableFormatting);
+      }
+
+      /// <summary>Reads the XML text of <see cref="ToXml"/> as <paramref name="type"/>.</summary>
+      internal static object FromXml(string xml, Type type)
+      {
+         return Read(XElement.Parse(xml), type);
       }
 
       /// <summary>Adds the element(s) of a value to <paramref name="parent"/>.</summary>

@@ -129,6 +129,12 @@ namespace EvteTo.Vim
          return found.Count == 0 ? null : found;
       }
 
+      /// <summary>Reads a data object from its vim25 XML form as <paramref name="type"/>.</summary>
+      public object MOBTypeDeserialize(string serialized, Type type)
+      {
+         return SoapSerializer.FromXml(serialized, type);
+      }
+
       internal static string SoapPath(string path)
       {
          return string.Join(".", path.Split('.').Select(SoapSerializer.WireName));

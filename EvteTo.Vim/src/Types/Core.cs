@@ -3,7 +3,7 @@ using System;
 namespace EvteTo.Vim
 {
    /// <summary>A reference to a managed object: its type and its server-side id; written "Type-Value".</summary>
-   public class ManagedObjectReference
+   public partial class ManagedObjectReference
    {
       /// <summary>Initializes an empty reference.</summary>
       public ManagedObjectReference()
@@ -42,7 +42,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A SOAP fault of the server: the fault text and the method fault its detail carries.</summary>
-   public class VimException : Exception
+   public partial class VimException : Exception
    {
       /// <summary>Initializes the exception with the fault text and detail.</summary>
       public VimException(string message, MethodFault methodFault) : base(message)
@@ -55,30 +55,35 @@ namespace EvteTo.Vim
    }
 
    /// <summary>Base of every data object.</summary>
-   public class DynamicData
+   public partial class DynamicData
    {
+      /// <summary>The object in its vim25 XML form (read back by <see cref="VimClient.MOBTypeDeserialize"/>).</summary>
+      public string MOBTypeSerialize()
+      {
+         return SoapSerializer.ToXml(this);
+      }
    }
 
    /// <summary>A name and value of a dynamic property.</summary>
-   public class KeyAnyValue : DynamicData { public string Key { get; set; } public object Value { get; set; } }
+   public partial class KeyAnyValue : DynamicData { public string Key { get; set; } public object Value { get; set; } }
 
    /// <summary>A key and value of strings.</summary>
-   public class KeyValue : DynamicData { public string Key { get; set; } public string Value { get; set; } }
+   public partial class KeyValue : DynamicData { public string Key { get; set; } public string Value { get; set; } }
 
    /// <summary>A localized message argument list.</summary>
-   public class LocalizableMessage : DynamicData { public string Key { get; set; } public KeyAnyValue[] Arg { get; set; } public string Message { get; set; } }
+   public partial class LocalizableMessage : DynamicData { public string Key { get; set; } public KeyAnyValue[] Arg { get; set; } public string Message { get; set; } }
 
    /// <summary>A method fault with its localized message.</summary>
-   public class LocalizedMethodFault : DynamicData { public MethodFault Fault { get; set; } public string LocalizedMessage { get; set; } }
+   public partial class LocalizedMethodFault : DynamicData { public MethodFault Fault { get; set; } public string LocalizedMessage { get; set; } }
 
    /// <summary>A description of a choice or element.</summary>
-   public class Description : DynamicData { public string Label { get; set; } public string Summary { get; set; } }
+   public partial class Description : DynamicData { public string Label { get; set; } public string Summary { get; set; } }
 
    /// <summary>A description with a key.</summary>
-   public class ElementDescription : Description { public string Key { get; set; } }
+   public partial class ElementDescription : Description { public string Key { get; set; } }
 
    /// <summary>The product a server runs.</summary>
-   public class AboutInfo : DynamicData
+   public partial class AboutInfo : DynamicData
    {
       public string Name { get; set; }
       public string FullName { get; set; }
@@ -97,7 +102,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The root objects of a connection, read from the service instance.</summary>
-   public class ServiceContent : DynamicData
+   public partial class ServiceContent : DynamicData
    {
       public ManagedObjectReference RootFolder { get; set; }
       public ManagedObjectReference PropertyCollector { get; set; }
@@ -134,7 +139,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A login session.</summary>
-   public class UserSession : DynamicData
+   public partial class UserSession : DynamicData
    {
       public string Key { get; set; }
       public string UserName { get; set; }
@@ -150,7 +155,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A ticket for cloning a session or opening a console.</summary>
-   public class VirtualMachineTicket : DynamicData
+   public partial class VirtualMachineTicket : DynamicData
    {
       public string Ticket { get; set; }
       public string CfgFile { get; set; }
@@ -161,7 +166,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>What the server supports.</summary>
-   public class Capability : DynamicData
+   public partial class Capability : DynamicData
    {
       public bool ProvisioningSupported { get; set; }
       public bool MultiHostSupported { get; set; }

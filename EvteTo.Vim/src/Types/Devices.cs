@@ -1,7 +1,7 @@
 namespace EvteTo.Vim
 {
    /// <summary>Base of the virtual devices of a virtual machine.</summary>
-   public class VirtualDevice : DynamicData
+   public partial class VirtualDevice : DynamicData
    {
       public int Key { get; set; }
       public Description DeviceInfo { get; set; }
@@ -13,12 +13,12 @@ namespace EvteTo.Vim
       public int? NumaNode { get; set; }
    }
 
-   public class VirtualDeviceBackingInfo : DynamicData { }
-   public class VirtualDeviceBusSlotInfo : DynamicData { }
-   public class VirtualDevicePciBusSlotInfo : VirtualDeviceBusSlotInfo { public int PciSlotNumber { get; set; } }
+   public partial class VirtualDeviceBackingInfo : DynamicData { }
+   public partial class VirtualDeviceBusSlotInfo : DynamicData { }
+   public partial class VirtualDevicePciBusSlotInfo : VirtualDeviceBusSlotInfo { public int PciSlotNumber { get; set; } }
 
    /// <summary>How a device is connected.</summary>
-   public class VirtualDeviceConnectInfo : DynamicData
+   public partial class VirtualDeviceConnectInfo : DynamicData
    {
       public string MigrateConnect { get; set; }
       public bool StartConnected { get; set; }
@@ -27,11 +27,11 @@ namespace EvteTo.Vim
       public string Status { get; set; }
    }
 
-   public class VirtualDeviceFileBackingInfo : VirtualDeviceBackingInfo { public string FileName { get; set; } public ManagedObjectReference Datastore { get; set; } public string BackingObjectId { get; set; } }
-   public class VirtualDeviceDeviceBackingInfo : VirtualDeviceBackingInfo { public string DeviceName { get; set; } public bool? UseAutoDetect { get; set; } }
+   public partial class VirtualDeviceFileBackingInfo : VirtualDeviceBackingInfo { public string FileName { get; set; } public ManagedObjectReference Datastore { get; set; } public string BackingObjectId { get; set; } }
+   public partial class VirtualDeviceDeviceBackingInfo : VirtualDeviceBackingInfo { public string DeviceName { get; set; } public bool? UseAutoDetect { get; set; } }
 
    /// <summary>A virtual disk.</summary>
-   public class VirtualDisk : VirtualDevice
+   public partial class VirtualDisk : VirtualDevice
    {
       public long? CapacityInKB { get; set; }
       public long? CapacityInBytes { get; set; }
@@ -43,9 +43,9 @@ namespace EvteTo.Vim
    }
 
    /// <summary>Storage I/O settings of a disk.</summary>
-   public class StorageIOAllocationInfo : DynamicData { public long? Limit { get; set; } public SharesInfo Shares { get; set; } public int? Reservation { get; set; } }
+   public partial class StorageIOAllocationInfo : DynamicData { public long? Limit { get; set; } public SharesInfo Shares { get; set; } public int? Reservation { get; set; } }
 
-   public class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo
+   public partial class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo
    {
       public string DiskMode { get; set; }
       public bool? Split { get; set; }
@@ -62,12 +62,12 @@ namespace EvteTo.Vim
       public CryptoKeyId KeyId { get; set; }
    }
 
-   public class VirtualDiskSparseVer2BackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? Split { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } }
-   public class VirtualDiskRawDiskMappingVer1BackingInfo : VirtualDeviceFileBackingInfo { public string LunUuid { get; set; } public string DeviceName { get; set; } public string CompatibilityMode { get; set; } public string DiskMode { get; set; } public string Uuid { get; set; } public string Sharing { get; set; } }
-   public class VirtualDiskSeSparseBackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } public int? GrainSize { get; set; } }
+   public partial class VirtualDiskSparseVer2BackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? Split { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } }
+   public partial class VirtualDiskRawDiskMappingVer1BackingInfo : VirtualDeviceFileBackingInfo { public string LunUuid { get; set; } public string DeviceName { get; set; } public string CompatibilityMode { get; set; } public string DiskMode { get; set; } public string Uuid { get; set; } public string Sharing { get; set; } }
+   public partial class VirtualDiskSeSparseBackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } public int? GrainSize { get; set; } }
 
    /// <summary>Base of the network adapters.</summary>
-   public class VirtualEthernetCard : VirtualDevice
+   public partial class VirtualEthernetCard : VirtualDevice
    {
       public string AddressType { get; set; }
       public string MacAddress { get; set; }
@@ -77,40 +77,40 @@ namespace EvteTo.Vim
       public bool? UptCompatibilityEnabled { get; set; }
    }
 
-   public class VirtualEthernetCardResourceAllocation : DynamicData { public long? Reservation { get; set; } public SharesInfo Share { get; set; } public long? Limit { get; set; } }
-   public class VirtualE1000 : VirtualEthernetCard { }
-   public class VirtualE1000e : VirtualEthernetCard { }
-   public class VirtualPCNet32 : VirtualEthernetCard { }
-   public class VirtualVmxnet : VirtualEthernetCard { }
-   public class VirtualVmxnet2 : VirtualVmxnet { }
-   public class VirtualVmxnet3 : VirtualVmxnet { }
-   public class VirtualVmxnet3Vrdma : VirtualVmxnet3 { public string DeviceProtocol { get; set; } }
-   public class VirtualSriovEthernetCard : VirtualEthernetCard { public bool? AllowGuestOSMtuChange { get; set; } }
-   public class VirtualEthernetCardNetworkBackingInfo : VirtualDeviceDeviceBackingInfo { public ManagedObjectReference Network { get; set; } public bool? InPassthroughMode { get; set; } }
-   public class VirtualEthernetCardDistributedVirtualPortBackingInfo : VirtualDeviceBackingInfo { public DistributedVirtualSwitchPortConnection Port { get; set; } }
-   public class VirtualEthernetCardOpaqueNetworkBackingInfo : VirtualDeviceBackingInfo { public string OpaqueNetworkId { get; set; } public string OpaqueNetworkType { get; set; } }
-   public class DistributedVirtualSwitchPortConnection : DynamicData { public string SwitchUuid { get; set; } public string PortgroupKey { get; set; } public string PortKey { get; set; } public int? ConnectionCookie { get; set; } }
+   public partial class VirtualEthernetCardResourceAllocation : DynamicData { public long? Reservation { get; set; } public SharesInfo Share { get; set; } public long? Limit { get; set; } }
+   public partial class VirtualE1000 : VirtualEthernetCard { }
+   public partial class VirtualE1000e : VirtualEthernetCard { }
+   public partial class VirtualPCNet32 : VirtualEthernetCard { }
+   public partial class VirtualVmxnet : VirtualEthernetCard { }
+   public partial class VirtualVmxnet2 : VirtualVmxnet { }
+   public partial class VirtualVmxnet3 : VirtualVmxnet { }
+   public partial class VirtualVmxnet3Vrdma : VirtualVmxnet3 { public string DeviceProtocol { get; set; } }
+   public partial class VirtualSriovEthernetCard : VirtualEthernetCard { public bool? AllowGuestOSMtuChange { get; set; } }
+   public partial class VirtualEthernetCardNetworkBackingInfo : VirtualDeviceDeviceBackingInfo { public ManagedObjectReference Network { get; set; } public bool? InPassthroughMode { get; set; } }
+   public partial class VirtualEthernetCardDistributedVirtualPortBackingInfo : VirtualDeviceBackingInfo { public DistributedVirtualSwitchPortConnection Port { get; set; } }
+   public partial class VirtualEthernetCardOpaqueNetworkBackingInfo : VirtualDeviceBackingInfo { public string OpaqueNetworkId { get; set; } public string OpaqueNetworkType { get; set; } }
+   public partial class DistributedVirtualSwitchPortConnection : DynamicData { public string SwitchUuid { get; set; } public string PortgroupKey { get; set; } public string PortKey { get; set; } public int? ConnectionCookie { get; set; } }
 
    /// <summary>Base of the controllers.</summary>
-   public class VirtualController : VirtualDevice { public int BusNumber { get; set; } public int[] Device { get; set; } }
-   public class VirtualSCSIController : VirtualController { public string SharedBus { get; set; } public int? ScsiCtlrUnitNumber { get; set; } public bool? HotAddRemove { get; set; } }
-   public class ParaVirtualSCSIController : VirtualSCSIController { }
-   public class VirtualBusLogicController : VirtualSCSIController { }
-   public class VirtualLsiLogicController : VirtualSCSIController { }
-   public class VirtualLsiLogicSASController : VirtualSCSIController { }
-   public class VirtualIDEController : VirtualController { }
-   public class VirtualSATAController : VirtualController { }
-   public class VirtualAHCIController : VirtualSATAController { }
-   public class VirtualNVMEController : VirtualController { public string SharedBus { get; set; } }
-   public class VirtualPCIController : VirtualController { }
-   public class VirtualCdrom : VirtualDevice { }
-   public class VirtualFloppy : VirtualDevice { }
-   public class VirtualPCIPassthrough : VirtualDevice { }
-   public class VirtualUSB : VirtualDevice { public bool Connected { get; set; } }
-   public class VirtualVideoCard : VirtualDevice { public long? VideoRamSizeInKB { get; set; } public int? NumDisplays { get; set; } }
+   public partial class VirtualController : VirtualDevice { public int BusNumber { get; set; } public int[] Device { get; set; } }
+   public partial class VirtualSCSIController : VirtualController { public string SharedBus { get; set; } public int? ScsiCtlrUnitNumber { get; set; } public bool? HotAddRemove { get; set; } }
+   public partial class ParaVirtualSCSIController : VirtualSCSIController { }
+   public partial class VirtualBusLogicController : VirtualSCSIController { }
+   public partial class VirtualLsiLogicController : VirtualSCSIController { }
+   public partial class VirtualLsiLogicSASController : VirtualSCSIController { }
+   public partial class VirtualIDEController : VirtualController { }
+   public partial class VirtualSATAController : VirtualController { }
+   public partial class VirtualAHCIController : VirtualSATAController { }
+   public partial class VirtualNVMEController : VirtualController { public string SharedBus { get; set; } }
+   public partial class VirtualPCIController : VirtualController { }
+   public partial class VirtualCdrom : VirtualDevice { }
+   public partial class VirtualFloppy : VirtualDevice { }
+   public partial class VirtualPCIPassthrough : VirtualDevice { }
+   public partial class VirtualUSB : VirtualDevice { public bool Connected { get; set; } }
+   public partial class VirtualVideoCard : VirtualDevice { public long? VideoRamSizeInKB { get; set; } public int? NumDisplays { get; set; } }
 
    /// <summary>A change to one device of a virtual machine.</summary>
-   public class VirtualDeviceConfigSpec : DynamicData
+   public partial class VirtualDeviceConfigSpec : DynamicData
    {
       public VirtualDeviceConfigSpecOperation? Operation { get; set; }
       public VirtualDeviceConfigSpecFileOperation? FileOperation { get; set; }
@@ -121,14 +121,14 @@ namespace EvteTo.Vim
 
    public enum VirtualDeviceConfigSpecOperation { add, remove, edit }
    public enum VirtualDeviceConfigSpecFileOperation { create, destroy, replace }
-   public class VirtualDeviceConfigSpecBackingSpec : DynamicData { public VirtualDeviceConfigSpecBackingSpec Parent { get; set; } public CryptoSpec Crypto { get; set; } }
-   public class VirtualMachineProfileSpec : DynamicData { }
-   public class VirtualMachineDefinedProfileSpec : VirtualMachineProfileSpec { public string ProfileId { get; set; } }
-   public class VirtualMachineEmptyProfileSpec : VirtualMachineProfileSpec { }
-   public class CryptoSpec : DynamicData { }
+   public partial class VirtualDeviceConfigSpecBackingSpec : DynamicData { public VirtualDeviceConfigSpecBackingSpec Parent { get; set; } public CryptoSpec Crypto { get; set; } }
+   public partial class VirtualMachineProfileSpec : DynamicData { }
+   public partial class VirtualMachineDefinedProfileSpec : VirtualMachineProfileSpec { public string ProfileId { get; set; } }
+   public partial class VirtualMachineEmptyProfileSpec : VirtualMachineProfileSpec { }
+   public partial class CryptoSpec : DynamicData { }
 
    /// <summary>A change to a virtual machine's configuration.</summary>
-   public class VirtualMachineConfigSpec : DynamicData
+   public partial class VirtualMachineConfigSpec : DynamicData
    {
       public string ChangeVersion { get; set; }
       public string Name { get; set; }
@@ -163,7 +163,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>Where a clone or relocated machine goes.</summary>
-   public class VirtualMachineRelocateSpec : DynamicData
+   public partial class VirtualMachineRelocateSpec : DynamicData
    {
       public string Service { get; set; }
       public ManagedObjectReference Folder { get; set; }
@@ -177,10 +177,10 @@ namespace EvteTo.Vim
       public VirtualMachineProfileSpec[] Profile { get; set; }
    }
 
-   public class VirtualMachineRelocateSpecDiskLocator : DynamicData { public int DiskId { get; set; } public ManagedObjectReference Datastore { get; set; } public string DiskMoveType { get; set; } public VirtualDeviceBackingInfo DiskBackingInfo { get; set; } public VirtualMachineProfileSpec[] Profile { get; set; } }
+   public partial class VirtualMachineRelocateSpecDiskLocator : DynamicData { public int DiskId { get; set; } public ManagedObjectReference Datastore { get; set; } public string DiskMoveType { get; set; } public VirtualDeviceBackingInfo DiskBackingInfo { get; set; } public VirtualMachineProfileSpec[] Profile { get; set; } }
 
    /// <summary>How a machine is cloned.</summary>
-   public class VirtualMachineCloneSpec : DynamicData
+   public partial class VirtualMachineCloneSpec : DynamicData
    {
       public VirtualMachineRelocateSpec Location { get; set; }
       public bool Template { get; set; }
@@ -192,5 +192,5 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A guest customization.</summary>
-   public class CustomizationSpec : DynamicData { public object Options { get; set; } public object Identity { get; set; } public object GlobalIPSettings { get; set; } public object[] NicSettingMap { get; set; } public byte[] EncryptionKey { get; set; } }
+   public partial class CustomizationSpec : DynamicData { public object Options { get; set; } public object Identity { get; set; } public object GlobalIPSettings { get; set; } public object[] NicSettingMap { get; set; } public byte[] EncryptionKey { get; set; } }
 }

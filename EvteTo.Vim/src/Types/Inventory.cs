@@ -13,7 +13,7 @@ namespace EvteTo.Vim
    public enum ClusterDasFdmAvailabilityState { uninitialized, election, master, connectedToMaster, networkPartitionedFromMaster, networkIsolated, hostDown, initializationError, uninitializationError, fdmUnreachable, retry }
 
    /// <summary>A custom attribute definition.</summary>
-   public class CustomFieldDef : DynamicData
+   public partial class CustomFieldDef : DynamicData
    {
       public int Key { get; set; }
       public string Name { get; set; }
@@ -24,7 +24,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The privileges needed to read and write a custom attribute.</summary>
-   public class PrivilegePolicyDef : DynamicData
+   public partial class PrivilegePolicyDef : DynamicData
    {
       public string CreatePrivilege { get; set; }
       public string ReadPrivilege { get; set; }
@@ -33,20 +33,20 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A custom attribute value of an entity.</summary>
-   public class CustomFieldValue : DynamicData { public int Key { get; set; } }
+   public partial class CustomFieldValue : DynamicData { public int Key { get; set; } }
 
    /// <summary>A custom attribute value that is a string.</summary>
-   public class CustomFieldStringValue : CustomFieldValue { public string Value { get; set; } }
+   public partial class CustomFieldStringValue : CustomFieldValue { public string Value { get; set; } }
 
    /// <summary>A name and value option.</summary>
-   public class OptionValue : DynamicData
+   public partial class OptionValue : DynamicData
    {
       public string Key { get; set; }
       public object Value { get; set; }
    }
 
    /// <summary>A permission on an entity.</summary>
-   public class Permission : DynamicData
+   public partial class Permission : DynamicData
    {
       public ManagedObjectReference Entity { get; set; }
       public string Principal { get; set; }
@@ -56,13 +56,13 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A tag on an entity.</summary>
-   public class Tag : DynamicData { public string Key { get; set; } }
+   public partial class Tag : DynamicData { public string Key { get; set; } }
 
    /// <summary>A datacenter's configuration.</summary>
-   public class DatacenterConfigInfo : DynamicData { public string DefaultHardwareVersionKey { get; set; } public string MaximumHardwareVersionKey { get; set; } }
+   public partial class DatacenterConfigInfo : DynamicData { public string DefaultHardwareVersionKey { get; set; } public string MaximumHardwareVersionKey { get; set; } }
 
    /// <summary>The summary of a network.</summary>
-   public class NetworkSummary : DynamicData
+   public partial class NetworkSummary : DynamicData
    {
       public ManagedObjectReference Network { get; set; }
       public string Name { get; set; }
@@ -74,7 +74,7 @@ namespace EvteTo.Vim
    #region Virtual machine
 
    /// <summary>The summary of a virtual machine.</summary>
-   public class VirtualMachineSummary : DynamicData
+   public partial class VirtualMachineSummary : DynamicData
    {
       public ManagedObjectReference Vm { get; set; }
       public VirtualMachineRuntimeInfo Runtime { get; set; }
@@ -87,7 +87,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The configuration part of a virtual machine's summary.</summary>
-   public class VirtualMachineConfigSummary : DynamicData
+   public partial class VirtualMachineConfigSummary : DynamicData
    {
       public string Name { get; set; }
       public bool Template { get; set; }
@@ -107,7 +107,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The guest part of a virtual machine's summary.</summary>
-   public class VirtualMachineGuestSummary : DynamicData
+   public partial class VirtualMachineGuestSummary : DynamicData
    {
       public string GuestId { get; set; }
       public string GuestFullName { get; set; }
@@ -120,7 +120,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The storage part of a virtual machine's summary.</summary>
-   public class VirtualMachineStorageSummary : DynamicData
+   public partial class VirtualMachineStorageSummary : DynamicData
    {
       public long Committed { get; set; }
       public long Uncommitted { get; set; }
@@ -129,7 +129,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The quick statistics of a virtual machine.</summary>
-   public class VirtualMachineQuickStats : DynamicData
+   public partial class VirtualMachineQuickStats : DynamicData
    {
       public int? OverallCpuUsage { get; set; }
       public int? OverallCpuDemand { get; set; }
@@ -140,7 +140,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The run-time state of a virtual machine.</summary>
-   public class VirtualMachineRuntimeInfo : DynamicData
+   public partial class VirtualMachineRuntimeInfo : DynamicData
    {
       public ManagedObjectReference Host { get; set; }
       public VirtualMachineConnectionState ConnectionState { get; set; }
@@ -160,7 +160,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A question a virtual machine waits on.</summary>
-   public class VirtualMachineQuestionInfo : DynamicData
+   public partial class VirtualMachineQuestionInfo : DynamicData
    {
       public string Id { get; set; }
       public string Text { get; set; }
@@ -169,16 +169,16 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A message of a question.</summary>
-   public class VirtualMachineMessage : DynamicData { public string Id { get; set; } public object[] Argument { get; set; } public string Text { get; set; } }
+   public partial class VirtualMachineMessage : DynamicData { public string Id { get; set; } public object[] Argument { get; set; } public string Text { get; set; } }
 
    /// <summary>The options of a choice.</summary>
-   public class OptionType : DynamicData { public bool? ValueIsReadonly { get; set; } }
+   public partial class OptionType : DynamicData { public bool? ValueIsReadonly { get; set; } }
 
    /// <summary>A choice between described values.</summary>
-   public class ChoiceOption : OptionType { public ElementDescription[] ChoiceInfo { get; set; } public int? DefaultIndex { get; set; } }
+   public partial class ChoiceOption : OptionType { public ElementDescription[] ChoiceInfo { get; set; } public int? DefaultIndex { get; set; } }
 
    /// <summary>The guest operating system as the tools report it.</summary>
-   public class GuestInfo : DynamicData
+   public partial class GuestInfo : DynamicData
    {
       public VirtualMachineToolsStatus? ToolsStatus { get; set; }
       public string ToolsVersionStatus { get; set; }
@@ -201,7 +201,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A disk (file system) of the guest.</summary>
-   public class GuestDiskInfo : DynamicData
+   public partial class GuestDiskInfo : DynamicData
    {
       public string DiskPath { get; set; }
       public long? Capacity { get; set; }
@@ -211,7 +211,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A network adapter of the guest.</summary>
-   public class GuestNicInfo : DynamicData
+   public partial class GuestNicInfo : DynamicData
    {
       public string Network { get; set; }
       public string[] IpAddress { get; set; }
@@ -222,25 +222,25 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The IP configuration of a guest adapter.</summary>
-   public class NetIpConfigInfo : DynamicData { public NetIpConfigInfoIpAddress[] IpAddress { get; set; } }
+   public partial class NetIpConfigInfo : DynamicData { public NetIpConfigInfoIpAddress[] IpAddress { get; set; } }
 
    /// <summary>An IP address of a guest adapter.</summary>
-   public class NetIpConfigInfoIpAddress : DynamicData { public string IpAddress { get; set; } public int PrefixLength { get; set; } public string Origin { get; set; } public string State { get; set; } }
+   public partial class NetIpConfigInfoIpAddress : DynamicData { public string IpAddress { get; set; } public int PrefixLength { get; set; } public string Origin { get; set; } public string State { get; set; } }
 
    /// <summary>The IP stack of the guest.</summary>
-   public class GuestStackInfo : DynamicData { public NetDnsConfigInfo DnsConfig { get; set; } }
+   public partial class GuestStackInfo : DynamicData { public NetDnsConfigInfo DnsConfig { get; set; } }
 
    /// <summary>The DNS settings of the guest.</summary>
-   public class NetDnsConfigInfo : DynamicData { public bool Dhcp { get; set; } public string HostName { get; set; } public string DomainName { get; set; } public string[] IpAddress { get; set; } public string[] SearchDomain { get; set; } }
+   public partial class NetDnsConfigInfo : DynamicData { public bool Dhcp { get; set; } public string HostName { get; set; } public string DomainName { get; set; } public string[] IpAddress { get; set; } public string[] SearchDomain { get; set; } }
 
    /// <summary>The guest screen.</summary>
-   public class GuestScreenInfo : DynamicData { public int Width { get; set; } public int Height { get; set; } }
+   public partial class GuestScreenInfo : DynamicData { public int Width { get; set; } public int Height { get; set; } }
 
    /// <summary>A disk unit of a layout.</summary>
-   public class VirtualMachineFileLayoutExDiskUnit : DynamicData { public int Key { get; set; } public int[] FileKey { get; set; } }
+   public partial class VirtualMachineFileLayoutExDiskUnit : DynamicData { public int Key { get; set; } public int[] FileKey { get; set; } }
 
    /// <summary>The configuration of a virtual machine.</summary>
-   public class VirtualMachineConfigInfo : DynamicData
+   public partial class VirtualMachineConfigInfo : DynamicData
    {
       public string ChangeVersion { get; set; }
       public DateTime Modified { get; set; }
@@ -278,7 +278,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The files of a virtual machine.</summary>
-   public class VirtualMachineFileInfo : DynamicData
+   public partial class VirtualMachineFileInfo : DynamicData
    {
       public string VmPathName { get; set; }
       public string SnapshotDirectory { get; set; }
@@ -287,7 +287,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The tools settings of a virtual machine.</summary>
-   public class ToolsConfigInfo : DynamicData
+   public partial class ToolsConfigInfo : DynamicData
    {
       public int? ToolsVersion { get; set; }
       public string ToolsInstallType { get; set; }
@@ -301,7 +301,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>Flags of a virtual machine.</summary>
-   public class VirtualMachineFlagInfo : DynamicData
+   public partial class VirtualMachineFlagInfo : DynamicData
    {
       public bool? DisableAcceleration { get; set; }
       public bool? EnableLogging { get; set; }
@@ -313,7 +313,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>What the power buttons of a virtual machine do.</summary>
-   public class VirtualMachineDefaultPowerOpInfo : DynamicData
+   public partial class VirtualMachineDefaultPowerOpInfo : DynamicData
    {
       public string PowerOffType { get; set; }
       public string SuspendType { get; set; }
@@ -325,7 +325,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The boot options of a virtual machine.</summary>
-   public class VirtualMachineBootOptions : DynamicData
+   public partial class VirtualMachineBootOptions : DynamicData
    {
       public long? BootDelay { get; set; }
       public bool? EnterBIOSSetup { get; set; }
@@ -335,13 +335,13 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The vApp settings of a virtual machine.</summary>
-   public class VmConfigInfo : DynamicData { public string[] OvfEnvironmentTransport { get; set; } public bool? InstallBootRequired { get; set; } }
+   public partial class VmConfigInfo : DynamicData { public string[] OvfEnvironmentTransport { get; set; } public bool? InstallBootRequired { get; set; } }
 
    /// <summary>The vApp settings of a virtual app.</summary>
-   public class VAppConfigInfo : VmConfigInfo { public string Annotation { get; set; } public string InstanceUuid { get; set; } }
+   public partial class VAppConfigInfo : VmConfigInfo { public string Annotation { get; set; } public string InstanceUuid { get; set; } }
 
    /// <summary>The virtual hardware of a virtual machine.</summary>
-   public class VirtualHardware : DynamicData
+   public partial class VirtualHardware : DynamicData
    {
       public int NumCPU { get; set; }
       public int? NumCoresPerSocket { get; set; }
@@ -352,7 +352,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A CPU or memory allocation.</summary>
-   public class ResourceAllocationInfo : DynamicData
+   public partial class ResourceAllocationInfo : DynamicData
    {
       public long? Reservation { get; set; }
       public bool? ExpandableReservation { get; set; }
@@ -364,10 +364,10 @@ namespace EvteTo.Vim
    public enum SharesLevel { low, normal, high, custom }
 
    /// <summary>A share setting.</summary>
-   public class SharesInfo : DynamicData { public int Shares { get; set; } public SharesLevel Level { get; set; } }
+   public partial class SharesInfo : DynamicData { public int Shares { get; set; } public SharesLevel Level { get; set; } }
 
    /// <summary>The resource settings of a pool or machine.</summary>
-   public class ResourceConfigSpec : DynamicData
+   public partial class ResourceConfigSpec : DynamicData
    {
       public ManagedObjectReference Entity { get; set; }
       public string ChangeVersion { get; set; }
@@ -377,31 +377,31 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The files of a virtual machine.</summary>
-   public class VirtualMachineFileLayout : DynamicData { public string[] ConfigFile { get; set; } public string[] LogFile { get; set; } public VirtualMachineFileLayoutDiskLayout[] Disk { get; set; } public VirtualMachineFileLayoutSnapshotLayout[] Snapshot { get; set; } public string SwapFile { get; set; } }
+   public partial class VirtualMachineFileLayout : DynamicData { public string[] ConfigFile { get; set; } public string[] LogFile { get; set; } public VirtualMachineFileLayoutDiskLayout[] Disk { get; set; } public VirtualMachineFileLayoutSnapshotLayout[] Snapshot { get; set; } public string SwapFile { get; set; } }
 
    /// <summary>The files of one disk.</summary>
-   public class VirtualMachineFileLayoutDiskLayout : DynamicData { public int Key { get; set; } public string[] DiskFile { get; set; } }
+   public partial class VirtualMachineFileLayoutDiskLayout : DynamicData { public int Key { get; set; } public string[] DiskFile { get; set; } }
 
    /// <summary>The files of one snapshot.</summary>
-   public class VirtualMachineFileLayoutSnapshotLayout : DynamicData { public ManagedObjectReference Key { get; set; } public string[] SnapshotFile { get; set; } }
+   public partial class VirtualMachineFileLayoutSnapshotLayout : DynamicData { public ManagedObjectReference Key { get; set; } public string[] SnapshotFile { get; set; } }
 
    /// <summary>The detailed files of a virtual machine.</summary>
-   public class VirtualMachineFileLayoutEx : DynamicData { public VirtualMachineFileLayoutExFileInfo[] File { get; set; } public DateTime Timestamp { get; set; } }
+   public partial class VirtualMachineFileLayoutEx : DynamicData { public VirtualMachineFileLayoutExFileInfo[] File { get; set; } public DateTime Timestamp { get; set; } }
 
    /// <summary>One file of a layout.</summary>
-   public class VirtualMachineFileLayoutExFileInfo : DynamicData { public int Key { get; set; } public string Name { get; set; } public string Type { get; set; } public long? Size { get; set; } public long? UniqueSize { get; set; } }
+   public partial class VirtualMachineFileLayoutExFileInfo : DynamicData { public int Key { get; set; } public string Name { get; set; } public string Type { get; set; } public long? Size { get; set; } public long? UniqueSize { get; set; } }
 
    /// <summary>Storage used per datastore.</summary>
-   public class VirtualMachineStorageInfo : DynamicData { public VirtualMachineUsageOnDatastore[] PerDatastoreUsage { get; set; } public DateTime Timestamp { get; set; } }
+   public partial class VirtualMachineStorageInfo : DynamicData { public VirtualMachineUsageOnDatastore[] PerDatastoreUsage { get; set; } public DateTime Timestamp { get; set; } }
 
    /// <summary>Storage used on one datastore.</summary>
-   public class VirtualMachineUsageOnDatastore : DynamicData { public ManagedObjectReference Datastore { get; set; } public long Committed { get; set; } public long Uncommitted { get; set; } public long Unshared { get; set; } }
+   public partial class VirtualMachineUsageOnDatastore : DynamicData { public ManagedObjectReference Datastore { get; set; } public long Committed { get; set; } public long Uncommitted { get; set; } public long Unshared { get; set; } }
 
    /// <summary>The snapshots of a virtual machine.</summary>
-   public class VirtualMachineSnapshotInfo : DynamicData { public ManagedObjectReference CurrentSnapshot { get; set; } public VirtualMachineSnapshotTree[] RootSnapshotList { get; set; } }
+   public partial class VirtualMachineSnapshotInfo : DynamicData { public ManagedObjectReference CurrentSnapshot { get; set; } public VirtualMachineSnapshotTree[] RootSnapshotList { get; set; } }
 
    /// <summary>One snapshot and its children.</summary>
-   public class VirtualMachineSnapshotTree : DynamicData
+   public partial class VirtualMachineSnapshotTree : DynamicData
    {
       public ManagedObjectReference Snapshot { get; set; }
       public ManagedObjectReference Vm { get; set; }
@@ -415,38 +415,38 @@ namespace EvteTo.Vim
    }
 
    /// <summary>What a virtual machine can do.</summary>
-   public class VirtualMachineCapability : DynamicData { public bool SnapshotOperationsSupported { get; set; } public bool MultipleSnapshotsSupported { get; set; } public bool PoweredOffSnapshotsSupported { get; set; } public bool? ChangeTrackingSupported { get; set; } }
+   public partial class VirtualMachineCapability : DynamicData { public bool SnapshotOperationsSupported { get; set; } public bool MultipleSnapshotsSupported { get; set; } public bool PoweredOffSnapshotsSupported { get; set; } public bool? ChangeTrackingSupported { get; set; } }
 
    /// <summary>A mks ticket.</summary>
-   public class VirtualMachineMksTicket : DynamicData { public string Ticket { get; set; } public string CfgFile { get; set; } public string Host { get; set; } public int? Port { get; set; } public string SslThumbprint { get; set; } }
+   public partial class VirtualMachineMksTicket : DynamicData { public string Ticket { get; set; } public string CfgFile { get; set; } public string Host { get; set; } public int? Port { get; set; } public string SslThumbprint { get; set; } }
 
    /// <summary>The id of a crypto key.</summary>
-   public class CryptoKeyId : DynamicData { public string KeyId { get; set; } public KeyProviderId ProviderId { get; set; } }
+   public partial class CryptoKeyId : DynamicData { public string KeyId { get; set; } public KeyProviderId ProviderId { get; set; } }
 
    /// <summary>The id of a key provider.</summary>
-   public class KeyProviderId : DynamicData { public string Id { get; set; } }
+   public partial class KeyProviderId : DynamicData { public string Id { get; set; } }
 
    /// <summary>An id of a virtual storage object.</summary>
-   public class ID : DynamicData { public string Id { get; set; } }
+   public partial class ID : DynamicData { public string Id { get; set; } }
 
    #endregion
 
    #region Resource pool and compute resource
 
    /// <summary>The summary of a resource pool.</summary>
-   public class ResourcePoolSummary : DynamicData { public string Name { get; set; } public ResourceConfigSpec Config { get; set; } public ResourcePoolRuntimeInfo Runtime { get; set; } public ResourcePoolQuickStats QuickStats { get; set; } public int? ConfiguredMemoryMB { get; set; } }
+   public partial class ResourcePoolSummary : DynamicData { public string Name { get; set; } public ResourceConfigSpec Config { get; set; } public ResourcePoolRuntimeInfo Runtime { get; set; } public ResourcePoolQuickStats QuickStats { get; set; } public int? ConfiguredMemoryMB { get; set; } }
 
    /// <summary>The quick statistics of a resource pool.</summary>
-   public class ResourcePoolQuickStats : DynamicData { public long? OverallCpuUsage { get; set; } public long? GuestMemoryUsage { get; set; } public long? HostMemoryUsage { get; set; } }
+   public partial class ResourcePoolQuickStats : DynamicData { public long? OverallCpuUsage { get; set; } public long? GuestMemoryUsage { get; set; } public long? HostMemoryUsage { get; set; } }
 
    /// <summary>The run-time state of a resource pool.</summary>
-   public class ResourcePoolRuntimeInfo : DynamicData { public ResourcePoolResourceUsage Memory { get; set; } public ResourcePoolResourceUsage Cpu { get; set; } public ManagedEntityStatus OverallStatus { get; set; } }
+   public partial class ResourcePoolRuntimeInfo : DynamicData { public ResourcePoolResourceUsage Memory { get; set; } public ResourcePoolResourceUsage Cpu { get; set; } public ManagedEntityStatus OverallStatus { get; set; } }
 
    /// <summary>Resource usage of a pool.</summary>
-   public class ResourcePoolResourceUsage : DynamicData { public long ReservationUsed { get; set; } public long ReservationUsedForVm { get; set; } public long UnreservedForPool { get; set; } public long UnreservedForVm { get; set; } public long OverallUsage { get; set; } public long MaxUsage { get; set; } }
+   public partial class ResourcePoolResourceUsage : DynamicData { public long ReservationUsed { get; set; } public long ReservationUsedForVm { get; set; } public long UnreservedForPool { get; set; } public long UnreservedForVm { get; set; } public long OverallUsage { get; set; } public long MaxUsage { get; set; } }
 
    /// <summary>The summary of a compute resource.</summary>
-   public class ComputeResourceSummary : DynamicData
+   public partial class ComputeResourceSummary : DynamicData
    {
       public int TotalCpu { get; set; }
       public long TotalMemory { get; set; }
@@ -460,20 +460,20 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The summary of a cluster.</summary>
-   public class ClusterComputeResourceSummary : ComputeResourceSummary { public int CurrentFailoverLevel { get; set; } public int? NumVmotions { get; set; } public string CurrentEVCModeKey { get; set; } }
+   public partial class ClusterComputeResourceSummary : ComputeResourceSummary { public int CurrentFailoverLevel { get; set; } public int? NumVmotions { get; set; } public string CurrentEVCModeKey { get; set; } }
 
    /// <summary>The configuration of a compute resource.</summary>
-   public class ComputeResourceConfigInfo : DynamicData { public string VmSwapPlacement { get; set; } public bool? SpbmEnabled { get; set; } public string DefaultHardwareVersionKey { get; set; } }
+   public partial class ComputeResourceConfigInfo : DynamicData { public string VmSwapPlacement { get; set; } public bool? SpbmEnabled { get; set; } public string DefaultHardwareVersionKey { get; set; } }
 
    /// <summary>A change of a compute resource's configuration.</summary>
-   public class ComputeResourceConfigSpec : DynamicData { public string VmSwapPlacement { get; set; } public bool? SpbmEnabled { get; set; } public string DefaultHardwareVersionKey { get; set; } }
+   public partial class ComputeResourceConfigSpec : DynamicData { public string VmSwapPlacement { get; set; } public bool? SpbmEnabled { get; set; } public string DefaultHardwareVersionKey { get; set; } }
 
    #endregion
 
    #region Host
 
    /// <summary>The references of a host's manager objects.</summary>
-   public class HostConfigManager : DynamicData
+   public partial class HostConfigManager : DynamicData
    {
       public ManagedObjectReference CpuScheduler { get; set; }
       public ManagedObjectReference DatastoreSystem { get; set; }
@@ -516,7 +516,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The linked views of a host's manager objects.</summary>
-   public class HostConfigManager_LinkedView
+   public partial class HostConfigManager_LinkedView
    {
       public HostNetworkSystem NetworkSystem { get; set; }
       public HostVsanSystem VsanSystem { get; set; }
@@ -529,7 +529,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The run-time state of a host.</summary>
-   public class HostRuntimeInfo : DynamicData
+   public partial class HostRuntimeInfo : DynamicData
    {
       public HostSystemConnectionState ConnectionState { get; set; }
       public HostSystemPowerState PowerState { get; set; }
@@ -543,10 +543,10 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The HA agent state of a host.</summary>
-   public class ClusterDasFdmHostState : DynamicData { public ClusterDasFdmAvailabilityState State { get; set; } public ManagedObjectReference StateReporter { get; set; } }
+   public partial class ClusterDasFdmHostState : DynamicData { public ClusterDasFdmAvailabilityState State { get; set; } public ManagedObjectReference StateReporter { get; set; } }
 
    /// <summary>The summary of a host.</summary>
-   public class HostListSummary : DynamicData
+   public partial class HostListSummary : DynamicData
    {
       public ManagedObjectReference Host { get; set; }
       public HostHardwareSummary Hardware { get; set; }
@@ -563,7 +563,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The hardware part of a host's summary.</summary>
-   public class HostHardwareSummary : DynamicData
+   public partial class HostHardwareSummary : DynamicData
    {
       public string Vendor { get; set; }
       public string Model { get; set; }
@@ -579,7 +579,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The configuration part of a host's summary.</summary>
-   public class HostConfigSummary : DynamicData
+   public partial class HostConfigSummary : DynamicData
    {
       public string Name { get; set; }
       public int Port { get; set; }
@@ -590,10 +590,10 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The quick statistics of a host.</summary>
-   public class HostListSummaryQuickStats : DynamicData { public int? OverallCpuUsage { get; set; } public int? OverallMemoryUsage { get; set; } public int? Uptime { get; set; } }
+   public partial class HostListSummaryQuickStats : DynamicData { public int? OverallCpuUsage { get; set; } public int? OverallMemoryUsage { get; set; } public int? Uptime { get; set; } }
 
    /// <summary>The hardware of a host.</summary>
-   public class HostHardwareInfo : DynamicData
+   public partial class HostHardwareInfo : DynamicData
    {
       public HostSystemInfo SystemInfo { get; set; }
       public HostCpuInfo CpuInfo { get; set; }
@@ -603,31 +603,31 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The system of a host.</summary>
-   public class HostSystemInfo : DynamicData { public string Vendor { get; set; } public string Model { get; set; } public string Uuid { get; set; } public string SerialNumber { get; set; } }
+   public partial class HostSystemInfo : DynamicData { public string Vendor { get; set; } public string Model { get; set; } public string Uuid { get; set; } public string SerialNumber { get; set; } }
 
    /// <summary>The processors of a host.</summary>
-   public class HostCpuInfo : DynamicData { public short NumCpuPackages { get; set; } public short NumCpuCores { get; set; } public short NumCpuThreads { get; set; } public long Hz { get; set; } }
+   public partial class HostCpuInfo : DynamicData { public short NumCpuPackages { get; set; } public short NumCpuCores { get; set; } public short NumCpuThreads { get; set; } public long Hz { get; set; } }
 
    /// <summary>The BIOS of a host.</summary>
-   public class HostBIOSInfo : DynamicData { public string BiosVersion { get; set; } public DateTime? ReleaseDate { get; set; } public string Vendor { get; set; } }
+   public partial class HostBIOSInfo : DynamicData { public string BiosVersion { get; set; } public DateTime? ReleaseDate { get; set; } public string Vendor { get; set; } }
 
    /// <summary>A PCI device of a host.</summary>
-   public class HostPciDevice : DynamicData { public string Id { get; set; } public int ClassId { get; set; } public short VendorId { get; set; } public short DeviceId { get; set; } public string VendorName { get; set; } public string DeviceName { get; set; } }
+   public partial class HostPciDevice : DynamicData { public string Id { get; set; } public int ClassId { get; set; } public short VendorId { get; set; } public short DeviceId { get; set; } public string VendorName { get; set; } public string DeviceName { get; set; } }
 
    /// <summary>What a host can do.</summary>
-   public class HostCapability : DynamicData { public bool MaintenanceModeSupported { get; set; } public bool RebootSupported { get; set; } public bool ShutdownSupported { get; set; } public bool VmotionSupported { get; set; } public EVCMode[] SupportedEvcMode { get; set; } }
+   public partial class HostCapability : DynamicData { public bool MaintenanceModeSupported { get; set; } public bool RebootSupported { get; set; } public bool ShutdownSupported { get; set; } public bool VmotionSupported { get; set; } public EVCMode[] SupportedEvcMode { get; set; } }
 
    /// <summary>An EVC mode.</summary>
-   public class EVCMode : ElementDescription { public string Vendor { get; set; } public int VendorTier { get; set; } }
+   public partial class EVCMode : ElementDescription { public string Vendor { get; set; } public int VendorTier { get; set; } }
 
    /// <summary>The licensable resources of a host.</summary>
-   public class HostLicensableResourceInfo : DynamicData { public KeyAnyValue[] Resource { get; set; } }
+   public partial class HostLicensableResourceInfo : DynamicData { public KeyAnyValue[] Resource { get; set; } }
 
    /// <summary>The system resource settings of a host.</summary>
-   public class HostSystemResourceInfo : DynamicData { public string Key { get; set; } public ResourceConfigSpec Config { get; set; } public HostSystemResourceInfo[] Child { get; set; } }
+   public partial class HostSystemResourceInfo : DynamicData { public string Key { get; set; } public ResourceConfigSpec Config { get; set; } public HostSystemResourceInfo[] Child { get; set; } }
 
    /// <summary>The configuration of a host.</summary>
-   public class HostConfigInfo : DynamicData
+   public partial class HostConfigInfo : DynamicData
    {
       public ManagedObjectReference Host { get; set; }
       public AboutInfo Product { get; set; }
@@ -640,10 +640,10 @@ namespace EvteTo.Vim
    }
 
    /// <summary>Maintenance options of a host.</summary>
-   public class HostMaintenanceSpec : DynamicData { public string Purpose { get; set; } }
+   public partial class HostMaintenanceSpec : DynamicData { public string Purpose { get; set; } }
 
    /// <summary>How a host is connected.</summary>
-   public class HostConnectSpec : DynamicData
+   public partial class HostConnectSpec : DynamicData
    {
       public string HostName { get; set; }
       public int? Port { get; set; }
@@ -658,13 +658,13 @@ namespace EvteTo.Vim
    }
 
    /// <summary>How a host is reconnected.</summary>
-   public class HostSystemReconnectSpec : DynamicData { public bool? SyncState { get; set; } }
+   public partial class HostSystemReconnectSpec : DynamicData { public bool? SyncState { get; set; } }
 
    /// <summary>A ticket for a host service.</summary>
-   public class HostServiceTicket : DynamicData { public string Host { get; set; } public int? Port { get; set; } public string SslThumbprint { get; set; } public string Service { get; set; } public string ServiceVersion { get; set; } public string SessionId { get; set; } }
+   public partial class HostServiceTicket : DynamicData { public string Host { get; set; } public int? Port { get; set; } public string SslThumbprint { get; set; } public string Service { get; set; } public string ServiceVersion { get; set; } public string SessionId { get; set; } }
 
    /// <summary>What a host reports when connected.</summary>
-   public class HostConnectInfo : DynamicData { public string ServerIp { get; set; } public bool? InDasCluster { get; set; } }
+   public partial class HostConnectInfo : DynamicData { public string ServerIp { get; set; } public bool? InDasCluster { get; set; } }
 
    #endregion
 }

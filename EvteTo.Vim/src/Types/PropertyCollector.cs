@@ -1,10 +1,10 @@
 namespace EvteTo.Vim
 {
    /// <summary>Names a traversal spec to follow again.</summary>
-   public class SelectionSpec : DynamicData { public string Name { get; set; } }
+   public partial class SelectionSpec : DynamicData { public string Name { get; set; } }
 
    /// <summary>Follows the property <see cref="Path"/> of objects of <see cref="Type"/> to more objects.</summary>
-   public class TraversalSpec : SelectionSpec
+   public partial class TraversalSpec : SelectionSpec
    {
       public string Type { get; set; }
       public string Path { get; set; }
@@ -13,7 +13,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The object a filter starts from and the traversals from it.</summary>
-   public class ObjectSpec : DynamicData
+   public partial class ObjectSpec : DynamicData
    {
       public ManagedObjectReference Obj { get; set; }
       public bool? Skip { get; set; }
@@ -21,7 +21,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The properties read from objects of one type.</summary>
-   public class PropertySpec : DynamicData
+   public partial class PropertySpec : DynamicData
    {
       public string Type { get; set; }
       public bool? All { get; set; }
@@ -29,7 +29,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The objects and properties a retrieval reads.</summary>
-   public class PropertyFilterSpec : DynamicData
+   public partial class PropertyFilterSpec : DynamicData
    {
       public PropertySpec[] PropSet { get; set; }
       public ObjectSpec[] ObjectSet { get; set; }
@@ -37,21 +37,21 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A property path and its value.</summary>
-   public class DynamicProperty
+   public partial class DynamicProperty
    {
       public string Name { get; set; }
       public object Val { get; set; }
    }
 
    /// <summary>A property that could not be read, with the fault.</summary>
-   public class MissingProperty : DynamicData
+   public partial class MissingProperty : DynamicData
    {
       public string Path { get; set; }
       public LocalizedMethodFault Fault { get; set; }
    }
 
    /// <summary>The properties read from one object.</summary>
-   public class ObjectContent : DynamicData
+   public partial class ObjectContent : DynamicData
    {
       public ManagedObjectReference Obj { get; set; }
       public DynamicProperty[] PropSet { get; set; }
@@ -59,10 +59,10 @@ namespace EvteTo.Vim
    }
 
    /// <summary>Options of a paged retrieval.</summary>
-   public class RetrieveOptions : DynamicData { public int? MaxObjects { get; set; } }
+   public partial class RetrieveOptions : DynamicData { public int? MaxObjects { get; set; } }
 
    /// <summary>One page of a retrieval and the token of the next.</summary>
-   public class RetrieveResult : DynamicData
+   public partial class RetrieveResult : DynamicData
    {
       public string Token { get; set; }
       public ObjectContent[] Objects { get; set; }

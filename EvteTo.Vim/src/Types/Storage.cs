@@ -3,7 +3,7 @@ using System;
 namespace EvteTo.Vim
 {
    /// <summary>The details of a datastore.</summary>
-   public class DatastoreInfo : DynamicData
+   public partial class DatastoreInfo : DynamicData
    {
       public string Name { get; set; }
       public string Url { get; set; }
@@ -15,7 +15,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The summary of a datastore.</summary>
-   public class DatastoreSummary : DynamicData
+   public partial class DatastoreSummary : DynamicData
    {
       public ManagedObjectReference Datastore { get; set; }
       public string Name { get; set; }
@@ -30,14 +30,14 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A host's mount of a datastore.</summary>
-   public class DatastoreHostMount : DynamicData { public ManagedObjectReference Key { get; set; } public HostMountInfo MountInfo { get; set; } }
+   public partial class DatastoreHostMount : DynamicData { public ManagedObjectReference Key { get; set; } public HostMountInfo MountInfo { get; set; } }
 
    /// <summary>How a datastore is mounted.</summary>
-   public class HostMountInfo : DynamicData { public string Path { get; set; } public string AccessMode { get; set; } public bool? Mounted { get; set; } public bool? Accessible { get; set; } }
+   public partial class HostMountInfo : DynamicData { public string Path { get; set; } public string AccessMode { get; set; } public bool? Mounted { get; set; } public bool? Accessible { get; set; } }
 
    /// <summary>What a datastore can do.</summary>
-   public class DatastoreCapability : DynamicData { public bool DirectoryHierarchySupported { get; set; } public bool RawDiskMappingsSupported { get; set; } public bool PerFileThinProvisioningSupported { get; set; } }
+   public partial class DatastoreCapability : DynamicData { public bool DirectoryHierarchySupported { get; set; } public bool RawDiskMappingsSupported { get; set; } public bool PerFileThinProvisioningSupported { get; set; } }
 
    /// <summary>Storage I/O control of a datastore.</summary>
-   public class StorageIORMInfo : DynamicData { public bool Enabled { get; set; } public int CongestionThreshold { get; set; } public string CongestionThresholdMode { get; set; } public int? PercentOfPeakThroughput { get; set; } public bool? StatsCollectionEnabled { get; set; } }
+   public partial class StorageIORMInfo : DynamicData { public bool Enabled { get; set; } public int CongestionThreshold { get; set; } public string CongestionThresholdMode { get; set; } public int? PercentOfPeakThroughput { get; set; } public bool? StatsCollectionEnabled { get; set; } }
 }

@@ -5,7 +5,7 @@ namespace EvteTo.Vim
    public enum TaskInfoState { queued, running, success, error }
 
    /// <summary>The state and result of a task.</summary>
-   public class TaskInfo : DynamicData
+   public partial class TaskInfo : DynamicData
    {
       public string Key { get; set; }
       public ManagedObjectReference Task { get; set; }
@@ -33,37 +33,37 @@ namespace EvteTo.Vim
    }
 
    /// <summary>Why a task runs.</summary>
-   public class TaskReason : DynamicData { }
+   public partial class TaskReason : DynamicData { }
 
    /// <summary>A task started by a user.</summary>
-   public class TaskReasonUser : TaskReason { public string UserName { get; set; } }
+   public partial class TaskReasonUser : TaskReason { public string UserName { get; set; } }
 
    /// <summary>Descriptions of task states and methods.</summary>
-   public class TaskDescription : DynamicData { public ElementDescription[] MethodInfo { get; set; } public ElementDescription[] State { get; set; } public ElementDescription[] Reason { get; set; } }
+   public partial class TaskDescription : DynamicData { public ElementDescription[] MethodInfo { get; set; } public ElementDescription[] State { get; set; } public ElementDescription[] Reason { get; set; } }
 
    /// <summary>Which tasks a collector reads.</summary>
-   public class TaskFilterSpec : DynamicData { public TaskFilterSpecByEntity Entity { get; set; } public TaskInfoState[] State { get; set; } public string[] EventChainId { get; set; } }
+   public partial class TaskFilterSpec : DynamicData { public TaskFilterSpecByEntity Entity { get; set; } public TaskInfoState[] State { get; set; } public string[] EventChainId { get; set; } }
 
    /// <summary>The entity part of a task filter.</summary>
-   public class TaskFilterSpecByEntity : DynamicData { public ManagedObjectReference Entity { get; set; } public string Recursion { get; set; } }
+   public partial class TaskFilterSpecByEntity : DynamicData { public ManagedObjectReference Entity { get; set; } public string Recursion { get; set; } }
 
    /// <summary>Changes reported by WaitForUpdates.</summary>
-   public class UpdateSet : DynamicData { public string Version { get; set; } public PropertyFilterUpdate[] FilterSet { get; set; } public bool? Truncated { get; set; } }
+   public partial class UpdateSet : DynamicData { public string Version { get; set; } public PropertyFilterUpdate[] FilterSet { get; set; } public bool? Truncated { get; set; } }
 
    /// <summary>The changes of one filter.</summary>
-   public class PropertyFilterUpdate : DynamicData { public ManagedObjectReference Filter { get; set; } public ObjectUpdate[] ObjectSet { get; set; } }
+   public partial class PropertyFilterUpdate : DynamicData { public ManagedObjectReference Filter { get; set; } public ObjectUpdate[] ObjectSet { get; set; } }
 
    /// <summary>The changes of one object.</summary>
-   public class ObjectUpdate : DynamicData { public string Kind { get; set; } public ManagedObjectReference Obj { get; set; } public PropertyChange[] ChangeSet { get; set; } }
+   public partial class ObjectUpdate : DynamicData { public string Kind { get; set; } public ManagedObjectReference Obj { get; set; } public PropertyChange[] ChangeSet { get; set; } }
 
    /// <summary>One property change.</summary>
-   public class PropertyChange : DynamicData { public string Name { get; set; } public string Op { get; set; } public object Val { get; set; } }
+   public partial class PropertyChange : DynamicData { public string Name { get; set; } public string Op { get; set; } public object Val { get; set; } }
 
    /// <summary>Options of WaitForUpdatesEx.</summary>
-   public class WaitOptions : DynamicData { public int? MaxWaitSeconds { get; set; } public int? MaxObjectUpdates { get; set; } }
+   public partial class WaitOptions : DynamicData { public int? MaxWaitSeconds { get; set; } public int? MaxObjectUpdates { get; set; } }
 
    /// <summary>Base of events.</summary>
-   public class Event : DynamicData
+   public partial class Event : DynamicData
    {
       public int Key { get; set; }
       public int ChainId { get; set; }

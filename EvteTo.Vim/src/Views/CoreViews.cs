@@ -3,7 +3,7 @@ using System;
 namespace EvteTo.Vim
 {
    /// <summary>A view of a ServiceInstance managed object.</summary>
-   public class ServiceInstance : ViewBase
+   public partial class ServiceInstance : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public ServiceInstance(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -30,7 +30,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a SessionManager managed object.</summary>
-   public class SessionManager : ViewBase
+   public partial class SessionManager : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public SessionManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -99,7 +99,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a PropertyCollector managed object.</summary>
-   public class PropertyCollector : ViewBase
+   public partial class PropertyCollector : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public PropertyCollector(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -158,7 +158,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a PropertyFilter managed object.</summary>
-   public class PropertyFilter : ViewBase
+   public partial class PropertyFilter : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public PropertyFilter(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -177,7 +177,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a CustomFieldsManager managed object.</summary>
-   public class CustomFieldsManager : ViewBase
+   public partial class CustomFieldsManager : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public CustomFieldsManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -212,7 +212,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a ManagedEntity managed object.</summary>
-   public class ManagedEntity : EntityViewBase
+   public partial class ManagedEntity : EntityViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public ManagedEntity(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -269,7 +269,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a Folder managed object.</summary>
-   public class Folder : ManagedEntity
+   public partial class Folder : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public Folder(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -344,7 +344,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a Datacenter managed object.</summary>
-   public class Datacenter : ManagedEntity
+   public partial class Datacenter : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public Datacenter(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -373,7 +373,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a ComputeResource managed object.</summary>
-   public class ComputeResource : ManagedEntity
+   public partial class ComputeResource : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public ComputeResource(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -404,7 +404,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a ClusterComputeResource managed object.</summary>
-   public class ClusterComputeResource : ComputeResource
+   public partial class ClusterComputeResource : ComputeResource
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public ClusterComputeResource(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -471,7 +471,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a ResourcePool managed object.</summary>
-   public class ResourcePool : ManagedEntity
+   public partial class ResourcePool : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public ResourcePool(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -510,7 +510,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a VirtualApp managed object.</summary>
-   public class VirtualApp : ResourcePool
+   public partial class VirtualApp : ResourcePool
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public VirtualApp(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -525,7 +525,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostSystem managed object.</summary>
-   public class HostSystem : ManagedEntity
+   public partial class HostSystem : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostSystem(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -615,7 +615,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The linked views of a HostSystem.</summary>
-   public class HostSystem_LinkedView
+   public partial class HostSystem_LinkedView
    {
       public Network[] Network { get; set; }
       public VirtualMachine[] Vm { get; set; }
@@ -624,7 +624,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a VirtualMachine managed object.</summary>
-   public class VirtualMachine : ManagedEntity
+   public partial class VirtualMachine : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public VirtualMachine(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -862,7 +862,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The linked views of a VirtualMachine.</summary>
-   public class VirtualMachine_LinkedView
+   public partial class VirtualMachine_LinkedView
    {
       public Network[] Network { get; set; }
       public Datastore[] Datastore { get; set; }
@@ -870,7 +870,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a Network managed object.</summary>
-   public class Network : ManagedEntity
+   public partial class Network : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public Network(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -888,14 +888,14 @@ namespace EvteTo.Vim
    }
 
    /// <summary>The linked views of a Network.</summary>
-   public class Network_LinkedView
+   public partial class Network_LinkedView
    {
       public HostSystem[] Host { get; set; }
       public VirtualMachine[] Vm { get; set; }
    }
 
    /// <summary>A view of a Datastore managed object.</summary>
-   public class Datastore : ManagedEntity
+   public partial class Datastore : ManagedEntity
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public Datastore(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -954,7 +954,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a Task managed object.</summary>
-   public class Task : ViewBase
+   public partial class Task : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public Task(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -983,7 +983,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a TaskManager managed object.</summary>
-   public class TaskManager : ViewBase
+   public partial class TaskManager : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public TaskManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)

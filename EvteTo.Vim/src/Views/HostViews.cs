@@ -3,7 +3,7 @@ using System;
 namespace EvteTo.Vim
 {
    /// <summary>A view of a HostNetworkSystem managed object.</summary>
-   public class HostNetworkSystem : ViewBase
+   public partial class HostNetworkSystem : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostNetworkSystem(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -14,7 +14,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostVsanSystem managed object.</summary>
-   public class HostVsanSystem : ViewBase
+   public partial class HostVsanSystem : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostVsanSystem(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -23,7 +23,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostServiceSystem managed object.</summary>
-   public class HostServiceSystem : ViewBase
+   public partial class HostServiceSystem : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostServiceSystem(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -34,7 +34,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostFirewallSystem managed object.</summary>
-   public class HostFirewallSystem : ViewBase
+   public partial class HostFirewallSystem : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostFirewallSystem(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -45,7 +45,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostDateTimeSystem managed object.</summary>
-   public class HostDateTimeSystem : ViewBase
+   public partial class HostDateTimeSystem : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostDateTimeSystem(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -56,7 +56,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostCertificateManager managed object.</summary>
-   public class HostCertificateManager : ViewBase
+   public partial class HostCertificateManager : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostCertificateManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -65,7 +65,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostVirtualNicManager managed object.</summary>
-   public class HostVirtualNicManager : ViewBase
+   public partial class HostVirtualNicManager : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostVirtualNicManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -76,7 +76,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a OptionManager managed object.</summary>
-   public class OptionManager : ViewBase
+   public partial class OptionManager : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public OptionManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef)
@@ -99,7 +99,7 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A view of a HostDatastoreBrowser managed object.</summary>
-   public class HostDatastoreBrowser : ViewBase
+   public partial class HostDatastoreBrowser : ViewBase
    {
       /// <summary>Initializes a view of <paramref name="moRef"/> on <paramref name="client"/>.</summary>
       public HostDatastoreBrowser(VimClient client, ManagedObjectReference moRef) : base(client, moRef)

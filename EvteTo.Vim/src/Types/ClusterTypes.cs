@@ -1,0 +1,44 @@
+using System;
+
+namespace EvteTo.Vim
+{
+   public partial class ClusterRuleInfo : DynamicData
+   {
+      public int? Key { get; set; }
+      public string Status { get; set; }
+      public bool? Enabled { get; set; }
+      public string Name { get; set; }
+      public bool? Mandatory { get; set; }
+      public bool? UserCreated { get; set; }
+      public bool? InCompliance { get; set; }
+      public string RuleUuid { get; set; }
+   }
+
+   public partial class ClusterAntiAffinityRuleSpec : ClusterRuleInfo { public ManagedObjectReference[] Vm { get; set; } }
+
+   public partial class ClusterVmHostRuleInfo : ClusterRuleInfo { public string VmGroupName { get; set; } public string AffineHostGroupName { get; set; } public string AntiAffineHostGroupName { get; set; } }
+
+   public partial class ClusterDasVmConfigInfo : DynamicData
+   {
+      public ClusterDasVmSettings DasSettings { get; set; }
+      public ManagedObjectReference Key { get; set; }
+      public bool? PowerOffOnIsolation { get; set; }
+      public string RestartPriority { get; set; }
+   }
+
+   public partial class ClusterDrsVmConfigInfo : DynamicData { public string Behavior { get; set; } public bool? Enabled { get; set; } public ManagedObjectReference Key { get; set; } }
+
+   public partial class ClusterDasAdmissionControlPolicy : DynamicData { }
+
+   public partial class ClusterFailoverLevelAdmissionControlPolicy : ClusterDasAdmissionControlPolicy { public int FailoverLevel { get; set; } }
+
+   public partial class ClusterCryptoConfigInfo : DynamicData { public string CryptoMode { get; set; } }
+
+   public partial class ClusterDpmConfigInfo : DynamicData { public bool? Enabled { get; set; } public string DefaultDpmBehavior { get; set; } }
+
+   public partial class ClusterDasVmSettings : DynamicData { public string RestartPriority { get; set; } public string IsolationResponse { get; set; } }
+
+   public partial class ClusterDrsFaults : DynamicData { public string Reason { get; set; } public ClusterDrsFaultsFaultsByVm[] FaultsByVm { get; set; } }
+
+   public partial class ClusterDrsFaultsFaultsByVm : DynamicData { public ManagedObjectReference Vm { get; set; } public LocalizedMethodFault[] Fault { get; set; } }
+}

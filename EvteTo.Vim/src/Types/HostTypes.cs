@@ -1,0 +1,309 @@
+using System;
+
+namespace EvteTo.Vim
+{
+   public partial class HostApplyProfile : ApplyProfile
+   {
+      public OptionProfile[] Option { get; set; }
+      public SecurityProfile Security { get; set; }
+      public NetworkProfile Network { get; set; }
+      public StorageProfile Storage { get; set; }
+      public string Configstring { get; set; }
+   }
+
+   public partial class HostPortGroupProfile : PortGroupProfile { }
+
+   public partial class HostAccountSpec : DynamicData { public string Id { get; set; } public string Password { get; set; } public string Description { get; set; } }
+
+   public partial class HostPosixAccountSpec : HostAccountSpec { }
+
+   public partial class HostConfigSpec : DynamicData { }
+
+   public partial class HostDatastoreBrowserSearchSpec : DynamicData
+   {
+      public FileQuery[] Query { get; set; }
+      public FileQueryFlags Details { get; set; }
+      public bool? SearchCaseInsensitive { get; set; }
+      public string[] MatchPattern { get; set; }
+      public bool? SortFoldersFirst { get; set; }
+   }
+
+   public partial class HostDatastoreBrowserSearchResults : DynamicData { public ManagedObjectReference Datastore { get; set; } public string FolderPath { get; set; } public FileInfo[] File { get; set; } }
+
+   public partial class HostFileSystemVolume : DynamicData { public string Type { get; set; } public string Name { get; set; } public long Capacity { get; set; } }
+
+   public partial class HostNetworkConfig : DynamicData
+   {
+      public HostVirtualSwitchConfig[] Vswitch { get; set; }
+      public HostProxySwitchConfig[] ProxySwitch { get; set; }
+      public HostPortGroupConfig[] Portgroup { get; set; }
+      public HostVirtualNicConfig[] Vnic { get; set; }
+      public HostVirtualNicConfig[] ConsoleVnic { get; set; }
+      public HostDnsConfig DnsConfig { get; set; }
+      public HostIpRouteConfig IpRouteConfig { get; set; }
+      public HostIpRouteConfig ConsoleIpRouteConfig { get; set; }
+      public bool? IpV6Enabled { get; set; }
+      public HostNetworkConfigNetStackSpec[] NetStackSpec { get; set; }
+   }
+
+   public partial class HostNetworkPolicy : DynamicData
+   {
+      public HostNetworkSecurityPolicy Security { get; set; }
+      public HostNicTeamingPolicy NicTeaming { get; set; }
+      public HostNetOffloadCapabilities OffloadPolicy { get; set; }
+      public HostNetworkTrafficShapingPolicy ShapingPolicy { get; set; }
+   }
+
+   public partial class HostNetworkSecurityPolicy : DynamicData { public bool? AllowPromiscuous { get; set; } public bool? MacChanges { get; set; } public bool? ForgedTransmits { get; set; } }
+
+   public partial class HostNicTeamingPolicy : DynamicData
+   {
+      public string Policy { get; set; }
+      public bool? ReversePolicy { get; set; }
+      public bool? NotifySwitches { get; set; }
+      public bool? RollingOrder { get; set; }
+      public HostNicFailureCriteria FailureCriteria { get; set; }
+      public HostNicOrderPolicy NicOrder { get; set; }
+   }
+
+   public partial class HostNicFailureCriteria : DynamicData
+   {
+      public string CheckSpeed { get; set; }
+      public int? Speed { get; set; }
+      public bool? CheckDuplex { get; set; }
+      public bool? FullDuplex { get; set; }
+      public bool? CheckErrorPercent { get; set; }
+      public int? Percentage { get; set; }
+      public bool? CheckBeacon { get; set; }
+   }
+
+   public partial class HostNicOrderPolicy : DynamicData { public string[] ActiveNic { get; set; } public string[] StandbyNic { get; set; } }
+
+   public partial class HostNetworkConfigNetStackSpec : DynamicData { public HostNetStackInstance NetStackInstance { get; set; } public string Operation { get; set; } }
+
+   public partial class HostNetStackInstance : DynamicData
+   {
+      public string Key { get; set; }
+      public string Name { get; set; }
+      public HostDnsConfig DnsConfig { get; set; }
+      public HostIpRouteConfig IpRouteConfig { get; set; }
+      public int? RequestedMaxNumberOfConnections { get; set; }
+      public string CongestionControlAlgorithm { get; set; }
+      public bool? IpV6Enabled { get; set; }
+      public HostIpRouteTableConfig RouteTableConfig { get; set; }
+   }
+
+   public partial class HostProxySwitch : DynamicData
+   {
+      public string DvsUuid { get; set; }
+      public string DvsName { get; set; }
+      public string Key { get; set; }
+      public int NumPorts { get; set; }
+      public string[] Pnic { get; set; }
+      public HostProxySwitchSpec Spec { get; set; }
+   }
+
+   public partial class HostProxySwitchConfig : DynamicData { public string ChangeOperation { get; set; } public string Uuid { get; set; } public HostProxySwitchSpec Spec { get; set; } }
+
+   public partial class HostProxySwitchSpec : DynamicData { public DistributedVirtualSwitchHostMemberBacking Backing { get; set; } }
+
+   public partial class HostVirtualNicConfig : DynamicData
+   {
+      public string ChangeOperation { get; set; }
+      public string Device { get; set; }
+      public string Portgroup { get; set; }
+      public HostVirtualNicSpec Spec { get; set; }
+   }
+
+   public partial class HostVirtualSwitchConfig : DynamicData { public string ChangeOperation { get; set; } public string Name { get; set; } public HostVirtualSwitchSpec Spec { get; set; } }
+
+   public partial class HostVirtualSwitchSpec : DynamicData
+   {
+      public int NumPorts { get; set; }
+      public HostVirtualSwitchBridge Bridge { get; set; }
+      public HostNetworkPolicy Policy { get; set; }
+      public int? Mtu { get; set; }
+   }
+
+   public partial class HostVirtualSwitchBridge : DynamicData { }
+
+   public partial class HostVirtualSwitchBondBridge : HostVirtualSwitchBridge { public string[] NicDevice { get; set; } public HostVirtualSwitchBeaconConfig Beacon { get; set; } }
+
+   public partial class HostVirtualSwitchSimpleBridge : HostVirtualSwitchBridge { public string NicDevice { get; set; } }
+
+   public partial class HostVirtualSwitchBeaconConfig : DynamicData { public int Interval { get; set; } }
+
+   public partial class HostPortGroupConfig : DynamicData { public string ChangeOperation { get; set; } public HostPortGroupSpec Spec { get; set; } }
+
+   public partial class HostPortGroupPort : DynamicData { public string Key { get; set; } public string[] Mac { get; set; } public string Type { get; set; } }
+
+   public partial class HostIpConfig : DynamicData
+   {
+      public bool Dhcp { get; set; }
+      public string IpAddress { get; set; }
+      public string SubnetMask { get; set; }
+      public HostIpConfigIpV6AddressConfiguration IpV6Config { get; set; }
+   }
+
+   public partial class HostIpConfigIpV6AddressConfiguration : DynamicData { public HostIpConfigIpV6Address[] IpV6Address { get; set; } public bool? AutoConfigurationEnabled { get; set; } public bool? DhcpV6Enabled { get; set; } }
+
+   public partial class HostIpConfigIpV6Address : DynamicData
+   {
+      public string IpAddress { get; set; }
+      public int PrefixLength { get; set; }
+      public string Origin { get; set; }
+      public string DadState { get; set; }
+      public DateTime? Lifetime { get; set; }
+      public string Operation { get; set; }
+   }
+
+   public partial class HostIpRouteConfig : DynamicData
+   {
+      public string DefaultGateway { get; set; }
+      public string GatewayDevice { get; set; }
+      public string IpV6DefaultGateway { get; set; }
+      public string IpV6GatewayDevice { get; set; }
+   }
+
+   public partial class HostIpRouteEntry : DynamicData
+   {
+      public string Network { get; set; }
+      public int PrefixLength { get; set; }
+      public string Gateway { get; set; }
+      public string DeviceName { get; set; }
+   }
+
+   public partial class HostIpRouteOp : DynamicData { public string ChangeOperation { get; set; } public HostIpRouteEntry Route { get; set; } }
+
+   public partial class HostIpRouteTableConfig : DynamicData { public HostIpRouteOp[] IpRoute { get; set; } public HostIpRouteOp[] Ipv6Route { get; set; } }
+
+   public partial class HostDnsConfig : DynamicData
+   {
+      public bool Dhcp { get; set; }
+      public string VirtualNicDevice { get; set; }
+      public string HostName { get; set; }
+      public string DomainName { get; set; }
+      public string[] Address { get; set; }
+      public string[] SearchDomain { get; set; }
+   }
+
+   public partial class HostDateTimeConfig : DynamicData { public string TimeZone { get; set; } public HostNtpConfig NtpConfig { get; set; } }
+
+   public partial class HostNtpConfig : DynamicData { public string[] Server { get; set; } public string[] ConfigFile { get; set; } }
+
+   public partial class HostDateTimeSystemTimeZone : DynamicData
+   {
+      public string Key { get; set; }
+      public string Name { get; set; }
+      public string Description { get; set; }
+      public int GmtOffset { get; set; }
+   }
+
+   public partial class HostFirewallDefaultPolicy : DynamicData { public bool? IncomingBlocked { get; set; } public bool? OutgoingBlocked { get; set; } }
+
+   public partial class HostFirewallRule : DynamicData
+   {
+      public int Port { get; set; }
+      public int? EndPort { get; set; }
+      public HostFirewallRuleDirection Direction { get; set; }
+      public string PortType { get; set; }
+      public string Protocol { get; set; }
+   }
+
+   public partial class HostFirewallRuleset : DynamicData
+   {
+      public string Key { get; set; }
+      public string Label { get; set; }
+      public bool Required { get; set; }
+      public HostFirewallRule[] Rule { get; set; }
+      public string Service { get; set; }
+      public bool Enabled { get; set; }
+   }
+
+   public partial class HostSnmpConfigSpec : DynamicData
+   {
+      public bool? Enabled { get; set; }
+      public int? Port { get; set; }
+      public string[] ReadOnlyCommunities { get; set; }
+      public HostSnmpDestination[] TrapTargets { get; set; }
+      public KeyAnyValue[] Option { get; set; }
+   }
+
+   public partial class HostSnmpDestination : DynamicData { public string HostName { get; set; } public int Port { get; set; } public string Community { get; set; } }
+
+   public partial class HostPatchManagerPatchManagerOperationSpec : DynamicData
+   {
+      public string Proxy { get; set; }
+      public string Port { get; set; }
+      public string UserName { get; set; }
+      public string Password { get; set; }
+      public string CmdOption { get; set; }
+   }
+
+   public partial class HostPatchManagerResult : DynamicData { public string Version { get; set; } public HostPatchManagerStatus[] Status { get; set; } public string XmlResult { get; set; } }
+
+   public partial class HostPatchManagerStatus : DynamicData
+   {
+      public string Id { get; set; }
+      public bool Applicable { get; set; }
+      public string[] Reason { get; set; }
+      public bool Installed { get; set; }
+      public bool RestartRequired { get; set; }
+      public bool ReconnectRequired { get; set; }
+   }
+
+   public partial class HostPciPassthruInfo : DynamicData
+   {
+      public string Id { get; set; }
+      public string DependentDevice { get; set; }
+      public bool PassthruEnabled { get; set; }
+      public bool PassthruCapable { get; set; }
+      public bool PassthruActive { get; set; }
+   }
+
+   public partial class HostActiveDirectoryInfo : HostDirectoryStoreInfo { public string JoinedDomain { get; set; } public string[] TrustedDomain { get; set; } public string DomainMembershipStatus { get; set; } }
+
+   public partial class HostDirectoryStoreInfo : HostAuthenticationStoreInfo { }
+
+   public partial class HostAuthenticationStoreInfo : DynamicData { public bool Enabled { get; set; } }
+
+   public partial class HostAutoStartManagerConfig : DynamicData { public AutoStartDefaults Defaults { get; set; } public AutoStartPowerInfo[] PowerInfo { get; set; } }
+
+   public partial class HostAuthenticationManagerInfo : DynamicData { public HostAuthenticationStoreInfo[] AuthConfig { get; set; } }
+
+   public partial class HostIpRouteTableInfo : DynamicData { public HostIpRouteEntry[] IpRoute { get; set; } public HostIpRouteEntry[] Ipv6Route { get; set; } }
+
+   public partial class HostNetOffloadCapabilities : DynamicData { public bool? CsumOffload { get; set; } public bool? TcpSegmentation { get; set; } public bool? ZeroCopyXmit { get; set; } }
+
+   public partial class HostNetworkTrafficShapingPolicy : DynamicData
+   {
+      public bool? Enabled { get; set; }
+      public long? AverageBandwidth { get; set; }
+      public long? PeakBandwidth { get; set; }
+      public long? BurstSize { get; set; }
+   }
+
+   public partial class HostNetworkConfigResult : DynamicData { public string[] VnicDevice { get; set; } public string[] ConsoleVnicDevice { get; set; } }
+
+   public partial class HostNasVolume : HostFileSystemVolume
+   {
+      public string RemoteHost { get; set; }
+      public string RemotePath { get; set; }
+      public string UserName { get; set; }
+      public string[] RemoteHostNames { get; set; }
+      public string SecurityType { get; set; }
+      public bool? ProtocolEndpoint { get; set; }
+   }
+
+   public partial class HostVmfsVolume : HostFileSystemVolume
+   {
+      public string Version { get; set; }
+      public string Uuid { get; set; }
+      public int BlockSizeMb { get; set; }
+      public int? MajorVersion { get; set; }
+      public bool? Local { get; set; }
+      public bool? Ssd { get; set; }
+   }
+
+   public partial class HostVvolVolume : HostFileSystemVolume { public string ScId { get; set; } }
+}
