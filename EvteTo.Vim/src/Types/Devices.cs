@@ -93,7 +93,7 @@ namespace EvteTo.Vim
 
    /// <summary>Base of the controllers.</summary>
    public partial class VirtualController : VirtualDevice { public int BusNumber { get; set; } public int[] Device { get; set; } }
-   public partial class VirtualSCSIController : VirtualController { public string SharedBus { get; set; } public int? ScsiCtlrUnitNumber { get; set; } public bool? HotAddRemove { get; set; } }
+   public partial class VirtualSCSIController : VirtualController { public VirtualSCSISharing SharedBus { get; set; } public int? ScsiCtlrUnitNumber { get; set; } public bool? HotAddRemove { get; set; } }
    public partial class ParaVirtualSCSIController : VirtualSCSIController { }
    public partial class VirtualBusLogicController : VirtualSCSIController { }
    public partial class VirtualLsiLogicController : VirtualSCSIController { }
@@ -165,14 +165,14 @@ namespace EvteTo.Vim
    /// <summary>Where a clone or relocated machine goes.</summary>
    public partial class VirtualMachineRelocateSpec : DynamicData
    {
-      public string Service { get; set; }
+      public ServiceLocator Service { get; set; }
       public ManagedObjectReference Folder { get; set; }
       public ManagedObjectReference Datastore { get; set; }
       public string DiskMoveType { get; set; }
       public ManagedObjectReference Pool { get; set; }
       public ManagedObjectReference Host { get; set; }
       public VirtualMachineRelocateSpecDiskLocator[] Disk { get; set; }
-      public string Transform { get; set; }
+      public VirtualMachineRelocateTransformation? Transform { get; set; }
       public VirtualDeviceConfigSpec[] DeviceChange { get; set; }
       public VirtualMachineProfileSpec[] Profile { get; set; }
    }

@@ -32,8 +32,6 @@ namespace EvteTo.Vim
 
    public enum VirtualSCSISharing { noSharing, virtualSharing, physicalSharing }
 
-   public enum VsanDiskClaimMode { automatic, manual }
-
    public enum VirtualDiskType { preallocated, thin, seSparse, rdm, rdmp, raw, delta, sparse2Gb, thick2Gb, eagerZeroedThick, sparseMonolithic, flatMonolithic, thick }
 
    public enum GuestOsDescriptorFirmwareType { bios, efi, csm }

@@ -56,7 +56,6 @@ namespace EvteTo.Vim
    }
 
    /// <summary>A tag on an entity.</summary>
-   public partial class Tag : DynamicData { public string Key { get; set; } }
 
    /// <summary>A datacenter's configuration.</summary>
    public partial class DatacenterConfigInfo : DynamicData { public string DefaultHardwareVersionKey { get; set; } public string MaximumHardwareVersionKey { get; set; } }

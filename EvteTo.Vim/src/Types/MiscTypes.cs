@@ -185,7 +185,13 @@ namespace EvteTo.Vim
 
    public partial class MissingObject : DynamicData { public ManagedObjectReference Obj { get; set; } public LocalizedMethodFault Fault { get; set; } }
 
-   public partial class ServiceLocator : DynamicData { }
+   public partial class ServiceLocator : DynamicData
+   {
+      public string InstanceUuid { get; set; }
+      public string Url { get; set; }
+      public ServiceLocatorCredential Credential { get; set; }
+      public string SslThumbprint { get; set; }
+   }
 
    public partial class InsufficientResourcesFault : VimFault { }
 
@@ -266,4 +272,8 @@ namespace EvteTo.Vim
    public partial class BaseConfigInfoBackingInfo : DynamicData { public ManagedObjectReference Datastore { get; set; } }
 
    public partial class NoPermissionEntityPrivileges : DynamicData { public string[] PrivilegeIds { get; set; } public ManagedObjectReference Entity { get; set; } }
+
+   public partial class ServiceLocatorCredential : DynamicData { }
+
+   public partial class ServiceLocatorNamePassword : ServiceLocatorCredential { public string Username { get; set; } public string Password { get; set; } }
 }

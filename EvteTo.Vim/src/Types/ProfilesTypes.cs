@@ -43,10 +43,10 @@ namespace EvteTo.Vim
       public string Name { get; set; }
       public string Annotation { get; set; }
       public bool Enabled { get; set; }
-      public ApplyProfile ApplyProfile { get; set; }
+      public HostApplyProfile ApplyProfile { get; set; }
    }
 
-   public partial class HostProfileConfigInfo : ProfileConfigInfo { public HostApplyProfile ApplyProfile { get; set; } }
+   public partial class HostProfileConfigInfo : ProfileConfigInfo { }
 
    public partial class ProfileApplyProfileProperty : DynamicData { public string PropertyName { get; set; } public bool Array { get; set; } public ApplyProfile[] Profile { get; set; } }
 

@@ -235,8 +235,6 @@ namespace EvteTo.Vim
 
       public ManagedObjectReference[] RecentTask { get; set; }
 
-      public Tag[] Tag { get; set; }
-
       public bool? AlarmActionsEnabled { get; set; }
 
       public string[] DisabledMethod { get; set; }
