@@ -284,6 +284,10 @@ namespace EvteTo.StandIn
             }
             Set(Get("CustomFieldsManager"), Array("field", "CustomFieldDef", new XElement[0]));
             Set(Get("TaskManager"), Refs("recentTask", new ManagedObject[0]));
+            foreach (IConfigurationSection option in inventory.GetSection("Options").GetChildren())
+            {
+                SetOption(Get("VpxSettings"), option.Key, Str("value", option.Value));
+            }
             string version = inventory["ApiVersion"] ?? "8.0.3.0";
             Set(instance, El("content", "ServiceContent",
                 Ref("rootFolder", root), Ref("propertyCollector", Get("propertyCollector")), Ref("viewManager", Get("ViewManager")),
@@ -632,6 +636,23 @@ namespace EvteTo.StandIn
             if (mo.Props.TryGetValue(property, out array))
             {
                 array.Elements().Where(e => e.Value == item.Id).Remove();
+            }
+        }
+
+        /// <summary>Sets (or with a null value removes) the option <paramref name="key"/> of an option manager.</summary>
+        public static void SetOption(ManagedObject manager, string key, XElement value)
+        {
+            XElement settings;
+            if (!manager.Props.TryGetValue("setting", out settings))
+            {
+                settings = Array("setting", "OptionValue", new XElement[0]);
+                Set(manager, settings);
+            }
+            settings.Elements().Where(o => o.Element(V + "key")?.Value == key).Remove();
+            if (value != null)
+            {
+                value.Name = V + "value";
+                settings.Add(El("OptionValue", "OptionValue", Str("key", key), value));
             }
         }
 

@@ -205,6 +205,25 @@ namespace EvteTo.StandIn
                     }
                     VimInventory.SetCustomValue(target, int.Parse(byName.Element(V + "key").Value, CultureInfo.InvariantCulture), Arg(call, "value"));
                     return Return();
+                case "QueryOptions":
+                    string optionName = Arg(call, "name");
+                    XElement[] options = target.Props.GetValueOrDefault("setting")?.Elements()
+                        .Where(o => optionName == null || (optionName.EndsWith(".", StringComparison.Ordinal)
+                            ? o.Element(V + "key").Value.StartsWith(optionName, StringComparison.Ordinal) : o.Element(V + "key").Value == optionName))
+                        .ToArray() ?? new XElement[0];
+                    if (options.Length == 0)
+                    {
+                        throw new VimFault("InvalidName", "The name '" + optionName + "' is not valid.", VimInventory.Str("name", optionName));
+                    }
+                    return options.Select(o => Named(new XElement(o), "returnval")).ToArray();
+                case "UpdateOptions":
+                    foreach (XElement changed in call.Elements(V + "changedValue"))
+                    {
+                        string optionKey = changed.Element(V + "key")?.Value;
+                        XElement value = changed.Element(V + "value");
+                        VimInventory.SetOption(target, optionKey, value == null ? null : new XElement(value));
+                    }
+                    return Return();
                 case "CreateFolder":
                     return Return(VimInventory.Ref("returnval", CreateFolder(target, Arg(call, "name"))));
                 case "Rename_Task":

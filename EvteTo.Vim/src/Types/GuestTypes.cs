@@ -25,4 +25,6 @@ namespace EvteTo.Vim
    public partial class GuestPosixFileAttributes : GuestFileAttributes { public int? OwnerId { get; set; } public int? GroupId { get; set; } public long? Permissions { get; set; } }
 
    public partial class GuestWindowsFileAttributes : GuestFileAttributes { public bool? Hidden { get; set; } public bool? ReadOnly { get; set; } }
+
+   public partial class GuestAuthenticationChallenge : GuestOperationsFault { public GuestAuthentication ServerChallenge { get; set; } public long? SessionID { get; set; } }
 }

@@ -276,4 +276,6 @@ namespace EvteTo.Vim
    public partial class ServiceLocatorCredential : DynamicData { }
 
    public partial class ServiceLocatorNamePassword : ServiceLocatorCredential { public string Username { get; set; } public string Password { get; set; } }
+
+   public partial class SSPIChallenge : VimFault { public string Base64Token { get; set; } }
 }
