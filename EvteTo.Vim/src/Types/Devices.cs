@@ -141,7 +141,6 @@ namespace EvteTo.Vim
       public VirtualMachineFileInfo Files { get; set; }
       public ToolsConfigInfo Tools { get; set; }
       public VirtualMachineFlagInfo Flags { get; set; }
-      public VirtualMachineDefaultPowerOpInfo PowerOpInfo { get; set; }
       public int? NumCPUs { get; set; }
       public int? NumCoresPerSocket { get; set; }
       public long? MemoryMB { get; set; }

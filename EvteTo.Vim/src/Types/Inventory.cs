@@ -190,7 +190,6 @@ namespace EvteTo.Vim
       public string HostName { get; set; }
       public string IpAddress { get; set; }
       public GuestNicInfo[] Net { get; set; }
-      public GuestStackInfo[] IpStack { get; set; }
       public GuestDiskInfo[] Disk { get; set; }
       public GuestScreenInfo Screen { get; set; }
       public string GuestState { get; set; }
@@ -226,11 +225,7 @@ namespace EvteTo.Vim
    /// <summary>An IP address of a guest adapter.</summary>
    public partial class NetIpConfigInfoIpAddress : DynamicData { public string IpAddress { get; set; } public int PrefixLength { get; set; } public string Origin { get; set; } public string State { get; set; } }
 
-   /// <summary>The IP stack of the guest.</summary>
-   public partial class GuestStackInfo : DynamicData { public NetDnsConfigInfo DnsConfig { get; set; } }
 
-   /// <summary>The DNS settings of the guest.</summary>
-   public partial class NetDnsConfigInfo : DynamicData { public bool Dhcp { get; set; } public string HostName { get; set; } public string DomainName { get; set; } public string[] IpAddress { get; set; } public string[] SearchDomain { get; set; } }
 
    /// <summary>The guest screen.</summary>
    public partial class GuestScreenInfo : DynamicData { public int Width { get; set; } public int Height { get; set; } }
@@ -257,7 +252,6 @@ namespace EvteTo.Vim
       public VirtualMachineFileInfo Files { get; set; }
       public ToolsConfigInfo Tools { get; set; }
       public VirtualMachineFlagInfo Flags { get; set; }
-      public VirtualMachineDefaultPowerOpInfo DefaultPowerOps { get; set; }
       public VirtualHardware Hardware { get; set; }
       public ResourceAllocationInfo CpuAllocation { get; set; }
       public ResourceAllocationInfo MemoryAllocation { get; set; }
@@ -267,7 +261,6 @@ namespace EvteTo.Vim
       public OptionValue[] ExtraConfig { get; set; }
       public string SwapPlacement { get; set; }
       public VirtualMachineBootOptions BootOptions { get; set; }
-      public VmConfigInfo VAppConfig { get; set; }
       public bool? ChangeTrackingEnabled { get; set; }
       public string Firmware { get; set; }
       public bool? VPMCEnabled { get; set; }
@@ -311,17 +304,6 @@ namespace EvteTo.Vim
       public bool? VbsEnabled { get; set; }
    }
 
-   /// <summary>What the power buttons of a virtual machine do.</summary>
-   public partial class VirtualMachineDefaultPowerOpInfo : DynamicData
-   {
-      public string PowerOffType { get; set; }
-      public string SuspendType { get; set; }
-      public string ResetType { get; set; }
-      public string DefaultPowerOffType { get; set; }
-      public string DefaultSuspendType { get; set; }
-      public string DefaultResetType { get; set; }
-      public string StandbyAction { get; set; }
-   }
 
    /// <summary>The boot options of a virtual machine.</summary>
    public partial class VirtualMachineBootOptions : DynamicData
@@ -333,11 +315,7 @@ namespace EvteTo.Vim
       public long? BootRetryDelay { get; set; }
    }
 
-   /// <summary>The vApp settings of a virtual machine.</summary>
-   public partial class VmConfigInfo : DynamicData { public string[] OvfEnvironmentTransport { get; set; } public bool? InstallBootRequired { get; set; } }
 
-   /// <summary>The vApp settings of a virtual app.</summary>
-   public partial class VAppConfigInfo : VmConfigInfo { public string Annotation { get; set; } public string InstanceUuid { get; set; } }
 
    /// <summary>The virtual hardware of a virtual machine.</summary>
    public partial class VirtualHardware : DynamicData
@@ -474,41 +452,20 @@ namespace EvteTo.Vim
    /// <summary>The references of a host's manager objects.</summary>
    public partial class HostConfigManager : DynamicData
    {
-      public ManagedObjectReference CpuScheduler { get; set; }
-      public ManagedObjectReference DatastoreSystem { get; set; }
-      public ManagedObjectReference MemoryManager { get; set; }
       public ManagedObjectReference StorageSystem { get; set; }
       public ManagedObjectReference NetworkSystem { get; set; }
-      public ManagedObjectReference VmotionSystem { get; set; }
       public ManagedObjectReference VirtualNicManager { get; set; }
       public ManagedObjectReference ServiceSystem { get; set; }
       public ManagedObjectReference FirewallSystem { get; set; }
       public ManagedObjectReference AdvancedOption { get; set; }
-      public ManagedObjectReference DiagnosticSystem { get; set; }
       public ManagedObjectReference AutoStartManager { get; set; }
       public ManagedObjectReference SnmpSystem { get; set; }
       public ManagedObjectReference DateTimeSystem { get; set; }
       public ManagedObjectReference PatchManager { get; set; }
-      public ManagedObjectReference ImageConfigManager { get; set; }
-      public ManagedObjectReference BootDeviceSystem { get; set; }
       public ManagedObjectReference FirmwareSystem { get; set; }
-      public ManagedObjectReference HealthStatusSystem { get; set; }
-      public ManagedObjectReference PciPassthruSystem { get; set; }
-      public ManagedObjectReference LicenseManager { get; set; }
       public ManagedObjectReference KernelModuleSystem { get; set; }
       public ManagedObjectReference AuthenticationManager { get; set; }
-      public ManagedObjectReference PowerSystem { get; set; }
-      public ManagedObjectReference CacheConfigurationManager { get; set; }
-      public ManagedObjectReference EsxAgentHostManager { get; set; }
-      public ManagedObjectReference IscsiManager { get; set; }
-      public ManagedObjectReference VFlashManager { get; set; }
       public ManagedObjectReference VsanSystem { get; set; }
-      public ManagedObjectReference MessageBusProxy { get; set; }
-      public ManagedObjectReference UserDirectory { get; set; }
-      public ManagedObjectReference AccountManager { get; set; }
-      public ManagedObjectReference HostAccessManager { get; set; }
-      public ManagedObjectReference GraphicsManager { get; set; }
-      public ManagedObjectReference VsanInternalSystem { get; set; }
       public ManagedObjectReference CertificateManager { get; set; }
       public ManagedObjectReference CryptoManager { get; set; }
       public HostConfigManager_LinkedView LinkedView { get; set; }
@@ -619,11 +576,7 @@ namespace EvteTo.Vim
    /// <summary>An EVC mode.</summary>
    public partial class EVCMode : ElementDescription { public string Vendor { get; set; } public int VendorTier { get; set; } }
 
-   /// <summary>The licensable resources of a host.</summary>
-   public partial class HostLicensableResourceInfo : DynamicData { public KeyAnyValue[] Resource { get; set; } }
 
-   /// <summary>The system resource settings of a host.</summary>
-   public partial class HostSystemResourceInfo : DynamicData { public string Key { get; set; } public ResourceConfigSpec Config { get; set; } public HostSystemResourceInfo[] Child { get; set; } }
 
    /// <summary>The configuration of a host.</summary>
    public partial class HostConfigInfo : DynamicData

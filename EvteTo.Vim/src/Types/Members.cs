@@ -79,18 +79,6 @@ namespace EvteTo.Vim
       {
          return Client.Invoke<HostDatastoreBrowserSearchResults>("SearchDatastore", MoRef, ("datastorePath", datastorePath), ("searchSpec", searchSpec));
       }
-
-      /// <summary>Calls SearchDatastore_Task on the server.</summary>
-      public ManagedObjectReference SearchDatastore_Task(string datastorePath, HostDatastoreBrowserSearchSpec searchSpec)
-      {
-         return Client.Invoke<ManagedObjectReference>("SearchDatastore_Task", MoRef, ("datastorePath", datastorePath), ("searchSpec", searchSpec));
-      }
-
-      /// <summary>Calls SearchDatastoreSubFolders_Task on the server.</summary>
-      public ManagedObjectReference SearchDatastoreSubFolders_Task(string datastorePath, HostDatastoreBrowserSearchSpec searchSpec)
-      {
-         return Client.Invoke<ManagedObjectReference>("SearchDatastoreSubFolders_Task", MoRef, ("datastorePath", datastorePath), ("searchSpec", searchSpec));
-      }
    }
 
    public partial class HostDateTimeInfo
@@ -112,18 +100,6 @@ namespace EvteTo.Vim
       public void UpdateDateTimeConfig(HostDateTimeConfig config)
       {
          Client.Invoke<object>("UpdateDateTimeConfig", MoRef, ("config", config));
-      }
-
-      /// <summary>Calls QueryDateTime on the server.</summary>
-      public DateTime QueryDateTime()
-      {
-         return Client.Invoke<DateTime>("QueryDateTime", MoRef);
-      }
-
-      /// <summary>Calls UpdateDateTime on the server.</summary>
-      public void UpdateDateTime(DateTime dateTime)
-      {
-         Client.Invoke<object>("UpdateDateTime", MoRef, ("dateTime", dateTime));
       }
    }
 
@@ -152,12 +128,6 @@ namespace EvteTo.Vim
       public void UpdateDefaultPolicy(HostFirewallDefaultPolicy defaultPolicy)
       {
          Client.Invoke<object>("UpdateDefaultPolicy", MoRef, ("defaultPolicy", defaultPolicy));
-      }
-
-      /// <summary>Calls RefreshFirewall on the server.</summary>
-      public void RefreshFirewall()
-      {
-         Client.Invoke<object>("RefreshFirewall", MoRef);
       }
    }
 
@@ -287,12 +257,6 @@ namespace EvteTo.Vim
       {
          Client.Invoke<object>("UpdateVirtualSwitch", MoRef, ("vswitchName", vswitchName), ("spec", spec));
       }
-
-      /// <summary>Calls RefreshNetworkSystem on the server.</summary>
-      public void RefreshNetworkSystem()
-      {
-         Client.Invoke<object>("RefreshNetworkSystem", MoRef);
-      }
    }
 
    public partial class HostPciDevice
@@ -355,12 +319,6 @@ namespace EvteTo.Vim
       {
          Client.Invoke<object>("EnterMaintenanceMode", MoRef, ("timeout", timeout), ("evacuatePoweredOffVms", evacuatePoweredOffVms), ("maintenanceSpec", maintenanceSpec));
       }
-
-      /// <summary>Calls ExitMaintenanceMode on the server.</summary>
-      public void ExitMaintenanceMode(int timeout)
-      {
-         Client.Invoke<object>("ExitMaintenanceMode", MoRef, ("timeout", timeout));
-      }
    }
 
    public partial class HostVirtualNicManager
@@ -406,12 +364,6 @@ namespace EvteTo.Vim
       public void UpdateVsan(VsanHostConfigInfo config)
       {
          Client.Invoke<object>("UpdateVsan", MoRef, ("config", config));
-      }
-
-      /// <summary>Calls UpdateVsan_Task on the server.</summary>
-      public ManagedObjectReference UpdateVsan_Task(VsanHostConfigInfo config)
-      {
-         return Client.Invoke<ManagedObjectReference>("UpdateVsan_Task", MoRef, ("config", config));
       }
    }
 
@@ -469,12 +421,6 @@ namespace EvteTo.Vim
       public void PowerOnVM(ManagedObjectReference host)
       {
          Client.Invoke<object>("PowerOnVM", MoRef, ("host", host));
-      }
-
-      /// <summary>Calls PowerOffVM on the server.</summary>
-      public void PowerOffVM()
-      {
-         Client.Invoke<object>("PowerOffVM", MoRef);
       }
    }
 

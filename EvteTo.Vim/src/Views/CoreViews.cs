@@ -61,12 +61,6 @@ namespace EvteTo.Vim
          return Client.Invoke<UserSession>("LoginBySSPI", MoRef, ("base64Token", base64Token), ("locale", locale));
       }
 
-      /// <summary>Calls LoginByToken on the server.</summary>
-      public UserSession LoginByToken(string locale)
-      {
-         return Client.Invoke<UserSession>("LoginByToken", MoRef, ("locale", locale));
-      }
-
       /// <summary>Calls Logout on the server.</summary>
       public void Logout()
       {
@@ -83,18 +77,6 @@ namespace EvteTo.Vim
       public UserSession CloneSession(string cloneTicket)
       {
          return Client.Invoke<UserSession>("CloneSession", MoRef, ("cloneTicket", cloneTicket));
-      }
-
-      /// <summary>Calls SessionIsActive on the server.</summary>
-      public bool SessionIsActive(string sessionID, string userName)
-      {
-         return Client.Invoke<bool>("SessionIsActive", MoRef, ("sessionID", sessionID), ("userName", userName));
-      }
-
-      /// <summary>Calls TerminateSession on the server.</summary>
-      public void TerminateSession(string[] sessionId)
-      {
-         Client.Invoke<object>("TerminateSession", MoRef, ("sessionId", sessionId));
       }
    }
 
@@ -142,18 +124,6 @@ namespace EvteTo.Vim
       public UpdateSet WaitForUpdates(string version)
       {
          return Client.Invoke<UpdateSet>("WaitForUpdates", MoRef, ("version", version));
-      }
-
-      /// <summary>Calls WaitForUpdatesEx on the server.</summary>
-      public UpdateSet WaitForUpdatesEx(string version, WaitOptions options)
-      {
-         return Client.Invoke<UpdateSet>("WaitForUpdatesEx", MoRef, ("version", version), ("options", options));
-      }
-
-      /// <summary>Calls CancelWaitForUpdates on the server.</summary>
-      public void CancelWaitForUpdates()
-      {
-         Client.Invoke<object>("CancelWaitForUpdates", MoRef);
       }
    }
 
@@ -258,12 +228,6 @@ namespace EvteTo.Vim
       {
          Client.Invoke<object>("Reload", MoRef);
       }
-
-      /// <summary>Calls SetCustomValue on the server.</summary>
-      public void SetCustomValue(string key, string value)
-      {
-         Client.Invoke<object>("SetCustomValue", MoRef, ("key", key), ("value", value));
-      }
    }
 
    /// <summary>A view of a Folder managed object.</summary>
@@ -279,12 +243,6 @@ namespace EvteTo.Vim
       public ManagedObjectReference[] ChildEntity { get; set; }
 
       public string Namespace { get; set; }
-
-      /// <summary>Calls CreateFolder on the server.</summary>
-      public ManagedObjectReference CreateFolder(string name)
-      {
-         return Client.Invoke<ManagedObjectReference>("CreateFolder", MoRef, ("name", name));
-      }
 
       /// <summary>Calls CreateDatacenter on the server.</summary>
       public ManagedObjectReference CreateDatacenter(string name)
@@ -315,30 +273,6 @@ namespace EvteTo.Vim
       {
          return Client.Invoke<ManagedObjectReference>("CreateVM_Task", MoRef, ("config", config), ("pool", pool), ("host", host));
       }
-
-      /// <summary>Calls AddStandaloneHost_Task on the server.</summary>
-      public ManagedObjectReference AddStandaloneHost_Task(HostConnectSpec spec, ComputeResourceConfigSpec compResSpec, bool addConnected, string license)
-      {
-         return Client.Invoke<ManagedObjectReference>("AddStandaloneHost_Task", MoRef, ("spec", spec), ("compResSpec", compResSpec), ("addConnected", addConnected), ("license", license));
-      }
-
-      /// <summary>Calls UnregisterAndDestroy_Task on the server.</summary>
-      public ManagedObjectReference UnregisterAndDestroy_Task()
-      {
-         return Client.Invoke<ManagedObjectReference>("UnregisterAndDestroy_Task", MoRef);
-      }
-
-      /// <summary>Calls CreateStoragePod on the server.</summary>
-      public ManagedObjectReference CreateStoragePod(string name)
-      {
-         return Client.Invoke<ManagedObjectReference>("CreateStoragePod", MoRef, ("name", name));
-      }
-
-      /// <summary>Calls CreateDVS_Task on the server.</summary>
-      public ManagedObjectReference CreateDVS_Task(DVSCreateSpec spec)
-      {
-         return Client.Invoke<ManagedObjectReference>("CreateDVS_Task", MoRef, ("spec", spec));
-      }
    }
 
    /// <summary>A view of a Datacenter managed object.</summary>
@@ -362,12 +296,6 @@ namespace EvteTo.Vim
       public ManagedObjectReference[] Network { get; set; }
 
       public DatacenterConfigInfo Configuration { get; set; }
-
-      /// <summary>Calls PowerOnMultiVM_Task on the server.</summary>
-      public ManagedObjectReference PowerOnMultiVM_Task(ManagedObjectReference[] vm, OptionValue[] option)
-      {
-         return Client.Invoke<ManagedObjectReference>("PowerOnMultiVM_Task", MoRef, ("vm", vm), ("option", option));
-      }
    }
 
    /// <summary>A view of a ComputeResource managed object.</summary>
@@ -393,12 +321,6 @@ namespace EvteTo.Vim
       public ComputeResourceConfigInfo ConfigurationEx { get; set; }
 
       public string LifecycleManaged { get; set; }
-
-      /// <summary>Calls ReconfigureComputeResource_Task on the server.</summary>
-      public ManagedObjectReference ReconfigureComputeResource_Task(ComputeResourceConfigSpec spec, bool modify)
-      {
-         return Client.Invoke<ManagedObjectReference>("ReconfigureComputeResource_Task", MoRef, ("spec", spec), ("modify", modify));
-      }
    }
 
    /// <summary>A view of a ClusterComputeResource managed object.</summary>
@@ -425,46 +347,10 @@ namespace EvteTo.Vim
          return Client.Invoke<ClusterDasAdvancedRuntimeInfo>("RetrieveDasAdvancedRuntimeInfo", MoRef);
       }
 
-      /// <summary>Calls AddHost_Task on the server.</summary>
-      public ManagedObjectReference AddHost_Task(HostConnectSpec spec, bool asConnected, ManagedObjectReference resourcePool, string license)
-      {
-         return Client.Invoke<ManagedObjectReference>("AddHost_Task", MoRef, ("spec", spec), ("asConnected", asConnected), ("resourcePool", resourcePool), ("license", license));
-      }
-
-      /// <summary>Calls MoveInto_Task on the server.</summary>
-      public ManagedObjectReference MoveInto_Task(ManagedObjectReference[] host)
-      {
-         return Client.Invoke<ManagedObjectReference>("MoveInto_Task", MoRef, ("host", host));
-      }
-
-      /// <summary>Calls MoveHostInto_Task on the server.</summary>
-      public ManagedObjectReference MoveHostInto_Task(ManagedObjectReference host, ManagedObjectReference resourcePool)
-      {
-         return Client.Invoke<ManagedObjectReference>("MoveHostInto_Task", MoRef, ("host", host), ("resourcePool", resourcePool));
-      }
-
-      /// <summary>Calls ReconfigureCluster_Task on the server.</summary>
-      public ManagedObjectReference ReconfigureCluster_Task(ClusterConfigSpec spec, bool modify)
-      {
-         return Client.Invoke<ManagedObjectReference>("ReconfigureCluster_Task", MoRef, ("spec", spec), ("modify", modify));
-      }
-
       /// <summary>Calls EvcManager on the server.</summary>
       public ManagedObjectReference EvcManager()
       {
          return Client.Invoke<ManagedObjectReference>("EvcManager", MoRef);
-      }
-
-      /// <summary>Calls ApplyRecommendation on the server.</summary>
-      public void ApplyRecommendation(string key)
-      {
-         Client.Invoke<object>("ApplyRecommendation", MoRef, ("key", key));
-      }
-
-      /// <summary>Calls RefreshRecommendation on the server.</summary>
-      public void RefreshRecommendation()
-      {
-         Client.Invoke<object>("RefreshRecommendation", MoRef);
       }
    }
 
@@ -487,24 +373,6 @@ namespace EvteTo.Vim
       public ResourceConfigSpec Config { get; set; }
 
       public ResourceConfigSpec[] ChildConfiguration { get; set; }
-
-      /// <summary>Calls CreateResourcePool on the server.</summary>
-      public ManagedObjectReference CreateResourcePool(string name, ResourceConfigSpec spec)
-      {
-         return Client.Invoke<ManagedObjectReference>("CreateResourcePool", MoRef, ("name", name), ("spec", spec));
-      }
-
-      /// <summary>Calls UpdateConfig on the server.</summary>
-      public void UpdateConfig(string name, ResourceConfigSpec config)
-      {
-         Client.Invoke<object>("UpdateConfig", MoRef, ("name", name), ("config", config));
-      }
-
-      /// <summary>Calls MoveIntoResourcePool on the server.</summary>
-      public void MoveIntoResourcePool(ManagedObjectReference[] list)
-      {
-         Client.Invoke<object>("MoveIntoResourcePool", MoRef, ("list", list));
-      }
    }
 
    /// <summary>A view of a VirtualApp managed object.</summary>
@@ -518,8 +386,6 @@ namespace EvteTo.Vim
       public ManagedObjectReference ParentFolder { get; set; }
 
       public ManagedObjectReference ParentVApp { get; set; }
-
-      public VAppConfigInfo VAppConfig { get; set; }
    }
 
    /// <summary>A view of a HostSystem managed object.</summary>
@@ -538,8 +404,6 @@ namespace EvteTo.Vim
 
       public HostCapability Capability { get; set; }
 
-      public HostLicensableResourceInfo LicensableResource { get; set; }
-
       public HostConfigManager ConfigManager { get; set; }
 
       public HostConfigInfo Config { get; set; }
@@ -552,16 +416,8 @@ namespace EvteTo.Vim
 
       public ManagedObjectReference DatastoreBrowser { get; set; }
 
-      public HostSystemResourceInfo SystemResources { get; set; }
-
       /// <summary>The views of the referenced objects filled by UpdateViewData.</summary>
       public HostSystem_LinkedView LinkedView { get; set; }
-
-      /// <summary>Calls EnterMaintenanceMode_Task on the server.</summary>
-      public ManagedObjectReference EnterMaintenanceMode_Task(int timeout, bool? evacuatePoweredOffVms, HostMaintenanceSpec maintenanceSpec)
-      {
-         return Client.Invoke<ManagedObjectReference>("EnterMaintenanceMode_Task", MoRef, ("timeout", timeout), ("evacuatePoweredOffVms", evacuatePoweredOffVms), ("maintenanceSpec", maintenanceSpec));
-      }
 
       /// <summary>Calls ExitMaintenanceMode_Task on the server.</summary>
       public ManagedObjectReference ExitMaintenanceMode_Task(int timeout)
@@ -581,34 +437,10 @@ namespace EvteTo.Vim
          return Client.Invoke<ManagedObjectReference>("ReconnectHost_Task", MoRef, ("cnxSpec", cnxSpec), ("reconnectSpec", reconnectSpec));
       }
 
-      /// <summary>Calls RebootHost_Task on the server.</summary>
-      public ManagedObjectReference RebootHost_Task(bool force)
-      {
-         return Client.Invoke<ManagedObjectReference>("RebootHost_Task", MoRef, ("force", force));
-      }
-
-      /// <summary>Calls ShutdownHost_Task on the server.</summary>
-      public ManagedObjectReference ShutdownHost_Task(bool force)
-      {
-         return Client.Invoke<ManagedObjectReference>("ShutdownHost_Task", MoRef, ("force", force));
-      }
-
       /// <summary>Calls ConfigureCryptoKey on the server.</summary>
       public void ConfigureCryptoKey(CryptoKeyId keyId)
       {
          Client.Invoke<object>("ConfigureCryptoKey", MoRef, ("keyId", keyId));
-      }
-
-      /// <summary>Calls AcquireCimServicesTicket on the server.</summary>
-      public HostServiceTicket AcquireCimServicesTicket()
-      {
-         return Client.Invoke<HostServiceTicket>("AcquireCimServicesTicket", MoRef);
-      }
-
-      /// <summary>Calls QueryHostConnectionInfo on the server.</summary>
-      public HostConnectInfo QueryHostConnectionInfo()
-      {
-         return Client.Invoke<HostConnectInfo>("QueryHostConnectionInfo", MoRef);
       }
    }
 
@@ -690,12 +522,6 @@ namespace EvteTo.Vim
          return Client.Invoke<ManagedObjectReference>("RelocateVM_Task", MoRef, ("spec", spec), ("priority", priority));
       }
 
-      /// <summary>Calls MigrateVM_Task on the server.</summary>
-      public ManagedObjectReference MigrateVM_Task(ManagedObjectReference pool, ManagedObjectReference host, VirtualMachineMovePriority priority, VirtualMachinePowerState? state)
-      {
-         return Client.Invoke<ManagedObjectReference>("MigrateVM_Task", MoRef, ("pool", pool), ("host", host), ("priority", priority), ("state", state));
-      }
-
       /// <summary>Calls PowerOnVM_Task on the server.</summary>
       public ManagedObjectReference PowerOnVM_Task(ManagedObjectReference host)
       {
@@ -726,18 +552,6 @@ namespace EvteTo.Vim
          Client.Invoke<object>("ShutdownGuest", MoRef);
       }
 
-      /// <summary>Calls RebootGuest on the server.</summary>
-      public void RebootGuest()
-      {
-         Client.Invoke<object>("RebootGuest", MoRef);
-      }
-
-      /// <summary>Calls StandbyGuest on the server.</summary>
-      public void StandbyGuest()
-      {
-         Client.Invoke<object>("StandbyGuest", MoRef);
-      }
-
       /// <summary>Calls UnregisterVM on the server.</summary>
       public void UnregisterVM()
       {
@@ -762,12 +576,6 @@ namespace EvteTo.Vim
          return Client.Invoke<ManagedObjectReference>("UpgradeVM_Task", MoRef, ("version", version));
       }
 
-      /// <summary>Calls UpgradeTools_Task on the server.</summary>
-      public ManagedObjectReference UpgradeTools_Task(string installerOptions)
-      {
-         return Client.Invoke<ManagedObjectReference>("UpgradeTools_Task", MoRef, ("installerOptions", installerOptions));
-      }
-
       /// <summary>Calls PromoteDisks_Task on the server.</summary>
       public ManagedObjectReference PromoteDisks_Task(bool unlink, VirtualDisk[] disks)
       {
@@ -784,24 +592,6 @@ namespace EvteTo.Vim
       public void CheckCustomizationSpec(CustomizationSpec spec)
       {
          Client.Invoke<object>("CheckCustomizationSpec", MoRef, ("spec", spec));
-      }
-
-      /// <summary>Calls AttachDisk_Task on the server.</summary>
-      public ManagedObjectReference AttachDisk_Task(ID diskId, ManagedObjectReference datastore, int? controllerKey, int? unitNumber)
-      {
-         return Client.Invoke<ManagedObjectReference>("AttachDisk_Task", MoRef, ("diskId", diskId), ("datastore", datastore), ("controllerKey", controllerKey), ("unitNumber", unitNumber));
-      }
-
-      /// <summary>Calls DetachDisk_Task on the server.</summary>
-      public ManagedObjectReference DetachDisk_Task(ID diskId)
-      {
-         return Client.Invoke<ManagedObjectReference>("DetachDisk_Task", MoRef, ("diskId", diskId));
-      }
-
-      /// <summary>Calls AcquireMksTicket on the server.</summary>
-      public VirtualMachineMksTicket AcquireMksTicket()
-      {
-         return Client.Invoke<VirtualMachineMksTicket>("AcquireMksTicket", MoRef);
       }
 
       /// <summary>Calls AcquireTicket on the server.</summary>
@@ -822,40 +612,10 @@ namespace EvteTo.Vim
          return Client.Invoke<ManagedObjectReference>("CreateSnapshot_Task", MoRef, ("name", name), ("description", description), ("memory", memory), ("quiesce", quiesce));
       }
 
-      /// <summary>Calls RemoveAllSnapshots_Task on the server.</summary>
-      public ManagedObjectReference RemoveAllSnapshots_Task(bool? consolidate)
-      {
-         return Client.Invoke<ManagedObjectReference>("RemoveAllSnapshots_Task", MoRef, ("consolidate", consolidate));
-      }
-
-      /// <summary>Calls ConsolidateVMDisks_Task on the server.</summary>
-      public ManagedObjectReference ConsolidateVMDisks_Task()
-      {
-         return Client.Invoke<ManagedObjectReference>("ConsolidateVMDisks_Task", MoRef);
-      }
-
       /// <summary>Calls AnswerVM on the server.</summary>
       public void AnswerVM(string questionId, string answerChoice)
       {
          Client.Invoke<object>("AnswerVM", MoRef, ("questionId", questionId), ("answerChoice", answerChoice));
-      }
-
-      /// <summary>Calls MountToolsInstaller on the server.</summary>
-      public void MountToolsInstaller()
-      {
-         Client.Invoke<object>("MountToolsInstaller", MoRef);
-      }
-
-      /// <summary>Calls UnmountToolsInstaller on the server.</summary>
-      public void UnmountToolsInstaller()
-      {
-         Client.Invoke<object>("UnmountToolsInstaller", MoRef);
-      }
-
-      /// <summary>Calls RefreshStorageInfo on the server.</summary>
-      public ManagedObjectReference RefreshStorageInfo()
-      {
-         return Client.Invoke<ManagedObjectReference>("RefreshStorageInfo", MoRef);
       }
    }
 
@@ -914,40 +674,10 @@ namespace EvteTo.Vim
 
       public StorageIORMInfo IormConfiguration { get; set; }
 
-      /// <summary>Calls RenameDatastore on the server.</summary>
-      public void RenameDatastore(string newName)
-      {
-         Client.Invoke<object>("RenameDatastore", MoRef, ("newName", newName));
-      }
-
       /// <summary>Calls RefreshDatastore on the server.</summary>
       public void RefreshDatastore()
       {
          Client.Invoke<object>("RefreshDatastore", MoRef);
-      }
-
-      /// <summary>Calls RefreshDatastoreStorageInfo on the server.</summary>
-      public void RefreshDatastoreStorageInfo()
-      {
-         Client.Invoke<object>("RefreshDatastoreStorageInfo", MoRef);
-      }
-
-      /// <summary>Calls DatastoreEnterMaintenanceMode on the server.</summary>
-      public ManagedObjectReference DatastoreEnterMaintenanceMode()
-      {
-         return Client.Invoke<ManagedObjectReference>("DatastoreEnterMaintenanceMode", MoRef);
-      }
-
-      /// <summary>Calls DatastoreExitMaintenanceMode_Task on the server.</summary>
-      public ManagedObjectReference DatastoreExitMaintenanceMode_Task()
-      {
-         return Client.Invoke<ManagedObjectReference>("DatastoreExitMaintenanceMode_Task", MoRef);
-      }
-
-      /// <summary>Calls DestroyDatastore on the server.</summary>
-      public void DestroyDatastore()
-      {
-         Client.Invoke<object>("DestroyDatastore", MoRef);
       }
    }
 
@@ -966,18 +696,6 @@ namespace EvteTo.Vim
       {
          Client.Invoke<object>("CancelTask", MoRef);
       }
-
-      /// <summary>Calls SetTaskState on the server.</summary>
-      public void SetTaskState(TaskInfoState state, object result, LocalizedMethodFault fault)
-      {
-         Client.Invoke<object>("SetTaskState", MoRef, ("state", state), ("result", result), ("fault", fault));
-      }
-
-      /// <summary>Calls UpdateProgress on the server.</summary>
-      public void UpdateProgress(int percentDone)
-      {
-         Client.Invoke<object>("UpdateProgress", MoRef, ("percentDone", percentDone));
-      }
    }
 
    /// <summary>A view of a TaskManager managed object.</summary>
@@ -993,11 +711,5 @@ namespace EvteTo.Vim
       public TaskDescription Description { get; set; }
 
       public int? MaxCollector { get; set; }
-
-      /// <summary>Calls CreateCollectorForTasks on the server.</summary>
-      public ManagedObjectReference CreateCollectorForTasks(TaskFilterSpec filter)
-      {
-         return Client.Invoke<ManagedObjectReference>("CreateCollectorForTasks", MoRef, ("filter", filter));
-      }
    }
 }

@@ -177,12 +177,6 @@ namespace EvteTo.Vim
          Client.Invoke<object>("ResetCollector", MoRef);
       }
 
-      /// <summary>Calls RewindCollector on the server.</summary>
-      public void RewindCollector()
-      {
-         Client.Invoke<object>("RewindCollector", MoRef);
-      }
-
       /// <summary>Calls SetCollectorPageSize on the server.</summary>
       public void SetCollectorPageSize(int maxCount)
       {
@@ -204,12 +198,6 @@ namespace EvteTo.Vim
       public Event[] ReadPreviousEvents(int maxCount)
       {
          return Client.Invoke<Event[]>("ReadPreviousEvents", MoRef, ("maxCount", maxCount));
-      }
-
-      /// <summary>Calls ReadNextEvents on the server.</summary>
-      public Event[] ReadNextEvents(int maxCount)
-      {
-         return Client.Invoke<Event[]>("ReadNextEvents", MoRef, ("maxCount", maxCount));
       }
    }
 
@@ -269,12 +257,6 @@ namespace EvteTo.Vim
       public void ReleaseCredentialsInGuest(ManagedObjectReference vm, GuestAuthentication auth)
       {
          Client.Invoke<object>("ReleaseCredentialsInGuest", MoRef, ("vm", vm), ("auth", auth));
-      }
-
-      /// <summary>Calls ValidateCredentialsInGuest on the server.</summary>
-      public void ValidateCredentialsInGuest(ManagedObjectReference vm, GuestAuthentication auth)
-      {
-         Client.Invoke<object>("ValidateCredentialsInGuest", MoRef, ("vm", vm), ("auth", auth));
       }
    }
 
@@ -490,24 +472,6 @@ namespace EvteTo.Vim
       {
          return Client.Invoke<HostPatchManagerResult>("ScanHostPatchV2", MoRef, ("metaUrls", metaUrls), ("bundleUrls", bundleUrls), ("spec", spec));
       }
-
-      /// <summary>Calls ScanHostPatchV2_Task on the server.</summary>
-      public ManagedObjectReference ScanHostPatchV2_Task(string[] metaUrls, string[] bundleUrls, HostPatchManagerPatchManagerOperationSpec spec)
-      {
-         return Client.Invoke<ManagedObjectReference>("ScanHostPatchV2_Task", MoRef, ("metaUrls", metaUrls), ("bundleUrls", bundleUrls), ("spec", spec));
-      }
-
-      /// <summary>Calls InstallHostPatchV2_Task on the server.</summary>
-      public ManagedObjectReference InstallHostPatchV2_Task(string[] metaUrls, string[] bundleUrls, string[] vibUrls, HostPatchManagerPatchManagerOperationSpec spec)
-      {
-         return Client.Invoke<ManagedObjectReference>("InstallHostPatchV2_Task", MoRef, ("metaUrls", metaUrls), ("bundleUrls", bundleUrls), ("vibUrls", vibUrls), ("spec", spec));
-      }
-
-      /// <summary>Calls QueryHostPatch_Task on the server.</summary>
-      public ManagedObjectReference QueryHostPatch_Task(HostPatchManagerPatchManagerOperationSpec spec)
-      {
-         return Client.Invoke<ManagedObjectReference>("QueryHostPatch_Task", MoRef, ("spec", spec));
-      }
    }
 
    /// <summary>A view of a HostSnmpSystem managed object.</summary>
@@ -575,12 +539,6 @@ namespace EvteTo.Vim
       {
          return Client.Invoke<LicenseManagerLicenseInfo>("UpdateLicense", MoRef, ("licenseKey", licenseKey), ("labels", labels));
       }
-
-      /// <summary>Calls AddLicense on the server.</summary>
-      public LicenseManagerLicenseInfo AddLicense(string licenseKey, KeyValue[] labels)
-      {
-         return Client.Invoke<LicenseManagerLicenseInfo>("AddLicense", MoRef, ("licenseKey", licenseKey), ("labels", labels));
-      }
    }
 
    /// <summary>A view of a PerformanceManager managed object.</summary>
@@ -607,12 +565,6 @@ namespace EvteTo.Vim
       public PerfCounterInfo[] QueryPerfCounter(int[] counterId)
       {
          return Client.Invoke<PerfCounterInfo[]>("QueryPerfCounter", MoRef, ("counterId", counterId));
-      }
-
-      /// <summary>Calls QueryPerfCounterByLevel on the server.</summary>
-      public PerfCounterInfo[] QueryPerfCounterByLevel(int level)
-      {
-         return Client.Invoke<PerfCounterInfo[]>("QueryPerfCounterByLevel", MoRef, ("level", level));
       }
 
       /// <summary>Calls QueryPerfProviderSummary on the server.</summary>
@@ -720,12 +672,6 @@ namespace EvteTo.Vim
       {
          Client.Invoke<object>("UpdateReferenceHost", MoRef, ("host", host));
       }
-
-      /// <summary>Calls CheckProfileCompliance_Task on the server.</summary>
-      public ManagedObjectReference CheckProfileCompliance_Task(ManagedObjectReference[] entity)
-      {
-         return Client.Invoke<ManagedObjectReference>("CheckProfileCompliance_Task", MoRef, ("entity", entity));
-      }
    }
 
    /// <summary>A view of a ProfileManager managed object.</summary>
@@ -758,12 +704,6 @@ namespace EvteTo.Vim
       {
          return Client.Invoke<ManagedObjectReference[]>("FindAssociatedProfile", MoRef, ("entity", entity));
       }
-
-      /// <summary>Calls ApplyEntitiesConfig_Task on the server.</summary>
-      public ManagedObjectReference ApplyEntitiesConfig_Task(HostProfileManagerHostToConfigSpecMap[] applyConfigSpecs)
-      {
-         return Client.Invoke<ManagedObjectReference>("ApplyEntitiesConfig_Task", MoRef, ("applyConfigSpecs", applyConfigSpecs));
-      }
    }
 
    /// <summary>A view of a ProfileComplianceManager managed object.</summary>
@@ -785,12 +725,6 @@ namespace EvteTo.Vim
       {
          return Client.Invoke<ComplianceResult[]>("QueryComplianceStatus", MoRef, ("profile", profile), ("entity", entity));
       }
-
-      /// <summary>Calls CheckCompliance_Task on the server.</summary>
-      public ManagedObjectReference CheckCompliance_Task(ManagedObjectReference[] profile, ManagedObjectReference[] entity)
-      {
-         return Client.Invoke<ManagedObjectReference>("CheckCompliance_Task", MoRef, ("profile", profile), ("entity", entity));
-      }
    }
 
    /// <summary>A view of a StorageResourceManager managed object.</summary>
@@ -807,22 +741,10 @@ namespace EvteTo.Vim
          return Client.Invoke<ManagedObjectReference>("ApplyStorageDrsRecommendation_Task", MoRef, ("key", key));
       }
 
-      /// <summary>Calls ApplyStorageDrsRecommendationToPod_Task on the server.</summary>
-      public ManagedObjectReference ApplyStorageDrsRecommendationToPod_Task(ManagedObjectReference pod, string key)
-      {
-         return Client.Invoke<ManagedObjectReference>("ApplyStorageDrsRecommendationToPod_Task", MoRef, ("pod", pod), ("key", key));
-      }
-
       /// <summary>Calls RecommendDatastores on the server.</summary>
       public StoragePlacementResult RecommendDatastores(StoragePlacementSpec storageSpec)
       {
          return Client.Invoke<StoragePlacementResult>("RecommendDatastores", MoRef, ("storageSpec", storageSpec));
-      }
-
-      /// <summary>Calls ConfigureStorageDrsForPod_Task on the server.</summary>
-      public ManagedObjectReference ConfigureStorageDrsForPod_Task(ManagedObjectReference pod, StorageDrsConfigSpec spec, bool modify)
-      {
-         return Client.Invoke<ManagedObjectReference>("ConfigureStorageDrsForPod_Task", MoRef, ("pod", pod), ("spec", spec), ("modify", modify));
       }
    }
 
@@ -883,12 +805,6 @@ namespace EvteTo.Vim
       {
          return Client.Invoke<ID[]>("ListVStorageObject", MoRef, ("datastore", datastore));
       }
-
-      /// <summary>Calls RetrieveVStorageObject on the server.</summary>
-      public VStorageObject RetrieveVStorageObject(ID id, ManagedObjectReference datastore)
-      {
-         return Client.Invoke<VStorageObject>("RetrieveVStorageObject", MoRef, ("id", id), ("datastore", datastore));
-      }
    }
 
    /// <summary>A view of a VirtualDiskManager managed object.</summary>
@@ -903,12 +819,6 @@ namespace EvteTo.Vim
       public ManagedObjectReference CopyVirtualDisk_Task(string sourceName, ManagedObjectReference sourceDatacenter, string destName, ManagedObjectReference destDatacenter, VirtualDiskSpec destSpec, bool? force)
       {
          return Client.Invoke<ManagedObjectReference>("CopyVirtualDisk_Task", MoRef, ("sourceName", sourceName), ("sourceDatacenter", sourceDatacenter), ("destName", destName), ("destDatacenter", destDatacenter), ("destSpec", destSpec), ("force", force));
-      }
-
-      /// <summary>Calls CopyVirtualDisk on the server.</summary>
-      public void CopyVirtualDisk(string sourceName, ManagedObjectReference sourceDatacenter, string destName, ManagedObjectReference destDatacenter, VirtualDiskSpec destSpec, bool? force)
-      {
-         Client.Invoke<object>("CopyVirtualDisk", MoRef, ("sourceName", sourceName), ("sourceDatacenter", sourceDatacenter), ("destName", destName), ("destDatacenter", destDatacenter), ("destSpec", destSpec), ("force", force));
       }
 
       /// <summary>Calls DeleteVirtualDisk on the server.</summary>
