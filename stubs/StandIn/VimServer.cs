@@ -33,6 +33,8 @@ namespace EvteTo.StandIn
         private readonly ConcurrentDictionary<string, XElement> _sessions = new ConcurrentDictionary<string, XElement>();
         private readonly Dictionary<string, string> _cloneTickets = new Dictionary<string, string>();
         private readonly Dictionary<string, Queue<XElement>> _pages = new Dictionary<string, Queue<XElement>>();
+        private readonly Dictionary<string, Filter> _filters = new Dictionary<string, Filter>();
+        private int _waitSeconds;
         private VimInventory _inventory;
         private Login _login;
         private int _pageSize;
@@ -46,6 +48,7 @@ namespace EvteTo.StandIn
             _login = new Login(settings);
             _inventory = new VimInventory(settings.Section.GetSection("Inventory"));
             _pageSize = int.Parse(settings.Get("PageSize", "100"), CultureInfo.InvariantCulture);
+            _waitSeconds = int.Parse(settings.Get("WaitSeconds", "10"), CultureInfo.InvariantCulture);
             app.MapPost(settings.Get("Path", "/sdk"), HandleAsync);
         }
 
@@ -73,10 +76,20 @@ namespace EvteTo.StandIn
                     string cookie = context.Request.Cookies[SessionCookie];
                     XElement session;
                     _sessions.TryGetValue(cookie ?? string.Empty, out session);
-                    XElement[] returns;
-                    lock (_lock)
+                    XElement[] returns = null;
+                    bool wait = call.Name.LocalName == "WaitForUpdates" && session != null;
+                    DateTime until = DateTime.UtcNow.AddSeconds(_waitSeconds);
+                    while (true)
                     {
-                        returns = Dispatch(call, session, context);
+                        lock (_lock)
+                        {
+                            returns = wait ? Updates(session, Arg(call, "version"), DateTime.UtcNow >= until) : Dispatch(call, session, context);
+                        }
+                        if (returns != null)
+                        {
+                            break;
+                        }
+                        await System.Threading.Tasks.Task.Delay(100);
                     }
                     body = new XElement(V + (call.Name.LocalName + "Response"), returns);
                 }
@@ -146,11 +159,23 @@ namespace EvteTo.StandIn
                 case "CurrentTime":
                     return Return(VimInventory.Time("returnval", DateTime.UtcNow));
                 case "RetrieveProperties":
-                    return Retrieve(call, session).Select(c => Named(c, "returnval")).ToArray();
+                    return Retrieve(call.Elements(V + "specSet"), session).Select(c => Named(c, "returnval")).ToArray();
+                case "CreateFilter":
+                    XElement filterSpec = call.Element(V + "spec");
+                    Retrieve(new[] { filterSpec }, session);
+                    ManagedObject filter = _inventory.Add("PropertyFilter", "session[" + session.Element(V + "key").Value + "]");
+                    VimInventory.Set(filter, new XElement(filterSpec) { Name = V + "spec" });
+                    VimInventory.Set(filter, VimInventory.Bool("partialUpdates", Flag(call, "partialUpdates")));
+                    _filters[filter.Id] = new Filter { Session = session.Element(V + "key").Value, Spec = filterSpec };
+                    return Return(VimInventory.Ref("returnval", filter));
+                case "DestroyPropertyFilter":
+                    _filters.Remove(target.Id);
+                    _inventory.Remove(target);
+                    return Return();
                 case "RetrievePropertiesEx":
                     int max;
                     string maxText = call.Element(V + "options")?.Element(V + "maxObjects")?.Value;
-                    return Page(new Queue<XElement>(Retrieve(call, session)), int.TryParse(maxText, out max) && max > 0 ? max : _pageSize);
+                    return Page(new Queue<XElement>(Retrieve(call.Elements(V + "specSet"), session)), int.TryParse(maxText, out max) && max > 0 ? max : _pageSize);
                 case "ContinueRetrievePropertiesEx":
                     Queue<XElement> rest;
                     if (!_pages.Remove(Arg(call, "token") ?? string.Empty, out rest))
@@ -269,10 +294,10 @@ namespace EvteTo.StandIn
 
         #region Property collector
 
-        private IEnumerable<XElement> Retrieve(XElement call, XElement session)
+        private IEnumerable<XElement> Retrieve(IEnumerable<XElement> specs, XElement session)
         {
             var contents = new List<XElement>();
-            foreach (XElement filter in call.Elements(V + "specSet"))
+            foreach (XElement filter in specs)
             {
                 Dictionary<string, XElement> named = filter.Descendants(V + "selectSet")
                     .Where(s => s.Element(V + "path") != null && s.Element(V + "name") != null)
@@ -293,14 +318,14 @@ namespace EvteTo.StandIn
                 XElement[] propSpecs = filter.Elements(V + "propSet").ToArray();
                 foreach (ManagedObject mo in found)
                 {
-                    XElement[] specs = propSpecs.Where(p => VimInventory.IsA(mo.Type, p.Element(V + "type")?.Value)).ToArray();
-                    if (specs.Length == 0)
+                    XElement[] matching = propSpecs.Where(p => VimInventory.IsA(mo.Type, p.Element(V + "type")?.Value)).ToArray();
+                    if (matching.Length == 0)
                     {
                         continue;
                     }
-                    IEnumerable<string> paths = specs.Any(p => Flag(p, "all"))
+                    IEnumerable<string> paths = matching.Any(p => Flag(p, "all"))
                         ? mo.Props.Keys.Concat(IsEntity(mo) ? new[] { "availableField" } : new string[0])
-                        : specs.SelectMany(p => p.Elements(V + "pathSet").Select(e => e.Value));
+                        : matching.SelectMany(p => p.Elements(V + "pathSet").Select(e => e.Value));
                     var content = new XElement(V + "objects", VimInventory.Ref("obj", mo));
                     foreach (string path in paths.Distinct())
                     {
@@ -314,6 +339,67 @@ namespace EvteTo.StandIn
                 }
             }
             return contents;
+        }
+
+        /// <summary>
+        /// The changes since the last call for every filter of the session as an UpdateSet, or null while nothing
+        /// changed (unless <paramref name="force"/>: then an UpdateSet without filter updates).
+        /// </summary>
+        private XElement[] Updates(XElement session, string version, bool force)
+        {
+            string key = session.Element(V + "key").Value;
+            var filterUpdates = new List<XElement>();
+            foreach (KeyValuePair<string, Filter> pair in _filters.Where(f => f.Value.Session == key))
+            {
+                var current = new Dictionary<string, (XElement obj, Dictionary<string, XElement> props)>();
+                try
+                {
+                    foreach (XElement content in Retrieve(new[] { pair.Value.Spec }, session))
+                    {
+                        current[content.Element(V + "obj").Value] = (content.Element(V + "obj"),
+                            content.Elements(V + "propSet").ToDictionary(p => p.Element(V + "name").Value, p => p.Element(V + "val")));
+                    }
+                }
+                catch (VimFault)
+                {
+                }
+                var objects = new List<XElement>();
+                foreach (var entry in current)
+                {
+                    Dictionary<string, string> reported;
+                    bool known = pair.Value.Reported.TryGetValue(entry.Key, out reported);
+                    var changes = entry.Value.props
+                        .Where(p => !known || !reported.TryGetValue(p.Key, out string old) || old != p.Value.ToString(SaveOptions.DisableFormatting))
+                        .Select(p => new XElement(V + "changeSet", new XElement(V + "name", p.Key), new XElement(V + "op", "assign"), new XElement(p.Value)))
+                        .Concat(known ? reported.Keys.Where(k => !entry.Value.props.ContainsKey(k))
+                            .Select(k => new XElement(V + "changeSet", new XElement(V + "name", k), new XElement(V + "op", "remove"))) : new XElement[0])
+                        .ToList();
+                    if (!known || changes.Count > 0)
+                    {
+                        objects.Add(new XElement(V + "objectSet", new XElement(V + "kind", known ? "modify" : "enter"), new XElement(entry.Value.obj), changes));
+                    }
+                    pair.Value.Reported[entry.Key] = entry.Value.props.ToDictionary(p => p.Key, p => p.Value.ToString(SaveOptions.DisableFormatting));
+                }
+                foreach (string gone in pair.Value.Reported.Keys.Where(k => !current.ContainsKey(k)).ToList())
+                {
+                    objects.Add(new XElement(V + "objectSet", new XElement(V + "kind", "leave"), VimInventory.Ref("obj", pair.Value.Types.GetValueOrDefault(gone) ?? "ManagedEntity", gone)));
+                    pair.Value.Reported.Remove(gone);
+                }
+                foreach (var entry in current)
+                {
+                    pair.Value.Types[entry.Key] = (string)entry.Value.obj.Attribute("type");
+                }
+                if (objects.Count > 0)
+                {
+                    filterUpdates.Add(new XElement(V + "filterSet", VimInventory.Ref("filter", "PropertyFilter", pair.Key), objects));
+                }
+            }
+            if (filterUpdates.Count == 0 && !force && !string.IsNullOrEmpty(version))
+            {
+                return null;
+            }
+            int next = int.TryParse(version, out int previous) ? previous + (filterUpdates.Count > 0 ? 1 : 0) : 1;
+            return Return(VimInventory.El("returnval", "UpdateSet", new XElement(V + "version", next.ToString(CultureInfo.InvariantCulture)), filterUpdates));
         }
 
         private void Visit(ManagedObject mo, IEnumerable<XElement> selectSet, bool skip, Dictionary<string, XElement> named,
@@ -521,6 +607,18 @@ namespace EvteTo.StandIn
         private static bool Flag(XElement element, string name)
         {
             return element.Element(V + name)?.Value == "true";
+        }
+
+        /// <summary>A property filter of a session and what WaitForUpdates last reported for it.</summary>
+        private sealed class Filter
+        {
+            public string Session { get; set; }
+
+            public XElement Spec { get; set; }
+
+            public Dictionary<string, Dictionary<string, string>> Reported { get; } = new Dictionary<string, Dictionary<string, string>>();
+
+            public Dictionary<string, string> Types { get; } = new Dictionary<string, string>();
         }
 
         /// <summary>A method fault to send back: its vim25 type, message and detail elements.</summary>

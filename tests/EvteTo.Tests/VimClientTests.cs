@@ -182,5 +182,30 @@ namespace EvteTo.Tests
             Assert.IsType<InvalidArgument>(Assert.Throws<VimException>(() => fields.SetField(host, 999999, "x")).MethodFault);
             Assert.IsType<InvalidArgument>(Assert.Throws<VimException>(() => fields.SetField(host, vmOnly.Key, "x")).MethodFault);
         }
+
+        [Fact]
+        public void RenameTasksReportTheirOutcomeThroughWaitForUpdates()
+        {
+            VimClientImpl client = _f.Login();
+            var web02 = (VirtualMachine)client.FindEntityViews(typeof(VirtualMachine), null, new System.Collections.Specialized.NameValueCollection { { "name", "^web-02$" } }, new[] { "parent" }).Single();
+            var folder = (Folder)client.GetView(web02.Parent, new[] { "name" });
+            string newName = "Web-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            ManagedObjectReference renamed = folder.Rename_Task(newName);
+            ManagedObjectReference clash = web02.Rename_Task("web-01");
+            var collector = new PropertyCollector(client, client.ServiceContent.PropertyCollector);
+            collector.CreateFilter(new PropertyFilterSpec
+            {
+                ObjectSet = new[] { new ObjectSpec { Obj = renamed }, new ObjectSpec { Obj = clash } },
+                PropSet = new[] { new PropertySpec { Type = "Task", PathSet = new[] { "info.state", "info.error" } } }
+            }, false);
+
+            Dictionary<string, PropertyChange[]> changes = collector.WaitForUpdates("").FilterSet.Single().ObjectSet.ToDictionary(o => o.Obj.Value, o => o.ChangeSet);
+
+            Assert.Equal(TaskInfoState.success, changes[renamed.Value].Single(c => c.Name == "info.state").Val);
+            Assert.Equal(TaskInfoState.error, changes[clash.Value].Single(c => c.Name == "info.state").Val);
+            Assert.IsType<DuplicateName>(((LocalizedMethodFault)changes[clash.Value].Single(c => c.Name == "info.error").Val).Fault);
+            folder.UpdateViewData("Name");
+            Assert.Equal(newName, folder.Name);
+        }
     }
 }
