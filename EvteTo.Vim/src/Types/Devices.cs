@@ -13,8 +13,11 @@ namespace EvteTo.Vim
       public int? NumaNode { get; set; }
    }
 
+   /// <summary>The vim25 VirtualDeviceBackingInfo data object.</summary>
    public partial class VirtualDeviceBackingInfo : DynamicData { }
+   /// <summary>The vim25 VirtualDeviceBusSlotInfo data object.</summary>
    public partial class VirtualDeviceBusSlotInfo : DynamicData { }
+   /// <summary>The vim25 VirtualDevicePciBusSlotInfo data object.</summary>
    public partial class VirtualDevicePciBusSlotInfo : VirtualDeviceBusSlotInfo { public int PciSlotNumber { get; set; } }
 
    /// <summary>How a device is connected.</summary>
@@ -27,7 +30,9 @@ namespace EvteTo.Vim
       public string Status { get; set; }
    }
 
+   /// <summary>The vim25 VirtualDeviceFileBackingInfo data object.</summary>
    public partial class VirtualDeviceFileBackingInfo : VirtualDeviceBackingInfo { public string FileName { get; set; } public ManagedObjectReference Datastore { get; set; } public string BackingObjectId { get; set; } }
+   /// <summary>The vim25 VirtualDeviceDeviceBackingInfo data object.</summary>
    public partial class VirtualDeviceDeviceBackingInfo : VirtualDeviceBackingInfo { public string DeviceName { get; set; } public bool? UseAutoDetect { get; set; } }
 
    /// <summary>A virtual disk.</summary>
@@ -45,6 +50,7 @@ namespace EvteTo.Vim
    /// <summary>Storage I/O settings of a disk.</summary>
    public partial class StorageIOAllocationInfo : DynamicData { public long? Limit { get; set; } public SharesInfo Shares { get; set; } public int? Reservation { get; set; } }
 
+   /// <summary>The vim25 VirtualDiskFlatVer2BackingInfo data object.</summary>
    public partial class VirtualDiskFlatVer2BackingInfo : VirtualDeviceFileBackingInfo
    {
       public string DiskMode { get; set; }
@@ -62,8 +68,11 @@ namespace EvteTo.Vim
       public CryptoKeyId KeyId { get; set; }
    }
 
+   /// <summary>The vim25 VirtualDiskSparseVer2BackingInfo data object.</summary>
    public partial class VirtualDiskSparseVer2BackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? Split { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } }
+   /// <summary>The vim25 VirtualDiskRawDiskMappingVer1BackingInfo data object.</summary>
    public partial class VirtualDiskRawDiskMappingVer1BackingInfo : VirtualDeviceFileBackingInfo { public string LunUuid { get; set; } public string DeviceName { get; set; } public string CompatibilityMode { get; set; } public string DiskMode { get; set; } public string Uuid { get; set; } public string Sharing { get; set; } }
+   /// <summary>The vim25 VirtualDiskSeSparseBackingInfo data object.</summary>
    public partial class VirtualDiskSeSparseBackingInfo : VirtualDeviceFileBackingInfo { public string DiskMode { get; set; } public bool? WriteThrough { get; set; } public string Uuid { get; set; } public int? GrainSize { get; set; } }
 
    /// <summary>Base of the network adapters.</summary>
@@ -77,36 +86,64 @@ namespace EvteTo.Vim
       public bool? UptCompatibilityEnabled { get; set; }
    }
 
+   /// <summary>The vim25 VirtualEthernetCardResourceAllocation data object.</summary>
    public partial class VirtualEthernetCardResourceAllocation : DynamicData { public long? Reservation { get; set; } public SharesInfo Share { get; set; } public long? Limit { get; set; } }
+   /// <summary>The vim25 VirtualE1000 data object.</summary>
    public partial class VirtualE1000 : VirtualEthernetCard { }
+   /// <summary>The vim25 VirtualE1000e data object.</summary>
    public partial class VirtualE1000e : VirtualEthernetCard { }
+   /// <summary>The vim25 VirtualPCNet32 data object.</summary>
    public partial class VirtualPCNet32 : VirtualEthernetCard { }
+   /// <summary>The vim25 VirtualVmxnet data object.</summary>
    public partial class VirtualVmxnet : VirtualEthernetCard { }
+   /// <summary>The vim25 VirtualVmxnet2 data object.</summary>
    public partial class VirtualVmxnet2 : VirtualVmxnet { }
+   /// <summary>The vim25 VirtualVmxnet3 data object.</summary>
    public partial class VirtualVmxnet3 : VirtualVmxnet { }
+   /// <summary>The vim25 VirtualVmxnet3Vrdma data object.</summary>
    public partial class VirtualVmxnet3Vrdma : VirtualVmxnet3 { public string DeviceProtocol { get; set; } }
+   /// <summary>The vim25 VirtualSriovEthernetCard data object.</summary>
    public partial class VirtualSriovEthernetCard : VirtualEthernetCard { public bool? AllowGuestOSMtuChange { get; set; } }
+   /// <summary>The vim25 VirtualEthernetCardNetworkBackingInfo data object.</summary>
    public partial class VirtualEthernetCardNetworkBackingInfo : VirtualDeviceDeviceBackingInfo { public ManagedObjectReference Network { get; set; } public bool? InPassthroughMode { get; set; } }
+   /// <summary>The vim25 VirtualEthernetCardDistributedVirtualPortBackingInfo data object.</summary>
    public partial class VirtualEthernetCardDistributedVirtualPortBackingInfo : VirtualDeviceBackingInfo { public DistributedVirtualSwitchPortConnection Port { get; set; } }
+   /// <summary>The vim25 VirtualEthernetCardOpaqueNetworkBackingInfo data object.</summary>
    public partial class VirtualEthernetCardOpaqueNetworkBackingInfo : VirtualDeviceBackingInfo { public string OpaqueNetworkId { get; set; } public string OpaqueNetworkType { get; set; } }
+   /// <summary>The vim25 DistributedVirtualSwitchPortConnection data object.</summary>
    public partial class DistributedVirtualSwitchPortConnection : DynamicData { public string SwitchUuid { get; set; } public string PortgroupKey { get; set; } public string PortKey { get; set; } public int? ConnectionCookie { get; set; } }
 
    /// <summary>Base of the controllers.</summary>
    public partial class VirtualController : VirtualDevice { public int BusNumber { get; set; } public int[] Device { get; set; } }
+   /// <summary>The vim25 VirtualSCSIController data object.</summary>
    public partial class VirtualSCSIController : VirtualController { public VirtualSCSISharing SharedBus { get; set; } public int? ScsiCtlrUnitNumber { get; set; } public bool? HotAddRemove { get; set; } }
+   /// <summary>The vim25 ParaVirtualSCSIController data object.</summary>
    public partial class ParaVirtualSCSIController : VirtualSCSIController { }
+   /// <summary>The vim25 VirtualBusLogicController data object.</summary>
    public partial class VirtualBusLogicController : VirtualSCSIController { }
+   /// <summary>The vim25 VirtualLsiLogicController data object.</summary>
    public partial class VirtualLsiLogicController : VirtualSCSIController { }
+   /// <summary>The vim25 VirtualLsiLogicSASController data object.</summary>
    public partial class VirtualLsiLogicSASController : VirtualSCSIController { }
+   /// <summary>The vim25 VirtualIDEController data object.</summary>
    public partial class VirtualIDEController : VirtualController { }
+   /// <summary>The vim25 VirtualSATAController data object.</summary>
    public partial class VirtualSATAController : VirtualController { }
+   /// <summary>The vim25 VirtualAHCIController data object.</summary>
    public partial class VirtualAHCIController : VirtualSATAController { }
+   /// <summary>The vim25 VirtualNVMEController data object.</summary>
    public partial class VirtualNVMEController : VirtualController { public string SharedBus { get; set; } }
+   /// <summary>The vim25 VirtualPCIController data object.</summary>
    public partial class VirtualPCIController : VirtualController { }
+   /// <summary>The vim25 VirtualCdrom data object.</summary>
    public partial class VirtualCdrom : VirtualDevice { }
+   /// <summary>The vim25 VirtualFloppy data object.</summary>
    public partial class VirtualFloppy : VirtualDevice { }
+   /// <summary>The vim25 VirtualPCIPassthrough data object.</summary>
    public partial class VirtualPCIPassthrough : VirtualDevice { }
+   /// <summary>The vim25 VirtualUSB data object.</summary>
    public partial class VirtualUSB : VirtualDevice { public bool Connected { get; set; } }
+   /// <summary>The vim25 VirtualVideoCard data object.</summary>
    public partial class VirtualVideoCard : VirtualDevice { public long? VideoRamSizeInKB { get; set; } public int? NumDisplays { get; set; } }
 
    /// <summary>A change to one device of a virtual machine.</summary>
@@ -119,12 +156,19 @@ namespace EvteTo.Vim
       public VirtualDeviceConfigSpecBackingSpec Backing { get; set; }
    }
 
+   /// <summary>The vim25 VirtualDeviceConfigSpecOperation values.</summary>
    public enum VirtualDeviceConfigSpecOperation { add, remove, edit }
+   /// <summary>The vim25 VirtualDeviceConfigSpecFileOperation values.</summary>
    public enum VirtualDeviceConfigSpecFileOperation { create, destroy, replace }
+   /// <summary>The vim25 VirtualDeviceConfigSpecBackingSpec data object.</summary>
    public partial class VirtualDeviceConfigSpecBackingSpec : DynamicData { public VirtualDeviceConfigSpecBackingSpec Parent { get; set; } public CryptoSpec Crypto { get; set; } }
+   /// <summary>The vim25 VirtualMachineProfileSpec data object.</summary>
    public partial class VirtualMachineProfileSpec : DynamicData { }
+   /// <summary>The vim25 VirtualMachineDefinedProfileSpec data object.</summary>
    public partial class VirtualMachineDefinedProfileSpec : VirtualMachineProfileSpec { public string ProfileId { get; set; } }
+   /// <summary>The vim25 VirtualMachineEmptyProfileSpec data object.</summary>
    public partial class VirtualMachineEmptyProfileSpec : VirtualMachineProfileSpec { }
+   /// <summary>The vim25 CryptoSpec data object.</summary>
    public partial class CryptoSpec : DynamicData { }
 
    /// <summary>A change to a virtual machine's configuration.</summary>
@@ -176,6 +220,7 @@ namespace EvteTo.Vim
       public VirtualMachineProfileSpec[] Profile { get; set; }
    }
 
+   /// <summary>The vim25 VirtualMachineRelocateSpecDiskLocator data object.</summary>
    public partial class VirtualMachineRelocateSpecDiskLocator : DynamicData { public int DiskId { get; set; } public ManagedObjectReference Datastore { get; set; } public string DiskMoveType { get; set; } public VirtualDeviceBackingInfo DiskBackingInfo { get; set; } public VirtualMachineProfileSpec[] Profile { get; set; } }
 
    /// <summary>How a machine is cloned.</summary>

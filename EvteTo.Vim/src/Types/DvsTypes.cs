@@ -2,8 +2,10 @@ using System;
 
 namespace EvteTo.Vim
 {
+   /// <summary>The vim25 DistributedVirtualPort data object.</summary>
    public partial class DistributedVirtualPort : DynamicData { public string Key { get; set; } public string DvsUuid { get; set; } public string PortgroupKey { get; set; } }
 
+   /// <summary>The vim25 DistributedVirtualPortgroupInfo data object.</summary>
    public partial class DistributedVirtualPortgroupInfo : VirtualMachineTargetInfo
    {
       public string SwitchName { get; set; }
@@ -15,14 +17,19 @@ namespace EvteTo.Vim
       public ManagedObjectReference Portgroup { get; set; }
    }
 
+   /// <summary>The vim25 DistributedVirtualSwitchInfo data object.</summary>
    public partial class DistributedVirtualSwitchInfo : DynamicData { public string SwitchName { get; set; } public string SwitchUuid { get; set; } public ManagedObjectReference DistributedVirtualSwitch { get; set; } }
 
+   /// <summary>The vim25 DistributedVirtualSwitchHostMemberBacking data object.</summary>
    public partial class DistributedVirtualSwitchHostMemberBacking : DynamicData { }
 
+   /// <summary>The vim25 DistributedVirtualSwitchHostMemberPnicBacking data object.</summary>
    public partial class DistributedVirtualSwitchHostMemberPnicBacking : DistributedVirtualSwitchHostMemberBacking { public DistributedVirtualSwitchHostMemberPnicSpec[] PnicSpec { get; set; } }
 
+   /// <summary>The vim25 DistributedVirtualSwitchHostMemberPnicSpec data object.</summary>
    public partial class DistributedVirtualSwitchHostMemberPnicSpec : DynamicData { public string PnicDevice { get; set; } public string UplinkPortKey { get; set; } public string UplinkPortgroupKey { get; set; } }
 
+   /// <summary>The vim25 DistributedVirtualSwitchPortCriteria data object.</summary>
    public partial class DistributedVirtualSwitchPortCriteria : DynamicData
    {
       public bool? Connected { get; set; }
@@ -32,8 +39,10 @@ namespace EvteTo.Vim
       public string[] PortKey { get; set; }
    }
 
+   /// <summary>The vim25 DVSManagerDvsConfigTarget data object.</summary>
    public partial class DVSManagerDvsConfigTarget : DynamicData { public DistributedVirtualPortgroupInfo[] DistributedVirtualPortgroup { get; set; } public DistributedVirtualSwitchInfo[] DistributedVirtualSwitch { get; set; } }
 
+   /// <summary>The vim25 DVSConfigInfo data object.</summary>
    public partial class DVSConfigInfo : DynamicData
    {
       public string Uuid { get; set; }
@@ -44,9 +53,12 @@ namespace EvteTo.Vim
       public string ConfigVersion { get; set; }
    }
 
+   /// <summary>The vim25 EvteToDVSConfigInfo data object.</summary>
    public partial class EvteToDVSConfigInfo : DVSConfigInfo { public int? MaxMtu { get; set; } }
 
+   /// <summary>The vim25 DVSSummary data object.</summary>
    public partial class DVSSummary : DynamicData { public string Name { get; set; } public string Uuid { get; set; } public int NumPorts { get; set; } }
 
+   /// <summary>The vim25 DvsProfile data object.</summary>
    public partial class DvsProfile : ApplyProfile { public string Key { get; set; } public string Name { get; set; } }
 }

@@ -2,6 +2,7 @@ using System;
 
 namespace EvteTo.Vim
 {
+   /// <summary>The vim25 EventFilterSpec data object.</summary>
    public partial class EventFilterSpec : DynamicData
    {
       public EventFilterSpecByEntity Entity { get; set; }
@@ -12,12 +13,16 @@ namespace EvteTo.Vim
       public int? MaxCount { get; set; }
    }
 
+   /// <summary>The vim25 EventFilterSpecByEntity data object.</summary>
    public partial class EventFilterSpecByEntity : DynamicData { public ManagedObjectReference Entity { get; set; } public EventFilterSpecRecursionOption Recursion { get; set; } }
 
+   /// <summary>The vim25 EventFilterSpecByTime data object.</summary>
    public partial class EventFilterSpecByTime : DynamicData { public DateTime? BeginTime { get; set; } public DateTime? EndTime { get; set; } }
 
+   /// <summary>The vim25 EventFilterSpecByUsername data object.</summary>
    public partial class EventFilterSpecByUsername : DynamicData { public bool SystemUser { get; set; } public string[] UserList { get; set; } }
 
+   /// <summary>The vim25 EventDescriptionEventDetail data object.</summary>
    public partial class EventDescriptionEventDetail : DynamicData
    {
       public string Key { get; set; }
@@ -27,5 +32,6 @@ namespace EvteTo.Vim
       public string FullFormat { get; set; }
    }
 
+   /// <summary>The vim25 EventDescription data object.</summary>
    public partial class EventDescription : DynamicData { public ElementDescription[] Category { get; set; } public EventDescriptionEventDetail[] EventInfo { get; set; } }
 }

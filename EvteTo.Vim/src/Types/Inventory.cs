@@ -2,14 +2,23 @@ using System;
 
 namespace EvteTo.Vim
 {
+   /// <summary>The vim25 ManagedEntityStatus values.</summary>
    public enum ManagedEntityStatus { gray, green, yellow, red }
+   /// <summary>The vim25 VirtualMachinePowerState values.</summary>
    public enum VirtualMachinePowerState { poweredOff, poweredOn, suspended }
+   /// <summary>The vim25 VirtualMachineConnectionState values.</summary>
    public enum VirtualMachineConnectionState { connected, disconnected, orphaned, inaccessible, invalid }
+   /// <summary>The vim25 VirtualMachineToolsStatus values.</summary>
    public enum VirtualMachineToolsStatus { toolsNotInstalled, toolsNotRunning, toolsOld, toolsOk }
+   /// <summary>The vim25 VirtualMachineMovePriority values.</summary>
    public enum VirtualMachineMovePriority { lowPriority, highPriority, defaultPriority }
+   /// <summary>The vim25 GuestHeartbeatStatus values.</summary>
    public enum GuestHeartbeatStatus { gray, green, yellow, red }
+   /// <summary>The vim25 HostSystemConnectionState values.</summary>
    public enum HostSystemConnectionState { connected, notResponding, disconnected }
+   /// <summary>The vim25 HostSystemPowerState values.</summary>
    public enum HostSystemPowerState { poweredOn, poweredOff, standBy, unknown }
+   /// <summary>The vim25 ClusterDasFdmAvailabilityState values.</summary>
    public enum ClusterDasFdmAvailabilityState { uninitialized, election, master, connectedToMaster, networkPartitionedFromMaster, networkIsolated, hostDown, initializationError, uninitializationError, fdmUnreachable, retry }
 
    /// <summary>A custom attribute definition.</summary>
@@ -338,6 +347,7 @@ namespace EvteTo.Vim
       public long? OverheadLimit { get; set; }
    }
 
+   /// <summary>The vim25 SharesLevel values.</summary>
    public enum SharesLevel { low, normal, high, custom }
 
    /// <summary>A share setting.</summary>

@@ -2,11 +2,13 @@ using System;
 
 namespace EvteTo.Vim
 {
+   /// <summary>The members of Capability that the core reads and calls.</summary>
    public partial class Capability
    {
       public bool? SupportedEVCMode { get; set; }
    }
 
+   /// <summary>The members of ClusterComputeResource that the core reads and calls.</summary>
    public partial class ClusterComputeResource
    {
 
@@ -23,6 +25,7 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of ClusterConfigInfoEx that the core reads and calls.</summary>
    public partial class ClusterConfigInfoEx
    {
       public ClusterDpmConfigInfo DpmConfigInfo { get; set; }
@@ -33,6 +36,7 @@ namespace EvteTo.Vim
       public ClusterCryptoConfigInfo CryptoConfig { get; set; }
    }
 
+   /// <summary>The members of ClusterConfigInfo that the core reads and calls.</summary>
    public partial class ClusterConfigInfo
    {
       public ClusterRuleInfo[] Rule { get; set; }
@@ -40,6 +44,7 @@ namespace EvteTo.Vim
       public ClusterDrsVmConfigInfo[] DrsVmConfig { get; set; }
    }
 
+   /// <summary>The members of ClusterConfigSpecEx that the core reads and calls.</summary>
    public partial class ClusterConfigSpecEx
    {
       public ClusterCryptoConfigInfo CryptoConfig { get; set; }
@@ -50,27 +55,32 @@ namespace EvteTo.Vim
       public VsanClusterConfigInfo VsanConfig { get; set; }
    }
 
+   /// <summary>The members of ClusterDasConfigInfo that the core reads and calls.</summary>
    public partial class ClusterDasConfigInfo
    {
       public ClusterDasAdmissionControlPolicy AdmissionControlPolicy { get; set; }
       public ClusterDasVmSettings DefaultVmSettings { get; set; }
    }
 
+   /// <summary>The members of DatastoreCapability that the core reads and calls.</summary>
    public partial class DatastoreCapability
    {
       public bool? StorageIORMSupported { get; set; }
    }
 
+   /// <summary>The members of DatastoreInfo that the core reads and calls.</summary>
    public partial class DatastoreInfo
    {
       public string[] SupportedVDiskFormats { get; set; }
    }
 
+   /// <summary>The members of HostConfigInfo that the core reads and calls.</summary>
    public partial class HostConfigInfo
    {
       public byte[] Certificate { get; set; }
    }
 
+   /// <summary>The members of HostDatastoreBrowser that the core reads and calls.</summary>
    public partial class HostDatastoreBrowser
    {
 
@@ -81,12 +91,14 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of HostDateTimeInfo that the core reads and calls.</summary>
    public partial class HostDateTimeInfo
    {
       public HostDateTimeSystemTimeZone TimeZone { get; set; }
       public HostNtpConfig NtpConfig { get; set; }
    }
 
+   /// <summary>The members of HostDateTimeSystem that the core reads and calls.</summary>
    public partial class HostDateTimeSystem
    {
 
@@ -103,12 +115,14 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of HostFirewallInfo that the core reads and calls.</summary>
    public partial class HostFirewallInfo
    {
       public HostFirewallDefaultPolicy DefaultPolicy { get; set; }
       public HostFirewallRuleset[] Ruleset { get; set; }
    }
 
+   /// <summary>The members of HostFirewallSystem that the core reads and calls.</summary>
    public partial class HostFirewallSystem
    {
 
@@ -131,11 +145,13 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of HostMaintenanceSpec that the core reads and calls.</summary>
    public partial class HostMaintenanceSpec
    {
       public VsanHostDecommissionMode VsanMode { get; set; }
    }
 
+   /// <summary>The members of HostNetworkInfo that the core reads and calls.</summary>
    public partial class HostNetworkInfo
    {
       public HostDnsConfig DnsConfig { get; set; }
@@ -147,6 +163,7 @@ namespace EvteTo.Vim
       public HostProxySwitch[] ProxySwitch { get; set; }
    }
 
+   /// <summary>The members of HostNetworkSystem that the core reads and calls.</summary>
    public partial class HostNetworkSystem
    {
 
@@ -259,6 +276,7 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of HostPciDevice that the core reads and calls.</summary>
    public partial class HostPciDevice
    {
       public byte Bus { get; set; }
@@ -266,17 +284,20 @@ namespace EvteTo.Vim
       public byte Function { get; set; }
    }
 
+   /// <summary>The members of HostPortGroup that the core reads and calls.</summary>
    public partial class HostPortGroup
    {
       public HostNetworkPolicy ComputedPolicy { get; set; }
       public HostPortGroupPort[] Port { get; set; }
    }
 
+   /// <summary>The members of HostPortGroupSpec that the core reads and calls.</summary>
    public partial class HostPortGroupSpec
    {
       public HostNetworkPolicy Policy { get; set; }
    }
 
+   /// <summary>The members of HostServiceSystem that the core reads and calls.</summary>
    public partial class HostServiceSystem
    {
 
@@ -311,6 +332,7 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of HostSystem that the core reads and calls.</summary>
    public partial class HostSystem
    {
 
@@ -321,6 +343,7 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of HostVirtualNicManager that the core reads and calls.</summary>
    public partial class HostVirtualNicManager
    {
 
@@ -337,11 +360,13 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of HostVirtualNicManagerInfo that the core reads and calls.</summary>
    public partial class HostVirtualNicManagerInfo
    {
       public VirtualNicManagerNetConfig[] NetConfig { get; set; }
    }
 
+   /// <summary>The members of HostVirtualNicSpec that the core reads and calls.</summary>
    public partial class HostVirtualNicSpec
    {
       public HostIpConfig Ip { get; set; }
@@ -351,11 +376,13 @@ namespace EvteTo.Vim
       public bool? TsoEnabled { get; set; }
    }
 
+   /// <summary>The members of HostVirtualSwitch that the core reads and calls.</summary>
    public partial class HostVirtualSwitch
    {
       public HostVirtualSwitchSpec Spec { get; set; }
    }
 
+   /// <summary>The members of HostVsanSystem that the core reads and calls.</summary>
    public partial class HostVsanSystem
    {
       public VsanHostConfigInfo Config { get; set; }
@@ -367,16 +394,19 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of OptionManager that the core reads and calls.</summary>
    public partial class OptionManager
    {
       public OptionDef[] SupportedOption { get; set; }
    }
 
+   /// <summary>The members of PropertyFilterUpdate that the core reads and calls.</summary>
    public partial class PropertyFilterUpdate
    {
       public MissingObject[] MissingSet { get; set; }
    }
 
+   /// <summary>The members of VirtualApp that the core reads and calls.</summary>
    public partial class VirtualApp
    {
 
@@ -387,27 +417,32 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of VirtualDiskFlatVer2BackingInfo that the core reads and calls.</summary>
    public partial class VirtualDiskFlatVer2BackingInfo
    {
       public string DeltaDiskFormatVariant { get; set; }
    }
 
+   /// <summary>The members of VirtualDiskRawDiskMappingVer1BackingInfo that the core reads and calls.</summary>
    public partial class VirtualDiskRawDiskMappingVer1BackingInfo
    {
       public VirtualDiskRawDiskMappingVer1BackingInfo Parent { get; set; }
    }
 
+   /// <summary>The members of VirtualDiskSeSparseBackingInfo that the core reads and calls.</summary>
    public partial class VirtualDiskSeSparseBackingInfo
    {
       public string DeltaDiskFormat { get; set; }
       public VirtualDiskSeSparseBackingInfo Parent { get; set; }
    }
 
+   /// <summary>The members of VirtualDiskSparseVer2BackingInfo that the core reads and calls.</summary>
    public partial class VirtualDiskSparseVer2BackingInfo
    {
       public VirtualDiskSparseVer2BackingInfo Parent { get; set; }
    }
 
+   /// <summary>The members of VirtualMachine that the core reads and calls.</summary>
    public partial class VirtualMachine
    {
 
@@ -424,6 +459,7 @@ namespace EvteTo.Vim
       }
    }
 
+   /// <summary>The members of VirtualMachineConfigSpec that the core reads and calls.</summary>
    public partial class VirtualMachineConfigSpec
    {
       public string MigrateEncryption { get; set; }
@@ -431,48 +467,57 @@ namespace EvteTo.Vim
       public VirtualMachineVirtualNuma VirtualNuma { get; set; }
    }
 
+   /// <summary>The members of VirtualMachineDefinedProfileSpec that the core reads and calls.</summary>
    public partial class VirtualMachineDefinedProfileSpec
    {
       public VirtualMachineProfileRawData ProfileData { get; set; }
       public ReplicationSpec ReplicationSpec { get; set; }
    }
 
+   /// <summary>The members of VirtualMachineFileLayoutEx that the core reads and calls.</summary>
    public partial class VirtualMachineFileLayoutEx
    {
       public VirtualMachineFileLayoutExDiskLayout[] Disk { get; set; }
       public VirtualMachineFileLayoutExSnapshotLayout[] Snapshot { get; set; }
    }
 
+   /// <summary>The members of VirtualMachineRelocateSpec that the core reads and calls.</summary>
    public partial class VirtualMachineRelocateSpec
    {
       public CryptoSpec CryptoSpec { get; set; }
    }
 
+   /// <summary>The members of VirtualMachineSnapshotTree that the core reads and calls.</summary>
    public partial class VirtualMachineSnapshotTree
    {
       public bool? ReplaySupported { get; set; }
    }
 
+   /// <summary>The members of VirtualMachineTicket that the core reads and calls.</summary>
    public partial class VirtualMachineTicket
    {
       public string[] CertThumbprintList { get; set; }
    }
 
+   /// <summary>The members of VirtualSriovEthernetCard that the core reads and calls.</summary>
    public partial class VirtualSriovEthernetCard
    {
       public VirtualSriovEthernetCardSriovBackingInfo SriovBacking { get; set; }
    }
 
+   /// <summary>The members of NoPermission that the core reads and calls.</summary>
    public partial class NoPermission
    {
       public NoPermissionEntityPrivileges[] MissingPrivileges { get; set; }
    }
 
+   /// <summary>The members of VirtualEthernetCard that the core reads and calls.</summary>
    public partial class VirtualEthernetCard
    {
       public string SubnetId { get; set; }
    }
 
+   /// <summary>The members of VirtualDisk that the core reads and calls.</summary>
    public partial class VirtualDisk
    {
       public string VirtualDiskFormat { get; set; }

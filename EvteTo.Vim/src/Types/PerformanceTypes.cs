@@ -2,6 +2,7 @@ using System;
 
 namespace EvteTo.Vim
 {
+   /// <summary>The vim25 PerfCounterInfo data object.</summary>
    public partial class PerfCounterInfo : DynamicData
    {
       public int Key { get; set; }
@@ -14,10 +15,13 @@ namespace EvteTo.Vim
       public int? PerDeviceLevel { get; set; }
    }
 
+   /// <summary>The vim25 PerfEntityMetricBase data object.</summary>
    public partial class PerfEntityMetricBase : DynamicData { public ManagedObjectReference Entity { get; set; } }
 
+   /// <summary>The vim25 PerfEntityMetricCSV data object.</summary>
    public partial class PerfEntityMetricCSV : PerfEntityMetricBase { public string SampleInfoCSV { get; set; } public PerfMetricSeriesCSV[] Value { get; set; } }
 
+   /// <summary>The vim25 PerfInterval data object.</summary>
    public partial class PerfInterval : DynamicData
    {
       public int Key { get; set; }
@@ -28,14 +32,19 @@ namespace EvteTo.Vim
       public bool? Enabled { get; set; }
    }
 
+   /// <summary>The vim25 PerfMetricId data object.</summary>
    public partial class PerfMetricId : DynamicData { public int CounterId { get; set; } public string Instance { get; set; } }
 
+   /// <summary>The vim25 PerfMetricSeries data object.</summary>
    public partial class PerfMetricSeries : DynamicData { public PerfMetricId Id { get; set; } }
 
+   /// <summary>The vim25 PerfMetricIntSeries data object.</summary>
    public partial class PerfMetricIntSeries : PerfMetricSeries { public long[] Value { get; set; } }
 
+   /// <summary>The vim25 PerfMetricSeriesCSV data object.</summary>
    public partial class PerfMetricSeriesCSV : PerfMetricSeries { public string Value { get; set; } }
 
+   /// <summary>The vim25 PerfProviderSummary data object.</summary>
    public partial class PerfProviderSummary : DynamicData
    {
       public ManagedObjectReference Entity { get; set; }
@@ -44,6 +53,7 @@ namespace EvteTo.Vim
       public int? RefreshRate { get; set; }
    }
 
+   /// <summary>The vim25 PerfQuerySpec data object.</summary>
    public partial class PerfQuerySpec : DynamicData
    {
       public ManagedObjectReference Entity { get; set; }
@@ -55,9 +65,12 @@ namespace EvteTo.Vim
       public string Format { get; set; }
    }
 
+   /// <summary>The vim25 PerfSampleInfo data object.</summary>
    public partial class PerfSampleInfo : DynamicData { public DateTime Timestamp { get; set; } public int Interval { get; set; } }
 
+   /// <summary>The vim25 PerfEntityMetric data object.</summary>
    public partial class PerfEntityMetric : PerfEntityMetricBase { public PerfSampleInfo[] SampleInfo { get; set; } public PerfMetricSeries[] Value { get; set; } }
 
+   /// <summary>The vim25 PerformanceDescription data object.</summary>
    public partial class PerformanceDescription : DynamicData { public ElementDescription[] CounterType { get; set; } public ElementDescription[] StatsType { get; set; } }
 }

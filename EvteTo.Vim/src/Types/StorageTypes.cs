@@ -2,8 +2,10 @@ using System;
 
 namespace EvteTo.Vim
 {
+   /// <summary>The vim25 StorageConfigOption data object.</summary>
    public partial class StorageConfigOption : DynamicData { }
 
+   /// <summary>The vim25 PodDiskLocator data object.</summary>
    public partial class PodDiskLocator : DynamicData
    {
       public int DiskId { get; set; }
@@ -12,12 +14,16 @@ namespace EvteTo.Vim
       public VirtualMachineProfileSpec[] Profile { get; set; }
    }
 
+   /// <summary>The vim25 PodStorageDrsEntry data object.</summary>
    public partial class PodStorageDrsEntry : DynamicData { public StorageDrsConfigInfo StorageDrsConfig { get; set; } public ClusterRecommendation[] Recommendation { get; set; } }
 
+   /// <summary>The vim25 StorageDrsConfigSpec data object.</summary>
    public partial class StorageDrsConfigSpec : DynamicData { public StorageDrsPodConfigSpec PodConfigSpec { get; set; } public StorageDrsVmConfigSpec[] VmConfigSpec { get; set; } }
 
+   /// <summary>The vim25 StorageDrsOptionSpec data object.</summary>
    public partial class StorageDrsOptionSpec : ArrayUpdateSpec { public OptionValue Option { get; set; } }
 
+   /// <summary>The vim25 StorageDrsPodConfigSpec data object.</summary>
    public partial class StorageDrsPodConfigSpec : DynamicData
    {
       public bool? Enabled { get; set; }
@@ -28,8 +34,10 @@ namespace EvteTo.Vim
       public StorageDrsOptionSpec[] Option { get; set; }
    }
 
+   /// <summary>The vim25 StorageDrsPodSelectionSpec data object.</summary>
    public partial class StorageDrsPodSelectionSpec : DynamicData { public VmPodConfigForPlacement[] InitialVmConfig { get; set; } public ManagedObjectReference StoragePod { get; set; } }
 
+   /// <summary>The vim25 StorageDrsVmConfigInfo data object.</summary>
    public partial class StorageDrsVmConfigInfo : DynamicData
    {
       public ManagedObjectReference Vm { get; set; }
@@ -40,8 +48,10 @@ namespace EvteTo.Vim
       public VirtualDiskRuleSpec[] VirtualDiskRules { get; set; }
    }
 
+   /// <summary>The vim25 StoragePlacementResult data object.</summary>
    public partial class StoragePlacementResult : DynamicData { public ClusterRecommendation[] Recommendations { get; set; } public ClusterDrsFaults DrsFault { get; set; } public ManagedObjectReference Task { get; set; } }
 
+   /// <summary>The vim25 StoragePlacementSpec data object.</summary>
    public partial class StoragePlacementSpec : DynamicData
    {
       public string Type { get; set; }
@@ -59,10 +69,13 @@ namespace EvteTo.Vim
       public int? ResourceLeaseDurationSec { get; set; }
    }
 
+   /// <summary>The vim25 StorageProfile data object.</summary>
    public partial class StorageProfile : ApplyProfile { public ApplyProfile[] NasStorage { get; set; } }
 
+   /// <summary>The vim25 StorageDrsConfigInfo data object.</summary>
    public partial class StorageDrsConfigInfo : DynamicData { public StorageDrsPodConfigInfo PodConfig { get; set; } public StorageDrsVmConfigInfo[] VmConfig { get; set; } }
 
+   /// <summary>The vim25 StorageDrsPodConfigInfo data object.</summary>
    public partial class StorageDrsPodConfigInfo : DynamicData
    {
       public bool Enabled { get; set; }
@@ -73,7 +86,9 @@ namespace EvteTo.Vim
       public OptionValue[] Option { get; set; }
    }
 
+   /// <summary>The vim25 StorageDrsVmConfigSpec data object.</summary>
    public partial class StorageDrsVmConfigSpec : ArrayUpdateSpec { public StorageDrsVmConfigInfo Info { get; set; } }
 
+   /// <summary>The vim25 StoragePodSummary data object.</summary>
    public partial class StoragePodSummary : DynamicData { public string Name { get; set; } public long Capacity { get; set; } public long FreeSpace { get; set; } }
 }

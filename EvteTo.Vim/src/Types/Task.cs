@@ -2,6 +2,7 @@ using System;
 
 namespace EvteTo.Vim
 {
+   /// <summary>The vim25 TaskInfoState values.</summary>
    public enum TaskInfoState { queued, running, success, error }
 
    /// <summary>The state and result of a task.</summary>
