@@ -121,7 +121,7 @@ namespace EvteTo.Vim
       private static string ItemName(Type type)
       {
          string xsd;
-         return XsdNames.TryGetValue(type, out xsd) ? char.ToUpperInvariant(xsd[0]) + xsd.Substring(1) : type.Name;
+         return type == typeof(object) ? "AnyType" : XsdNames.TryGetValue(type, out xsd) ? char.ToUpperInvariant(xsd[0]) + xsd.Substring(1) : type.Name;
       }
 
       private static void WriteContent(XElement element, object value, Type type)
@@ -259,7 +259,7 @@ namespace EvteTo.Vim
          if (name.StartsWith("ArrayOf", StringComparison.Ordinal))
          {
             string item = name.Substring(7);
-            Type itemType = XsdNames.FirstOrDefault(p => string.Equals(p.Value, item, StringComparison.OrdinalIgnoreCase)).Key ?? FindType(item);
+            Type itemType = item == "AnyType" ? typeof(object) : XsdNames.FirstOrDefault(p => string.Equals(p.Value, item, StringComparison.OrdinalIgnoreCase)).Key ?? FindType(item);
             if (itemType != null)
             {
                return itemType.MakeArrayType();
