@@ -13,9 +13,8 @@ using EvteTo.VimAutomation.Common.Util10Ps.Cmdlet;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
-using SdkConnectionService = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ConnectionService;
 using SdkViClient = EvteTo.VimAutomation.Sdk.Interop.V1.VIClient;
-using SdkViClientRegistry = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.VIClientRegistry;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 
@@ -217,7 +216,7 @@ namespace EvteTo.Sdk.Vr
 						}
 					});
 			} else {
-				if(SdkViClientRegistry.TryGetClient(LocalServer.Uid, out SdkViClient serverClient)) {
+				if(CoreServiceFactory.CoreService.VIClientRegistry.TryGetClient(LocalServer.Uid, out SdkViClient serverClient)) {
 					(serverClient as VrViClient).ConnectRemoteServer(RemoteServer, _remoteUsername, _remotePassword);
 					WriteObject(LocalServer);
 				}
@@ -247,21 +246,20 @@ namespace EvteTo.Sdk.Vr
 			string server,
 			IServerCertificateValidationHandler certificateValidator)
 		{
-			string connectionId = SdkViClientRegistry.BuildConnectionId(ServerTypeInternal, server,
+			string connectionId = CoreServiceFactory.CoreService.VIClientRegistry.BuildConnectionId(ServerTypeInternal, server,
 				(_portSpecified ? Port : DEFAULT_PORT), UsernameInternal);
 
 			var serverUri = GetServiceUri(server);
 
-			SdkViClientRegistry
+			CoreServiceFactory.CoreService.VIClientRegistry
 				.PushClient(
 					connectionId,
 					() => {
 						return CreateClient(serverUri, certificateValidator); },
-					() => { return CreateConnection(serverUri); })
-				.Connect();
+					() => { return CreateConnection(serverUri); });
 
 			return new ResultUnion<VIConnection> {
-				Value = SdkConnectionService.GetConnection(connectionId)
+				Value = CoreServiceFactory.CoreService.ConnectionService.GetConnection(connectionId)
 			};
 		}
 
@@ -296,7 +294,7 @@ namespace EvteTo.Sdk.Vr
 				ReportServerConnection(connection.Id, ProductName);
 			}
 
-			if(SdkViClientRegistry.TryGetClient(connection.Uid, out SdkViClient client)) {
+			if(CoreServiceFactory.CoreService.VIClientRegistry.TryGetClient(connection.Uid, out SdkViClient client)) {
 				var vrClient = client as VrViClient;
 
 				// The mismatch warning appears only when the caller let the client pick the

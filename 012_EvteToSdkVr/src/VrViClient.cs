@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using HttpMethod = System.Net.Http.HttpMethod;
 using System.Net.Http.Headers;
 using System.Security;
 using System.Text;
@@ -101,7 +102,7 @@ namespace EvteTo.Sdk.Vr
 
                 configuration = new Configuration { BasePath = builder.Uri.ToString(), OmitRequiredValidationInResponses = true };
             }
-            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Vr", "VrServer");
+            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Vr", "VrServer");
             _password = password;
         }
 
@@ -301,7 +302,7 @@ namespace EvteTo.Sdk.Vr
 
             try
             {
-                return Version.Parse(versionNumbers);
+                return System.Version.Parse(versionNumbers);
             }
             catch (Exception exception)
             {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an empty AsyncPatch, since it takes no parameters, and writes it to the
     /// pipeline only if the model's own validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbAsyncPatch", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbAsyncPatch", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(AsyncPatch))]
     public class InitializeVcfCbAsyncPatch : PSCmdlet
     {

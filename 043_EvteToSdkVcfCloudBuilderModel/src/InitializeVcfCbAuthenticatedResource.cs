@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an AuthenticatedResource request object from the supplied parameters and
     /// outputs it only when validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbAuthenticatedResource", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbAuthenticatedResource", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(AuthenticatedResource))]
     public class InitializeVcfCbAuthenticatedResource : PSCmdlet
     {

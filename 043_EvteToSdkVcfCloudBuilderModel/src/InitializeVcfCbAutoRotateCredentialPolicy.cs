@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet with no parameters that outputs a default AutoRotateCredentialPolicy after it passes
     /// model validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbAutoRotateCredentialPolicy", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbAutoRotateCredentialPolicy", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(AutoRotateCredentialPolicy))]
     public class InitializeVcfCbAutoRotateCredentialPolicy : PSCmdlet
     {

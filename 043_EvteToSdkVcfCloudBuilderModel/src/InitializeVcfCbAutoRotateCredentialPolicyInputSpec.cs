@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbAutoRotateCredentialPolicyInputSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbAutoRotateCredentialPolicyInputSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(AutoRotateCredentialPolicyInputSpec))]
     public class InitializeVcfCbAutoRotateCredentialPolicyInputSpec : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds one Avn, an entry for the Avns list of the
     /// Initialize-VcfCbAvnsCreationSpec cmdlet, and validates it before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbAvn", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbAvn", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Avn))]
     public class InitializeVcfCbAvn : PSCmdlet
     {

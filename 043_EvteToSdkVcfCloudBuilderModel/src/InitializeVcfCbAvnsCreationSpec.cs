@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that wraps a list of Avn objects, made by Initialize-VcfCbAvn, into an
     /// AvnsCreationSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbAvnsCreationSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbAvnsCreationSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(AvnsCreationSpec))]
     public class InitializeVcfCbAvnsCreationSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Cmdlet that builds a BackupConfiguration, optionally carrying an Encryption object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupConfiguration", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupConfiguration", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(BackupConfiguration))]
     public class InitializeVcfCbBackupConfiguration : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds a BackupConfigurationSpec from optional encryption, locations and
     /// schedules.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupConfigurationSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupConfigurationSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(BackupConfigurationSpec))]
     public class InitializeVcfCbBackupConfigurationSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Cmdlet that builds a BackupLocation describing where backups go and how to reach that place.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupLocation", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupLocation", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(BackupLocation))]
     public class InitializeVcfCbBackupLocation : PSCmdlet
     {

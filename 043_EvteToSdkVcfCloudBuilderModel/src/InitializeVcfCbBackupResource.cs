@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Cmdlet that builds a BackupResource from a single mandatory ResourceType string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupResource", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupResource", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(BackupResource))]
     public class InitializeVcfCbBackupResource : PSCmdlet
     {

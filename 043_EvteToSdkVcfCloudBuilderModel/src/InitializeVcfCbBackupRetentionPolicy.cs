@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object modeling the retention policy for backups.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupRetentionPolicy))]
     public class InitializeVcfCbBackupRetentionPolicy : PSCmdlet
     {

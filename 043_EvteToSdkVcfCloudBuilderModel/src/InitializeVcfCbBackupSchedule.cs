@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object modeling the backup  schedule.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupSchedule))]
     public class InitializeVcfCbBackupSchedule : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Backup spec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupSpec))]
     public class InitializeVcfCbBackupSpec : PSCmdlet
     {

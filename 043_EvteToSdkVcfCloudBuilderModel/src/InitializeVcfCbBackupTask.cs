@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object modeling the backup task object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupTask))]
     public class InitializeVcfCbBackupTask : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Base object modelling alias definition. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBaseAlias", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBaseAlias", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BaseAlias))]
     public class InitializeVcfCbBaseAlias : PSCmdlet
     {

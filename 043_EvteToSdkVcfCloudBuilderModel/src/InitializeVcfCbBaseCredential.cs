@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Base credential object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBaseCredential", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBaseCredential", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BaseCredential))]
     public class InitializeVcfCbBaseCredential : PSCmdlet
     {

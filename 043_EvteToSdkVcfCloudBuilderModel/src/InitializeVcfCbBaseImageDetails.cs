@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Base image details object 
     /// </summary>
     /// **EXPERIMENTAL** - API may change in the future.
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBaseImageDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBaseImageDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BaseImageDetails))]
     public class InitializeVcfCbBaseImageDetails : PSCmdlet
     {

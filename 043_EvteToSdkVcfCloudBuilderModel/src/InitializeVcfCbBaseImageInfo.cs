@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Base image information object 
     /// </summary>
     /// **EXPERIMENTAL** - API may change in the future.
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBaseImageInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBaseImageInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BaseImageInfo))]
     public class InitializeVcfCbBaseImageInfo : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object modeling basic auth details.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBasicAuthDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBasicAuthDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BasicAuthDetails))]
     public class InitializeVcfCbBasicAuthDetails : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// All three parameters are mandatory, so every flag below is set by the time ProcessRecord
     /// runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBgpPeerSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBgpPeerSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BgpPeerSpec))]
     public class InitializeVcfCbBgpPeerSpec : PSCmdlet
     {

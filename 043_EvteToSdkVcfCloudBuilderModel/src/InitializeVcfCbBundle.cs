@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object modeling the bundle required for image based deployment.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBundle", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBundle", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bundle))]
     public class InitializeVcfCbBundle : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object bundle component
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleComponent", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBundleComponent", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BundleComponent))]
     public class InitializeVcfCbBundleComponent : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Object representing the status of bundle download/copy progress.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleDownload", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBundleDownload", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BundleDownload))]
     public class InitializeVcfCbBundleDownload : PSCmdlet
     {

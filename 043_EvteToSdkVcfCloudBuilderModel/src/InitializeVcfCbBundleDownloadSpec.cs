@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $bundleDownloadSpec = Initialize-VcfCbBundleDownloadSpec -ScheduledTimestamp $scheduledTimestamp -DownloadNow $downloadNow -CancelNow $cancelNow
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleDownloadSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbBundleDownloadSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(BundleDownloadSpec))]
    public class InitializeVcfCbBundleDownloadSpec : PSCmdlet
    {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $bundleInfo = Initialize-VcfCbBundleInfo
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleInfo", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbBundleInfo", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(BundleInfo))]
    public class InitializeVcfCbBundleInfo : PSCmdlet
    {

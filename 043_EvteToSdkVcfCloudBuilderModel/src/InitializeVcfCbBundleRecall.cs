@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $bundleRecall = Initialize-VcfCbBundleRecall
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleRecall", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbBundleRecall", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(BundleRecall))]
    public class InitializeVcfCbBundleRecall : PSCmdlet
    {

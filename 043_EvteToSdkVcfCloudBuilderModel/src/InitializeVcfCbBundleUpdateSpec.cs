@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $bundleUpdateSpec = Initialize-VcfCbBundleUpdateSpec -BundleDownloadSpec $bundleDownloadSpec
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbBundleUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(BundleUpdateSpec))]
    public class InitializeVcfCbBundleUpdateSpec : PSCmdlet
    {

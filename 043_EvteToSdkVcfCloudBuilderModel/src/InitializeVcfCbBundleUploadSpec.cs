@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $bundle = Initialize-VcfCbBundleUploadSpec -BundleFilePath $file -ManifestFilePath "vcf-manifest.json" -SignatureFilePath $signature
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleUploadSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbBundleUploadSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(BundleUploadSpec))]
    public class InitializeVcfCbBundleUploadSpec : PSCmdlet
    {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $capacity = Initialize-VcfCbCapacity -Memory $memory -Storage $storage -Cpu $cpu
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbCapacity", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbCapacity", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(Capacity))]
    public class InitializeVcfCbCapacity : PSCmdlet
    {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $ceip = Initialize-VcfCbCeip -Status $status
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbCeip", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbCeip", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(Ceip))]
    public class InitializeVcfCbCeip : PSCmdlet
    {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $certificate = Initialize-VcfCbCertificate -ResourceType $resourceType -ResourceName $resourceName
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbCertificate", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbCertificate", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(Certificate))]
    public class InitializeVcfCbCertificate : PSCmdlet
    {

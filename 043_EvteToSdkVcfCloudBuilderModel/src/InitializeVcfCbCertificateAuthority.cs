@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $certificateAuthority = Initialize-VcfCbCertificateAuthority
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbCertificateAuthority", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbCertificateAuthority", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(CertificateAuthority))]
    public class InitializeVcfCbCertificateAuthority : PSCmdlet
    {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $certificateAuthorityCreationSpec = Initialize-VcfCbCertificateAuthorityCreationSpec -OpenSSLCertificateAuthoritySpec $openSSLCertificateAuthoritySpec -MicrosoftCertificateAuthoritySpec $microsoftCertificateAuthoritySpec
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbCertificateAuthorityCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbCertificateAuthorityCreationSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(CertificateAuthorityCreationSpec))]
    public class InitializeVcfCbCertificateAuthorityCreationSpec : PSCmdlet
    {

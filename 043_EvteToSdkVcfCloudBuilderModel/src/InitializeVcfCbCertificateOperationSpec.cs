@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $certificateOperationSpec = Initialize-VcfCbCertificateOperationSpec -OperationType $operationType -Resources $resources
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbCertificateOperationSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbCertificateOperationSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(CertificateOperationSpec))]
    public class InitializeVcfCbCertificateOperationSpec : PSCmdlet
    {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// $certificateValidation = Initialize-VcfCbCertificateValidation -ResourceId $resourceId -ResourceFqdn $resourceFqdn -StartTimestamp $startTimestamp -EndTimestamp $endTimestamp -ValidationStatus $validationStatus -ValidationMessage $validationMessage
    /// </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbCertificateValidation", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbCertificateValidation", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(CertificateValidation))]
    public class InitializeVcfCbCertificateValidation : PSCmdlet
    {

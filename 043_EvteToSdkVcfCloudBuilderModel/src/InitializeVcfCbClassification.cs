@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds one Classification from the bound parameters, validates it, and writes it to the
     /// pipeline only when every check passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClassification", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClassification", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Classification))]
     public class InitializeVcfCbClassification : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a Cluster model; every parameter is optional and only the bound ones are copied onto
     /// the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Cluster))]
     public class InitializeVcfCbCluster : PSCmdlet
     {

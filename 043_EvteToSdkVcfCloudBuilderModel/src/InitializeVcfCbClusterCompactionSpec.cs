@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ClusterCompactionSpec. PowerShell requires Hosts before ProcessRecord runs, so its
     /// flag is always set here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterCompactionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterCompactionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterCompactionSpec))]
     public class InitializeVcfCbClusterCompactionSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ClusterCreationSpec. DomainId and ComputeSpec are mandatory, so PowerShell prompts
     /// for them or fails before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterCreationSpec))]
     public class InitializeVcfCbClusterCreationSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Takes no parameters; it always emits a new, empty ClusterCriterion, unless that empty object
     /// fails its own checks.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterCriterion))]
     public class InitializeVcfCbClusterCriterion : PSCmdlet
     {

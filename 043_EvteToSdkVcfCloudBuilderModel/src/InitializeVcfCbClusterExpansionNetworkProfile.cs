@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ClusterExpansionNetworkProfile. Name and the host switch configs are mandatory, and
     /// Description is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterExpansionNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterExpansionNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile))]
     public class InitializeVcfCbClusterExpansionNetworkProfile : PSCmdlet
     {

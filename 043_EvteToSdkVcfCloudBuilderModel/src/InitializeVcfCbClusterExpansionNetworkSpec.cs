@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ClusterExpansionNetworkSpec. NsxClusterSpec can come from the pipeline, for example
     /// from the output of Initialize-VcfCbClusterExpansionNsxSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterExpansionNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterExpansionNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec))]
     public class InitializeVcfCbClusterExpansionNetworkSpec : PSCmdlet
     {

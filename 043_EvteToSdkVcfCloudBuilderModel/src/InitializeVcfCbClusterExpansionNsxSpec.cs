@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ClusterExpansionNsxSpec. UplinkProfiles is mandatory; the IP address pool specs may
     /// be left out and then stay unset.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterExpansionNsxSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterExpansionNsxSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec))]
     public class InitializeVcfCbClusterExpansionNsxSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbClusterStretchSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterStretchSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterStretchSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterStretchSpec))]
     public class InitializeVcfCbClusterStretchSpec : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbClusterUpdateSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ClusterUpdateSpec))]
     public class InitializeVcfCbClusterUpdateSpec : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbCompatibilityMatrix objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCompatibilityMatrix", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCompatibilityMatrix", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.CompatibilityMatrix))]
     public class InitializeVcfCbCompatibilityMatrix : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbCompatibilityMatrixMetadata objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCompatibilityMatrixMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCompatibilityMatrixMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.CompatibilityMatrixMetadata))]
     public class InitializeVcfCbCompatibilityMatrixMetadata : PSCmdlet
     {

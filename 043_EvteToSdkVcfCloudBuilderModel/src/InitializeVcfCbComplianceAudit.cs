@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbComplianceAudit objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComplianceAudit", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComplianceAudit", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceAudit))]
     public class InitializeVcfCbComplianceAudit : PSCmdlet
     {

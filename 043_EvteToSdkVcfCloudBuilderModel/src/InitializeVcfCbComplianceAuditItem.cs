@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbComplianceAuditItem objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComplianceAuditItem", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComplianceAuditItem", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceAuditItem))]
     public class InitializeVcfCbComplianceAuditItem : PSCmdlet
     {

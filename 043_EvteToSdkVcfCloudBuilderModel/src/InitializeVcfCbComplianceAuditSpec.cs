@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbComplianceAuditSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComplianceAuditSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComplianceAuditSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceAuditSpec))]
     public class InitializeVcfCbComplianceAuditSpec : PSCmdlet
     {

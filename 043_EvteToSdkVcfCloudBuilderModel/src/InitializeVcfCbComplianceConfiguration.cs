@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbComplianceConfiguration objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComplianceConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComplianceConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceConfiguration))]
     public class InitializeVcfCbComplianceConfiguration : PSCmdlet
     {

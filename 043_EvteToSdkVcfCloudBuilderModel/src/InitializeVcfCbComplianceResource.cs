@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// This class implements a cmdlet to create InitializeVcfCbComplianceResource objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComplianceResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComplianceResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceResource))]
     public class InitializeVcfCbComplianceResource : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class implements a cmdlet to create
     /// InitializeVcfCbComplianceResourceStandardConfiguration objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComplianceResourceStandardConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComplianceResourceStandardConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceResourceStandardConfiguration))]
     public class InitializeVcfCbComplianceResourceStandardConfiguration : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class implements a cmdlet to create
     /// InitializeVcfCbComplianceResourcesConfigurationSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComplianceResourcesConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComplianceResourcesConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceResourcesConfigurationSpec))]
     public class InitializeVcfCbComplianceResourcesConfigurationSpec : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ComplianceStandard.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbComplianceStandard", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbComplianceStandard", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceStandard))]
     public class InitializeVcfCbComplianceStandard : PSCmdlet
     {

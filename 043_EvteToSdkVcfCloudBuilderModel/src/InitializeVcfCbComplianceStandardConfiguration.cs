@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ComplianceStandardConfiguration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbComplianceStandardConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbComplianceStandardConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceStandardConfiguration))]
     public class InitializeVcfCbComplianceStandardConfiguration : PSCmdlet
     {

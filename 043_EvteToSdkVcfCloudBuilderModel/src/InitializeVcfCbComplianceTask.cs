@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ComplianceTask.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbComplianceTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbComplianceTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComplianceTask))]
     public class InitializeVcfCbComplianceTask : PSCmdlet
     {

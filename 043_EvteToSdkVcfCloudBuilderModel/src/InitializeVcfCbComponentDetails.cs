@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ComponentDetails.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbComponentDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbComponentDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComponentDetails))]
     public class InitializeVcfCbComponentDetails : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ComponentInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbComponentInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbComponentInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComponentInfo))]
     public class InitializeVcfCbComponentInfo : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ComputeSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbComputeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbComputeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ComputeSpec))]
     public class InitializeVcfCbComputeSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ConfigDriftApplySpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbConfigDriftApplySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbConfigDriftApplySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ConfigDriftApplySpec))]
     public class InitializeVcfCbConfigDriftApplySpec : PSCmdlet
     {

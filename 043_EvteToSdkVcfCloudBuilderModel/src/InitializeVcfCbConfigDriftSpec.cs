@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of ConfigDriftSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbConfigDriftSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbConfigDriftSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ConfigDriftSpec))]
     public class InitializeVcfCbConfigDriftSpec : PSCmdlet
     {

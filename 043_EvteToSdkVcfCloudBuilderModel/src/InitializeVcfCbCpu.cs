@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of Cpu.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbCpu", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbCpu", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Cpu))]
     public class InitializeVcfCbCpu : PSCmdlet
     {

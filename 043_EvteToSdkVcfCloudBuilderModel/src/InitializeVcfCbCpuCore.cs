@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of CpuCore.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbCpuCore", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbCpuCore", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.CpuCore))]
     public class InitializeVcfCbCpuCore : PSCmdlet
     {

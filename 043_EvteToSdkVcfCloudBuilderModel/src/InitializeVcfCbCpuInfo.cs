@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of CpuInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbCpuInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbCpuInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.CpuInfo))]
     public class InitializeVcfCbCpuInfo : PSCmdlet
     {

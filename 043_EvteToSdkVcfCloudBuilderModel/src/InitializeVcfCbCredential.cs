@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of Credential.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbCredential", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbCredential", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Credential))]
     public class InitializeVcfCbCredential : PSCmdlet
     {

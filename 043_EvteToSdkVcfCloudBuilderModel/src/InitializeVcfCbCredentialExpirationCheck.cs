@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of CredentialExpirationCheck.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbCredentialExpirationCheck", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbCredentialExpirationCheck", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.CredentialExpirationCheck))]
     public class InitializeVcfCbCredentialExpirationCheck : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Create an instance of CredentialsExpiration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfCbCredentialsExpiration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcfCbCredentialsExpiration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.CredentialsExpiration))]
     public class InitializeVcfCbCredentialsExpiration : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Cmdlet that builds a CredentialsExpirationSpec from its parameters, validates it and outputs
     /// it, or writes every validation error and then throws.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsExpirationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsExpirationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.CredentialsExpirationSpec))]
     public class InitializeVcfCbCredentialsExpirationSpec : PSCmdlet {
         private string _DomainName;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Takes no parameters: it outputs a new CredentialsSubTask with its default values if that
     /// object passes its own validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsSubTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsSubTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.CredentialsSubTask))]
     public class InitializeVcfCbCredentialsSubTask : PSCmdlet {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Takes no parameters: it outputs a new CredentialsTask with its default values, failing only
     /// if Validate reports problems with them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.CredentialsTask))]
     public class InitializeVcfCbCredentialsTask : PSCmdlet {
 

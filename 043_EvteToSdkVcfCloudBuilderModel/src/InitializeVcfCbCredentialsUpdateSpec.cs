@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CredentialsUpdateSpec; OperationType and Elements must be bound, while
     /// AutoRotatePolicy stays unset unless given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.CredentialsUpdateSpec))]
     public class InitializeVcfCbCredentialsUpdateSpec : PSCmdlet {
         private string _OperationType;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a Csr that wraps a single Resource; the result is validated before output, and any
     /// failure throws instead of writing an object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCsr", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCsr", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.Csr))]
     public class InitializeVcfCbCsr : PSCmdlet {
         private bindings.Model.Resource _Resource;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds the subject and key settings for a certificate signing request; only Email is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCsrGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCsrGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.CsrGenerationSpec))]
     public class InitializeVcfCbCsrGenerationSpec : PSCmdlet {
         private string _Country;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CsrsGenerationSpec pairing one CsrGenerationSpec with an optional list of
     /// Resources.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCsrsGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCsrsGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.CsrsGenerationSpec))]
     public class InitializeVcfCbCsrsGenerationSpec : PSCmdlet {
         private bindings.Model.CsrGenerationSpec _CsrGenerationSpec;

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a CustomISOSpec holding only the Id given by the caller.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCustomISOSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCustomISOSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.CustomISOSpec))]
     public class InitializeVcfCbCustomISOSpec : PSCmdlet {
         private string _Id;

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a DataMetric from an optional Value and Unit.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDataMetric", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDataMetric", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.DataMetric))]
     public class InitializeVcfCbDataMetric : PSCmdlet {
         /// <summary>

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a Datastore whose only settable field here is Tags.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDatastore", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDatastore", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.Datastore))]
     public class InitializeVcfCbDatastore : PSCmdlet {
         private System.Collections.Generic.List<bindings.Model.Tag> _Tags;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Takes no parameters: it outputs a new DatastoreCriterion if its default state passes
     /// validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDatastoreCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDatastoreCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.DatastoreCriterion))]
     public class InitializeVcfCbDatastoreCriterion : PSCmdlet {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Wraps one DatastoreSpec in a DatastoreMountSpec; because the spec can be piped, one mount
     /// spec is produced per input.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDatastoreMountSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDatastoreMountSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.DatastoreMountSpec))]
     public class InitializeVcfCbDatastoreMountSpec : PSCmdlet {
         private bindings.Model.DatastoreSpec _DatastoreSpec;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a DatastoreQueryResponse from an optional QueryInfo, which may be piped, and an
     /// optional result page.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDatastoreQueryResponse", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDatastoreQueryResponse", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(bindings.Model.DatastoreQueryResponse))]
     public class InitializeVcfCbDatastoreQueryResponse : PSCmdlet {
         private bindings.Model.QueryInfo _QueryInfo;

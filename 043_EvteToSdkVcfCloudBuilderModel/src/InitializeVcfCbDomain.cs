@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Initialize an instance of the EvteTo.Bindings.Vcf.CloudBuilder.Model.Domain class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomain")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomain")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Domain))]
     public class InitializeVcfCbDomain : PSCmdlet
     {

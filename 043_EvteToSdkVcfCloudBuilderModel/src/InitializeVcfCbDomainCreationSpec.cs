@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Initialize an instance of the EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainCreationSpec class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainCreationSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainCreationSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainCreationSpec))]
     public class InitializeVcfCbDomainCreationSpec : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Initialize an instance of the EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainFutureRelease class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainFutureRelease")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainFutureRelease")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainFutureRelease))]
     public class InitializeVcfCbDomainFutureRelease : PSCmdlet
     {

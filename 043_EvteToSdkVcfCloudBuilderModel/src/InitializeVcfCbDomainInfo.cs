@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Initialize an instance of the EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainInfo class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainInfo")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainInfo))]
     public class InitializeVcfCbDomainInfo : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Initialize an instance of the EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainIntegration class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainIntegration")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainIntegration")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainIntegration))]
     public class InitializeVcfCbDomainIntegration : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Initialize an instance of the EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainReference class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainReference")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainReference")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.DomainReference))]
     public class InitializeVcfCbDomainReference : PSCmdlet
     {

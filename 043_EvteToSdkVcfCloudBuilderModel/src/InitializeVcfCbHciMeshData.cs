@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <para type="link">vcf_cb_hci_mesh_data</para>
     /// <para type="link">Connect-VcfCbServer</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHciMeshData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHciMeshData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(binding::EvteTo.Bindings.Vcf.CloudBuilder.Model.HciMeshData))]
     public class InitializeVcfCbHciMeshData : PSCmdlet {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <para type="link">vcf_cb_health_check_query_result</para>
     /// <para type="link">Connect-VcfCbServer</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHealthCheckQueryResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHealthCheckQueryResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(binding::EvteTo.Bindings.Vcf.CloudBuilder.Model.HealthCheckQueryResult))]
     public class InitializeVcfCbHealthCheckQueryResult : PSCmdlet {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <para type="link">vcf_cb_health_check_spec</para>
     /// <para type="link">Connect-VcfCbServer</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHealthCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHealthCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(binding::EvteTo.Bindings.Vcf.CloudBuilder.Model.HealthCheckSpec))]
     public class InitializeVcfCbHealthCheckSpec : PSCmdlet {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <para type="link">vcf_cb_health_check_task</para>
     /// <para type="link">Connect-VcfCbServer</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHealthCheckTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHealthCheckTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(binding::EvteTo.Bindings.Vcf.CloudBuilder.Model.HealthCheckTask))]
     public class InitializeVcfCbHealthCheckTask : PSCmdlet {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <para type="link">vcf_cb_health_checks</para>
     /// <para type="link">Connect-VcfCbServer</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHealthChecks", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHealthChecks", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(binding::EvteTo.Bindings.Vcf.CloudBuilder.Model.HealthChecks))]
     public class InitializeVcfCbHealthChecks : PSCmdlet {
         /// <summary>

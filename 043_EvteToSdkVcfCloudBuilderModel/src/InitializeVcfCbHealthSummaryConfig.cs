@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// pipeline, or reports every validation problem and stops.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfCbHealthSummaryConfig",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// out, or reports each validation problem and throws.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfCbHealthSummaryIncludeItems",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// out, or reports every problem and throws.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfCbHealthSummarySpec",
         ConfirmImpact = ConfirmImpact.None
     )]

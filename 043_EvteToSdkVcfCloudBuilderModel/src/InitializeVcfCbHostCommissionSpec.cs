@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// validates it and writes it out or reports each problem and throws.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfCbHostCommissionSpec",
         ConfirmImpact = ConfirmImpact.None
     )]

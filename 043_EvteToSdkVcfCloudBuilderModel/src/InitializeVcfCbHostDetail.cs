@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostDetail -Id  -HostName  -HostNetworkConfiguration  -AzName  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostDetail", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostDetail", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostDetail))]
    public class InitializeVcfCbHostDetail : PSCmdlet
    {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostNetwork -Type  -VlanId  -Mtu  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostNetwork", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostNetwork", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostNetwork))]
    public class InitializeVcfCbHostNetwork : PSCmdlet
    {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostNetworkConfiguration -VmNics  -NetworkProfileName  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostNetworkConfiguration", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostNetworkConfiguration", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostNetworkConfiguration))]
    public class InitializeVcfCbHostNetworkConfiguration : PSCmdlet
    {

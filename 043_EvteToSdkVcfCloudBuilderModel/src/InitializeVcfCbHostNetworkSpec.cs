@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostNetworkSpec -VmNics  -NetworkProfileName  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostNetworkSpec))]
    public class InitializeVcfCbHostNetworkSpec : PSCmdlet
    {

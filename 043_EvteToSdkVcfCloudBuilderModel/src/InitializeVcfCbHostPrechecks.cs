@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostPrechecks -VarHost  -Result  -Error  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostPrechecks", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostPrechecks", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostPrechecks))]
    public class InitializeVcfCbHostPrechecks : PSCmdlet
    {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostQueryResponse -QueryInfo  -Result  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostQueryResponse", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostQueryResponse", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostQueryResponse))]
    public class InitializeVcfCbHostQueryResponse : PSCmdlet
    {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostReference -Id  -IpAddress  -Fqdn  -VmNics  -AzName  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostReference", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostReference", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostReference))]
    public class InitializeVcfCbHostReference : PSCmdlet
    {

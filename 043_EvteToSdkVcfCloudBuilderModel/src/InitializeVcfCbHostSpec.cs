@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostSpec -Id  -LicenseKey  -IpAddress  -HostName  -Username  -Password  -HostNetworkSpec  -AzName  -SshThumbprint  -SerialNumber  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostSpec))]
    public class InitializeVcfCbHostSpec : PSCmdlet
    {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostVmnicUplinkConfiguration -Id  -VdsName  -Uplink  </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostVmnicUplinkConfiguration", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostVmnicUplinkConfiguration", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostVmnicUplinkConfiguration))]
    public class InitializeVcfCbHostVmnicUplinkConfiguration : PSCmdlet
    {

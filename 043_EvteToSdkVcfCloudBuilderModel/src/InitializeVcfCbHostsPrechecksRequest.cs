@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostsPrechecksRequest -Hosts </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostsPrechecksRequest", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostsPrechecksRequest", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostsPrechecksRequest))]
    public class InitializeVcfCbHostsPrechecksRequest : PSCmdlet
    {

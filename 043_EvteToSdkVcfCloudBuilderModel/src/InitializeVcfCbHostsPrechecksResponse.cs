@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
    /// <example>
    /// <code>Initialize-VcfCbHostsPrechecksResponse </code>
    /// </example>
-   [Cmdlet(VerbsCommon.Initialize, "VcfCbHostsPrechecksResponse", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfCbHostsPrechecksResponse", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.HostsPrechecksResponse))]
    public class InitializeVcfCbHostsPrechecksResponse : PSCmdlet
    {

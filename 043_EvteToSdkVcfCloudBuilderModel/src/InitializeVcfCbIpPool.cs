@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds one IpPool from Start and VarEnd, validates it, and writes it to the pipeline only
     /// when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIpPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIpPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpPool))]
     public class InitializeVcfCbIpPool : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds one IpRange from the two address parameters, validates it, and emits it only if
     /// validation returns nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIpRange", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIpRange", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpRange))]
     public class InitializeVcfCbIpRange : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds an IsolationPrecheckResult; only ExecutionStatus is required, and the three lists may
     /// be left unset.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIsolationPrecheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIsolationPrecheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IsolationPrecheckResult))]
     public class InitializeVcfCbIsolationPrecheckResult : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds an IsolationSpec; every parameter is optional, and SsoDomainSpec can arrive from the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIsolationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIsolationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IsolationSpec))]
     public class InitializeVcfCbIsolationSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds an LdapInfo holding optional SourceDetails, validates it, and emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLdapInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLdapInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LdapInfo))]
     public class InitializeVcfCbLdapInfo : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds an LdapSpec; all parameters except DomainAlias are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLdapSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLdapSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LdapSpec))]
     public class InitializeVcfCbLdapSpec : PSCmdlet
     {

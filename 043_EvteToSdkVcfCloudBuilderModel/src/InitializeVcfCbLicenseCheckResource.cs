@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a LicenseCheckResource; ResourceInfo is required and may be piped in, while
     /// ProductInfo is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseCheckResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseCheckResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseCheckResource))]
     public class InitializeVcfCbLicenseCheckResource : PSCmdlet
     {

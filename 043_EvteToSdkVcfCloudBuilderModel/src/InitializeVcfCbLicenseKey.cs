@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds a LicenseKey from optional usage and validity objects, validates it, and emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseKey", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseKey", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKey))]
     public class InitializeVcfCbLicenseKey : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This command takes no parameters; it emits a new LicenseKeyUpdateSpec only if the bare model
     /// passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseKeyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseKeyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKeyUpdateSpec))]
     public class InitializeVcfCbLicenseKeyUpdateSpec : PSCmdlet
     {

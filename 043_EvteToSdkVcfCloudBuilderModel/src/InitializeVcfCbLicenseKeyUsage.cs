@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This command takes no parameters; it emits a new LicenseKeyUsage only if the bare model
     /// passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseKeyUsage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseKeyUsage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKeyUsage))]
     public class InitializeVcfCbLicenseKeyUsage : PSCmdlet
     {

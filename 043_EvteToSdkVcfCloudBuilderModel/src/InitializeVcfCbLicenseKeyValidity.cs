@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This command takes no parameters; it emits a new LicenseKeyValidity only if the bare model
     /// passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseKeyValidity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseKeyValidity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseKeyValidity))]
     public class InitializeVcfCbLicenseKeyValidity : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a LicensingInfo; ResourceType is required, and the other fields are copied only when
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicensingInfo))]
     public class InitializeVcfCbLicensingInfo : PSCmdlet
     {

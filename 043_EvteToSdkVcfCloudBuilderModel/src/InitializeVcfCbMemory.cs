@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbMemory", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbMemory", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Memory))]
     public class InitializeVcfCbMemory : PSCmdlet {
         /// <summary>

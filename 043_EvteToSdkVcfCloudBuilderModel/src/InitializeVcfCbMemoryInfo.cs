@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbMemoryInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbMemoryInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(MemoryInfo))]
     public class InitializeVcfCbMemoryInfo : PSCmdlet {
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbMicrosoftCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbMicrosoftCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(MicrosoftCertificateAuthoritySpec))]
     public class InitializeVcfCbMicrosoftCertificateAuthoritySpec : PSCmdlet {
         /// <summary>

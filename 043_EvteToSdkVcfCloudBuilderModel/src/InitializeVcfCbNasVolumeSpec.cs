@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNasVolumeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNasVolumeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NasVolumeSpec))]
     public class InitializeVcfCbNasVolumeSpec : PSCmdlet {
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetwork", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetwork", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Network))]
     public class InitializeVcfCbNetwork : PSCmdlet {
         private string _Type;

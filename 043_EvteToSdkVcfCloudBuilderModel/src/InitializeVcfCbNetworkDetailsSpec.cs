@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkDetailsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkDetailsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NetworkDetailsSpec))]
     public class InitializeVcfCbNetworkDetailsSpec : PSCmdlet {
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NetworkPool))]
     public class InitializeVcfCbNetworkPool : PSCmdlet {
         private string _Name;

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkPoolReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkPoolReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NetworkPoolReference))]
     public class InitializeVcfCbNetworkPoolReference : PSCmdlet {
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkPoolUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkPoolUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NetworkPoolUpdateSpec))]
     public class InitializeVcfCbNetworkPoolUpdateSpec : PSCmdlet {
         /// <summary>

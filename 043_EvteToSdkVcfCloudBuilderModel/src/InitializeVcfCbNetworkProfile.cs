@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NetworkProfile))]
     public class InitializeVcfCbNetworkProfile : PSCmdlet {
         private string _Name;

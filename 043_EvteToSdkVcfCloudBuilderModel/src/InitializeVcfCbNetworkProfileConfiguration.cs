@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// </description>
     /// </example>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkProfileConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkProfileConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NetworkProfileConfiguration))]
     public class InitializeVcfCbNetworkProfileConfiguration : PSCmdlet {
         /// <summary>

@@ -10,7 +10,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NSX-T Network traffic specification for stretched cluster.</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NetworkSpec))]
 public class InitializeVcfCbNetworkSpec : PSCmdlet
 {

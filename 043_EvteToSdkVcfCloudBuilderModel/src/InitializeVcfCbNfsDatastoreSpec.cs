@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NFS datastore specification</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNfsDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNfsDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NfsDatastoreSpec))]
 public class InitializeVcfCbNfsDatastoreSpec : PSCmdlet
 {

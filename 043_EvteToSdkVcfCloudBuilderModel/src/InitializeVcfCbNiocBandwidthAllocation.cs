@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NIOC Bandwidth allocation.</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNiocBandwidthAllocation", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNiocBandwidthAllocation", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NiocBandwidthAllocation))]
 public class InitializeVcfCbNiocBandwidthAllocation : PSCmdlet
 {

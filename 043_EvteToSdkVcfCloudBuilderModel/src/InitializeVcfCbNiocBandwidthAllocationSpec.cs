@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NIOC Bandwidth allocation spec.</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNiocBandwidthAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNiocBandwidthAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NiocBandwidthAllocationSpec))]
 public class InitializeVcfCbNiocBandwidthAllocationSpec : PSCmdlet
 {

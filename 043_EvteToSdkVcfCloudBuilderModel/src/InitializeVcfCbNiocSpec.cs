@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NIOC Specification</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNiocSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNiocSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NiocSpec))]
 public class InitializeVcfCbNiocSpec : PSCmdlet
 {

@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">Represents type of Resource allocation.</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNiocTrafficResourceAllocation", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNiocTrafficResourceAllocation", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NiocTrafficResourceAllocation))]
 public class InitializeVcfCbNiocTrafficResourceAllocation : PSCmdlet
 {

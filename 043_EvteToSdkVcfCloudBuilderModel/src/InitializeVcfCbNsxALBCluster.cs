@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">Specification for NSX ALB cluster</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNsxALBCluster", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNsxALBCluster", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NsxALBCluster))]
 public class InitializeVcfCbNsxALBCluster : PSCmdlet
 {

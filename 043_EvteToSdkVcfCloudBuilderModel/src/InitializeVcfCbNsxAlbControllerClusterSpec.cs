@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NSX ALB Controller Cluster Specification</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNsxAlbControllerClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNsxAlbControllerClusterSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NsxAlbControllerClusterSpec))]
 public class InitializeVcfCbNsxAlbControllerClusterSpec : PSCmdlet
 {

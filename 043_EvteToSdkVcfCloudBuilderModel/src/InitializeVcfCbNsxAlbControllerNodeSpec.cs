@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NSX ALB Controller node Specification</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNsxAlbControllerNodeSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNsxAlbControllerNodeSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NsxAlbControllerNodeSpec))]
 public class InitializeVcfCbNsxAlbControllerNodeSpec : PSCmdlet
 {

@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">The NSX ALB version validation specification.</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNsxAlbVersionValidationSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNsxAlbVersionValidationSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NsxAlbVersionValidationSpec))]
 public class InitializeVcfCbNsxAlbVersionValidationSpec : PSCmdlet
 {

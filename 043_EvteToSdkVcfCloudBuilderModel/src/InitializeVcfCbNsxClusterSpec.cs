@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NSX cluster specification</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNsxClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNsxClusterSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NsxClusterSpec))]
 public class InitializeVcfCbNsxClusterSpec : PSCmdlet
 {

@@ -9,7 +9,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">NSX Manager specification</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNsxManagerSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNsxManagerSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NsxManagerSpec))]
 public class InitializeVcfCbNsxManagerSpec : PSCmdlet
 {

@@ -10,7 +10,7 @@ using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 /// <summary>
 /// <p class="description">Specification for NSX-T cluster.</p>
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbNsxStretchClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbNsxStretchClusterSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(NsxStretchClusterSpec))]
 public class InitializeVcfCbNsxStretchClusterSpec : PSCmdlet
 {

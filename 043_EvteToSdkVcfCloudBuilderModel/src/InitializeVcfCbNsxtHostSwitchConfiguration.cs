@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an NsxtHostSwitchConfiguration from whichever parameters were bound,
     /// validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtHostSwitchConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtHostSwitchConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtHostSwitchConfiguration)})]
     public class InitializeVcfCbNsxtHostSwitchConfiguration : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet with no parameters that writes a new NsxtIpAddressPool after validating its default
     /// state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtIpAddressPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtIpAddressPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtIpAddressPool)})]
     public class InitializeVcfCbNsxtIpAddressPool : PSCmdlet
     {

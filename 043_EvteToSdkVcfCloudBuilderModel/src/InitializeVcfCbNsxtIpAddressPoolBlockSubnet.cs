@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet with no parameters that writes a new NsxtIpAddressPoolBlockSubnet after validating
     /// its default state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtIpAddressPoolBlockSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtIpAddressPoolBlockSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtIpAddressPoolBlockSubnet)})]
     public class InitializeVcfCbNsxtIpAddressPoolBlockSubnet : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet with no parameters that writes a new NsxtIpAddressPoolRange after validating its
     /// default state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtIpAddressPoolRange", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtIpAddressPoolRange", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtIpAddressPoolRange)})]
     public class InitializeVcfCbNsxtIpAddressPoolRange : PSCmdlet
     {

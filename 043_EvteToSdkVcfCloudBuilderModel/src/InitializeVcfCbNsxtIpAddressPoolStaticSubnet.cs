@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet with no parameters that writes a new NsxtIpAddressPoolStaticSubnet after validating
     /// its default state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtIpAddressPoolStaticSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtIpAddressPoolStaticSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtIpAddressPoolStaticSubnet)})]
     public class InitializeVcfCbNsxtIpAddressPoolStaticSubnet : PSCmdlet
     {

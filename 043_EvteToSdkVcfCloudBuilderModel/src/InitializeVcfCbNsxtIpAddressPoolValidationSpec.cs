@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an NsxtIpAddressPoolValidationSpec; it can take IpAddressPoolSpec objects
     /// from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtIpAddressPoolValidationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtIpAddressPoolValidationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtIpAddressPoolValidationSpec)})]
     public class InitializeVcfCbNsxtIpAddressPoolValidationSpec : PSCmdlet
     {

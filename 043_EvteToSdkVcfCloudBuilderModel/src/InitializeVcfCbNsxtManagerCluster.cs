@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an NsxtManagerCluster from whichever of its five string parameters were
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtManagerCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtManagerCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtManagerCluster)})]
     public class InitializeVcfCbNsxtManagerCluster : PSCmdlet
     {

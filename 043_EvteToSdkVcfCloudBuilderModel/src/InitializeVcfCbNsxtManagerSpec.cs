@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Cmdlet that builds an NsxtManagerSpec from an optional Hostname and Ip.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtManagerSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtManagerSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtManagerSpec)})]
     public class InitializeVcfCbNsxtManagerSpec : PSCmdlet
     {

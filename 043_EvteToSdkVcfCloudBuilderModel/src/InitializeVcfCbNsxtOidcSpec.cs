@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Cmdlet that builds an NsxtOidcSpec; both parameters are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtOidcSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtOidcSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtOidcSpec)})]
     public class InitializeVcfCbNsxtOidcSpec : PSCmdlet
     {

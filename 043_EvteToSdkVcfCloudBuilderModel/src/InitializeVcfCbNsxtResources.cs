@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an NsxtResources from cluster lists, nested manager and upgrade objects,
     /// and bundle and domain ids.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtResources", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtResources", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtResources)})]
     public class InitializeVcfCbNsxtResources : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an NsxtSwitchConfig from a mandatory list of transport zones and an
     /// optional operational mode.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"VcfCbNsxtSwitchConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"VcfCbNsxtSwitchConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(NsxtSwitchConfig)})]
     public class InitializeVcfCbNsxtSwitchConfig : PSCmdlet
     {

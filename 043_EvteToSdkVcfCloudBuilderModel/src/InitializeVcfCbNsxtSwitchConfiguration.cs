@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Configuration details required for the N-VDS(Host Switch) creation during NSX Manager cluster deployment.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtSwitchConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtSwitchConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtSwitchConfiguration) })]
     public class InitializeVcfCbNsxtSwitchConfiguration : PSCmdlet
     {

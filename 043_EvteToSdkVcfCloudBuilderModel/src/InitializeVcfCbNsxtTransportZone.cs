@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Data contract for capturing generic transport zone name and its type.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtTransportZone", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtTransportZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtTransportZone) })]
     public class InitializeVcfCbNsxtTransportZone : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Data contract that contains information about the NSX Upgrade Coordinator.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtUpgradeCoordinator", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtUpgradeCoordinator", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtUpgradeCoordinator) })]
     public class InitializeVcfCbNsxtUpgradeCoordinator : PSCmdlet
     {

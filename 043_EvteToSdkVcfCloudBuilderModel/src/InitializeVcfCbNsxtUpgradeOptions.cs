@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Options to customize the NSX upgrade task.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtUpgradeOptions", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtUpgradeOptions", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtUpgradeOptions) })]
     public class InitializeVcfCbNsxtUpgradeOptions : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Specification containing data to generate and customize the NSXT Upgrade Spec.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.NsxtUpgradeUserInputSpec) })]
     public class InitializeVcfCbNsxtUpgradeUserInputSpec : PSCmdlet
     {

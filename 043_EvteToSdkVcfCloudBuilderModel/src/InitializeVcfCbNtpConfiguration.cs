@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Ntp server configuration.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNtpConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNtpConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.NtpConfiguration) })]
     public class InitializeVcfCbNtpConfiguration : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Ntp server configuration.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNtpServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNtpServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.NtpServer) })]
     public class InitializeVcfCbNtpServer : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Contains OIDC integration info.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbOidcInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbOidcInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.OidcInfo) })]
     public class InitializeVcfCbOidcInfo : PSCmdlet
     {

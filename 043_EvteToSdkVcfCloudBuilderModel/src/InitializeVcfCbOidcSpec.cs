@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Contains OIDC information.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbOidcSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbOidcSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.OidcSpec) })]
     public class InitializeVcfCbOidcSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Details to generate a self-signed certificate authority (OpenSSL). This can be used to sign certificates for EvteTo Cloud Foundationâ„¢ components.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbOpenSSLCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbOpenSSLCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.OpenSSLCertificateAuthoritySpec) })]
     public class InitializeVcfCbOpenSSLCertificateAuthoritySpec : PSCmdlet
     {

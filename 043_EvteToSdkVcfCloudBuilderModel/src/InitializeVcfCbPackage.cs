@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// Information about a specific package.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPackage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPackage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Package) })]
     public class InitializeVcfCbPackage : PSCmdlet
     {

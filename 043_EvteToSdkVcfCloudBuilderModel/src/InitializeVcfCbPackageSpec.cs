@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $packageSpec = Initialize-VcfCbPackageSpec -Name $name -Version $version</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PackageSpec object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPackageSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPackageSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PackageSpec))]
     public class InitializeVcfCbPackageSpec: PSCmdlet
     {

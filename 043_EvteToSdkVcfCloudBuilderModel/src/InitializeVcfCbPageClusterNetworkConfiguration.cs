@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageClusterNetworkConfiguration = Initialize-VcfCbPageClusterNetworkConfiguration -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageClusterNetworkConfiguration object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageClusterNetworkConfiguration", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageClusterNetworkConfiguration", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageClusterNetworkConfiguration))]
     public class InitializeVcfCbPageClusterNetworkConfiguration: PSCmdlet
     {

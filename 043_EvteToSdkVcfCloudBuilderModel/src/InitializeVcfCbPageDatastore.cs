@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageDatastore = Initialize-VcfCbPageDatastore -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageDatastore object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageDatastore", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageDatastore", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageDatastore))]
     public class InitializeVcfCbPageDatastore: PSCmdlet
     {

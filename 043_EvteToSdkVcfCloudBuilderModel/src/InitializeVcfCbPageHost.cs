@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageHost = Initialize-VcfCbPageHost -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageHost object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageHost", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageHost", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageHost))]
     public class InitializeVcfCbPageHost: PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageNsxTCluster = Initialize-VcfCbPageNsxTCluster -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageNsxTCluster object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageNsxTCluster", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageNsxTCluster", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageNsxTCluster))]
     public class InitializeVcfCbPageNsxTCluster: PSCmdlet
     {

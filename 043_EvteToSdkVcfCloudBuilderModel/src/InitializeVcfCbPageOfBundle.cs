@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageOfBundle = Initialize-VcfCbPageOfBundle -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfBundle object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfBundle", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfBundle", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfBundle))]
     public class InitializeVcfCbPageOfBundle: PSCmdlet
     {

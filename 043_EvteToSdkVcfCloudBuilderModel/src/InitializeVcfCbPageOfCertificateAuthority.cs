@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageOfCertificateAuthority = Initialize-VcfCbPageOfCertificateAuthority -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfCertificateAuthority object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfCertificateAuthority", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfCertificateAuthority", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfCertificateAuthority))]
     public class InitializeVcfCbPageOfCertificateAuthority: PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageOfClusterCriterion = Initialize-VcfCbPageOfClusterCriterion -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfClusterCriterion object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfClusterCriterion", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfClusterCriterion", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfClusterCriterion))]
     public class InitializeVcfCbPageOfClusterCriterion: PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <code>PS C:\> $pageOfClusterNetworkConfigurationCriterion = Initialize-VcfCbPageOfClusterNetworkConfigurationCriterion -PageMetadata $pageMetadata</code>
     /// <para>This command creates a EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfClusterNetworkConfigurationCriterion object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfClusterNetworkConfigurationCriterion", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfClusterNetworkConfigurationCriterion", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "__AllParameterSets")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.PageOfClusterNetworkConfigurationCriterion))]
     public class InitializeVcfCbPageOfClusterNetworkConfigurationCriterion: PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Takes no parameters, so every call emits a default PageOfUpgradablesClusterResource, or
     /// fails if its defaults do not pass validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfUpgradablesClusterResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfUpgradablesClusterResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfUpgradablesClusterResource))]
     public class InitializeVcfCbPageOfUpgradablesClusterResource : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfUpgrade", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfUpgrade", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfUpgrade))]
     public class InitializeVcfCbPageOfUpgrade : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfVasaProvider))]
     public class InitializeVcfCbPageOfVasaProvider : PSCmdlet
     {

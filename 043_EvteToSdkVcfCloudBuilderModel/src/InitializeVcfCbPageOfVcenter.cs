@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVcenter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVcenter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfVcenter))]
     public class InitializeVcfCbPageOfVcenter : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVcfService", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVcfService", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfVcfService))]
     public class InitializeVcfCbPageOfVcfService : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfVersionAliasesForBundleComponentType))]
     public class InitializeVcfCbPageOfVersionAliasesForBundleComponentType : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVrli", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVrli", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfVrli))]
     public class InitializeVcfCbPageOfVrli : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVrslcm", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVrslcm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfVrslcm))]
     public class InitializeVcfCbPageOfVrslcm : PSCmdlet
     {

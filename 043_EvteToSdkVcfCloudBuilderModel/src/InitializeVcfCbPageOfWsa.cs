@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfWsa", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfWsa", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PageOfWsa))]
     public class InitializeVcfCbPageOfWsa : PSCmdlet
     {

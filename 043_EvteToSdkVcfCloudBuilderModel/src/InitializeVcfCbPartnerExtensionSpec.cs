@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Both parameters are optional; any rule tying them together comes from Validate, not from
     /// binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPartnerExtensionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPartnerExtensionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PartnerExtensionSpec))]
     public class InitializeVcfCbPartnerExtensionSpec : PSCmdlet
     {

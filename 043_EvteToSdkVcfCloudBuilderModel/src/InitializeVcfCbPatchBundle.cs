@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Has no parameters, so the output is always a default PatchBundle, or an error if that
     /// default fails validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPatchBundle", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPatchBundle", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PatchBundle))]
     public class InitializeVcfCbPatchBundle : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Each parameter pairs with a Specified flag, so only values the caller actually bound are
     /// copied onto the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbQueryInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbQueryInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(QueryInfo))]
     public class InitializeVcfCbQueryInfo : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ReconciliationForResource. Both parameters are mandatory, so PowerShell prompts or
     /// fails before ProcessRecord runs if either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReconciliationForResource))]
     public class InitializeVcfCbReconciliationForResource : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a RefreshToken. Id is optional, so with no arguments the model is validated with its
     /// default Id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRefreshToken", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRefreshToken", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RefreshToken))]
     public class InitializeVcfCbRefreshToken : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Takes no parameters. It validates a default Release and writes it out, or reports each error
     /// and throws if the defaults do not pass.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRelease", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRelease", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Release))]
     public class InitializeVcfCbRelease : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Takes no parameters. It validates a default ReleaseUpdate and writes it out, or reports each
     /// error and throws.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbReleaseUpdate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbReleaseUpdate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReleaseUpdate))]
     public class InitializeVcfCbReleaseUpdate : PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds a RemoteDatastoreInfo. Both fields are optional, and each is copied only if bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRemoteDatastoreInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRemoteDatastoreInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RemoteDatastoreInfo))]
     public class InitializeVcfCbRemoteDatastoreInfo : PSCmdlet 
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a Resource. ResourceId and Type are mandatory, while Fqdn, Name and Sans are
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Resource))]
     public class InitializeVcfCbResource : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceCertificateSpec. All five fields are optional, so an empty spec reaches
     /// Validate, which decides whether it is acceptable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCertificateSpec))]
     public class InitializeVcfCbResourceCertificateSpec : PSCmdlet 
     {

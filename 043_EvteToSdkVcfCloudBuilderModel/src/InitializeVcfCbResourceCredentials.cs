@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds ResourceCredentials. ResourceType and Credentials are mandatory, while ResourceName
     /// and ResourceId are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCredentials))]
     public class InitializeVcfCbResourceCredentials : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceDomainInfo. DomainType is an enum, so PowerShell rejects names that are not
     /// members of DomainTypeEnum during binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceDomainInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceDomainInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceDomainInfo))]
     public class InitializeVcfCbResourceDomainInfo : PSCmdlet 
     {

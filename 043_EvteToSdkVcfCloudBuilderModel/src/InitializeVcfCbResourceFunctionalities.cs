@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds ResourceFunctionalities. ResourceType is mandatory, while ResourceId and the
     /// Functionalities list are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceFunctionalities", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceFunctionalities", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceFunctionalities))]
     public class InitializeVcfCbResourceFunctionalities : PSCmdlet 
     {

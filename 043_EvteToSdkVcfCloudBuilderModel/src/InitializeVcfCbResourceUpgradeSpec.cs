@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// it to the pipeline. Only parameters actually bound are copied, so unset fields keep whatever
     /// default the model type gives them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceUpgradeSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceUpgradeSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourceUpgradeSpec))]
     public class InitializeVcfCbResourceUpgradeSpec : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceWarning object. Apart from OccurredAtTimestamp, every field is optional and
     /// copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceWarning", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceWarning", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourceWarning))]
     public class InitializeVcfCbResourceWarning : PSCmdlet
     {

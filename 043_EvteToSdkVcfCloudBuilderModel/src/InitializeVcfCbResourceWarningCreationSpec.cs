@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds the spec used to create a resource warning. Most fields are mandatory, so PowerShell
     /// enforces their presence before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceWarningCreationSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceWarningCreationSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourceWarningCreationSpec))]
     public class InitializeVcfCbResourceWarningCreationSpec : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Takes no parameters: it emits a default ResourcesLicenseCheckResult, so any field values
     /// come from the model's constructor.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourcesLicenseCheckResult", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourcesLicenseCheckResult", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourcesLicenseCheckResult))]
     public class InitializeVcfCbResourcesLicenseCheckResult : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourcesLicenseCheckSpec. Both parameters are optional, so a bare call yields a
     /// spec with only the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourcesLicenseCheckSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourcesLicenseCheckSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.ResourcesLicenseCheckSpec))]
     public class InitializeVcfCbResourcesLicenseCheckSpec : PSCmdlet
     {

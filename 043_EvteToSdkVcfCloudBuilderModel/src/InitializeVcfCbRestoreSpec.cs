@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a RestoreSpec. All three parameters are mandatory, so each field is always assigned
     /// before validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRestoreSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRestoreSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.RestoreSpec))]
     public class InitializeVcfCbRestoreSpec : PSCmdlet
     {

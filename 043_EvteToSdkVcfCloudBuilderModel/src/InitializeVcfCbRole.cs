@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Takes no parameters and emits a default Role. The model's constructor decides every field.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRole", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRole", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Role))]
     public class InitializeVcfCbRole : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a RoleReference holding only an Id. The Id is mandatory, so PowerShell enforces that
     /// it is present before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRoleReference", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRoleReference", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.RoleReference))]
     public class InitializeVcfCbRoleReference : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Takes no parameters, so the object is built with its defaults and validated exactly as
     /// constructed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSoftwareComponent", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSoftwareComponent", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SoftwareComponent))]
     public class InitializeVcfCbSoftwareComponent : PSCmdlet {
         protected override void ProcessRecord() {

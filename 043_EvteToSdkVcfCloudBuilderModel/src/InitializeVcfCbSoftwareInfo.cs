@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     using System.Linq;
     using System.Management.Automation;
     
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSoftwareInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSoftwareInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SoftwareInfo))]
     public class InitializeVcfCbSoftwareInfo : PSCmdlet {
         /// <summary>

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     using System.Linq;
     using System.Management.Automation;
     
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSourceDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSourceDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SourceDetails))]
     public class InitializeVcfCbSourceDetails : PSCmdlet {
         private string _UsersBaseDn;

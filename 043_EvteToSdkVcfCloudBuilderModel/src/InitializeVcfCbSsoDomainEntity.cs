@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Takes no parameters, so the entity is built with its defaults and only validated before
     /// output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSsoDomainEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSsoDomainEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SsoDomainEntity))]
     public class InitializeVcfCbSsoDomainEntity : PSCmdlet {
         protected override void ProcessRecord() {

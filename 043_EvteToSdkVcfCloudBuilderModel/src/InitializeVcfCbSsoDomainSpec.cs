@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     using System.Linq;
     using System.Management.Automation;
     
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSsoDomainSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSsoDomainSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SsoDomainSpec))]
     public class InitializeVcfCbSsoDomainSpec : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// The cmdlet name and class name are InitializeVcfCbStage, which differs from the file name;
     /// scripts must call this name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbStage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbStage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Stage))]
     public class InitializeVcfCbStage : PSCmdlet {
         private string _CreationTimestamp;

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// The cmdlet name uses this exact casing; PowerShell looks up commands case-insensitively, so
     /// any casing works when calling it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbstartBringupSpecConversionrequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbstartBringupSpecConversionrequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.StartBringupSpecConversionRequest))]
     public class InitializeVcfCbStartBringupSpecConversionRequest : PSCmdlet {
         private EvteTo.Binding.OpenApi.Client.FileParameter _SpecFile;

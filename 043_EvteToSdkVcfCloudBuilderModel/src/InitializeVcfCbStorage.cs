@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Takes no parameters, so the object is built with its defaults and only validated before
     /// output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbStorage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbStorage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Storage))]
     public class InitializeVcfCbStorage : PSCmdlet {
         protected override void ProcessRecord() {

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     using System.Linq;
     using System.Management.Automation;
     
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbStorageContainerUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbStorageContainerUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.StorageContainerUpdateSpec))]
     public class InitializeVcfCbStorageContainerUpdateSpec : PSCmdlet {
         private string _Name;

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     using System.Linq;
     using System.Management.Automation;
     
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbStretchClusterNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbStretchClusterNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.StretchClusterNetworkProfile))]
     public class InitializeVcfCbStretchClusterNetworkProfile : PSCmdlet {
         private string _Name;

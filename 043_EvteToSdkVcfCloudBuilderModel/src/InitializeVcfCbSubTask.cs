@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Takes no parameters, so the SubTask is built with its defaults and only validated before
     /// output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSubTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSubTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SubTask))]
     public class InitializeVcfCbSubTask : PSCmdlet {
         protected override void ProcessRecord() {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     ///   
     /// This is an auto generated cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSupportBundle", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSupportBundle", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SupportBundle))]
     public class InitializeVcfCbSupportBundle : PSCmdlet
     {

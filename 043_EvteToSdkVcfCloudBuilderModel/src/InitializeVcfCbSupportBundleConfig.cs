@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     ///   
     /// This is an auto generated cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSupportBundleConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSupportBundleConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SupportBundleConfig))]
     public class InitializeVcfCbSupportBundleConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     ///   
     /// This is an auto generated cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSupportBundleScope", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSupportBundleScope", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SupportBundleScope))]
     public class InitializeVcfCbSupportBundleScope : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     ///   
     /// This is an auto generated cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSystemUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSystemUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.SystemUpdateSpec))]
     public class InitializeVcfCbSystemUpdateSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     ///   
     /// This is an auto generated cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTaggedResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTaggedResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.TaggedResource))]
     public class InitializeVcfCbTaggedResource : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds one UplinkProfile from the bound parameters, validates it, and writes it to the
     /// pipeline only if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUplinkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUplinkProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.UplinkProfile)})]
     public class InitializeVcfCbUplinkProfile : PSCmdlet {
         private string _Name;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Wraps a single FileParameter in an UploadCertificatesRequest and validates it before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbuploadCertificatesrequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbuploadCertificatesrequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.UploadCertificatesRequest)})]
     public class InitializeVcfCbUploadCertificatesRequest : PSCmdlet {
         private EvteTo.Binding.OpenApi.Client.FileParameter _File;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds an UploadPersonalityFilesRequest from a list of files and validates it before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbuploadPersonalityFilesrequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbuploadPersonalityFilesrequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.UploadPersonalityFilesRequest)})]
     public class InitializeVcfCbUploadPersonalityFilesRequest : PSCmdlet {
         private System.Collections.Generic.List<EvteTo.Binding.OpenApi.Client.FileParameter> _Files;

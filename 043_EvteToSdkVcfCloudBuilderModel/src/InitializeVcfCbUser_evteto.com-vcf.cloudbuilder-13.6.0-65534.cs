@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a User model from parameters; Name, Type and Role are mandatory, the rest optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUser", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUser", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.User)})]
     public class InitializeVcfCbUser : PSCmdlet {
         private string _Id;

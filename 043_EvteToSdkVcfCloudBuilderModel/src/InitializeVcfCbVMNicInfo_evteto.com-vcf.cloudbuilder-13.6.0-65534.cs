@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a VMNicInfo model; every parameter is optional, so a call with none yields an object
     /// holding only the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVMNicInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVMNicInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VMNicInfo)})]
     public class InitializeVcfCbVMNicInfo : PSCmdlet {
         private string _Name;

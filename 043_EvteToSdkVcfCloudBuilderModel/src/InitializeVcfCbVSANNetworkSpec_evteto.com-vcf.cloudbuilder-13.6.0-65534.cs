@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a VSANNetworkSpec from a gateway address and a CIDR, both mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVSANNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVSANNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VSANNetworkSpec)})]
     public class InitializeVcfCbVSANNetworkSpec : PSCmdlet {
         private string _VsanGatewayIP;

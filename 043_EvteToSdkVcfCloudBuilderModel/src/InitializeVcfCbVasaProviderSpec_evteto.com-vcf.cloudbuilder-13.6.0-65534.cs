@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a VasaProviderSpec that links a provider, a storage container, a protocol type and a
     /// user by their identifiers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVasaProviderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVasaProviderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VasaProviderSpec)})]
     public class InitializeVcfCbVasaProviderSpec : PSCmdlet {
         private string _VasaProviderId;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a VasaProviderUpdateSpec; both fields are optional so a caller can change just one of
     /// them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVasaProviderUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVasaProviderUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VasaProviderUpdateSpec)})]
     public class InitializeVcfCbVasaProviderUpdateSpec : PSCmdlet {
         private string _Name;

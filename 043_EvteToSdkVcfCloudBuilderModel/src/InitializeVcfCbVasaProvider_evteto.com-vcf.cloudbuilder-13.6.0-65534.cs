@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a VasaProvider with its storage containers and users; all four parameters are
     /// mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVasaProvider", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVasaProvider", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VasaProvider)})]
     public class InitializeVcfCbVasaProvider : PSCmdlet {
         private string _Name;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a VasaUserUpdateSpec; both fields are optional, so either can be changed alone.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVasaUserUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVasaUserUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VasaUserUpdateSpec)})]
     public class InitializeVcfCbVasaUserUpdateSpec : PSCmdlet {
         private string _Username;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a VasaUser from a username and password, both mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVasaUser", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVasaUser", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VasaUser)})]
     public class InitializeVcfCbVasaUser : PSCmdlet {
         private string _Username;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.VcIdentitySources.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVcIdentitySources", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVcIdentitySources", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VcIdentitySources))]
 	public class InitializeVcfCbVcIdentitySources : PSCmdlet
 	{

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.Vcenter.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVcenter", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVcenter", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Vcenter))]
 	public class InitializeVcfCbVcenter : PSCmdlet
 	{

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterReference.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVcenterReference", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVcenterReference", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterReference))]
 	public class InitializeVcfCbVcenterReference : PSCmdlet
 	{

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterSpec.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterSpec))]
 	public class InitializeVcfCbVcenterSpec : PSCmdlet
 	{

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradePatchSpec.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVcenterUpgradePatchSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVcenterUpgradePatchSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradePatchSpec))]
 	public class InitializeVcfCbVcenterUpgradePatchSpec : PSCmdlet
 	{

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVcenterUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVcenterUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec))]
 	public class InitializeVcfCbVcenterUpgradeUserInputSpec : PSCmdlet
 	{

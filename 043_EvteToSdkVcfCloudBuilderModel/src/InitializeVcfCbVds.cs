@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.Vds.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVds", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVds", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Vds))]
 	public class InitializeVcfCbVds : PSCmdlet
 	{

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsConfiguration.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVdsConfiguration", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVdsConfiguration", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsConfiguration))]
 	public class InitializeVcfCbVdsConfiguration : PSCmdlet
 	{

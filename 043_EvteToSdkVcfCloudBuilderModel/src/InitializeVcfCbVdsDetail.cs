@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model  {
 	/// <summary>
 	/// Cmdlet to initialize EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsDetail.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "VcfCbVdsDetail", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "VcfCbVdsDetail", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VdsDetail))]
 	public class InitializeVcfCbVdsDetail : PSCmdlet
 	{

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVropsNode</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVropsNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVropsNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VropsNode))]
     public class InitializeVcfCbVropsNode : PSCmdlet
     {

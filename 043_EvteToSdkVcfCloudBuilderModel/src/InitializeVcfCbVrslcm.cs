@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVrslcm</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVrslcm", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVrslcm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.Vrslcm))]
     public class InitializeVcfCbVrslcm : PSCmdlet
     {

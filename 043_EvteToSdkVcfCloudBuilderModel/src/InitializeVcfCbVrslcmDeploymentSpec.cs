@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVrslcmDeploymentSpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVrslcmDeploymentSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVrslcmDeploymentSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VrslcmDeploymentSpec))]
     public class InitializeVcfCbVrslcmDeploymentSpec : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVrslcmOperationStatus</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVrslcmOperationStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVrslcmOperationStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VrslcmOperationStatus))]
     public class InitializeVcfCbVrslcmOperationStatus : PSCmdlet
     {

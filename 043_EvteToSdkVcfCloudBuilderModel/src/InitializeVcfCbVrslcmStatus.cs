@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVrslcmStatus</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVrslcmStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVrslcmStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VrslcmStatus))]
     public class InitializeVcfCbVrslcmStatus : PSCmdlet
     {

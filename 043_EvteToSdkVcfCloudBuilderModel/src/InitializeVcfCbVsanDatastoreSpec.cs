@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanDatastoreSpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanDatastoreSpec))]
     public class InitializeVcfCbVsanDatastoreSpec : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanEsaConfig</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanEsaConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanEsaConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanEsaConfig))]
     public class InitializeVcfCbVsanEsaConfig : PSCmdlet
     {

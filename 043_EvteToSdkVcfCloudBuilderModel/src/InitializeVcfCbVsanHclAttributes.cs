@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanHclAttributes</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanHclAttributes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanHclAttributes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanHclAttributes))]
     public class InitializeVcfCbVsanHclAttributes : PSCmdlet
     {

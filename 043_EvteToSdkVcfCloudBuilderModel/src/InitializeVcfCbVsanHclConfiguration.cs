@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanHclConfiguration</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanHclConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanHclConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanHclConfiguration))]
     public class InitializeVcfCbVsanHclConfiguration : PSCmdlet
     {

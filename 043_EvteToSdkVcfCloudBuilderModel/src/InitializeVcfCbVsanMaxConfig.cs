@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanMaxConfig</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanMaxConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanMaxConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanMaxConfig))]
     public class InitializeVcfCbVsanMaxConfig : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVsanRemoteDatastoreClusterSpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVsanRemoteDatastoreClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVsanRemoteDatastoreClusterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VsanRemoteDatastoreClusterSpec))]
     public class InitializeVcfCbVsanRemoteDatastoreClusterSpec : PSCmdlet
     {

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
+using System.Management.Automation.Host;
+using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps
 {
@@ -49,6 +52,32 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
         public static List<B> UpcastList<D, B>(IEnumerable<D> list) where D : B
         {
             return Util10.CommonUtil.UpcastList<D, B>(list);
+        }
+
+        /// <summary>
+        /// Tells whether the host can ask the user for input: a host UI exists and the process reads a console.
+        /// </summary>
+        public static bool InInteractiveMode(PSHostUserInterface ui)
+        {
+            return ui != null && Environment.UserInteractive && !Console.IsInputRedirected;
+        }
+
+        /// <summary>
+        /// Asks the user for the credential of the target; the user name given is offered, and only a
+        /// credential the user enters replaces the user name and password.
+        /// </summary>
+        public static void PromptForCredential(ref string user, ref SecureString password, string target, PSHostUserInterface ui)
+        {
+            PSCredential credential = ui.PromptForCredential(
+                "Specify Credential",
+                "Please specify the credential for the " + target + ".",
+                user,
+                string.Empty);
+            if (credential != null)
+            {
+                user = credential.UserName;
+                password = credential.Password;
+            }
         }
     }
 }

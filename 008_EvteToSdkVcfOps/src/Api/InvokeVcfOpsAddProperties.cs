@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Cmdlet that adds the supplied property values to one resource; it writes no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsAddProperties", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsAddProperties", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeVcfOpsAddProperties : OpenApiInvokeCmdlet2<ResourceApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Cmdlet that adds property values to a resource through a push adapter kind, with no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsAddPropertiesUsingPushAdapterKind", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsAddPropertiesUsingPushAdapterKind", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeVcfOpsAddPropertiesUsingPushAdapterKind : OpenApiInvokeCmdlet2<ResourceApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that links a source resource to the resources listed in UuidValues under the named
     /// relationship type, with no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsAddRelationship", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsAddRelationship", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeVcfOpsAddRelationship : OpenApiInvokeCmdlet2<ResourceApi>
     {

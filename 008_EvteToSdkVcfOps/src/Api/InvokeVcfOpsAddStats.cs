@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that pushes metric samples for one resource. ConfirmImpact High means PowerShell
     /// prompts by default before the push.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsAddStats",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsAddStats",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsAddStats : OpenApiInvokeCmdlet2<ResourceApi>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Same push as Invoke-VcfOpsAddStats, but sent through a push adapter kind. ConfirmImpact High
     /// prompts by default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsAddStatsUsingPushAdapterKind",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsAddStatsUsingPushAdapterKind",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsAddStatsUsingPushAdapterKind : OpenApiInvokeCmdlet2<ResourceApi>

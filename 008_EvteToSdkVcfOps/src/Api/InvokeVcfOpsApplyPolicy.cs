@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
    /// Uses PoliciesApi instead of OptimizationApi. The policy groups object is the only request
    /// input; no target Guid is passed.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "VcfOpsApplyPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsApplyPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(new[] { typeof(void) })]
    public class InvokeVcfOpsApplyPolicy : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.PoliciesApi>
    {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Starts a content backup on the server. Nothing is written to the pipeline, so OutputType is
     /// void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsBackupContent", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsBackupContent", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(void)})]    
     public class InvokeVcfOpsBackupContent : OpenApiInvokeCmdlet2<ContentManagementApi> {

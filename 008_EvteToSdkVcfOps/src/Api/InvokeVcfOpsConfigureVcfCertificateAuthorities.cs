@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// ISOLATED mode. This API will just trigger the next execution state and will directly respond back to the
     /// consumers
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsConfigureVcfCertificateAuthorities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsConfigureVcfCertificateAuthorities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsConfigureVcfCertificateAuthorities : OpenApiInvokeCmdlet2<FleetCertificateManagementApi>
     {

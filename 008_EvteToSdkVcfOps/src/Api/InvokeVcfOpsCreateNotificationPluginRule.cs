@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Create notification rule based on plugin.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsCreateNotificationPluginRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsCreateNotificationPluginRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationRule))]
     public class InvokeVcfOpsCreateNotificationPluginRule : OpenApiInvokeCmdlet2<NotificationsApi>
     {

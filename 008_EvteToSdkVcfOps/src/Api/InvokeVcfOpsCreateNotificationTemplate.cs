@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Create notification template
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsCreateNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsCreateNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationTemplate))]
     public class InvokeVcfOpsCreateNotificationTemplate : OpenApiInvokeCmdlet2<NotificationsApi>
     {

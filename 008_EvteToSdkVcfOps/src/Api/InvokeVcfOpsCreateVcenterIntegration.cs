@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Marked high impact, so PowerShell asks for confirmation by default unless the base class
     /// skips ShouldProcess, which SuppressShouldProcess below turns on.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsCreateVcenterIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsCreateVcenterIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.VcenterIntegration))]
     public class InvokeVcfOpsCreateVcenterIntegration : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

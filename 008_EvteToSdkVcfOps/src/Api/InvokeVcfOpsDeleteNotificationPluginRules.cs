@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Delete notification plugin rules.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteNotificationPluginRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteNotificationPluginRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteNotificationPluginRules : OpenApiInvokeCmdlet2<NotificationsApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Declares ShouldProcess support with High impact, but the override below decides whether the
     /// confirmation prompt is actually raised.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteNotificationTemplate : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

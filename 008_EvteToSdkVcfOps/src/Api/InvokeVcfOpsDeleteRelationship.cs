@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Removes one relationship of a resource. ConfirmImpact High means the user is prompted by
     /// default before the delete.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteRelationship",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteRelationship",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteRelationship : OpenApiInvokeCmdlet2<ResourceApi>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Deletes a resource by Id. ConfirmImpact High means a confirmation prompt appears unless the
     /// caller suppresses it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteResource",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteResource",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteResource : OpenApiInvokeCmdlet2<ResourceApi>

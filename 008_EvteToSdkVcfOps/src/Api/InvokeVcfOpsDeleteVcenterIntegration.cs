@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
     #endregion
 
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteVcenterIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteVcenterIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteVcenterIntegration : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
     #endregion
 
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteVcfDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteVcfDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteVcfDomain : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

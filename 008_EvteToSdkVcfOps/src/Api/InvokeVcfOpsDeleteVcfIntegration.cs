@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
     #endregion
 
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteVcfIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteVcfIntegration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteVcfIntegration : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Downloads content from the server and writes it as a single byte array. No parameters are
     /// taken apart from Server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDownload", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDownload", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(byte[])})]    
     public class InvokeVcfOpsDownload : OpenApiInvokeCmdlet2<ContentManagementApi> {

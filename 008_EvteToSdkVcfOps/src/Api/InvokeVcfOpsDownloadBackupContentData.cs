@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Downloads backup content data as a single byte array. It is meant to be used together with
     /// Invoke-VcfOpsBackupContent, which starts the backup.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDownloadBackupContentData", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDownloadBackupContentData", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(byte[])})]    
     public class InvokeVcfOpsDownloadBackupContentData : OpenApiInvokeCmdlet2<ContentManagementApi> {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Configure collector to enable data persistence for data resiliency
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsEnableDataPersistence", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsEnableDataPersistence", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsEnableDataPersistence : OpenApiInvokeCmdlet2<CollectorsApi> {
         #region ShouldProcess

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Exports content described by a ContentExport object and writes the resulting ContentExport.
     /// The input can be piped in as an object or as a JSON string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsExportContent", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsExportContent", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(ContentExport)})]    
     public class InvokeVcfOpsExportContent : OpenApiInvokeCmdlet2<ContentManagementApi> {

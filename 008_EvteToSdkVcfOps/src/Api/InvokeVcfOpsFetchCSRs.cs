@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// TAGS: Certificate-Authority
     /// DESCRIPTION: Gets list of certificate signing requests for the product certificate authority.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsFetchCSRs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsFetchCSRs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(CertificateSignatures))]
     public class InvokeVcfOpsFetchCSRs : OpenApiInvokeCmdlet2<FleetCertificateManagementApi>
     {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// DESCRIPTION: This api will be used to generate the certificate signing request for all vCenter Server
     /// appliances or for single vCenter Server appliance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGenerateCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGenerateCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(WorkflowRequest))]
     public class InvokeVcfOpsGenerateCsr : OpenApiInvokeCmdlet2<FleetCertificateManagementApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Generate VVF CSR
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGenerateVVFCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGenerateVVFCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VvfTaskStatusResponse))]
     public class InvokeVcfOpsGenerateVVFCsr : OpenApiInvokeCmdlet2<ComponentCertificateManagementApi> {
         #region ShouldProcess

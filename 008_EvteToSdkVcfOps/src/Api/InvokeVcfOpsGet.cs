@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Invokes the "Get" operation against one or more connected servers and writes the returned
     /// string. Path is the only input and can come from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGet", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGet", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(string)})]    
     public class InvokeVcfOpsGet : OpenApiInvokeCmdlet2<ConfigurationManagementApi> {

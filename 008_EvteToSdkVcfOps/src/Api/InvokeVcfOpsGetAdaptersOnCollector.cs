@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Get adapter instances on collector
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAdaptersOnCollector", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAdaptersOnCollector", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AdapterInstances))]
     public class InvokeVcfOpsGetAdaptersOnCollector : OpenApiInvokeCmdlet2<CollectorsApi> {
         #region ShouldProcess

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Get Notes for corresponding alert id
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAlertNotes", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAlertNotes", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
     [OutputType(typeof(AlertNotes))]
     public class InvokeVcfOpsGetAlertNotes : OpenApiInvokeCmdlet2<AlertsApi> {
         

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Retrieve all the alert types which are defined in the products
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAlertTypes", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAlertTypes", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
     [OutputType(typeof(AlertTypes))]
     public class InvokeVcfOpsGetAlertTypes : OpenApiInvokeCmdlet2<AlertsApi> {
         

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Get some or all alerts
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAlerts", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAlerts", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
     [OutputType(typeof(Alerts))]
     public class InvokeVcfOpsGetAlerts : OpenApiInvokeCmdlet2<AlertsApi> {
         

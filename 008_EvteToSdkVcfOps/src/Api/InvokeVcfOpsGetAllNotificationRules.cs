@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Named Invoke with the Get operation inside; ConfirmImpact High is declared here too.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAllNotificationRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAllNotificationRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationRules))]
     public class InvokeVcfOpsGetAllNotificationRules : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true, so this
     /// read-only query does not depend on ShouldProcess.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAuthSource", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAuthSource", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AuthSource))]
     public class InvokeVcfOpsGetAuthSource : OpenApiInvokeCmdlet2<AuthApi>
     {

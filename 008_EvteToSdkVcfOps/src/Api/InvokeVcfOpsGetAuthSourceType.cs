@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true for this
     /// read-only query.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAuthSourceType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAuthSourceType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AuthSourcetype))]
     public class InvokeVcfOpsGetAuthSourceType : OpenApiInvokeCmdlet2<AuthApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true, so
     /// listing source types does not depend on ShouldProcess.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAuthSourceTypes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAuthSourceTypes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AuthSourcetypes))]
     public class InvokeVcfOpsGetAuthSourceTypes : OpenApiInvokeCmdlet2<AuthApi>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true, so
     /// listing sources does not depend on ShouldProcess.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAuthSources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAuthSources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(AuthSources))]
     public class InvokeVcfOpsGetAuthSources : OpenApiInvokeCmdlet2<AuthApi>
     {

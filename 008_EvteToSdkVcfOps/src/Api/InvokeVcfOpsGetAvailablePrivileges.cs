@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// High confirm impact is declared, but SuppressShouldProcess below evaluates to true for this
     /// read-only query.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetAvailablePrivileges", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetAvailablePrivileges", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Privileges))]
     public class InvokeVcfOpsGetAvailablePrivileges : OpenApiInvokeCmdlet2<AuthApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Get certificate renewal status for a collector
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetCollectorCertificateRenewStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetCollectorCertificateRenewStatus", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CollectorCertificateRenewalStatusResponse))]
     public class InvokeVcfOpsGetCollectorCertificateRenewStatus : OpenApiInvokeCmdlet2<CollectorsApi> {
         #region ShouldProcess

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Get collectors from EvteTo Aria Operations instance
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetCollectors", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetCollectors", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Collectors))]
     public class InvokeVcfOpsGetCollectors : OpenApiInvokeCmdlet2<CollectorsApi> {
         #region ShouldProcess

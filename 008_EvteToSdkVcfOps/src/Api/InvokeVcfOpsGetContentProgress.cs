@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Reads the progress of content operations on connected servers. It writes one ContentProgress
     /// per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetContentProgress", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetContentProgress", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(ContentProgress)})]    
     public class InvokeVcfOpsGetContentProgress : OpenApiInvokeCmdlet2<ContentManagementApi> {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// A PowerShell cmdlet that calls "GetCustomGroups" API operation on the target server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetCustomGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetCustomGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Cgroups))]
     public class InvokeVcfOpsGetCustomGroups : OpenApiInvokeCmdlet2<ResourcesApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Fetches derived statistics for several resources. The confirmation level is High even though
     /// the operation only reads data.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetDTStatsOfResource",
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetDTStatsOfResource",
             ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatsOfResources))]
     public class InvokeVcfOpsGetDTStatsOfResource : OpenApiInvokeCmdlet2<ResourceApi>

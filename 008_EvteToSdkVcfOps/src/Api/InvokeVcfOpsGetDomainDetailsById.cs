@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Though this only reads data, it is declared high impact; SuppressShouldProcess below stops
     /// that from prompting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetDomainDetailsById", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetDomainDetailsById", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.VCFDomainDetails))]
     public class InvokeVcfOpsGetDomainDetailsById : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

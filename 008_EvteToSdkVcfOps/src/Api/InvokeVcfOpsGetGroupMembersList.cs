@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// ={page}&amp;pageSize={pageSize}
     /// GET using a query
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetGroupMembersList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetGroupMembersList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VidbUsers))]
     public class InvokeVcfOpsGetGroupMembersList : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi>
     {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// A PowerShell cmdlet that calls "GetGroupTypes" API operation on the target server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetGroupTypes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetGroupTypes", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GroupTypes))]
     public class InvokeVcfOpsGetGroupTypes : OpenApiInvokeCmdlet2<ResourcesApi>
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// {pageSize}
     /// GET using a query
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetGroupsList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetGroupsList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VidbGroups))]
     public class InvokeVcfOpsGetGroupsList : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi>
     {

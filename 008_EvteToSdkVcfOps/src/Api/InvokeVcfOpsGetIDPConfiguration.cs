@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// GET /idb/externalFederation/idpConfigs/{idpConfigId}
     /// GET using a model
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetIDPConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetIDPConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider))]
     public class InvokeVcfOpsGetIDPConfiguration : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi>
     {

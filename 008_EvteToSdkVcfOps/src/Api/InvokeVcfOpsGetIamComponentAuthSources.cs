@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// POST /idb/authentication/authSources/summaries
     /// POST using a query
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetIamComponentAuthSources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetIamComponentAuthSources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.IamComponentAuthSources))]
     public class InvokeVcfOpsGetIamComponentAuthSources : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi>
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// GET /idb/authorization/iamSettings
     /// GET using a model
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetIamSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetIamSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.GlobalIamSettings))]
     public class InvokeVcfOpsGetIamSettings : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi>
     {

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   /// SuppressShouldProcess below always returns true, so this read call is not meant to prompt for
   /// confirmation.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetLatestStats", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetLatestStats", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
   [OutputType(typeof(StatsOfResources))]
   public class InvokeVcfOpsGetLatestStats : OpenApiInvokeCmdlet2<ResourceApi> {
     

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// A PowerShell cmdlet that calls "GetLatestStatsOfResources" API operation on the target server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetLatestStatsOfResources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetLatestStatsOfResources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(StatsOfResources))]
     public class InvokeVcfOpsGetLatestStatsOfResources : OpenApiInvokeCmdlet2<ResourcesApi>
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Gets all maintenance schedules.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetMaintenanceSchedules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetMaintenanceSchedules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(MaintenanceSchedules))]
     public class InvokeVcfOpsGetMaintenanceSchedules : OpenApiInvokeCmdlet2<MaintenanceSchedulesApi>
     {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// A PowerShell cmdlet that calls "GetMatchingResources" API operation on the target server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetMatchingResources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetMatchingResources", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Resources))]
     public class InvokeVcfOpsGetMatchingResources : OpenApiInvokeCmdlet2<ResourcesApi>
     {

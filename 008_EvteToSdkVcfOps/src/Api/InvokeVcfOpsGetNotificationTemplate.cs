@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
     
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetNotificationTemplate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationTemplate))]
     public class InvokeVcfOpsGetNotificationTemplate : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

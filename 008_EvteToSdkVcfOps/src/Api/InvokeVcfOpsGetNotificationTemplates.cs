@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
     
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetNotificationTemplates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetNotificationTemplates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationTemplates))]
     public class InvokeVcfOpsGetNotificationTemplates : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

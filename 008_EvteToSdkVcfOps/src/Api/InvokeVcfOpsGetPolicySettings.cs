@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: GetPolicySettings
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetPolicySettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetPolicySettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicySettings))]
     public class InvokeVcfOpsGetPolicySettings : OpenApiInvokeCmdlet2<PoliciesApi>
     {

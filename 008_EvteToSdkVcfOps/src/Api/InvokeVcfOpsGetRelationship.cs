@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   /// Invoke cmdlet for the GetRelationship operation, which fetches one relationship type of a
   /// single resource. Confirmation is always suppressed through SuppressShouldProcess.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetRelationship", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetRelationship", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
   [OutputType(typeof(ResourceRelation))]
   public class InvokeVcfOpsGetRelationship : OpenApiInvokeCmdlet2<ResourceApi> {
     

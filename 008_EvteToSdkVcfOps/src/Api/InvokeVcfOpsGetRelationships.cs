@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   /// Invoke cmdlet for the GetRelationships operation, which fetches the relations of a resource.
   /// It differs from GetRelationship in that every parameter except Id is optional.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetRelationships", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetRelationships", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
   [OutputType(typeof(ResourceRelation))]
   public class InvokeVcfOpsGetRelationships : OpenApiInvokeCmdlet2<ResourceApi> {
     

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that lists generated reports, optionally filtered by name, subject, status and
     /// resource, one page per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsGetReports", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsGetReports", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(Reports)})]
     public class InvokeVcfOpsGetReports : OpenApiInvokeCmdlet2<ReportsApi>
     {

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   /// Invoke cmdlet for the GetResource operation, which fetches a single resource by Id.
   /// Confirmation is always suppressed.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetResource", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetResource", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
   [OutputType(typeof(Resource))]
   public class InvokeVcfOpsGetResource : OpenApiInvokeCmdlet2<ResourceApi> {
     

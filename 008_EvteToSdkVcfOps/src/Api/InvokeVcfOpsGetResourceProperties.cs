@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   /// Invoke cmdlet for the GetResourceProperties operation, which fetches the properties of one
   /// resource. Confirmation is always suppressed.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetResourceProperties", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetResourceProperties", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
   [OutputType(typeof(ResourceProperty))]
   public class InvokeVcfOpsGetResourceProperties : OpenApiInvokeCmdlet2<ResourceApi> {
     

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Gets the ResourceType for this adapter type, given the key for an adapter type and
     /// the key for a resource type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetResourceTypeForAdapterType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetResourceTypeForAdapterType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ResourceKind))]
     public class InvokeVcfOpsGetResourceTypeForAdapterType : OpenApiInvokeCmdlet2<AdapterKindsApi>
     {
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Gets all the ResourceType Attributes for this adapter type, given the key for an
     /// adapter type and the key for a resource type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetResourceTypePropertiesForAdapterType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetResourceTypePropertiesForAdapterType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ResourceKindAttributes))]
     public class InvokeVcfOpsGetResourceTypePropertiesForAdapterType : OpenApiInvokeCmdlet2<AdapterKindsApi>
     {
@@ -148,7 +148,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// 
     /// Get all the resourcekinds of an adapter type
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetResourceTypesForAdapterType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetResourceTypesForAdapterType", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ResourceKinds))]
     public class InvokeVcfOpsGetResourceTypesForAdapterType : OpenApiInvokeCmdlet2<AdapterKindsApi>
     {
@@ -214,7 +214,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Gets all the resources of an adapter type and resource type as paginated list of
     /// resources
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetResourcesWithAdapterAndResourceKind", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetResourcesWithAdapterAndResourceKind", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Resources))]
     public class InvokeVcfOpsGetResourcesWithAdapterAndResourceKind : OpenApiInvokeCmdlet2<AdapterKindsApi>
     {
@@ -285,7 +285,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// 
     /// Gets all the resources of an adapter type as paginated list of resources
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetResourcesWithAdapterKind", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetResourcesWithAdapterKind", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Resources))]
     public class InvokeVcfOpsGetResourcesWithAdapterKind : OpenApiInvokeCmdlet2<AdapterKindsApi>
     {

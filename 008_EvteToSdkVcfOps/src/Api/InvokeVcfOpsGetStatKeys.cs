@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   /// Invoke cmdlet for the GetStatKeys operation, which lists the stat keys of one resource.
   /// Confirmation is always suppressed.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetStatKeys", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetStatKeys", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
   [OutputType(typeof(StatKeys))]
   public class InvokeVcfOpsGetStatKeys : OpenApiInvokeCmdlet2<ResourceApi> {
     

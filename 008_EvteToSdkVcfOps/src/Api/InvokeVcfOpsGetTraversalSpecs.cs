@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Declares ConfirmImpact High, yet the override of SuppressShouldProcess below always returns
     /// true, so no confirmation prompt is raised for this read.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetTraversalSpecs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetTraversalSpecs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TraversalSpecs))]
     public class InvokeVcfOpsGetTraversalSpecs : OpenApiInvokeCmdlet2<AuthApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Declares ConfirmImpact High, yet SuppressShouldProcess below always returns true, so this
     /// read never prompts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(User))]
     public class InvokeVcfOpsGetUser : OpenApiInvokeCmdlet2<AuthApi>
     {

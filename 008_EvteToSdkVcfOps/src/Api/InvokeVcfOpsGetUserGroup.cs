@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Declares ConfirmImpact High, yet SuppressShouldProcess below always returns true, so this
     /// read never prompts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetUserGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetUserGroup", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(UserGroup))]
     public class InvokeVcfOpsGetUserGroup : OpenApiInvokeCmdlet2<AuthApi>
     {

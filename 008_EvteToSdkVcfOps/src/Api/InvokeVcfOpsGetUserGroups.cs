@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Declares ConfirmImpact High, yet SuppressShouldProcess below always returns true, so this
     /// read never prompts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetUserGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetUserGroups", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(UserGroups))]
     public class InvokeVcfOpsGetUserGroups : OpenApiInvokeCmdlet2<AuthApi>
     {

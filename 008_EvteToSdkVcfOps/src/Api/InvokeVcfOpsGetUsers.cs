@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Declares ConfirmImpact High, yet SuppressShouldProcess below always returns true, so this
     /// read never prompts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetUsers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetUsers", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(UserList))]
     public class InvokeVcfOpsGetUsers : OpenApiInvokeCmdlet2<AuthApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Declares ConfirmImpact High, yet SuppressShouldProcess below always returns true, so this
     /// parameterless read never prompts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetVIDBWellKnownURL", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetVIDBWellKnownURL", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(WellKnownURL))]
     public class InvokeVcfOpsGetVIDBWellKnownURL : OpenApiInvokeCmdlet2<AuthApi>
     {

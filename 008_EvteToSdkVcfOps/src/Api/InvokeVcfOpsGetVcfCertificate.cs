@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// TAGS: Fleet-Certificate-Management, VCF-Certificates
     /// DESCRIPTION: Gets the certificate details of the specified certificate ID.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetVcfCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetVcfCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(VcfCertificate))]
     public class InvokeVcfOpsGetVcfCertificate : OpenApiInvokeCmdlet2<FleetCertificateManagementApi>
     {

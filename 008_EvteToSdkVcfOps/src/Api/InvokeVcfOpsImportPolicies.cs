@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: ImportPolicies
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsImportPolicies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsImportPolicies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyUpdateOutcome))]
     public class InvokeVcfOpsImportPolicies : OpenApiInvokeCmdlet2<PoliciesApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// declared with high confirm impact because it changes server state.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsImportUsers",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
    /// Declares ConfirmImpact High, so PowerShell's default $ConfirmPreference of High would prompt
    /// before this runs.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "VcfOpsIncludeRightsizingVMs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsIncludeRightsizingVMs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(new[] { typeof(void) })]
    public class InvokeVcfOpsIncludeRightsizingVMs : OpenApiInvokeCmdlet2<OptimizationApi>
    {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Perform an operation on alerts
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsModifyAlerts", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsModifyAlerts", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
     [OutputType(typeof(Alerts))]
     public class InvokeVcfOpsModifyAlerts : OpenApiInvokeCmdlet2<AlertsApi> {
         

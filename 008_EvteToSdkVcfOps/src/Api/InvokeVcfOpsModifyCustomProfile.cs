@@ -20,7 +20,7 @@ using System.Management.Automation;
 /// Operation's SDK methods<br/>
 /// <ul><li>modifyCustomProfile</li></ul>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "VcfOpsModifyCustomProfile",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "VcfOpsModifyCustomProfile",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(CustomProfile))]
 public class InvokeVcfOpsModifyCustomProfile: OpenApiInvokeCmdlet2<ResourcesApi>
 {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that sends a changed Scope to the server with PUT and writes the Scope returned.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsModifyScope",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that sends a changed User to the server with PUT and writes the User returned.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsModifyUser",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

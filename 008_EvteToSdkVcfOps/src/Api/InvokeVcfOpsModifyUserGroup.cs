@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// OutputType void.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsModifyUserGroup",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

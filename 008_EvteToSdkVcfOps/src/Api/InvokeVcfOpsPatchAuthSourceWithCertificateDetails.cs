@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// AuthSource returned.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsPatchAuthSourceWithCertificateDetails",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
    /// Sends a partial update, whereas the Put cmdlet sends the whole configuration. Both share the
    /// same model type.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "VcfOpsPatchDCOptimizationConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsPatchDCOptimizationConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.DCOptimizationConfiguration) })]
    public class InvokeVcfOpsPatchDCOptimizationConfiguration : OpenApiInvokeCmdlet2<OptimizationApi>
    {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: PatchPolicySettings
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsPatchPolicySettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsPatchPolicySettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsPatchPolicySettings : OpenApiInvokeCmdlet2<PoliciesApi>
     {

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// </para>
     /// 
     /// </example>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsPushEvent", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsPushEvent", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsPushEvent : OpenApiInvokeCmdlet2<BindingApi.EventsApi>

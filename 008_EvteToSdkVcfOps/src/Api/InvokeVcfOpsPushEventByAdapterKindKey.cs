@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// </para>
     /// 
     /// </example>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsPushEventByAdapterKindKey", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsPushEventByAdapterKindKey", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsPushEventByAdapterKindKey : OpenApiInvokeCmdlet2<BindingApi.EventsApi>

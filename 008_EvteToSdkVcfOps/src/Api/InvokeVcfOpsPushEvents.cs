@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// </para>
     /// 
     /// </example>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsPushEvents", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsPushEvents", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsPushEvents : OpenApiInvokeCmdlet2<BindingApi.EventsApi>

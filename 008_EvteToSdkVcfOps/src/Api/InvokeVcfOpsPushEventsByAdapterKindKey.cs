@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// </para>
     /// 
     /// </example>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsPushEventsByAdapterKindKey", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsPushEventsByAdapterKindKey", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsPushEventsByAdapterKindKey : OpenApiInvokeCmdlet2<BindingApi.EventsApi>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
    /// Sends the whole configuration, whereas the Patch cmdlet applies a partial update. Both share
    /// the same model type.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "VcfOpsPutDCOptimizationConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsPutDCOptimizationConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.DCOptimizationConfiguration) })]
    public class InvokeVcfOpsPutDCOptimizationConfiguration : OpenApiInvokeCmdlet2<OptimizationApi>
    {

@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// </para>
     /// 
     /// </example>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsQueryAffectedObjects", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsQueryAffectedObjects", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(BindingModel.AffectedObjectsResponse))]
     public class InvokeVcfOpsQueryAffectedObjects : OpenApiInvokeCmdlet2<BindingApi.FindingsApi>

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Query the alerts matching a specified filter
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsQueryAlert", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsQueryAlert", SupportsShouldProcess = true, ConfirmImpact= ConfirmImpact.High)]
     [OutputType(typeof(Alerts))]
     public class InvokeVcfOpsQueryAlert : OpenApiInvokeCmdlet2<AlertsApi> {
         

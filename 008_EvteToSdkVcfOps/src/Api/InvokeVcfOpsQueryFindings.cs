@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// TAGS: Security Monitoring
     /// DESCRIPTION: Queries the findings with matching criteria.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsQueryFindings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsQueryFindings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Medium)]
     [OutputType(typeof(AuditFindingsResponse))]
     public class InvokeVcfOpsQueryFindings : OpenApiInvokeCmdlet2<FindingsApi>
     {

@@ -20,7 +20,7 @@ using System.Management.Automation;
 /// Operation's SDK methods<br/>
 /// <ul><li>queryLatestPropertiesOfResources</li></ul>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "VcfOpsQueryLatestPropertiesOfResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "VcfOpsQueryLatestPropertiesOfResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(ResourcesPropertyContents))]
 public class InvokeVcfOpsQueryLatestPropertiesOfResources: OpenApiInvokeCmdlet2<ResourcesApi>
 {

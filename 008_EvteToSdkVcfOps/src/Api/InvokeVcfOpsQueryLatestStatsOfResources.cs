@@ -20,7 +20,7 @@ using System.Management.Automation;
 /// Operation's SDK methods<br/>
 /// <ul><li>queryLatestStatsOfResources</li></ul>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "VcfOpsQueryLatestStatsOfResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "VcfOpsQueryLatestStatsOfResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(StatsOfResources))]
 public class InvokeVcfOpsQueryLatestStatsOfResources: OpenApiInvokeCmdlet2<ResourcesApi>
 {

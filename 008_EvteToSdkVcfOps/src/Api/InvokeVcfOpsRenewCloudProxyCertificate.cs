@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Cloud Proxy certificate renewal
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsRenewCloudProxyCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsRenewCloudProxyCertificate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CertificateRenewalResponse))]
     public class InvokeVcfOpsRenewCloudProxyCertificate : OpenApiInvokeCmdlet2<CollectorsApi> {
         #region ShouldProcess

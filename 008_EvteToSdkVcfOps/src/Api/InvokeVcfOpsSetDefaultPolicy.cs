@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: SetDefaultPolicy
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsSetDefaultPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsSetDefaultPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsSetDefaultPolicy : OpenApiInvokeCmdlet2<PoliciesApi>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
    using System.Collections.Generic;
    using EvteTo.Binding.OpenApi.Client;
 
-   [Cmdlet(VerbsCommon.Invoke, "VcfOpsSetPlacementSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsSetPlacementSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.WorkloadPlacementSettings) })]
    public class InvokeVcfOpsSetPlacementSettings : OpenApiInvokeCmdlet2<OptimizationApi>
    {

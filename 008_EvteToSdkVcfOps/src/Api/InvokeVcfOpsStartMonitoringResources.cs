@@ -20,7 +20,7 @@ using System.Management.Automation;
 /// Operation's SDK methods<br/>
 /// <ul><li>startMonitoringResources</li></ul>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "VcfOpsStartMonitoringResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "VcfOpsStartMonitoringResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
 public class InvokeVcfOpsStartMonitoringResources: OpenApiInvokeCmdlet2<ResourcesApi>
 {

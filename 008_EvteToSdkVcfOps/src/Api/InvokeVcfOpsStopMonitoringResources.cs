@@ -20,7 +20,7 @@ using System.Management.Automation;
 /// Operation's SDK methods<br/>
 /// <ul><li>stopMonitoringResources</li></ul>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "VcfOpsStopMonitoringResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "VcfOpsStopMonitoringResources",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
 public class InvokeVcfOpsStopMonitoringResources: OpenApiInvokeCmdlet2<ResourcesApi>
 {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: UnassignPolicy
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsUnassignPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUnassignPolicy", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyAssociationsUpdateResult))]
     public class InvokeVcfOpsUnassignPolicy : OpenApiInvokeCmdlet2<PoliciesApi>
     {

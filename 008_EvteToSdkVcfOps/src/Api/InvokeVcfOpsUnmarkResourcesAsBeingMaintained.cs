@@ -20,7 +20,7 @@ using System.Management.Automation;
 /// Operation's SDK methods<br/>
 /// <ul><li>unmarkResourcesAsBeingMaintained</li></ul>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "VcfOpsUnmarkResourcesAsBeingMaintained",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUnmarkResourcesAsBeingMaintained",SupportsShouldProcess = true,ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
 public class InvokeVcfOpsUnmarkResourcesAsBeingMaintained: OpenApiInvokeCmdlet2<ResourcesApi>
 {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// PowerShell asks for confirmation under the default preference, unless -Confirm:$false is
     /// given.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsUpdateComponentRole", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateComponentRole", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(IamTaskDetails))]
     public class InvokeVcfOpsUpdateComponentRole : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi> {
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Cmdlet that replaces a federated identity provider configuration on the server. Its high
     /// confirm impact means PowerShell prompts before the change under default preferences.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsUpdateIDPConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateIDPConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FederatedIdentityProvider))]
     public class InvokeVcfOpsUpdateIDPConfiguration : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi> {
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Cmdlet that writes global IAM settings to the server. It prompts for confirmation by default
     /// because ConfirmImpact is High.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsUpdateIamSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateIamSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(GlobalIamSettings))]
     public class InvokeVcfOpsUpdateIamSettings : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi> {
         /// <summary>

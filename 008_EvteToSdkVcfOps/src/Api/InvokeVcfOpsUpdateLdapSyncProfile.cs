@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Cmdlet that updates the sync profile of one directory under one identity provider
     /// configuration. It asks for confirmation by default because the impact is High.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsUpdateLdapSyncProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateLdapSyncProfile", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LdapSyncProfile))]
     public class InvokeVcfOpsUpdateLdapSyncProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi> {
         /// <summary>

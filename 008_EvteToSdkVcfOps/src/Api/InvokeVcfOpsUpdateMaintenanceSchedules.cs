@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Update maintenance schedule
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsUpdateMaintenanceSchedules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateMaintenanceSchedules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsUpdateMaintenanceSchedules : OpenApiInvokeCmdlet2<MaintenanceSchedulesApi>
     {

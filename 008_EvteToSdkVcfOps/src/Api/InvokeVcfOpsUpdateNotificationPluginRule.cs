@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
     
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsUpdateNotificationPluginRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateNotificationPluginRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationRule))]
     public class InvokeVcfOpsUpdateNotificationPluginRule : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

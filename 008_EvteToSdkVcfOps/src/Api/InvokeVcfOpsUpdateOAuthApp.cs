@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Cmdlet that updates an OAuth app within an SSO realm. It prompts for confirmation by default
     /// because ConfirmImpact is High.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfOpsUpdateOAuthApp", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdateOAuthApp", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OAuthApp))]
     public class InvokeVcfOpsUpdateOAuthApp : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi> {
         /// <summary>

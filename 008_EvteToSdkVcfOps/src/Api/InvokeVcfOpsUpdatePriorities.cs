@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: UpdatePriorities
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsUpdatePriorities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsUpdatePriorities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsUpdatePriorities : OpenApiInvokeCmdlet2<PoliciesApi>
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that replaces the report schedule with the given Id by the supplied body, returning
     /// the updated schedule.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfOpsUpdateReportSchedule", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfOpsUpdateReportSchedule", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(ReportSchedule)})]
     public class InvokeVcfOpsUpdateReportSchedule : OpenApiInvokeCmdlet2<ReportsApi>
     {

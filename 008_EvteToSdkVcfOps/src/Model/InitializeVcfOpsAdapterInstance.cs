@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// it to the pipeline, or reports every validation error and stops. Only ResourceKey is
     /// mandatory; every other property is copied only when the caller supplied it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsadapterinstance", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsadapterinstance", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AdapterInstance))]
     public class InitializeVcfOpsAdapterInstance: PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an AdditionalRate from the optional Rate and UsageLowerBound. With neither given, the
     /// object keeps its own defaults and is still validated and emitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsadditionalrate", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsadditionalrate", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AdditionalRate))]
     public class InitializeVcfOpsAdditionalRate: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an AffectedObjectsFilter, typically piped into Initialize-VcfOpsAffectedObjectsQuery.
     /// Both properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsAffectedObjectsFilter", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsAffectedObjectsFilter", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AffectedObjectsFilter))]
     public class InitializeVcfOpsAffectedObjectsFilter: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// pipeline, in which case ProcessRecord runs once per piped filter and emits one query for
     /// each.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsAffectedObjectsQuery", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsAffectedObjectsQuery", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AffectedObjectsQuery))]
     public class InitializeVcfOpsAffectedObjectsQuery: PSCmdlet
     {

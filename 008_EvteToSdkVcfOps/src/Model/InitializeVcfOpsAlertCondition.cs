@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an AlertCondition. Condition and Severity are mandatory, and the optional cycle
     /// counts and Id are copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsalertcondition", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsalertcondition", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AlertCondition))]
     public class InitializeVcfOpsAlertCondition: PSCmdlet
     {

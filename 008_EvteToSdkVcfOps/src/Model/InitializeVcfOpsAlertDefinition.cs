@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an AlertDefinition. AdapterKindKey, Name, ResourceKindKey and States must be bound,
     /// and the other properties are copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsalertdefinition", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsalertdefinition", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AlertDefinition))]
     public class InitializeVcfOpsAlertDefinition: PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an AlertDefinitionImpact. Both Detail and ImpactType are mandatory, so their
     /// Specified flags are always set whenever ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsalertdefinitionimpact", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsalertdefinitionimpact", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AlertDefinitionImpact))]
     public class InitializeVcfOpsAlertDefinitionImpact: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an AlertDefinitionQuery from three optional string lists. With none given, an empty
     /// query object is emitted, provided it validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsalertdefinitionquery", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsalertdefinitionquery", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.AlertDefinitionQuery))]
     public class InitializeVcfOpsAlertDefinitionQuery: PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// pipeline only when validation reports no problems.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfOpsalertdefinitionstate",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// passes validation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfOpsalertnotecontent",
         ConfirmImpact = ConfirmImpact.None
     )]

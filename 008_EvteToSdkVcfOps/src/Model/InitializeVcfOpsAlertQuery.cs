@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// a call with no arguments yields a model with nothing set, subject to validation.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfOpsalertquery",
         ConfirmImpact = ConfirmImpact.None
     )]

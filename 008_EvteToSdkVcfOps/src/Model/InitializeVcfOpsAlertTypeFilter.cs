@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// be omitted.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfOpsAlertTypeFilter",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// output is used for the alert query's AlertTypeSubtype list.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfOpsAlertTypeMapping",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds CertificateReplaceData from a mandatory CA type and an optional certificate chain.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsCertificateReplaceData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsCertificateReplaceData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.CertificateReplaceData))]
     public class InitializeVcfOpsCertificateReplaceData: PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.ChargebackReportSchedule object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpschargebackreportschedule")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpschargebackreportschedule")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ChargebackReportSchedule) })]
     public class InitializeVcfOpsChargebackReportSchedule : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.ClientTokenFilters object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsClientTokenFilters")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsClientTokenFilters")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ClientTokenFilters) })]
     public class InitializeVcfOpsClientTokenFilters : PSCmdlet
     {

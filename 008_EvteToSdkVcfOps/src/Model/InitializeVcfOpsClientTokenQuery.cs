@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.ClientTokenQuery object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsClientTokenQuery")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsClientTokenQuery")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ClientTokenQuery) })]
     public class InitializeVcfOpsClientTokenQuery : PSCmdlet
     {

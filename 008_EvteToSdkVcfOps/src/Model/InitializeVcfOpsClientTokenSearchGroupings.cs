@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.ClientTokenSearchGroupings object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsClientTokenSearchGroupings")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsClientTokenSearchGroupings")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ClientTokenSearchGroupings) })]
     public class InitializeVcfOpsClientTokenSearchGroupings : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.ClientTokenSearchTerm object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsClientTokenSearchTerm")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsClientTokenSearchTerm")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ClientTokenSearchTerm) })]
     public class InitializeVcfOpsClientTokenSearchTerm : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsCloudAccountIntegration")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsCloudAccountIntegration")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.CloudAccountIntegration) })]
     public class InitializeVcfOpsCloudAccountIntegration : PSCmdlet
     {

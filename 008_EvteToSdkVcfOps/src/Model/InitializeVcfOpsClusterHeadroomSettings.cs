@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.ClusterHeadroomSettings object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsclusterheadroomsettings")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsclusterheadroomsettings")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ClusterHeadroomSettings) })]
     public class InitializeVcfOpsClusterHeadroomSettings : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Instantiate a EvteTo.Bindings.Vcf.Ops.Model.CollectorGroup object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscollectorgroup")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscollectorgroup")]
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.CollectorGroup) })]
     public class InitializeVcfOpsCollectorGroup : PSCmdlet
     {

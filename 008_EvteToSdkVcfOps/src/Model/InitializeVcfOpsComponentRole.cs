@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.ComponentRole object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.ComponentRole))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsComponentRole", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsComponentRole", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsComponentRole : PSCmdlet
     {
         

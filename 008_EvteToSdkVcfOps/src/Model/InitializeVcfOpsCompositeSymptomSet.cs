@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.CompositeSymptomSet object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.CompositeSymptomSet))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscompositesymptomset", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscompositesymptomset", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsCompositeSymptomSet : PSCmdlet
     {
         

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.Condition object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.Condition))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscondition", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsCondition : PSCmdlet
     {
         

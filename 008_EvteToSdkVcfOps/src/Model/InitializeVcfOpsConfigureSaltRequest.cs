@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.ConfigureSaltRequest object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.ConfigureSaltRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsConfigureSaltRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsConfigureSaltRequest", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsConfigureSaltRequest : PSCmdlet
     {
         

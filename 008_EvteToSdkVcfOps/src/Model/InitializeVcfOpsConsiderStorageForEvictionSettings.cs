@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.ConsiderStorageForEvictionSettings object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.ConsiderStorageForEvictionSettings))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsconsiderstorageforevictionsettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsconsiderstorageforevictionsettings", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsConsiderStorageForEvictionSettings : PSCmdlet
     {
         

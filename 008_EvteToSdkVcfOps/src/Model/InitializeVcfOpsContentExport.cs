@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.ContentExport object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.ContentExport))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscontentexport", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscontentexport", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsContentExport : PSCmdlet
     {
         

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.CostBasicChargesSettings object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.CostBasicChargesSettings))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscostbasicchargessettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscostbasicchargessettings", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsCostBasicChargesSettings : PSCmdlet
     {
         /// <summary>

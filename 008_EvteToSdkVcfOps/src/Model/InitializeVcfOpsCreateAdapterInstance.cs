@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.CreateAdapterInstance object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.CreateAdapterInstance))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscreateadapterinstance", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscreateadapterinstance", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsCreateAdapterInstance : PSCmdlet
     {
         

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.Credential object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.Credential))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscredential", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscredential", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsCredential : PSCmdlet
     {
         

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.CredentialParams object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.CredentialParams))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscredentialparams", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscredentialparams", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsCredentialParams : PSCmdlet
     {
         

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsCustomRoleProvisionDetails [-Components &lt;ProvisionedComponent[]&gt;] [-Summary &lt;StatusSummary&gt;] -VcfInstanceId &lt;Guid&gt;</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsCustomRoleProvisionDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsCustomRoleProvisionDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.CustomRoleProvisionDetails))]
     public class InitializeVcfOpsCustomRoleProvisionDetails :  PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsDCOptimizationConfiguration [-Reclaim &lt;ResourceTag[]&gt;] [-Rightsizing &lt;ResourceTag[]&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsDCOptimizationConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsDCOptimizationConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DCOptimizationConfiguration))]
     public class InitializeVcfOpsDCOptimizationConfiguration :  PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsDTcondition [-Type &lt;String&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsDTcondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsDTcondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DTCondition))]
     public class InitializeVcfOpsDTCondition :  PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsDTSMcondition [-Type &lt;String&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsDTSMcondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsDTSMcondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DTSMCondition))]
     public class InitializeVcfOpsDTSMCondition :  PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsdaterange -VarEnd &lt;long&gt; -Start &lt;long&gt;</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsdaterange", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsdaterange", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DateRange))]
     public class InitializeVcfOpsDateRange :  PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsDomainController [-Certificate &lt;String&gt;] [-CertificateName &lt;String&gt;] -VarHost &lt;String&gt; [-Port &lt;Int32&gt;] -Protocol {ldap | ldaps}</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsDomainController", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsDomainController", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DomainController))]
     public class InitializeVcfOpsDomainController :  PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsdtstatquery [-Begin &lt;long&gt;] [-VarEnd &lt;long&gt;] -ResourceIds &lt;Guid[]&gt; [-ShowSmooth &lt;Boolean&gt;] [-SmoothFactor &lt;Double&gt;] -StatKeys &lt;String[]&gt;</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsdtstatquery", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsdtstatquery", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DtStatQuery))]
     public class InitializeVcfOpsDtStatQuery :  PSCmdlet
     {

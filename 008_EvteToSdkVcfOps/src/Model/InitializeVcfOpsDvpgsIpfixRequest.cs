@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsDvpgsIpfixRequest [-DvsKey &lt;String&gt;] [-EnableForDvpgs &lt;String&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsDvpgsIpfixRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsDvpgsIpfixRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DvpgsIpfixRequest))]
     public class InitializeVcfOpsDvpgsIpfixRequest :  PSCmdlet
     {

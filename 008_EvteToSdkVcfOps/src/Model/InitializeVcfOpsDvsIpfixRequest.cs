@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsDvsIpfixRequest [-DisableAll &lt;Boolean&gt;] [-DisableForDvs &lt;String&gt;] [-DvpgsIpfixRequest &lt;DvpgsIpfixRequest[]&gt;] [-EnableAll &lt;Boolean&gt;] [-EnableForDvs &lt;String&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsDvsIpfixRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsDvsIpfixRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DvsIpfixRequest))]
     public class InitializeVcfOpsDvsIpfixRequest :  PSCmdlet
     {

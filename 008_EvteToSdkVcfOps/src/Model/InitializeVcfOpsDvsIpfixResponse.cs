@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <example>
     ///   <code> PS C:\> Initialize-VcfOpsDvsIpfixResponse [-IpfixDisabledFor &lt;String&gt;] [-IpfixDisablingFailed &lt;String&gt;] [-IpfixEnabledFor &lt;String&gt;] [-IpfixEnablingFailed &lt;String&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsDvsIpfixResponse", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsDvsIpfixResponse", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.DvsIpfixResponse))]
     public class InitializeVcfOpsDvsIpfixResponse :  PSCmdlet
     {

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="link">Add-VcfOpsEmailServerBatch</para>
     /// <para type="link">Add-VcfOpsEmailServerBatchAsync</para>
     /// <para type="link">Add-VcfOpsEmailServerBatchTask</para>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsemailformattingtemplate", ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsemailformattingtemplate", ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.EmailFormattingTemplate))]
     public class InitializeVcfOpsEmailFormattingTemplate : PSCmdlet
     {

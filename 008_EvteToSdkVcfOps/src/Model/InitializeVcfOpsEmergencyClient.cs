@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="link">Add-VcfOpsRealm</para>
     /// <para type="link">Add-VcfOpsRealmTask</para>
     /// <para type="link">Add-VcfOpsRealmAsync</para>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsEmergencyClient", ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsEmergencyClient", ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.EmergencyClient))]
     public class InitializeVcfOpsEmergencyClient : PSCmdlet
     {

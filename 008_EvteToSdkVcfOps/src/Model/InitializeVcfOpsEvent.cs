@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="link">Add-VcfOpsEventBatchAsync</para>
     /// <para type="link">Add-VcfOpsEventBatch</para>
     /// <para type="link">Add-VcfOpsEventBatchTask</para>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsEvent", ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsEvent", ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.Event))]
     public class InitializeVcfOpsEvent : PSCmdlet
     {

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="link">Add-VcfOpsEventBatch</para>
     /// <para type="link">Add-VcfOpsEventBatchAsync</para>
     /// <para type="link">Add-VcfOpsEventBatchTask</para>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsevents", ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsevents", ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.Events))]
     public class InitializeVcfOpsEvents : PSCmdlet
     {

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// 
     /// <para type="link">Add-VcfOpsApiExchangeTask</para>
     /// <para type="link">Add-VcfOpsApiExchangeAsync</para>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsextension", ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsextension", ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.Extension))]
     public class InitializeVcfOpsExtension : PSCmdlet
     {

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="link">Add-VcfOpsCredential</para>
     /// <para type="link">Add-VcfOpsCredentialAsync</para>
     /// <para type="link">Add-VcfOpsCredentialTask</para>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsfaultcondition", ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsfaultcondition", ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.FaultCondition))]
     public class InitializeVcfOpsFaultCondition : PSCmdlet
     {

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="link">Add-VcfOpsRealm</para>
     /// <para type="link">Add-VcfOpsRealmAsync</para>
     /// <para type="link">Add-VcfOpsRealmTask</para>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsFederatedIdentityProvider", ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsFederatedIdentityProvider", ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.FederatedIdentityProvider))]
     public class InitializeVcfOpsFederatedIdentityProvider : PSCmdlet
     {

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds a FindingsFilter from the supplied parameters. Only parameters actually bound are
     /// copied, so unset ones keep the model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsFindingsFilter")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsFindingsFilter")]
     [OutputType(typeof(VMwOMO.FindingsFilter))]
     public class InitializeVcfOpsFindingsFilter : PSCmdlet {
         private System.Collections.Generic.List<string> _AdapterKinds;

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps a FindingsFilter in a FindingsQuery. The filter can come from the pipeline, so it can
     /// be chained after Initialize-VcfOpsFindingsFilter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsFindingsQuery")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsFindingsQuery")]
     [OutputType(typeof(VMwOMO.FindingsQuery))]
     public class InitializeVcfOpsFindingsQuery : PSCmdlet {
         private VMwOMO.FindingsFilter _Filter;

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds a FixCostRate. Omitted parameters are left unset on the model and are checked only by
     /// its Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsfixcostrate")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsfixcostrate")]
     [OutputType(typeof(VMwOMO.FixCostRate))]
     public class InitializeVcfOpsFixCostRate : PSCmdlet {
         private VMwOMO.BasicRate.ChargePeriodEnum _ChargePeriod;

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds a FormattingTemplate with an optional Type. Any checks on the value belong to the
     /// model's Validate, whose failures are reported as errors before the command fails.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsformattingtemplate")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsformattingtemplate")]
     [OutputType(typeof(VMwOMO.FormattingTemplate))]
     public class InitializeVcfOpsFormattingTemplate : PSCmdlet {
         private string _Type;

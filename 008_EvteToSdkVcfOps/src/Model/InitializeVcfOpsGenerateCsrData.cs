@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Pairs a certificate id with a CSR spec. Both parameters are mandatory, so PowerShell rejects
     /// the call before ProcessRecord if either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsGenerateCsrData")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsGenerateCsrData")]
     [OutputType(typeof(VMwOMO.GenerateCsrData))]
     public class InitializeVcfOpsGenerateCsrData : PSCmdlet {
         private System.Guid _CertificateId;

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds a GenerateCsrSpec. KeySize, OrgUnit and Organization are mandatory at binding time;
     /// every other field is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsGenerateCsrSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsGenerateCsrSpec")]
     [OutputType(typeof(VMwOMO.GenerateCsrSpec))]
     public class InitializeVcfOpsGenerateCsrSpec : PSCmdlet {
         private string _CommonName;

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds a GeoLocation. Both coordinates are mandatory, so an omitted value can never silently
     /// become 0.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsgeolocation")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsgeolocation")]
     [OutputType(typeof(VMwOMO.GeoLocation))]
     public class InitializeVcfOpsGeoLocation : PSCmdlet {
         private double _Latitude;

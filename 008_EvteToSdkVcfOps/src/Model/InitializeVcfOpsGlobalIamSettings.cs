@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Builds GlobalIamSettings. All fields except JitInactiveUserTtl are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsGlobalIamSettings")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsGlobalIamSettings")]
     [OutputType(typeof(VMwOMO.GlobalIamSettings))]
     public class InitializeVcfOpsGlobalIamSettings : PSCmdlet {
         private int _AccessTokenTtl;

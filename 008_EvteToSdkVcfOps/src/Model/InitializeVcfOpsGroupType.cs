@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Builds a GroupType. Key and Name must both be bound before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsgrouptype")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsgrouptype")]
     [OutputType(typeof(VMwOMO.GroupType))]
     public class InitializeVcfOpsGroupType : PSCmdlet {
         private string _Key;

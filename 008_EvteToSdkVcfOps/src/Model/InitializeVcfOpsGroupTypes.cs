@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Wraps a list of GroupType objects in a GroupTypes container.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsgrouptypes")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsgrouptypes")]
     [OutputType(typeof(VMwOMO.GroupTypes))]
     public class InitializeVcfOpsGroupTypes : PSCmdlet {
         private System.Collections.Generic.List<VMwOMO.GroupType> __GroupTypes;

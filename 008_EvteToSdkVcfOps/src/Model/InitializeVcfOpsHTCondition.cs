@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.HTCondition"/>.<br/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsHTcondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsHTcondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.HTCondition))]
     public partial class InitializeVcfOpsHTCondition : PSCmdlet
     {

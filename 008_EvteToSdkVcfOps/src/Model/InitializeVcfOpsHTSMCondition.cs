@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.HTSMCondition"/>.<br/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsHTSMcondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsHTSMcondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.HTSMCondition))]
     public partial class InitializeVcfOpsHTSMCondition : PSCmdlet
     {

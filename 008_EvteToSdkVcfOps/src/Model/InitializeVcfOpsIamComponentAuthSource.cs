@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// However, we need a new value for the auth source type so this needs to instantiated when
     /// included in a request to call setAuthSource in case of add_component.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsIamComponentAuthSource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsIamComponentAuthSource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.IamComponentAuthSource))]
     public partial class InitializeVcfOpsIamComponentAuthSource : PSCmdlet
     {

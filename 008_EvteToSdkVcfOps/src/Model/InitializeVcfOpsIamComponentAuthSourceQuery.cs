@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Response to call to get list of registered component authentication sources (vcops
     /// inteernal api)
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsIamComponentAuthSourceQuery", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsIamComponentAuthSourceQuery", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.IamComponentAuthSourceQuery))]
     public partial class InitializeVcfOpsIamComponentAuthSourceQuery : PSCmdlet
     {

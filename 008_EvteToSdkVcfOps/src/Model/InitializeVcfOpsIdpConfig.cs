@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.IdpConfig"/>.<br/>
     /// External Idp configuration such as SAML, OIDC
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsIdpConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsIdpConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.IdpConfig))]
     public partial class InitializeVcfOpsIdpConfig : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.IdpDirectory"/>.<br/>
     /// Identity Provider directory information
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsIdpDirectory", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsIdpDirectory", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.IdpDirectory))]
     public partial class InitializeVcfOpsIdpDirectory : PSCmdlet
     {

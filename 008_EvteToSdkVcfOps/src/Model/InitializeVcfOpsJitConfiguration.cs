@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.JitConfiguration"/>.<br/>
     /// JIT Provisioning Configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsJitConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsJitConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.JitConfiguration))]
     public partial class InitializeVcfOpsJitConfiguration : PSCmdlet
     {

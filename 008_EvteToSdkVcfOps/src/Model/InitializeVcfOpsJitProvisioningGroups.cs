@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.JitProvisioningGroups"/>.<br/>
     /// User group for JIT Provisioning
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsJitProvisioningGroups", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsJitProvisioningGroups", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.JitProvisioningGroups))]
     public partial class InitializeVcfOpsJitProvisioningGroups : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.KeyValue"/>.<br/>
     /// Either key-value pair, each being a string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpskeyvalue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpskeyvalue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.KeyValue))]
     public partial class InitializeVcfOpsKeyValue : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.LatestStatQuery"/>.<br/>
     /// Specifies the content of the body of the request.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpslateststatquery", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpslateststatquery", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.LatestStatQuery))]
     public partial class InitializeVcfOpsLatestStatQuery : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogsQueryConfig instance.</para>
     /// <para type="description">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogsQueryConfig instance.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsLogsQueryConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsLogsQueryConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsVcfOps.Model.LogsQueryConfig))]
     public class InitializeVcfOpsLogsQueryConfig : PSCmdlet
     {

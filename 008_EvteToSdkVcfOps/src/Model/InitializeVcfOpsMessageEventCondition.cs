@@ -12,7 +12,7 @@ using EvteTo.Sdk.Vcf.Ops.Model;
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
     /// <summary> <para type="synopsis">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.MessageEventCondition.</para> <para type="description">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.MessageEventCondition.</para> </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfOpsmessageeventcondition", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfOpsmessageeventcondition", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.MessageEventCondition))]
     public class InitializeVcfOpsMessageEventCondition : System.Management.Automation.PSCmdlet
     {

@@ -12,7 +12,7 @@ using EvteTo.Sdk.Vcf.Ops.Model;
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
     /// <summary> <para type="synopsis">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.MetricEventCondition.</para> <para type="description">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.MetricEventCondition.</para> </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfOpsmetriceventcondition", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfOpsmetriceventcondition", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.MetricEventCondition))]
     public class InitializeVcfOpsMetricEventCondition : System.Management.Automation.PSCmdlet
     {

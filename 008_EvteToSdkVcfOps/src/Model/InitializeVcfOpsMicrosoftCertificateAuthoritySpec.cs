@@ -12,7 +12,7 @@ using EvteTo.Sdk.Vcf.Ops.Model;
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
     /// <summary> <para type="synopsis">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.MicrosoftCertificateAuthoritySpec.</para> <para type="description">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.MicrosoftCertificateAuthoritySpec.</para> </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfOpsMicrosoftCertificateAuthoritySpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfOpsMicrosoftCertificateAuthoritySpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.MicrosoftCertificateAuthoritySpec))]
     public class InitializeVcfOpsMicrosoftCertificateAuthoritySpec : System.Management.Automation.PSCmdlet
     {

@@ -12,7 +12,7 @@ using EvteTo.Sdk.Vcf.Ops.Model;
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
     /// <summary> <para type="synopsis">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.NSXTIntegration.</para> <para type="description">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.NSXTIntegration.</para> </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfOpsNSXTIntegration", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfOpsNSXTIntegration", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.NSXTIntegration))]
     public class InitializeVcfOpsNSXTIntegration : System.Management.Automation.PSCmdlet
     {

@@ -12,7 +12,7 @@ using EvteTo.Sdk.Vcf.Ops.Model;
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
     /// <summary> <para type="synopsis">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.NamedChargedPowerStateRate.</para> <para type="description">Creates an object of type VVMware.Bindings.Vcf.Ops/EvteTo.Bindings.Vcf.Ops.Model.NamedChargedPowerStateRate.</para> </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfOpsnamedchargedpowerstaterate", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfOpsnamedchargedpowerstaterate", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.NamedChargedPowerStateRate))]
     public class InitializeVcfOpsNamedChargedPowerStateRate : System.Management.Automation.PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds an OidcJitConfiguration from whichever optional parameters were bound, validates it,
     /// and writes it to the pipeline only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOidcJitConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOidcJitConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OidcJitConfiguration))]
     public class InitializeVcfOpsOidcJitConfiguration : PSCmdlet
     {        

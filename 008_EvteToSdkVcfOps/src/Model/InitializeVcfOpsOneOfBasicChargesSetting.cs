@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps exactly one charges-settings variant in a OneOfBasicChargesSetting; the parameter sets
     /// make the two inputs mutually exclusive.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOneOfBasicChargesSetting", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOneOfBasicChargesSetting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OneOfBasicChargesSetting))]
     public class InitializeVcfOpsOneOfBasicChargesSetting : PSCmdlet
     {        

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps exactly one of eleven condition types in a OneOfCondition; each type has its own
     /// parameter set, so only one can be bound per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOneOfCondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOneOfCondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OneOfCondition))]
     public class InitializeVcfOpsOneOfCondition : PSCmdlet
     {        

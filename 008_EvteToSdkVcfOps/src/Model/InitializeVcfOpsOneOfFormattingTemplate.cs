@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps either an email formatting template or a webhook template in a
     /// OneOfFormattingTemplate; the two parameter sets keep them mutually exclusive.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOneOfFormattingTemplate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOneOfFormattingTemplate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OneOfFormattingTemplate))]
     public class InitializeVcfOpsOneOfFormattingTemplate : PSCmdlet
     {        

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps either a NamedChargedPowerStateRate or a NamedRate in a OneOfNamedRate; exactly one
     /// must be bound, as the parameter sets enforce.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOneOfNamedRate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOneOfNamedRate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OneOfNamedRate))]
     public class InitializeVcfOpsOneOfNamedRate : PSCmdlet
     {        

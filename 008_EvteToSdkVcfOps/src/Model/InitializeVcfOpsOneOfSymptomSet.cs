@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps either a CompositeSymptomSet or a plain SymptomSet in a OneOfSymptomSet; the parameter
     /// sets allow only one per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOneOfSymptomSet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOneOfSymptomSet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OneOfSymptomSet))]
     public class InitializeVcfOpsOneOfSymptomSet : PSCmdlet
     {        

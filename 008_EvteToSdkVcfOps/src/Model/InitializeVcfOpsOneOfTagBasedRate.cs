@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps a VcTagBasedRateFactor in a OneOfTagBasedRate; it is the only variant, so the
     /// parameter is always required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOneOfTagBasedRate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOneOfTagBasedRate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OneOfTagBasedRate))]
     public class InitializeVcfOpsOneOfTagBasedRate : PSCmdlet
     {        

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     ///   Instances of model type ProvisioningConfig inherit from Object.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsProvisioningConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsProvisioningConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ProvisioningConfig))]
     public class InitializeVcfOpsProvisioningConfig : PSCmdlet {
 

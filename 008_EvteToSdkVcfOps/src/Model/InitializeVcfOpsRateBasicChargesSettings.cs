@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     ///   Instances of model type RateBasicChargesSettings inherit from PolicySettingsElement.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsratebasicchargessettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsratebasicchargessettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RateBasicChargesSettings))]
     public class InitializeVcfOpsRateBasicChargesSettings : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     ///   Instances of model type Recommendation inherit from Object.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsrecommendation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsrecommendation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Recommendation))]
     public class InitializeVcfOpsRecommendation : PSCmdlet {
 

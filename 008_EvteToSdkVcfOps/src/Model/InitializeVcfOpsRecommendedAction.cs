@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     ///   Instances of model type RecommendedAction inherit from Object.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsrecommendedaction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsrecommendedaction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RecommendedAction))]
     public class InitializeVcfOpsRecommendedAction : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     ///   Instances of model type RelationshipConditionRule inherit from Object.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsrelationshipconditionrule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsrelationshipconditionrule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RelationshipConditionRule))]
     public class InitializeVcfOpsRelationshipConditionRule : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     ///   Instances of model type Report inherit from Object.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsreport", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsreport", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Report))]
     public class InitializeVcfOpsReport : PSCmdlet {
 

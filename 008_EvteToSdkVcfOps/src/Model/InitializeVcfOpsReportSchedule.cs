@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     ///   Instances of model type ReportSchedule inherit from Object.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsreportschedule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsreportschedule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReportSchedule))]
     public class InitializeVcfOpsReportSchedule : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// object of EvteTo.Vcf.Ops
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfOpsrequestconfig",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// EvteTo.Vcf.Ops
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfOpsResourceFilter",
         ConfirmImpact = ConfirmImpact.None
     )]

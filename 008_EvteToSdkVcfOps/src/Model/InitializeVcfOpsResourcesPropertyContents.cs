@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.ResourcesPropertyContents
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsresourcespropertycontents", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsresourcespropertycontents", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.ResourcesPropertyContents ))]
     public class InitializeVcfOpsResourcesPropertyContents : System.Management.Automation.PSCmdlet
     {

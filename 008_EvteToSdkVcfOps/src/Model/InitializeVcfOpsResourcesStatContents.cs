@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.ResourcesStatContents
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsresourcesstatcontents", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsresourcesstatcontents", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.ResourcesStatContents ))]
     public class InitializeVcfOpsResourcesStatContents : System.Management.Automation.PSCmdlet
     {

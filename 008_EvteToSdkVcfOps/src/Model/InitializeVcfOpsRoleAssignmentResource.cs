@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.RoleAssignmentResource
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsRoleAssignmentResource", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsRoleAssignmentResource", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.RoleAssignmentResource ))]
     public class InitializeVcfOpsRoleAssignmentResource : System.Management.Automation.PSCmdlet
     {

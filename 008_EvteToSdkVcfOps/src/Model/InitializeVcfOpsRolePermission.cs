@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.RolePermission
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsrolepermission", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsrolepermission", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.RolePermission ))]
     public class InitializeVcfOpsRolePermission : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.RoleScope
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsRoleScope", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsRoleScope", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.RoleScope ))]
     public class InitializeVcfOpsRoleScope : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.RoleSyncOperationTargets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsRoleSyncOperationTargets", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsRoleSyncOperationTargets", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.RoleSyncOperationTargets ))]
     public class InitializeVcfOpsRoleSyncOperationTargets : System.Management.Automation.PSCmdlet
     {

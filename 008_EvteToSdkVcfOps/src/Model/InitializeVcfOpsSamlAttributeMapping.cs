@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.SamlAttributeMapping
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsSamlAttributeMapping", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsSamlAttributeMapping", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.SamlAttributeMapping ))]
     public class InitializeVcfOpsSamlAttributeMapping : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.SamlConfiguration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsSamlConfiguration", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsSamlConfiguration", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.SamlConfiguration ))]
     public class InitializeVcfOpsSamlConfiguration : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.SamlJitConfiguration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsSamlJitConfiguration", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsSamlJitConfiguration", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.SamlJitConfiguration ))]
     public class InitializeVcfOpsSamlJitConfiguration : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Initialize object EvteTo.Bindings.Vcf.Ops.Model.SamlXmlMetadata
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfOpsSamlXmlMetadata", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, @"VcfOpsSamlXmlMetadata", ConfirmImpact = ConfirmImpact.None )]
     [OutputType( typeof( EvteTo.Bindings.Vcf.Ops.Model.SamlXmlMetadata ))]
     public class InitializeVcfOpsSamlXmlMetadata : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// unset int is not sent as zero.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.Schedule) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsschedule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsschedule", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsSchedule : PSCmdlet
     {
 

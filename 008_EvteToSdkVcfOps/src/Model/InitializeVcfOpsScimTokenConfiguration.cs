@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// has only its model defaults.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ScimTokenConfiguration) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsScimTokenConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsScimTokenConfiguration", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsScimTokenConfiguration : PSCmdlet
     {
 

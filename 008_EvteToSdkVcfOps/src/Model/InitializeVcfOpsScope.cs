@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// is not copied.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.Scope) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsscope", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsscope", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsScope : PSCmdlet
     {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// model with defaults only, and Validate decides whether that is acceptable.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.SdmpConfig) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsSdmpConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsSdmpConfig", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsSdmpConfig : PSCmdlet
     {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// before ProcessRecord runs.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.SearchCriteria) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsSearchCriteria", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsSearchCriteria", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsSearchCriteria : PSCmdlet
     {
 

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds an SsoRealmCreationRequest from the bound parameters, validates it and writes it to
     /// the pipeline; nothing is sent anywhere.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsSsoRealmCreationRequest")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsSsoRealmCreationRequest")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.SsoRealmCreationRequest))]
     public class InitializeVcfOpsSsoRealmCreationRequest : PSCmdlet
     {

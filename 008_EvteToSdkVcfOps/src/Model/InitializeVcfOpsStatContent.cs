@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds one StatContent entry from its key, timestamps and optional numeric or string
     /// samples.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatcontent")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatcontent")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatContent))]
     public class InitializeVcfOpsStatContent : PSCmdlet
     {

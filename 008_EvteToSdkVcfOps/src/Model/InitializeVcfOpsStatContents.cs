@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Wraps a list of StatContent objects, typically made with Initialize-VcfOpsstatcontent, into
     /// one StatContents.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatcontents")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatcontents")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatContents))]
     public class InitializeVcfOpsStatContents : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds one condition from a key, an operator and either a numeric or a string value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatorpropertycondition")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatorpropertycondition")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatOrPropertyCondition))]
     public class InitializeVcfOpsStatOrPropertyCondition : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Combines several StatOrPropertyCondition objects under an optional conjunction operator.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatorpropertyconditionquery")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatorpropertyconditionquery")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatOrPropertyConditionQuery))]
     public class InitializeVcfOpsStatOrPropertyConditionQuery : PSCmdlet
     {

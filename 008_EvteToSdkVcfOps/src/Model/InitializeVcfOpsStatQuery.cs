@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a StatQuery; every parameter is optional and only the ones actually passed are set on
     /// the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatquery")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatquery")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatQuery))]
     public class InitializeVcfOpsStatQuery : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds a StatusSummary from per-state counts; every count is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsStatusSummary")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsStatusSummary")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatusSummary))]
     public class InitializeVcfOpsStatusSummary : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds a storage-policy rate from a charge period, a numeric rate and a type string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstoragepolicyrate")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstoragepolicyrate")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StoragePolicyRate))]
     public class InitializeVcfOpsStoragePolicyRate : PSCmdlet
     {

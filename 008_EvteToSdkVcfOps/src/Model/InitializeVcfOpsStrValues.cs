@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Wraps an optional list of strings into a StrValues object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstrvalues")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstrvalues")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StrValues))]
     public class InitializeVcfOpsStrValues : PSCmdlet
     {

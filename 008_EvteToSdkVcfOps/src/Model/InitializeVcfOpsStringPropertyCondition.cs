@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Takes no parameters and always builds a default StringPropertyCondition.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstringpropertycondition")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstringpropertycondition")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StringPropertyCondition))]
     public class InitializeVcfOpsStringPropertyCondition : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.TargetNetworkSettings"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.TargetNetworkSettings))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpstargetnetworksettings")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpstargetnetworksettings")]
     public class InitializeVcfOpsTargetNetworkSettings : PSCmdlet {
         /// <summary>
         /// Sets/Returns whether policy settings are inherited from the parent policy.<br></br>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.TemplateContentConfig"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.TemplateContentConfig))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpstemplatecontentconfig")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpstemplatecontentconfig")]
     public class InitializeVcfOpsTemplateContentConfig : PSCmdlet {
         /// <summary>
         /// Sets the value of the property AncestorResourceKindKeys<br></br>

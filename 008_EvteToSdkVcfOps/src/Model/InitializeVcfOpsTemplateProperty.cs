@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.TemplateProperty"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.TemplateProperty))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpstemplateproperty")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpstemplateproperty")]
     public class InitializeVcfOpsTemplateProperty : PSCmdlet {
         /// <summary>
         /// Sets the value of the property Description<br></br>

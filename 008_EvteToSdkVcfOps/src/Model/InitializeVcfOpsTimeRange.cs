@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.TimeRange"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.TimeRange))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpstimerange")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpstimerange")]
     public class InitializeVcfOpsTimeRange : PSCmdlet {
         /// <summary>
         /// Sets the value of the property EndTime<br></br>

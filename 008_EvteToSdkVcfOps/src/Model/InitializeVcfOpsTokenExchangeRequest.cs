@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.TokenExchangeRequest"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.TokenExchangeRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsTokenExchangeRequest")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsTokenExchangeRequest")]
     public class InitializeVcfOpsTokenExchangeRequest : PSCmdlet {
         /// <summary>
         /// Sets the value of the property ServiceKeys<br></br>

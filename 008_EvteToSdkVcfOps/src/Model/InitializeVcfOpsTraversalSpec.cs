@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.TraversalSpec"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.TraversalSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpstraversalspec")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpstraversalspec")]
     public class InitializeVcfOpsTraversalSpec : PSCmdlet {
         /// <summary>
         /// Sets flag to indicate if the relationship flows from the adapter instance related kind<br></br>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.TraversalSpecInstance"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.TraversalSpecInstance))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpstraversalspecinstance")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpstraversalspecinstance")]
     public class InitializeVcfOpsTraversalSpecInstance : PSCmdlet {
         /// <summary>
         /// Sets the value of the property AdapterKind<br></br>

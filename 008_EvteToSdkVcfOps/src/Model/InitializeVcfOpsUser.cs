@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.User"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.User))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsuser")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsuser")]
     public class InitializeVcfOpsUser : PSCmdlet {
         /// <summary>
         /// Sets the value of the property DistinguishedName<br></br>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Creates and returns a <see cref="TypesModel.UserAttributeMapping"/> with initialized values. </summary>
     [OutputType(typeof(TypesModel.UserAttributeMapping))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsUserAttributeMapping")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsUserAttributeMapping")]
     public class InitializeVcfOpsUserAttributeMapping : PSCmdlet {
         /// <summary>
         /// Sets the value of the property AttributeName<br></br>

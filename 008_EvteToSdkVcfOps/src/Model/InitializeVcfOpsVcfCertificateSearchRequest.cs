@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds one certificate search request from whichever parameters were bound; parameters left
     /// out stay unset on the request instead of taking enum defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfCertificateSearchRequest")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfCertificateSearchRequest")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfCertificateSearchRequest))]
     public class InitializeVcfOpsVcfCertificateSearchRequest : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds cluster sizing settings; all three parameters are mandatory, so PowerShell rejects
     /// the call before ProcessRecord if any is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfClusterSettings")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfClusterSettings")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfClusterSettings))]
     public class InitializeVcfOpsVcfClusterSettings : PSCmdlet
     {

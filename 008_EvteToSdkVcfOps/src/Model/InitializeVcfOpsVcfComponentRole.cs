@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a component role pairing one component type with a list of role names; both
     /// parameters are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfComponentRole")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfComponentRole")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfComponentRole))]
     public class InitializeVcfOpsVcfComponentRole : PSCmdlet
     {

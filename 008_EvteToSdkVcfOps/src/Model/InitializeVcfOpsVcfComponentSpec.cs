@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a component spec naming a component by type, domain or host; every field is optional
     /// and left null when not given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfComponentSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfComponentSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfComponentSpec))]
     public class InitializeVcfOpsVcfComponentSpec : PSCmdlet
     {

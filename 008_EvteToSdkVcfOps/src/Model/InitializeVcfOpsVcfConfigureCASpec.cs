@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a certificate authority setup spec, usually fed a CA specification through the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfConfigureCASpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfConfigureCASpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfConfigureCASpec))]
     public class InitializeVcfOpsVcfConfigureCASpec : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a password account search request; each given parameter is set as a filter, and
     /// omitted ones stay null.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfPasswordAccountSearchRequest")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfPasswordAccountSearchRequest")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfPasswordAccountSearchRequest))]
     public class InitializeVcfOpsVcfPasswordAccountSearchRequest : PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a role from a mandatory name and component role list, plus optional display text,
     /// type and audit fields.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfRole")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfRole")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfRole))]
     public class InitializeVcfOpsVcfRole : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a role assignment linking a mandatory role name and scope, with an optional display
     /// name and expiry.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsVcfRoleAssignment")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsVcfRoleAssignment")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfRoleAssignment))]
     public class InitializeVcfOpsVcfRoleAssignment : PSCmdlet
     {

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds one private-cloud target for a what-if scenario; nothing is sent anywhere, the object
     /// is only written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioPrivateCloud", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioPrivateCloud", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioPrivateCloud))]
     public class InitializeVcfOpsWhatIfScenarioPrivateCloud : PSCmdlet {
         #region Properties

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps a list of private-cloud targets, usually built by
     /// Initialize-VcfOpsWhatIfScenarioPrivateCloud.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioPrivateCloudMigrationDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioPrivateCloudMigrationDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioPrivateCloudMigrationDetails))]
     public class InitializeVcfOpsWhatIfScenarioPrivateCloudMigrationDetails : PSCmdlet {
         #region Properties

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds one public-cloud target; Id and Region are required, everything else falls back to
     /// the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioPublicCloud", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioPublicCloud", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioPublicCloud))]
     public class InitializeVcfOpsWhatIfScenarioPublicCloud : PSCmdlet {
         #region Properties

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Wraps a list of public-cloud targets, usually built by
     /// Initialize-VcfOpsWhatIfScenarioPublicCloud.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioPublicCloudMigrationDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioPublicCloudMigrationDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioPublicCloudMigrationDetails))]
     public class InitializeVcfOpsWhatIfScenarioPublicCloudMigrationDetails : PSCmdlet {
         #region Properties

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Builds a server hardware profile; every field is optional and unset ones keep the model's
     /// defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioServerConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioServerConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioServerConfig))]
     public class InitializeVcfOpsWhatIfScenarioServerConfig : PSCmdlet {
         #region Properties

@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Pairs one server profile with how many such servers to plan for.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioServerDetail", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioServerDetail", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioServerDetail))]
     public class InitializeVcfOpsWhatIfScenarioServerDetail : PSCmdlet {
         #region Properties

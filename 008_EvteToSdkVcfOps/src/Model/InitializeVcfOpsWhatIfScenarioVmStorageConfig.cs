@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Builds the storage policy applied to VMs in a scenario.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioVmStorageConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioVmStorageConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioVmStorageConfig))]
     public class InitializeVcfOpsWhatIfScenarioVmStorageConfig : PSCmdlet {
         #region Properties

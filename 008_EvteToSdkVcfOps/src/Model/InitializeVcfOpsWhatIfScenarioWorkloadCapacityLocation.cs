@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Describes where workload capacity is placed: a data center, optionally a cluster or a
     /// hypothetical new cluster.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsWhatIfScenarioWorkloadCapacityLocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsWhatIfScenarioWorkloadCapacityLocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.WhatIfScenarioWorkloadCapacityLocation))]
     public class InitializeVcfOpsWhatIfScenarioWorkloadCapacityLocation : PSCmdlet {
         #region Properties

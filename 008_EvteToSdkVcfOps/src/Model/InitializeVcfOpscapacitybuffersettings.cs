@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Outputs a CapacityBufferSettings that takes no parameters, so the result holds only what its
     /// constructor sets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscapacitybuffersettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscapacitybuffersettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.CapacityBufferSettings))]
     public class InitializeVcfOpsCapacityBufferSettings: PSCmdlet
     {

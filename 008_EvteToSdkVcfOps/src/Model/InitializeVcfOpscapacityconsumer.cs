@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a CapacityConsumer from an adapter kind and a resource kind. Both are mandatory, so
     /// PowerShell prompts or fails before ProcessRecord runs if either is absent.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscapacityconsumer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscapacityconsumer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.CapacityConsumer))]
     public class InitializeVcfOpsCapacityConsumer: PSCmdlet
     {

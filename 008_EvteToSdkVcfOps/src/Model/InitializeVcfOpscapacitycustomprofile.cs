@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds a CapacityCustomProfile from a mandatory list of profile ids.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscapacitycustomprofile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscapacitycustomprofile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.CapacityCustomProfile))]
     public class InitializeVcfOpsCapacityCustomProfile: PSCmdlet
     {

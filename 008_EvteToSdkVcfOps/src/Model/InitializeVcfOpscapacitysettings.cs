@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds CapacitySettings. Capacity can come from the pipeline, so ProcessRecord runs once per
     /// piped object and writes one result for each.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscapacitysettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscapacitysettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.CapacitySettings))]
     public class InitializeVcfOpsCapacitySettings: PSCmdlet
     {

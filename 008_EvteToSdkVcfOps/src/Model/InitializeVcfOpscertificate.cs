@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a Certificate. Every parameter is optional, so Validate alone decides whether an
     /// empty object is acceptable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscertificate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscertificate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.Certificate))]
     public class InitializeVcfOpsCertificate: PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds ChangeDatastoreSettings and sets only the members it inherits from
     /// PolicySettingsElement.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpschangedatastoresettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpschangedatastoresettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.ChangeDatastoreSettings))]
     public class InitializeVcfOpsChangeDatastoreSettings: PSCmdlet
     {

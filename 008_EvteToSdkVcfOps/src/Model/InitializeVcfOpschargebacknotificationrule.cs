@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a ChargebackNotificationRule. Name is mandatory and every other member is copied only
     /// when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpschargebacknotificationrule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpschargebacknotificationrule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.ChargebackNotificationRule))]
     public class InitializeVcfOpsChargebackNotificationRule: PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds a ChargeTypeAdditionalRate through the members it inherits from BasicRate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpschargetypeadditionalrate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpschargetypeadditionalrate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.ChargeTypeAdditionalRate))]
     public class InitializeVcfOpsChargeTypeAdditionalRate: PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Builds a ChargeTypePowerStateRate. It follows the same BasicRate pattern as the
     /// additional-rate cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpschargetypepowerstaterate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpschargetypepowerstaterate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Vcf.Ops.Model.ChargeTypePowerStateRate))]
     public class InitializeVcfOpsChargeTypePowerStateRate: PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.Link instance.</para>
     /// <para type="description">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.Link instance.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpslink", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpslink", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsVcfOps.Model.Link))]
     public class InitializeVcfOpsLink : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogCondition instance.</para>
     /// <para type="description">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogCondition instance.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpslogcondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpslogcondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsVcfOps.Model.LogCondition))]
     public class InitializeVcfOpsLogCondition : PSCmdlet
     {

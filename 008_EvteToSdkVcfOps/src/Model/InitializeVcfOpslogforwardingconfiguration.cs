@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogForwardingConfiguration instance.</para>
     /// <para type="description">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogForwardingConfiguration instance.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpslogforwardingconfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpslogforwardingconfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsVcfOps.Model.LogForwardingConfiguration))]
     public class InitializeVcfOpsLogForwardingConfiguration : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogQueryFilterCondition instance.</para>
     /// <para type="description">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogQueryFilterCondition instance.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpslogqueryfiltercondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpslogqueryfiltercondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsVcfOps.Model.LogQueryFilterCondition))]
     public class InitializeVcfOpsLogQueryFilterCondition : PSCmdlet
     {

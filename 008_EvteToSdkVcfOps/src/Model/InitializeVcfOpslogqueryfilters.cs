@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <para type="synopsis">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogQueryFilters instance.</para>
     /// <para type="description">Cmdlet to initialize a EvteTo.Bindings.Vcf.Ops.Model.LogQueryFilters instance.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpslogqueryfilters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpslogqueryfilters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsVcfOps.Model.LogQueryFilters))]
     public class InitializeVcfOpsLogQueryFilters : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// Configuration settings for OpenLDAP (for OpenLDAP only).
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOpenLdapConfiguration",
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOpenLdapConfiguration",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.OpenLdapConfiguration))]

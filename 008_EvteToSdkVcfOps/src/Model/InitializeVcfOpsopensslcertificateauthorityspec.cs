@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// Certificate Authority spec.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsOpenSSLCertificateAuthoritySpec",
+    [Cmdlet(VerbsData.Initialize, "VcfOpsOpenSSLCertificateAuthoritySpec",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.OpenSSLCertificateAuthoritySpec))]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// The container for the overall charges cloud pricing settings.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsoverallchargessettings",
+    [Cmdlet(VerbsData.Initialize, "VcfOpsoverallchargessettings",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.OverallChargesSettings))]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// Password change.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspasswordchange",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspasswordchange",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.PasswordChange))]

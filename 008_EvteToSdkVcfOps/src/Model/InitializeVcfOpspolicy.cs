@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// Policy object.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspolicy",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspolicy",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.Policy))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// Groups and resources assigned to the Policy.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspolicyassignmentparam",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspolicyassignmentparam",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.PolicyAssignmentParam))]

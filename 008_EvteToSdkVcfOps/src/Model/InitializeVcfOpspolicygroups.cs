@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// Contains information about the groups the policy is assigned to.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspolicygroups",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspolicygroups",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.PolicyGroups))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// <c>PolicyPriorities</c> defines the order priority of the imported Policies.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspolicypriorities",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspolicypriorities",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.PolicyPriorities))]

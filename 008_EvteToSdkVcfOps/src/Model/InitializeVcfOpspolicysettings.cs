@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// The policy settings.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspolicysettings",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspolicysettings",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.PolicySettings))]

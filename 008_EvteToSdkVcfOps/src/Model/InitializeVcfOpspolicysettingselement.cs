@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// The policy settings element containing inheritance information.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspolicysettingselement",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspolicysettingselement",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.PolicySettingsElement))]

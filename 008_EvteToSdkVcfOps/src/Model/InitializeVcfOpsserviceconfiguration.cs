@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// optional and is copied only when given, so an explicit false is still sent.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ServiceConfiguration) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsserviceconfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsserviceconfiguration", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsServiceConfiguration : PSCmdlet
     {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// delete. Both parameters are mandatory.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ServiceConfigurationDeleteParameter) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsserviceconfigurationdeleteparameter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsserviceconfigurationdeleteparameter", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsServiceConfigurationDeleteParameter : PSCmdlet
     {
 

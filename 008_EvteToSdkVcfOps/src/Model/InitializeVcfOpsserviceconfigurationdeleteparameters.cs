@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Initialize-VcfOpsserviceconfigurationdeleteparameter.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ServiceConfigurationDeleteParameters) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsserviceconfigurationdeleteparameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsserviceconfigurationdeleteparameters", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsServiceConfigurationDeleteParameters : PSCmdlet
     {
 

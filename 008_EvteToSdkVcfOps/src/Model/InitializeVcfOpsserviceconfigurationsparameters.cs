@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// are mandatory.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.Vcf.Ops.Model.ServiceConfigurationsParameters) })]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsserviceconfigurationsparameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsserviceconfigurationsparameters", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsServiceConfigurationsParameters : PSCmdlet
     {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Api {
    /// This is a read-only query of replicated array pairs. It returns one list object for each
    /// pairing id it receives.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetReplicatedArrayPairs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetReplicatedArrayPairs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(ReplicatedArrayPairDrResponseList))]
    public class InvokeSrmGetReplicatedArrayPairs : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       /// <summary>
@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageAdapter", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageAdapter", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(StorageAdapterDetailsDrResponseEntity))]
    public class InvokeSrmGetStorageAdapter : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]
@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageAdapterConnectionParams", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageAdapterConnectionParams", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(ConnectionParamGroupDrResponseList))]
    public class InvokeSrmGetStorageAdapterConnectionParams : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]
@@ -191,7 +191,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageAdapters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageAdapters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(StorageAdapterDetailsDrResponseList))]
    public class InvokeSrmGetStorageAdapters : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]
@@ -260,7 +260,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageDevices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageDevices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(StorageDevicesResponseDataDrResponseEntity))]
    public class InvokeSrmGetStorageDevices : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     ///<summary>
     /// This command is used to discover the peers relationships between VR sites. All VRs that are configured to the same VRMS server will be discovered.&lt;br&gt;&lt;br&gt;&lt;b&gt;Note:&lt;/b&gt; The target VR will be used to query the pairing details, and the pairings between it to its peers will be returned to the client.
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetPairings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPairings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(orange.PairingDrResponseList))]
     public class InvokeSrmGetPairings: EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<green.PairingApi>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     /// Lists the protection groups tied to one recovery plan on one site pairing; the result is a
     /// single list object, not one item per group.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetPlanRelatedProtectionGroups",
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPlanRelatedProtectionGroups",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ProtectionGroupInfoDrResponseList))]

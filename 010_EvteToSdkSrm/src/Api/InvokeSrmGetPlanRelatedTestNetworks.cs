@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     /// Lists the test network mappings tied to one recovery plan on one site pairing, returned as
     /// one list object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetPlanRelatedTestNetworks",
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPlanRelatedTestNetworks",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TestNetworkMappingDrResponseList))]

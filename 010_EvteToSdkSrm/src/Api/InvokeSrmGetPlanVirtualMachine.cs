@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     /// Fetches one protected virtual machine from a recovery plan; unlike the list commands it
     /// takes no filter or paging.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetPlanVirtualMachine",
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPlanVirtualMachine",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(RecoveryPlanVmInfoDrResponseEntity))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     /// Lists the machines that one virtual machine in a recovery plan depends on, returned as a
     /// single list object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetPlanVirtualMachineDependentVms",
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPlanVirtualMachineDependentVms",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DependentVmDrResponseList))]

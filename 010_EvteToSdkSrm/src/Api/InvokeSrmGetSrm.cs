@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Srm.Api
     ///<summary>
     /// Get an SRM server of the pairing
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetSrm", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetSrm", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(orange.SrmInfoDrResponseEntity))]
     public class InvokeSrmGetSrm: EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<green.PairingApi>
     {

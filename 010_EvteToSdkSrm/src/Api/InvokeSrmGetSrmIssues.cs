@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     ///<summary>
     /// Get issues of an SRM server of the pairing
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetSrmIssues", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetSrmIssues", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(orange.IssueInfoDrResponseList))]
     public class InvokeSrmGetSrmIssues: EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<green.PairingApi>
     {

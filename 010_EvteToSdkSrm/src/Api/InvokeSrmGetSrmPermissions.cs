@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     ///<summary>
     /// Get permissions of an SRM server of the pairing
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetSrmPermissions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetSrmPermissions", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(orange.PermissionDataDrResponseList))]
     public class InvokeSrmGetSrmPermissions: EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<green.PairingApi>
     {

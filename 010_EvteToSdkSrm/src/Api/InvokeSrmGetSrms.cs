@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Srm.Api
     ///<summary>
     /// Get the SRM servers of the pairing
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetSrms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetSrms", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(orange.SrmInfoDrResponseList))]
     public class InvokeSrmGetSrms: EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<green.PairingApi>
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Srm.Api
     /// <summary>
     /// Get a list of all vCenters for which peer pairings exist.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "SrmGetVcenters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "SrmGetVcenters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.ServerInfoDrResponseList))]
     public class InvokeSrmGetVcenters : OpenApiInvokeCmdlet2<Api.VcentersApi>
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Cmdlet that builds one ExportSettingsSpec per pipeline input, leaving unset any property
     /// whose parameter was not bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmExportSettingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmExportSettingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ExportSettingsSpec))]
     public class InitializeSrmExportSettingsSpec : PSCmdlet {
         #region Parameters

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Cmdlet that builds a FolderMappingsSpec from a source and target object; both parameters are
     /// mandatory, so PowerShell prompts or fails before ProcessRecord if either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmFolderMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmFolderMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FolderMappingsSpec))]
     public class InitializeSrmFolderMappingsSpec : PSCmdlet {
         #region Parameters

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Cmdlet that builds a FriendlyDatastorePathData; every parameter is optional, so an object
     /// with no properties set can be produced if Validate accepts it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmFriendlyDatastorePathData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmFriendlyDatastorePathData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FriendlyDatastorePathData))]
     public class InitializeSrmFriendlyDatastorePathData : PSCmdlet {
         #region Parameters

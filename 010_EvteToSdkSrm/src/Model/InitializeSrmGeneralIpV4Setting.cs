@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Cmdlet that builds a GeneralIpV4Setting; Type and SubnetMask are mandatory, the address and
     /// gateways are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmGeneralIpV4Setting", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmGeneralIpV4Setting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(GeneralIpV4Setting))]
     public class InitializeSrmGeneralIpV4Setting : PSCmdlet {
         #region Parameters

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet that builds a GeneralIpV6Setting; only Type is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmGeneralIpV6Setting", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmGeneralIpV6Setting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(GeneralIpV6Setting))]
     public class InitializeSrmGeneralIpV6Setting : PSCmdlet {
         #region Parameters

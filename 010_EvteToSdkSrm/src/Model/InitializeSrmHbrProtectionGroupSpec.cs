@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet that builds an HbrProtectionGroupSpec from a mandatory list of VM identifiers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmHbrProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmHbrProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HbrProtectionGroupSpec))]
     public class InitializeSrmHbrProtectionGroupSpec : PSCmdlet {
         #region Parameters

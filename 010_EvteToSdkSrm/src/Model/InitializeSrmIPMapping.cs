@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Cmdlet that builds an IPMapping with an optional name and optional list of SubnetRule
     /// entries.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmIPMapping", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmIPMapping", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IPMapping))]
     public class InitializeSrmIPMapping : PSCmdlet {
         #region Parameters

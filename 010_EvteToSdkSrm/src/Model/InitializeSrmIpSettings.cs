@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet that combines IPv4, IPv6, DNS and WINS settings into one IpSettings object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmIpSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmIpSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpSettings))]
     public class InitializeSrmIpSettings : PSCmdlet {
         #region Parameters

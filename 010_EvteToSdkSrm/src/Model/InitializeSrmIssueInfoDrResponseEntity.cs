@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet that builds an IssueInfoDrResponseEntity; every parameter is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmIssueInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmIssueInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IssueInfoDrResponseEntity))]
     public class InitializeSrmIssueInfoDrResponseEntity : PSCmdlet {
         #region Parameters

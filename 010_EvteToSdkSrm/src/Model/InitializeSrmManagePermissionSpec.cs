@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Cmdlet that builds a ManagePermissionSpec; Principal and RoleName are mandatory, Propagate
     /// and Group optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmManagePermissionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmManagePermissionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ManagePermissionSpec))]
     public class InitializeSrmManagePermissionSpec : PSCmdlet {
         #region Parameters

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.RecoveryPlanCreateSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmRecoveryPlanCreateSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmRecoveryPlanCreateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.RecoveryPlanCreateSpec))]
     public class InitializeSrmRecoveryPlanCreateSpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.RecoveryPlanEditSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmRecoveryPlanEditSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmRecoveryPlanEditSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.RecoveryPlanEditSpec))]
     public class InitializeSrmRecoveryPlanEditSpec : PSCmdlet {

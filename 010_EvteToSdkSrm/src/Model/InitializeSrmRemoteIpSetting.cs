@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.RemoteIpSetting.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmRemoteIpSetting",
+    [CmdletAttribute(VerbsData.Initialize, "SrmRemoteIpSetting",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.RemoteIpSetting))]
     public class InitializeSrmRemoteIpSetting : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.RemoveDatastoreResult.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmRemoveDatastoreResult",
+    [CmdletAttribute(VerbsData.Initialize, "SrmRemoveDatastoreResult",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.RemoveDatastoreResult))]
     public class InitializeSrmRemoveDatastoreResult : PSCmdlet {

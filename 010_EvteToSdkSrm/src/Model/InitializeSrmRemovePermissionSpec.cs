@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.RemovePermissionSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmRemovePermissionSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmRemovePermissionSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.RemovePermissionSpec))]
     public class InitializeSrmRemovePermissionSpec : PSCmdlet {

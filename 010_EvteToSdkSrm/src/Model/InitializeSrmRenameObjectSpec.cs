@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.RenameObjectSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmRenameObjectSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmRenameObjectSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.RenameObjectSpec))]
     public class InitializeSrmRenameObjectSpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.ReplicatedArrayPairSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmReplicatedArrayPairSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmReplicatedArrayPairSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.ReplicatedArrayPairSpec))]
     public class InitializeSrmReplicatedArrayPairSpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.ReprotectPlanSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmReprotectPlanSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmReprotectPlanSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.ReprotectPlanSpec))]
     public class InitializeSrmReprotectPlanSpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.ResourceMappingsSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmResourceMappingsSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmResourceMappingsSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.ResourceMappingsSpec))]
     public class InitializeSrmResourceMappingsSpec : PSCmdlet {

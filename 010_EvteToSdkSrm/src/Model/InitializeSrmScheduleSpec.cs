@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.ScheduleSpec.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmScheduleSpec",
+    [CmdletAttribute(VerbsData.Initialize, "SrmScheduleSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.ScheduleSpec))]
     public class InitializeSrmScheduleSpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.SessionIdData.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmSessionIdData",
+    [CmdletAttribute(VerbsData.Initialize, "SrmSessionIdData",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.SessionIdData))]
     public class InitializeSrmSessionIdData : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// Model CmdletAttribute to create an instance of
     /// EvteTo.Bindings.Srm.Model.SessionInfo.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmSessionInfo",
+    [CmdletAttribute(VerbsData.Initialize, "SrmSessionInfo",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Srm.Model.SessionInfo))]
     public class InitializeSrmSessionInfo : PSCmdlet {

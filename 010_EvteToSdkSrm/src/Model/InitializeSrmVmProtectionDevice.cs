@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a VmProtectionDevice from the parameters given, validates it, and writes it to the
     /// pipeline. If validation fails, nothing is written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionDevice")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmProtectionDevice")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmProtectionDevice))]
     public class InitializeSrmVmProtectionDevice : PSCmdlet
     {

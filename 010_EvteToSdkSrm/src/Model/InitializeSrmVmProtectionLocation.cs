@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a VmProtectionLocation from the parameters given, validates it, and writes it out.
     /// Any validation failure ends the record with no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionLocation")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmProtectionLocation")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmProtectionLocation))]
     public class InitializeSrmVmProtectionLocation : PSCmdlet
     {

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a VmProtectionNetwork the same way as the location object: copy the bound fields,
     /// validate, then output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionNetwork")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmProtectionNetwork")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmProtectionNetwork))]
     public class InitializeSrmVmProtectionNetwork : PSCmdlet
     {

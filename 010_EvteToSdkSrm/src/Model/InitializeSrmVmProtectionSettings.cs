@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds VmProtectionSettings, which combines objects from the other Initialize commands:
     /// devices, networks, and the folder, resource pool and host locations.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionSettings")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmProtectionSettings")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmProtectionSettings))]
     public class InitializeSrmVmProtectionSettings : PSCmdlet
     {

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds VmRecoveryIpCustomizationSettingsSpec. IpCustomizationType is mandatory, and
     /// NicSettings is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmRecoveryIpCustomizationSettingsSpec")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmRecoveryIpCustomizationSettingsSpec")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmRecoveryIpCustomizationSettingsSpec))]
     public class InitializeSrmVmRecoveryIpCustomizationSettingsSpec : PSCmdlet
     {

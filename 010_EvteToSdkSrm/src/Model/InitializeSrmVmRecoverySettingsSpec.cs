@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds VmRecoverySettingsSpec. IpCustomizationType, Priority, StartupAction and
     /// ShutdownActionSettings are mandatory, and everything else is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmRecoverySettingsSpec")]
+    [Cmdlet(VerbsData.Initialize, "SrmVmRecoverySettingsSpec")]
         [OutputType(typeof(EvteTo.Bindings.Srm.Model.VmRecoverySettingsSpec))]
     public class InitializeSrmVmRecoverySettingsSpec : PSCmdlet
     {

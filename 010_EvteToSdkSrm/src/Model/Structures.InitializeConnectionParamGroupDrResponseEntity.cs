@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// writes it to the pipeline. Every parameter is optional, so with no arguments the object
     /// keeps whatever its constructor sets.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmConnectionParamGroupDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmConnectionParamGroupDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.ConnectionParamGroupDrResponseEntity))]
     public class InitializeSrmConnectionParamGroupDrResponseEntity : PSCmdlet
     {
@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Mandatory is only a binding rule. PowerShell prompts for or rejects a missing Name before
     /// ProcessRecord runs, so Validate is not what enforces its presence.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmCreateFolderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmCreateFolderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.CreateFolderSpec))]
     public class InitializeSrmCreateFolderSpec : PSCmdlet
     {
@@ -175,7 +175,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Both Datastore and Path are mandatory, so the model is always given both. Their content is
     /// left for Validate to judge.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDatastoreDirectorySpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDatastoreDirectorySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DatastoreDirectorySpec))]
     public class InitializeSrmDatastoreDirectorySpec : PSCmdlet
     {
@@ -225,7 +225,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDependentVm", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDependentVm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DependentVm))]
     public class InitializeSrmDependentVm : PSCmdlet
     {
@@ -355,7 +355,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Same parameters as InitializeSrmDependentVm, but all optional, and the enums still come from
     /// DependentVm. Here Id and Name can be absent and are left to Validate.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDependentVmDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDependentVmDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DependentVmDrResponseEntity))]
     public class InitializeSrmDependentVmDrResponseEntity : PSCmdlet
     {
@@ -470,7 +470,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDependentVmSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDependentVmSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DependentVmSpec))]
     public class InitializeSrmDependentVmSpec : PSCmdlet
     {
@@ -513,7 +513,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmDnsSetting", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmDnsSetting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.DnsSetting))]
     public class InitializeSrmDnsSetting : PSCmdlet
     {
@@ -594,7 +594,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmEnvironmentBrowserDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmEnvironmentBrowserDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.EnvironmentBrowserDataDrResponseEntity))]
     public class InitializeSrmEnvironmentBrowserDataDrResponseEntity : PSCmdlet
     {
@@ -729,7 +729,7 @@ namespace EvteTo.Sdk.Srm.Model
         }
     }
 
-    [CmdletAttribute(VerbsCommon.Initialize, "SrmExportFileInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "SrmExportFileInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Srm.Model.ExportFileInfoDrResponseEntity))]
     public class InitializeSrmExportFileInfoDrResponseEntity : PSCmdlet
     {

@@ -1,10 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Net.Http;
-using EvteTo.Sdk.Vr.Cmdlets;
 using EvteTo.Bindings.Vr.Api;
-using EvteTo.Bindings.Vr.Client;
-using EvteTo.Sdk.Vr.Cmdlets.Utilities;
 using System.Management.Automation;
 using System.Collections.Generic;
 
@@ -69,7 +66,7 @@ namespace EvteTo.Sdk.Vr.Api
         #region Cmdlet ImplementationOverride
 
         protected override ReplicationApi CreateApiProxy(Client.ApiClient client, Client.IReadableConfiguration configuration) => 
-            new ReplicationApi(client, client, configuration);
+            new ReplicationApi(client, client, configuration, null);
 
         /// <summary>
         /// One PointInTimeInstanceDrResponseEntity is yielded per invocation, not a list. This is

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vr.Api
     /// declared, but the override below turns confirmation off.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VrGetReplicationInfo",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vr.Api
             ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new ReplicationApi(client, client, configuration);
+            return new ReplicationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable

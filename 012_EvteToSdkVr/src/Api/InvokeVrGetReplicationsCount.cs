@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Api
     /// Cmdlet that returns the replication count for a pairing.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VrGetReplicationsCount",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Vr.Api
             ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new ReplicationApi(client, client, configuration);
+            return new ReplicationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vr.Api
     /// and paging.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VrGetReplicationsIssues",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Vr.Api
             ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new ReplicationApi(client, client, configuration);
+            return new ReplicationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Api
     /// Cmdlet that looks for existing seed disks on a datastore for the given disk specs.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VrGetSeedsForDisks",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Vr.Api
             ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new ReplicationApi(client, client, configuration);
+            return new ReplicationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable

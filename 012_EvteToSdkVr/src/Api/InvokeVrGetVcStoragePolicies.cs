@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vr.Api
     /// pairing.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VrGetVcStoragePolicies",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Vr.Api
             ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new ReplicationApi(client, client, configuration);
+            return new ReplicationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vr.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultVrConnections";
         
         protected override ReplicationMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ReplicationMappingsApi(client, client, configuration);
+            return new ReplicationMappingsApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(ReplicationMappingsApi api) {

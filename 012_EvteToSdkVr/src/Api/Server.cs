@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vr.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultVrConnections";
         
         protected override ServerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ServerApi(client, client, configuration);
+            return new ServerApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Vr.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultVrConnections";
         
         protected override ServerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ServerApi(client, client, configuration);
+            return new ServerApi(client, client, configuration, null);
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace EvteTo.Sdk.Vr.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultVrConnections";
         
         protected override ServerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ServerApi(client, client, configuration);
+            return new ServerApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(ServerApi api) {
@@ -168,7 +168,7 @@ namespace EvteTo.Sdk.Vr.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultVrConnections";
         
         protected override ServerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ServerApi(client, client, configuration);
+            return new ServerApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(ServerApi api) {
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Vr.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultVrConnections";
         
         protected override ServerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ServerApi(client, client, configuration);
+            return new ServerApi(client, client, configuration, null);
         }
         
         /// <summary>

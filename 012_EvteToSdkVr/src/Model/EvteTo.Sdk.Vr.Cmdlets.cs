@@ -576,7 +576,7 @@ namespace EvteTo.Sdk.Vr.Api {
         /// <summary>
         /// The same client object is passed as both of the first two constructor arguments.
         /// </summary>
-        protected override EvteTo.Bindings.Vr.Api.PairingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Vr.Api.PairingApi(client,client,configuration);
+        protected override EvteTo.Bindings.Vr.Api.PairingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Vr.Api.PairingApi(client,client,configuration, null);
 
         /// <summary>
         /// Being an iterator, this makes no request until the base class enumerates it. It then
@@ -620,7 +620,7 @@ namespace EvteTo.Sdk.Vr.Api {
             "get".Equals("GET", StringComparison.OrdinalIgnoreCase) ||
             true;
 
-        protected override EvteTo.Bindings.Vr.Api.PairingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Vr.Api.PairingApi(client,client,configuration);
+        protected override EvteTo.Bindings.Vr.Api.PairingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Vr.Api.PairingApi(client,client,configuration, null);
 
         /// <summary>
         /// The request is deferred until enumeration. It yields exactly one response object per
@@ -694,7 +694,7 @@ namespace EvteTo.Sdk.Vr.Api {
             "get".Equals("GET", StringComparison.OrdinalIgnoreCase) ||
             true;
 
-        protected override EvteTo.Bindings.Vr.Api.PairingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Vr.Api.PairingApi(client,client,configuration);
+        protected override EvteTo.Bindings.Vr.Api.PairingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client,EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new EvteTo.Bindings.Vr.Api.PairingApi(client,client,configuration, null);
 
         /// <summary>
         /// The argument order must match the positional parameters of GetAllVrServersInPairing.

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds a CalculateReplicationMappingsSpec from the bound parameters and writes it to the
     /// pipeline. Only the lists the user actually passed are copied onto the object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrCalculateReplicationMappingsSpec")]
+    [Cmdlet(VerbsData.Initialize, "VrCalculateReplicationMappingsSpec")]
     [OutputType(
         typeof(EvteTo.Bindings.Vr.Model.CalculateReplicationMappingsSpec)
     )]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// hand-built input. No parameter is mandatory, so running it with no arguments is allowed and
     /// yields an object with only the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrCalculatedReplicationMappingDrResponseEntity")]
+    [Cmdlet(VerbsData.Initialize, "VrCalculatedReplicationMappingDrResponseEntity")]
     [OutputType(
         typeof(EvteTo.Bindings.Vr.Model.CalculatedReplicationMappingDrResponseEntity)
     )]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// are mandatory, so PowerShell prompts for or rejects a call that lacks them before
     /// ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrConfigureReplicationSpec")]
+    [Cmdlet(VerbsData.Initialize, "VrConfigureReplicationSpec")]
     [OutputType(
         typeof(EvteTo.Bindings.Vr.Model.ConfigureReplicationSpec)
     )]

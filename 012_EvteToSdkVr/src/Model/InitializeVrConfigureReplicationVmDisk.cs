@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds one ConfigureReplicationVmDisk. VmDisk is taken from the pipeline, so piping several
     /// disks runs ProcessRecord once per disk and emits one object per input.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrConfigureReplicationVmDisk")]
+    [Cmdlet(VerbsData.Initialize, "VrConfigureReplicationVmDisk")]
     [OutputType(
         typeof(EvteTo.Bindings.Vr.Model.ConfigureReplicationVmDisk)
     )]

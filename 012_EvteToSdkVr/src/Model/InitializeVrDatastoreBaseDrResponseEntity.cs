@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds a DatastoreBaseDrResponseEntity by hand. Every parameter is optional, so a call with
     /// no arguments returns an object with only the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastoreBaseDrResponseEntity")]
+    [Cmdlet(VerbsData.Initialize, "VrDatastoreBaseDrResponseEntity")]
     [OutputType(
         typeof(EvteTo.Bindings.Vr.Model.DatastoreBaseDrResponseEntity)
     )]

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds a DatastoreBrowserRequest. All three parameters are optional, and any that are
     /// omitted stay at the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastoreBrowserRequest")]
+    [Cmdlet(VerbsData.Initialize, "VrDatastoreBrowserRequest")]
     [OutputType(
         typeof(EvteTo.Bindings.Vr.Model.DatastoreBrowserRequest)
     )]

@@ -1,8 +1,6 @@
-using EvteTo.Sdk.Attributes;
 using EvteTo.Bindings.Vr;
 using EvteTo.Bindings.Vr.Model;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds one DatastoreBrowserResultDrResponseEntity per record; a property left out on the
     /// command line is never assigned, so the object keeps its own default for it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastoreBrowserResultDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrDatastoreBrowserResultDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.DatastoreBrowserResultDrResponseEntity))]
     public class InitializeVrDatastoreBrowserResultDrResponseEntity : PSCmdlet
     {

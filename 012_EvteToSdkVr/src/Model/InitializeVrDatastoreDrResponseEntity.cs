@@ -1,8 +1,6 @@
-using EvteTo.Sdk.Attributes;
 using EvteTo.Bindings.Vr;
 using EvteTo.Bindings.Vr.Model;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds one DatastoreDrResponseEntity from whichever of its thirteen optional parameters were
     /// bound; none is required here, so an empty call still reaches validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastoreDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrDatastoreDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.DatastoreDrResponseEntity))]
     public class InitializeVrDatastoreDrResponseEntity : PSCmdlet
     {

@@ -1,8 +1,6 @@
-using EvteTo.Sdk.Attributes;
 using EvteTo.Bindings.Vr;
 using EvteTo.Bindings.Vr.Model;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds one DiskBacking that places the disk given by DiskKey at an optional destination path
     /// and datastore.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDiskBacking", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrDiskBacking", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.DiskBacking))]
     public class InitializeVrDiskBacking : PSCmdlet
     {

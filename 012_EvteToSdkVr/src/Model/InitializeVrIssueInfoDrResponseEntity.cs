@@ -1,8 +1,6 @@
-using EvteTo.Sdk.Attributes;
 using EvteTo.Bindings.Vr;
 using EvteTo.Bindings.Vr.Model;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds one IssueInfoDrResponseEntity; all six properties are optional and copied only when
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrIssueInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrIssueInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.IssueInfoDrResponseEntity))]
     public class InitializeVrIssueInfoDrResponseEntity : PSCmdlet
     {

@@ -1,8 +1,6 @@
-using EvteTo.Sdk.Attributes;
 using EvteTo.Bindings.Vr;
 using EvteTo.Bindings.Vr.Model;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Attributes;
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// Builds the PairingSpecPairPscInfo that the Initialize-VrPairingSpec command takes as its
     /// PairPscInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrPairingSpecPairPscInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrPairingSpecPairPscInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.PairingSpecPairPscInfo))]
     public class InitializeVrPairingSpecPairPscInfo : PSCmdlet
     {

@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Filter;
-using EvteTo.Binding.OpenApi.Model.SerializerOptions;
-using EvteTo.Binding.OpenApi.Model.Types;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.OpenApi.Util;
 using EvteTo.Bindings.Vr.Model;
 
 namespace EvteTo.Sdk.Vr.Model {
@@ -15,7 +10,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// Builds a ReconfigureReplicationSpec from the bound parameters, validates it and writes it to
     /// the pipeline. Nothing is sent anywhere; the object is only constructed and checked.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrReconfigureReplicationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrReconfigureReplicationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.ReconfigureReplicationSpec))]
     public class InitializeVrReconfigureReplicationSpec : System.Management.Automation.PSCmdlet {
         

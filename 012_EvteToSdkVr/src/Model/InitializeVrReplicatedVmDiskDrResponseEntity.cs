@@ -1,12 +1,7 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Filter;
-using EvteTo.Binding.OpenApi.Model.SerializerOptions;
-using EvteTo.Binding.OpenApi.Model.Types;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.OpenApi.Util;
 using EvteTo.Bindings.Vr.Model;
 
 namespace EvteTo.Sdk.Vr.Model {
@@ -15,7 +10,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// outputs it. Every parameter is optional, so with no arguments the result depends on what
     /// Validate accepts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrReplicatedVmDiskDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrReplicatedVmDiskDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.ReplicatedVmDiskDrResponseEntity))]
     public class InitializeVrReplicatedVmDiskDrResponseEntity : System.Management.Automation.PSCmdlet {
         

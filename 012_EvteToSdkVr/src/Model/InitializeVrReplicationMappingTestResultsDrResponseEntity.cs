@@ -1,12 +1,7 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Filter;
-using EvteTo.Binding.OpenApi.Model.SerializerOptions;
-using EvteTo.Binding.OpenApi.Model.Types;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.OpenApi.Util;
 using EvteTo.Bindings.Vr.Model;
 
 namespace EvteTo.Sdk.Vr.Model {
@@ -14,7 +9,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// Builds a ReplicationMappingTestResultsDrResponseEntity by hand, for example to fake or
     /// replay the results of a mapping test. Every field is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrReplicationMappingTestResultsDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrReplicationMappingTestResultsDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.ReplicationMappingTestResultsDrResponseEntity))]
     public class InitializeVrReplicationMappingTestResultsDrResponseEntity : System.Management.Automation.PSCmdlet {
         

@@ -1,12 +1,7 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Filter;
-using EvteTo.Binding.OpenApi.Model.SerializerOptions;
-using EvteTo.Binding.OpenApi.Model.Types;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.OpenApi.Util;
 using EvteTo.Bindings.Vr.Model;
 
 namespace EvteTo.Sdk.Vr.Model {
@@ -14,7 +9,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// Builds a ReplicationMappingsSpec, a pair of source and target object ids, usually as an
     /// element for Initialize-VrRunReplicationMappingsTestsSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrReplicationMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrReplicationMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.ReplicationMappingsSpec))]
     public class InitializeVrReplicationMappingsSpec : System.Management.Automation.PSCmdlet {
         

@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Filter;
-using EvteTo.Binding.OpenApi.Model.SerializerOptions;
-using EvteTo.Binding.OpenApi.Model.Types;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.OpenApi.Util;
 using EvteTo.Bindings.Vr.Model;
 
 namespace EvteTo.Sdk.Vr.Model {
@@ -15,7 +10,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// Builds a RunReplicationMappingsTestsSpec from a list of mapping specs and a throughput-test
     /// switch. Both parameters are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrRunReplicationMappingsTestsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrRunReplicationMappingsTestsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vr.Model.RunReplicationMappingsTestsSpec))]
     public class InitializeVrRunReplicationMappingsTestsSpec : System.Management.Automation.PSCmdlet {
         

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// Builds a RunTestRecoverySpec from the bound parameters and writes it to the pipeline only if
     /// its own Validate reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrRunTestRecoverySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrRunTestRecoverySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.RunTestRecoverySpec))]
     public class InitializeVrRunTestRecoverySpec : PSCmdlet {
         private string _InstanceId;

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// Builds a SessionIdData; SessionId is optional, so an empty object can be produced if
     /// Validate allows it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrSessionIdData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrSessionIdData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.SessionIdData))]
     public class InitializeVrSessionIdData : PSCmdlet {
         private string _SessionId;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Builds a SessionInfo; Username is optional and left at the model default when omitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrSessionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrSessionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.SessionInfo))]
     public class InitializeVrSessionInfo : PSCmdlet {
         private string _Username;

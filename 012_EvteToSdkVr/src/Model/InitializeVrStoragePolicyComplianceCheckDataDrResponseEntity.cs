@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Builds a StoragePolicyComplianceCheckDataDrResponseEntity; all four values are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrStoragePolicyComplianceCheckDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrStoragePolicyComplianceCheckDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.StoragePolicyComplianceCheckDataDrResponseEntity))]
     public class InitializeVrStoragePolicyComplianceCheckDataDrResponseEntity : PSCmdlet {
         private string _StoragePolicyId;

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// Builds a StoragePolicyDrResponseEntity from whichever of name, id and encryption support
     /// were supplied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrStoragePolicyDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrStoragePolicyDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.StoragePolicyDrResponseEntity))]
     public class InitializeVrStoragePolicyDrResponseEntity : PSCmdlet {
         private string _StoragePolicyName;

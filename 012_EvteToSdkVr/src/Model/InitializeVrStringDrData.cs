@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Builds a StringDrData wrapping a single optional text value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrStringDrData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrStringDrData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.StringDrData))]
     public class InitializeVrStringDrData : PSCmdlet {
         private string _Value;

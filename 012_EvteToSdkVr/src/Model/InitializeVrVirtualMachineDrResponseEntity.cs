@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Builds a VirtualMachineDrResponseEntity from the supplied fields.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrVirtualMachineDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrVirtualMachineDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.VirtualMachineDrResponseEntity))]
     public class InitializeVrVirtualMachineDrResponseEntity : PSCmdlet {
         private string _Id;

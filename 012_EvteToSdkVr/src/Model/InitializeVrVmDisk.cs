@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Builds a VmDisk; only VmId is mandatory, and every other field is copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrVmDisk", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrVmDisk", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bind.VmDisk))]
     public class InitializeVrVmDisk : PSCmdlet {
         private string _VmId;

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Vr.Model
@@ -14,6 +15,100 @@ namespace EvteTo.Bindings.Vr.Model
     [DataContract(Name = "DatastoreBase")]
     public class DatastoreBase : IExtensionData, IValidatableObject
     {
+        /// <summary>
+        /// The file system of a datastore.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum FileSystemTypeEnum
+        {
+            /// <summary>
+            /// Enum VMFS for VMFS
+            /// </summary>
+            [EnumMember(Value = "VMFS")]
+            VMFS = 1,
+            /// <summary>
+            /// Enum NFS for NFS
+            /// </summary>
+            [EnumMember(Value = "NFS")]
+            NFS = 2,
+            /// <summary>
+            /// Enum NFS41 for NFS41
+            /// </summary>
+            [EnumMember(Value = "NFS41")]
+            NFS41 = 3,
+            /// <summary>
+            /// Enum CIFS for CIFS
+            /// </summary>
+            [EnumMember(Value = "CIFS")]
+            CIFS = 4,
+            /// <summary>
+            /// Enum VSAN for VSAN
+            /// </summary>
+            [EnumMember(Value = "VSAN")]
+            VSAN = 5,
+            /// <summary>
+            /// Enum VFFS for VFFS
+            /// </summary>
+            [EnumMember(Value = "VFFS")]
+            VFFS = 6,
+            /// <summary>
+            /// Enum VVOL for VVOL
+            /// </summary>
+            [EnumMember(Value = "VVOL")]
+            VVOL = 7,
+            /// <summary>
+            /// Enum PMEM for PMEM
+            /// </summary>
+            [EnumMember(Value = "PMEM")]
+            PMEM = 8
+        }
+
+        /// <summary>
+        /// The overall health of a datastore.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum OverallStatusEnum
+        {
+            /// <summary>
+            /// Enum GRAY for GRAY
+            /// </summary>
+            [EnumMember(Value = "GRAY")]
+            GRAY = 1,
+            /// <summary>
+            /// Enum GREEN for GREEN
+            /// </summary>
+            [EnumMember(Value = "GREEN")]
+            GREEN = 2,
+            /// <summary>
+            /// Enum YELLOW for YELLOW
+            /// </summary>
+            [EnumMember(Value = "YELLOW")]
+            YELLOW = 3,
+            /// <summary>
+            /// Enum RED for RED
+            /// </summary>
+            [EnumMember(Value = "RED")]
+            RED = 4
+        }
+
+        /// <summary>
+        /// The kind of a datastore entry.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum TypeEnum
+        {
+            /// <summary>
+            /// Enum DATASTORE for DATASTORE
+            /// </summary>
+            [EnumMember(Value = "DATASTORE")]
+            DATASTORE = 1,
+            /// <summary>
+            /// Enum STORAGEPOD for STORAGE_POD
+            /// </summary>
+            [EnumMember(Value = "STORAGE_POD")]
+            STORAGEPOD = 2
+        }
+
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
@@ -67,7 +162,7 @@ namespace EvteTo.Bindings.Vr.Model
         /// Gets or sets the file system type.
         /// </summary>
         [DataMember(Name = "file_system_type", EmitDefaultValue = false)]
-        public virtual string FileSystemType { get; set; }
+        public virtual FileSystemTypeEnum? FileSystemType { get; set; }
 
         /// <summary>
         /// Gets or sets the maintenance mode.
@@ -79,7 +174,7 @@ namespace EvteTo.Bindings.Vr.Model
         /// Gets or sets the overall status.
         /// </summary>
         [DataMember(Name = "overall_status", EmitDefaultValue = false)]
-        public virtual string OverallStatus { get; set; }
+        public virtual OverallStatusEnum? OverallStatus { get; set; }
 
         /// <summary>
         /// Gets or sets the accessible.
@@ -91,7 +186,7 @@ namespace EvteTo.Bindings.Vr.Model
         /// Gets or sets the type.
         /// </summary>
         [DataMember(Name = "type", EmitDefaultValue = false)]
-        public virtual string Type { get; set; }
+        public virtual TypeEnum? Type { get; set; }
 
         /// <summary>
         /// Gets or sets the path.

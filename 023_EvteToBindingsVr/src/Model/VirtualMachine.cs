@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Vr.Model
@@ -14,6 +15,62 @@ namespace EvteTo.Bindings.Vr.Model
     [DataContract(Name = "VirtualMachine")]
     public class VirtualMachine : IExtensionData, IValidatableObject
     {
+        /// <summary>
+        /// The power state of a virtual machine.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum PowerStateEnum
+        {
+            /// <summary>
+            /// Enum POWEREDON for POWERED_ON
+            /// </summary>
+            [EnumMember(Value = "POWERED_ON")]
+            POWEREDON = 1,
+            /// <summary>
+            /// Enum POWEREDOFF for POWERED_OFF
+            /// </summary>
+            [EnumMember(Value = "POWERED_OFF")]
+            POWEREDOFF = 2,
+            /// <summary>
+            /// Enum SUSPENDED for SUSPENDED
+            /// </summary>
+            [EnumMember(Value = "SUSPENDED")]
+            SUSPENDED = 3
+        }
+
+        /// <summary>
+        /// The connection state of a virtual machine.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum ConnectionStateEnum
+        {
+            /// <summary>
+            /// Enum CONNECTED for CONNECTED
+            /// </summary>
+            [EnumMember(Value = "CONNECTED")]
+            CONNECTED = 1,
+            /// <summary>
+            /// Enum DISCONNECTED for DISCONNECTED
+            /// </summary>
+            [EnumMember(Value = "DISCONNECTED")]
+            DISCONNECTED = 2,
+            /// <summary>
+            /// Enum ORPHANED for ORPHANED
+            /// </summary>
+            [EnumMember(Value = "ORPHANED")]
+            ORPHANED = 3,
+            /// <summary>
+            /// Enum INACCESSIBLE for INACCESSIBLE
+            /// </summary>
+            [EnumMember(Value = "INACCESSIBLE")]
+            INACCESSIBLE = 4,
+            /// <summary>
+            /// Enum INVALID for INVALID
+            /// </summary>
+            [EnumMember(Value = "INVALID")]
+            INVALID = 5
+        }
+
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
@@ -43,13 +100,13 @@ namespace EvteTo.Bindings.Vr.Model
         /// Gets or sets the power state.
         /// </summary>
         [DataMember(Name = "power_state", EmitDefaultValue = false)]
-        public virtual string PowerState { get; set; }
+        public virtual PowerStateEnum? PowerState { get; set; }
 
         /// <summary>
         /// Gets or sets the connection state.
         /// </summary>
         [DataMember(Name = "connection_state", EmitDefaultValue = false)]
-        public virtual string ConnectionState { get; set; }
+        public virtual ConnectionStateEnum? ConnectionState { get; set; }
 
         /// <summary>
         /// Gets or sets the template.

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
    /// ConfirmImpact is declared High, but SuppressShouldProcess below makes the command run without
    /// a confirmation prompt.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "VcfInstallerGetSddcSpecByID", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfInstallerGetSddcSpecByID", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.SddcSpec))]
    public class InvokeVcfInstallerGetSddcSpecByID: OpenApiInvokeCmdlet2<VCFInstallerApi> {
       [ServerByNameTransformation(typeof(VcfInstallerServer))]

@@ -6,7 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Installer.Types;
 
 namespace EvteTo.Sdk.Vcf.Installer.Api {
-   [Cmdlet(VerbsCommon.Invoke, "VcfInstallerGetSddcSpecValidation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfInstallerGetSddcSpecValidation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.Validation))]
    public class InvokeVcfInstallerGetSddcSpecValidation: OpenApiInvokeCmdlet2<VCFInstallerApi> {
       /// <summary>

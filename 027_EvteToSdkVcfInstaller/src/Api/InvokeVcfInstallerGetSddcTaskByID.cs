@@ -6,7 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Installer.Types;
 
 namespace EvteTo.Sdk.Vcf.Installer.Api {
-   [Cmdlet(VerbsCommon.Invoke, "VcfInstallerGetSddcTaskByID", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfInstallerGetSddcTaskByID", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.SddcTask))]
    public class InvokeVcfInstallerGetSddcTaskByID: OpenApiInvokeCmdlet2<VCFInstallerApi> {
       [ServerByNameTransformation(typeof(VcfInstallerServer))]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
    /// <summary>
    /// This sends a specification to the service, yet prompts are still suppressed below.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "VcfInstallerResourcesCalculation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "VcfInstallerResourcesCalculation", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.CapacityValidation))]
    public class InvokeVcfInstallerResourcesCalculation: OpenApiInvokeCmdlet2<VCFInstallerApi> {
       [ServerByNameTransformation(typeof(VcfInstallerServer))]

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerDataInTransitConfig", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerDataInTransitConfig", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.DataInTransitConfig) })]
    public class InitializeVcfInstallerDataInTransitConfig : PSCmdlet
    {
@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerDepotAccount", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerDepotAccount", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.DepotAccount) })]
    public class InitializeVcfInstallerDepotAccount : PSCmdlet
    {
@@ -258,7 +258,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerDepotConfiguration", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerDepotConfiguration", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.DepotConfiguration) })]
    public class InitializeVcfInstallerDepotConfiguration : PSCmdlet
    {
@@ -384,7 +384,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerDepotSettings", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerDepotSettings", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.DepotSettings) })]
    public class InitializeVcfInstallerDepotSettings : PSCmdlet
    {
@@ -474,7 +474,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerDnsSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerDnsSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.DnsSpec) })]
    public class InitializeVcfInstallerDnsSpec : PSCmdlet
    {
@@ -543,7 +543,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerDtgwSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerDtgwSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.DtgwSpec) })]
    public class InitializeVcfInstallerDtgwSpec : PSCmdlet
    {
@@ -648,7 +648,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerDvsSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerDvsSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.DvsSpec) })]
    public class InitializeVcfInstallerDvsSpec : PSCmdlet
    {
@@ -804,7 +804,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerEncryptionConfig", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerEncryptionConfig", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.EncryptionConfig) })]
    public class InitializeVcfInstallerEncryptionConfig : PSCmdlet
    {
@@ -855,7 +855,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerFcSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerFcSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.FcSpec) })]
    public class InitializeVcfInstallerFcSpec : PSCmdlet
    {
@@ -905,7 +905,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerFleetDepotServiceSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerFleetDepotServiceSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.FleetDepotServiceSpec) })]
    public class InitializeVcfInstallerFleetDepotServiceSpec : PSCmdlet
    {
@@ -972,7 +972,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
    /// </para>
    /// </summary>
    ///
-   [Cmdlet(VerbsCommon.Initialize, "VcfInstallerFleetLcmServiceSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "VcfInstallerFleetLcmServiceSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(new System.Type[]{ typeof(EvteTo.Bindings.Vcf.Installer.Model.FleetLcmServiceSpec) })]
    public class InitializeVcfInstallerFleetLcmServiceSpec : PSCmdlet
    {

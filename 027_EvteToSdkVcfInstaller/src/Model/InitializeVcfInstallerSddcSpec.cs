@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// <summary>
     /// Wrapper for the .Net SDK binding class EvteTo.Bindings.Vcf.Installer.Model.SddcSpec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfInstallerSddcSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfInstallerSddcSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.SddcSpec))]
     public class InitializeVcfInstallerSddcSpec : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// <summary>
     /// Wrapper for the .Net SDK binding class EvteTo.Bindings.Vcf.Installer.Model.SddcVcenterSpec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfInstallerSddcVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfInstallerSddcVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.SddcVcenterSpec))]
     public class InitializeVcfInstallerSddcVcenterSpec : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcenterNetworkDiscoverySpec from the bound parameters. The object is validated
     /// before it is written, so it never reaches the pipeline in an invalid state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcenterNetworkDiscoverySpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcenterNetworkDiscoverySpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcenterNetworkDiscoverySpec))]
 public class InitializeVcfInstallerVcenterNetworkDiscoverySpec : PSCmdlet
 {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfAutomationSpec. Only the properties whose parameters were bound are copied, so
     /// any property left unset keeps whatever default the model gives it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfAutomationSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfAutomationSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfAutomationSpec))]
 public class InitializeVcfInstallerVcfAutomationSpec : PSCmdlet
 {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Wraps the two region network specs, which are usually built with
     /// Initialize-VcfInstallerVcfManagementComponentsNetworkSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfManagementComponentsInfrastructureSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfManagementComponentsInfrastructureSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfManagementComponentsInfrastructureSpec))]
 public class InitializeVcfInstallerVcfManagementComponentsInfrastructureSpec : PSCmdlet
 {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds the management network spec. NetworkName, SubnetMask and Gateway are mandatory. The
     /// IPv6 settings are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfManagementComponentsNetworkSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfManagementComponentsNetworkSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfManagementComponentsNetworkSpec))]
 public class InitializeVcfInstallerVcfManagementComponentsNetworkSpec : PSCmdlet
 {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfOperationsCollectorSpec. Only Hostname is mandatory. Every other property is set
     /// only when its parameter was bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsCollectorSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsCollectorSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsCollectorSpec))]
 public class InitializeVcfInstallerVcfOperationsCollectorSpec : PSCmdlet
 {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfOperationsDiscoverySpec for an existing Operations instance. Address,
     /// AdminPassword and SslThumbprint are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsDiscoverySpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsDiscoverySpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsDiscoverySpec))]
 public class InitializeVcfInstallerVcfOperationsDiscoverySpec : PSCmdlet
 {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a single VcfOperationsNode. To describe a multi-node cluster, call this command once
     /// per node.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsNode")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsNode")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsNode))]
 public class InitializeVcfInstallerVcfOperationsNode : PSCmdlet
 {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfOperationsNodeInfo. All of its parameters are optional, so calling it with no
     /// arguments still produces a spec, provided Validate accepts it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsNodeInfo")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsNodeInfo")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsNodeInfo))]
 public class InitializeVcfInstallerVcfOperationsNodeInfo : PSCmdlet
 {
