@@ -10,7 +10,8 @@
         'EvteTo.VimAutomation.Common.dll',
         'EvteTo.Vcf.Sso.Interop.V1.dll',
         'EvteTo.Vcf.Sso.Impl.dll',
-        'EvteTo.ImageBuilder.dll'
+        'EvteTo.ImageBuilder.dll',
+        'EvteTo.Sdk.Vr.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

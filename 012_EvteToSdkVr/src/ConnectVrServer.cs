@@ -324,6 +324,8 @@ namespace EvteTo.Sdk.Vr
 					}
 				}
 			}
+
+			WriteObject(connection);
 		}
 	}
 }

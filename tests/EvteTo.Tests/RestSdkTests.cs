@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.StandIn;
+using Xunit;
+
+namespace EvteTo.Tests
+{
+    /// <summary>
+    /// The stand-in with every kind on a free port, for the REST SDK modules (connect, invoke, registry).
+    /// </summary>
+    public sealed class RestSdkFixture : IDisposable
+    {
+        public RestSdkFixture()
+        {
+            var overrides = new Dictionary<string, string>();
+            foreach (var kind in Program.Kinds())
+            {
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpsPort"] = "0";
+                overrides["StandIn:Kinds:" + kind.Name + ":HttpPort"] = "0";
+            }
+            Host = StandInHost.Start(overrides);
+        }
+
+        public StandInHost Host { get; }
+
+        public string User => Host.Configuration["StandIn:User"];
+
+        public string Password => Host.Configuration["StandIn:Password"];
+
+        public PowerShellHost.Result Run(string kind, string script)
+        {
+            var port = new Uri(Host.HttpUrl(kind)).Port;
+            var variables = new Dictionary<string, object> { ["port"] = port, ["user"] = User, ["password"] = Password };
+            return PowerShellHost.Run(script, variables);
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+        }
+    }
+
+    [Collection("StandIn")]
+    public class RestSdkTests : IClassFixture<RestSdkFixture>
+    {
+        private readonly RestSdkFixture _f;
+
+        public RestSdkTests(RestSdkFixture fixture)
+        {
+            _f = fixture;
+        }
+
+        private static void Ok(PowerShellHost.Result result)
+        {
+            Assert.Null(result.Terminating);
+            Assert.Empty(result.Errors);
+        }
+
+        #region Replication (Vr)
+
+        private const string VrConnect = "$vr = Connect-VrServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
+
+        [Fact]
+        public void VrConnectsWithASessionAndFindsItsSelfPairing()
+        {
+            var result = _f.Run("Vr", VrConnect + @"
+                $vr.IsConnected
+                $vr.ConnectedApiVersion
+                $vr.ConnectedPairings.Keys -join ','
+                $defaultVrConnections.Count
+                Disconnect-VrServer -Server $vr
+                $vr.IsConnected");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "v2", "vc-local.stand.in", 1, false }, result.Values);
+        }
+
+        [Fact]
+        public void VrInvokeReadsAndRegistersReplicationServers()
+        {
+            var result = _f.Run("Vr", VrConnect + @"
+                (Invoke-VrGetVrInfo).Version
+                (Invoke-VrGetAllVrServers).List.Id -join ','
+                Initialize-VrStringDrData -Value vrs-3.stand.in | Invoke-VrRegisterVrServer | Out-Null
+                ((Invoke-VrGetAllVrServers).List | Where-Object { $_.AdditionalProperties.value -eq 'vrs-3.stand.in' }).Count
+                Disconnect-VrServer -Server $vr");
+
+            Ok(result);
+            Assert.Equal(new object[] { "9.0.2", "rs-1,rs-2", 1 }, result.Values);
+        }
+
+        [Fact]
+        public void VrOperationRegistryFindsAndInvokesAnOperation()
+        {
+            var result = _f.Run("Vr", VrConnect + @"
+                $op = Get-VrOperation -Name GetVrServer
+                $op.Path
+                $op.CommandInfo.Name
+                ($op.Parameters | Where-Object Name -eq 'replicationServerId').Value = 'rs-2'
+                (Invoke-VrOperation -Operation $op).Hostname
+                Disconnect-VrServer -Server $vr");
+
+            Ok(result);
+            Assert.Equal(new object[] { "/replication-servers/{replication_server_id}", "Invoke-VrGetVrServer", "vrs-2.stand.in" }, result.Values);
+        }
+
+        [Fact]
+        public void VrConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Vr", "Connect-VrServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultVrConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("incorrect user name or password"));
+        }
+
+        #endregion
+    }
+}
