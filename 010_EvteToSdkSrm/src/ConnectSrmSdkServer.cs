@@ -11,7 +11,6 @@ using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10Ps.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Error;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 

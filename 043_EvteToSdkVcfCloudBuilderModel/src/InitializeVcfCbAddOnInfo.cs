@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Client.JsonConverters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Api;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;

@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model

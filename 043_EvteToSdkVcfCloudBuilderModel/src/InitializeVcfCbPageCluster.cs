@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.CloudBuilder;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model

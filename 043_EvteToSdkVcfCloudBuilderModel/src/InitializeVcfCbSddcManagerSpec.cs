@@ -5,12 +5,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Collections;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Model.Adapters;
-    using EvteTo.Binding.OpenApi.Model.MetaModel.Nodes;
-    using EvteTo.Binding.OpenApi.Model.Runtime;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.JsonRpc;
-    using EvteTo.VimAutomation.ExtensionService.Common;
     using System.Management.Automation;
 
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;

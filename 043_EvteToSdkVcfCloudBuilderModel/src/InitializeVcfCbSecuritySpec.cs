@@ -5,10 +5,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
-    using EvteTo.Bindings.Vcf.CloudBuilder.Model.Artifacts.UiSchema;
-    using EvteTo.Bindings.Vcf.CloudBuilder.Model.Schema;
-    using EvteTo.Bindings.Vcf.CloudBuilder.Model.Schema.UiSchema;
-    using EvteTo.Bindings.Vcf.CloudBuilder.Model.UiSchema;
     using System;
     using System.Collections.Generic;
 

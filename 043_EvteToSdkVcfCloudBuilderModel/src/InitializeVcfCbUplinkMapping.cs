@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
    using EvteTo.Binding.OpenApi.Model.Validation;
    using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
-   using VmodlHelper = EvteTo.VimAutomation.Sdk.Util10.VmodlHelper;
 
     /// <summary>
     /// Cmdlet that builds an UplinkMapping pairing a VDS uplink name with an NSX uplink name; both

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Security;
     using EvteTo.Sdk;
     using EvteTo.Sdk.Vcf.CloudBuilder;
-    using EvteTo.Sdk.Vcf.CloudBuilder.Runtime;
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Bindings.Vcf.CloudBuilder;
 

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// <summary>
         /// Defines _MaxAllowedDomainsInSubscription
         /// </summary>
-        private uint _MaxAllowedDomainsInSubscription;
+        private int _MaxAllowedDomainsInSubscription;
 
         /// <summary>
         /// Defines _flagMaxAllowedDomainsInSubscription
@@ -66,9 +66,9 @@ namespace EvteTo.Bindings.Vcf.CloudBuilder.Model
         /// </summary>
         /// <value>Lets the user configure maximum number of domains allowed in a subscription.</value>
         [global::System.Runtime.Serialization.DataMember(Name = "maxAllowedDomainsInSubscription", IsRequired = true, EmitDefaultValue = true)]
-        public virtual uint MaxAllowedDomainsInSubscription
+        public virtual int MaxAllowedDomainsInSubscription
         {
-            // A plain uint, so an unset limit reads 0 and cannot be told from an explicit 0 except
+            // A plain int, so an unset limit reads 0 and cannot be told from an explicit 0 except
             // by the flag.
             get => this._MaxAllowedDomainsInSubscription;
             set

@@ -9,7 +9,6 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {

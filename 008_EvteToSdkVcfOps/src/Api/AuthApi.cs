@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Bindings.GenericHelpers;
     using System;
     using System.Collections;
     using System.Linq;

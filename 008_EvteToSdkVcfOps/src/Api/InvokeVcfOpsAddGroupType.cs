@@ -8,7 +8,6 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Vcf.Ops.Cmdlets;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 #pragma warning disable 1591

@@ -4,7 +4,6 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Sdk.Vcf.Ops.Types.CmdletHelpers;
 using System;
 using System.Management.Automation;
 using System.Collections;

@@ -4,14 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.Vcf.Ops.Testbeds;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers.Attributes;
-using EvteTo.Vim.Common.Vapi.Core.Commands;
 
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Api;

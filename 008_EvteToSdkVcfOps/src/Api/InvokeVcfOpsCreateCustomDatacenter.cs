@@ -10,12 +10,10 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes.Filter;
 
 
     /// <summary>

@@ -14,7 +14,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using CmdletOutput = EvteTo.Sdk.OpenApi.Cmdlets.CmdletOutput;
     using EvteToArgumentTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.EvteToArgumentTransformationAttribute;
     using OpenApiCmdlet = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.ResourcesApi>;
-    using static EvteTo.VimAutomation.Sdk.Util10.LoggingUtil;
 
     /// <summary>Invoke CreateCustomProfile</summary>
     /// <remarks>This method overload takes all declared parameters in the specification as arguments and returns the result object of the operation.

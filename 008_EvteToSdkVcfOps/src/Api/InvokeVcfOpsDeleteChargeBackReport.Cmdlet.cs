@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using System.Collections;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Common.Util10.Commands;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;

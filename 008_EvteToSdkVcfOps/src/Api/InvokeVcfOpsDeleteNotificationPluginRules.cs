@@ -8,8 +8,6 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.PropertyCollectors;
-using EvteTo.Vcf.Sso.Types;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 

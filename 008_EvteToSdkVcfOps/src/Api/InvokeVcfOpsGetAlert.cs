@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
 using System.Runtime.InteropServices;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime.EntityPassThru;
 using EvteTo.VimAutomation.Common;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections.Generic;
@@ -11,17 +10,9 @@ using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.Sdk.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Sdk.OpenApi.Types.File;
-using static EvteTo.Sdk.VcfOps.Util.VcfOpsConstants;
-using EvteTo.Sdk.OpenApi.Constants;
-using EvteTo.Sdk.VcfOps.Util;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Vcf.Ops.Transformations;
-using EvteTo.Sdk.OpenApi.Transformations;
-using EvteTo.VimAutomation.Sdk.Interop.Common.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.VcfOps.Cmdlets.Help;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Retrieve all the alert types which are defined in the products

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
    using EvteTo.Bindings.Vcf.Ops.Api;
    using EvteTo.Bindings.Vcf.Ops.Model;
    using EvteTo.Binding.OpenApi.Client;
-   using EvteTo.VimAutomation.Sdk.Interop.V1.Cmdlets;
    using EvteTo.Sdk.OpenApi.Cmdlets;
    using EvteTo.Sdk.Vcf.Ops.Types;
    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

@@ -3,15 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Impl;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.Vcf.Sso.Types;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Binding.Common.Client;
 using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Bindings.Vcf.Ops.Api;

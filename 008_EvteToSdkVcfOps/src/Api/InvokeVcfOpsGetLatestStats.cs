@@ -1,5 +1,4 @@
 namespace EvteTo.Sdk.Vcf.Ops.Api {
-  using static EvteTo.VimAutomation.Sdk.Util10.ValidateUtil;
 
   using Newtonsoft.Json;
   using System;
@@ -11,10 +10,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   using Microsoft.CSharp.RuntimeBinder;
   using EvteTo.Bindings.Vcf.Ops;
   using EvteTo.Bindings.Vcf.Ops.Api;
-  using EvteTo.Bindings.Vcf.Ops.Client;
   using EvteTo.Bindings.Vcf.Ops.Model;
   using EvteTo.VimAutomation.Common.Types.V1;
-  using EvteTo.VimAutomation.Common.Util10.V1;
   using EvteTo.VimAutomation.Sdk.Interop.V1;
   using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
   using EvteTo.VimAutomation.Sdk.Util10;

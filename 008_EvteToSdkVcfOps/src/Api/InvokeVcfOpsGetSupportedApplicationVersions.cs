@@ -7,7 +7,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Bindings.Vcf.Ops.Client;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {

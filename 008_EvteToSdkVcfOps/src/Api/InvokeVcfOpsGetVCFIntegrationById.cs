@@ -8,9 +8,7 @@ using System.Security.Authentication;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Presentation;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Binding.OpenApi.Client.Exception;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// The id names an integration record, and the response is a single VCFIntegration.

@@ -3,12 +3,10 @@ using System.Management.Automation;
 using System.Collections;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Api;
-using EvteTo.VimAutomation.ExtensionService.Common;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Runtime.ClientModel;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     [Cmdlet(@"Invoke", @"VcfOpsGetVcfCertificateAuthorities", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]

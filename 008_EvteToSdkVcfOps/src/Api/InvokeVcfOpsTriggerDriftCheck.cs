@@ -4,13 +4,9 @@ using System.Management.Automation;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Attributes.Validators;
 
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Cmdlets.Const;
-using EvteTo.Sdk.OpenApi.Cmdlets.Util;
 
-using EvteTo.Sdk.Vcf.Ops.Binding;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api

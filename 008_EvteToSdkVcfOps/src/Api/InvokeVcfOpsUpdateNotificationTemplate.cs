@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
    using EvteTo.VimAutomation.Sdk.Types.V1;
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
    using EvteTo.VimAutomation.Sdk.Interop.V1;
-   using EvteTo.VimAutomation.Sdk.Interop.V1.Cmdlets;
-   using EvteTo.Binding.OpenApi.Client.Option;
    using EvteTo.Sdk.Vcf.Ops.Types;
    using EvteTo.Sdk.OpenApi.Cmdlets;
    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

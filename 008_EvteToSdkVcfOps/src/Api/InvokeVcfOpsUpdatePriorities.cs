@@ -4,7 +4,6 @@ using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.Ops.Api;
-using EvteTo.Bindings.Vcf.Ops.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api

@@ -7,7 +7,6 @@ using Microsoft.PowerShell.Commands;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Binding.OpenApi.Errors;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using System.Runtime.InteropServices;
     using EvteTo.VimAutomation.Common;
-    using EvteTo.VimAutomation.Common.Serialization;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.Binding.OpenApi;

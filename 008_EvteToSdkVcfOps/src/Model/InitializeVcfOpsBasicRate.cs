@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Net.Http;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
 
     /// <summary>
     /// Cmdlet that builds a BasicRate; ChargePeriod is mandatory, while Rate and Type are optional.

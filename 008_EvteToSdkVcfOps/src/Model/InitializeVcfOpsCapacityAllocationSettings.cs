@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Net.Http;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
 
     /// <summary>
     /// Cmdlet with no parameters: it validates a default-constructed CapacityAllocationSettings and

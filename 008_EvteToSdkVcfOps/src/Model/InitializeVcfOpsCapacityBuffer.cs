@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Net.Http;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
 
     /// <summary>
     /// Cmdlet that builds a CapacityBuffer from three optional buffer configs; Cpu also accepts a

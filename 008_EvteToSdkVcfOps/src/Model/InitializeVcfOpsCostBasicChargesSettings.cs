@@ -6,9 +6,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using Newtonsoft.Json;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
     using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Util10.Validation;
     using Json = EvteTo.VimAutomation.Sdk.Types.V1.PSJson;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Bindings.Vcf.Ops.Help.Model;
 
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Vcf.Ops.Model;
-using EvteTo.Bindings.Vcf.Ops.Help.Model;
 
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {

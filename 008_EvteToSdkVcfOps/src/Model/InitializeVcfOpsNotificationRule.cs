@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Linq;
 using System.Collections.Generic;
    using EvteTo.Binding.OpenApi.Model.Validation;
-   using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
    using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Sdk.Vcf.Ops.Model

@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 

@@ -10,15 +10,9 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
-    using EvteTo.Sdk.Vcf.Ops.Helpers;
-    using EvteTo.Sdk.Vcf.Ops.Views;
 
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Serialization.Json;
-    using EvteTo.Binding.OpenApi.Serialization.MultiMedia;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.RestBinding;
 
     /// <summary>
     /// Builds a VcGuestOsRateSettings, copying only the parameters that were bound.

@@ -7,9 +7,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Util10s;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Reflection.VirtualObjects;
     using VMW = EvteTo.Bindings.Vcf.Ops;
     using VMODL = EvteTo.Binding.OpenApi;
 

@@ -2,10 +2,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Bindings.Vcf.Ops.Helpers;
     using EvteTo.Bindings.Vcf.Ops.Model;
-    using EvteTo.Binding.OpenApi.Binding;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Implements the initialize for inline object type OpenSSLCertificateAuthoritySpec.

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Bindings.Srm.Api;
-using EvteTo.Sdk.OpenApi.Cmdlets.Server;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Srm.Types;
 

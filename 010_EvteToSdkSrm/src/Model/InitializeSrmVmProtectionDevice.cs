@@ -5,13 +5,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Common.PsCmdLet;
-using EvteTo.Sdk.OpenApi.Runtime.Client;
 
 using EvteTo.Bindings.Srm.Model;
 using EvteTo.Sdk.Srm;

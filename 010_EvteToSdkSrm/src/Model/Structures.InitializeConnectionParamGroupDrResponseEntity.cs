@@ -6,9 +6,7 @@ using System.Linq;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Srm.Model;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.HttpHelper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Srm;
 

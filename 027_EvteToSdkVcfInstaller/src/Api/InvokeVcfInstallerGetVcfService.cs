@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Utilities.CodeQuality;
 using EvteTo.Bindings.Vcf.Installer.Api;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System;

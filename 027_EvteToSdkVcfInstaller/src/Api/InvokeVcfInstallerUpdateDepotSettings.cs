@@ -5,7 +5,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Installer.Types;
 using EvteTo.Bindings.Vcf.Installer.Api;
-using EvteTo.Bindings.Vcf.Installer.Client;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections;
 using System.Collections.Generic;

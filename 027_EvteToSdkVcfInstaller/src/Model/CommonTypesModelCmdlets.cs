@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Version;
 
 namespace EvteTo.Sdk.Vcf.Installer.Model
 {

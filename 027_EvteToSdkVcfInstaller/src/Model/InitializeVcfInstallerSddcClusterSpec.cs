@@ -1,5 +1,4 @@
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Types;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System;

@@ -6,8 +6,6 @@ using System.Linq;
 
 using EvteTo.Bindings.Vcf.Installer.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Common.Util10;
-using EvteTo.Sdk.Vcf.Installer.Util10;
 using EvteTo.Sdk.Vcf.Installer.Model;
 
 namespace EvteTo.Sdk.Vcf.Installer.Model

@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,19 +4,15 @@ using System.Security;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Commands;
 using EvteTo.Sdk.OpenApi.Connectivity;
-using EvteTo.Sdk.OpenApi.Constants;
 using EvteTo.Sdk.Vcf.CloudBuilder.Types;
-using EvteTo.Sdk.Vcf.CloudBuilder.Utils;
 using EvteTo.VimAutomation.Common.Interop.V1;
-using EvteTo.VimAutomation.Common.Interop.V1.Api;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
-using EvteTo.VimAutomation.Common.Logging.V1;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
  
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {
@@ -39,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
 
       protected override string ServerTypeInternal => "VcfCloudBuilderServer";
 
-      protected override string UsernameInternal => User;
+      protected override string UsernameInternal => _username;
 
       /// <summary>
       /// Used for both failure paths: nothing to prompt with in a non-interactive host, and a

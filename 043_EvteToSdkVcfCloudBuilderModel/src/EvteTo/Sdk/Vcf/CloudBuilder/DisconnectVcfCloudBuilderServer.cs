@@ -1,10 +1,7 @@
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Commands;
-using EvteTo.Sdk.OpenApi.Constants;
 using EvteTo.Sdk.Vcf.CloudBuilder.Types;
-using EvteTo.VimAutomation.Common.Logging.V1;
  
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.OpenApi.Sdks.Cmdlets;
-using EvteTo.Sdk.OpenApi.Utils;
-using EvteTo.Sdk.Vcf.CloudBuilder.Utils;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {

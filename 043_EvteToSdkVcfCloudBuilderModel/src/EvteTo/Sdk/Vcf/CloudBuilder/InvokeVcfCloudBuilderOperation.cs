@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Management.Automation;
-using EvteTo.Sdk.OpenApi.Cmdlets.Commands;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Constants;
-using EvteTo.Sdk.Vcf.CloudBuilder.Utils;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {

@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Vcf.CloudBuilder.Utils;
 using EvteTo.Bindings.Vcf.CloudBuilder.Api;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.CloudBuilder.Api;
@@ -44,153 +43,153 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
 		protected override void Initialize()
 		{
 			AddOperation(new ApiOperation(
-            name: "ExportBringupDetailReport",
-            type: "SDDCApi",
+            operationName: "ExportBringupDetailReport",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/{id}/detail-report",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbExportBringupDetailReport", typeof(InvokeVcfCbExportBringupDetailReport)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbExportBringupDetailReport", typeof(InvokeVcfCbExportBringupDetailReport)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			AddOperation(new ApiOperation(
-            name: "ExportBringupValidationReport",
-            type: "SDDCApi",
+            operationName: "ExportBringupValidationReport",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/validations/{validationId}/report",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbExportBringupValidationReport", typeof(InvokeVcfCbExportBringupValidationReport)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbExportBringupValidationReport", typeof(InvokeVcfCbExportBringupValidationReport)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			AddOperation(new ApiOperation(
-            name: "GetBringupAppInfo",
-            type: "SDDCApi",
+            operationName: "GetBringupAppInfo",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/about",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbGetBringupAppInfo", typeof(InvokeVcfCbGetBringupAppInfo)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbGetBringupAppInfo", typeof(InvokeVcfCbGetBringupAppInfo)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			// "/v1/sddcs/{id}" is registered twice, once as GET here and once as PATCH for
 			// RetrySddc; only the method tells them apart.
 			AddOperation(new ApiOperation(
-            name: "GetBringupTaskByID",
-            type: "SDDCApi",
+            operationName: "GetBringupTaskByID",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/{id}",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbGetBringupTaskByID", typeof(InvokeVcfCbGetBringupTaskByID)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbGetBringupTaskByID", typeof(InvokeVcfCbGetBringupTaskByID)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			AddOperation(new ApiOperation(
-            name: "GetBringupTasks",
-            type: "SDDCApi",
+            operationName: "GetBringupTasks",
+            apiName: "SDDCApi",
             path: "/v1/sddcs",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbGetBringupTasks", typeof(InvokeVcfCbGetBringupTasks)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbGetBringupTasks", typeof(InvokeVcfCbGetBringupTasks)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			// Shares its path with RetryBringupValidation and differs only in the method.
 			AddOperation(new ApiOperation(
-            name: "GetBringupValidation",
-            type: "SDDCApi",
+            operationName: "GetBringupValidation",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/validations/{id}",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbGetBringupValidation", typeof(InvokeVcfCbGetBringupValidation)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbGetBringupValidation", typeof(InvokeVcfCbGetBringupValidation)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			AddOperation(new ApiOperation(
-            name: "GetBringupValidations",
-            type: "SDDCApi",
+            operationName: "GetBringupValidations",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/validations",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbGetBringupValidations", typeof(InvokeVcfCbGetBringupValidations)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbGetBringupValidations", typeof(InvokeVcfCbGetBringupValidations)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			AddOperation(new ApiOperation(
-            name: "GetSddcManagerInfo",
-            type: "SDDCApi",
+            operationName: "GetSddcManagerInfo",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/{id}/sddc-manager",
 		    method: "GET",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbGetSddcManagerInfo", typeof(InvokeVcfCbGetSddcManagerInfo)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbGetSddcManagerInfo", typeof(InvokeVcfCbGetSddcManagerInfo)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			AddOperation(new ApiOperation(
-            name: "RetryBringupValidation",
-            type: "SDDCApi",
+            operationName: "RetryBringupValidation",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/validations/{id}",
 		    method: "PATCH",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbRetryBringupValidation", typeof(InvokeVcfCbRetryBringupValidation)),
-			aliasCommands: new CommandInfo[]{}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbRetryBringupValidation", typeof(InvokeVcfCbRetryBringupValidation)),
+			relatedCommandInfos: new CommandInfo[]{}));
 			
 			// The alias commands name Initialize-VcfCbSddcSpec, the cmdlet that builds the request
 			// body for this operation.
 			AddOperation(new ApiOperation(
-            name: "RetrySddc",
-            type: "SDDCApi",
+            operationName: "RetrySddc",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/{id}",
 		    method: "PATCH",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbRetrySddc", typeof(InvokeVcfCbRetrySddc)),
-			aliasCommands: new CommandInfo[]{new CmdletInfo("Initialize-VcfCbSddcSpec", typeof(InitializeVcfCbSddcSpec))}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbRetrySddc", typeof(InvokeVcfCbRetrySddc)),
+			relatedCommandInfos: new CommandInfo[]{new CmdletInfo("Initialize-VcfCbSddcSpec", typeof(InitializeVcfCbSddcSpec))}));
 			
 			AddOperation(new ApiOperation(
-            name: "StartBringup",
-            type: "SDDCApi",
+            operationName: "StartBringup",
+            apiName: "SDDCApi",
             path: "/v1/sddcs",
 		    method: "POST",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbStartBringup", typeof(InvokeVcfCbStartBringup)),
-			aliasCommands: new CommandInfo[]{new CmdletInfo("Initialize-VcfCbSddcSpec", typeof(InitializeVcfCbSddcSpec))}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbStartBringup", typeof(InvokeVcfCbStartBringup)),
+			relatedCommandInfos: new CommandInfo[]{new CmdletInfo("Initialize-VcfCbSddcSpec", typeof(InitializeVcfCbSddcSpec))}));
 			
 			AddOperation(new ApiOperation(
-            name: "ValidateBringupSpec",
-            type: "SDDCApi",
+            operationName: "ValidateBringupSpec",
+            apiName: "SDDCApi",
             path: "/v1/sddcs/validations",
 		    method: "POST",
-            accessor: typeof(SDDCApi),
-			createAccessor: GetSDDCApiAccessor,
+            apiAccessorType: typeof(SDDCApi),
+			apiAccessorFactory: GetSDDCApiAccessor,
 			tags: new string[]{"SDDC"},
-			overriddenByCommands: new string[]{},
-			mainCommand: new CmdletInfo("Invoke-VcfCbValidateBringupSpec", typeof(InvokeVcfCbValidateBringupSpec)),
-			aliasCommands: new CommandInfo[]{new CmdletInfo("Initialize-VcfCbSddcSpec", typeof(InitializeVcfCbSddcSpec))}));
+			specs: new string[]{},
+			commandInfo: new CmdletInfo("Invoke-VcfCbValidateBringupSpec", typeof(InvokeVcfCbValidateBringupSpec)),
+			relatedCommandInfos: new CommandInfo[]{new CmdletInfo("Initialize-VcfCbSddcSpec", typeof(InitializeVcfCbSddcSpec))}));
 		}
 	}
 }

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Linq;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.OpenApi.Sdks.Cmdlets;
-using EvteTo.Sdk.Vcf.CloudBuilder.Utils;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {

@@ -1,6 +1,5 @@
 using EvteTo.Sdk.OpenApi.Connectivity;
 using EvteTo.Sdk.Vcf.CloudBuilder.Types;
-using EvteTo.Sdk.Vcf.CloudBuilder.Utils;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {

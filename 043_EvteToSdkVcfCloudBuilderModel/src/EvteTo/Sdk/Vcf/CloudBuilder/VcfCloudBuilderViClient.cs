@@ -1,7 +1,8 @@
 using System;
+using System.Net.Http;
 using System.Security;
+using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Connectivity;
-using EvteTo.Sdk.Vcf.CloudBuilder.Utils;
 using EvteTo.Bindings.Vcf.CloudBuilder.Api;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder
@@ -19,6 +20,27 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
       }
 
       public string RefreshToken { get; private set; }
+
+      /// <summary>
+      /// Every API call authenticates with basic authentication: the user and password go into the
+      /// configuration the generated API clients read.
+      /// </summary>
+      public VcfCloudBuilderViClient(HttpMessageInvoker httpMessageInvoker, Uri server, string username, SecureString password,
+         Configuration configuration = null, ExceptionFactory exceptionFactory = null)
+         : base(httpMessageInvoker,
+            configuration ?? new Configuration {
+               BasePath = server.GetLeftPart(UriPartial.Authority),
+               Username = username,
+               Password = password,
+               OmitRequiredValidationInResponses = true },
+            exceptionFactory,
+            server,
+            username,
+            "EvteTo.Sdk.Vcf.CloudBuilder",
+            "VcfCloudBuilderServer")
+      {
+         _password = password;
+      }
 
       /// <summary>
       /// Connecting makes one call to the about endpoint to read the server version, so an

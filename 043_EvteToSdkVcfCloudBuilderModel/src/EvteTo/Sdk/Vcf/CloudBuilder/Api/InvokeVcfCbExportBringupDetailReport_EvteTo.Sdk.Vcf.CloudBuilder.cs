@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Api {
         protected override global::EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The client is passed twice because SDDCApi takes two client roles in its constructor
             // and both are served by the same ApiClient.
-            return new global::EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi(client, client, configuration, null);
         }
         
         /// <summary>

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Api {
         
         protected override global::EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient fills both client arguments of the SDDCApi constructor.
-            return new global::EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi(client, client, configuration);
+            return new global::EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi(client, client, configuration, null);
         }
         
         /// <summary>

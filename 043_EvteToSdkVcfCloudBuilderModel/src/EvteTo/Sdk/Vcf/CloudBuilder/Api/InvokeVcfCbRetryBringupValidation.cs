@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformers;
     using EvteTo.Sdk.Vcf.CloudBuilder.Types;
 
     /// <summary>

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Api
         protected override bool SuppressShouldProcess { get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true; } }
         protected override EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client is passed as both of the proxy's first two arguments.
-            return new EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.CloudBuilder.Api.SDDCApi api) {
             // Redo and Name are passed through as given, so an omitted Redo reaches the API as
