@@ -11,7 +11,8 @@
         'EvteTo.Vcf.Sso.Interop.V1.dll',
         'EvteTo.Vcf.Sso.Impl.dll',
         'EvteTo.ImageBuilder.dll',
-        'EvteTo.Sdk.Vr.dll'
+        'EvteTo.Sdk.Vr.dll',
+        'EvteTo.Sdk.Vcf.CloudBuilder.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

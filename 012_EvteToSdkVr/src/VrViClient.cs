@@ -123,19 +123,24 @@ namespace EvteTo.Sdk.Vr
 
         public override void Disconnect()
         {
-            // Keep-alive is stopped before the session is deleted. Otherwise a ping could be sent
-            // with a token that has already been ended.
-            StopKeepAlive();
-            SendHttpRequest(_internalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, null, null, _internalConnection.SessionSecret);
-            _internalConnection.SetIsConnected(false);
             base.Dispose();
         }
 
         /// <summary>
-        /// The keep-alive manager is disposed and cleared, so it can be recreated if needed.
+        /// A connected client ends its session before its HTTP client goes, whether the last
+        /// reference or Disconnect disposes it. The keep-alive manager is disposed and cleared, so
+        /// it can be recreated if needed.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !disposedValue && _internalConnection.IsConnected)
+            {
+                // Keep-alive is stopped before the session is deleted. Otherwise a ping could be
+                // sent with a token that has already been ended.
+                StopKeepAlive();
+                SendHttpRequest(_internalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, null, null, _internalConnection.SessionSecret);
+                _internalConnection.SetIsConnected(false);
+            }
             base.Dispose(disposing);
             if (_sessionKeepAliveManager != null)
             {

@@ -3,14 +3,10 @@
 // the remote-site login of a pairing and the REST store of everything else under the version's base path.
 using System;
 using System.Collections.Concurrent;
-using System.IO;
-using System.Linq;
-using System.Text;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
-using Microsoft.Extensions.Configuration;
 
 namespace EvteTo.StandIn
 {
@@ -60,7 +56,7 @@ namespace EvteTo.StandIn
                 {
                     return Results.Json(Login.Error("UNAUTHENTICATED", "A local session is required."), statusCode: 401);
                 }
-                var pairing = await Read(store, basePath + "/pairings/" + pairingId);
+                var pairing = await StoreSeed.Read(store, basePath + "/pairings/" + pairingId);
                 if (pairing == null)
                 {
                     return Results.Json(Login.Error("NOT_FOUND", "No pairing " + pairingId + "."), statusCode: 404);
@@ -74,62 +70,7 @@ namespace EvteTo.StandIn
             });
             store.Map(app, login);
 
-            foreach (IConfigurationSection seed in settings.Section.GetSection("Store").GetChildren())
-            {
-                Put(store, basePath + "/" + seed.Key.Trim('/'), ToJson(seed));
-            }
-        }
-
-        private static async Task<JsonObject> Read(RestStore store, string path)
-        {
-            var context = new DefaultHttpContext();
-            context.Request.Method = "GET";
-            context.Request.Path = path;
-            IResult result = await store.Handle(context.Request);
-            int status = (result as IStatusCodeHttpResult)?.StatusCode ?? 200;
-            return status == 200 ? (result as IValueHttpResult)?.Value as JsonObject : null;
-        }
-
-        private static void Put(RestStore store, string path, JsonNode body)
-        {
-            var context = new DefaultHttpContext();
-            context.Request.Method = "PUT";
-            context.Request.Path = path;
-            byte[] bytes = Encoding.UTF8.GetBytes(body.ToJsonString());
-            context.Request.Body = new MemoryStream(bytes);
-            context.Request.ContentLength = bytes.Length;
-            store.Handle(context.Request).GetAwaiter().GetResult();
-        }
-
-        private static JsonNode ToJson(IConfigurationSection section)
-        {
-            var children = section.GetChildren().ToList();
-            if (children.Count == 0)
-            {
-                string value = section.Value;
-                long number;
-                bool flag;
-                if (long.TryParse(value, out number))
-                {
-                    return JsonValue.Create(number);
-                }
-                if (bool.TryParse(value, out flag))
-                {
-                    return JsonValue.Create(flag);
-                }
-                return JsonValue.Create(value);
-            }
-            int index;
-            if (children.All(c => int.TryParse(c.Key, out index)))
-            {
-                return new JsonArray(children.OrderBy(c => int.Parse(c.Key)).Select(ToJson).ToArray());
-            }
-            var obj = new JsonObject();
-            foreach (IConfigurationSection child in children)
-            {
-                obj[child.Key] = ToJson(child);
-            }
-            return obj;
+            StoreSeed.Seed(store, basePath, settings.Section.GetSection("Store"));
         }
     }
 }

@@ -18,6 +18,7 @@ namespace EvteTo.StandIn
             yield return new ImageFactoryServer();
             yield return new SddcManagerServer();
             yield return new VrServer();
+            yield return new CloudBuilderServer();
         }
 
         /// <summary>

@@ -114,5 +114,61 @@ namespace EvteTo.Tests
         }
 
         #endregion
+
+        #region Cloud builder
+
+        private const string CbConnect = "Connect-VcfCloudBuilderServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$cb = $defaultCloudBuilderConnections[-1]\n";
+
+        [Fact]
+        public void CloudBuilderConnectsWithBasicAuthenticationAndReadsItsVersion()
+        {
+            var result = _f.Run("CloudBuilder", CbConnect + @"
+                $cb.IsConnected
+                $cb.Version
+                Disconnect-VcfCloudBuilderServer -Server $cb
+                $defaultCloudBuilderConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "5.2.1.0", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void CloudBuilderInvokeReadsTasksAndStoresAValidation()
+        {
+            var result = _f.Run("CloudBuilder", CbConnect + @"
+                (Invoke-VcfCbGetBringupTasks).Elements.Id -join ','
+                $spec = [EvteTo.Bindings.Vcf.CloudBuilder.Model.SddcSpec]::new()
+                $spec.SddcId = 'sddc-new'
+                $v = Invoke-VcfCbValidateBringupSpec -SddcSpec $spec -Confirm:$false
+                (Invoke-VcfCbGetBringupValidation -Id $v.Id -Confirm:$false).AdditionalProperties.sddcId
+                Disconnect-VcfCloudBuilderServer -Server $cb");
+
+            Ok(result);
+            Assert.Equal(new object[] { "sddc-task-1", "sddc-new" }, result.Values);
+        }
+
+        [Fact]
+        public void CloudBuilderOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("CloudBuilder", CbConnect + @"
+                $op = Get-VcfCloudBuilderOperation -Name GetBringupTaskByID
+                $op.Path
+                Set-VcfCloudBuilderOperationParameter -Operation $op -Name id -Value sddc-task-1
+                (Invoke-VcfCloudBuilderOperation -Operation $op -Confirm:$false).Status
+                Disconnect-VcfCloudBuilderServer -Server $cb");
+
+            Ok(result);
+            Assert.Equal(new object[] { "/v1/sddcs/{id}", "COMPLETED_WITH_SUCCESS" }, result.Values);
+        }
+
+        [Fact]
+        public void CloudBuilderConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("CloudBuilder", "Connect-VcfCloudBuilderServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultCloudBuilderConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Wrong user name or password"));
+        }
+
+        #endregion
     }
 }

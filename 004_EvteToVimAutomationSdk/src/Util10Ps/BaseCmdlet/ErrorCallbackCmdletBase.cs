@@ -56,6 +56,11 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
         /// </summary>
         protected virtual void WriteNonTerminatingEventToUi(VimException ex)
         {
+            WriteNonTerminatingEvent(ex);
+        }
+
+        internal void WriteNonTerminatingEvent(VimException ex)
+        {
             if (ex.Severity == VimExceptionSeverity.Warning)
             {
                 WriteWarning(ex.Message);
@@ -64,11 +69,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
             {
                 WriteError(ToErrorRecord(ex));
             }
-        }
-
-        internal void WriteNonTerminatingEvent(VimException ex)
-        {
-            WriteNonTerminatingEventToUi(ex);
         }
 
         /// <inheritdoc />
