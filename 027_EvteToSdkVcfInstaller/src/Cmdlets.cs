@@ -102,9 +102,9 @@ namespace EvteTo.Sdk.Vcf.Installer
 
         private HttpClient GetHttpClient(System.Uri serverUri, EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler certificateValidator)
         {
-            // The certificate validator governs TLS checks for this client; no extra message
-            // handler is added.
-            var httpClient = EvteTo.VimAutomation.Common.Util10.HttpClientUtil.CreateHttpClient(certificateValidator, (System.Func<HttpMessageHandler, HttpMessageHandler>)null);
+            // The certificate validator governs TLS checks for this client; no credentials are
+            // added.
+            var httpClient = EvteTo.VimAutomation.Common.Util10.HttpClientUtil.CreateHttpClient(certificateValidator, null);
             // Setting the base address lets the API client send requests with paths relative to
             // the server given to Connect.
             httpClient.BaseAddress = serverUri;

@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Net;
 using System.Net.Http;
+using HttpMethod = System.Net.Http.HttpMethod;
 using System.Net.Http.Headers;
 using System.Text;
 using System.Security;
@@ -35,6 +36,28 @@ namespace EvteTo.Sdk.Vcf.Installer
 
         #endregion
 
+        #region Constructors
+
+        /// <summary>
+        /// The client sends its requests to the server's root; the access token goes into the
+        /// configuration once the login has given it.
+        /// </summary>
+        public VcfInstallerServerViClient(HttpMessageInvoker httpMessageInvoker, Uri server, string username, SecureString password,
+            Configuration configuration = null, ExceptionFactory exceptionFactory = null)
+            : base(httpMessageInvoker,
+                configuration ?? new Configuration { BasePath = server.GetLeftPart(UriPartial.Authority), OmitRequiredValidationInResponses = true },
+                exceptionFactory,
+                server,
+                username,
+                "EvteTo.Sdk.Vcf.Installer",
+                "VcfInstallerServer")
+        {
+            _password = password;
+            _keepAlivePeriodInMinutes = 10;
+        }
+
+        #endregion
+
         #region Cmdlet Common Methods
 
         /// <summary>
@@ -50,15 +73,20 @@ namespace EvteTo.Sdk.Vcf.Installer
 
         public override void Disconnect()
         {
-            // The refresh token is revoked before the connection is marked disconnected and
-            // disposed, while the client can still make calls.
-            RevokeRefreshToken();
-            InternalConnection.SetIsConnected(false);
             base.Dispose();
         }
 
+        /// <summary>
+        /// A connected client revokes its refresh token before it is disposed, while the client
+        /// can still make calls, whether the last reference or Disconnect disposes it.
+        /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !disposedValue && InternalConnection.IsConnected)
+            {
+                RevokeRefreshToken();
+                InternalConnection.SetIsConnected(false);
+            }
             base.Dispose(disposing);
 
             // The keep-alive manager is set to null after disposal, so a second Dispose call does

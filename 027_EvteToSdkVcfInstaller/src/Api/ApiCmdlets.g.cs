@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override ProxyConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ProxyConfigurationApi(client, client, configuration);
+            return new ProxyConfigurationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ProxyConfigurationApi api)
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override ReleasesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReleasesApi(client, client, configuration);
+            return new ReleasesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ReleasesApi api)
@@ -133,7 +133,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override ReleasesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReleasesApi(client, client, configuration);
+            return new ReleasesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ReleasesApi api)
@@ -171,7 +171,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override ReleasesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReleasesApi(client, client, configuration);
+            return new ReleasesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ReleasesApi api)
@@ -209,7 +209,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override SystemApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SystemApi(client, client, configuration);
+            return new SystemApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(SystemApi api)
@@ -247,7 +247,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override SystemApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SystemApi(client, client, configuration);
+            return new SystemApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(SystemApi api)

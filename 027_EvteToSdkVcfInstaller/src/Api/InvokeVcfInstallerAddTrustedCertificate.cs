@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 
-        protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TrustedCertificatesApi(client, client, configuration);
+        protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TrustedCertificatesApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator that yields one page of trusted certificates, as returned by

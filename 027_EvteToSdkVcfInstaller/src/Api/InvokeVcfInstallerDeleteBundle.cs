@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         }
 
         protected override BundlesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new BundlesApi(client, client, configuration);
+            return new BundlesApi(client, client, configuration, null);
         }
 
         // Iterator method: DeleteBundle runs only when the result is enumerated. The operation

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 
-        protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TrustedCertificatesApi(client, client, configuration);
+        protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TrustedCertificatesApi(client, client, configuration, null);
 
         /// <summary>
         /// Because this is an iterator, DeleteTrustedCertificate runs only when enumerated. It

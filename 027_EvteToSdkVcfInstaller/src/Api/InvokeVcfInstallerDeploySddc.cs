@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         protected override EvteTo.Bindings.Vcf.Installer.Api.VCFInstallerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Each invocation gets its own proxy over the supplied client and configuration.
-            return new EvteTo.Bindings.Vcf.Installer.Api.VCFInstallerApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Installer.Api.VCFInstallerApi(client, client, configuration, null);
         }
         
         /// <summary>

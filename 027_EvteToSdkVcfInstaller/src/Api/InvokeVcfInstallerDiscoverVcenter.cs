@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         
         protected override EvteTo.Bindings.Vcf.Installer.Api.VCFInstallerApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Vcf.Installer.Api.VCFInstallerApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Installer.Api.VCFInstallerApi(client, client, configuration, null);
         }
         
         /// <summary>

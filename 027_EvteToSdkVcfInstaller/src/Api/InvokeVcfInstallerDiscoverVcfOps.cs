@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         /// The same client is passed twice, filling both client arguments of the proxy constructor.
         /// </summary>
         protected override VCFInstallerApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new VCFInstallerApi(client, client, configuration);
+            return new VCFInstallerApi(client, client, configuration, null);
         }
         /// <summary>
         /// Yields exactly one result, the discovery response, built from the spec bound to this

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         }
 
         protected override BundlesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new BundlesApi(client, client, configuration);
+            return new BundlesApi(client, client, configuration, null);
         }
 
         // Iterator method: GetBundle is called only when enumerated, and yields the single Bundle

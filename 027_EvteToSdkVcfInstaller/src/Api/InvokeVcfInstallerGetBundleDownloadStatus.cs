@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
     /// <summary>
     /// Get the current status of EvteTo Cloud Foundation bundle download by release version, bundle Id or image type.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(
-        System.Management.Automation.VerbsLifecycle.Invoke,
+    [global::System.Management.Automation.CmdletAttribute(
+        global::System.Management.Automation.VerbsLifecycle.Invoke,
         "VcfInstallerGetBundleDownloadStatus",
         SupportsShouldProcess = true,
-        ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(
+        ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [global::System.Management.Automation.OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.Installer.Model.PageOfBundleDownloadStatusInfo))]
     public class InvokeVcfInstallerGetBundleDownloadStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Installer.Api.BundlesApi> {
         /// <summary>
@@ -20,8 +20,8 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// </summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(
             typeof(EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer))]
-        [System.Management.Automation.ParameterAttribute]
-        [System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        [global::System.Management.Automation.ParameterAttribute]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
         public EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer[] Server {
             get;
             set;
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Piped string input binds here, so piping version strings runs one status query per
         /// version.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = false, 
             ValueFromPipeline = true)]
         public string ReleaseVersion {
@@ -42,14 +42,14 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// Left unset, this is passed to the API call as null, like the other two filters.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = false)]
         public string BundleId {
             get;
             set;
         }
 
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = false)]
         public string ImageType {
             get;
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// The trailing "|| true" makes this true whatever the verb comparison gives, so the result
         /// never depends on the HTTP method.
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
         /// Builds the bundles proxy from the base-supplied client and configuration; the same
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Iterator method: the API call runs only when the base class enumerates the result, and
         /// it yields exactly one page per call.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(
+        protected override global::System.Collections.IEnumerable CallApiProxy(
             EvteTo.Bindings.Vcf.Installer.Api.BundlesApi api) {
 
             yield return api.GetBundleDownloadStatus(

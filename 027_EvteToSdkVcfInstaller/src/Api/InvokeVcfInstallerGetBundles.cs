@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
     /// <summary>
     /// Get a EvteTo Cloud Foundation bundle list by productType or isCompliant or bundleType.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(
-        System.Management.Automation.VerbsLifecycle.Invoke,
+    [global::System.Management.Automation.CmdletAttribute(
+        global::System.Management.Automation.VerbsLifecycle.Invoke,
         "VcfInstallerGetBundles",
         SupportsShouldProcess = true,
-        ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(
+        ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [global::System.Management.Automation.OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.Installer.Model.PageOfBundle))]
     public class InvokeVcfInstallerGetBundles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Installer.Api.BundlesApi> {
         /// <summary>
@@ -20,8 +20,8 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// </summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(
             typeof(EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer))]
-        [System.Management.Automation.ParameterAttribute]
-        [System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        [global::System.Management.Automation.ParameterAttribute]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
         public EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer[] Server {
             get;
             set;
@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// Piped strings bind to ProductType, so each piped value runs its own listing query.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = false, 
             ValueFromPipeline = true)]
         public string ProductType {
@@ -42,14 +42,14 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Nullable so that leaving it out sends no value instead of false; $false and unset are
         /// different requests.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = false)]
         public bool? IsCompliant {
             get;
             set;
         }
 
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = false)]
         public string BundleType {
             get;
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// Always true because of the "|| true", regardless of the verb string being compared.
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
         /// Proxy is built fresh from the client and configuration the base class passes in; the
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Runs lazily when the base enumerates it and yields a single bundle page, with unset
         /// filters passed as null.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(
+        protected override global::System.Collections.IEnumerable CallApiProxy(
             EvteTo.Bindings.Vcf.Installer.Api.BundlesApi api) {
 
             yield return api.GetBundles(

@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
     /// <summary>
     /// Get a EvteTo Cloud Foundation bundle list for skipped upgrade by skipped upgradeId and target version.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(
-        System.Management.Automation.VerbsLifecycle.Invoke,
+    [global::System.Management.Automation.CmdletAttribute(
+        global::System.Management.Automation.VerbsLifecycle.Invoke,
         "VcfInstallerGetBundlesForSkipUpgrade",
         SupportsShouldProcess = true,
-        ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(
+        ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [global::System.Management.Automation.OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.Installer.Model.PageOfBundle))]
     public class InvokeVcfInstallerGetBundlesForSkipUpgrade : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Installer.Api.BundlesApi> {
         /// <summary>
@@ -20,8 +20,8 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// </summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(
             typeof(EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer))]
-        [System.Management.Automation.ParameterAttribute]
-        [System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        [global::System.Management.Automation.ParameterAttribute]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
         public EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer[] Server {
             get;
             set;
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Mandatory and pipeline-bound: a piped string becomes the skipped-upgrade Id, one query
         /// per item.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = true, 
             ValueFromPipeline = true)]
         public string Id {
@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// Optional; when omitted, null is passed as the target version.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = false)]
         public string TargetVersion {
             get;
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// The "|| true" makes this true for any verb.
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
         /// Same proxy construction as the other bundle cmdlets: client passed twice, configuration
@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// Deferred iterator; the request is made only on enumeration and produces one bundle page.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(
+        protected override global::System.Collections.IEnumerable CallApiProxy(
             EvteTo.Bindings.Vcf.Installer.Api.BundlesApi api) {
 
             yield return api.GetBundlesForSkipUpgrade(

@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
     /// <summary>
     /// Get the EvteTo Customer Experience Improvement Program (CEIP) enablement status from SDDC Manager.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(
-        System.Management.Automation.VerbsLifecycle.Invoke,
+    [global::System.Management.Automation.CmdletAttribute(
+        global::System.Management.Automation.VerbsLifecycle.Invoke,
         "VcfInstallerGetCeipStatus",
         SupportsShouldProcess = true,
-        ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(
+        ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [global::System.Management.Automation.OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.Installer.Model.Ceip))]
     public class InvokeVcfInstallerGetCeipStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Installer.Api.CEIPApi> {
         /// <summary>
@@ -20,8 +20,8 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// </summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(
             typeof(EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer))]
-        [System.Management.Automation.ParameterAttribute]
-        [System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        [global::System.Management.Automation.ParameterAttribute]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
         public EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer[] Server {
             get;
             set;
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// Evaluates to true, and the "|| true" would keep it true even if the verb changed.
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
         /// Uses CEIPApi rather than BundlesApi, built with the same client-twice, configuration,
@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// <summary>
         /// Takes no parameters; yields one Ceip result, fetched only when the base enumerates it.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(
+        protected override global::System.Collections.IEnumerable CallApiProxy(
             EvteTo.Bindings.Vcf.Installer.Api.CEIPApi api) {
 
             yield return api.GetCeipStatus();

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         protected override FlexibleProductPatchesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client fills both client arguments of the proxy constructor.
-            return new FlexibleProductPatchesApi(client, client, configuration);
+            return new FlexibleProductPatchesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(FlexibleProductPatchesApi api)

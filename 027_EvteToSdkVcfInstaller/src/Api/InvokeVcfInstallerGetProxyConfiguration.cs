@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         protected override ProxyConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client fills both client arguments of the proxy constructor.
-            return new ProxyConfigurationApi(client, client, configuration);
+            return new ProxyConfigurationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ProxyConfigurationApi api)

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         /// The same client fills both client arguments of the proxy constructor.
         /// </summary>
         protected override VCFInstallerApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new VCFInstallerApi(client, client, configuration);
+            return new VCFInstallerApi(client, client, configuration, null);
         }
         /// <summary>
         /// Passes Id unchanged. The parameter is mandatory but carries no empty-string validation,

@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
       protected override VCFInstallerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VCFInstallerApi(client, client, configuration);
+         return new VCFInstallerApi(client, client, configuration, null);
       }
 
       /// <summary>

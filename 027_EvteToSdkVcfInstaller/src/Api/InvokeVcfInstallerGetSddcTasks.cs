@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
       /// </summary>
       protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
       protected override VCFInstallerApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VCFInstallerApi(client, client, configuration);
+         return new VCFInstallerApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VCFInstallerApi api) {

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         /// </summary>
         protected override TrustedCertificatesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new TrustedCertificatesApi(client, client, configuration);
+            return new TrustedCertificatesApi(client, client, configuration, null);
         }
         
         /// <summary>

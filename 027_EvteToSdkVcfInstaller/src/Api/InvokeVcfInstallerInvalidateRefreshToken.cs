@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 
-        protected override TokensApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TokensApi(client, client, configuration);
+        protected override TokensApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TokensApi(client, client, configuration, null);
 
         /// <summary>
         /// Because this is an iterator, InvalidateRefreshToken runs only on enumeration. It yields

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
 
         protected override string DefaultConnectionsVarName => "global:defaultInstallerConnections";
 
-        protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TasksApi(client, client, configuration);
+        protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new TasksApi(client, client, configuration, null);
 
         /// <summary>
         /// The API call runs only when the base class enumerates this iterator. Nothing is yielded,

@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
     /// <summary>
     /// Download one or more bundles for installing EvteTo Cloud Foundation components
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(
-        System.Management.Automation.VerbsLifecycle.Invoke,
+    [global::System.Management.Automation.CmdletAttribute(
+        global::System.Management.Automation.VerbsLifecycle.Invoke,
         "VcfInstallerStartBundleDownloadByID",
         SupportsShouldProcess = true,
-        ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(
+        ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [global::System.Management.Automation.OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.Installer.Model.Task))]
     public class InvokeVcfInstallerStartBundleDownloadByID : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Installer.Api.BundlesApi> {
         /// <summary>
@@ -20,8 +20,8 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// </summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(
             typeof(EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer))]
-        [System.Management.Automation.ParameterAttribute]
-        [System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        [global::System.Management.Automation.ParameterAttribute]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
         public EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer[] Server {
             get;
             set;
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Mandatory and bound from the pipeline, so piped bundle ids each start a separate
         /// download request.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = true, 
             ValueFromPipeline = true)]
         public string Id {
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// transformation attribute lets a JSON-wrapped value be supplied where a BundleUpdateSpec
         /// is expected.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = true)]
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(
             typeof(EvteTo.Bindings.Vcf.Installer.Model.BundleUpdateSpec),
@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Compares "get" with "PATCH", which alone is false, but "|| true" makes the whole
         /// property true.
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("PATCH", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("PATCH", global::System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
         /// Bundles proxy built from the base-supplied client and configuration; the client fills
@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Yields the single Task returned for the download; nothing is sent until the base
         /// enumerates this.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(
+        protected override global::System.Collections.IEnumerable CallApiProxy(
             EvteTo.Bindings.Vcf.Installer.Api.BundlesApi api) {
 
             yield return api.StartBundleDownloadByID(

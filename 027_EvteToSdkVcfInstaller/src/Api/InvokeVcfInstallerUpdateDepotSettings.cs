@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         protected override DepotSettingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The one client fills both client arguments of the proxy constructor.
-            return new DepotSettingsApi(client, client, configuration);
+            return new DepotSettingsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DepotSettingsApi api)

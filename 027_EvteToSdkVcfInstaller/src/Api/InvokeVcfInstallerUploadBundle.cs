@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
     /// <summary>
     /// Upload a EvteTo Cloud Foundation bundle for installing components
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(
-        System.Management.Automation.VerbsLifecycle.Invoke,
+    [global::System.Management.Automation.CmdletAttribute(
+        global::System.Management.Automation.VerbsLifecycle.Invoke,
         "VcfInstallerUploadBundle",
         SupportsShouldProcess = true,
-        ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(
+        ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [global::System.Management.Automation.OutputTypeAttribute(
         typeof(EvteTo.Bindings.Vcf.Installer.Model.Task))]
     public class InvokeVcfInstallerUploadBundle : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Installer.Api.BundlesApi> {
         /// <summary>
@@ -20,8 +20,8 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// </summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(
             typeof(EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer))]
-        [System.Management.Automation.ParameterAttribute]
-        [System.Management.Automation.ValidateNotNullOrEmptyAttribute]
+        [global::System.Management.Automation.ParameterAttribute]
+        [global::System.Management.Automation.ValidateNotNullOrEmptyAttribute]
         public EvteTo.Sdk.Vcf.Installer.Types.VcfInstallerServer[] Server {
             get;
             set;
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// The only input, mandatory and pipeline-bound, so each piped spec uploads separately. The
         /// transformation attribute accepts the JSON wrapper form for BundleUploadSpec.
         /// </summary>
-        [System.Management.Automation.ParameterAttribute(
+        [global::System.Management.Automation.ParameterAttribute(
             Mandatory = true, 
             ValueFromPipeline = true)]
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Compares "get" with "POST", which alone is false, but the "|| true" makes the property
         /// true anyway.
         /// </summary>
-        protected override bool SuppressShouldProcess { get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true; } }
+        protected override bool SuppressShouldProcess { get { return "get".Equals("POST", global::System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         /// <summary>
         /// Same proxy construction pattern as the other bundle cmdlets.
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api {
         /// Lazy iterator yielding one Task; the upload request is made only when the base
         /// enumerates it.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(
+        protected override global::System.Collections.IEnumerable CallApiProxy(
             EvteTo.Bindings.Vcf.Installer.Api.BundlesApi api) {
 
             yield return api.UploadBundle(

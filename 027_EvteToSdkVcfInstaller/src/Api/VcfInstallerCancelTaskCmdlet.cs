@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The ApiClient fills both the synchronous and asynchronous client roles.
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(TasksApi api)
@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         
         protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(TasksApi api)
@@ -155,7 +155,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         
         protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(TasksApi api)
@@ -245,7 +245,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         
         protected override TasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(TasksApi api)

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         /// </summary>
         protected override SystemApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SystemApi(client, client, configuration);
+            return new SystemApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Api
         
         protected override SystemApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new SystemApi(client, client, configuration);
+            return new SystemApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(SystemApi api)

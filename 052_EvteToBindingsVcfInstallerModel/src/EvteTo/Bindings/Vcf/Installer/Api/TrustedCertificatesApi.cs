@@ -1,0 +1,116 @@
+using System;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.Bindings.Vcf.Installer.Model;
+
+namespace EvteTo.Bindings.Vcf.Installer.Api
+{
+    /// <summary>
+    /// The TrustedCertificates operations of the server.
+    /// </summary>
+    public class TrustedCertificatesApi : IApiAccessor
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TrustedCertificatesApi"/> class over a connection's HTTP invoker and configuration.
+        /// </summary>
+        public TrustedCertificatesApi(IHttpApiAccessor accessor)
+        {
+            if (accessor == null) throw new ArgumentNullException("accessor");
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            var apiClient = new ApiClient(accessor.HttpMessageInvoker, Configuration.BasePath);
+            Client = apiClient;
+            AsynchronousClient = apiClient;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TrustedCertificatesApi"/> class over the given clients.
+        /// </summary>
+        public TrustedCertificatesApi(ISynchronousClient client, IAsynchronousClient asyncClient, IReadableConfiguration configuration, ExceptionFactory exceptionFactory)
+        {
+            Client = client ?? throw new ArgumentNullException("client");
+            AsynchronousClient = asyncClient ?? throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// The client that sends the requests.
+        /// </summary>
+        public ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// The asynchronous client.
+        /// </summary>
+        public IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <inheritdoc/>
+        public IReadableConfiguration Configuration { get; set; }
+
+        /// <inheritdoc/>
+        public ExceptionFactory ExceptionFactory { get; set; }
+
+        /// <inheritdoc/>
+        public string GetBasePath()
+        {
+            return Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// POST /v1/sddc-manager/trusted-certificates
+        /// </summary>
+        public PageOfTrustedCertificate AddTrustedCertificate(TrustedCertificateSpec trustedCertificateSpec)
+        {
+            var options = NewOptions();
+            options.Data = trustedCertificateSpec;
+            return Call<PageOfTrustedCertificate>("Post", "/v1/sddc-manager/trusted-certificates", "AddTrustedCertificate", options).Data;
+        }
+
+        /// <summary>
+        /// DELETE /v1/sddc-manager/trusted-certificates/{alias}
+        /// </summary>
+        public void DeleteTrustedCertificate(System.String alias)
+        {
+            var options = NewOptions();
+            options.PathParameters2.Add(new PathParameter("alias", alias, false, false));
+            Call<object>("Delete", "/v1/sddc-manager/trusted-certificates/{alias}", "DeleteTrustedCertificate", options);
+        }
+
+        /// <summary>
+        /// GET /v1/sddc-manager/trusted-certificates
+        /// </summary>
+        public EvteTo.Bindings.Vcf.Installer.Model.PageOfTrustedCertificate GetTrustedCertificates()
+        {
+            var options = NewOptions();
+            return Call<EvteTo.Bindings.Vcf.Installer.Model.PageOfTrustedCertificate>("Get", "/v1/sddc-manager/trusted-certificates", "GetTrustedCertificates", options).Data;
+        }
+
+        private RequestOptions NewOptions()
+        {
+            var options = new RequestOptions();
+            options.HeaderParameters.Add("Content-Type", "application/json");
+            options.HeaderParameters.Add("Accept", "application/json");
+            if (!string.IsNullOrEmpty(Configuration.AccessToken))
+            {
+                options.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+            }
+            return options;
+        }
+
+        private ApiResponse<T> Call<T>(string method, string path, string operation, RequestOptions options)
+        {
+            ApiResponse<T> response;
+            switch (method)
+            {
+                case "Get": response = Client.Get<T>(path, options, Configuration); break;
+                case "Post": response = Client.Post<T>(path, options, Configuration); break;
+                case "Put": response = Client.Put<T>(path, options, Configuration); break;
+                case "Patch": response = Client.Patch<T>(path, options, Configuration); break;
+                default: response = Client.Delete<T>(path, options, Configuration); break;
+            }
+            Exception exception = ExceptionFactory?.Invoke(operation, response);
+            if (exception != null) throw exception;
+            return response;
+        }
+    }
+}
