@@ -12,7 +12,8 @@
         'EvteTo.Vcf.Sso.Impl.dll',
         'EvteTo.ImageBuilder.dll',
         'EvteTo.Sdk.Vr.dll',
-        'EvteTo.Sdk.Vcf.CloudBuilder.dll'
+        'EvteTo.Sdk.Vcf.CloudBuilder.dll',
+        'EvteTo.Sdk.Vcf.Installer.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

@@ -19,6 +19,7 @@ namespace EvteTo.StandIn
             yield return new SddcManagerServer();
             yield return new VrServer();
             yield return new CloudBuilderServer();
+            yield return new InstallerServer();
         }
 
         /// <summary>

@@ -170,5 +170,60 @@ namespace EvteTo.Tests
         }
 
         #endregion
+
+        #region Installer
+
+        private const string InConnect = "Connect-VcfInstallerServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$in = $defaultInstallerConnections[-1]\n";
+
+        [Fact]
+        public void InstallerConnectsWithATokenAndDisconnects()
+        {
+            var result = _f.Run("Installer", InConnect + @"
+                $in.IsConnected
+                $in.Version
+                Disconnect-VcfInstallerServer -Server $in
+                $defaultInstallerConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "9.0.0.0", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerInvokeReadsTasksAndAddsATrustedCertificate()
+        {
+            var result = _f.Run("Installer", InConnect + @"
+                (Invoke-VcfInstallerGetSddcTasks).Elements.Id -join ','
+                $before = (Invoke-VcfInstallerGetTrustedCertificates).Elements.Count
+                $spec = Initialize-VcfInstallerTrustedCertificateSpec -Certificate ""-----BEGIN CERTIFICATE-----`nMIIC`n-----END CERTIFICATE-----""
+                Invoke-VcfInstallerAddTrustedCertificate -TrustedCertificateSpec $spec -Confirm:$false | Out-Null
+                (Invoke-VcfInstallerGetTrustedCertificates).Elements.Count - $before
+                Disconnect-VcfInstallerServer -Server $in");
+
+            Ok(result);
+            Assert.Equal(new object[] { "sddc-deploy-1", 1 }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("Installer", InConnect + @"
+                $op = Get-VcfInstallerOperation -Name GetSddcTaskByID
+                Set-VcfInstallerOperationParameter -Operation $op -Name id -Value sddc-deploy-1
+                (Invoke-VcfInstallerOperation -Operation $op -Confirm:$false).VcfInstanceName
+                Disconnect-VcfInstallerServer -Server $in");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vcf-01" }, result.Values);
+        }
+
+        [Fact]
+        public void InstallerConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Installer", "Connect-VcfInstallerServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultInstallerConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Invalid username or password"));
+        }
+
+        #endregion
     }
 }
