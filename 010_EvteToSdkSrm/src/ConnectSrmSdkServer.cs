@@ -16,7 +16,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.Srm
 {
-    [Cmdlet(VerbsCommunications.Connect, "SrmSdkServer", DefaultParameterSetName = DefaultParameterSetName,
+    [Cmdlet(VerbsCommunications.Connect, "SrmSdkServer", DefaultParameterSetName = "Default",
       ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SrmSdkServer))]
     public class ConnectSrmSdkServer : OpenApiConnectCmdlet2

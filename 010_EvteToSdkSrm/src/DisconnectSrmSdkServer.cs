@@ -5,7 +5,7 @@ using EvteTo.Sdk.Srm.Types;
 
 namespace EvteTo.Sdk.Srm
 {
-   [Cmdlet(VerbsCommunications.Disconnect, "SrmSdkServer", DefaultParameterSetName = DefaultParameterSetName,
+   [Cmdlet(VerbsCommunications.Disconnect, "SrmSdkServer", DefaultParameterSetName = "Default",
       ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(void))]
    public class DisconnectSrmSdkServer : OpenApiDisconnectCmdlet2

@@ -89,14 +89,6 @@ namespace EvteTo.Sdk.Srm {
         }
 
         /// <summary>
-        /// Builds the tasks client used by the two /tasks entries.
-        /// </summary>
-        private IApiAccessor GetTasksApiAccessor(IHttpApiAccessor accessor) 
-        {
-            return new TasksApi(accessor);
-        }
-
-        /// <summary>
         /// Builds the vCenter client used by the inventory entries under
         /// /pairings/{pairing_id}/vcenters.
         /// </summary>
@@ -141,7 +133,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmCreateNetworkMapping", typeof(Api.InvokeSrmCreateNetworkMapping)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmNetworkMappingsSpec", typeof(Model.InitializeSrmNetworkMappingsSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -155,7 +147,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmCreatePlaceholderDatastores", typeof(Api.InvokeSrmCreatePlaceholderDatastores)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmAddPlaceholderDatastoreSpec", typeof(Model.InitializeSrmAddPlaceholderDatastoreSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -415,143 +407,6 @@ namespace EvteTo.Sdk.Srm {
                new System.Management.Automation.CommandInfo[] {                }
                 ));
 
-            AddOperation(new ApiOperation(
-                "GetStoragePolicyMappings",
-                "InventoryMappingsApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/inventory-mappings/storage-policies",
-                "GET",
-                typeof(InventoryMappingsApi),
-                GetInventoryMappingsApiAccessor,
-                new string[] { "inventory-mappings" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetStoragePolicyMappings", typeof(Api.InvokeSrmGetStoragePolicyMappings)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetTestNetworkMapping",
-                "InventoryMappingsApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/inventory-mappings/test-networks/{mapping_id}",
-                "GET",
-                typeof(InventoryMappingsApi),
-                GetInventoryMappingsApiAccessor,
-                new string[] { "inventory-mappings" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetTestNetworkMapping", typeof(Api.InvokeSrmGetTestNetworkMapping)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetTestNetworkMappings",
-                "InventoryMappingsApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/inventory-mappings/test-networks",
-                "GET",
-                typeof(InventoryMappingsApi),
-                GetInventoryMappingsApiAccessor,
-                new string[] { "inventory-mappings" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetTestNetworkMappings", typeof(Api.InvokeSrmGetTestNetworkMappings)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // A POST with no body helper. The query is issued through the action path alone.
-            AddOperation(new ApiOperation(
-                "QuerySuitableDatastores",
-                "InventoryMappingsApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/inventory-mappings/placeholder-datastores/actions/query-suitable-datastores",
-                "POST",
-                typeof(InventoryMappingsApi),
-                GetInventoryMappingsApiAccessor,
-                new string[] { "inventory-mappings" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmQuerySuitableDatastores", typeof(Api.InvokeSrmQuerySuitableDatastores)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "RemoveNetworkIpSubnetMapping",
-                "InventoryMappingsApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/inventory-mappings/networks/{mapping_id}/ip-subnet-mapping",
-                "DELETE",
-                typeof(InventoryMappingsApi),
-                GetInventoryMappingsApiAccessor,
-                new string[] { "inventory-mappings" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmRemoveNetworkIpSubnetMapping", typeof(Api.InvokeSrmRemoveNetworkIpSubnetMapping)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // PUT replaces the subnet mapping, with the body built by Initialize-SrmIPMapping.
-            AddOperation(new ApiOperation(
-                "UpdateNetworkIpSubnetMapping",
-                "InventoryMappingsApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/inventory-mappings/networks/{mapping_id}/ip-subnet-mapping",
-                "PUT",
-                typeof(InventoryMappingsApi),
-                GetInventoryMappingsApiAccessor,
-                new string[] { "inventory-mappings" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmUpdateNetworkIpSubnetMapping", typeof(Api.InvokeSrmUpdateNetworkIpSubnetMapping)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmIPMapping", typeof(Model.InitializeSrmIPMapping))                }
-                ));
-
-            // Licensing operations. Apply and Remove share the offline-key path and differ only by
-            // POST versus DELETE.
-            AddOperation(new ApiOperation(
-                "ApplyOfflineLicenseKey",
-                "LicensingApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/licensing/offline-key",
-                "POST",
-                typeof(LicensingApi),
-                GetLicensingApiAccessor,
-                new string[] { "licensing" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmApplyOfflineLicenseKey", typeof(Api.InvokeSrmApplyOfflineLicenseKey)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmStringDrData", typeof(Model.InitializeSrmStringDrData))                }
-                ));
-
-            // A POST with no body helper; the action path alone identifies the request.
-            AddOperation(new ApiOperation(
-                "GenerateOfflineKeyActivationRequest",
-                "LicensingApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/licensing/actions/generate-offline-key-activation-request",
-                "POST",
-                typeof(LicensingApi),
-                GetLicensingApiAccessor,
-                new string[] { "licensing" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGenerateOfflineKeyActivationRequest", typeof(Api.InvokeSrmGenerateOfflineKeyActivationRequest)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetLicensing",
-                "LicensingApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/licensing",
-                "GET",
-                typeof(LicensingApi),
-                GetLicensingApiAccessor,
-                new string[] { "licensing" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetLicensing", typeof(Api.InvokeSrmGetLicensing)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "RemoveOfflineLicenseKey",
-                "LicensingApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/licensing/offline-key",
-                "DELETE",
-                typeof(LicensingApi),
-                GetLicensingApiAccessor,
-                new string[] { "licensing" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmRemoveOfflineLicenseKey", typeof(Api.InvokeSrmRemoveOfflineLicenseKey)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
             // Pairing operations. CreatePairing and GetPairings sit at the root /pairings path,
             // with no pairing_id.
             AddOperation(new ApiOperation(
@@ -565,7 +420,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmCreatePairing", typeof(Api.InvokeSrmCreatePairing)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmPairingSpec", typeof(Model.InitializeSrmPairingSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -689,268 +544,6 @@ namespace EvteTo.Sdk.Srm {
                new System.Management.Automation.CommandInfo[] {                }
                 ));
 
-            // GetSrmPermissions, ManageSrmPermissions and RemoveSrmPermissions share this path and
-            // differ by GET, PUT and DELETE.
-            AddOperation(new ApiOperation(
-                "ManageSrmPermissions",
-                "PairingApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/permissions",
-                "PUT",
-                typeof(PairingApi),
-                GetPairingApiAccessor,
-                new string[] { "pairing" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmManageSrmPermissions", typeof(Api.InvokeSrmManageSrmPermissions)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmManagePermissionSpec", typeof(Model.InitializeSrmManagePermissionSpec))                }
-                ));
-
-            // Reconnect reuses Initialize-SrmPairingSpec, the same body helper as CreatePairing.
-            // Changing that helper's output affects both operations.
-            AddOperation(new ApiOperation(
-                "ReconnectPairing",
-                "PairingApi",
-                "/pairings/{pairing_id}/actions/reconnect",
-                "POST",
-                typeof(PairingApi),
-                GetPairingApiAccessor,
-                new string[] { "pairing" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmReconnectPairing", typeof(Api.InvokeSrmReconnectPairing)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmPairingSpec", typeof(Model.InitializeSrmPairingSpec))                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "RemoveSrmPermissions",
-                "PairingApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/permissions",
-                "DELETE",
-                typeof(PairingApi),
-                GetPairingApiAccessor,
-                new string[] { "pairing" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmRemoveSrmPermissions", typeof(Api.InvokeSrmRemoveSrmPermissions)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmRemovePermissionSpec", typeof(Model.InitializeSrmRemovePermissionSpec))                }
-                ));
-
-            // Protection operations. Paths are scoped to the pairing only, with no srm_id, unlike
-            // the inventory-mapping and replication groups.
-            AddOperation(new ApiOperation(
-                "AddDatastoreGroup",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/datastore-groups",
-                "POST",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmAddDatastoreGroup", typeof(Api.InvokeSrmAddDatastoreGroup)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmAddDatastoreGroupSpec", typeof(Model.InitializeSrmAddDatastoreGroupSpec))                }
-                ));
-
-            // Configure-all has no body helper; the group id in the path is its only input.
-            AddOperation(new ApiOperation(
-                "ConfigureAll",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/actions/configure-all-vms",
-                "POST",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmConfigureAll", typeof(Api.InvokeSrmConfigureAll)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "CreateGroup",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups",
-                "POST",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmCreateGroup", typeof(Api.InvokeSrmCreateGroup)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmProtectionGroupCreateSpec", typeof(Model.InitializeSrmProtectionGroupCreateSpec))                }
-                ));
-
-            // Protection-group folders live under /inventory and are keyed by {folder_id}. Create
-            // reuses Initialize-SrmCreateFolderSpec, which recovery-plan folders also use.
-            AddOperation(new ApiOperation(
-                "CreateProtectionGroupFolder",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/inventory",
-                "POST",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmCreateProtectionGroupFolder", typeof(Api.InvokeSrmCreateProtectionGroupFolder)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmCreateFolderSpec", typeof(Model.InitializeSrmCreateFolderSpec))                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "DeleteGroup",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}",
-                "DELETE",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmDeleteGroup", typeof(Api.InvokeSrmDeleteGroup)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "DeleteProtectionGroupFolder",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/inventory/{folder_id}",
-                "DELETE",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmDeleteProtectionGroupFolder", typeof(Api.InvokeSrmDeleteProtectionGroupFolder)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetAllGroups",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetAllGroups", typeof(Api.InvokeSrmGetAllGroups)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetDatastoreGroup",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/datastore-groups/{datastore_group_id}",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetDatastoreGroup", typeof(Api.InvokeSrmGetDatastoreGroup)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetDatastoreGroups",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/datastore-groups",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetDatastoreGroups", typeof(Api.InvokeSrmGetDatastoreGroups)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetGroup",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetGroup", typeof(Api.InvokeSrmGetGroup)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetGroupIssues",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/issues",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetGroupIssues", typeof(Api.InvokeSrmGetGroupIssues)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetGroupRelatedRecoveryPlans",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/recovery-plans",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetGroupRelatedRecoveryPlans", typeof(Api.InvokeSrmGetGroupRelatedRecoveryPlans)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetGroupVm",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/vms/{vm_id}",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetGroupVm", typeof(Api.InvokeSrmGetGroupVm)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetGroupVms",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/vms",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetGroupVms", typeof(Api.InvokeSrmGetGroupVms)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetProtectionGroupFolder",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/inventory/{folder_id}",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetProtectionGroupFolder", typeof(Api.InvokeSrmGetProtectionGroupFolder)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetProtectionGroupFolderChildren",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/inventory/{folder_id}/children",
-                "GET",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetProtectionGroupFolderChildren", typeof(Api.InvokeSrmGetProtectionGroupFolderChildren)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
             AddOperation(new ApiOperation(
                 "GetProtectionGroupFolders",
                 "ProtectionApi",
@@ -1016,7 +609,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmMoveProtectionGroupFolder", typeof(Api.InvokeSrmMoveProtectionGroupFolder)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmMoveObjectSpec", typeof(Model.InitializeSrmMoveObjectSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -1030,7 +623,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmReconfigureGroup", typeof(Api.InvokeSrmReconfigureGroup)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmProtectionGroupEditSpec", typeof(Model.InitializeSrmProtectionGroupEditSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -1089,148 +682,6 @@ namespace EvteTo.Sdk.Srm {
                 ));
 
             AddOperation(new ApiOperation(
-                "RestoreAllPlaceholders",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/actions/restore-all-placeholders",
-                "POST",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmRestoreAllPlaceholders", typeof(Api.InvokeSrmRestoreAllPlaceholders)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // GET and PUT on protection-settings share this path; only the PUT carries a body,
-            // built by Initialize-SrmVmProtectionSettings.
-            AddOperation(new ApiOperation(
-                "UpdateVmProtectionSettings",
-                "ProtectionApi",
-                "/pairings/{pairing_id}/protection-management/groups/{group_id}/vms/{vm_id}/protection-settings",
-                "PUT",
-                typeof(ProtectionApi),
-                GetProtectionApiAccessor,
-                new string[] { "protection" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmUpdateVmProtectionSettings", typeof(Api.InvokeSrmUpdateVmProtectionSettings)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmVmProtectionSettings", typeof(Model.InitializeSrmVmProtectionSettings))                }
-                ));
-
-            // Recovery operations, scoped to the pairing only. Cancel is a POST with no body.
-            AddOperation(new ApiOperation(
-                "CancelRecoveryPlan",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/actions/cancel",
-                "POST",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmCancelRecoveryPlan", typeof(Api.InvokeSrmCancelRecoveryPlan)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "CreatePlan",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans",
-                "POST",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmCreatePlan", typeof(Api.InvokeSrmCreatePlan)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmRecoveryPlanCreateSpec", typeof(Model.InitializeSrmRecoveryPlanCreateSpec))                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "CreateRecoveryPlanFolder",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/inventory",
-                "POST",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmCreateRecoveryPlanFolder", typeof(Api.InvokeSrmCreateRecoveryPlanFolder)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmCreateFolderSpec", typeof(Model.InitializeSrmCreateFolderSpec))                }
-                ));
-
-            // Recovery-step paths include {view_mode} as a path segment, so every step operation
-            // needs it as well as plan_id.
-            AddOperation(new ApiOperation(
-                "CreateRecoveryStepsCallout",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/recovery-steps/{view_mode}",
-                "POST",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmCreateRecoveryStepsCallout", typeof(Api.InvokeSrmCreateRecoveryStepsCallout)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmCalloutCreateSpec", typeof(Model.InitializeSrmCalloutCreateSpec))                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "DeleteRecoveryPlan",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}",
-                "DELETE",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmDeleteRecoveryPlan", typeof(Api.InvokeSrmDeleteRecoveryPlan)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "DeleteRecoveryPlanFolder",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/inventory/{folder_id}",
-                "DELETE",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmDeleteRecoveryPlanFolder", typeof(Api.InvokeSrmDeleteRecoveryPlanFolder)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "DeleteRecoveryStep",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/recovery-steps/{view_mode}/{recovery_step_id}",
-                "DELETE",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmDeleteRecoveryStep", typeof(Api.InvokeSrmDeleteRecoveryStep)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // User-prompt paths put the literal user-prompts segment where other step paths put
-            // {view_mode}. Both are GET templates under recovery-steps, so the literal and the
-            // placeholder must stay distinct as written.
-            AddOperation(new ApiOperation(
-                "DismissRecoveryStepsRecoveryPlanPrompt",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/recovery-steps/user-prompts/{prompt_id}/actions/dismiss-prompt",
-                "POST",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmDismissRecoveryStepsRecoveryPlanPrompt", typeof(Api.InvokeSrmDismissRecoveryStepsRecoveryPlanPrompt)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
                 "EditRecoveryStepsCallout",
                 "RecoveryApi",
                 "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/recovery-steps/{view_mode}/{recovery_step_id}/callout-data/actions/edit",
@@ -1241,7 +692,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmEditRecoveryStepsCallout", typeof(Api.InvokeSrmEditRecoveryStepsCallout)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmCalloutModifySpec", typeof(Model.InitializeSrmCalloutModifySpec))                }
+               }
                 ));
 
             // History reports appear at two scopes: pairing-wide without plan_id here, and
@@ -1351,123 +802,6 @@ namespace EvteTo.Sdk.Srm {
                 ));
 
             AddOperation(new ApiOperation(
-                "GetPlanVirtualMachineIpCustomization",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/vms/{vm_id}/recovery-settings/ip-customization",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetPlanVirtualMachineIpCustomization", typeof(Api.InvokeSrmGetPlanVirtualMachineIpCustomization)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetPlanVirtualMachineRecoveryPriority",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/vms/{vm_id}/recovery-settings/priority",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetPlanVirtualMachineRecoveryPriority", typeof(Api.InvokeSrmGetPlanVirtualMachineRecoveryPriority)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetPlanVirtualMachineRecoverySettings",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/vms/{vm_id}/recovery-settings",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetPlanVirtualMachineRecoverySettings", typeof(Api.InvokeSrmGetPlanVirtualMachineRecoverySettings)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetPlanVirtualMachineSummarizedRecoverySettings",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/vms/{vm_id}/recovery-settings/summary",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetPlanVirtualMachineSummarizedRecoverySettings", typeof(Api.InvokeSrmGetPlanVirtualMachineSummarizedRecoverySettings)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetPlanVirtualMachines",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/vms",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetPlanVirtualMachines", typeof(Api.InvokeSrmGetPlanVirtualMachines)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetRecoveryPlan",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/plans/{plan_id}",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetRecoveryPlan", typeof(Api.InvokeSrmGetRecoveryPlan)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetRecoveryPlanFolder",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/inventory/{folder_id}",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetRecoveryPlanFolder", typeof(Api.InvokeSrmGetRecoveryPlanFolder)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetRecoveryPlanFolderChildren",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/inventory/{folder_id}/children",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetRecoveryPlanFolderChildren", typeof(Api.InvokeSrmGetRecoveryPlanFolderChildren)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetRecoveryPlanFolders",
-                "RecoveryApi",
-                "/pairings/{pairing_id}/recovery-management/inventory",
-                "GET",
-                typeof(RecoveryApi),
-                GetRecoveryApiAccessor,
-                new string[] { "recovery" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetRecoveryPlanFolders", typeof(Api.InvokeSrmGetRecoveryPlanFolders)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
                 "GetRecoveryPlanIssues",
                 "RecoveryApi",
                 "/pairings/{pairing_id}/recovery-management/plans/{plan_id}/issues",
@@ -1556,7 +890,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmMoveRecoveryPlanFolder", typeof(Api.InvokeSrmMoveRecoveryPlanFolder)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmMoveObjectSpec", typeof(Model.InitializeSrmMoveObjectSpec))                }
+               }
                 ));
 
             // Validate and Update for dependent VMs both POST a body from
@@ -1616,7 +950,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmRunCleanupTestRecovery", typeof(Api.InvokeSrmRunCleanupTestRecovery)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmCleanupTestPlanSpec", typeof(Model.InitializeSrmCleanupTestPlanSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -1630,7 +964,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmRunRecovery", typeof(Api.InvokeSrmRunRecovery)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmRecoverPlanSpec", typeof(Model.InitializeSrmRecoverPlanSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -1704,7 +1038,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmUpdatePlanVirtualMachineRecoveryPriority", typeof(Api.InvokeSrmUpdatePlanVirtualMachineRecoveryPriority)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmPriorityGroupData", typeof(Model.InitializeSrmPriorityGroupData))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -1734,7 +1068,7 @@ namespace EvteTo.Sdk.Srm {
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmCreateArrayManager", typeof(Api.InvokeSrmCreateArrayManager)),
                new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmArrayManagerSpec", typeof(Model.InitializeSrmArrayManagerSpec))                }
+               }
                 ));
 
             AddOperation(new ApiOperation(
@@ -1984,158 +1318,6 @@ namespace EvteTo.Sdk.Srm {
                 new string[] { "replication" },
                 new string[] {},
                new System.Management.Automation.CmdletInfo("Invoke-SrmGetVvolFaultDomainReplicationGroup", typeof(Api.InvokeSrmGetVvolFaultDomainReplicationGroup)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // Retrieval through POST with no body, unlike the GET-based reads around it.
-            AddOperation(new ApiOperation(
-                "RetrieveUnassignedDatastoreGroups",
-                "ReplicationApi",
-                "/pairings/{pairing_id}/srms/{srm_id}/replication-management/abr/array-pairs/{array_pair_id}/actions/retrieve-unassigned-datastore-groups",
-                "POST",
-                typeof(ReplicationApi),
-                GetReplicationApiAccessor,
-                new string[] { "replication" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmRetrieveUnassignedDatastoreGroups", typeof(Api.InvokeSrmRetrieveUnassignedDatastoreGroups)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // Server operations live under /server with no pairing. DeleteExportFiles and
-            // GetExportFilesInfo share one path and differ by DELETE and GET.
-            AddOperation(new ApiOperation(
-                "DeleteExportFiles",
-                "ServerApi",
-                "/server/configuration/backup/files",
-                "DELETE",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmDeleteExportFiles", typeof(Api.InvokeSrmDeleteExportFiles)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "ExportConfiguration",
-                "ServerApi",
-                "/server/configuration/actions/backup",
-                "POST",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmExportConfiguration", typeof(Api.InvokeSrmExportConfiguration)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetExportFilesInfo",
-                "ServerApi",
-                "/server/configuration/backup/files",
-                "GET",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetExportFilesInfo", typeof(Api.InvokeSrmGetExportFilesInfo)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetExportSettings",
-                "ServerApi",
-                "/server/configuration/backup/settings",
-                "GET",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetExportSettings", typeof(Api.InvokeSrmGetExportSettings)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetInfo",
-                "ServerApi",
-                "/server/info",
-                "GET",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetInfo", typeof(Api.InvokeSrmGetInfo)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "RetrieveExportFile",
-                "ServerApi",
-                "/server/configuration/backup/files/{file_id}",
-                "GET",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmRetrieveExportFile", typeof(Api.InvokeSrmRetrieveExportFile)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // The only PATCH in the registry. It partially updates backup settings, with the body
-            // built by Initialize-SrmExportSettingsSpec.
-            AddOperation(new ApiOperation(
-                "SetExportSettings",
-                "ServerApi",
-                "/server/configuration/backup/settings",
-                "PATCH",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmSetExportSettings", typeof(Api.InvokeSrmSetExportSettings)),
-               new System.Management.Automation.CommandInfo[] {
-               new System.Management.Automation.CmdletInfo("Initialize-SrmExportSettingsSpec", typeof(Model.InitializeSrmExportSettingsSpec))                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "UploadExportFiles",
-                "ServerApi",
-                "/server/configuration/backup/actions/upload-all-to-datastore",
-                "POST",
-                typeof(ServerApi),
-                GetServerApiAccessor,
-                new string[] { "server" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmUploadExportFiles", typeof(Api.InvokeSrmUploadExportFiles)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            // Task operations live under /tasks. The placeholder is spelled {taskId}, unlike the
-            // snake_case placeholders elsewhere, and it must stay as written to match the path
-            // template.
-            AddOperation(new ApiOperation(
-                "GetRecentTasksInfo",
-                "TasksApi",
-                "/tasks",
-                "GET",
-                typeof(TasksApi),
-                GetTasksApiAccessor,
-                new string[] { "tasks" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetRecentTasksInfo", typeof(Api.InvokeSrmGetRecentTasksInfo)),
-               new System.Management.Automation.CommandInfo[] {                }
-                ));
-
-            AddOperation(new ApiOperation(
-                "GetTaskInfo",
-                "TasksApi",
-                "/tasks/{taskId}",
-                "GET",
-                typeof(TasksApi),
-                GetTasksApiAccessor,
-                new string[] { "tasks" },
-                new string[] {},
-               new System.Management.Automation.CmdletInfo("Invoke-SrmGetTaskInfo", typeof(Api.InvokeSrmGetTaskInfo)),
                new System.Management.Automation.CommandInfo[] {                }
                 ));
 

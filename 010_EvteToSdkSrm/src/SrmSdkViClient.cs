@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using HttpMethod = System.Net.Http.HttpMethod;
 using System.Net.Http.Headers;
 using System.Security;
 using System.Text;
@@ -75,7 +76,7 @@ namespace EvteTo.Sdk.Srm
             // server has already dropped.
             StopKeepAlive();
 
-            SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, sessionId: InternalConnection.SessionSecret);
+            SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, SessionId: InternalConnection.SessionSecret);
 
             InternalConnection.SetIsConnected(false);
 
@@ -158,7 +159,7 @@ namespace EvteTo.Sdk.Srm
             }
 
             // If no exception factory is passed, the library's default factory is used.
-            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Srm", "SrmSdkServer");
+            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Srm", "SrmSdkServer");
             _password = password;
         }
 
@@ -272,7 +273,7 @@ namespace EvteTo.Sdk.Srm
             }
             try
             {
-                return Version.Parse(apiVersion);
+                return System.Version.Parse(apiVersion);
             }
             catch (Exception ex)
             {
@@ -377,7 +378,7 @@ namespace EvteTo.Sdk.Srm
 
         private string GetConnectionVersion()
         {
-            using(HttpResponseMessage serverInfoResponseMessage = SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Get, ServerInfoUri, sessionId: InternalConnection.SessionSecret))
+            using(HttpResponseMessage serverInfoResponseMessage = SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Get, ServerInfoUri, SessionId: InternalConnection.SessionSecret))
             {
                 // A 401 here is thrown as a bare ApiException, without a login message, because
                 // credentials were already accepted earlier.

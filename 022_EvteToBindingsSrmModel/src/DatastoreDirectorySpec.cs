@@ -34,6 +34,12 @@ namespace EvteTo.Bindings.Srm.Model
         public virtual string Path { get; set; }
 
         /// <summary>
+        /// Gets or sets the datastore.
+        /// </summary>
+        [DataMember(Name = "datastore", EmitDefaultValue = false)]
+        public virtual string Datastore { get; set; }
+
+        /// <summary>
         /// Gets the JSON members that no property maps.
         /// </summary>
         [JsonIgnore]

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Srm.Model
@@ -28,16 +29,46 @@ namespace EvteTo.Bindings.Srm.Model
         }
 
         /// <summary>
-        /// Gets or sets the dns servers.
+        /// How the DNS servers are set.
         /// </summary>
-        [DataMember(Name = "dns_servers", EmitDefaultValue = false)]
-        public virtual List<string> DnsServers { get; set; }
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum TypeEnum
+        {
+            /// <summary>
+            /// Enum DHCP for DHCP
+            /// </summary>
+            [EnumMember(Value = "DHCP")]
+            DHCP = 1,
+            /// <summary>
+            /// Enum STATIC for STATIC
+            /// </summary>
+            [EnumMember(Value = "STATIC")]
+            STATIC = 2
+        }
 
         /// <summary>
-        /// Gets or sets the dns suffixes.
+        /// Gets or sets how the DNS servers are set.
         /// </summary>
-        [DataMember(Name = "dns_suffixes", EmitDefaultValue = false)]
-        public virtual List<string> DnsSuffixes { get; set; }
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual TypeEnum? Type { get; set; }
+
+        /// <summary>
+        /// Gets or sets the preferred server.
+        /// </summary>
+        [DataMember(Name = "preferred_server", EmitDefaultValue = false)]
+        public virtual string PreferredServer { get; set; }
+
+        /// <summary>
+        /// Gets or sets the alternate server.
+        /// </summary>
+        [DataMember(Name = "alternate_server", EmitDefaultValue = false)]
+        public virtual string AlternateServer { get; set; }
+
+        /// <summary>
+        /// Gets or sets the DNS suffixes.
+        /// </summary>
+        [DataMember(Name = "suffixes", EmitDefaultValue = false)]
+        public virtual List<string> Suffixes { get; set; }
 
         /// <summary>
         /// Gets the JSON members that no property maps.

@@ -40,6 +40,24 @@ namespace EvteTo.Bindings.Srm.Model
         public virtual long? Size { get; set; }
 
         /// <summary>
+        /// Gets or sets the key.
+        /// </summary>
+        [DataMember(Name = "key", EmitDefaultValue = false)]
+        public virtual string Key { get; set; }
+
+        /// <summary>
+        /// Gets or sets the time created.
+        /// </summary>
+        [DataMember(Name = "time_created", EmitDefaultValue = false)]
+        public virtual long? TimeCreated { get; set; }
+
+        /// <summary>
+        /// Gets or sets the sha256.
+        /// </summary>
+        [DataMember(Name = "sha256", EmitDefaultValue = false)]
+        public virtual string Sha256 { get; set; }
+
+        /// <summary>
         /// Gets the JSON members that no property maps.
         /// </summary>
         [JsonIgnore]

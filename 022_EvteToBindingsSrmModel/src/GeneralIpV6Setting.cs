@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Srm.Model
@@ -14,6 +15,29 @@ namespace EvteTo.Bindings.Srm.Model
     [DataContract(Name = "GeneralIpV6Setting")]
     public class GeneralIpV6Setting : IExtensionData, IValidatableObject
     {
+        /// <summary>
+        /// How the address is set.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum TypeEnum
+        {
+            /// <summary>
+            /// Enum DHCP for DHCP
+            /// </summary>
+            [EnumMember(Value = "DHCP")]
+            DHCP = 1,
+            /// <summary>
+            /// Enum STATIC for STATIC
+            /// </summary>
+            [EnumMember(Value = "STATIC")]
+            STATIC = 2,
+            /// <summary>
+            /// Enum AUTO for AUTO
+            /// </summary>
+            [EnumMember(Value = "AUTO")]
+            AUTO = 3
+        }
+
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
@@ -37,7 +61,7 @@ namespace EvteTo.Bindings.Srm.Model
         /// Gets or sets the type.
         /// </summary>
         [DataMember(Name = "type", EmitDefaultValue = false)]
-        public virtual string Type { get; set; }
+        public virtual TypeEnum? Type { get; set; }
 
         /// <summary>
         /// Gets or sets the default gateway.

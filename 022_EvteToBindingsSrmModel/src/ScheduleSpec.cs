@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.Srm.Model
@@ -14,6 +15,49 @@ namespace EvteTo.Bindings.Srm.Model
     [DataContract(Name = "ScheduleSpec")]
     public class ScheduleSpec : IExtensionData, IValidatableObject
     {
+        /// <summary>
+        /// The day a schedule runs on.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum DayOfWeekEnum
+        {
+            /// <summary>
+            /// Enum MONDAY for MONDAY
+            /// </summary>
+            [EnumMember(Value = "MONDAY")]
+            MONDAY = 1,
+            /// <summary>
+            /// Enum TUESDAY for TUESDAY
+            /// </summary>
+            [EnumMember(Value = "TUESDAY")]
+            TUESDAY = 2,
+            /// <summary>
+            /// Enum WEDNESDAY for WEDNESDAY
+            /// </summary>
+            [EnumMember(Value = "WEDNESDAY")]
+            WEDNESDAY = 3,
+            /// <summary>
+            /// Enum THURSDAY for THURSDAY
+            /// </summary>
+            [EnumMember(Value = "THURSDAY")]
+            THURSDAY = 4,
+            /// <summary>
+            /// Enum FRIDAY for FRIDAY
+            /// </summary>
+            [EnumMember(Value = "FRIDAY")]
+            FRIDAY = 5,
+            /// <summary>
+            /// Enum SATURDAY for SATURDAY
+            /// </summary>
+            [EnumMember(Value = "SATURDAY")]
+            SATURDAY = 6,
+            /// <summary>
+            /// Enum SUNDAY for SUNDAY
+            /// </summary>
+            [EnumMember(Value = "SUNDAY")]
+            SUNDAY = 7
+        }
+
         [JsonExtensionData]
         private JObject _jsonExtensionData;
 
@@ -43,7 +87,7 @@ namespace EvteTo.Bindings.Srm.Model
         /// Gets or sets the day of week.
         /// </summary>
         [DataMember(Name = "day_of_week", EmitDefaultValue = false)]
-        public virtual string DayOfWeek { get; set; }
+        public virtual DayOfWeekEnum? DayOfWeek { get; set; }
 
         /// <summary>
         /// Gets the JSON members that no property maps.

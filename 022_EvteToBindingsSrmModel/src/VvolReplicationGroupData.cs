@@ -40,6 +40,18 @@ namespace EvteTo.Bindings.Srm.Model
         public virtual string Name { get; set; }
 
         /// <summary>
+        /// Gets or sets the fault domain id.
+        /// </summary>
+        [DataMember(Name = "fault_domain_id", EmitDefaultValue = false)]
+        public virtual string FaultDomainId { get; set; }
+
+        /// <summary>
+        /// Gets or sets the device group id.
+        /// </summary>
+        [DataMember(Name = "device_group_id", EmitDefaultValue = false)]
+        public virtual string DeviceGroupId { get; set; }
+
+        /// <summary>
         /// Gets the JSON members that no property maps.
         /// </summary>
         [JsonIgnore]

@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Srm.Api {
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // The same client instance fills both of the first two constructor arguments.
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -183,7 +183,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -250,7 +250,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -324,7 +324,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {

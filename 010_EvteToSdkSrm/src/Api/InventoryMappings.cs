@@ -8,8 +8,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using Model = EvteTo.Bindings.Srm.Model;
-using Api = EvteTo.Bindings.Srm.Api;
 using EvteTo.Sdk.Srm.Types;
 
 
@@ -26,8 +24,8 @@ namespace EvteTo.Sdk.Srm.Api {
     /// <returns><see cref="EvteTo.Bindings.Srm.Model.NetworkMappingDrResponseEntity" /></returns>
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "SrmGetNetworkMapping", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-   [OutputType(typeof(Model.NetworkMappingDrResponseEntity))]
-   public class InvokeSrmGetNetworkMapping : OpenApiInvokeCmdlet2<Api.InventoryMappingsApi> {
+   [OutputType(typeof(global::EvteTo.Bindings.Srm.Model.NetworkMappingDrResponseEntity))]
+   public class InvokeSrmGetNetworkMapping : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi> {
       
       // Normal properties
       [Parameter()]
@@ -90,10 +88,10 @@ namespace EvteTo.Sdk.Srm.Api {
       /// <param name="client">The API client.</param>
       /// <param name="configuration">The API configuration.</param>
       /// <returns></returns>
-      protected override Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+      protected override global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
          // The same ApiClient instance is supplied for both client arguments of the proxy
          // constructor, together with the configuration handed in by the base class.
-         return new Api.InventoryMappingsApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -101,7 +99,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// </summary>
       /// <param name="api">The api.</param>
       /// <returns>The response of the API call</returns>
-      protected override IEnumerable CallApiProxy(Api.InventoryMappingsApi api) {
+      protected override IEnumerable CallApiProxy(global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi api) {
          // Because this is an iterator, the request is sent only when the caller enumerates the
          // result, not when this method is called. Exactly one item, the single mapping entity, is
          // produced for each proxy.
@@ -127,8 +125,8 @@ namespace EvteTo.Sdk.Srm.Api {
     /// <returns><see cref="EvteTo.Bindings.Srm.Model.NetworkMappingDrResponseList" /></returns>
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "SrmGetNetworkMappings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-   [OutputType(typeof(Model.NetworkMappingDrResponseList))]
-   public class InvokeSrmGetNetworkMappings : OpenApiInvokeCmdlet2<Api.InventoryMappingsApi> {
+   [OutputType(typeof(global::EvteTo.Bindings.Srm.Model.NetworkMappingDrResponseList))]
+   public class InvokeSrmGetNetworkMappings : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi> {
       
       // Normal properties
       [Parameter()]
@@ -248,9 +246,9 @@ namespace EvteTo.Sdk.Srm.Api {
       /// <param name="client">The API client.</param>
       /// <param name="configuration">The API configuration.</param>
       /// <returns></returns>
-      protected override Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+      protected override global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
          // The same client instance fills both client arguments of the proxy constructor.
-         return new Api.InventoryMappingsApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -258,7 +256,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// </summary>
       /// <param name="api">The api.</param>
       /// <returns>The response of the API call</returns>
-      protected override IEnumerable CallApiProxy(Api.InventoryMappingsApi api) {
+      protected override IEnumerable CallApiProxy(global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi api) {
          // All eight arguments are passed positionally, so their order must match the parameter
          // order of GetNetworkMappings. Optional parameters the user omits arrive as null, and
          // Filter as a null list rather than an empty one. The whole response list is yielded as
@@ -285,8 +283,8 @@ namespace EvteTo.Sdk.Srm.Api {
     /// <returns><see cref="EvteTo.Bindings.Srm.Model.PlaceholderDatastoreDrResponseEntity" /></returns>
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPlaceholderDatastore", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-   [OutputType(typeof(Model.PlaceholderDatastoreDrResponseEntity))]
-   public class InvokeSrmGetPlaceholderDatastore : OpenApiInvokeCmdlet2<Api.InventoryMappingsApi> {
+   [OutputType(typeof(global::EvteTo.Bindings.Srm.Model.PlaceholderDatastoreDrResponseEntity))]
+   public class InvokeSrmGetPlaceholderDatastore : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi> {
       
       // Normal properties
       [Parameter()]
@@ -344,9 +342,9 @@ namespace EvteTo.Sdk.Srm.Api {
       /// <param name="client">The API client.</param>
       /// <param name="configuration">The API configuration.</param>
       /// <returns></returns>
-      protected override Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+      protected override global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
          // The same client instance fills both client arguments.
-         return new Api.InventoryMappingsApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -354,7 +352,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// </summary>
       /// <param name="api">The api.</param>
       /// <returns>The response of the API call</returns>
-      protected override IEnumerable CallApiProxy(Api.InventoryMappingsApi api) {
+      protected override IEnumerable CallApiProxy(global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi api) {
          // Lazy iterator: the request runs on enumeration and yields one placeholder datastore
          // entity.
          yield return api.GetPlaceholderDatastore(PairingId, SrmId, DatastoreId);
@@ -379,8 +377,8 @@ namespace EvteTo.Sdk.Srm.Api {
     /// <returns><see cref="EvteTo.Bindings.Srm.Model.PlaceholderDatastoreDrResponseList" /></returns>
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "SrmGetPlaceholderDatastores", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-   [OutputType(typeof(Model.PlaceholderDatastoreDrResponseList))]
-   public class InvokeSrmGetPlaceholderDatastores : OpenApiInvokeCmdlet2<Api.InventoryMappingsApi> {
+   [OutputType(typeof(global::EvteTo.Bindings.Srm.Model.PlaceholderDatastoreDrResponseList))]
+   public class InvokeSrmGetPlaceholderDatastores : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi> {
       
       // Normal properties
       [Parameter()]
@@ -497,9 +495,9 @@ namespace EvteTo.Sdk.Srm.Api {
       /// <param name="client">The API client.</param>
       /// <param name="configuration">The API configuration.</param>
       /// <returns></returns>
-      protected override Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+      protected override global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
          // The same client instance fills both client arguments.
-         return new Api.InventoryMappingsApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -507,7 +505,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// </summary>
       /// <param name="api">The api.</param>
       /// <returns>The response of the API call</returns>
-      protected override IEnumerable CallApiProxy(Api.InventoryMappingsApi api) {
+      protected override IEnumerable CallApiProxy(global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi api) {
          // Arguments are positional and must keep the GetPlaceholderDatastores parameter order.
          // Omitted optional values are passed as null. One list object is yielded for each
          // enumeration, not one item per datastore.
@@ -533,8 +531,8 @@ namespace EvteTo.Sdk.Srm.Api {
     /// <returns><see cref="EvteTo.Bindings.Srm.Model.ResourceMappingDrResponseEntity" /></returns>
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "SrmGetResourceMapping", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-   [OutputType(typeof(Model.ResourceMappingDrResponseEntity))]
-   public class InvokeSrmGetResourceMapping : OpenApiInvokeCmdlet2<Api.InventoryMappingsApi> {
+   [OutputType(typeof(global::EvteTo.Bindings.Srm.Model.ResourceMappingDrResponseEntity))]
+   public class InvokeSrmGetResourceMapping : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi> {
       
       // Normal properties
       [Parameter()]
@@ -592,9 +590,9 @@ namespace EvteTo.Sdk.Srm.Api {
       /// <param name="client">The API client.</param>
       /// <param name="configuration">The API configuration.</param>
       /// <returns></returns>
-      protected override Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+      protected override global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
          // The same client instance fills both client arguments.
-         return new Api.InventoryMappingsApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -602,7 +600,7 @@ namespace EvteTo.Sdk.Srm.Api {
       /// </summary>
       /// <param name="api">The api.</param>
       /// <returns>The response of the API call</returns>
-      protected override IEnumerable CallApiProxy(Api.InventoryMappingsApi api) {
+      protected override IEnumerable CallApiProxy(global::EvteTo.Bindings.Srm.Api.InventoryMappingsApi api) {
          // Lazy iterator: the request runs on enumeration and yields one resource mapping entity.
          yield return api.GetResourceMapping(PairingId, SrmId, MappingId);
          yield break;

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Srm.Api
 		{
             // The same client serves as both the synchronous and asynchronous client, so both
             // paths share its configuration.
-            return new InventoryMappingsApi(client, client, configuration); //using the same object for both synch and asynch invocations
+            return new InventoryMappingsApi(client, client, configuration, null); //using the same object for both synch and asynch invocations
         }
 
         /// <summary>

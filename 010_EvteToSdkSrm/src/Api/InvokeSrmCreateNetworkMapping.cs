@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Srm.Api
 		{
             // One client object is passed as both the sync and async client, so both share the
             // same configuration.
-            return new InventoryMappingsApi(client, client, configuration); //using the same object for both synch and asynch invocations
+            return new InventoryMappingsApi(client, client, configuration, null); //using the same object for both synch and asynch invocations
         }
 
         /// <summary>

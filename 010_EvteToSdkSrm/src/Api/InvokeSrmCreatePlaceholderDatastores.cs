@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Srm.Api
         protected override InventoryMappingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
             // The same client object handles both synchronous and asynchronous calls.
-            return new InventoryMappingsApi(client, client, configuration); //using the same object for both synch and asynch invocations
+            return new InventoryMappingsApi(client, client, configuration, null); //using the same object for both synch and asynch invocations
         }
 
         /// <summary>

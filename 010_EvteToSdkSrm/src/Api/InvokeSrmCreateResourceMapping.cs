@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Srm.Api {
         }
 
         protected override InventoryMappingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new InventoryMappingsApi(client, client, configuration);
+            return new InventoryMappingsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Srm.Api
         protected override EvteTo.Bindings.Srm.Api.PairingApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Srm.Api.PairingApi(client, client, configuration: configuration);
+            return new EvteTo.Bindings.Srm.Api.PairingApi(client, client, configuration: configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.PairingApi api)

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Srm.Api
         protected override EvteTo.Bindings.Srm.Api.PairingApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Srm.Api.PairingApi(client, client, configuration: configuration);
+            return new EvteTo.Bindings.Srm.Api.PairingApi(client, client, configuration: configuration, null);
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Srm.Api
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
         protected override InventoryMappingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration)
         {
-            return new InventoryMappingsApi(client, client, configuration);
+            return new InventoryMappingsApi(client, client, configuration, null);
         }
 
         /// <summary>

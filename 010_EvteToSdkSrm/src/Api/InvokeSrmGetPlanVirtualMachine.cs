@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Srm.Api
 
         protected override RecoveryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new RecoveryApi(client, client, configuration);
+            return new RecoveryApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(RecoveryApi api)

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Srm.Api
           IReadableConfiguration configuration)
         {
             // The same client object is passed for both of the first two constructor arguments.
-            return new VcentersApi(client, client, configuration);
+            return new VcentersApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcentersApi api)

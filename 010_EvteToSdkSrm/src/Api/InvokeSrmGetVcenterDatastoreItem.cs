@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Srm.Api
         protected override VcentersApi CreateApiProxy(ApiClient client,
           IReadableConfiguration configuration)
         {
-            return new VcentersApi(client, client, configuration);
+            return new VcentersApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcentersApi api)

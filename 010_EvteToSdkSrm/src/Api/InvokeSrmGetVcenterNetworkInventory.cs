@@ -79,8 +79,8 @@ namespace EvteTo.Sdk.Srm.Api
             var apiProxy = new SrmBindingAPI.VcentersApi(
                 client,
                 client,
-                configuration
-            );
+                configuration,
+            null);
 
             return apiProxy;
         }

@@ -1,7 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Model = EvteTo.Bindings.Srm.Model;
-using Api = EvteTo.Bindings.Srm.Api;
 using System.Collections.Generic;
 using System.Collections;
 using System.Management.Automation;
@@ -14,8 +12,8 @@ namespace EvteTo.Sdk.Srm.Api
     /// Get a list of all vCenters for which peer pairings exist.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "SrmGetVcenters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(Model.ServerInfoDrResponseList))]
-    public class InvokeSrmGetVcenters : OpenApiInvokeCmdlet2<Api.VcentersApi>
+    [OutputType(typeof(global::EvteTo.Bindings.Srm.Model.ServerInfoDrResponseList))]
+    public class InvokeSrmGetVcenters : OpenApiInvokeCmdlet2<global::EvteTo.Bindings.Srm.Api.VcentersApi>
     {
         /// <summary>
         /// Server names given as strings are transformed into SrmSdkServer objects. A null or empty
@@ -84,9 +82,9 @@ namespace EvteTo.Sdk.Srm.Api
         /// <summary>
         /// The same ApiClient instance is passed for both of the first two constructor arguments.
         /// </summary>
-        protected override Api.VcentersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new Api.VcentersApi(client, client, configuration, null);
-        protected override IEnumerable CallApiProxy(Api.VcentersApi api)
+        protected override global::EvteTo.Bindings.Srm.Api.VcentersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
+            new global::EvteTo.Bindings.Srm.Api.VcentersApi(client, client, configuration, null);
+        protected override IEnumerable CallApiProxy(global::EvteTo.Bindings.Srm.Api.VcentersApi api)
         {
             // Because this is an iterator, the request is sent only when the base class enumerates
             // the result, and it yields exactly one response. Arguments are positional, so their

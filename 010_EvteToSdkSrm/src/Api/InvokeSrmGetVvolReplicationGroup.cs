@@ -61,7 +61,7 @@ public class InvokeSrmGetVvolReplicationGroup : EvteTo.Sdk.OpenApi.Cmdlets.OpenA
         EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         // The same client object is passed as both of the first two arguments.
-        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration);
+        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(

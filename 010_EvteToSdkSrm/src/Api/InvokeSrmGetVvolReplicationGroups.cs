@@ -85,7 +85,7 @@ public class InvokeSrmGetVvolReplicationGroups : EvteTo.Sdk.OpenApi.Cmdlets.Open
         EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         // The client is passed twice, as in the other cmdlets built on ProtectionApi.
-        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration);
+        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(

@@ -60,7 +60,7 @@ public class InvokeSrmMoveProtectionGroupFolder : EvteTo.Sdk.OpenApi.Cmdlets.Ope
         EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         // The same client fills both of the first two constructor arguments.
-        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration);
+        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(

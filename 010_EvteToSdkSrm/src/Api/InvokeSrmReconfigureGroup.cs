@@ -60,7 +60,7 @@ public class InvokeSrmReconfigureGroup : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvok
         EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         // The same client object is passed twice, matching the other ProtectionApi cmdlets.
-        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration);
+        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(

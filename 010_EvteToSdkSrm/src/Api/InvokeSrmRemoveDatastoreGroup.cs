@@ -59,7 +59,7 @@ public class InvokeSrmRemoveDatastoreGroup : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiI
         EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         // The client is passed as both of the first two arguments.
-        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration);
+        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(

@@ -60,7 +60,7 @@ public class InvokeSrmRemoveVmFromProtectionGroup : EvteTo.Sdk.OpenApi.Cmdlets.O
         EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         // The same client object is passed twice, as in the sibling cmdlets.
-        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration);
+        return new EvteTo.Bindings.Srm.Api.ProtectionApi(client, client, configuration, null);
     }
 
     protected override System.Collections.IEnumerable CallApiProxy(

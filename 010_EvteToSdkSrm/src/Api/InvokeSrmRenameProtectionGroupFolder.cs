@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Srm.Api {
 
 
             protected override ProtectionApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-                return new ProtectionApi(client, client, configuration);
+                return new ProtectionApi(client, client, configuration, null);
             }
 
             protected override IEnumerable CallApiProxy(ProtectionApi api) {

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Dynamic;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Srm.Model
+{
+    /// <summary>
+    /// The connection param group the server sends and takes; members no property maps are kept as read.
+    /// </summary>
+    [DataContract(Name = "ConnectionParamGroup")]
+    public class ConnectionParamGroup : IExtensionData, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ConnectionParamGroup"/> class.
+        /// </summary>
+        [JsonConstructor]
+        public ConnectionParamGroup()
+        {
+        }
+
+        /// <summary>
+        /// Gets or sets name.
+        /// </summary>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public virtual string Name { get; set; }
+
+        /// <summary>
+        /// Gets or sets hint.
+        /// </summary>
+        [DataMember(Name = "hint", EmitDefaultValue = false)]
+        public virtual string Hint { get; set; }
+
+        /// <summary>
+        /// Gets or sets key.
+        /// </summary>
+        [DataMember(Name = "key", EmitDefaultValue = false)]
+        public virtual string Key { get; set; }
+
+        /// <summary>
+        /// Gets or sets connection params.
+        /// </summary>
+        [DataMember(Name = "connection_params", EmitDefaultValue = false)]
+        public virtual System.Collections.Generic.List<EvteTo.Bindings.Srm.Model.ConnectionParam> ConnectionParams { get; set; }
+
+        [JsonExtensionData]
+        private JObject _jsonExtensionData;
+
+        private object _extensionData;
+
+        /// <summary>
+        /// Gets the JSON members that no property maps.
+        /// </summary>
+        [JsonIgnore]
+        public ExpandoObject AdditionalProperties => _jsonExtensionData?.ToObject<ExpandoObject>();
+
+        /// <summary>
+        /// Returns the JSON text of the object.
+        /// </summary>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Checks the object; it has no rules of its own.
+        /// </summary>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return Enumerable.Empty<IValidationResult>();
+        }
+
+        /// <inheritdoc/>
+        public object GetExtensionData()
+        {
+            return _extensionData;
+        }
+
+        /// <inheritdoc/>
+        public void SetExtensionData(object extensionData)
+        {
+            _extensionData = extensionData;
+        }
+    }
+}
