@@ -13,7 +13,8 @@
         'EvteTo.ImageBuilder.dll',
         'EvteTo.Sdk.Vr.dll',
         'EvteTo.Sdk.Vcf.CloudBuilder.dll',
-        'EvteTo.Sdk.Vcf.Installer.dll'
+        'EvteTo.Sdk.Vcf.Installer.dll',
+        'EvteTo.Sdk.Srm.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

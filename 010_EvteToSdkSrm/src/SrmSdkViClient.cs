@@ -72,22 +72,24 @@ namespace EvteTo.Sdk.Srm
         
         public override void Disconnect()
         {
-            // Keep-alive stops before the session is deleted, so no ping is sent with a token the
-            // server has already dropped.
-            StopKeepAlive();
-
-            SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, SessionId: InternalConnection.SessionSecret);
-
-            InternalConnection.SetIsConnected(false);
-
-            // This calls the parameterless Dispose, so the keep-alive manager is released too; the
-            // client is not meant to be reconnected after Disconnect.
+            // The client is not meant to be reconnected after Disconnect.
             base.Dispose();
         }
 
-         /// VIServer dispose
+        /// <summary>
+        /// A connected client ends its session before its HTTP client goes, whether the last
+        /// reference or Disconnect disposes it.
+        /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !disposedValue && InternalConnection.IsConnected)
+            {
+                // Keep-alive stops before the session is deleted, so no ping is sent with a token
+                // the server has already dropped.
+                StopKeepAlive();
+                SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, SessionId: InternalConnection.SessionSecret);
+                InternalConnection.SetIsConnected(false);
+            }
             base.Dispose(disposing);
             if (_sessionKeepAliveManager != null)
             {

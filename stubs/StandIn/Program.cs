@@ -20,6 +20,7 @@ namespace EvteTo.StandIn
             yield return new VrServer();
             yield return new CloudBuilderServer();
             yield return new InstallerServer();
+            yield return new SrmServer();
         }
 
         /// <summary>

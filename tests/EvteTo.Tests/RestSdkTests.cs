@@ -225,5 +225,59 @@ namespace EvteTo.Tests
         }
 
         #endregion
+
+        #region Site recovery
+
+        private const string SrmConnect = "Connect-SrmSdkServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$srm = $defaultSrmSdkConnections[-1]\n$pairing = '3c9e7d10-5a2b-4e8f-9d61-7b0a4c2e5f18'\n";
+
+        [Fact]
+        public void SrmConnectsWithASessionAndDisconnects()
+        {
+            var result = _f.Run("Srm", SrmConnect + @"
+                $srm.IsConnected
+                $srm.Version
+                $srm.ConnectedApiVersion
+                Disconnect-SrmSdkServer -Server $srm
+                $defaultSrmSdkConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "9.0.2", "v2", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void SrmInvokeReadsPairingsAndDeletesAFolderMapping()
+        {
+            var result = _f.Run("Srm", SrmConnect + @"
+                (Invoke-SrmGetPairings).List[0].RemoteVcServer.Name
+                Invoke-SrmDeleteFolderMapping -PairingId $pairing -SrmId srm-local -MappingId a7f3c5e1-2b4d-4c6e-8f10-000000000001 -Confirm:$false
+                (Invoke-SrmGetFolderMappings -PairingId $pairing -SrmId srm-local).List.PrimaryObjectName -join ','
+                Disconnect-SrmSdkServer -Server $srm");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vc-remote.stand.in", "Protected VMs 2" }, result.Values);
+        }
+
+        [Fact]
+        public void SrmOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("Srm", SrmConnect + @"
+                $op = Get-SrmOperation -Name GetPairing
+                Set-SrmOperationParameter -Operation $op -Name pairingId -Value $pairing
+                (Invoke-SrmOperation -Operation $op -Confirm:$false).LocalVcServer.Name
+                Disconnect-SrmSdkServer -Server $srm");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vc-local.stand.in" }, result.Values);
+        }
+
+        [Fact]
+        public void SrmConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Srm", "Connect-SrmSdkServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultSrmSdkConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Incorrect username or password"));
+        }
+
+        #endregion
     }
 }
