@@ -117,7 +117,7 @@ namespace EvteTo.Tests
 
         #region Cloud builder
 
-        private const string CbConnect = "Connect-VcfCloudBuilderServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$cb = $defaultCloudBuilderConnections[-1]\n";
+        private const string CbConnect = "$cb = Connect-VcfCloudBuilderServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
 
         [Fact]
         public void CloudBuilderConnectsWithBasicAuthenticationAndReadsItsVersion()
@@ -173,7 +173,7 @@ namespace EvteTo.Tests
 
         #region Installer
 
-        private const string InConnect = "Connect-VcfInstallerServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$in = $defaultInstallerConnections[-1]\n";
+        private const string InConnect = "$in = Connect-VcfInstallerServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
 
         [Fact]
         public void InstallerConnectsWithATokenAndDisconnects()
@@ -228,7 +228,7 @@ namespace EvteTo.Tests
 
         #region Site recovery
 
-        private const string SrmConnect = "Connect-SrmSdkServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$srm = $defaultSrmSdkConnections[-1]\n$pairing = '3c9e7d10-5a2b-4e8f-9d61-7b0a4c2e5f18'\n";
+        private const string SrmConnect = "$srm = Connect-SrmSdkServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n$pairing = '3c9e7d10-5a2b-4e8f-9d61-7b0a4c2e5f18'\n";
 
         [Fact]
         public void SrmConnectsWithASessionAndDisconnects()
