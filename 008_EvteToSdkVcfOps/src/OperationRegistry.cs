@@ -33,14 +33,8 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
    private IApiAccessor GetAdaptersApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.AdaptersApi(accessor); }
 
-   private IApiAccessor GetAlertPluginsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.AlertPluginsApi(accessor); }
-
    private IApiAccessor GetAlertsApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.AlertsApi(accessor); }
-
-   private IApiAccessor GetApplicationsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.ApplicationsApi(accessor); }
 
    private IApiAccessor GetAuditApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.AuditApi(accessor); }
@@ -48,22 +42,11 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
    private IApiAccessor GetAuthApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(accessor); }
 
-   /// <summary>
-   /// CertificateApi is a separate area from ComponentCertificateManagementApi and
-   /// FleetCertificateManagementApi; each maps to its own typed client, so the accessors are not
-   /// interchangeable.
-   /// </summary>
-   private IApiAccessor GetCertificateApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.CertificateApi(accessor); }
-
    private IApiAccessor GetCollectorGroupsApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.CollectorGroupsApi(accessor); }
 
    private IApiAccessor GetCollectorsApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.CollectorsApi(accessor); }
-
-   private IApiAccessor GetComponentCertificateManagementApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.ComponentCertificateManagementApi(accessor); }
 
    /// <summary>
    /// Component and fleet password management likewise map to two distinct clients.
@@ -80,20 +63,11 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
    private IApiAccessor GetCostConfigurationApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.CostConfigurationApi(accessor); }
 
-   private IApiAccessor GetCredentialsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.CredentialsApi(accessor); }
-
    private IApiAccessor GetDeploymentApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.DeploymentApi(accessor); }
 
-   private IApiAccessor GetEventsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.EventsApi(accessor); }
-
    private IApiAccessor GetFindingsApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.FindingsApi(accessor); }
-
-   private IApiAccessor GetFleetCertificateManagementApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.FleetCertificateManagementApi(accessor); }
 
    private IApiAccessor GetFleetPasswordManagementApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.FleetPasswordManagementApi(accessor); }
@@ -105,29 +79,11 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
    private IApiAccessor GetIAMAPIsApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(accessor); }
 
-   private IApiAccessor GetIntegrationsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.IntegrationsApi(accessor); }
-
-   private IApiAccessor GetLogsManagementApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.LogsManagementApi(accessor); }
-
    private IApiAccessor GetMaintenanceSchedulesApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.MaintenanceSchedulesApi(accessor); }
 
-   private IApiAccessor GetNotificationsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.NotificationsApi(accessor); }
-
-   private IApiAccessor GetOptimizationApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.OptimizationApi(accessor); }
-
-   private IApiAccessor GetPoliciesApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.PoliciesApi(accessor); }
-
    private IApiAccessor GetProductLicensingApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi(accessor); }
-
-   private IApiAccessor GetRecommendationsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.RecommendationsApi(accessor); }
 
    private IApiAccessor GetReportsApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.ReportsApi(accessor); }
@@ -138,12 +94,6 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
    /// </summary>
    private IApiAccessor GetResourceApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.ResourceApi(accessor); }
-
-   private IApiAccessor GetResourcesApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.ResourcesApi(accessor); }
-
-   private IApiAccessor GetSaltManagementApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.SaltManagementApi(accessor); }
 
    private IApiAccessor GetSolutionsApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.SolutionsApi(accessor); }
@@ -164,21 +114,8 @@ public partial class OperationRegistry : EvteTo.Sdk.OpenApi.Cmdlets.BaseOperatio
    private IApiAccessor GetTenantBillingApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.TenantBillingApi(accessor); }
 
-   private IApiAccessor GetTenantNotificationsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.TenantNotificationsApi(accessor); }
-
-   private IApiAccessor GetTenantReportsApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.TenantReportsApi(accessor); }
-
    private IApiAccessor GetVersionsInfoApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.VersionsInfoApi(accessor); }
-
-   /// <summary>
-   /// When an API area is added, it needs a matching accessor following this pattern, taking the
-   /// shared IHttpApiAccessor and returning the new client as IApiAccessor.
-   /// </summary>
-   private IApiAccessor GetWhatIfApiAccessor(IHttpApiAccessor accessor)
-   { return new EvteTo.Bindings.Vcf.Ops.Api.WhatIfApi(accessor); }
 
    private IApiAccessor GetWorkflowRequestApiAccessor(IHttpApiAccessor accessor)
    { return new EvteTo.Bindings.Vcf.Ops.Api.WorkflowRequestApi(accessor); }

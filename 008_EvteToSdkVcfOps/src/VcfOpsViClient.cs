@@ -2,6 +2,7 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Connectivity;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using EvteTo.Vcf.Sso.Types;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
 
 using Newtonsoft.Json;

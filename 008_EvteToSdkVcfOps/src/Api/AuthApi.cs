@@ -59,8 +59,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -246,8 +246,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -305,8 +305,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>
@@ -359,8 +359,8 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
             return new EvteTo.Bindings.Vcf.Ops.Api.AuthApi(
                 (EvteTo.Binding.OpenApi.Client.ISynchronousClient)client,
                 (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
-            );
+                configuration,
+            null);
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     /// <summary>
@@ -47,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override CollectorGroupsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CollectorGroupsApi(client, client, configuration);
+            return new CollectorGroupsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -88,7 +89,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override CollectorGroupsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CollectorGroupsApi(client, client, configuration);
+            return new CollectorGroupsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CollectorGroupsApi api)
@@ -135,7 +136,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override CollectorGroupsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CollectorGroupsApi(client, client, configuration);
+            return new CollectorGroupsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CollectorGroupsApi api)
@@ -176,7 +177,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override CollectorGroupsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CollectorGroupsApi(client, client, configuration);
+            return new CollectorGroupsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CollectorGroupsApi api)
@@ -222,7 +223,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override CollectorGroupsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CollectorGroupsApi(client, client, configuration);
+            return new CollectorGroupsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CollectorGroupsApi api)

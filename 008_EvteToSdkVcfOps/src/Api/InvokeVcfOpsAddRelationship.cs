@@ -8,6 +8,7 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -53,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         { get { return "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         // Deferred until enumerated; no objects are yielded.

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
     /// <summary>

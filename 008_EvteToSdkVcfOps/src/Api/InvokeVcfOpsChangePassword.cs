@@ -9,6 +9,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {

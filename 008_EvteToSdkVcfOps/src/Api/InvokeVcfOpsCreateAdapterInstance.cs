@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override Bindings.Vcf.Ops.Api.AdaptersApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Bindings.Vcf.Ops.Api.AdaptersApi(client, client, configuration);
+            return new Bindings.Vcf.Ops.Api.AdaptersApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -42,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new IAMAPIsApi(client, client, configuration);
+            return new IAMAPIsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(IAMAPIsApi api)

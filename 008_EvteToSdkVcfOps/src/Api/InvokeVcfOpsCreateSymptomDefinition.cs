@@ -8,6 +8,7 @@ using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -61,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// <summary>
         /// Generated code has an ApiClient in the Constructor that is used as Client and Configuration. When both are passed to CreateApiProxy they both are used autommaticaly.
         /// </summary>
-        protected override SymptomsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration){return new SymptomsApi(client, client, configuration);}
+        protected override SymptomsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration){return new SymptomsApi(client, client, configuration, null);}
 
         /// <summary>
         /// This method returns IEnumerable type using yield return. This is to add all the logic needed to support multiple server params within the cmdlet.

@@ -5,6 +5,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     /// <summary>

@@ -8,6 +8,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {

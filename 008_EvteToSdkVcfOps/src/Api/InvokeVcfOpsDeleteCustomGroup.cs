@@ -11,8 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Model;
-    using CmdletOutput = EvteTo.Sdk.OpenApi.Cmdlets.CmdletOutput;
-    using EvteToArgumentTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.EvteToArgumentTransformationAttribute;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     using OpenApiCmdlet = EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.Ops.Api.ResourcesApi>;
 
     /// <summary>Invoke DeleteCustomGroup</summary>

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 		protected override string DefaultConnectionsVarName { get; } = "global:defaultOpsConnections";
 		protected override MaintenanceSchedulesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
 		{
-			return new MaintenanceSchedulesApi(client, client, configuration);
+			return new MaintenanceSchedulesApi(client, client, configuration, null);
 		}
 		protected override IEnumerable CallApiProxy(MaintenanceSchedulesApi api)
 		{

@@ -7,6 +7,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -61,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// <summary>
         /// The same client object fills both client arguments of the proxy.
         /// </summary>
-        protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new IAMAPIsApi(client, client, configuration);
+        protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new IAMAPIsApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(IAMAPIsApi api)
         {
             // The realm id, which can come from the pipeline, goes first and the app id second.

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// High impact makes PowerShell prompt before deleting unless -Confirm:$false is given, since

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+    using EvteTo.Vcf.Sso.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
 

@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     /// <summary>
@@ -37,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override CollectorsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CollectorsApi(client, client, configuration);
+            return new CollectorsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         }
     
         protected override EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration, null);
         }
                 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi api) {

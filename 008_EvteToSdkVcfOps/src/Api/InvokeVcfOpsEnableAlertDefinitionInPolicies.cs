@@ -10,6 +10,7 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Common;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -58,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         protected override AlertsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed as both of the first two constructor arguments.
-            return new AlertsApi(client, client, configuration);
+            return new AlertsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(AlertsApi api)

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// Configure collector to enable data persistence for data resiliency
@@ -53,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
 
         // Returns a new API proxy object.
         protected override CollectorsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new CollectorsApi(client, client, configuration);
+            return new CollectorsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the actual service endpoint.

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         }
     
         protected override EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi(client, client, configuration, null);
         }
                 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ConfigurationManagementApi api) {

@@ -10,6 +10,7 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Common;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -53,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         {
             // The same client instance fills both of the first two constructor arguments, as in
             // the other alert cmdlets.
-            return new AlertsApi(client, client, configuration);
+            return new AlertsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(AlertsApi api)

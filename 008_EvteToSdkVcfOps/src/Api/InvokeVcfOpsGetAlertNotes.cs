@@ -13,6 +13,7 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Get Notes for corresponding alert id
@@ -78,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// configured connection.
         /// </summary>
         override protected AlertsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new AlertsApi(client, client, configuration);
+            return new AlertsApi(client, client, configuration, null);
         }
         
         /// <summary>

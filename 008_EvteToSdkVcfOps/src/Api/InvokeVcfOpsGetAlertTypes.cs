@@ -13,6 +13,7 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Retrieve all the alert types which are defined in the products
@@ -65,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// Both client parameters receive the same instance.
         /// </summary>
         override protected AlertsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new AlertsApi(client, client, configuration);
+            return new AlertsApi(client, client, configuration, null);
         }
         
         /// <summary>

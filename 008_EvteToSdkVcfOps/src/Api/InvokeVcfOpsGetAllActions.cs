@@ -10,6 +10,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -59,7 +60,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ActionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ActionsApi(client, client, configuration);
+            return new ActionsApi(client, client, configuration, null);
         }
 
         // Each call yields one page; null Page or PageSize is passed as is, and the base class

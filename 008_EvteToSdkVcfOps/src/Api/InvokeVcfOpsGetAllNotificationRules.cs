@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
     /// <summary>
     /// Named Invoke with the Get operation inside; ConfirmImpact High is declared here too.

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// This ApiClient is the transport client, not the model returned by the cmdlet.
         /// </summary>
         protected override IAMAPIsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
-            return new IAMAPIsApi(client, client, configuration);
+            return new IAMAPIsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(IAMAPIsApi api) {

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override IAMAPIsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration) {
-            return new IAMAPIsApi(client, client, configuration);
+            return new IAMAPIsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(IAMAPIsApi api) {

@@ -8,6 +8,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -47,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// <returns>Pre-configured proxy, ready to call the server</returns> 
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new AuthApi(client, client, configuration);
+            return new AuthApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(AuthApi api)

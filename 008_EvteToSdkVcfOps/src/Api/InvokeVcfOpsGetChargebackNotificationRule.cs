@@ -7,6 +7,7 @@ using EvteTo.Binding.OpenApi.Client;
 using System.Management.Automation;
 using System.Collections;
 using System;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {

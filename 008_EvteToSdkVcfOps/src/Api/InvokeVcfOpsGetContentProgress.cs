@@ -12,6 +12,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
@@ -40,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         }
     
         protected override EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration, null);
         }
                 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi api) {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
    using System.Collections;
    using System.Management.Automation;
    using System.Collections.Generic;
+   using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 	/// <summary>
 	/// Cmdlet that reads the configured cost currency on each target server, using the cost
@@ -43,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
       }
 
       protected override CostConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new CostConfigurationApi(client, client, configuration);
+         return new CostConfigurationApi(client, client, configuration, null);
       }
 
       /// <summary>

@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// The same client object is passed for both client arguments of the AuthApi constructor.
         /// </summary>
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
-            => new AuthApi(client, client, configuration);
+            => new AuthApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(AuthApi api) {
             // The call runs only when the base class enumerates this iterator, and it yields
             // exactly one result.

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Confirm impact is High, but because SuppressShouldProcess below always returns true, this
     /// read never prompts for confirmation.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsGetDomainSummary, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetDomainSummary", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VCFDomainSummaries))]
     public class InvokeVcfOpsGetDomainSummary : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

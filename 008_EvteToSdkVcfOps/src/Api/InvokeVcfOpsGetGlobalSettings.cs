@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
       protected override EvteTo.Bindings.Vcf.Ops.Api.DeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // The same ApiClient is passed twice, once for synchronous and once for asynchronous
          // calls.
-         return new EvteTo.Bindings.Vcf.Ops.Api.DeploymentApi(client, client, configuration);
+         return new EvteTo.Bindings.Vcf.Ops.Api.DeploymentApi(client, client, configuration, null);
       }
 
       /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// GET /idb/authorization/domains/{ssoRealmId}/groups/{groupId}/members/summaries?page
@@ -104,7 +105,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         {
             // The client is passed twice, once for synchronous and once for asynchronous calls.
             // Every cmdlet here builds the proxy the same way.
-            return new EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi api)
         {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// GET /idb/externalFederation/idpConfigs/{idpConfigId}
@@ -58,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.IAMAPIsApi api)
         {

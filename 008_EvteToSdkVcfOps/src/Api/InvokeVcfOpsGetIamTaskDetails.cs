@@ -8,6 +8,7 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -55,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string DefaultConnectionsVarName {get; } = "global:defaultOpsConnections";
         protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new IAMAPIsApi(client, client, configuration);
+            new IAMAPIsApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(IAMAPIsApi api)
         {
             // The iterator defers this call until the base class enumerates the result. Each

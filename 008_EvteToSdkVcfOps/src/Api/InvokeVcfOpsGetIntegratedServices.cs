@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// No id parameter, so this one takes no pipeline input and returns one result per call.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsGetIntegratedServices, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetIntegratedServices", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.ServicesDetails))]
     public class InvokeVcfOpsGetIntegratedServices : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

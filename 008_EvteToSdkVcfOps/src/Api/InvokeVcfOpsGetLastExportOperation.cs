@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
    using System.Collections;
    using System.Management.Automation;
    using System.Collections.Generic;
+   using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 	/// <summary>
 	/// Cmdlet that reports the last content export operation on each target server, as one
@@ -43,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
       }
 
       protected override ContentManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new ContentManagementApi(client, client, configuration);
+         return new ContentManagementApi(client, client, configuration, null);
       }
 
       /// <summary>

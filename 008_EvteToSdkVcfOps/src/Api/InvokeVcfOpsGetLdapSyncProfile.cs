@@ -8,6 +8,7 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -58,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override string DefaultConnectionsVarName {get; } = "global:defaultOpsConnections";
         protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new IAMAPIsApi(client, client, configuration);
+            new IAMAPIsApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(IAMAPIsApi api)
         {
             // Identity provider first, then directory; both are Guids, so swapping them still

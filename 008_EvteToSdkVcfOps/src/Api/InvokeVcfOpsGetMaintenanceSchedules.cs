@@ -8,7 +8,9 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Vcf.Sso.Types;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -110,7 +112,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         {
             // The same client instance fills both client slots of the proxy constructor. The proxy
             // then shares this cmdlet's connection and configuration rather than building its own.
-            return new MaintenanceSchedulesApi(client, client, configuration);
+            return new MaintenanceSchedulesApi(client, client, configuration, null);
         }
 
         /// <summary>

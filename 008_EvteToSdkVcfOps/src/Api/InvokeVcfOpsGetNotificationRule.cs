@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
     [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetNotificationRule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationRule))]

@@ -20,6 +20,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
   using EvteTo.Sdk.OpenApi.Cmdlets;
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
   using EvteTo.Sdk.Vcf.Ops.Types;
+  using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
   
   
   /// <summary>

@@ -8,6 +8,7 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -65,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         // The same client is passed as both of the first two proxy arguments.
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         // Iterator body, so the request is sent only when the base class enumerates the result,

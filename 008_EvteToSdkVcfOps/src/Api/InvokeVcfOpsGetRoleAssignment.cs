@@ -6,6 +6,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Bindings.Vcf.Ops.Api;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     [Cmdlet("Invoke", "VcfOpsGetRoleAssignment", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
@@ -52,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// The same client instance fills both client arguments of the proxy.
         /// </summary>
         protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new IAMAPIsApi(client, client, configuration);
+            new IAMAPIsApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(IAMAPIsApi api)
         {

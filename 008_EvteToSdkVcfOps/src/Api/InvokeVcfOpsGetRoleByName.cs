@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
-            => new AuthApi(client, client, configuration);
+            => new AuthApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(AuthApi api) {
             // Exactly one result is yielded per enumeration, for the bound RoleName.
             yield return api.GetRoleByName(RoleName);

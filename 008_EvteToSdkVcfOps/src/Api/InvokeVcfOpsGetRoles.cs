@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
-            => new AuthApi(client, client, configuration);
+            => new AuthApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(AuthApi api) {
             // A single UserRoles object is yielded for the whole list, not one item per role.
             yield return api.GetRoles(RoleName);

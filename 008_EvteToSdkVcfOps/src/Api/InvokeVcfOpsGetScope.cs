@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true;
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) 
-            => new AuthApi(client, client, configuration);
+            => new AuthApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(AuthApi api) {
             // The scope id is sent as given, and one ScopeDetails result is yielded.
             yield return api.GetScope(ScopeId);

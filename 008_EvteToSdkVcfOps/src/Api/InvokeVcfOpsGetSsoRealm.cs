@@ -6,6 +6,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Bindings.Vcf.Ops.Api;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     [Cmdlet("Invoke", "VcfOpsGetSsoRealm", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
@@ -41,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
 
         protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new IAMAPIsApi(client, client, configuration);
+            new IAMAPIsApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(IAMAPIsApi api)
         {

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         protected override VersionsInfoApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client object is passed as both of the first two constructor arguments.
-            return new VersionsInfoApi(client, client, configuration);
+            return new VersionsInfoApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VersionsInfoApi api)

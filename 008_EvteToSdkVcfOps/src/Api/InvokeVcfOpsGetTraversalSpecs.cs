@@ -10,6 +10,7 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -65,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// The same client is passed as both the first and second constructor argument.
         /// </summary>
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new AuthApi( client, client, configuration);
+            new AuthApi( client, client, configuration, null);
 
         /// <summary>
         /// Yields exactly one response object per call, so each invocation writes one

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// The id names an integration record, and the response is a single VCFIntegration.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsGetVCFIntegrationById, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetVCFIntegrationById", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VCFIntegration))]
     public class InvokeVcfOpsGetVCFIntegrationById : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

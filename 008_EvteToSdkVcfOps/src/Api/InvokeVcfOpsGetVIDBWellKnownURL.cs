@@ -8,6 +8,7 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -48,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// The same client object fills both the first and second constructor arguments.
         /// </summary>
         protected override AuthApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new AuthApi( client, client, configuration);
+            new AuthApi( client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(AuthApi api)
         {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
     
     /// <summary>Returns the list of CSRs for the certificates of the selected VVF components that are managed by the VVF certificate manager.</summary>

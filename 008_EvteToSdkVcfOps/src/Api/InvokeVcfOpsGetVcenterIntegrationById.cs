@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// Uses the same IntegrationId parameter shape as the VCF lookup but returns a
     /// VcenterIntegration model.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsGetVcenterIntegrationById, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetVcenterIntegrationById", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcenterIntegration))]
     public class InvokeVcfOpsGetVcenterIntegrationById : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

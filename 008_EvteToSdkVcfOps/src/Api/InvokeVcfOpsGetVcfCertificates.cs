@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     [Cmdlet(@"Invoke", @"VcfOpsGetVcfCertificates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
     
     /// <summary>Retrieves the current status of the task related to one of the password management APIs.</summary>
@@ -42,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ComponentPasswordManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ComponentPasswordManagementApi(client, client, configuration);
+            return new ComponentPasswordManagementApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ComponentPasswordManagementApi api)

@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
-    using VMBinding = EvteTo.VimAutomation.Common.Interop.VimAutomation.Common;
 
     using BindingApi = EvteTo.Bindings.Vcf.Ops.Api;
     using BindingModel = EvteTo.Bindings.Vcf.Ops.Model;

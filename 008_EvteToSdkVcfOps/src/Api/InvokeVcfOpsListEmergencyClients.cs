@@ -9,6 +9,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     /// <summary>
@@ -36,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         protected override IAMAPIsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice because the constructor takes it in two separate roles.
-            return new IAMAPIsApi(client, client, configuration);
+            return new IAMAPIsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(IAMAPIsApi api)
         {

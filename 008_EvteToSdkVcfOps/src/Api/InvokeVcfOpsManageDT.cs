@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
       /// <param name="client">OpenAPI low-level API client instance.</param>
       /// <param name="configuration">OpenAPI configuration.</param>
       protected override EvteTo.Bindings.Vcf.Ops.Api.DeploymentApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Vcf.Ops.Api.DeploymentApi(client, client, configuration);
+         return new EvteTo.Bindings.Vcf.Ops.Api.DeploymentApi(client, client, configuration, null);
       }
 
       /// <summary>

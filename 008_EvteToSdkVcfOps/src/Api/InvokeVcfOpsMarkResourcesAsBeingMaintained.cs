@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
     /// <summary>

@@ -40,7 +40,7 @@ using EvteTo.Sdk.Vcf.Ops.Types;
 
         protected override EvteTo.Bindings.Vcf.Ops.Api.ActionsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client is passed for both of the first two constructor arguments.
-            return new EvteTo.Bindings.Vcf.Ops.Api.ActionsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ActionsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ActionsApi api) {

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         /// <param name="client">The API client used for the request.</param>
         /// <param name="configuration">Optional configuration object that should be used to configure the resulting API proxy object.</param>
-        protected override FindingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new FindingsApi(client, client, configuration);
+        protected override FindingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new FindingsApi(client, client, configuration, null);
         /// <summary>
         /// Defines the functionality of calling the specified API proxy to execute the logic needed by the operation.
         /// </summary>

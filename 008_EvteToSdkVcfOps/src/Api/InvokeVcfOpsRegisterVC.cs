@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// This is a PUT that returns nothing, so no pipeline output is produced on success.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsRegisterVC, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsRegisterVC", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsRegisterVC : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// This is a PUT that returns a VcfRegistrationResult, unlike RegisterVC, which returns
     /// nothing.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsRegisterVCF, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsRegisterVCF", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VcfRegistrationResult))]
     public class InvokeVcfOpsRegisterVCF : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

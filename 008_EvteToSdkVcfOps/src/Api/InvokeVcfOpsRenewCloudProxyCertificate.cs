@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// Cloud Proxy certificate renewal
@@ -55,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         protected override CollectorsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same client object is passed as both of the first two constructor arguments. The
             // configuration supplies the per-server settings.
-            return new CollectorsApi(client, client, configuration);
+            return new CollectorsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the actual service endpoint.

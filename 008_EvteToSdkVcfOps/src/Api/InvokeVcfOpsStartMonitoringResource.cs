@@ -9,6 +9,7 @@ using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 #pragma warning disable 1591
 
@@ -48,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ResourceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ResourceApi(client, client, configuration);
+            return new ResourceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -8,7 +8,9 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Vcf.Sso.Types;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -85,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         {
             // The client is passed for both client parameters, so the proxy reuses the connection
             // selected through Server or the default connections variable.
-            return new MaintenanceSchedulesApi(client, client, configuration);
+            return new MaintenanceSchedulesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
     [Cmdlet(@"Invoke", @"VcfOpsUpdatePassword", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
@@ -38,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override FleetPasswordManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new FleetPasswordManagementApi(client, client, configuration);
+            return new FleetPasswordManagementApi(client, client, configuration, null);
         }
         
         protected override System.Collections.IEnumerable CallApiProxy(FleetPasswordManagementApi api)

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
     
     /// <summary> Updates the password of the specified user for the applicable VVF bundled components.</summary>
@@ -46,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ComponentPasswordManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ComponentPasswordManagementApi(client, client, configuration);
+            return new ComponentPasswordManagementApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ComponentPasswordManagementApi api)

@@ -8,6 +8,7 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -50,7 +51,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         { get { return "get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase) || true; } }
 
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         // Deferred until enumerated; yields exactly one ReportSchedule per call.

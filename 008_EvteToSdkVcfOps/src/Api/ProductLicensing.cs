@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
       /// The same ApiClient instance is passed for both of the first two constructor arguments.
       /// </summary>
       protected override global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi(client, client, configuration, null);
       }
 
       /// <summary>
@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
       }
       
       protected override global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi api) {
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
       }
       
       protected override global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi(client, client, configuration);
+         return new global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi(client, client, configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(global::EvteTo.Bindings.Vcf.Ops.Api.ProductLicensingApi api) {

@@ -9,6 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.Vcf.Ops.Types;
 using System.Management.Automation;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -66,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -123,7 +124,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -178,7 +179,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -258,7 +259,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -324,7 +325,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -403,7 +404,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
         /// </summary>
         protected override ReportsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ReportsApi(client, client, configuration);
+            return new ReportsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ErrorRecord = System.Management.Automation.ErrorRecord;
     /// <summary>
     /// Builds one ApiError from the bound parameters and writes it to the pipeline. Only parameters
     /// the caller actually bound are copied onto the model, so omitted ones stay unset rather than

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ErrorRecord = System.Management.Automation.ErrorRecord;
     /// <summary>
     /// Builds one ApiToken. TokenName is the only mandatory parameter here, so every other field is
     /// set only when the caller bound it.

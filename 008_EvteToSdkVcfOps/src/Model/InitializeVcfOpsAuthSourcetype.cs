@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ErrorRecord = System.Management.Automation.ErrorRecord;
     /// <summary>
     /// Builds one AuthSourcetype, the value expected by the SourceType parameter of
     /// Initialize-VcfOpsAuthSource. Id and Name are mandatory.

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using Newtonsoft.Json;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.VimAutomation.Sdk.Util10;
-    using Json = EvteTo.VimAutomation.Sdk.Types.V1.PSJson;
 
     /// <summary>
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.ConsiderStorageForEvictionSettings object.</para>

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {

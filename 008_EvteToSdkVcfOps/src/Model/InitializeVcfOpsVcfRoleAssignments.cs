@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a VcfRoleAssignments object from the supplied list, validates it and
     /// writes it to the pipeline. ConfirmImpact None because nothing outside the session changes.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVcfRoleAssignments", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVcfRoleAssignments", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcfRoleAssignments))]
     public class InitializeVcfOpsVcfRoleAssignments : PSCmdlet {
         [Parameter(Mandatory = true)]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a VcfUpdatePasswordSpec from the given passwords and optional user name,
     /// validates it and emits it.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVcfUpdatePasswordSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVcfUpdatePasswordSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcfUpdatePasswordSpec))]
     public class InitializeVcfOpsVcfUpdatePasswordSpec : PSCmdlet {
         [Parameter(Mandatory = true)]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a Vidb object; DisplayName and Id are mandatory, the rest are copied only
     /// when bound.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVidb", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVidb", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Vidb))]
     public class InitializeVcfOpsVidb : PSCmdlet {
         [Parameter(Mandatory = false)]

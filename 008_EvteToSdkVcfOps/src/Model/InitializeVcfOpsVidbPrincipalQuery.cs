@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a VidbPrincipalQuery from an optional filter and an optional search-term
     /// grouping, validates it and emits it.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVidbPrincipalQuery", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVidbPrincipalQuery", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VidbPrincipalQuery))]
     public class InitializeVcfOpsVidbPrincipalQuery : PSCmdlet {
         [Parameter(Mandatory = false)]

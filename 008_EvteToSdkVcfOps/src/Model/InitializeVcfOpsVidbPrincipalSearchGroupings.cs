@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a VidbPrincipalSearchGroupings from optional AllOf and AnyOf term lists,
     /// validates it and emits it.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVidbPrincipalSearchGroupings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVidbPrincipalSearchGroupings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VidbPrincipalSearchGroupings))]
     public class InitializeVcfOpsVidbPrincipalSearchGroupings : PSCmdlet {
         [Parameter(Mandatory = false)]

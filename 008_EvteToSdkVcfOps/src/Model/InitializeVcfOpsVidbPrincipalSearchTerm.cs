@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds one VidbPrincipalSearchTerm; Operator and SearchableField are mandatory
     /// enums, Terms is optional.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVidbPrincipalSearchTerm", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVidbPrincipalSearchTerm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VidbPrincipalSearchTerm))]
     public class InitializeVcfOpsVidbPrincipalSearchTerm : PSCmdlet {
         [Parameter(Mandatory = true)]

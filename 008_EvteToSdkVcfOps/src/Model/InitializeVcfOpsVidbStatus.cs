@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a VidbStatus from an optional eligibility enum and an optional list of
     /// reason enums.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVidbStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVidbStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VidbStatus))]
     public class InitializeVcfOpsVidbStatus : PSCmdlet {
         [Parameter(Mandatory = false)]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <summary>
     /// Cmdlet that builds a VsanConfig; every parameter is optional and copied only when bound.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVsanConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVsanConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VsanConfig))]
     public class InitializeVcfOpsVsanConfig : PSCmdlet {
         [Parameter(Mandatory = false)]

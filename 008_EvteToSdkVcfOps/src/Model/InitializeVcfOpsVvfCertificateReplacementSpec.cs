@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a VvfCertificateReplacementSpec from an optional certificate chain and an
     /// optional ingress type.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVvfCertificateReplacementSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVvfCertificateReplacementSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VvfCertificateReplacementSpec))]
     public class InitializeVcfOpsVvfCertificateReplacementSpec : PSCmdlet {
         [Parameter(Mandatory = false)]

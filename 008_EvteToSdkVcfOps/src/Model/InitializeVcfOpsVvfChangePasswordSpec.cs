@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// Cmdlet that builds a VvfChangePasswordSpec from current and new passwords plus an optional
     /// user name, validates it and emits it.
     /// </summary>
-    [Cmdlet(verb: VerbsData.Initialize, noun: "VcfOpsVvfChangePasswordSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(verbName: VerbsData.Initialize, nounName: "VcfOpsVvfChangePasswordSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VvfChangePasswordSpec))]
     public class InitializeVcfOpsVvfChangePasswordSpec : PSCmdlet {
         [Parameter(Mandatory = true)]

@@ -1,81 +1,106 @@
-using System.Dynamic;
-using System.Security.Cryptography.X509Certificates;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
-using System.Threading.Tasks;
 using System;
+using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
 
 namespace EvteTo.Bindings.Vcf.Ops.Api
 {
     /// <summary>
-    /// Represents a collection of functions to interact with the API endpoints
+    /// The VersionsInfo operations of the server.
     /// </summary>
-    public interface IVersionsInfoApiSync : EvteTo.Binding.OpenApi.Client.IApiAccessor
+    public class VersionsInfoApi : IApiAccessor
     {
         /// <summary>
-        /// Gets current version of the server
+        /// Initializes a new instance of the <see cref="VersionsInfoApi"/> class over a connection's HTTP invoker and configuration.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <returns>Version</returns>
-        EvteTo.Bindings.Vcf.Ops.Model.Version GetCurrentVersionOfServer();
+        public VersionsInfoApi(IHttpApiAccessor accessor)
+        {
+            if (accessor == null) throw new ArgumentNullException("accessor");
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, accessor.Configuration);
+            var apiClient = new EvteTo.Binding.OpenApi.Client.ApiClient(accessor.HttpMessageInvoker, Configuration.BasePath);
+            Client = apiClient;
+            AsynchronousClient = apiClient;
+            ExceptionFactory = accessor.ExceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
 
         /// <summary>
-        /// Gets current version of the server
+        /// Initializes a new instance of the <see cref="VersionsInfoApi"/> class over the given clients.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <returns>ApiResponse of Version</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.Vcf.Ops.Model.Version> GetCurrentVersionOfServerWithHttpInfo();
-        /// <summary>
-        /// Gets supported Application API versions
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <returns>Versions</returns>
-        EvteTo.Bindings.Vcf.Ops.Model.Versions GetSupportedApplicationVersions();
+        public VersionsInfoApi(ISynchronousClient client, IAsynchronousClient asyncClient, IReadableConfiguration configuration, ExceptionFactory exceptionFactory)
+        {
+            Client = client ?? throw new ArgumentNullException("client");
+            AsynchronousClient = asyncClient ?? throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            ExceptionFactory = exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
 
         /// <summary>
-        /// Gets supported Application API versions
+        /// The client that sends the requests.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <returns>ApiResponse of Versions</returns>
-        EvteTo.Binding.OpenApi.Client.ApiResponse< EvteTo.Bindings.Vcf.Ops.Model.Versions> GetSupportedApplicationVersionsWithHttpInfo();
-    }
-
-    /// <summary>
-    /// Represents a collection of functions to interact with the API endpoints
-    /// </summary>
-    public interface IVersionsInfoApiAsync : EvteTo.Binding.OpenApi.Client.IApiAccessor
-    {
-        /// <summary>
-        /// Gets current version of the server
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of Version</returns>
-        System.Threading.Tasks.Task<EvteTo.Bindings.Vcf.Ops.Model.Version> GetCurrentVersionOfServerAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        public ISynchronousClient Client { get; set; }
 
         /// <summary>
-        /// Gets current version of the server
+        /// The asynchronous client.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApiResponse (Version)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vcf.Ops.Model.Version>> GetCurrentVersionOfServerWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
-        /// <summary>
-        /// Gets supported Application API versions
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of Versions</returns>
-        System.Threading.Tasks.Task<EvteTo.Bindings.Vcf.Ops.Model.Versions> GetSupportedApplicationVersionsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        public IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <inheritdoc/>
+        public IReadableConfiguration Configuration { get; set; }
+
+        /// <inheritdoc/>
+        public ExceptionFactory ExceptionFactory { get; set; }
+
+        /// <inheritdoc/>
+        public string GetBasePath()
+        {
+            return Configuration.BasePath;
+        }
 
         /// <summary>
-        /// Gets supported Application API versions
+        /// GET /api/versions/current
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApiResponse (Versions)</returns>
-        System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<EvteTo.Bindings.Vcf.Ops.Model.Versions>> GetSupportedApplicationVersionsWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        public EvteTo.Bindings.Vcf.Ops.Model.Version GetCurrentVersionOfServer()
+        {
+            var options = NewOptions();
+            return Call<EvteTo.Bindings.Vcf.Ops.Model.Version>("Get", "/api/versions/current", "GetCurrentVersionOfServer", options).Data;
+        }
+
+        /// <summary>
+        /// GET /api/versions
+        /// </summary>
+        public EvteTo.Bindings.Vcf.Ops.Model.Versions GetSupportedApplicationVersions()
+        {
+            var options = NewOptions();
+            return Call<EvteTo.Bindings.Vcf.Ops.Model.Versions>("Get", "/api/versions", "GetSupportedApplicationVersions", options).Data;
+        }
+
+        private RequestOptions NewOptions()
+        {
+            var options = new RequestOptions();
+            options.HeaderParameters.Add("Content-Type", "application/json");
+            options.HeaderParameters.Add("Accept", "application/json");
+            if (!string.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                options.HeaderParameters.Add("Authorization", Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            return options;
+        }
+
+        private ApiResponse<T> Call<T>(string method, string path, string operation, RequestOptions options)
+        {
+            ApiResponse<T> response;
+            switch (method)
+            {
+                case "Get": response = Client.Get<T>(path, options, Configuration); break;
+                case "Post": response = Client.Post<T>(path, options, Configuration); break;
+                case "Put": response = Client.Put<T>(path, options, Configuration); break;
+                case "Patch": response = Client.Patch<T>(path, options, Configuration); break;
+                default: response = Client.Delete<T>(path, options, Configuration); break;
+            }
+            Exception exception = ExceptionFactory?.Invoke(operation, response);
+            if (exception != null) throw exception;
+            return response;
+        }
     }
 }
