@@ -14,7 +14,8 @@
         'EvteTo.Sdk.Vr.dll',
         'EvteTo.Sdk.Vcf.CloudBuilder.dll',
         'EvteTo.Sdk.Vcf.Installer.dll',
-        'EvteTo.Sdk.Srm.dll'
+        'EvteTo.Sdk.Srm.dll',
+        'EvteTo.Sdk.Vcf.Ops.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

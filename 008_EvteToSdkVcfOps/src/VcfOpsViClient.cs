@@ -94,7 +94,7 @@ namespace EvteTo.Sdk.Vcf.Ops {
         private static EvteTo.Binding.OpenApi.Client.Configuration GetConfigurationOrDefault(EvteTo.Binding.OpenApi.Client.Configuration config, Uri server, string apiKeyPrefix) {
             if (config == null) {
                 config = new EvteTo.Binding.OpenApi.Client.Configuration {
-                    BasePath = server.ToString() + "/suite-api",
+                    BasePath = server.ToString().TrimEnd('/') + "/suite-api",
                     OmitRequiredValidationInResponses = true
                 };
                 config.ApiKeyPrefix["Authorization"] = apiKeyPrefix;
@@ -120,15 +120,21 @@ namespace EvteTo.Sdk.Vcf.Ops {
         /// and releases the access token.
         /// </summary>
         public override void Disconnect() {
-            // The token is released while still connected, before keep-alive stops, because the
-            // release call itself needs the current token.
-            RevokeRefreshToken();
-            StopKeepAlive();
-            InternalConnection.SetIsConnected(false);
             base.Dispose();
         }
 
+        /// <summary>
+        /// A connected client releases its access token before it is disposed, while the release
+        /// call can still be made, whether the last reference or Disconnect disposes it.
+        /// </summary>
         protected override void Dispose(bool disposing) {
+            if (disposing && !disposedValue && InternalConnection.IsConnected) {
+                // The token is released while still connected, before keep-alive stops, because
+                // the release call itself needs the current token.
+                RevokeRefreshToken();
+                StopKeepAlive();
+                InternalConnection.SetIsConnected(false);
+            }
             base.Dispose(disposing);
 
             if (_sessionKeepAliveManager != null) {

@@ -21,6 +21,7 @@ namespace EvteTo.StandIn
             yield return new CloudBuilderServer();
             yield return new InstallerServer();
             yield return new SrmServer();
+            yield return new OpsServer();
         }
 
         /// <summary>

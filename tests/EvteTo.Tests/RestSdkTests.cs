@@ -279,5 +279,60 @@ namespace EvteTo.Tests
         }
 
         #endregion
+
+        #region Operations manager
+
+        private const string OpsConnect = "$ops = Connect-VcfOpsServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password\n";
+
+        [Fact]
+        public void OpsConnectsWithAnAcquiredTokenAndReleasesIt()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                $ops.IsConnected
+                $ops.Version
+                Disconnect-VcfOpsServer -Server $ops
+                $defaultOpsConnections.Count");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "VCF Operations 9.0.1", 0 }, result.Values);
+        }
+
+        [Fact]
+        public void OpsInvokeReadsAndCreatesCollectorGroups()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                (Invoke-VcfOpsGetCollectorGroups)._CollectorGroups.Name -contains 'Remote site'
+                $group = Initialize-VcfOpsCollectorGroup -Name 'Branch office' -Description 'Branch collectors'
+                $created = Invoke-VcfOpsCreateCollectorGroup -CollectorGroup $group -Confirm:$false
+                (Invoke-VcfOpsGetCollectorGroup -Id $created.Id -Confirm:$false).Description
+                Disconnect-VcfOpsServer -Server $ops");
+
+            Ok(result);
+            Assert.Equal(new object[] { true, "Branch collectors" }, result.Values);
+        }
+
+        [Fact]
+        public void OpsOperationRegistryInvokesAnOperation()
+        {
+            var result = _f.Run("Ops", OpsConnect + @"
+                $op = Get-VcfOpsOperation -Name GetCollectorGroup
+                $op.Path
+                Set-VcfOpsOperationParameter -Operation $op -Name id -Value ([Guid]'6b1d0c8e-4f2a-4a57-9e3b-0c7d2f1a0002')
+                (Invoke-VcfOpsOperation -Operation $op -Confirm:$false).Description
+                Disconnect-VcfOpsServer -Server $ops");
+
+            Ok(result);
+            Assert.Equal(new object[] { "/api/collectorgroups/{id}", "Remote collectors" }, result.Values);
+        }
+
+        [Fact]
+        public void OpsConnectWithAWrongPasswordFails()
+        {
+            var result = _f.Run("Ops", "Connect-VcfOpsServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password wrong\n$defaultOpsConnections.Count");
+
+            Assert.Contains(result.Errors.Concat(new[] { result.Terminating }).Where(e => e != null), e => e.ToString().Contains("Invalid username or password"));
+        }
+
+        #endregion
     }
 }
