@@ -300,9 +300,7 @@ namespace EvteTo.Sdk.Srm {
                new System.Management.Automation.CommandInfo[] {                }
                 ));
 
-            // Get, Remove and Update for the IP-subnet mapping share one path and are told apart
-            // only by GET, DELETE and PUT. A wrong verb here would silently run a different
-            // operation.
+            // The IP-subnet mapping is read through its own path under the network mappings.
             AddOperation(new ApiOperation(
                 "GetNetworkIpSubnetMapping",
                 "InventoryMappingsApi",
@@ -436,8 +434,7 @@ namespace EvteTo.Sdk.Srm {
                new System.Management.Automation.CommandInfo[] {                }
                 ));
 
-            // Removal through POST to an actions path with a body. RemoveSrmPermissions below
-            // reaches the same permissions resource through DELETE, and both use
+            // Removal through POST to an actions path with a body built by
             // Initialize-SrmRemovePermissionSpec.
             AddOperation(new ApiOperation(
                 "DeleteSrmPermissions",
@@ -596,8 +593,8 @@ namespace EvteTo.Sdk.Srm {
                new System.Management.Automation.CommandInfo[] {                }
                 ));
 
-            // Move and rename take shared body helpers, Initialize-SrmMoveObjectSpec and
-            // Initialize-SrmRenameObjectSpec, which the recovery-plan folder operations reuse.
+            // Rename takes the shared body helper Initialize-SrmRenameObjectSpec, which the
+            // recovery-plan folder operations reuse.
             AddOperation(new ApiOperation(
                 "MoveProtectionGroupFolder",
                 "ProtectionApi",
@@ -937,8 +934,8 @@ namespace EvteTo.Sdk.Srm {
                new System.Management.Automation.CmdletInfo("Initialize-SrmRenameObjectSpec", typeof(Model.InitializeSrmRenameObjectSpec))                }
                 ));
 
-            // Cleanup, recovery, reprotect and test are separate POST actions on one plan, each
-            // with its own body helper.
+            // Cleanup, recovery, reprotect and test are separate POST actions on one plan;
+            // reprotect and test list their body helpers.
             AddOperation(new ApiOperation(
                 "RunCleanupTestRecovery",
                 "RecoveryApi",
