@@ -77,6 +77,19 @@ namespace EvteTo.Tests
         }
 
         [Fact]
+        public void VrConnectsTheRemoteSiteOfAPairing()
+        {
+            var result = _f.Run("Vr", @"
+                $vr = Connect-VrServer -Server 127.0.0.1 -Port $port -Protocol http -User $user -Password $password -RemoteServer vc-remote* -RemoteUser $user -RemotePassword $password
+                ($vr.ConnectedPairings.Keys | Sort-Object) -join ','
+                $vr.ConnectedPairings['vc-remote.stand.in'].RemoteUser -eq $user
+                Disconnect-VrServer -Server $vr");
+
+            Ok(result);
+            Assert.Equal(new object[] { "vc-local.stand.in,vc-remote.stand.in", true }, result.Values);
+        }
+
+        [Fact]
         public void VrInvokeReadsAndRegistersReplicationServers()
         {
             var result = _f.Run("Vr", VrConnect + @"
