@@ -11,13 +11,12 @@ using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10Ps.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Error;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.Srm
 {
-    [Cmdlet(VerbsCommunications.Connect, "SrmSdkServer", DefaultParameterSetName = DefaultParameterSetName,
+    [Cmdlet(VerbsCommunications.Connect, "SrmSdkServer", DefaultParameterSetName = "Default",
       ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SrmSdkServer))]
     public class ConnectSrmSdkServer : OpenApiConnectCmdlet2

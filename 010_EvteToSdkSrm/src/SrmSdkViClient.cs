@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using HttpMethod = System.Net.Http.HttpMethod;
 using System.Net.Http.Headers;
 using System.Security;
 using System.Text;
@@ -71,22 +72,24 @@ namespace EvteTo.Sdk.Srm
         
         public override void Disconnect()
         {
-            // Keep-alive stops before the session is deleted, so no ping is sent with a token the
-            // server has already dropped.
-            StopKeepAlive();
-
-            SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, sessionId: InternalConnection.SessionSecret);
-
-            InternalConnection.SetIsConnected(false);
-
-            // This calls the parameterless Dispose, so the keep-alive manager is released too; the
-            // client is not meant to be reconnected after Disconnect.
+            // The client is not meant to be reconnected after Disconnect.
             base.Dispose();
         }
 
-         /// VIServer dispose
+        /// <summary>
+        /// A connected client ends its session before its HTTP client goes, whether the last
+        /// reference or Disconnect disposes it.
+        /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !disposedValue && InternalConnection.IsConnected)
+            {
+                // Keep-alive stops before the session is deleted, so no ping is sent with a token
+                // the server has already dropped.
+                StopKeepAlive();
+                SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Delete, SessionUri, SessionId: InternalConnection.SessionSecret);
+                InternalConnection.SetIsConnected(false);
+            }
             base.Dispose(disposing);
             if (_sessionKeepAliveManager != null)
             {
@@ -158,7 +161,7 @@ namespace EvteTo.Sdk.Srm
             }
 
             // If no exception factory is passed, the library's default factory is used.
-            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Srm", "SrmSdkServer");
+            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Srm", "SrmSdkServer");
             _password = password;
         }
 
@@ -272,7 +275,7 @@ namespace EvteTo.Sdk.Srm
             }
             try
             {
-                return Version.Parse(apiVersion);
+                return System.Version.Parse(apiVersion);
             }
             catch (Exception ex)
             {
@@ -377,7 +380,7 @@ namespace EvteTo.Sdk.Srm
 
         private string GetConnectionVersion()
         {
-            using(HttpResponseMessage serverInfoResponseMessage = SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Get, ServerInfoUri, sessionId: InternalConnection.SessionSecret))
+            using(HttpResponseMessage serverInfoResponseMessage = SendHttpRequest(InternalConnection.HttpMessageInvoker, HttpMethod.Get, ServerInfoUri, SessionId: InternalConnection.SessionSecret))
             {
                 // A 401 here is thrown as a bare ApiException, without a login message, because
                 // credentials were already accepted earlier.

@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds one IpRange from the two address parameters, validates it, and emits it only if
     /// validation returns nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIpRange", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIpRange", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpRange))]
     public class InitializeVcfCbIpRange : PSCmdlet
     {

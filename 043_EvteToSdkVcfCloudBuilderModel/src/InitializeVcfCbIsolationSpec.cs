@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds an IsolationSpec; every parameter is optional, and SsoDomainSpec can arrive from the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIsolationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIsolationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IsolationSpec))]
     public class InitializeVcfCbIsolationSpec : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using EvteTo.VimAutomation.Sdk.Common;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a LicenseCheckResource; ResourceInfo is required and may be piped in, while
     /// ProductInfo is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseCheckResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseCheckResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LicenseCheckResource))]
     public class InitializeVcfCbLicenseCheckResource : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Each parameter pairs with a Specified flag, so only values the caller actually bound are
     /// copied onto the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbQueryInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbQueryInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(QueryInfo))]
     public class InitializeVcfCbQueryInfo : PSCmdlet 
     {

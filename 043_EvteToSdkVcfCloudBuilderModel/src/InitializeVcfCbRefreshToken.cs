@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a RefreshToken. Id is optional, so with no arguments the model is validated with its
     /// default Id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRefreshToken", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbRefreshToken", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RefreshToken))]
     public class InitializeVcfCbRefreshToken : PSCmdlet 
     {

@@ -9,14 +9,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Security;
     using EvteTo.Sdk;
     using EvteTo.Sdk.Vcf.CloudBuilder;
-    using EvteTo.Sdk.Vcf.CloudBuilder.Runtime;
     using EvteTo.Bindings.Vcf.CloudBuilder.Model;
     using EvteTo.Bindings.Vcf.CloudBuilder;
 
     /// <summary>
     /// <para type="synopsis">Initializes the VcfCbVrslcmStatus</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbVrslcmStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbVrslcmStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.CloudBuilder.Model.VrslcmStatus))]
     public class InitializeVcfCbVrslcmStatus : PSCmdlet
     {

@@ -19,6 +19,11 @@ namespace EvteTo.StandIn
             yield return new CisServer();
             yield return new SddcManagerServer();
             yield return new VimServer();
+            yield return new VrServer();
+            yield return new CloudBuilderServer();
+            yield return new InstallerServer();
+            yield return new SrmServer();
+            yield return new OpsServer();
         }
 
         /// <summary>

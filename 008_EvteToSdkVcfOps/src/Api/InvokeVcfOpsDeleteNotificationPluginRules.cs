@@ -8,9 +8,9 @@ using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.PropertyCollectors;
 using EvteTo.Vcf.Sso.Types;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// <summary>
     /// Delete notification plugin rules.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteNotificationPluginRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteNotificationPluginRules", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteNotificationPluginRules : OpenApiInvokeCmdlet2<NotificationsApi>
     {

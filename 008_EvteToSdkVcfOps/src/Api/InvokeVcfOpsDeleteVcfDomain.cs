@@ -9,9 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using System.Collections.Generic;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
     using EvteTo.Vcf.Sso.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
@@ -23,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
 
     #endregion
 
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsDeleteVcfDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsDeleteVcfDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsDeleteVcfDomain : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

@@ -11,11 +11,12 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Sdk.Vcf.Ops.Types;
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
     /// <summary>
     /// Generate VVF CSR
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGenerateVVFCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGenerateVVFCsr", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VvfTaskStatusResponse))]
     public class InvokeVcfOpsGenerateVVFCsr : OpenApiInvokeCmdlet2<ComponentCertificateManagementApi> {
         #region ShouldProcess

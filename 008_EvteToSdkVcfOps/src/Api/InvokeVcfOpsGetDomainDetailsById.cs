@@ -9,9 +9,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     using System.Collections.Generic;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
     using EvteTo.Vcf.Sso.Types;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Vcf.Ops.Types;
@@ -28,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Though this only reads data, it is declared high impact; SuppressShouldProcess below stops
     /// that from prompting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetDomainDetailsById", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetDomainDetailsById", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Model.VCFDomainDetails))]
     public class InvokeVcfOpsGetDomainDetailsById : OpenApiInvokeCmdlet2<IntegrationsApi>
     {

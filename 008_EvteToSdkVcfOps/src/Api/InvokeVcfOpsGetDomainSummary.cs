@@ -8,15 +8,13 @@ using System.Security.Authentication;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Presentation;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Binding.OpenApi.Client.Exception;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Confirm impact is High, but because SuppressShouldProcess below always returns true, this
     /// read never prompts for confirmation.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsGetDomainSummary, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetDomainSummary", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.VCFDomainSummaries))]
     public class InvokeVcfOpsGetDomainSummary : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

@@ -13,8 +13,9 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
     using EvteTo.Bindings.Vcf.Ops.Api;
     using EvteTo.Bindings.Vcf.Ops.Model;
     using EvteTo.Sdk.Vcf.Ops.Types;
+    using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
     
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetNotificationTemplates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetNotificationTemplates", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(NotificationTemplates))]
     public class InvokeVcfOpsGetNotificationTemplates : OpenApiInvokeCmdlet2<NotificationsApi> {
         [Parameter]

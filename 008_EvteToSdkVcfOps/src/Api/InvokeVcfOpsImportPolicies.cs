@@ -4,7 +4,6 @@ using EvteTo.Sdk.Vcf.Ops.Types;
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.Ops.Api;
-using EvteTo.Bindings.Vcf.Ops.Client;
 using EvteTo.Bindings.Vcf.Ops.Model;
 using EvteTo.Binding.OpenApi.Client;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Polymorphic: PoliciesApi, PoliciesApi_V3Api
     /// OpenAPI operation: ImportPolicies
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsImportPolicies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsImportPolicies", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyUpdateOutcome))]
     public class InvokeVcfOpsImportPolicies : OpenApiInvokeCmdlet2<PoliciesApi>
     {

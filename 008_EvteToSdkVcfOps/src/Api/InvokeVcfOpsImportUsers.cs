@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -15,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// declared with high confirm impact because it changes server state.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsImportUsers",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.Ops.Types;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api
 {
@@ -14,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api
     /// Cmdlet that sends a changed Scope to the server with PUT and writes the Scope returned.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke,
+        VerbsLifecycle.Invoke,
         "VcfOpsModifyScope",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]

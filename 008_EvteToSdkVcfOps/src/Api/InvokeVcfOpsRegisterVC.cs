@@ -8,14 +8,12 @@ using System.Security.Authentication;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Presentation;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Binding.OpenApi.Client.Exception;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// This is a PUT that returns nothing, so no pipeline output is produced on success.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsRegisterVC, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsRegisterVC", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfOpsRegisterVC : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

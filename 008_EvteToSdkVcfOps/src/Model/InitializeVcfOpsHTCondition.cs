@@ -3,13 +3,14 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
     /// <summary>
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.HTCondition"/>.<br/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsHTcondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsHTcondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.HTCondition))]
     public partial class InitializeVcfOpsHTCondition : PSCmdlet
     {

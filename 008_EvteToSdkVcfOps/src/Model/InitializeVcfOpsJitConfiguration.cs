@@ -3,6 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 
 namespace EvteTo.Sdk.Vcf.Ops.Model
 {
@@ -10,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// Create an instance of <see cref="EvteTo.Bindings.Vcf.Ops.Model.JitConfiguration"/>.<br/>
     /// JIT Provisioning Configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsJitConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsJitConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.JitConfiguration))]
     public partial class InitializeVcfOpsJitConfiguration : PSCmdlet
     {

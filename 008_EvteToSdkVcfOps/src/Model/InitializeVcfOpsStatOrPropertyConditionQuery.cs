@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Combines several StatOrPropertyCondition objects under an optional conjunction operator.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstatorpropertyconditionquery")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstatorpropertyconditionquery")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatOrPropertyConditionQuery))]
     public class InitializeVcfOpsStatOrPropertyConditionQuery : PSCmdlet
     {

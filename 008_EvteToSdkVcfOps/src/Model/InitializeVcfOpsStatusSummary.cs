@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Builds a StatusSummary from per-state counts; every count is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsStatusSummary")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsStatusSummary")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StatusSummary))]
     public class InitializeVcfOpsStatusSummary : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Api {
    /// This is a read-only query of replicated array pairs. It returns one list object for each
    /// pairing id it receives.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetReplicatedArrayPairs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetReplicatedArrayPairs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(ReplicatedArrayPairDrResponseList))]
    public class InvokeSrmGetReplicatedArrayPairs : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       /// <summary>
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Srm.Api {
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // The same client instance fills both of the first two constructor arguments.
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageAdapter", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageAdapter", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(StorageAdapterDetailsDrResponseEntity))]
    public class InvokeSrmGetStorageAdapter : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]
@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageAdapterConnectionParams", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageAdapterConnectionParams", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(ConnectionParamGroupDrResponseList))]
    public class InvokeSrmGetStorageAdapterConnectionParams : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]
@@ -183,7 +183,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -191,7 +191,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageAdapters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageAdapters", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(StorageAdapterDetailsDrResponseList))]
    public class InvokeSrmGetStorageAdapters : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]
@@ -250,7 +250,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {
@@ -260,7 +260,7 @@ namespace EvteTo.Sdk.Srm.Api {
       }
       
    }
-   [Cmdlet(VerbsCommon.Invoke, "SrmGetStorageDevices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "SrmGetStorageDevices", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(StorageDevicesResponseDataDrResponseEntity))]
    public class InvokeSrmGetStorageDevices : OpenApiInvokeCmdlet2<EvteTo.Bindings.Srm.Api.ReplicationApi>{
       [ServerByNameTransformation(typeof(SrmSdkServer))]
@@ -324,7 +324,7 @@ namespace EvteTo.Sdk.Srm.Api {
       protected override string DefaultConnectionsVarName { get; } = "global:defaultSrmSdkConnections";
       
       protected override EvteTo.Bindings.Srm.Api.ReplicationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration);
+         return new EvteTo.Bindings.Srm.Api.ReplicationApi(client, client, configuration, null);
       }
       
       protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Srm.Api.ReplicationApi api) {

@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfOperationsDiscoverySpec for an existing Operations instance. Address,
     /// AdminPassword and SslThumbprint are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsDiscoverySpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsDiscoverySpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsDiscoverySpec))]
 public class InitializeVcfInstallerVcfOperationsDiscoverySpec : PSCmdlet
 {

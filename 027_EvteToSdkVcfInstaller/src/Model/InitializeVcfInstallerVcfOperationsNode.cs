@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a single VcfOperationsNode. To describe a multi-node cluster, call this command once
     /// per node.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsNode")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsNode")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsNode))]
 public class InitializeVcfInstallerVcfOperationsNode : PSCmdlet
 {
