@@ -13,7 +13,14 @@
         'EvteTo.ImageBuilder.dll',
         'EvteTo.VimAutomation.ViCore.Types.V1.dll',
         'EvteTo.VimAutomation.ViCore.Interop.dll',
-        'EvteTo.VimAutomation.License.Interop.dll'
+        'EvteTo.VimAutomation.License.Interop.dll',
+        'EvteTo.Sdk.Vcf.SddcManager.dll',
+        'EvteTo.Vcf.SddcManager.Commands.dll',
+        'EvteTo.Sdk.Vr.dll',
+        'EvteTo.Sdk.Vcf.CloudBuilder.dll',
+        'EvteTo.Sdk.Vcf.Installer.dll',
+        'EvteTo.Sdk.Srm.dll',
+        'EvteTo.Sdk.Vcf.Ops.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helper;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.CloudBuilder.Model;
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceDomainInfo. DomainType is an enum, so PowerShell rejects names that are not
     /// members of DomainTypeEnum during binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceDomainInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceDomainInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceDomainInfo))]
     public class InitializeVcfCbResourceDomainInfo : PSCmdlet 
     {

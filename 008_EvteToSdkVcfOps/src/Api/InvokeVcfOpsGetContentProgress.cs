@@ -4,25 +4,22 @@ using System.Collections;
 using System.Collections.Generic;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.Vcf.Ops.Testbeds;
 using EvteTo.Sdk.Vcf.Ops.Types;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers;
-using EvteTo.Sdk.OpenApi.Cmdlets.Completers.Attributes;
-using EvteTo.Vim.Common.Vapi.Core.Commands;
 
 using EvteTo.Bindings.Vcf.Ops;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Bindings.Vcf.Ops.Model;
+using ApiClient = EvteTo.Binding.OpenApi.Client.ApiClient;
 
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// Reads the progress of content operations on connected servers. It writes one ContentProgress
     /// per call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfOpsGetContentProgress", SupportsShouldProcess = true,
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetContentProgress", SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] { typeof(ContentProgress)})]    
     public class InvokeVcfOpsGetContentProgress : OpenApiInvokeCmdlet2<ContentManagementApi> {
@@ -44,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Api {
         }
     
         protected override EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi(client, client, configuration, null);
         }
                 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.Ops.Api.ContentManagementApi api) {

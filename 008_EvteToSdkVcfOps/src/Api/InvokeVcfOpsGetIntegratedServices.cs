@@ -8,14 +8,12 @@ using System.Security.Authentication;
 using EvteTo.Bindings.Vcf.Ops.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Presentation;
 using EvteTo.Sdk.Vcf.Ops.Types;
-using EvteTo.Binding.OpenApi.Client.Exception;
 namespace EvteTo.Sdk.Vcf.Ops.Api {
     /// <summary>
     /// No id parameter, so this one takes no pipeline input and returns one result per call.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, Nouns.VcfOpsGetIntegratedServices, SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfOpsGetIntegratedServices", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.ServicesDetails))]
     public class InvokeVcfOpsGetIntegratedServices : OpenApiInvokeCmdlet2<IntegrationsApi> {
         [ServerByNameTransformation(typeof(VcfOpsServer))]

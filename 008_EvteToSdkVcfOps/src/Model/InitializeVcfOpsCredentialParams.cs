@@ -6,16 +6,13 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     using System.Management.Automation;
     using Newtonsoft.Json;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
     using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Util10.Validation;
-    using Json = EvteTo.VimAutomation.Sdk.Types.V1.PSJson;
 
     /// <summary>
     /// <para type="synopsis">Create an initialized EvteTo.Bindings.Vcf.Ops.Model.CredentialParams object.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.CredentialParams))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpscredentialparams", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfOpscredentialparams", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfOpsCredentialParams : PSCmdlet
     {
         

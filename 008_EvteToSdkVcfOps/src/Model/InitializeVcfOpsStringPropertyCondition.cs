@@ -17,7 +17,6 @@ using EvteTo.Binding.OpenApi.Model;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 
 using EvteTo.Sdk.Vcf.Ops.Model;
 
@@ -26,7 +25,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model
     /// <summary>
     /// Takes no parameters and always builds a default StringPropertyCondition.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpsstringpropertycondition")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpsstringpropertycondition")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.StringPropertyCondition))]
     public class InitializeVcfOpsStringPropertyCondition : PSCmdlet
     {

@@ -2,10 +2,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Bindings.Vcf.Ops.Helpers;
     using EvteTo.Bindings.Vcf.Ops.Model;
-    using EvteTo.Binding.OpenApi.Binding;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Implements the initialize for inline object type policySettingsElement.
@@ -13,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.Ops.Model {
     /// <remarks>
     /// The policy settings element containing inheritance information.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpspolicysettingselement",
+    [Cmdlet(VerbsData.Initialize, "VcfOpspolicysettingselement",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Ops.Model.PolicySettingsElement))]

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Configure the specified Certificate Authority
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfConfigureCertificateAuthority", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfConfigureCertificateAuthority", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfConfigureCertificateAuthority : OpenApiInvokeCmdlet2<CertificatesApi>
     {
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CertificatesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client fills both of the first two constructor arguments.
-            return new CertificatesApi(client, client, configuration);
+            return new CertificatesApi(client, client, configuration, null);
         }
 
         /// <summary>

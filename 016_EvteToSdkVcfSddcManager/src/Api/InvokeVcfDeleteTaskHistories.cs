@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used delete task histories from start time till the number of days set in taskSettings
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfDeleteTaskHistories", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfDeleteTaskHistories", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TaskHistoryDeletionResult))]
     public class InvokeVcfDeleteTaskHistories : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// One ApiClient fills both client roles of TasksApi.
         /// </summary>
         protected override TasksApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }        
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Generates CSRs for the requested set of resources and csr generation spec specified via the request body and updates the resources with the csr ids.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGeneratesCSRs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGeneratesCSRs", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfGeneratesCSRs : OpenApiInvokeCmdlet2<CertificatesApi>
     {
@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CertificatesApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client object fills both of the first two constructor arguments.
-            return new CertificatesApi(client, client, configuration);
+            return new CertificatesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,13 +7,9 @@ using System.Dynamic;
 using System.Net.Http;
 using Microsoft.CSharp.RuntimeBinder;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util1;
-using EvteTo.Vim;
 using EvtetoLib = global::EvteTo;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -21,7 +17,6 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using EvteTo.Vim;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 using System.Collections;
 using System.Collections.Generic;
@@ -80,7 +75,7 @@ protected override string OpenAPIOperationId
 /// </summary>
 protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", StringComparison.OrdinalIgnoreCase) || true); } }
 protected override ClustersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-return new ClustersApi(client, client, configuration);
+return new ClustersApi(client, client, configuration, null);
 }
 protected override IEnumerable CallApiProxy(ClustersApi api) {
 

@@ -10,13 +10,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Vcf.SddcManager.Cmdlets;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
 
     /// <summary>
     /// Retrieve datastore query response for all hosts being queried.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetDatastoreQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoreQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DatastoreQueryResponse))]
     public class InvokeVcfGetDatastoreQueryResponse : OpenApiInvokeCmdlet2<DomainsApi>
     {
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client fills both of the first two constructor parameters.
-            return new DomainsApi(client, client, configuration);
+            return new DomainsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DomainsApi api)

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Internal;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     using EvteTo.VimAutomation.Sdk.Types.V1;
 
@@ -34,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override bool SuppressShouldProcess
         {
             // Always true, because of the trailing "|| true".
-            get { return "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase) || true; }
+            get { return "get".Equals("GET", global::System.StringComparison.OrdinalIgnoreCase) || true; }
         }
 
         protected override ServicesConfigApi CreateApiProxy(
@@ -46,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             return new ServicesConfigApi(
                 (Binding.OpenApi.Client.ISynchronousClient)client,
                 (Binding.OpenApi.Client.IAsynchronousClient)client,
-                configuration
+                configuration, null
                 ); 
         }
 

@@ -10,17 +10,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     
     using System.Collections.Generic;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version530.Model;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Api;
-    using EvteTo.Bindings.Vcf.SddcManager.Version560.Model;
 
     /// <summary>
     /// Cmdlet that lists the distributed switches of the cluster given by ClusterId, writing each
     /// Vds separately.
     /// </summary>
     [Cmdlet("Invoke", "VcfGetVdses", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]    
-    [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>))]
+    [OutputType(typeof(global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>))]
     public class InvokeVcfGetVdses : OpenApiInvokeCmdlet2<EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi> {
 
         /// <summary>
@@ -51,18 +47,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration){
             // The same client is passed for both client parameters.
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi(client, client, configuration, null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
+        protected override global::System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.ClustersApi api){
             // The API returns a whole list. It is unrolled below so that the pipeline receives
             // individual Vds objects, not the List declared in OutputType.
-            System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds> v = api.GetVdses(this.ClusterId);
+            global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds> v = api.GetVdses(this.ClusterId);
             
             // A null response is treated as an empty list, so the cmdlet writes nothing instead of
             // throwing. For example, a null result yields zero objects and a three-element list
             // yields three.
-            foreach (var i in (v != null ) ? (v) : (new System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>())) {
+            foreach (var i in (v != null ) ? (v) : (new global::System.Collections.Generic.List<EvteTo.Bindings.Vcf.SddcManager.Model.Vds>())) {
                 yield return i;
             };
         }

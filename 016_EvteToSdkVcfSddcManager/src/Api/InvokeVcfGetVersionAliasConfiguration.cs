@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// This operation returns the mapping between the servers and the supported host image
     /// versions.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetVersionAliasConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetVersionAliasConfiguration", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Vcf.SddcManager.Model.PageOfVersionAliasesForBundleComponentType))]
     public class InvokeVcfGetVersionAliasConfiguration : OpenApiInvokeCmdlet2<VersionAliasesForBundleComponentTypeApi> {
 
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             // The same client is passed twice, once for synchronous and once for asynchronous
             // calls, so both paths share the one connection and configuration prepared by the base
             // class.
-            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration);
+            return new VersionAliasesForBundleComponentTypeApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -11,8 +11,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Common;
-    using EvteTo.Sdk.VimAutomation.Common.RemoteMessaging.Model;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
     using EvteTo.Binding.OpenApi.Client;
     /// <summary>
@@ -74,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
             }
         }
         protected override EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi(client, client, configuration);
+            return new EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.Vcf.SddcManager.Api.DomainsApi api) {
             yield return api.PostClusterQuery(DomainId, ClusterName, ClusterCriterion);

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Deletes the identified certificate authority.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfRemoveCertificateAuthority", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfRemoveCertificateAuthority", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(void)
    })]
@@ -63,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
       // The same client is passed as both the first and second argument, together with the
       // configuration for the connection.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // The server returns nothing for a removal, so the call is made for its effect and the

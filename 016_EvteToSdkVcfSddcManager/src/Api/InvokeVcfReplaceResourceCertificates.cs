@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Vcf.SddcManager.Api;
-using EvteTo.Bindings.Vcf.SddcManager.Client;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
    /// <summary>
    /// Replaces certificates for the specified components of the domain.
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Invoke, "VcfReplaceResourceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+   [CmdletAttribute(VerbsLifecycle.Invoke, "VcfReplaceResourceCertificates", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
    [OutputTypeAttribute(new Type[] {
       typeof(Task)
    })]
@@ -65,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
 
       // The client fills both of the first two arguments of the proxy constructor.
       protected override CertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration ) {
-         return new CertificatesApi( client, client, configuration );
+         return new CertificatesApi( client, client, configuration, null );
       }
 
       // The result of the call is yielded, so one Task-typed object is emitted for each

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// This cmdlet invokes API RetryCredentialsTask in the corresponding API class.
     /// It has one cmdlet of the same name for each operation defined by the API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfRetryCredentialsTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfRetryCredentialsTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task)})]
     public class InvokeVcfRetryCredentialsTask : OpenApiInvokeCmdlet2<CredentialsApi>
     {
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient serves as both the synchronous and the asynchronous client of the
             // proxy.
-            return new CredentialsApi(client, client, configuration); 
+            return new CredentialsApi(client, client, configuration, null); 
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Documentation;
 
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
@@ -42,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             get { return "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override VSanHclApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VSanHclApi(client, client, configuration);
+            return new VSanHclApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
         /// <summary>

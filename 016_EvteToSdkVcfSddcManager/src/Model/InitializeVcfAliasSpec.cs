@@ -13,13 +13,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -27,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AliasSpec from the bound parameters, validates it and writes it to the pipeline;
     /// nothing is sent to the service here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAliasSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAliasSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AliasSpec))]
     public class InitializeVcfAliasSpec : PSCmdlet
     {

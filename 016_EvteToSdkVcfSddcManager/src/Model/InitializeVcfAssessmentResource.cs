@@ -12,13 +12,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -26,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds one AssessmentResource to use in the Resources list of an AssessmentMetadata; all
     /// five fields are optional here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssessmentResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssessmentResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssessmentResource))]
     public class InitializeVcfAssessmentResource : PSCmdlet
     {

@@ -12,13 +12,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -26,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Takes no parameters: it emits a fresh AsyncPatch after the same validation step every other
     /// builder uses.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAsyncPatch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAsyncPatch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AsyncPatch))]
     public class InitializeVcfAsyncPatch : PSCmdlet
     {

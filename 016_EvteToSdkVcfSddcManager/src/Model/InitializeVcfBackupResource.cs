@@ -12,13 +12,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -26,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupResource around a single mandatory ResourceType string, which is passed on
     /// without checks here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupResource))]
     public class InitializeVcfBackupResource : PSCmdlet
     {

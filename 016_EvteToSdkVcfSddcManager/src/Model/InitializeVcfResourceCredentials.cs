@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceCredentials creates an in-memory object which is of type
     /// com.evteto.vcf.sddc.v1.model.resourceCredentials.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCredentials))]
     public class InitializeVcfResourceCredentials : PSCmdlet
     {

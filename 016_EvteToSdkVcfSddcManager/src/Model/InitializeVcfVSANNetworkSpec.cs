@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize VSANNetworkSpec object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVSANNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [Cmdlet(VerbsData.Initialize, "VcfVSANNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(VSANNetworkSpec))]
     public class InitializeVcfVSANNetworkSpec : PSCmdlet
     {
@@ -83,14 +83,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
                 // This terminates after reporting, so no VSANNetworkSpec leaves the cmdlet when
                 // validation fails.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcenterNetworkDiscoverySpec from the bound parameters. The object is validated
     /// before it is written, so it never reaches the pipeline in an invalid state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcenterNetworkDiscoverySpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcenterNetworkDiscoverySpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcenterNetworkDiscoverySpec))]
 public class InitializeVcfInstallerVcenterNetworkDiscoverySpec : PSCmdlet
 {

@@ -1,8 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Bindings.Vcf.Installer.Model;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.Installer.Model
     /// Builds a VcfOperationsCollectorSpec. Only Hostname is mandatory. Every other property is set
     /// only when its parameter was bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcfInstallerVcfOperationsCollectorSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcfInstallerVcfOperationsCollectorSpec")]
     [OutputType(typeof(EvteTo.Bindings.Vcf.Installer.Model.VcfOperationsCollectorSpec))]
 public class InitializeVcfInstallerVcfOperationsCollectorSpec : PSCmdlet
 {
