@@ -20,7 +20,9 @@
         'EvteTo.Sdk.Vcf.CloudBuilder.dll',
         'EvteTo.Sdk.Vcf.Installer.dll',
         'EvteTo.Sdk.Srm.dll',
-        'EvteTo.Sdk.Vcf.Ops.dll'
+        'EvteTo.Sdk.Vcf.Ops.dll',
+        'EvteTo.VimAutomation.Vpc.Types.V1.dll',
+        'EvteTo.VimAutomation.Vpc.Interop.V1.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()
