@@ -764,11 +764,14 @@ namespace RbdApi {
     }
     
     /// <summary>
-    /// As with the other members, removal is forwarded unchanged. Only the blocking variant appears
-    /// at the end of this class; the interface decides which variants are required.
+    /// As with the other members, removal is forwarded unchanged.
     /// </summary>
     public RemoveNetworkResourcePoolResponse1 RemoveNetworkResourcePool(RemoveNetworkResourcePoolRequest request) {
       return base.Channel.RemoveNetworkResourcePool(request);
+    }
+    
+    public System.Threading.Tasks.Task<RemoveNetworkResourcePoolResponse1> RemoveNetworkResourcePoolAsync(RemoveNetworkResourcePoolRequest request) {
+      return base.Channel.RemoveNetworkResourcePoolAsync(request);
     }
   }
 }

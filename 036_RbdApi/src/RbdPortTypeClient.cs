@@ -10,17 +10,17 @@ namespace RbdApi
         }
 
         public RbdPortTypeClient(System.String endpointConfigurationName) : 
-                base(endpointConfigurationName)
+                this(endpointConfigurationName, (System.ServiceModel.EndpointAddress)null)
         {
         }
 
         public RbdPortTypeClient(System.String endpointConfigurationName, System.String remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress)
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress))
         {
         }
 
         public RbdPortTypeClient(System.String endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress)
+                base(new System.ServiceModel.BasicHttpBinding { Name = endpointConfigurationName }, remoteAddress)
         {
         }
 
