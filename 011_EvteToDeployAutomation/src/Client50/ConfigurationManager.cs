@@ -1,4 +1,3 @@
-using RbdApi = EvteTo.DeployAutomation.Client50.RbdApi;
 
 namespace EvteTo.DeployAutomation.Client50
 {

@@ -1,6 +1,5 @@
 using EvteTo.DeployAutomation.Client50;
 using EvteTo.DeployAutomation.Types;
-using RbdApi = EvteTo.DeployAutomation.Client50.RbdApi;
 
 namespace EvteTo.DeployAutomation.Client50
 {

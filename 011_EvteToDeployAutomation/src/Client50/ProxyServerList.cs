@@ -1,4 +1,3 @@
-using RbdApi = EvteTo.DeployAutomation.Client50.RbdApi;
 using EvteTo.DeployAutomation.Types;
 using System.Collections.Generic;
 

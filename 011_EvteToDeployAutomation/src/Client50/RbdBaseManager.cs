@@ -1,5 +1,4 @@
 using System;
-using RbdApi = EvteTo.DeployAutomation.Client50.RbdApi;
 
 namespace EvteTo.DeployAutomation.Client50
 {

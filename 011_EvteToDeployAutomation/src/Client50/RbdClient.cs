@@ -83,7 +83,7 @@ namespace EvteTo.DeployAutomation.Client50
          get { return _vimAutomationClient.VirtualDeviceService; }
       }
 
-      public string ServerUri
+      public Uri ServerUri
       {
          get { return _vimAutomationClient.ServerUri; }
       }

@@ -12,6 +12,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Linq;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.DeployAutomation.Client50
 {
@@ -209,10 +210,10 @@ namespace EvteTo.DeployAutomation.Client50
          _serviceInstance.Value = "ServiceInstance";
 
          RbdApi.RetrieveContentRequest rcReq = new RbdApi.RetrieveContentRequest();
-         rcReq.RetrieveContentRequestType = new RbdApi.RetrieveContentRequestType();
-         rcReq.RetrieveContentRequestType._this = this._serviceInstance;
+         rcReq.RetrieveContent = new RbdApi.RetrieveContentRequestType();
+         rcReq.RetrieveContent._this = this._serviceInstance;
 
-         RbdApi.RetrieveContentResponse rcRes =
+         RbdApi.RetrieveContentResponse1 rcRes =
             this._rbdWebService.RetrieveContent(rcReq);
          _rbdServiceContent = rcRes.RetrieveContentResponse.returnval;
          // Any failure of this query, for example on a service without the call, is read as "not
@@ -220,9 +221,9 @@ namespace EvteTo.DeployAutomation.Client50
          try
          {
             RbdApi.RetrieveStripReservedVibsSupportRequest stripVibsSupportReq = new RbdApi.RetrieveStripReservedVibsSupportRequest();
-            stripVibsSupportReq.RetrieveStripReservedVibsSupportRequestType = new RbdApi.RetrieveStripReservedVibsSupportRequestType();
-            stripVibsSupportReq.RetrieveStripReservedVibsSupportRequestType._this = this._serviceInstance;
-            RbdApi.RetrieveStripReservedVibsSupportResponse stripVibsSupportResponse = this._rbdWebService.RetrieveStripReservedVibsSupport(stripVibsSupportReq);
+            stripVibsSupportReq.RetrieveStripReservedVibsSupport = new RbdApi.RetrieveStripReservedVibsSupportRequestType();
+            stripVibsSupportReq.RetrieveStripReservedVibsSupport._this = this._serviceInstance;
+            RbdApi.RetrieveStripReservedVibsSupportResponse1 stripVibsSupportResponse = this._rbdWebService.RetrieveStripReservedVibsSupport(stripVibsSupportReq);
             this._stripReservedVibsSupport = stripVibsSupportResponse.RetrieveStripReservedVibsSupportResponse.returnval;
          }
          catch

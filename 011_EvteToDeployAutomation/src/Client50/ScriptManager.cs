@@ -30,8 +30,8 @@ namespace EvteTo.DeployAutomation.Client50
          List<System.Management.Automation.WildcardPattern> wildcardList = CommonUtil.CreateMatcher(name);
 
          RbdApi.RetrieveScriptBundleListRequest req = new RbdApi.RetrieveScriptBundleListRequest();
-         req.RetrieveScriptBundleListRequestType = new RbdApi.RetrieveScriptBundleListRequestType();
-         req.RetrieveScriptBundleListRequestType._this = mgrRef;
+         req.RetrieveScriptBundleList = new RbdApi.RetrieveScriptBundleListRequestType();
+         req.RetrieveScriptBundleList._this = mgrRef;
 
          RbdApi.RetrieveScriptBundleListResponse rlistRes =
             ws.RetrieveScriptBundleList(req);
@@ -58,11 +58,11 @@ namespace EvteTo.DeployAutomation.Client50
          var mgrRef = this.ScriptManagerRef;
 
          RbdApi.FindScriptBundleRequest f = new RbdApi.FindScriptBundleRequest();
-         f.FindScriptBundleRequestType = new RbdApi.FindScriptBundleRequestType();
-         f.FindScriptBundleRequestType._this = mgrRef;
-         f.FindScriptBundleRequestType.name = name;
+         f.FindScriptBundle = new RbdApi.FindScriptBundleRequestType();
+         f.FindScriptBundle._this = mgrRef;
+         f.FindScriptBundle.name = name;
 
-         RbdApi.FindScriptBundleResponse fres = ws.FindScriptBundle(f);
+         RbdApi.FindScriptBundleResponse1 fres = ws.FindScriptBundle(f);
 
          RbdApi.ManagedObjectReference bundleRef = fres.FindScriptBundleResponse.returnval;
          // A null reference from the service means no bundle of that name, reported to the caller
@@ -80,11 +80,11 @@ namespace EvteTo.DeployAutomation.Client50
          var mgrRef = this.ScriptManagerRef;
 
          RbdApi.RemoveScriptBundleRequest r = new RbdApi.RemoveScriptBundleRequest();
-         r.RemoveScriptBundleRequestType = new RbdApi.RemoveScriptBundleRequestType();
-         r.RemoveScriptBundleRequestType._this = mgrRef;
-         r.RemoveScriptBundleRequestType.name = name;
+         r.RemoveScriptBundle = new RbdApi.RemoveScriptBundleRequestType();
+         r.RemoveScriptBundle._this = mgrRef;
+         r.RemoveScriptBundle.name = name;
          
-         RbdApi.RemoveScriptBundleResponse allres = ws.RemoveScriptBundle(r);
+         RbdApi.RemoveScriptBundleResponse1 allres = ws.RemoveScriptBundle(r);
 
       }
 
@@ -98,9 +98,9 @@ namespace EvteTo.DeployAutomation.Client50
          var mgrRef = this.ScriptManagerRef;
 
          RbdApi.ValidateScriptBundleRequest r = new RbdApi.ValidateScriptBundleRequest();
-         r.ValidateScriptBundleRequestType = new RbdApi.ValidateScriptBundleRequestType();
-         r.ValidateScriptBundleRequestType._this = mgrRef;
-         r.ValidateScriptBundleRequestType.archiveData = archiveData;
+         r.ValidateScriptBundle = new RbdApi.ValidateScriptBundleRequestType();
+         r.ValidateScriptBundle._this = mgrRef;
+         r.ValidateScriptBundle.archiveData = archiveData;
 
          RbdApi.ValidateScriptBundleResponse valres = ws.ValidateScriptBundle(r);
          return valres.ValidateScriptBundleResponse1;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using RbdApi = Vmodl.Types.V1.Rbd;
 using EvteTo.DeployAutomation.Client50;
 using EvteTo.DeployAutomation.Types;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;

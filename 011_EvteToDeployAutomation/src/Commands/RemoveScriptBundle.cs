@@ -5,9 +5,9 @@ using System.Management.Automation;
 using EvteTo.DeployAutomation.RbdPowerShell;
 using EvteTo.DeployAutomation.Types;
 using EvteTo.DeployAutomation.Client50;
-using EvteTo.VimAutomation.ViCore.Commands.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using VMHost = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost;
 using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
 

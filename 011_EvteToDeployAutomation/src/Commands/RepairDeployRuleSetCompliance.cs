@@ -4,10 +4,10 @@ using System.Management.Automation;
 using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
 using VMHost = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost;
 
-using EvteTo.VimAutomation.ViCore.Commands.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 
 using RbdApi;
 using DR = EvteTo.DeployAutomation.Types;

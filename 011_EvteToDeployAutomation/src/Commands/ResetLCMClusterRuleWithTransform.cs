@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ViCore.Commands.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.DeployAutomation.RbdPowerShell;
 using EvteTo.DeployAutomation.Types;

@@ -2,13 +2,13 @@ using System;
 using System.Management.Automation;
 using System.Linq;
 
-using EvteTo.VimAutomation.ViCore.Commands.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.DeployAutomation.RbdPowerShell;
 using EvteTo.DeployAutomation.Client50;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using V1Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
 
 namespace EvteTo.DeployAutomation.Commands

@@ -6,9 +6,9 @@ using EvteTo.DeployAutomation.Types;
 using EvteTo.DeployAutomation.RbdPowerShell;
 using EvteTo.DeployAutomation.Client50;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.ViCore.Commands.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 
 namespace EvteTo.DeployAutomation.Commands
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using RbdApi = EvteTo.DeployAutomation.Client50.RbdApi;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.DeployAutomation.RbdPowerShell;
 using System.Collections.Generic;
@@ -9,7 +8,7 @@ using EvteTo.DeployAutomation.Types;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 
 namespace EvteTo.DeployAutomation.Commands
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using RbdApi = EvteTo.DeployAutomation.Client50.RbdApi;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.DeployAutomation.RbdPowerShell;
 using EvteTo.VimAutomation.Sdk.Types.V1;
@@ -10,7 +9,7 @@ using EvteTo.DeployAutomation.Client50;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObject;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
 using ArgumentTransformation = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.ObnArgumentTransformationAttribute;
 
 namespace EvteTo.DeployAutomation.Commands

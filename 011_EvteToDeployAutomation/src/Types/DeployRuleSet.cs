@@ -3,10 +3,8 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using Vmodl.Types.V1.Rbd;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.DeployAutomation.Client50;
-using RbdApi = Vmodl.Types.V1.Rbd;
 
 
 namespace EvteTo.DeployAutomation.Types
