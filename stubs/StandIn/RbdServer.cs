@@ -164,7 +164,7 @@ public sealed class RbdServer : IServerKind
                 return Rv(MorEl("returnval", "Rule", Add(_state.Rules, rule)));
             case "ValidateRule": ReadRule(req.Element(Ns + "ruleSpec")); return null;
             case "RetrieveRuleList": return _state.Rules.Keys.Select(k => MorEl("returnval", "Rule", k)).ToArray();
-            case "RetrieveRuleSpec": return Rv(null, RuleSpecXml(Get(_state.Rules, This())));
+            case "RetrieveRuleSpec": return RuleSpecXml(Get(_state.Rules, This()));
             case "RetrieveRuleMetadata": return Rv(null, new XElement(Ns + "name", Get(_state.Rules, This()).Name));
             case "RetrieveRuleEditable": Get(_state.Rules, This()); return Rv("true");
             case "UpdateRuleMetadata":
