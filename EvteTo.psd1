@@ -22,7 +22,8 @@
         'EvteTo.Sdk.Srm.dll',
         'EvteTo.Sdk.Vcf.Ops.dll',
         'EvteTo.VimAutomation.Vpc.Types.V1.dll',
-        'EvteTo.VimAutomation.Vpc.Interop.V1.dll'
+        'EvteTo.VimAutomation.Vpc.Interop.V1.dll',
+        'RbdApi.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

@@ -24,6 +24,7 @@ namespace EvteTo.StandIn
             yield return new InstallerServer();
             yield return new SrmServer();
             yield return new OpsServer();
+            yield return new RbdServer();
         }
 
         /// <summary>
