@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.vSphere
                 connection.ServiceUri,
                 connection.User,
                 clientConfiguration,
-                Configuration.DefaultExceptionFactory,
+                EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory,
                 "EvteTo.Sdk.vSphere",
                 "VIServer"
                 );

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ApplianceAccessDcuiApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The client object is passed for both client arguments, so both calls act through the
             // same connection and configuration.
-            return new ApplianceAccessDcuiApi(client, client, configuration);
+            return new ApplianceAccessDcuiApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ApplianceAccessDcuiApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object fills both client arguments, so both calls share one
             // connection and its configuration for this server.
-            return new ApplianceAccessDcuiApi(client, client, configuration);
+            return new ApplianceAccessDcuiApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ApplianceAccessShellApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The client object is given for both client arguments, so both calls work through one
             // connection and its configuration.
-            return new ApplianceAccessShellApi(client, client, configuration);
+            return new ApplianceAccessShellApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ApplianceAccessShellApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object fills both client arguments, so both calls share one
             // connection and its configuration.
-            return new ApplianceAccessShellApi(client, client, configuration);
+            return new ApplianceAccessShellApi(client, client, configuration, null);
         }
 
         /// <summary>

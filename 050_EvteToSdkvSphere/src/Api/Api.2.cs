@@ -5,11 +5,9 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Util;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.ViCore.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Binding;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.vSphere.Api;

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
-    using CmdletAttribute = System.Management.Automation.CmdletAttribute;
     using Task = System.Threading.Tasks.Task;
     using EvteTo.Bindings.vSphere.Api;
 
@@ -30,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     [Cmdlet(VerbsData.Update,
         "vSphereVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettings",
         RemotingCapability = RemotingCapability.None,
-        DefaultParameterSetName = Constants.InvokeCmdlet.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdate,
+        DefaultParameterSetName = "VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdate",
         SupportsPaging = true,
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
@@ -112,7 +111,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi(
                 (ISynchronousClient)client,
                 (IAsynchronousClient)client,
-                configuration);
+                configuration, null);
         }
                 
         /// <summary>

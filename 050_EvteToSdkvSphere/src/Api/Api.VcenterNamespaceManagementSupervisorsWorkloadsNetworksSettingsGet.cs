@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
-    using CmdletAttribute = System.Management.Automation.CmdletAttribute;
     using Task = System.Threading.Tasks.Task;
     using EvteTo.Bindings.vSphere.Api;
 
@@ -30,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     [Cmdlet(VerbsCommon.Get,
         "vSphereVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettings",
         RemotingCapability = RemotingCapability.None,
-        DefaultParameterSetName = Constants.InvokeCmdlet.VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsGet,
+        DefaultParameterSetName = "VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsGet",
         SupportsPaging = true)]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo))]
     public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi> {
@@ -99,7 +98,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi(
                 (ISynchronousClient)client,
                 (IAsynchronousClient)client,
-                configuration);
+                configuration, null);
         }
                 
         /// <summary>

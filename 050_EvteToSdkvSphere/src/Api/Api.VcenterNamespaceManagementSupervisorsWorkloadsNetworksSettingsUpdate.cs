@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
-    using CmdletAttribute = System.Management.Automation.CmdletAttribute;
     using Task = System.Threading.Tasks.Task;
     using EvteTo.Bindings.vSphere.Api;
 
@@ -30,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     [Cmdlet(VerbsData.Update,
         "vSphereVcenterNamespaceManagementSupervisorsWorkloadsNetworksSettings",
         RemotingCapability = RemotingCapability.None,
-        DefaultParameterSetName = Constants.InvokeCmdlet.VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdate,
+        DefaultParameterSetName = "VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdate",
         SupportsPaging = true,
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
@@ -110,7 +109,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsApi(
                 (ISynchronousClient)client,
                 (IAsynchronousClient)client,
-                configuration);
+                configuration, null);
         }
                 
         /// <summary>

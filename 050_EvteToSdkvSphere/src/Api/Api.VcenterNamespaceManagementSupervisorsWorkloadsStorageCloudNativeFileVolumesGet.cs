@@ -11,7 +11,6 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
-    using CmdletAttribute = System.Management.Automation.CmdletAttribute;
     using Task = System.Threading.Tasks.Task;
     using EvteTo.Bindings.vSphere.Api;
 
@@ -32,7 +31,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     [Cmdlet(VerbsCommon.Get,
         "vSphereVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumes",
         RemotingCapability = RemotingCapability.None,
-        DefaultParameterSetName = Constants.InvokeCmdlet.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesGet,
+        DefaultParameterSetName = "VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesGet",
         SupportsPaging = true)]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo))]
     public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi> {
@@ -100,7 +99,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi(
                 (ISynchronousClient)client,
                 (IAsynchronousClient)client,
-                configuration);
+                configuration, null);
         }
                 
         /// <summary>

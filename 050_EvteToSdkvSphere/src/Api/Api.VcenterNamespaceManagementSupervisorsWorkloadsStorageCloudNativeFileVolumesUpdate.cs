@@ -11,7 +11,6 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
-    using CmdletAttribute = System.Management.Automation.CmdletAttribute;
     using Task = System.Threading.Tasks.Task;
     using EvteTo.Bindings.vSphere.Api;
 
@@ -31,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     [Cmdlet(VerbsData.Update,
         "vSphereVcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumes",
         RemotingCapability = RemotingCapability.None,
-        DefaultParameterSetName = Constants.InvokeCmdlet.VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdate,
+        DefaultParameterSetName = "VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdate",
         SupportsPaging = true,
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.Medium)]
@@ -111,7 +110,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesApi(
                 (ISynchronousClient)client,
                 (IAsynchronousClient)client,
-                configuration);
+                configuration, null);
         }
                 
         /// <summary>

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// together with the configuration that goes with it.
         /// </summary>
         protected override ApplianceTimesyncApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
-            => new ApplianceTimesyncApi(client, client, configuration);
+            => new ApplianceTimesyncApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(ApplianceTimesyncApi api)
         {
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "Get".Equals("PUT", StringComparison.OrdinalIgnoreCase);
 
         protected override ApplianceTimesyncApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
-            => new ApplianceTimesyncApi(client, client, configuration);
+            => new ApplianceTimesyncApi(client, client, configuration, null);
 
         /// <summary>
         /// This is an iterator, so the PUT is sent only when the returned sequence is enumerated,
@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "Get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override ApplianceTlsManualParametersGlobalApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
-            => new ApplianceTlsManualParametersGlobalApi(client, client, configuration);
+            => new ApplianceTlsManualParametersGlobalApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(ApplianceTlsManualParametersGlobalApi api)
         {
@@ -183,7 +183,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "Get".Equals("PUT", StringComparison.OrdinalIgnoreCase);
 
         protected override ApplianceTlsManualParametersGlobalApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
-            => new ApplianceTlsManualParametersGlobalApi(client, client, configuration);
+            => new ApplianceTlsManualParametersGlobalApi(client, client, configuration, null);
 
         /// <summary>
         /// As an iterator, the task call runs lazily on enumeration and yields exactly one value,
@@ -232,7 +232,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "Get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override ApplianceTlsManualParametersServicesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
-            => new ApplianceTlsManualParametersServicesApi(client, client, configuration);
+            => new ApplianceTlsManualParametersServicesApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(ApplianceTlsManualParametersServicesApi api)
         {
@@ -275,7 +275,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "Get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override ApplianceTlsManualParametersServicesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
-            => new ApplianceTlsManualParametersServicesApi(client, client, configuration);
+            => new ApplianceTlsManualParametersServicesApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(ApplianceTlsManualParametersServicesApi api)
         {

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient is passed as both the synchronous and the asynchronous client.
-            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi api) {
             // Yields the single value the task call returns, which is declared as a string.
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi api) {
             yield return api.ApplianceNetworkingGet();
@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi api) {
             // Nothing comes back from the call, so the cmdlet writes no output. The call runs only
@@ -138,7 +138,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNetworkingApi api) {
             // The call has no result to write; yield break ends the sequence once it returns.

@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi api) {
             // The add call returns nothing, so the cmdlet writes no objects.
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNetworkingDnsDomainsApi api) {
             // A null list from the API is replaced with an empty one, so the cmdlet writes nothing

@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
     [System.Management.Automation.CmdletAttribute("Invoke", "GetNtp", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(typeof(System.Collections.Generic.List<System.String>))]
-    public class InvokeGetNtp : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi>
+    public class InvokeGetNtp : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter()]
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi(client, client, configuration);
+            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNtpApi api)
@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
     [System.Management.Automation.CmdletAttribute("Invoke", "SetNtp", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(typeof(void))]
-    public class InvokeSetNtp : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi>
+    public class InvokeSetNtp : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter()]
@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi(client, client, configuration);
+            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNtpApi api)
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
     [System.Management.Automation.CmdletAttribute("Invoke", "TestNtp", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(typeof(System.Collections.Generic.List<global::EvteTo.Bindings.vSphere.Model.ApplianceNtpTestRunStatus>))]
-    public class InvokeTestNtp : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi>
+    public class InvokeTestNtp : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter()]
@@ -147,7 +147,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi(client, client, configuration);
+            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNtpApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNtpApi api)

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using CmdletBaseType = EvteTo.Sdk.vSphere.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceUpdatePendingApi>;
+    using CmdletBaseType = EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceUpdatePendingApi>;
 
     /// <summary>
     /// Cmdlet for appliance/update/pending operation.

@@ -7,7 +7,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.Collections;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Api
@@ -15,7 +14,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using global::System.Linq;
     using Microsoft.PowerShell.Commands;
     using EvteTo.Bindings.vSphere.Api;
-    using EvteTo.Bindings.vSphere.Collections;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;

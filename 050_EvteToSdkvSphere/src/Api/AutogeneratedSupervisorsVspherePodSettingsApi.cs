@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// to the pipeline.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo))]
-    public class InvokeVcenterNamespaceManagementSupervisorsVspherePodSettingsGet : EvteTo.Sdk.OpenApi.Cmdlets.Runtime.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsVspherePodSettingsApi>
+    public class InvokeVcenterNamespaceManagementSupervisorsVspherePodSettingsGet : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsVspherePodSettingsApi>
     {
         /// <summary>
         /// Server names given as strings are turned into connection objects; when omitted,
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that changes the pod settings of one supervisor; it writes nothing to the pipeline.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
-    public class InvokeVcenterNamespaceManagementSupervisorsVspherePodSettingsUpdate : EvteTo.Sdk.OpenApi.Cmdlets.Runtime.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsVspherePodSettingsApi>
+    public class InvokeVcenterNamespaceManagementSupervisorsVspherePodSettingsUpdate : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsVspherePodSettingsApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter]

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo))]
-    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsGet : EvteTo.Sdk.OpenApi.Cmdlets.Runtime.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
+    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsGet : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
     {
         /// <summary>
         /// String server names are converted to connections; without this parameter the connections
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that changes the workload image settings of one supervisor; it outputs nothing.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
-    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdate : EvteTo.Sdk.OpenApi.Cmdlets.Runtime.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
+    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdate : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter]

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override EsxSettingsDepotContentBaseImagesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EsxSettingsDepotContentBaseImagesApi(client, client, configuration);
+            return new EsxSettingsDepotContentBaseImagesApi(client, client, configuration, null);
         }
         /// <summary>
         /// This is an iterator, so the API call runs only when the base class enumerates the
@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override EsxSettingsDepotContentBaseImagesVersionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EsxSettingsDepotContentBaseImagesVersionsApi(client, client, configuration);
+            return new EsxSettingsDepotContentBaseImagesVersionsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EsxSettingsDepotContentBaseImagesVersionsApi api) {
             // Exactly one result is yielded per call, including whatever the API returns for a
@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override EsxSettingsDepotContentComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EsxSettingsDepotContentComponentsApi(client, client, configuration);
+            return new EsxSettingsDepotContentComponentsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EsxSettingsDepotContentComponentsApi api) {
             // Any of the filter arguments may be null, and they are passed through unchanged. A
@@ -181,7 +181,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override EsxSettingsDepotContentComponentsVersionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EsxSettingsDepotContentComponentsVersionsApi(client, client, configuration);
+            return new EsxSettingsDepotContentComponentsVersionsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EsxSettingsDepotContentComponentsVersionsApi api) {
             yield return api.EsxSettingsDepotContentComponentsVersionsGet(
@@ -219,7 +219,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
 
         protected override EsxSettingsDepotsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EsxSettingsDepotsApi(client, client, configuration);
+            return new EsxSettingsDepotsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(EsxSettingsDepotsApi api) {
             // The single value yielded is the id of the task the server starts. The sync runs on

@@ -6,14 +6,11 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
 
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Bindings.vSphere.Api;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Command;
 
     /// <summary>
     /// Cmdlet wrapper for the vSphere operations in ContentLibraryItemUpdateSessionApi.
@@ -83,7 +80,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The same ApiClient instance is passed for both client arguments of the proxy
             // constructor, so every call made through this proxy goes over that one client
             // together with the given configuration.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -194,7 +191,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The same ApiClient instance fills both client arguments, as in the other cmdlets of
             // this file, so the fail call shares the client and configuration chosen by the base
             // class.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -288,7 +285,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // This builds the proxy from one ApiClient used for both client arguments. A new proxy
             // is created per call to this factory, so it holds no state between invocations.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -394,7 +391,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // This uses the same construction as the other wrappers: one client instance for both
             // arguments plus the configuration supplied by the base class.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -487,7 +484,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The proxy for listing is built the same way as the others. Its output depends only
             // on LibraryItemId and the server the base class connects to.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using AuthSchemes = EvteTo.Sdk.vSphere.Api.Authentication.AuthSchemes;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using System.Management.Automation;
 using Newtonsoft.Json;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.Server;
 
 namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>
@@ -57,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override ContentSubscribedLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client instance fills both of the first two constructor arguments.
-            return new ContentSubscribedLibraryApi(client, client, configuration);
+            return new ContentSubscribedLibraryApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -120,7 +118,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override ContentSubscribedLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ContentSubscribedLibraryApi(client, client, configuration);
+            return new ContentSubscribedLibraryApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -177,7 +175,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override ContentSubscribedLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ContentSubscribedLibraryApi(client, client, configuration);
+            return new ContentSubscribedLibraryApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -226,7 +224,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override ContentSubscribedLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ContentSubscribedLibraryApi(client, client, configuration);
+            return new ContentSubscribedLibraryApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -289,7 +287,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override ContentSubscribedLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ContentSubscribedLibraryApi(client, client, configuration);
+            return new ContentSubscribedLibraryApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -345,7 +343,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override ContentSubscribedLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ContentSubscribedLibraryApi(client, client, configuration);
+            return new ContentSubscribedLibraryApi(client, client, configuration, null);
         }
 
         /// <summary>

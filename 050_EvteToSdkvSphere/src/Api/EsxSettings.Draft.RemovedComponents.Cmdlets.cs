@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Attributes;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi(client, client, configuration, null);
         }
  
         protected override IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi api)
@@ -100,7 +99,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi(client, client, configuration, null);
         }
  
         protected override IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsRemovedComponentsApi api)

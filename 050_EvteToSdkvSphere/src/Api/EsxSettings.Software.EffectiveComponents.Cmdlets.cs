@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Attributes;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
@@ -48,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EsxSettingsRepositorySoftwareEffectiveComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsRepositorySoftwareEffectiveComponentsApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareEffectiveComponentsApi(client, client, configuration, null);
         }
  
         protected override IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareEffectiveComponentsApi api)

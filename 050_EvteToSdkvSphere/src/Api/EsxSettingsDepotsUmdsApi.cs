@@ -1,7 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
-using EvteTo.Sdk.vSphere.Completers;
-using static EvteTo.Sdk.vSphere.Completers.ServerNameCompleter;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 using EvteTo.Bindings.vSphere.Api;
@@ -46,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EsxSettingsDepotsUmdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new EsxSettingsDepotsUmdsApi(client, client, configuration);
+            return new EsxSettingsDepotsUmdsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsDepotsUmdsApi api)
@@ -83,7 +81,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsDepotsUmdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsDepotsUmdsApi(client, client, configuration);
+            return new EsxSettingsDepotsUmdsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsDepotsUmdsApi api)
@@ -127,7 +125,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsDepotsUmdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsDepotsUmdsApi(client, client, configuration);
+            return new EsxSettingsDepotsUmdsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsDepotsUmdsApi api)
@@ -171,7 +169,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsDepotsUmdsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsDepotsUmdsApi(client, client, configuration);
+            return new EsxSettingsDepotsUmdsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsDepotsUmdsApi api)

@@ -12,10 +12,10 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "EsxSettingsInventoryCheckTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(type: new System.Type[] { typeof(System.String)})]
-    public class InvokeEsxSettingsInventoryCheckTask : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi> {
+    public class InvokeEsxSettingsInventoryCheckTask : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi> {
         // Server names are turned into VIServer objects; when the parameter is omitted, the
         // connections named in DefaultConnectionsVarName are used.
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(type: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(connectionType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.ParameterAttribute()]
         [System.Management.Automation.ValidateNotNullOrEmpty()]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server {
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         // Mandatory and pipeline-bound; the transformation attribute lets a JSON wrapper object be
         // bound here in place of the spec type.
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(type: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryCheckSpec), typeWrapper: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryCheckSpecJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(targetType: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryCheckSpec), targetJsonWrapperType: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryCheckSpecJsonWrapper))]
         public EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryCheckSpec? EsxSettingsInventoryCheckSpec {
             get;
             set;
@@ -42,21 +42,21 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client serves both synchronous and asynchronous calls, and a null exception
             // factory leaves error mapping to the API class's own handling.
-            return new EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi(synchronousClient: client, asynchronousClient: client, configuration: configuration, exceptionFactory: null);
+            return new EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi(client: client, asyncClient: client, configuration: configuration, exceptionFactory: null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi api) {
             // Deferred by yield: the request is sent only when the base class enumerates the
             // result, and exactly one value, the started task identifier, is produced per
             // enumeration.
-            yield return api.EsxSettingsInventoryCheckTask(spec: EsxSettingsInventoryCheckSpec);
+            yield return api.EsxSettingsInventoryCheckTask(esxSettingsInventoryCheckSpec: EsxSettingsInventoryCheckSpec);
         }
     }
 
     [System.Management.Automation.CmdletAttribute("Invoke", "EsxSettingsInventoryExtractInstalledImageTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(type: new System.Type[] { typeof(System.String)})]
-    public class InvokeEsxSettingsInventoryExtractInstalledImageTask : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi> {
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(type: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
+    public class InvokeEsxSettingsInventoryExtractInstalledImageTask : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi> {
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(connectionType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.ParameterAttribute()]
         [System.Management.Automation.ValidateNotNullOrEmpty()]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server {
@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         }
 
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(type: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryExtractInstalledImageSpec), typeWrapper: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryExtractInstalledImageSpecJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(targetType: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryExtractInstalledImageSpec), targetJsonWrapperType: typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryExtractInstalledImageSpecJsonWrapper))]
         public EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryExtractInstalledImageSpec? EsxSettingsInventoryExtractInstalledImageSpec {
             get;
             set;
@@ -77,13 +77,13 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi(synchronousClient: client, asynchronousClient: client, configuration: configuration, exceptionFactory: null);
+            return new EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi(client: client, asyncClient: client, configuration: configuration, exceptionFactory: null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.EsxSettingsInventoryApi api) {
             // One request per enumeration; with pipeline input, the spec bound for each piped
             // object is the one sent.
-            yield return api.EsxSettingsInventoryExtractInstalledImageTask(spec: EsxSettingsInventoryExtractInstalledImageSpec);
+            yield return api.EsxSettingsInventoryExtractInstalledImageTask(esxSettingsInventoryExtractInstalledImageSpec: EsxSettingsInventoryExtractInstalledImageSpec);
         }
     }
 }

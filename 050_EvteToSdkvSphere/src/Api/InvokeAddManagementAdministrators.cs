@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <param name="configuration">Configuration object applicable for the current invocation context.</param>
         /// <returns>The API proxy instance to be used for invoking the operation.</returns>
         protected override VcenterHvcManagementAdministratorsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterHvcManagementAdministratorsApi(client, client, configuration);
+            new VcenterHvcManagementAdministratorsApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation on the given API proxy and returns the resulting output.

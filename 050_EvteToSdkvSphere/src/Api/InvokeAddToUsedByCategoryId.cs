@@ -9,8 +9,6 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
 using EvteTo.VimAutomation.Common;
-using EvteTo.VimAutomation.ViCore.Common;
-using EvteTo.VimAutomation.ViCore.Impl.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.Sdk.vSphere.Api

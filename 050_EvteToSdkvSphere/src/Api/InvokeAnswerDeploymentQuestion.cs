@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -51,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterDeploymentQuestionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentQuestionApi(client, client, configuration);
+            return new VcenterDeploymentQuestionApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterDeploymentQuestionApi api)

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <remarks>
     /// Returns the logging configuration used during log collection
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "ApplianceLoggingLiagentLogCollectionGet",
+    [Cmdlet(VerbsLifecycle.Invoke, "ApplianceLoggingLiagentLogCollectionGet",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApplianceLoggingLiagentLogCollectionInfo))]
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client is passed twice, once for each of the two client roles the proxy
             // constructor takes.
-            ApplianceLoggingLiagentLogCollectionApi proxy = new ApplianceLoggingLiagentLogCollectionApi(client, client, configuration);
+            ApplianceLoggingLiagentLogCollectionApi proxy = new ApplianceLoggingLiagentLogCollectionApi(client, client, configuration, null);
             return proxy;
         }
 

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <remarks>
     /// Configures the logging configuration used during log collection
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "ApplianceLoggingLiagentLogCollectionSet",
+    [Cmdlet(VerbsLifecycle.Invoke, "ApplianceLoggingLiagentLogCollectionSet",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApplianceLoggingLiagentLogCollectionSetResult))]
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.vSphere.Api
             IReadableConfiguration configuration)
         {
             // The same client instance fills both client arguments of the proxy constructor.
-            ApplianceLoggingLiagentLogCollectionApi proxy = new ApplianceLoggingLiagentLogCollectionApi(client, client, configuration);
+            ApplianceLoggingLiagentLogCollectionApi proxy = new ApplianceLoggingLiagentLogCollectionApi(client, client, configuration, null);
             return proxy;
         }
 

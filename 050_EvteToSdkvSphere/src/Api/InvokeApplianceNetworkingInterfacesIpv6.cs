@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Base;
-using EvteTo.Sdk.OpenApi.Cmdlets.Exceptions;
-using EvteTo.Sdk.OpenApi.Cmdlets.Resources;
-using EvteTo.Sdk.vSphere.GeneratedCode;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -16,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     ///<summary>
     /// Get IPv6 configuration for the network interface
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetInterfaceNameNetworkingIpv6", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInterfaceNameNetworkingIpv6", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApplianceNetworkingInterfacesIpv6Info))]
     public class InvokeGetInterfaceNameNetworkingIpv6 : BaseOpenApiVSphereInvokeCmdlet<ApplianceNetworkingInterfacesIpv6Api> {
         [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -58,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     ///<summary>
     /// Set IPv6 configuration for network interface
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "SetInterfaceNameNetworkingIpv6", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "SetInterfaceNameNetworkingIpv6", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeSetInterfaceNameNetworkingIpv6 : BaseOpenApiVSphereInvokeCmdlet<ApplianceNetworkingInterfacesIpv6Api> {
         [ServerByNameTransformationAttribute(typeof(VIServer))]

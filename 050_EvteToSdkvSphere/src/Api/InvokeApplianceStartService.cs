@@ -2,18 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.Binding.Structures;
-using EvteTo.Binding.Services;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using VMDataType = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
-    /// <include file="doc/Api/ApplianceServicesApi.xml" path = "Api.ApplianceServicesApi/Operations[@name=ApplianceStartService]/*" />
-    [Cmdlet(VerbsData.Invoke, "ApplianceStartService", SupportsShouldProcess = true,
+    /// <include file="doc/Api/ApplianceServicesApi.xml" path = "EvteTo.Bindings.vSphere.Api.ApplianceServicesApi/Operations[@name=ApplianceStartService]/*" />
+    [Cmdlet(VerbsLifecycle.Invoke, "ApplianceStartService", SupportsShouldProcess = true,
      ConfirmImpact = ConfirmImpact.High)]
      [OutputType(typeof(void))]
     public class InvokeApplianceStartService : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceServicesApi>

@@ -5,10 +5,8 @@ using System.Management.Automation;
 
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Attributes;
 
 using EvteTo.Sdk;
-using EvteTo.Sdk.OpenApi.Cmdlets.OutputFormatters;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.vSphere;
 
@@ -40,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase); } }
         protected override ApplianceSystemCryptoHashOptionsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new ApplianceSystemCryptoHashOptionsApi(client, client, configuration);
+            return new ApplianceSystemCryptoHashOptionsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApplianceSystemCryptoHashOptionsApi api) {

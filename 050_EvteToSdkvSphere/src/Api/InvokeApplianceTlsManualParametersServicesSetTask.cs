@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override ApplianceTlsManualParametersServicesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new ApplianceTlsManualParametersServicesApi(client, client, configuration);
+            return new ApplianceTlsManualParametersServicesApi(client, client, configuration, null);
 	    }
         /// <summary>
         /// Internal method that actually calls the operation on the API proxy instance.

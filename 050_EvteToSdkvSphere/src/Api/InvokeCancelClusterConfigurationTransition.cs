@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <returns>An instance of <c>EsxSettingsClustersEnablementConfigurationTransitionApi</c>.</returns>
         protected override EsxSettingsClustersEnablementConfigurationTransitionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsClustersEnablementConfigurationTransitionApi(client, client, configuration);
+            return new EsxSettingsClustersEnablementConfigurationTransitionApi(client, client, configuration, null);
         }
 
         /// <summary>

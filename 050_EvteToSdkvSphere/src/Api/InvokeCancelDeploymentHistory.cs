@@ -4,8 +4,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.vSphere.Api;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Extensions;
-using VMW.ArgumentCompleters;
 using BindingsApi = EvteTo.Bindings.vSphere.Api;
 using BindingsModel = EvteTo.Bindings.vSphere.Model;
 
@@ -37,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override BindingsApi.VcenterDeploymentImportHistoryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new BindingsApi.VcenterDeploymentImportHistoryApi(client, client, configuration);
+            return new BindingsApi.VcenterDeploymentImportHistoryApi(client, client, configuration, null);
         }
 
 

@@ -1,9 +1,6 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Management.Automation;
-using Alias=System.Management.Automation.AliasAttribute;
-using Cmdlet=System.Management.Automation.Cmdlet;
 using Model=EvteTo.Bindings.vSphere.Model;
-using Parameter=System.Management.Automation.ParameterAttribute;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using Api=EvteTo.Bindings.vSphere.Api;
@@ -13,8 +10,8 @@ namespace EvteTo.Sdk.vSphere.Api {
  	/// Perform a CancelId operation on an instance of Appliance.RecoveryBackup.Job
  	/// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "CancelIdJob", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
-	[OutputType(typeof(Model.ApplianceRecoveryBackupJobReturnResult))]
-	public class InvokeCancelIdJob : BaseOpenApiVSphereInvokeCmdlet<Api.ApplianceRecoveryBackupJobApi> {
+	[OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobReturnResult))]
+	public class InvokeCancelIdJob : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi> {
 		[Parameter()]
 		[ServerByNameTransformationAttribute(typeof(VIServer))]
 		[ValidateNotNullOrEmpty]
@@ -31,13 +28,13 @@ namespace EvteTo.Sdk.vSphere.Api {
 		/// </summary>
 		protected override bool SuppressShouldProcess { get { return ("get".Equals("POST", System.StringComparison.OrdinalIgnoreCase)); } }
 		protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
-		protected override Api.ApplianceRecoveryBackupJobApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new Api.ApplianceRecoveryBackupJobApi(client, client, configuration);
+		protected override EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+			return new EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi(client, client, configuration, null);
 		}
 		/// <summary>
 		/// One cancel call per bound id, with its result yielded as a single object.
 		/// </summary>
-		protected override System.Collections.IEnumerable CallApiProxy(Api.ApplianceRecoveryBackupJobApi api) {
+		protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi api) {
 			yield return api.ApplianceRecoveryBackupJobCancel(Id); 
 		}
 	}

@@ -4,9 +4,7 @@ using Newtonsoft.Json;
 
 using VC = EvteTo.VimAutomation.ViCore.Types.V1;
 
-using VSphereRuntime=EvteTo.Binding.OpenApi.VSphere.Runtime;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Cmdlets.Util;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
@@ -45,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
       // The same client is passed for both the synchronous and asynchronous client arguments.
       protected override ApplianceUpdateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new ApplianceUpdateApi(client, client, configuration);
+         return new ApplianceUpdateApi(client, client, configuration, null);
       }
 
       // Cancel returns nothing, so this iterator calls the API and yields no objects; the call

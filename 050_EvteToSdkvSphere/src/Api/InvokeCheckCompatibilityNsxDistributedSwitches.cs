@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// The same client is passed for both client arguments.
         /// </summary>
         protected override VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-          => new VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi(client, client, configuration);
+          => new VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi api)
         {

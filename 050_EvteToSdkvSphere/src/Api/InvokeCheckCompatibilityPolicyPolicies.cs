@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Emits one compatibility result for each processed Policy value, after the server checks it
     /// against the request body.
     /// </summary>
-    [System.Management.Automation.OutputType(typeof(Model.VcenterStoragePoliciesCompatibilityInfo))]
+    [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesCompatibilityInfo))]
     public class InvokeCheckCompatibilityPolicyPolicies : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -27,9 +27,9 @@ namespace EvteTo.Sdk.vSphere.Api
         /// form.
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof(Model.VcenterStoragePoliciesCheckCompatibilityRequest),  typeof(Model.VcenterStoragePoliciesCheckCompatibilityRequestJsonWrapper))]
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesCheckCompatibilityRequest),  typeof(EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesCheckCompatibilityRequestJsonWrapper))]
         [System.Management.Automation.Alias("StoragePoliciesCheckCompatibilityRequestBody")]
-        public Model.VcenterStoragePoliciesCheckCompatibilityRequest VcenterStoragePoliciesCheckCompatibilityRequest { get; set; }
+        public EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesCheckCompatibilityRequest VcenterStoragePoliciesCheckCompatibilityRequest { get; set; }
 
         protected override string OpenAPIOperationId
         {
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client is passed twice, in two separate parameter slots, and the configuration
             // is passed alongside.
-            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi api)
         {

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // Returns the storage profiles proxy for the supplied client and configuration.
         protected override VcenterNamespaceManagementStorageProfilesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementStorageProfilesApi(client, client, configuration);
+            return new VcenterNamespaceManagementStorageProfilesApi(client, client, configuration, null);
         }
 
          // The filter spec is mandatory and comes from the pipeline or from JSON through the

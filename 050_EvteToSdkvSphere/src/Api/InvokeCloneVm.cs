@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterVMApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterVMApi(client, client, configuration);
+            new VcenterVMApi(client, client, configuration, null);
 
         // One clone request is sent per bound spec, and the call yields its single result.
         protected override IEnumerable CallApiProxy(VcenterVMApi api) {

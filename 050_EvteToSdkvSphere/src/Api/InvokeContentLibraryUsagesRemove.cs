@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// </summary>
    [Cmdlet(VerbsLifecycle.Invoke, "ContentLibraryUsagesRemove", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(void))]
-   public class InvokeContentLibraryUsagesRemove : EvteTo.Sdk.OpenApi.Cmdlets.Client.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLibraryUsagesApi>
+   public class InvokeContentLibraryUsagesRemove : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLibraryUsagesApi>
    {
       /// <summary>
       /// vAPI server object to be used for the operation.
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.ContentLibraryUsagesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.ContentLibraryUsagesApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.ContentLibraryUsagesApi(client, client, configuration, null);
       }
       /// <summary>
       /// Because of the yield break, this is an iterator, and the remove call runs only when the

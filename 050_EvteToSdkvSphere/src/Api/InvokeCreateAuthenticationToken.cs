@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
         protected override VcenterAuthenticationTokenApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterAuthenticationTokenApi(client, client, configuration);
+            return new VcenterAuthenticationTokenApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(VcenterAuthenticationTokenApi api)
         {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// for confirmation.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "CreateCertificateManagementTlsCsr", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
-    [OutputType(typeof(Model.VcenterCertificateManagementVcenterTlsCsrInfo))]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsCsrInfo))]
     public class InvokeCreateCertificateManagementTlsCsr : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterCertificateManagementVcenterTlsCsrApi>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
@@ -23,8 +23,8 @@ namespace EvteTo.Sdk.vSphere.Api
         public global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         [Alias("CertificateManagementVcenterTlsCsrSpec")]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterCertificateManagementVcenterTlsCsrSpec), typeof(Model.VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper))]
-        public Model.VcenterCertificateManagementVcenterTlsCsrSpec VcenterCertificateManagementVcenterTlsCsrSpec { get; set; }
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsCsrSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper))]
+        public EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsCsrSpec VcenterCertificateManagementVcenterTlsCsrSpec { get; set; }
         protected override string OpenAPIOperationId { get; } = "VcenterCertificateManagementVcenterTlsCsrCreate";
         /// <summary>
         /// The two literals never match, so this returns false and the confirmation prompt stays

@@ -23,8 +23,8 @@ namespace EvteTo.Sdk.vSphere.Api
         public global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         [Alias("CertificateManagementVcenterTrustedRootChainsCreateSpec")]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec), typeof(Model.VcenterCertificateManagementVcenterTrustedRootChainsCreateSpecJsonWrapper))]
-        public Model.VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec { get; set; }
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTrustedRootChainsCreateSpecJsonWrapper))]
+        public EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec { get; set; }
         protected override string OpenAPIOperationId { get; } = "VcenterCertificateManagementVcenterTrustedRootChainsCreate";
         /// <summary>
         /// This always evaluates to false because the literals differ, so the prompt is never

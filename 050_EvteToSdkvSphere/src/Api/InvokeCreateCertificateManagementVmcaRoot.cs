@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             new VcenterCertificateManagementVcenterVmcaRootApi(
                 client,
                 client,
-                configuration);
+                configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterCertificateManagementVcenterVmcaRootApi api) {
             // The API returns nothing here, so the iterator yields no objects.

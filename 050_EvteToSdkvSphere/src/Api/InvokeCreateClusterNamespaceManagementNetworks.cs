@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
 		protected override VcenterNamespaceManagementNetworksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementNetworksApi(client, client, configuration);
+			return new VcenterNamespaceManagementNetworksApi(client, client, configuration, null);
 		}
 
 		/// <summary>

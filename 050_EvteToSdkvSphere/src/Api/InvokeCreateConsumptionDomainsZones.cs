@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that sends a create spec for a zone's capacity; declared with high confirm impact, so
     /// PowerShell asks for confirmation unless SuppressShouldProcess says otherwise.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateConsumptionDomainsZones", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateConsumptionDomainsZones", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeCreateConsumptionDomainsZones : BaseOpenApiVSphereInvokeCmdlet<VcenterConsumptionDomainsZonesApi> {
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// </summary>
    [Cmdlet(VerbsLifecycle.Invoke, "CreateContentLocalLibrary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(string))]
-   public class InvokeCreateContentLocalLibrary : EvteTo.Sdk.OpenApi.Cmdlets.Client.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi>
+   public class InvokeCreateContentLocalLibrary : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi>
    {
       /// <summary>
       /// vAPI server object to be used for the operation.
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi api)
       {

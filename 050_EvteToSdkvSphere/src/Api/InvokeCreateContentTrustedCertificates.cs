@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using Error = EvteTo.Binding.Structs.Error.Error;
 namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>Creates a signed certificate from a CA-signed certificate request.<br/>The certificate can be stored on the vCenter or the ESXi.</summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "CreateContentTrustedCertificates", SupportsShouldProcess=true,
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeCreateContentTrustedCertificates : 
-            EvteTo.Sdk.vSphere.Api.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi> {
+            EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi> {
         /// <summary>specific servers to address; omit to use global default connection</summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [Parameter]
@@ -39,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// A new proxy is built from the client and configuration handed in by the caller.
         /// </summary>
         protected override EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi(client, client, configuration, null);
         }
         /// <summary>
         /// Yields exactly one value, the string the server returns for the created certificate,

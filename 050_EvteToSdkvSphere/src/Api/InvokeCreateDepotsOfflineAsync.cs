@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     [Cmdlet(VerbsLifecycle.Invoke, "CreateDepotsOfflineAsync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
-    public class InvokeCreateDepotsOfflineAsync : EvteTo.Sdk.OpenApi.vCenter.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
+    public class InvokeCreateDepotsOfflineAsync : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
     {
         /// <summary>
         /// Target server

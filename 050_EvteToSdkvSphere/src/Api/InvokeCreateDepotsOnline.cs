@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api {
       /// The same client object fills both client parameters of the proxy.
       /// </summary>
       protected override EsxSettingsDepotsOnlineApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new EsxSettingsDepotsOnlineApi(client, client, configuration);
+         return new EsxSettingsDepotsOnlineApi(client, client, configuration, null);
       }
 
       /// <summary>

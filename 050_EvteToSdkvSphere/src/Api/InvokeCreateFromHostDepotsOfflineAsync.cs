@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     [Cmdlet(VerbsLifecycle.Invoke, "CreateFromHostDepotsOfflineAsync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
-    public class InvokeCreateFromHostDepotsOfflineAsync : EvteTo.Sdk.OpenApi.vCenter.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
+    public class InvokeCreateFromHostDepotsOfflineAsync : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
     {
         /// <summary>
         /// Target server

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.vSphere.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 
@@ -49,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
       return new EsxHclHostsCompatibilityReportApi(
         (ISynchronousClient)client, 
         (IAsynchronousClient)client, 
-        configuration);
+        configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(EsxHclHostsCompatibilityReportApi api)

@@ -3,15 +3,8 @@ using System.Net.Http;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Framework.Core;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.Common.Lib;
-using EvteTo.Binding.OpenApi.Common.Stub;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Lib;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Binding.OpenApi.Common.Lib.Adapter;
-using EvteTo.Binding.OpenApi.Common.Lib.Rest;
 using EvteTo.Bindings.vSphere;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
@@ -19,12 +12,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Cmdlet;
-using EvteTo.Sdk.OpenApi.Cmdlets.Model;
-using EvteTo.Sdk.OpenApi.Cmdlets.Miscellaneous;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
-using EvteTo.Sdk.OpenApi.Common.Client;
-using EvteTo.Sdk.OpenApi.Common.Model;
 
 #pragma warning disable  
 

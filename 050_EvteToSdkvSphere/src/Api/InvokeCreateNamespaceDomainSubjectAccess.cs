@@ -59,8 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
             return new VcenterNamespacesAccessApi(
                 client,
                 client,
-                configuration
-            );
+                configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespacesAccessApi api)

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Sdk;
 
     /// <summary>
     /// This Cmdlet registers a vSphere Namespace in vCenter Server and makes it visible to vCenter Server hooks

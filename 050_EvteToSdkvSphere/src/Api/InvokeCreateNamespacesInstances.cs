@@ -1,4 +1,3 @@
-extern alias OpenAPI;
 
 using System;
 using System.Management.Automation;
@@ -33,9 +32,9 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
-        protected override EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi CreateApiProxy(OpenAPI::EvteTo.Binding.OpenApi.Client.ApiClient client, OpenAPI::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi(client/*ISynchronousClient*/, client/*IAsynchronousClient*/, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi(client/*ISynchronousClient*/, client/*IAsynchronousClient*/, configuration, null);
         }
 
         // The yield break leaves the sequence empty, so the cmdlet returns no object even when the

@@ -1,9 +1,6 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Management.Automation;
-using Alias=System.Management.Automation.AliasAttribute;
-using Cmdlet=System.Management.Automation.Cmdlet;
 using Model=EvteTo.Bindings.vSphere.Model;
-using Parameter=System.Management.Automation.ParameterAttribute;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using Api=EvteTo.Bindings.vSphere.Api;
@@ -13,8 +10,8 @@ namespace EvteTo.Sdk.vSphere.Api {
  	/// Perform a CreateRecoveryBackupJob operation on an instance of Appliance.RecoveryBackup.Job
  	/// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "CreateRecoveryBackupJob", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
-	[OutputType(typeof(Model.ApplianceRecoveryBackupJobBackupJobStatus))]
-	public class InvokeCreateRecoveryBackupJob : BaseOpenApiVSphereInvokeCmdlet<Api.ApplianceRecoveryBackupJobApi> {
+	[OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobBackupJobStatus))]
+	public class InvokeCreateRecoveryBackupJob : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi> {
 		/// <summary>
 		/// Server names are converted to VIServer objects, and an empty array or null element fails
 		/// validation.
@@ -29,8 +26,8 @@ namespace EvteTo.Sdk.vSphere.Api {
 		/// </summary>
 		[Parameter(Mandatory = true, ValueFromPipeline = true)]
 		[Alias("RecoveryBackupJobBackupRequest")]
-		[JsonWrapperTransformation(typeof(Model.ApplianceRecoveryBackupJobBackupRequest),typeof(Model.ApplianceRecoveryBackupJobBackupRequestJsonWrapper))]
-		public Model.ApplianceRecoveryBackupJobBackupRequest ApplianceRecoveryBackupJobBackupRequest { set; get; }
+		[JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobBackupRequest),typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobBackupRequestJsonWrapper))]
+		public EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobBackupRequest ApplianceRecoveryBackupJobBackupRequest { set; get; }
 		protected override System.String OpenAPIOperationId { get { return "ApplianceRecoveryBackupJobCreate"; } }
 		/// <summary>
 		/// Always false because "get" is compared with "POST", so creating a backup job needs
@@ -38,13 +35,13 @@ namespace EvteTo.Sdk.vSphere.Api {
 		/// </summary>
 		protected override bool SuppressShouldProcess { get { return ("get".Equals("POST", System.StringComparison.OrdinalIgnoreCase)); } }
 		protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
-		protected override Api.ApplianceRecoveryBackupJobApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new Api.ApplianceRecoveryBackupJobApi(client, client, configuration);
+		protected override EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+			return new EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi(client, client, configuration, null);
 		}
 		/// <summary>
 		/// Yields the single job status returned by the create call.
 		/// </summary>
-		protected override System.Collections.IEnumerable CallApiProxy(Api.ApplianceRecoveryBackupJobApi api) {
+		protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi api) {
 			yield return api.ApplianceRecoveryBackupJobCreate(ApplianceRecoveryBackupJobBackupRequest);
 		}
 	}

@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override CisSessionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CisSessionApi(client, client, configuration);
+            return new CisSessionApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CisSessionApi api)

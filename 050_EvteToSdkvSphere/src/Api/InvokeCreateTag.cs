@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// The client is passed twice to the API constructor, once for each of two parameters the
         /// constructor takes.
         /// </summary>
-        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration);
+        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration, null);
 
         /// <summary>
         /// Yields exactly one result, the value returned by the create call.

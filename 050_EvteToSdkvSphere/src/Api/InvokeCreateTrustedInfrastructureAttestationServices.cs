@@ -4,18 +4,11 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Automation;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Cis;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Cis.Core.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.CmdletSupport;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Cmdlets;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Cmdlets;
 using EvteTo.Sdk.vSphere;
 using EvteTo.Binding.OpenApi.Client;
 

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi(client, client, configuration, null);
       }
 
       protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi api)

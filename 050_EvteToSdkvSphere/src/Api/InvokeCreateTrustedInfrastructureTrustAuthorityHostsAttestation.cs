@@ -7,7 +7,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Types.V1.Interop.Cis;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.Sdk.vSphere.Api {  
@@ -72,7 +71,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi 
               CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi api) {
              // A null result from the list call is treated as no entries, so the loop below never

@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => string.Equals("post", "GET", StringComparison.OrdinalIgnoreCase);
         protected override String DefaultConnectionsVarName => "global:DefaultVIServers";
-        protected override VcenterLcmUpdatePrecheckReportApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterLcmUpdatePrecheckReportApi(client, client, configuration);
+        protected override VcenterLcmUpdatePrecheckReportApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterLcmUpdatePrecheckReportApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(VcenterLcmUpdatePrecheckReportApi api) {
             // One call per record. Version is mandatory and may come from the pipeline, so each
             // piped value starts its own precheck task.

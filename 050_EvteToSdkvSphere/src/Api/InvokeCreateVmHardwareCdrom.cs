@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using VCenter = EvteTo.Bindings.vSphere.Api;
     using VCenterModel = EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.Common;
 #pragma warning disable CS1591
     /// <summary>
     /// Cmdlet that adds a CD/DVD drive to a virtual machine and writes the server's result string
@@ -39,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// The same client is passed twice, once for each of the proxy's first two constructor
         /// parameters.
         /// </summary>
-        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration);
+        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration, null);
         /// <summary>
         /// One record per call, so each piped Vm value yields exactly one result.
         /// </summary>

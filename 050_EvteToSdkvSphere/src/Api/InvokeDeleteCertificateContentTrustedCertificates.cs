@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using Error = EvteTo.Binding.Structs.Error.Error;
 namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>Deletes a signed certificate from the vCenter and the host store.</summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "DeleteCertificateContentTrustedCertificates", SupportsShouldProcess=true,
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteCertificateContentTrustedCertificates : 
-            EvteTo.Sdk.vSphere.Api.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi> {
+            EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi> {
         /// <summary>specific servers to address; omit to use global default connection</summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [Parameter]
@@ -38,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// The same client is passed twice, along with the configuration.
         /// </summary>
         protected override EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ContentTrustedCertificatesApi(client, client, configuration, null);
         }
         /// <summary>
         /// The delete returns nothing, so no object is written; each identifier piped in runs its

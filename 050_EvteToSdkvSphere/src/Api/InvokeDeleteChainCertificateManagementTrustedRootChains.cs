@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             new VcenterCertificateManagementVcenterTrustedRootChainsApi(
                 client,
                 client,
-                configuration);
+                configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterCertificateManagementVcenterTrustedRootChainsApi api) {
             // The delete call returns nothing to the pipeline, so the iterator yields no objects.

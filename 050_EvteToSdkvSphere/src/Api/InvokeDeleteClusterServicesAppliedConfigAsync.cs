@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration, null);
 
         // Yields exactly one result per call. Cluster is passed as given, with no local check
         // beyond being mandatory.

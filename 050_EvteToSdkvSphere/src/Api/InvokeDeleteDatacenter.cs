@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi api)

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     [Cmdlet(VerbsLifecycle.Invoke, "DeleteDepotOffline", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeDeleteDepotOffline : EvteTo.Sdk.OpenApi.vCenter.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
+    public class InvokeDeleteDepotOffline : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
     {
         /// <summary>
         /// Target server

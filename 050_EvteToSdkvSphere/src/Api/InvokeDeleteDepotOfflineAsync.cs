@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     [Cmdlet(VerbsLifecycle.Invoke, "DeleteDepotOfflineAsync", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
-    public class InvokeDeleteDepotOfflineAsync : EvteTo.Sdk.OpenApi.vCenter.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
+    public class InvokeDeleteDepotOfflineAsync : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
     {
         /// <summary>
         /// Target server

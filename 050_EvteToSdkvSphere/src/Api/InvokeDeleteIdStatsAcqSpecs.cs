@@ -8,8 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
    using EvteTo.Binding.OpenApi.Client;
    using System.Collections.Generic;
    using EvteTo.VimAutomation.ViCore.Types.V1;
-   using EvteTo.Sdk.vSphere.Impl.Cmdlets;
-   using EvteTo.Sdk.vSphere.Outputs;
    using EvteTo.Bindings.vSphere.Model;
    using System;
    using EvteTo.Bindings.vSphere.Api;
@@ -29,7 +27,7 @@ namespace EvteTo.Sdk.vSphere.Api
       protected override bool SuppressShouldProcess { get => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); }
 
       protected override VstatsAcqSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new VstatsAcqSpecsApi(client,client,configuration);
+         return new VstatsAcqSpecsApi(client,client,configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VstatsAcqSpecsApi api) {

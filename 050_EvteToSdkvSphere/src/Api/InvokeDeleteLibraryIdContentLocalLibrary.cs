@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// </summary>
    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLibraryIdContentLocalLibrary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(void))]
-   public class InvokeDeleteLibraryIdContentLocalLibrary : EvteTo.Sdk.OpenApi.Cmdlets.Client.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi>
+   public class InvokeDeleteLibraryIdContentLocalLibrary : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi>
    {
       /// <summary>
       /// vAPI server object to be used for the operation.
@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi api)
       {

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Tasks;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;

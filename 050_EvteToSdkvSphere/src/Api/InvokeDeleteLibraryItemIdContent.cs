@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override ContentLibraryItemApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ContentLibraryItemApi(client, client, configuration);
+            return new ContentLibraryItemApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(ContentLibraryItemApi api)
         {

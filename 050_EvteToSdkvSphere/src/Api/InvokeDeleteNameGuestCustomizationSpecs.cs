@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Removes one guest customization specification by name on the targeted servers.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
-    public class InvokeDeleteNameGuestCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterGuestCustomizationSpecsApi>
+    public class InvokeDeleteNameGuestCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter()]
@@ -34,12 +34,12 @@ namespace EvteTo.Sdk.vSphere.Api
         // With no Server given, the connections in this global variable are used.
         protected override string DefaultConnectionsVarName => "global:DefaultVIServers";
 
-        protected override Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Api.VcenterGuestCustomizationSpecsApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi api)
         {
             // The delete call returns nothing, so the iterator ends without emitting output,
             // matching the void output type.

@@ -1,4 +1,3 @@
-extern alias OpenAPI;
 
 using System;
 using System.Management.Automation;
@@ -39,9 +38,9 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
-        protected override EvteTo.Bindings.vSphere.Api.VcenterNamespacesAccessApi CreateApiProxy(OpenAPI::EvteTo.Binding.OpenApi.Client.ApiClient client, OpenAPI::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterNamespacesAccessApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespacesAccessApi(client/*ISynchronousClient*/, client/*IAsynchronousClient*/, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespacesAccessApi(client/*ISynchronousClient*/, client/*IAsynchronousClient*/, configuration, null);
         }
 
         // Iterator body: the call runs only when the caller enumerates the result, and the yield

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "DELETE".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
-        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration);
+        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration, null);
 
         /// <summary>
         /// The delete call returns nothing, so nothing is yielded. The yield break makes this an

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using VCenter = EvteTo.Bindings.vSphere.Api;
     using VCenterModel = EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.Common;
 #pragma warning disable CS1591
     /// <summary>
     /// Cmdlet that removes a CD/DVD drive from a virtual machine; it writes nothing to the
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// and -WhatIf.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase); } }
-        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration);
+        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration, null);
         /// <summary>
         /// The delete call runs when the caller first enumerates; the iterator then ends without
         /// yielding, matching the void output type.

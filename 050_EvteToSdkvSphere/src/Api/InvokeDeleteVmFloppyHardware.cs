@@ -1,37 +1,3 @@
-using EvteTo.Bindings.vSphere.Authentication.SamlToken;
-using EvteTo.Bindings.vSphere.Cis;
-using EvteTo.Bindings.vSphere.Cis.Appliance;
-using EvteTo.Bindings.vSphere.Cis.ApplianceHealth;
-using EvteTo.Bindings.vSphere.Cis.Identity;
-using EvteTo.Bindings.vSphere.Cis.LifecycleManagement;
-using EvteTo.Bindings.vSphere.Cis.LifecycleManagementSoftware;
-using EvteTo.Bindings.vSphere.Cis.NamespaceManagement;
-using EvteTo.Bindings.vSphere.Cis.TaggingCategory;
-using EvteTo.Bindings.vSphere.Cis.TaggingTag;
-using EvteTo.Bindings.vSphere.Cis.VcenterVersionHistory;
-using EvteTo.Bindings.vSphere.Content;
-using EvteTo.Bindings.vSphere.Content.Library;
-using EvteTo.Bindings.vSphere.Content.LibraryDownloadsession;
-using EvteTo.Bindings.vSphere.Content.LibraryFile;
-using EvteTo.Bindings.vSphere.Content.LibraryFileentry;
-using EvteTo.Bindings.vSphere.Content.LibraryFileentryCheckout;
-using EvteTo.Bindings.vSphere.Content.LibraryItem;
-using EvteTo.Bindings.vSphere.Content.LibraryItemResync;
-using EvteTo.Bindings.vSphere.Content.LibraryItemUpdatesession;
-using EvteTo.Bindings.vSphere.Content.LibrarySecurityPolicies;
-using EvteTo.Bindings.vSphere.Content.LibraryStorage;
-using EvteTo.Bindings.vSphere.Content.LibrarySubscribedItem;
-using EvteTo.Bindings.vSphere.Content.LibrarySubscribers;
-using EvteTo.Bindings.vSphere.Content.LibraryUpdatesession;
-using EvteTo.Bindings.vSphere.Content.Type;
-using EvteTo.Bindings.vSphere.Hvc;
-using EvteTo.Bindings.vSphere.Hvc.Manager;
-using EvteTo.Bindings.vSphere.Hvc.PkgMappingOperations;
-using EvteTo.Bindings.vSphere.Hvc.ProductPkgs;
-using EvteTo.Bindings.vSphere.Hvc.Release;
-using EvteTo.Bindings.vSphere.Hvc.Software;
-using EvteTo.Bindings.vSphere.Hvc.StretchedCluster;
-using EvteTo.Bindings.vSphere.Hvc.Task;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -114,7 +80,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // A new proxy is built for each call to this method, from the client and configuration
             // passed in.
-            return new VcenterVmHardwareFloppyApi(client, client, configuration);
+            return new VcenterVmHardwareFloppyApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>
     /// Deletes a zone; high confirm impact means a confirmation prompt unless suppressed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteZoneConsumptionDomains", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteZoneConsumptionDomains", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteZoneConsumptionDomains : BaseOpenApiVSphereInvokeCmdlet<VcenterConsumptionDomainsZonesApi> {
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         }
 
         protected override VcenterVchaClusterApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new VcenterVchaClusterApi(client, client, configuration);
+            return new VcenterVchaClusterApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterVchaClusterApi api) {

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Api {
      /// all the existing supervisors on this cluster.
      /// 
      [System.Management.Automation.OutputTypeAttribute(typeof(void))]
-     public class InvokeDisableCluster : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersApi> {
+     public class InvokeDisableCluster : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersApi> {
          /// <summary>
          /// Lets server names be given and turned into connection objects.
          /// </summary>
@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.vSphere.Api {
          /// </summary>
          protected override bool SuppressShouldProcess => "get".Equals("POST", System.StringComparison.OrdinalIgnoreCase);
          protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-             return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersApi(client, client, configuration);
+             return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersApi(client, client, configuration, null);
          }
  
          protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersApi api) {

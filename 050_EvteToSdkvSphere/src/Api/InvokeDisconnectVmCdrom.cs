@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using VCenter = EvteTo.Bindings.vSphere.Api;
     using VCenterModel = EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.Common;
 #pragma warning disable CS1591
     /// <summary>
     /// Cmdlet that disconnects a CD/DVD drive's backing on a virtual machine; it produces no
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// ShouldProcess.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("POST", StringComparison.OrdinalIgnoreCase); } }
-        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration);
+        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration, null);
         /// <summary>
         /// Any failure from the call surfaces during enumeration, since the method yields nothing
         /// before it.

@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.vSphere.Api {
 
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Common.Directives;
-    using EvteTo.Bindings.vSphere.Request.Directives;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -38,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// JSON wrapper type.
         /// </summary>
         [Parameter(Mandatory = false)]
-        [JsonWrapperTransformation(typeof(Model.EsxSettingsClustersEnablementConfigurationTransitionEnableSpec), typeof(Model.EsxSettingsClustersEnablementConfigurationTransitionEnableSpecJsonWrapper))]
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersEnablementConfigurationTransitionEnableSpec), typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersEnablementConfigurationTransitionEnableSpecJsonWrapper))]
         public EvteTo.Bindings.vSphere.Model.EsxSettingsClustersEnablementConfigurationTransitionEnableSpec EsxSettingsClustersEnablementConfigurationTransitionEnableSpec { get; set; }
 
         protected override String OpenAPIOperationId => "EsxSettingsClustersEnablementConfigurationTransitionEnableTask";

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// invoke cmdlet for the 'EsxSettings.Clusters.ConfigurationDrafts GetAvailableValuesTask' operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "EsxSettingsClustersConfigurationDraftsGetAvailableValuesTask",
+    [Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsClustersConfigurationDraftsGetAvailableValuesTask",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeEsxSettingsClustersConfigurationDraftsGetAvailableValuesTask : BaseOpenApiVSphereInvokeCmdlet<EsxSettingsClustersConfigurationDraftsApi>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// invoke cmdlet for the 'EsxSettings.Clusters.ConfigurationDrafts ImportConfigTask' operation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "EsxSettingsClustersConfigurationDraftsImportConfigTask",
+    [Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsClustersConfigurationDraftsImportConfigTask",
         SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeEsxSettingsClustersConfigurationDraftsImportConfigTask : BaseOpenApiVSphereInvokeCmdlet<EsxSettingsClustersConfigurationDraftsApi>

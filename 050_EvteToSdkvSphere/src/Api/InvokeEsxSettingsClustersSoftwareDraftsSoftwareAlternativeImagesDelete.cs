@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The same ApiClient is passed twice, once as the synchronous client and once as the
             // asynchronous one, so both paths share one connection and configuration.
-            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(client, client, configuration);                                                       
+            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(client, client, configuration, null);                                                       
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // One ApiClient serves as both the synchronous and the asynchronous client, so both
             // share the same connection settings.
-            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(client, client, configuration);                                                       
+            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(client, client, configuration, null);                                                       
         }
 
         /// <summary>

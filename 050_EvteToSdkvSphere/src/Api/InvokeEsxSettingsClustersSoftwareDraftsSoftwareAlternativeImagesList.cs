@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The single ApiClient is given as both synchronous and asynchronous client, keeping
             // one connection and configuration for either path.
-            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(client, client, configuration);                                                       
+            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesApi(client, client, configuration, null);                                                       
         }
 
         /// <summary>

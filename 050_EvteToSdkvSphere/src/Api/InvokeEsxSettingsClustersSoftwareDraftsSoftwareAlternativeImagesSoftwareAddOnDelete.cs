@@ -63,7 +63,7 @@ public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSof
     protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
         // The same client is passed twice, filling both client arguments of the proxy constructor.
-        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi(client, client, configuration);
+        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi api)
@@ -119,7 +119,7 @@ public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSof
 
     protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
-        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi(client, client, configuration);
+        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi api)
@@ -179,7 +179,7 @@ public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSof
 
     protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
-        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi(client, client, configuration);
+        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareAddOnApi api)

@@ -62,7 +62,7 @@ public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSof
 
     protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
     {
-        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApi(client, client, configuration);
+        return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApi(client, client, configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareBaseImageApi api)

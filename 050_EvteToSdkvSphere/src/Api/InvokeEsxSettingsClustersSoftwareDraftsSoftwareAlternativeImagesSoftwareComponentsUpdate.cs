@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.vSphere.Api {
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
   using vSphereModel = global::EvteTo.Bindings.vSphere.Model;
-  using vSphereModelTypes = global::EvteTo.Bindings.vSphere.Model.Types;
   using vSphereClient = global::EvteTo.Bindings.vSphere;
 
   using OpenAPIModel = global::EvteTo.Binding.OpenApi.Model;
@@ -27,7 +26,7 @@ namespace EvteTo.Sdk.vSphere.Api {
   /// <remarks>
   /// <para>The operation {@link #EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdate(string cluster, string draft, string image, vSphereModel.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec esxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdateSpec)} does not return a value.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdate", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(void))]
   public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsUpdate : BaseOpenApiVSphereInvokeCmdlet<
     vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi
@@ -91,7 +90,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// twice, once for each of the first two constructor parameters.
     /// </summary>
     protected override vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi CreateApiProxy(OpenAPIClient.ApiClient client, OpenAPIClient.IReadableConfiguration configuration) {
-      return new vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi(client, client, configuration);
+      return new vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareComponentsApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.vSphere.Api {
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
   using vSphereModel = global::EvteTo.Bindings.vSphere.Model;
-  using vSphereModelTypes = global::EvteTo.Bindings.vSphere.Model.Types;
   using vSphereClient = global::EvteTo.Bindings.vSphere;
 
   using OpenAPIModel = global::EvteTo.Binding.OpenApi.Model;
@@ -24,7 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api {
   /// draft component set.
   /// The operation {@link #EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsList(string cluster, string draft, string image)} returns `System.Collections.Generic.Dictionary&lt;string, vSphereModel.EsxSettingsEffectiveComponentInfo&gt;`.
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(System.Collections.Generic.Dictionary<string, vSphereModel.EsxSettingsEffectiveComponentInfo>))]
   public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsList : BaseOpenApiVSphereInvokeCmdlet<
     vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsApi
@@ -81,7 +80,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// components uses.
     /// </summary>
     protected override vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsApi CreateApiProxy(OpenAPIClient.ApiClient client, OpenAPIClient.IReadableConfiguration configuration) {
-      return new vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsApi(client, client, configuration);
+      return new vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareEffectiveComponentsApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.vSphere.Api {
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
   using vSphereModel = global::EvteTo.Bindings.vSphere.Model;
-  using vSphereModelTypes = global::EvteTo.Bindings.vSphere.Model.Types;
   using vSphereClient = global::EvteTo.Bindings.vSphere;
 
   using OpenAPIModel = global::EvteTo.Binding.OpenApi.Model;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api {
   /// Remove hardware support package.
   /// <para>The operation {@link #EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportDelete(string cluster, string draft, string image)} does not return a value.</para>
   /// </summary>
-  [Cmdlet(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportDelete", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+  [Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportDelete", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
   [OutputType(typeof(void))]
   public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportDelete : BaseOpenApiVSphereInvokeCmdlet<
     vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi
@@ -75,7 +74,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// The proxy is the hardware support API for the alternative image of the draft.
     /// </summary>
     protected override vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi CreateApiProxy(OpenAPIClient.ApiClient client, OpenAPIClient.IReadableConfiguration configuration) {
-      return new vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi(client, client, configuration);
+      return new vSphereClient.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi(client, client, configuration, null);
     }
 
     /// <summary>

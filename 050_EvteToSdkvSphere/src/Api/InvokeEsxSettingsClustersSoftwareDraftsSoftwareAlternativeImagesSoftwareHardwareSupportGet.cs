@@ -10,7 +10,7 @@ namespace  EvteTo.Sdk.vSphere.Api
     /// a cluster's software setup. ConfirmImpact is High, but for this read the confirmation prompt
     /// is turned off through SuppressShouldProcess.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportGet", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportGet", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputType(
         typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportInfo)
     )]
@@ -57,7 +57,7 @@ namespace  EvteTo.Sdk.vSphere.Api
         {
             // The same client object is passed for both the synchronous and asynchronous client
             // arguments.
-            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi(client, client, configuration);
+            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace  EvteTo.Sdk.vSphere.Api
     /// Cmdlet that replaces the hardware-support settings of an alternative image in a draft. It
     /// writes nothing to the pipeline.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportSet", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportSet", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputType(
         typeof(void)
     )]
@@ -59,7 +59,7 @@ namespace  EvteTo.Sdk.vSphere.Api
         {
             // The same client object is passed for both the synchronous and asynchronous client
             // arguments.
-            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi(client, client, configuration);
+            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareHardwareSupportApi(client, client, configuration, null);
         }
 
         /// <summary>

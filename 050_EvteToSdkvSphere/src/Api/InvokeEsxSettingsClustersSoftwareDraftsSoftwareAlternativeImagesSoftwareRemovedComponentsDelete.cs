@@ -9,7 +9,7 @@ namespace  EvteTo.Sdk.vSphere.Api
     /// Cmdlet that deletes one component from the removed-components list of an alternative image
     /// in a draft. It writes nothing to the pipeline.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsDelete", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsDelete", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputType(
         typeof(void)
     )]
@@ -58,7 +58,7 @@ namespace  EvteTo.Sdk.vSphere.Api
         {
             // The same client object is passed for both the synchronous and asynchronous client
             // arguments.
-            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi(client, client, configuration);
+            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi(client, client, configuration, null);
         }
 
         /// <summary>

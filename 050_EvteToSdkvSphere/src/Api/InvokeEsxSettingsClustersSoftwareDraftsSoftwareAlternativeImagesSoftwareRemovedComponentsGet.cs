@@ -9,7 +9,7 @@ namespace  EvteTo.Sdk.vSphere.Api
     /// Cmdlet that reads one component from the removed-components list of an alternative image in
     /// a draft.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsGet", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsGet", SupportsShouldProcess = true, ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputType(
         typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo)
     )]
@@ -61,7 +61,7 @@ namespace  EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi(client, client, configuration);
+            return new EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using EvteTo.Binding.OpenApi.Binding;
 using System.Collections;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Bindings.vSphere.Api;
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     ///<summary>
     ///  <para>Retrieve components removed from the image.</para>
     ///</summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsList", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(new Type[] {typeof(System.Collections.Generic.Dictionary<System.String, EvteTo.Bindings.vSphere.Model.EsxSettingsComponentInfo>)})]
     public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsList : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi> {
         // Optional; when given, ValidateNotNullOrEmpty rejects a null or empty array before the

@@ -1,4 +1,3 @@
-using EvteTo.Binding.OpenApi.Binding;
 using System.Collections;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Bindings.vSphere.Api;
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     ///<summary>
     ///  <para>Ignores a component of the software specification for the ESXi cluster draft, if the conditions of removal are not applicable during transition to the new image.</para>
     ///</summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsSet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsSet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(new Type[] {typeof(void)})]
     public class InvokeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsSet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesSoftwareRemovedComponentsApi> {
         // Optional; when given, ValidateNotNullOrEmpty rejects a null or empty array before the

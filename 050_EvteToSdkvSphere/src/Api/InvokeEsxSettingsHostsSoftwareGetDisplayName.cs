@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     protected override EsxSettingsHostsSoftwareApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-      return new EsxSettingsHostsSoftwareApi(client, client, configuration);
+      return new EsxSettingsHostsSoftwareApi(client, client, configuration, null);
     }
 
     /// <summary>

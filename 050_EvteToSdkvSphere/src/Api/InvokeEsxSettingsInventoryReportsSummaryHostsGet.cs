@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client instance is passed twice, filling both client arguments of the proxy
             // constructor.
-            return new EsxSettingsInventoryReportsSummaryHostsApi(client, client, configuration);
+            return new EsxSettingsInventoryReportsSummaryHostsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EsxSettingsInventoryReportsSummaryHostsApi api)

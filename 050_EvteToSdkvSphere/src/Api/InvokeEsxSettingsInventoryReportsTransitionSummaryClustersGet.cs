@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EsxSettingsInventoryReportsTransitionSummaryClustersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration)
         {
             // The client is supplied for both client parameters of the proxy constructor.
-            return new EsxSettingsInventoryReportsTransitionSummaryClustersApi(client, client, configuration);
+            return new EsxSettingsInventoryReportsTransitionSummaryClustersApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EsxSettingsInventoryReportsTransitionSummaryClustersApi api)

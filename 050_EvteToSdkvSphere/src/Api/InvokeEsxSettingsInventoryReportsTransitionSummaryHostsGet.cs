@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EsxSettingsInventoryReportsTransitionSummaryHostsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, IReadableConfiguration configuration)
         {
             // One client object fills both client arguments of the constructor.
-            return new EsxSettingsInventoryReportsTransitionSummaryHostsApi(client, client, configuration);
+            return new EsxSettingsInventoryReportsTransitionSummaryHostsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EsxSettingsInventoryReportsTransitionSummaryHostsApi api)

@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client is passed twice, once for synchronous use and once for asynchronous use,
             // and both share the same configuration.
-            return new EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsApi api)

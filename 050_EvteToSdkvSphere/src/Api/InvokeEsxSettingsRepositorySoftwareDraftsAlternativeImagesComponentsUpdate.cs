@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
 {
     [Cmdlet(VerbsLifecycle.Invoke,"EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdate", SupportsShouldProcess= true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[]{typeof(void)})]
-    public class InvokeEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdate : BaseOpenApiVSphereInvokeCmdlet<Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi>
+    public class InvokeEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdate : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi>
     {
 
         // Server names are resolved to connections; when omitted, the connections in
@@ -41,8 +41,8 @@ namespace EvteTo.Sdk.vSphere.Api
         // never suppressed and the High impact prompt applies.
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase);
 
-        protected override Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)=> new Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi(client, client, configuration, null);
-        protected override IEnumerable CallApiProxy(Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi api)
+        protected override EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)=> new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi(client, client, configuration, null);
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsApi api)
         {
             api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdate(Draft, Image, EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec);
             // The update returns nothing, so the iterator yields no objects, matching the void

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameApi api)

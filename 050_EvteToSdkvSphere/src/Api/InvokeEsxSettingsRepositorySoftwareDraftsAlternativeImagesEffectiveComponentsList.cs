@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsApi api)

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsAlternativeImagesHardwareSupportApi api)

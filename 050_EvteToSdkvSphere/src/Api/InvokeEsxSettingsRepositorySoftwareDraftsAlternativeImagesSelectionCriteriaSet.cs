@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 /// <para type="description">Sets the alternative image selection spec for a draft The spec includes a policy to determine whether the top level component versions should match the desired software image and which components should be excluded from component version consistency check.</para>
 /// <para type="externaldocs">See the Rest API specification for more details.</para>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaSet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaSet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
 public class InvokeEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaSet : BaseOpenApiVSphereInvokeCmdlet<EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi> {
     
@@ -63,7 +63,7 @@ public class InvokeEsxSettingsRepositorySoftwareDraftsAlternativeImagesSelection
     /// <param name="client"> Client to use for the API calls. </param>
     /// <param name="configuration"> Configuration to use for the API calls. </param>
     /// <returns>The proxy used to invoke the OpenAPI REST API.</returns>
-    protected override EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi(client, client, configuration);
+    protected override EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsAlternativeImagesSelectionCriteriaApi(client, client, configuration, null);
 
 /// <summary>
 /// Invokes the cmdlet with the specified parameters

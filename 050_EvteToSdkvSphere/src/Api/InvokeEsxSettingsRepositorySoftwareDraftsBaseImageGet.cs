@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 /// <para type="description">Retrieves the base image of a draft if one was set. If no base image contained in the draft, returns 404 NOT FOUND The base image of a draft contain a new ESXi image spec (including the ESXi image and a ImageBundleSpec) that will replace the original one</para>
 /// <para type="externaldocs">See the Rest API specification for more details.</para>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "EsxSettingsRepositorySoftwareDraftsBaseImageGet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsRepositorySoftwareDraftsBaseImageGet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsBaseImageInfo))]
 public class InvokeEsxSettingsRepositorySoftwareDraftsBaseImageGet : BaseOpenApiVSphereInvokeCmdlet<EsxSettingsRepositorySoftwareDraftsBaseImageApi> {
     
@@ -50,7 +50,7 @@ public class InvokeEsxSettingsRepositorySoftwareDraftsBaseImageGet : BaseOpenApi
     /// <param name="client"> Client to use for the API calls. </param>
     /// <param name="configuration"> Configuration to use for the API calls. </param>
     /// <returns>The proxy used to invoke the OpenAPI REST API.</returns>
-    protected override EsxSettingsRepositorySoftwareDraftsBaseImageApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsBaseImageApi(client, client, configuration);
+    protected override EsxSettingsRepositorySoftwareDraftsBaseImageApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsBaseImageApi(client, client, configuration, null);
 
 /// <summary>
 /// Invokes the cmdlet with the specified parameters

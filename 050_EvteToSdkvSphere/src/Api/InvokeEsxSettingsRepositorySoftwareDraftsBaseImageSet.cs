@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 /// <para type="description">Sets the base image of a draft The base image of a draft will replace the original one</para>
 /// <para type="externaldocs">See the Rest API specification for more details.</para>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "EsxSettingsRepositorySoftwareDraftsBaseImageSet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsRepositorySoftwareDraftsBaseImageSet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
 public class InvokeEsxSettingsRepositorySoftwareDraftsBaseImageSet : BaseOpenApiVSphereInvokeCmdlet<EsxSettingsRepositorySoftwareDraftsBaseImageApi> {
     
@@ -57,7 +57,7 @@ public class InvokeEsxSettingsRepositorySoftwareDraftsBaseImageSet : BaseOpenApi
     /// <param name="client"> Client to use for the API calls. </param>
     /// <param name="configuration"> Configuration to use for the API calls. </param>
     /// <returns>The proxy used to invoke the OpenAPI REST API.</returns>
-    protected override EsxSettingsRepositorySoftwareDraftsBaseImageApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsBaseImageApi(client, client, configuration);
+    protected override EsxSettingsRepositorySoftwareDraftsBaseImageApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsBaseImageApi(client, client, configuration, null);
 
 /// <summary>
 /// Invokes the cmdlet with the specified parameters

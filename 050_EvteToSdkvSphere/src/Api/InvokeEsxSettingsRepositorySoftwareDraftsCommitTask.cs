@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // Same construction as the other draft cmdlets: one client serves both the synchronous
             // and asynchronous parameters.
-            return new EsxSettingsRepositorySoftwareDraftsApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareDraftsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsApi api)

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 /// <para type="description">Remove the given component from draft The action is ignored if draft does not contains the component</para>
 /// <para type="externaldocs">See the Rest API specification for more details.</para>
 /// </summary>
-[Cmdlet(VerbsCommon.Invoke, "EsxSettingsRepositorySoftwareDraftsComponentsDelete", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+[Cmdlet(VerbsLifecycle.Invoke, "EsxSettingsRepositorySoftwareDraftsComponentsDelete", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
 [OutputType(typeof(void))]
 public class InvokeEsxSettingsRepositorySoftwareDraftsComponentsDelete : BaseOpenApiVSphereInvokeCmdlet<EsxSettingsRepositorySoftwareDraftsComponentsApi> {
     
@@ -56,7 +56,7 @@ public class InvokeEsxSettingsRepositorySoftwareDraftsComponentsDelete : BaseOpe
     /// <param name="client"> Client to use for the API calls. </param>
     /// <param name="configuration"> Configuration to use for the API calls. </param>
     /// <returns>The proxy used to invoke the OpenAPI REST API.</returns>
-    protected override EsxSettingsRepositorySoftwareDraftsComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsComponentsApi(client, client, configuration);
+    protected override EsxSettingsRepositorySoftwareDraftsComponentsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new EvteTo.Bindings.vSphere.Api.EsxSettingsRepositorySoftwareDraftsComponentsApi(client, client, configuration, null);
 
 /// <summary>
 /// Invokes the cmdlet with the specified parameters

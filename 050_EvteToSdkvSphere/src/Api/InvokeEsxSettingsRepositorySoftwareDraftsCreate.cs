@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
         protected override EsxSettingsRepositorySoftwareDraftsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EsxSettingsRepositorySoftwareDraftsApi(client, client, configuration);
+            return new EsxSettingsRepositorySoftwareDraftsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsRepositorySoftwareDraftsApi api)

@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.vSphere.Api {
 
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Common.Directives;
-    using EvteTo.Bindings.vSphere.Request.Directives;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.VimAutomation.ViCore.Types.V1;

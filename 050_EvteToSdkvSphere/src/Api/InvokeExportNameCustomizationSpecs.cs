@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Exports a named customization specification as text through a POST operation.
     /// </summary>
     [OutputType(new Type[] { typeof(string) })]
-    public class InvokeExportNameCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterGuestCustomizationSpecsApi>
+    public class InvokeExportNameCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter()]
@@ -27,9 +27,9 @@ namespace EvteTo.Sdk.vSphere.Api
         // The request body is mandatory; the JSON wrapper transformation lets it be passed as JSON
         // as well as a model object.
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof(Model.VcenterGuestCustomizationSpecsExportRequest), typeof(Model.VcenterGuestCustomizationSpecsExportRequestJsonWrapper))]
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsExportRequest), typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsExportRequestJsonWrapper))]
         [Alias("GuestCustomizationSpecsExportRequestBody")]
-        public Model.VcenterGuestCustomizationSpecsExportRequest VcenterGuestCustomizationSpecsExportRequest { get; set; }
+        public EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsExportRequest VcenterGuestCustomizationSpecsExportRequest { get; set; }
 
         protected override string OpenAPIOperationId => "VcenterGuestCustomizationSpecsExport";
 
@@ -39,12 +39,12 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override string DefaultConnectionsVarName => "global:DefaultVIServers";
 
-        protected override Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Api.VcenterGuestCustomizationSpecsApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi api)
         {
             // Exactly one string is emitted per Name: the exported specification in the format the
             // request asks for.

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Cmdlets;
-    using EvteTo.Sdk.vSphere.Cmdlets.Types.V1;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
 
@@ -62,7 +60,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// <param name="configuration">Configuration to use.</param>
         /// <returns>Proxy instance.</returns>
         protected override EvteTo.Bindings.vSphere.Api.ContentLibraryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new EvteTo.Bindings.vSphere.Api.ContentLibraryApi(client, client, configuration);
+            => new EvteTo.Bindings.vSphere.Api.ContentLibraryApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes method ContentLibraryFind on the

@@ -1,10 +1,6 @@
 using System;
 using System.Management.Automation;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Util;
-using EvteTo.VimAutomation.AutomationSDK.Common.Extension;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Ps;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// its Boolean result.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "GetAccessConsolecli",
+        VerbsLifecycle.Invoke, "GetAccessConsolecli",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High
     ), OutputType(typeof(System.Boolean))]
@@ -49,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The single client object is cast to both the synchronous and the asynchronous client
             // interfaces the proxy needs.
-            var apiProxy = new EvteTo.Bindings.vSphere.Api.ApplianceAccessConsolecliApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration);
+            var apiProxy = new EvteTo.Bindings.vSphere.Api.ApplianceAccessConsolecliApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
             return apiProxy;
         }
 

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ApplianceAccessSshApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The client object is passed for both client arguments, so both calls go through one
             // connection and its configuration.
-            return new ApplianceAccessSshApi(client, client, configuration);
+            return new ApplianceAccessSshApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterAuthorizationPrivilegeChecksLatestApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client is passed for both of the first two constructor arguments.
-            return new VcenterAuthorizationPrivilegeChecksLatestApi(client, client, configuration);
+            return new VcenterAuthorizationPrivilegeChecksLatestApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterAuthorizationPrivilegeChecksLatestApi api)

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             return new VcenterCertificateManagementVcenterTlsApi(
-                client, client, configuration);
+                client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterCertificateManagementVcenterTlsApi api)

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             new VcenterCertificateManagementVcenterTrustedRootChainsApi(
                 client,
                 client,
-                configuration);
+                configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterCertificateManagementVcenterTrustedRootChainsApi api) {
             // Yields the info object as returned; a null result is passed on unchanged.

@@ -1,6 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VapiMetadataCliNamespaceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataCliNamespaceApi(client, client, configuration);
+            return new VapiMetadataCliNamespaceApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VapiMetadataCliNamespaceApi api)

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterVchaClusterActiveApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterActiveApi(client, client, configuration);
+            return new VcenterVchaClusterActiveApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,11 +4,9 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Runtime.InteropServices;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Util10.Logging;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
 
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
     using System.Management.Automation;
 
     /// <summary>
@@ -25,7 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// Server names given as strings are turned into VIServer objects before binding; an empty
         /// array or null element is rejected.
         /// </summary>
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(targetType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(connectionType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; } = null;
@@ -75,7 +73,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override EsxSettingsClustersConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EsxSettingsClustersConfigurationApi(client, client, configuration);
+            return new EsxSettingsClustersConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <returns>An instance of <c>EsxSettingsClustersDepotOverridesApi</c>.</returns>
         protected override EsxSettingsClustersDepotOverridesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsClustersDepotOverridesApi(client, client, configuration);
+            return new EsxSettingsClustersDepotOverridesApi(client, client, configuration, null);
         }
 
         /// <summary>

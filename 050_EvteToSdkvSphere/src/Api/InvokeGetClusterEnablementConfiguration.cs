@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <returns>An instance of <c>EsxSettingsClustersEnablementConfigurationApi</c>.</returns>
         protected override EsxSettingsClustersEnablementConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsClustersEnablementConfigurationApi(client, client, configuration);
+            return new EsxSettingsClustersEnablementConfigurationApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Attributes;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using NSApi = EvteTo.Bindings.vSphere.Api;
 using NSModel = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Messages;
 
 namespace EvteTo.Sdk.vSphere.Api
 {

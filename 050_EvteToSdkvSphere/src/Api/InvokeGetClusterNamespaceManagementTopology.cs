@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -81,7 +80,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client is passed twice because the proxy takes it both as synchronous and
             // asynchronous client; both roles share one connection and configuration.
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersTopologyApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersTopologyApi(client, client, configuration, null);
         }
 
         /// <summary>

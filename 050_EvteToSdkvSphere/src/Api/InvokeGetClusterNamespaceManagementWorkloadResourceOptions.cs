@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
 		protected override VcenterNamespaceManagementNamespaceResourceOptionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementNamespaceResourceOptionsApi(client, client, configuration);
+			return new VcenterNamespaceManagementNamespaceResourceOptionsApi(client, client, configuration, null);
 		}
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration, null);
 
         // Yields a single result for the one bound Cluster value. The client object fills both
         // client arguments of the proxy constructor.

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             return new VcenterNamespacesNamespaceTemplatesApi(client,
                 client,
-                configuration);
+                configuration, null);
         }
        
         protected override IEnumerable CallApiProxy(VcenterNamespacesNamespaceTemplatesApi api)

@@ -7,7 +7,6 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utility.InvokeMethod;
 
 namespace EvteTo.Sdk.vSphere.Api
 {

@@ -5,9 +5,7 @@ using System.Management.Automation;
 
 using Task = System.Threading.Tasks.Task;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using services = EvteTo.Bindings.vSphere;
@@ -59,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// The same client object is passed as both the first and the second argument of the proxy
         /// constructor.
         /// </summary>
-        protected override services.Api.VapiMetadataAuthenticationComponentApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationComponentApi(client, client, configuration);
+        protected override services.Api.VapiMetadataAuthenticationComponentApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationComponentApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(services.Api.VapiMetadataAuthenticationComponentApi api)
         {

@@ -1,6 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -59,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VapiMetadataMetamodelComponentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataMetamodelComponentApi(client, client, configuration);
+            return new VapiMetadataMetamodelComponentApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VapiMetadataMetamodelComponentApi api)

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override ContentConfigurationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new ContentConfigurationApi(client, client, configuration);
+            return new ContentConfigurationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ContentConfigurationApi api)

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     [Cmdlet(VerbsLifecycle.Invoke, "GetDepotOffline", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApiModel.EsxSettingsDepotsOfflineInfo))]
-    public class InvokeGetDepotOffline : EvteTo.Sdk.OpenApi.vCenter.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
+    public class InvokeGetDepotOffline : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<Bindings.EsxSettingsDepotsOfflineApi>
     {
         /// <summary>
         /// Target server

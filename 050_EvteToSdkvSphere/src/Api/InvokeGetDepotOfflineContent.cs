@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api {
       /// The same client object fills both client parameters of the proxy.
       /// </summary>
       protected override EsxSettingsDepotsOfflineContentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-         return new EsxSettingsDepotsOfflineContentApi(client, client, configuration);
+         return new EsxSettingsDepotsOfflineContentApi(client, client, configuration, null);
       }
 
       /// <summary>

@@ -7,7 +7,6 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Common;
 using EvteTo.VimAutomation.ViCore.Interop;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
@@ -15,7 +14,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 namespace EvteTo.Sdk.vSphere.Api
 {
     //This file is for OperationId: EsxSettingsDepotsSyncScheduleGet.
-    [Cmdlet(VerbsCommon.Invoke, "GetDepotsSyncSchedule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDepotsSyncSchedule", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(EsxSettingsDepotsSyncScheduleSpec))]
     public class InvokeGetDepotsSyncSchedule : BaseOpenApiVSphereInvokeCmdlet<EsxSettingsDepotsSyncScheduleApi>
     {

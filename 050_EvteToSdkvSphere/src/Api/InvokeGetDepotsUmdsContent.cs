@@ -1,7 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
-using EvteTo.Sdk.vSphere.Completers;
-using static EvteTo.Sdk.vSphere.Completers.ServerNameCompleter;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 using EvteTo.Bindings.vSphere.Api;
@@ -38,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsDepotsUmdsContentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsDepotsUmdsContentApi(client, client, configuration);
+            return new EsxSettingsDepotsUmdsContentApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsDepotsUmdsContentApi api)

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// ApplianceHealthDatabaseInfo objects, not strings as in the sibling health commands, so
     /// pipelines can read typed properties.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHealthDatabase", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHealthDatabase", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApplianceHealthDatabaseInfo))]
     public class InvokeGetHealthDatabase : BaseOpenApiVSphereInvokeCmdlet<ApplianceHealthDatabaseApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Registers the command as Invoke-GetHealthDatabaseStorage. Output is declared as string, so
     /// callers receive the reported status value as text rather than a typed object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHealthDatabaseStorage", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHealthDatabaseStorage", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeGetHealthDatabaseStorage : BaseOpenApiVSphereInvokeCmdlet<ApplianceHealthDatabasestorageApi>
     {

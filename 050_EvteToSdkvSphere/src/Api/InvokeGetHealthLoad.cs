@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Registers the command as Invoke-GetHealthLoad. Output is declared as string, so the load
     /// status reaches the pipeline as text rather than a typed object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHealthLoad", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHealthLoad", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeGetHealthLoad : BaseOpenApiVSphereInvokeCmdlet<ApplianceHealthLoadApi>
     {

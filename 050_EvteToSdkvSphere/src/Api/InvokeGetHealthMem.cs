@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Registers the command as Invoke-GetHealthMem. Output is declared as string, so the memory
     /// status reaches callers as text rather than a typed object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHealthMem", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHealthMem", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeGetHealthMem : BaseOpenApiVSphereInvokeCmdlet<ApplianceHealthMemApi>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Registers the command as Invoke-GetHealthSoftwarePackages. Output is declared as string, so
     /// the package status is delivered as text rather than a typed object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHealthSoftwarePackages", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHealthSoftwarePackages", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeGetHealthSoftwarePackages : BaseOpenApiVSphereInvokeCmdlet<ApplianceHealthSoftwarepackagesApi>
     {

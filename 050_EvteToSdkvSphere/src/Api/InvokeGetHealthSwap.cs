@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Registers the command as Invoke-GetHealthSwap. Output is declared as string, so the swap
     /// status reaches callers as text rather than a typed object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetHealthSwap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHealthSwap", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeGetHealthSwap : BaseOpenApiVSphereInvokeCmdlet<ApplianceHealthSwapApi>
     {

@@ -14,12 +14,8 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.JSON;
 using EvteTo.Bindings.vSphere.Model;
-using Optional;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Sdk.vSphere.Cmdlets;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
@@ -68,7 +64,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client is passed twice, serving as both the synchronous and asynchronous
             // client.
-            return new EsxSettingsHostsSoftwareCommitsApi(client, client, configuration);
+            return new EsxSettingsHostsSoftwareCommitsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsHostsSoftwareCommitsApi api)

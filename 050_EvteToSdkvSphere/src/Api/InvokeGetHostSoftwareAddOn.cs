@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     protected override EsxSettingsHostsSoftwareAddOnApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-      return new EsxSettingsHostsSoftwareAddOnApi(client, client, configuration);
+      return new EsxSettingsHostsSoftwareAddOnApi(client, client, configuration, null);
     }
 
     /// <summary>

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     protected override EsxSettingsHostsSoftwareBaseImageApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
-      return new EsxSettingsHostsSoftwareBaseImageApi(client, client, configuration);
+      return new EsxSettingsHostsSoftwareBaseImageApi(client, client, configuration, null);
     }
 
     /// <summary>

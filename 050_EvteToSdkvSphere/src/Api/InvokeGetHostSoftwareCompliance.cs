@@ -14,12 +14,8 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.JSON;
 using EvteTo.Bindings.vSphere.Model;
-using Optional;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Sdk.vSphere.Cmdlets;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
@@ -59,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override EsxSettingsHostsSoftwareComplianceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client fills both the synchronous and asynchronous client arguments.
-            return new EsxSettingsHostsSoftwareComplianceApi(client, client, configuration);
+            return new EsxSettingsHostsSoftwareComplianceApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsHostsSoftwareComplianceApi api)

@@ -13,8 +13,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// operation.<param name="Host">Unique identifier of the host.</param><param name="Tpm">Unique identifier of the TPM on the host.</param>
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] {typeof(VcenterTrustedInfrastructureHostsHardwareTpmInfo)})]
-    [System.Management.Automation.CmdletAttribute(EvteTo.Sdk.vSphere.Api.ConstantsProxy.VERB.Get, EvteTo.Sdk.vSphere.Api.ConstantsProxy.NOUN.HostTpmHardware)]
-    public class InvokeGetHostTpmHardware : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmApi>
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "GetHostTpmHardware")]
+    public class InvokeGetHostTpmHardware : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmApi>
     {
         // Server is optional; when it is omitted the base cmdlet falls back to the connections
         // held in the variable named by DefaultConnectionsVarName. ValidateNotNullOrEmpty rejects

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi(client, client, configuration, null);
       }
 
       protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi api)

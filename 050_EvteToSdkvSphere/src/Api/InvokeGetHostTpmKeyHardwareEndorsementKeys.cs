@@ -13,8 +13,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// operation.<param name="Host">Unique identifier of the host.</param><param name="Tpm">Unique identifier of an attestation of the host.</param><param name="Key">Unique identifier of the endorsement key of the TPM on the host.</param>
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] {typeof(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo)})]
-    [System.Management.Automation.CmdletAttribute(EvteTo.Sdk.vSphere.Api.ConstantsProxy.VERB.Get, EvteTo.Sdk.vSphere.Api.ConstantsProxy.NOUN.HostTpmKeyHardwareEndorsementKeys)]
-    public class InvokeGetHostTpmKeyHardwareEndorsementKeys : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi>
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "GetHostTpmKeyHardwareEndorsementKeys")]
+    public class InvokeGetHostTpmKeyHardwareEndorsementKeys : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi>
     {
         // Optional target servers; when omitted the connections in the variable named by
         // DefaultConnectionsVarName are used. An explicit null or empty array fails validation.

@@ -7,7 +7,6 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Types.V1.Interop.Cis;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.Sdk.vSphere.Api {  
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => 
-            new VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi api) {
             // The result is yielded as is; a null result goes to the pipeline unchanged.

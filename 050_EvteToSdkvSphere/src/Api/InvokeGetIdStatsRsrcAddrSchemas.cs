@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using EvteTo.VimAutomation.ViCore.Util10.CustomActions;
-    using EvteTo.VimAutomation.ViCore.OpenApi.Util;
-    using EvteTo.VimAutomation.ViCore.Cis.Util;
 
     /// <summary>
     ///     Get information about packaged valid resource address schemas for
@@ -44,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The one client object serves as both the synchronous and asynchronous client, so its
             // type must implement both interfaces or these casts throw.
-            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressSchemasApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressSchemasApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VstatsResourceAddressSchemasApi api)

@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using EvteTo.VimAutomation.ViCore.Util10.CustomActions;
-    using EvteTo.VimAutomation.ViCore.OpenApi.Util;
-    using EvteTo.VimAutomation.ViCore.Cis.Util;
 
     /// <summary>
     ///     Retrieve information about the given resource address or an error
@@ -39,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The client must implement both ISynchronousClient and IAsynchronousClient, or these
             // casts fail at runtime.
-            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi api)

@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override bool SuppressShouldProcess { get; } = "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
 
-        protected override ApplianceNetworkingInterfacesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceNetworkingInterfacesApi(client, client, configuration);
+        protected override ApplianceNetworkingInterfacesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceNetworkingInterfacesApi(client, client, configuration, null);
 
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 

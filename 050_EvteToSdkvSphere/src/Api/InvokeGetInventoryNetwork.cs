@@ -2,14 +2,11 @@ using Microsoft.PowerShell.Commands;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Data.Definitions;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-using EvteTo.Binding.OpenApi.Runtime;
 
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -53,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterInventoryNetworkApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterInventoryNetworkApi(client, client, configuration);
+            return new VcenterInventoryNetworkApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterInventoryNetworkApi api)

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// </summary>
    [Cmdlet(VerbsLifecycle.Invoke, "GetLibraryIdContentLocalLibrary", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ContentLibraryModel))]
-   public class InvokeGetLibraryIdContentLocalLibrary : EvteTo.Sdk.OpenApi.Cmdlets.Client.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi>
+   public class InvokeGetLibraryIdContentLocalLibrary : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi>
    {
       /// <summary>
       /// vAPI server object to be used for the operation.
@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi(client, client, configuration, null);
       }
       protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ContentLocalLibraryApi api)
       {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <remarks>
     /// Queries the data of a monitored item or set of monitored items.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "GetMonitoringQuery",
+    [Cmdlet(VerbsLifecycle.Invoke, "GetMonitoringQuery",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(List<ApplianceMonitoringMonitoredItemData>))]
@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.vSphere.Api
             IReadableConfiguration configuration)
         {
             // Both client arguments of the proxy constructor get the same client.
-            ApplianceMonitoringApi proxy = new ApplianceMonitoringApi(client, client, configuration);
+            ApplianceMonitoringApi proxy = new ApplianceMonitoringApi(client, client, configuration, null);
             return proxy;
         }
 

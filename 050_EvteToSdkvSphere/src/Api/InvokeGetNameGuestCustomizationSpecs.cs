@@ -13,8 +13,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Reads one customization specification by name.
     /// </summary>
-    [OutputType(new Type[] { typeof(Model.VcenterGuestCustomizationSpecsInfo) })]
-    public class InvokeGetNameGuestCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterGuestCustomizationSpecsApi>
+    [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsInfo) })]
+    public class InvokeGetNameGuestCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter()]
@@ -32,12 +32,12 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override string DefaultConnectionsVarName => "global:DefaultVIServers";
 
-        protected override Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Api.VcenterGuestCustomizationSpecsApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi api)
         {
             // A single info object is emitted for each Name received from the pipeline.
             yield return api.VcenterGuestCustomizationSpecsGet(Name);

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Sdk;
 
     /// <summary>
     /// This Cmdlet returns information about a registered Supervisor namespace.

@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -56,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <returns>the generated proxy</returns>
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi(client, client, configuration, null);
         }
 
         /// <summary>

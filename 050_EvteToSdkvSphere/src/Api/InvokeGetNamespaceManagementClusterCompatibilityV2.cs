@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase);
         protected override String DefaultConnectionsVarName => "global:DefaultVIServers";
-        protected override VcenterNamespaceManagementClusterCompatibilityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterCompatibilityApi(client, client, configuration);
+        protected override VcenterNamespaceManagementClusterCompatibilityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterCompatibilityApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementClusterCompatibilityApi api) {
             // The result is a single info object and is yielded as-is, with no null replacement or
             // enumeration, unlike the V1 list.

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase);
         protected override String DefaultConnectionsVarName => "global:DefaultVIServers";
-        protected override VcenterNamespaceManagementClusterSizeInfoApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterSizeInfoApi(client, client, configuration);
+        protected override VcenterNamespaceManagementClusterSizeInfoApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterSizeInfoApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementClusterSizeInfoApi api) {
             // The dictionary keyed by string is emitted as one object rather than one entry at a
             // time. A null result would be passed straight through.

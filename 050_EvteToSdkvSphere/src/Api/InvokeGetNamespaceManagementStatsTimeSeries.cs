@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // here.
         protected override VcenterNamespaceManagementStatsTimeSeriesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementStatsTimeSeriesApi(client, client, configuration);
+            return new VcenterNamespaceManagementStatsTimeSeriesApi(client, client, configuration, null);
         }
 
          // Unlike the list commands, this one unrolls the returned list so that each time series

@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override bool SuppressShouldProcess { get; } = "get".Equals("GET", System.StringComparison.OrdinalIgnoreCase);
 
-        protected override ApplianceNetworkingFirewallInboundApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceNetworkingFirewallInboundApi(client, client, configuration);
+        protected override ApplianceNetworkingFirewallInboundApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceNetworkingFirewallInboundApi(client, client, configuration, null);
 
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 

@@ -5,9 +5,7 @@ using System.Management.Automation;
 
 using Task = System.Threading.Tasks.Task;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using services = EvteTo.Bindings.vSphere;
@@ -56,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <summary>
         /// The same client object fills both the first and the second constructor argument.
         /// </summary>
-        protected override services.Api.VapiMetadataAuthenticationPackageApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationPackageApi(client, client, configuration);
+        protected override services.Api.VapiMetadataAuthenticationPackageApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationPackageApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(services.Api.VapiMetadataAuthenticationPackageApi api)
         {

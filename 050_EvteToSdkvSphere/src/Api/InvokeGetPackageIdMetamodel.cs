@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VapiMetadataMetamodelPackageApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataMetamodelPackageApi(client, client, configuration);
+            return new VapiMetadataMetamodelPackageApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VapiMetadataMetamodelPackageApi api)

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override ApplianceTlsProfilesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new ApplianceTlsProfilesApi(client, client, configuration);
+            return new ApplianceTlsProfilesApi(client, client, configuration, null);
 	    }
         /// <summary>
         /// Internal method that actually calls the operation on the API proxy instance.

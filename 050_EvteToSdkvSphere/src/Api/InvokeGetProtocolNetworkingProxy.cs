@@ -3,13 +3,11 @@ using System.Management.Automation;
 
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Base;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Cmdlets.Utilities;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.vSphere.Api
@@ -40,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override ApplianceNetworkingProxyApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new ApplianceNetworkingProxyApi(client, client, configuration);
+            return new ApplianceNetworkingProxyApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApplianceNetworkingProxyApi api)

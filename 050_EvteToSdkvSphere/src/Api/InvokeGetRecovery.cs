@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
     [System.Management.Automation.CmdletAttribute("Invoke", "GetRecovery", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(typeof(global::EvteTo.Bindings.vSphere.Model.ApplianceRecoveryInfo))]
-    public class InvokeGetRecovery : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceRecoveryApi>
+    public class InvokeGetRecovery : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceRecoveryApi>
     {
         /// <summary>
         /// The names given here are resolved to connected server objects. An empty array or a null
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override global::EvteTo.Bindings.vSphere.Api.ApplianceRecoveryApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new global::EvteTo.Bindings.vSphere.Api.ApplianceRecoveryApi(client, client, configuration);
+            return new global::EvteTo.Bindings.vSphere.Api.ApplianceRecoveryApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceRecoveryApi api)

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
             Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             return new ApplianceRecoveryRestoreJobApi(
-                client, client, configuration);
+                client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.vSphere.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -42,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
       return new EsxHclReportsApi(
         (ISynchronousClient)client, 
         (IAsynchronousClient)client, 
-        configuration);
+        configuration, null);
     }
 
     protected override IEnumerable CallApiProxy(EsxHclReportsApi api)

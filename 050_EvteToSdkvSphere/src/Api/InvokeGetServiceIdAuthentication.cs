@@ -5,9 +5,7 @@ using System.Management.Automation;
 
 using Task = System.Threading.Tasks.Task;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using services = EvteTo.Bindings.vSphere;
@@ -56,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <summary>
         /// The first two constructor parameters both receive the same client.
         /// </summary>
-        protected override services.Api.VapiMetadataAuthenticationServiceApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationServiceApi(client, client, configuration);
+        protected override services.Api.VapiMetadataAuthenticationServiceApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationServiceApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(services.Api.VapiMetadataAuthenticationServiceApi api)
         {

@@ -2,18 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.Binding.Structures;
-using EvteTo.Binding.Services;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using VMDataType = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
-    /// <include file="doc/Api/ApplianceShutdownApi.xml" path = "Api.ApplianceShutdownApi/Operations[@name=ApplianceShutdownGet]/*" />
-    [Cmdlet(VerbsData.Invoke, "GetShutdown", SupportsShouldProcess = true,
+    /// <include file="doc/Api/ApplianceShutdownApi.xml" path = "EvteTo.Bindings.vSphere.Api.ApplianceShutdownApi/Operations[@name=ApplianceShutdownGet]/*" />
+    [Cmdlet(VerbsLifecycle.Invoke, "GetShutdown", SupportsShouldProcess = true,
      ConfirmImpact = ConfirmImpact.High)]
      [OutputType(typeof(VMDataType.ApplianceShutdownShutdownConfig))]
     public class InvokeGetShutdown : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceShutdownApi>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <remarks>
     /// Gets details of a monitored item, that is, a component in the appliance that can be monitored and have data polled periodically from it.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "GetStatIdMonitoring",
+    [Cmdlet(VerbsLifecycle.Invoke, "GetStatIdMonitoring",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ApplianceMonitoringMonitoredItem))]
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.vSphere.Api
             IReadableConfiguration configuration)
         {
             // Both client arguments of the proxy constructor get the same client.
-            ApplianceMonitoringApi proxy = new ApplianceMonitoringApi(client, client, configuration);
+            ApplianceMonitoringApi proxy = new ApplianceMonitoringApi(client, client, configuration, null);
             return proxy;
         }
 

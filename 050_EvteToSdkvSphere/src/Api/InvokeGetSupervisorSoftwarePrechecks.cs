@@ -10,9 +10,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Configuration;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Connection;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Logging;
 
     /// <summary>
     /// The `VcenterNamespaceManagementSoftwareSupervisorsPrechecks.get` lists the details of each software pre-check result
@@ -62,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient) client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client, configuration, exception_factory: null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient) client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client, configuration, exceptionFactory: null);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
     using System;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -9,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Util10;
     using Automation = System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Client.Exception;
     using EvteTo.Binding.OpenApi.Client;
 
     using EvteTo.Bindings.vSphere.Api;
@@ -65,7 +63,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The proxy is built for each connection picked from Server or from
             // global:DefaultVIServers, with one client serving as both the sync and async side.
-            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -5,10 +5,8 @@ using System.Management.Automation;
 
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.Attributes;
 
 using EvteTo.Sdk;
-using EvteTo.Sdk.OpenApi.Cmdlets.OutputFormatters;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.vSphere;
 
@@ -36,7 +34,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase); } }
         protected override ApplianceSystemSecurityGlobalFipsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new ApplianceSystemSecurityGlobalFipsApi(client, client, configuration);
+            return new ApplianceSystemSecurityGlobalFipsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApplianceSystemSecurityGlobalFipsApi api) {

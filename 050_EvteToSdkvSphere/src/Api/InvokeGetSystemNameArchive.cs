@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override ApplianceRecoveryBackupSystemNameArchiveApi CreateApiProxy(ApiClient client , IReadableConfiguration configuration)
         {
-            return new ApplianceRecoveryBackupSystemNameArchiveApi(client, client, configuration);
+            return new ApplianceRecoveryBackupSystemNameArchiveApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApplianceRecoveryBackupSystemNameArchiveApi api)

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "GET".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
-        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration);
+        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration, null);
 
         /// <summary>
         /// Yields a single tag model. A null returned by the proxy would be yielded as it is,

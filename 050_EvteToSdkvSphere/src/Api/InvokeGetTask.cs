@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override CisTasksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CisTasksApi(client, client, configuration);
+            return new CisTasksApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CisTasksApi api)

@@ -1,16 +1,13 @@
 using System.Collections.Generic;
 
-using EvteTo.Sdk.Vsphere.Commands;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using System.Management.Automation;
-    using EvteTo.Sdk.OpenApi.Api.Core.Cmdlets;
     using EvteTo.Binding.OpenApi.Client;
 
-    using System = global::System;
     using EvteTo.Bindings.vSphere.Api;
 
     /// <remarks>
@@ -67,7 +64,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// asynchronous client.
         /// </summary>
         protected override VcenterVmTemplateLibraryItemsVersionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration);
+            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,9 +4,7 @@ using Newtonsoft.Json;
 
 using VC = EvteTo.VimAutomation.ViCore.Types.V1;
 
-using VSphereRuntime=EvteTo.Binding.OpenApi.VSphere.Runtime;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Cmdlets.Util;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
@@ -44,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override ApplianceUpdateApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new ApplianceUpdateApi(client, client, configuration);
+         return new ApplianceUpdateApi(client, client, configuration, null);
       }
 
       // The single status object is yielded once per server the base class invokes this for.

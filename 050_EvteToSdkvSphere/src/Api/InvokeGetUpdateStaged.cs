@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ApplianceUpdateStagedApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both of the first two constructor arguments.
-            return new ApplianceUpdateStagedApi(client, client, configuration);
+            return new ApplianceUpdateStagedApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApplianceUpdateStagedApi api)

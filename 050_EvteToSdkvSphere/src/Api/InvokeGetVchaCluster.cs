@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterVchaClusterApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterApi(client, client, configuration);
+            return new VcenterVchaClusterApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterVchaClusterDeploymentTypeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterDeploymentTypeApi(client, client, configuration);
+            return new VcenterVchaClusterDeploymentTypeApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,9 +4,7 @@ using Newtonsoft.Json;
 
 using VC = EvteTo.VimAutomation.ViCore.Types.V1;
 
-using VSphereRuntime=EvteTo.Binding.OpenApi.VSphere.Runtime;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Cmdlets.Util;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
@@ -56,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override ApplianceUpdatePendingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new ApplianceUpdatePendingApi(client, client, configuration);
+         return new ApplianceUpdatePendingApi(client, client, configuration, null);
       }
 
       // Version is mandatory and can come from the pipeline, so this runs once per piped version;

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using VCenter = EvteTo.Bindings.vSphere.Api;
     using VCenterModel = EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.Common;
 #pragma warning disable CS1591
     /// <summary>
     /// Cmdlet that returns the details of one CD/DVD drive on a virtual machine.
@@ -31,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// case), which bypasses ShouldProcess for this read-only call.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase); } }
-        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration);
+        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration, null);
         /// <summary>
         /// Yields the single info object as returned by the call, so a null result passes through
         /// as one null item.

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using static EvteTo.Sdk.OpenApi.Util.Helpers;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using VM = EvteTo.VimAutomation.ViCore.Types.V1;

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 typeof(EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo)
             })
     ]
-    public class InvokeGetVmStoragePolicy : EvteTo.VimAutomation.Sdk.Util10Ps.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmStoragePolicyApi>
+    public class InvokeGetVmStoragePolicy : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmStoragePolicyApi>
     {
         // Server names are turned into connection objects; an empty array or null entries are
         // rejected before the call.

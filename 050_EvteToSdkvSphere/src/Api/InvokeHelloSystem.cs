@@ -9,7 +9,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 
 using Model = EvteTo.Bindings.vSphere.Model;
 using Client = EvteTo.Binding.OpenApi.Client;
-using Common = EvteTo.Sdk.OpenApi.Common;
 using Cmdlets = EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.vSphere.Api
@@ -19,7 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// derived from its verb, an API proxy factory and a lazy call. Changing one usually means
     /// changing all of these together.
     /// </summary>
-    [OutputType(typeof(Model.VcenterSystemHelloResult))]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemHelloResult))]
     public class InvokeHelloSystem : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemApi>
 
     {
@@ -42,9 +41,9 @@ namespace EvteTo.Sdk.vSphere.Api
             Mandatory = true,
             ValueFromPipeline = true
         )]
-        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterSystemHelloSpec), typeof(Model.VcenterSystemHelloSpecJsonWrapper))]
+        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemHelloSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemHelloSpecJsonWrapper))]
         [Alias("SystemHelloSpec")]
-        public Model.VcenterSystemHelloSpec VcenterSystemHelloSpec { get; set; }
+        public EvteTo.Bindings.vSphere.Model.VcenterSystemHelloSpec VcenterSystemHelloSpec { get; set; }
         #endregion
 
         /// <summary>
@@ -102,7 +101,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Gets the deployment type of vCenter
     /// </summary>
-    [OutputType(typeof(Model.VcenterSystemConfigDeploymentTypeInfo))]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemConfigDeploymentTypeInfo))]
     public class InvokeGetSystemConfigDeploymentType : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemConfigDeploymentTypeApi>
 
     {
@@ -186,9 +185,9 @@ namespace EvteTo.Sdk.vSphere.Api
             Mandatory = true,
             ValueFromPipeline = true
         )]
-        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterSystemConfigDeploymentTypeReconfigureSpec), typeof(Model.VcenterSystemConfigDeploymentTypeReconfigureSpecJsonWrapper))]
+        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemConfigDeploymentTypeReconfigureSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemConfigDeploymentTypeReconfigureSpecJsonWrapper))]
         [Alias("SystemConfigDeploymentTypeReconfigureSpec")]
-        public Model.VcenterSystemConfigDeploymentTypeReconfigureSpec VcenterSystemConfigDeploymentTypeReconfigureSpec { get; set; }
+        public EvteTo.Bindings.vSphere.Model.VcenterSystemConfigDeploymentTypeReconfigureSpec VcenterSystemConfigDeploymentTypeReconfigureSpec { get; set; }
         #endregion
 
         /// <summary>
@@ -241,7 +240,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Gets the PSC configuration from the deployment.
     /// </summary>
-    [OutputType(typeof(Model.VcenterSystemConfigPscRegistrationInfo))]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemConfigPscRegistrationInfo))]
     public class InvokeGetSystemConfigPscRegistration : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemConfigPscRegistrationApi>
 
     {
@@ -320,9 +319,9 @@ namespace EvteTo.Sdk.vSphere.Api
             Mandatory = true,
             ValueFromPipeline = true
         )]
-        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterDeploymentRemotePscSpec), typeof(Model.VcenterDeploymentRemotePscSpecJsonWrapper))]
+        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentRemotePscSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentRemotePscSpecJsonWrapper))]
         [Alias("DeploymentRemotePscSpec")]
-        public Model.VcenterDeploymentRemotePscSpec VcenterDeploymentRemotePscSpec { get; set; }
+        public EvteTo.Bindings.vSphere.Model.VcenterDeploymentRemotePscSpec VcenterDeploymentRemotePscSpec { get; set; }
         #endregion
 
         /// <summary>
@@ -373,7 +372,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Returns the tagging associations of a vCenter object.
     /// </summary>
-    [OutputType(typeof(Model.VcenterTaggingAssociationsListResult))]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTaggingAssociationsListResult))]
     public class InvokeListAssociations : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTaggingAssociationsApi>
 
     {
@@ -394,8 +393,8 @@ namespace EvteTo.Sdk.vSphere.Api
             Mandatory = false,
             ValueFromPipeline = true
         )]
-        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterTaggingAssociationsIterationSpec), typeof(Model.VcenterTaggingAssociationsIterationSpecJsonWrapper))]
-        public Model.VcenterTaggingAssociationsIterationSpec Iterate { get; set; }
+        [Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterTaggingAssociationsIterationSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterTaggingAssociationsIterationSpecJsonWrapper))]
+        public EvteTo.Bindings.vSphere.Model.VcenterTaggingAssociationsIterationSpec Iterate { get; set; }
         #endregion
 
         /// <summary>

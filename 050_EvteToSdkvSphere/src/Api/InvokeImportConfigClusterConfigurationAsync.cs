@@ -3,11 +3,9 @@ namespace EvteTo.Sdk.vSphere.Api
     using System;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Util10.Logging;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
 
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
     using System.Management.Automation;
 
     /// <summary>
@@ -22,7 +20,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// Names are resolved to VIServer objects; an empty array or null element fails validation
         /// before any request is sent.
         /// </summary>
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(targetType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(connectionType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; } = null;
@@ -37,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// JSON string can be passed directly.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(type: typeof(EsxSettingsClustersConfigurationImportSpec), wrapperType: typeof(EsxSettingsClustersConfigurationImportSpecJsonWrapper))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(targetType: typeof(EsxSettingsClustersConfigurationImportSpec), targetJsonWrapperType: typeof(EsxSettingsClustersConfigurationImportSpecJsonWrapper))]
         [Alias("SettingsClustersConfigurationImportSpec")]
         public EsxSettingsClustersConfigurationImportSpec EsxSettingsClustersConfigurationImportSpec { get; set; }
 
@@ -56,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsClustersConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EsxSettingsClustersConfigurationApi(client, client, configuration);
+            return new EsxSettingsClustersConfigurationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsClustersConfigurationApi api) {

@@ -14,8 +14,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Converts an imported specification into a create spec, returned rather than stored by this
     /// call.
     /// </summary>
-    [OutputType(new Type[] { typeof(Model.VcenterGuestCustomizationSpecsCreateSpec) })]
-    public class InvokeImportGuestCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterGuestCustomizationSpecsApi>
+    [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsCreateSpec) })]
+    public class InvokeImportGuestCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter()]
@@ -25,9 +25,9 @@ namespace EvteTo.Sdk.vSphere.Api
         // The import request itself is the pipeline input, so several requests can be piped one
         // after another; it may be given as JSON through the wrapper transformation.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(Model.VcenterGuestCustomizationSpecsImportSpecificationRequest), typeof(Model.VcenterGuestCustomizationSpecsImportSpecificationRequestJsonWrapper))]
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsImportSpecificationRequest), typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsImportSpecificationRequestJsonWrapper))]
         [Alias("GuestCustomizationSpecsImportSpecificationRequestBody")]
-        public Model.VcenterGuestCustomizationSpecsImportSpecificationRequest VcenterGuestCustomizationSpecsImportSpecificationRequest { get; set; }
+        public EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsImportSpecificationRequest VcenterGuestCustomizationSpecsImportSpecificationRequest { get; set; }
 
         protected override string OpenAPIOperationId => "VcenterGuestCustomizationSpecsImportSpecification";
 
@@ -37,12 +37,12 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override string DefaultConnectionsVarName => "global:DefaultVIServers";
 
-        protected override Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Api.VcenterGuestCustomizationSpecsApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi api)
         {
             // The server turns the supplied specification into a create spec, which is emitted as
             // the only output object.

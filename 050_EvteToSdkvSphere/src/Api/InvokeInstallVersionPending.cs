@@ -4,9 +4,7 @@ using Newtonsoft.Json;
 
 using VC = EvteTo.VimAutomation.ViCore.Types.V1;
 
-using VSphereRuntime=EvteTo.Binding.OpenApi.VSphere.Runtime;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Cmdlets.Util;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
@@ -59,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
       // The same client is passed for both the synchronous and asynchronous client arguments.
       protected override ApplianceUpdatePendingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new ApplianceUpdatePendingApi(client, client, configuration);
+         return new ApplianceUpdatePendingApi(client, client, configuration, null);
       }
 
       // Both Version and the request body are mandatory; the install returns nothing, so nothing

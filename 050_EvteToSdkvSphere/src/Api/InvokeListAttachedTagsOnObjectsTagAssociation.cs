@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override CisTaggingTagAssociationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new CisTaggingTagAssociationApi(client, client, configuration);
+            return new CisTaggingTagAssociationApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(CisTaggingTagAssociationApi api)

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             return new VcenterAuthorizationVtContainersMappingsApi(
-                client, client, configuration);
+                client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterAuthorizationVtContainersMappingsApi api)

@@ -1,9 +1,6 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Management.Automation;
-using Alias=System.Management.Automation.AliasAttribute;
-using Cmdlet=System.Management.Automation.Cmdlet;
 using Model=EvteTo.Bindings.vSphere.Model;
-using Parameter=System.Management.Automation.ParameterAttribute;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using Api=EvteTo.Bindings.vSphere.Api;
@@ -13,8 +10,8 @@ namespace EvteTo.Sdk.vSphere.Api {
  	/// Perform a ListBackupJobDetails operation on an instance of Appliance.RecoveryBackup.Job.Details
  	/// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "ListBackupJobDetails", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
-	[OutputType(typeof(System.Collections.Generic.Dictionary<System.String, Model.ApplianceRecoveryBackupJobDetailsInfo>))]
-	public class InvokeListBackupJobDetails : BaseOpenApiVSphereInvokeCmdlet<Api.ApplianceRecoveryBackupJobDetailsApi> {
+	[OutputType(typeof(System.Collections.Generic.Dictionary<System.String, EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobDetailsInfo>))]
+	public class InvokeListBackupJobDetails : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobDetailsApi> {
 		[Parameter()]
 		[ServerByNameTransformationAttribute(typeof(VIServer))]
 		[ValidateNotNullOrEmpty]
@@ -31,14 +28,14 @@ namespace EvteTo.Sdk.vSphere.Api {
 		/// </summary>
 		protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", System.StringComparison.OrdinalIgnoreCase)); } }
 		protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
-		protected override Api.ApplianceRecoveryBackupJobDetailsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new Api.ApplianceRecoveryBackupJobDetailsApi(client, client, configuration);
+		protected override EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobDetailsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+			return new EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobDetailsApi(client, client, configuration, null);
 		}
 		/// <summary>
 		/// The whole dictionary of details keyed by job id is yielded as one object, not one entry
 		/// at a time.
 		/// </summary>
-		protected override System.Collections.IEnumerable CallApiProxy(Api.ApplianceRecoveryBackupJobDetailsApi api) {
+		protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobDetailsApi api) {
 			yield return api.ApplianceRecoveryBackupJobDetailsList(Jobs);
 		}
 	}

@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override ApplianceRecoveryBackupSystemNameApi CreateApiProxy(ApiClient client , IReadableConfiguration configuration)
         {
-            return new ApplianceRecoveryBackupSystemNameApi(client, client, configuration);
+            return new ApplianceRecoveryBackupSystemNameApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApplianceRecoveryBackupSystemNameApi api)

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             new VcenterCertificateManagementVcenterTrustedRootChainsApi(
                 client,
                 client,
-                configuration);
+                configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterCertificateManagementVcenterTrustedRootChainsApi api) {
             // A null list from the API is treated as empty, so nothing is written rather than a

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterConsumptionDomainsZoneAssociationsClusterApi(
               client,
               client,
-              configuration);
+              configuration, null);
         }
 
         // A single result object is yielded per server, with no null fallback. Passing null for

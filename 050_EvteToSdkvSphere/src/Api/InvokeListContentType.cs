@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using Error = EvteTo.Binding.Structs.Error.Error;
 namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>Gets information about each content type supported by the system.</summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "ListContentType", SupportsShouldProcess=true,
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.ContentTypeInfo>))]
     public class InvokeListContentType : 
-            EvteTo.Sdk.vSphere.Api.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentTypeApi> {
+            EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentTypeApi> {
         /// <summary>specific servers to address; omit to use global default connection</summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [Parameter]
@@ -34,7 +33,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// The same client is passed twice, along with the configuration.
         /// </summary>
         protected override EvteTo.Bindings.vSphere.Api.ContentTypeApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ContentTypeApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ContentTypeApi(client, client, configuration, null);
         }
         /// <summary>
         /// Each content type is yielded on its own, so three types give three pipeline objects.

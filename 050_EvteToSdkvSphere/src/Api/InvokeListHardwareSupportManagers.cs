@@ -1,7 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Management.Automation;
-using EvteTo.Sdk.vSphere.Completers;
-using static EvteTo.Sdk.vSphere.Completers.ServerNameCompleter;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 using EvteTo.Bindings.vSphere.Api;
@@ -39,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsHardwareSupportManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EsxSettingsHardwareSupportManagersApi(client, client, configuration);
+            return new EsxSettingsHardwareSupportManagersApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsHardwareSupportManagersApi api)

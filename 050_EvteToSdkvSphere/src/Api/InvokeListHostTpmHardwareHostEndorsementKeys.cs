@@ -16,8 +16,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// If empty, filtering on endorsement key type is not performed.</param>
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] {typeof(List<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary>)})]
-    [System.Management.Automation.CmdletAttribute(EvteTo.Sdk.vSphere.Api.ConstantsProxy.VERB.List, "HostTpmHardwareHostEndorsementKeys")]
-    public class InvokeListHostTpmHardwareHostEndorsementKeys : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi>
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "ListHostTpmHardwareHostEndorsementKeys")]
+    public class InvokeListHostTpmHardwareHostEndorsementKeys : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi>
     {
         // Optional target servers, falling back to the connections in the variable named by
         // DefaultConnectionsVarName when the parameter is omitted. An explicit empty array is

@@ -20,8 +20,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// version number is not applied.</param>
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] {typeof(List<VcenterTrustedInfrastructureHostsHardwareTpmSummary>)})]
-    [System.Management.Automation.CmdletAttribute(EvteTo.Sdk.vSphere.Api.ConstantsProxy.VERB.List, "HostTrustedInfrastructureHardwareTpm")]
-    public class InvokeListHostTrustedInfrastructureHardwareTpm : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmApi>
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "ListHostTrustedInfrastructureHardwareTpm")]
+    public class InvokeListHostTrustedInfrastructureHardwareTpm : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureHostsHardwareTpmApi>
     {
         // Server is optional; when it is omitted the base cmdlet uses the connections in the
         // variable named by DefaultConnectionsVarName. An explicit null or empty array is rejected

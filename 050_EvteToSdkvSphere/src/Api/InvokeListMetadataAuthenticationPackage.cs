@@ -5,9 +5,7 @@ using System.Management.Automation;
 
 using Task = System.Threading.Tasks.Task;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.OpenApi.Cmdlets.Common;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using services = EvteTo.Bindings.vSphere;
@@ -46,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <summary>
         /// The client is supplied for both of the first two constructor parameters.
         /// </summary>
-        protected override services.Api.VapiMetadataAuthenticationPackageApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationPackageApi(client, client, configuration);
+        protected override services.Api.VapiMetadataAuthenticationPackageApi CreateApiProxy(API.Client.ApiClient client, API.Client.IReadableConfiguration configuration) => new services.Api.VapiMetadataAuthenticationPackageApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(services.Api.VapiMetadataAuthenticationPackageApi api)
         {

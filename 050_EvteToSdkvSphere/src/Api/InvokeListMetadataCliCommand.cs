@@ -1,6 +1,5 @@
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.Client;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -91,7 +90,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VapiMetadataCliCommandApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataCliCommandApi(client, client, configuration);
+            return new VapiMetadataCliCommandApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VapiMetadataCliCommandApi api)

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client instance is passed for both of the first two constructor arguments,
             // so the proxy reuses one client throughout.
-            return new VapiMetadataMetamodelServiceApi(client, client, configuration);
+            return new VapiMetadataMetamodelServiceApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <remarks>
     /// Returns the list of available monitored items in the appliance.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Invoke, "ListMonitoring",
+    [Cmdlet(VerbsLifecycle.Invoke, "ListMonitoring",
         SupportsShouldProcess = true,
         ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(List<ApplianceMonitoringMonitoredItem>))]
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api
             IReadableConfiguration configuration)
         {
             // Both client arguments of the proxy constructor get the same client.
-            ApplianceMonitoringApi proxy = new ApplianceMonitoringApi(client, client, configuration);
+            ApplianceMonitoringApi proxy = new ApplianceMonitoringApi(client, client, configuration, null);
             return proxy;
         }
 

@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// </summary>
         protected override bool SuppressShouldProcess => string.Equals("get", "GET", StringComparison.OrdinalIgnoreCase);
         protected override String DefaultConnectionsVarName => "global:DefaultVIServers";
-        protected override VcenterNamespaceManagementClusterCompatibilityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterCompatibilityApi(client, client, configuration);
+        protected override VcenterNamespaceManagementClusterCompatibilityApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VcenterNamespaceManagementClusterCompatibilityApi(client, client, configuration, null);
         protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementClusterCompatibilityApi api) {
             // Records the filter is bound to, including piped filters, each produce a separate
             // call. A null response is turned into an empty sequence, and each summary is emitted

@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -90,7 +89,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client serves both client roles of the proxy constructor, sharing one
             // configuration.
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementDistributedSwitchCompatibilityApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementDistributedSwitchCompatibilityApi(client, client, configuration, null);
         }
 
         /// <summary>

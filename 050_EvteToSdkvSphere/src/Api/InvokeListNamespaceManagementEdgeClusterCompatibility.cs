@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.JsonConverter;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
 
@@ -95,7 +94,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <returns>the generated proxy</returns>
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
 		protected override VcenterNamespaceManagementNSXTier0GatewayApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementNSXTier0GatewayApi(client, client, configuration);
+			return new VcenterNamespaceManagementNSXTier0GatewayApi(client, client, configuration, null);
 		}
 
 		/// <summary>

@@ -1,18 +1,13 @@
 using System.Collections;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Cim.Interop;
-using EvteTo.VimAutomation.Cis.Core.Interop;
-using EvteTo.VimAutomation.Core.Interop;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimExceptions;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using NamespaceManagementApi = EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorServicesApi;

@@ -39,8 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api
             return new VcenterNamespaceManagementVirtualMachineClassesApi(
                 client,
                 client,
-                configuration
-            );
+                configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementVirtualMachineClassesApi api)

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Sdk;
 
     /// <summary>
     /// This Cmdlet provides commands for managing vSphere Supervisor namespaces.

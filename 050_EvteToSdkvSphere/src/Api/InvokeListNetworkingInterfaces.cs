@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Base;
-using EvteTo.Sdk.OpenApi.Cmdlets.Exceptions;
-using EvteTo.Sdk.OpenApi.Cmdlets.Resources;
-using EvteTo.Sdk.vSphere.GeneratedCode;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -16,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     ///<summary>
     /// List configured network interfaces  which  may  or  may not be  up
     ///</summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListNetworkingInterfaces", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListNetworkingInterfaces", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(List<ApplianceNetworkingInterfacesInterfaceInfo>))]
     public class InvokeListNetworkingInterfaces : BaseOpenApiVSphereInvokeCmdlet<ApplianceNetworkingInterfacesApi> {
         [ServerByNameTransformationAttribute(typeof(VIServer))]

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// The same client is passed for both client arguments.
         /// </summary>
         protected override VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-          => new VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi(client, client, configuration);
+          => new VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi(client, client, configuration, null);
 
         /// <summary>
         /// Runs lazily as an iterator, so the request is sent only when the base class enumerates

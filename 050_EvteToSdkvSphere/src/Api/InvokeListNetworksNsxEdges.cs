@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api
             "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterNamespaceManagementNetworksNsxEdgesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-          => new VcenterNamespaceManagementNetworksNsxEdgesApi(client, client, configuration);
+          => new VcenterNamespaceManagementNetworksNsxEdgesApi(client, client, configuration, null);
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementNetworksNsxEdgesApi api)
         {

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Output is one dictionary per call, keyed by string, and is written as a single object.
     /// </summary>
-    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.Dictionary<string, Model.VcenterStoragePoliciesComplianceVMInfo>))]
+    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesComplianceVMInfo>))]
     public class InvokeListPoliciesComplianceVm : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceVMApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceVMApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceVMApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceVMApi api)
         {

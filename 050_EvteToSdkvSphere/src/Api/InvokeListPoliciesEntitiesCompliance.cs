@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Each compliance summary is written as its own pipeline object, not as the single list the
     /// declared type suggests.
     /// </summary>
-    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.List<Model.VcenterStoragePoliciesComplianceSummary>))]
+    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesComplianceSummary>))]
     public class InvokeListPoliciesEntitiesCompliance : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -43,13 +43,13 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // Builds the compliance API proxy; the base class supplies the client and
             // configuration.
-            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceApi api)
         {
             // One call covers every requested status; the results are not filtered further on this
             // side.
-            System.Collections.Generic.List<Model.VcenterStoragePoliciesComplianceSummary> result = api.VcenterStoragePoliciesComplianceList(this.Status);
+            System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesComplianceSummary> result = api.VcenterStoragePoliciesComplianceList(this.Status);
             // A null result ends enumeration quietly, so callers cannot tell it apart from an
             // empty list.
             if (result == null)
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
             else
             {
                 // Enumerates the list so that downstream commands see individual summaries.
-                foreach (Model.VcenterStoragePoliciesComplianceSummary item in result)
+                foreach (EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesComplianceSummary item in result)
                 {
                     yield return item;
                 }

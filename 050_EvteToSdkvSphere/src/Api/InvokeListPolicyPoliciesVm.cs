@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <summary>
     /// Writes one dictionary per processed Policy value, keyed by string.
     /// </summary>
-    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.Dictionary<string, Model.VcenterStoragePoliciesVMInfo>))]
+    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesVMInfo>))]
     public class InvokeListPolicyPoliciesVm : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesVMApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // Creates the VM-listing API proxy for storage policies from the supplied client and
             // configuration.
-            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesVMApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesVMApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesVMApi api)
         {

@@ -1,9 +1,6 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Management.Automation;
-using Alias=System.Management.Automation.AliasAttribute;
-using Cmdlet=System.Management.Automation.Cmdlet;
 using Model=EvteTo.Bindings.vSphere.Model;
-using Parameter=System.Management.Automation.ParameterAttribute;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using Api=EvteTo.Bindings.vSphere.Api;
@@ -14,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
  	/// </summary>
 	[Cmdlet(VerbsLifecycle.Invoke, "ListRecoveryBackupJob", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
 	[OutputType(typeof(System.Collections.Generic.List<string>))]
-	public class InvokeListRecoveryBackupJob : BaseOpenApiVSphereInvokeCmdlet<Api.ApplianceRecoveryBackupJobApi> {
+	public class InvokeListRecoveryBackupJob : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi> {
 		[Parameter()]
 		[ServerByNameTransformationAttribute(typeof(VIServer))]
 		[ValidateNotNullOrEmpty]
@@ -30,14 +27,14 @@ namespace EvteTo.Sdk.vSphere.Api {
 		/// </summary>
 		protected override bool SuppressShouldProcess { get { return ("get".Equals("GET", System.StringComparison.OrdinalIgnoreCase)); } }
 		protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
-		protected override Api.ApplianceRecoveryBackupJobApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-			return new Api.ApplianceRecoveryBackupJobApi(client, client, configuration);
+		protected override EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
+			return new EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi(client, client, configuration, null);
 		}
 		/// <summary>
 		/// Each job id is yielded on its own rather than as one list, so the pipeline receives
 		/// separate strings.
 		/// </summary>
-		protected override System.Collections.IEnumerable CallApiProxy(Api.ApplianceRecoveryBackupJobApi api) {
+		protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceRecoveryBackupJobApi api) {
 			// A null reply is treated as an empty list, so nothing is written instead of throwing
 			// while enumerating.
 			foreach(var item in api.ApplianceRecoveryBackupJobList() ?? new System.Collections.Generic.List<string>()) yield return item; 

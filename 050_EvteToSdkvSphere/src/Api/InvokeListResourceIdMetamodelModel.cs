@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client instance is passed for both of the first two constructor arguments,
             // so the proxy reuses one client throughout.
-            return new VapiMetadataMetamodelResourceModelApi(client, client, configuration);
+            return new VapiMetadataMetamodelResourceModelApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using EvteTo.VimAutomation.ViCore.Util10.CustomActions;
-    using EvteTo.VimAutomation.ViCore.OpenApi.Util;
-    using EvteTo.VimAutomation.ViCore.Cis.Util;
 
     /// <summary>
     ///     Retrieve information about given resource addresses indexed by
@@ -50,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi api)

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// The method yields each summary separately, so the pipeline receives single summaries even
     /// though a list type is declared.
     /// </summary>
-    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.List<Model.VcenterStoragePoliciesSummary>))]
+    [System.Management.Automation.OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesSummary>))]
     public class InvokeListStoragePolicies : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -40,13 +40,13 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesApi api)
         {
             // The whole list is fetched before the first item is written, so nothing is emitted
             // until the call returns.
-            System.Collections.Generic.List<Model.VcenterStoragePoliciesSummary> result = api.VcenterStoragePoliciesList(this.Policies);
+            System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesSummary> result = api.VcenterStoragePoliciesList(this.Policies);
             // A null response writes nothing, the same output as an empty list, and raises no
             // error.
             if (result == null)
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api
             else
             {
                 // Items are written one at a time in the order the server returned them.
-                foreach (Model.VcenterStoragePoliciesSummary item in result)
+                foreach (EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesSummary item in result)
                 {
                     yield return item;
                 }

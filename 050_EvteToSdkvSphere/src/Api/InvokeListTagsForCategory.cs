@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override bool SuppressShouldProcess => "POST".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
-        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration);
+        protected override CisTaggingTagApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CisTaggingTagApi(client, client, configuration, null);
 
         /// <summary>
         /// The category identifier travels in the request body, not in the path, which is why a

@@ -1,16 +1,13 @@
 using System.Collections.Generic;
 
-using EvteTo.Sdk.Vsphere.Commands;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using System.Management.Automation;
-    using EvteTo.Sdk.OpenApi.Api.Core.Cmdlets;
     using EvteTo.Binding.OpenApi.Client;
 
-    using System = global::System;
     using EvteTo.Bindings.vSphere.Api;
 
     /// <remarks>
@@ -50,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override VcenterVmTemplateLibraryItemsVersionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration);
+            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterVmTemplateLibraryItemsVersionsApi api) {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.Utilities.V1.Json;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 

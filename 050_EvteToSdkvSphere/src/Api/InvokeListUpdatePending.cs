@@ -5,9 +5,7 @@ using Newtonsoft.Json;
 
 using VC = EvteTo.VimAutomation.ViCore.Types.V1;
 
-using VSphereRuntime=EvteTo.Binding.OpenApi.VSphere.Runtime;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Cmdlets.Util;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
@@ -63,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override ApplianceUpdatePendingApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new ApplianceUpdatePendingApi(client, client, configuration);
+         return new ApplianceUpdatePendingApi(client, client, configuration, null);
       }
 
       // Url and EnableListMajorUpgradeVersions may be null and are passed as omitted optional

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using System;
     using System.Collections;
 
-    [Cmdlet(VerbsCommon.Invoke, "ListUsedTags", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListUsedTags", SupportsShouldProcess=true, ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(List<string>))]
     public class InvokeListUsedTags : BaseOpenApiVSphereInvokeCmdlet<CisTaggingTagApi>
     {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using VCenter = EvteTo.Bindings.vSphere.Api;
     using VCenterModel = EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Bindings.Common;
 #pragma warning disable CS1591
     /// <summary>
     /// Cmdlet that lists the CD/DVD drives of a virtual machine, emitting each summary as its own
@@ -30,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// handling.
         /// </summary>
         protected override bool SuppressShouldProcess { get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase); } }
-        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration);
+        protected override VCenter.VcenterVmHardwareCdromApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) => new VCenter.VcenterVmHardwareCdromApi(client, client, configuration, null);
         protected override IEnumerable CallApiProxy(VCenter.VcenterVmHardwareCdromApi api)
         {
             var enumerableResult = api.VcenterVmHardwareCdromList(Vm);

@@ -3,15 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Data.Definitions;
 using System.Net;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-using EvteTo.Binding.OpenApi.Runtime;
 
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -93,7 +90,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client object is supplied for the first two constructor arguments. The
             // configuration is passed through unchanged.
-            return new VcenterIsoImageApi(client, client, configuration);
+            return new VcenterIsoImageApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterIsoImageApi api)
@@ -175,7 +172,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // This builds the same proxy type as the mount command, with the shared client passed
             // twice and the configuration passed as given.
-            return new VcenterIsoImageApi(client, client, configuration);
+            return new VcenterIsoImageApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterIsoImageApi api)

@@ -6,6 +6,7 @@ using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using HttpMethod = System.Net.Http.HttpMethod;
 using vAPI = EvteTo.Bindings.vSphere.Api;
 
 namespace EvteTo.Sdk.vSphere.Api

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
     using System;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -9,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Util10;
     using Automation = System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Client.Exception;
     using EvteTo.Binding.OpenApi.Client;
 
     using EvteTo.Bindings.vSphere.Api;
@@ -67,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // A single client serves both the sync and async roles, so the POST uses the same
             // session as the other supervisor service cmdlets.
-            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

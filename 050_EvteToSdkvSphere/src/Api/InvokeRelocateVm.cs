@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         }
 
         protected override VcenterVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new VcenterVMApi(client, client, configuration);
+            return new VcenterVMApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterVMApi api) {

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client is passed as both of the first two constructor arguments, and the
             // configuration goes last.
-            return new EsxSettingsClustersDepotOverridesApi(client, client, configuration);
+            return new EsxSettingsClustersDepotOverridesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -27,8 +27,8 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         [Parameter(ValueFromPipeline = true, Mandatory = false)]
         [Alias("CertificateManagementVcenterTlsRenewRequestBody")]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterCertificateManagementVcenterTlsRenewRequest), typeof(Model.VcenterCertificateManagementVcenterTlsRenewRequestJsonWrapper))]
-        public Model.VcenterCertificateManagementVcenterTlsRenewRequest VcenterCertificateManagementVcenterTlsRenewRequest { get; set; }
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsRenewRequest), typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsRenewRequestJsonWrapper))]
+        public EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsRenewRequest VcenterCertificateManagementVcenterTlsRenewRequest { get; set; }
         protected override string OpenAPIOperationId { get; } = "VcenterCertificateManagementVcenterTlsRenew";
         /// <summary>
         /// The comparison of two different literals is always false, so the confirmation prompt is

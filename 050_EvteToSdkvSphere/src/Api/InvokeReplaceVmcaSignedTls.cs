@@ -23,8 +23,8 @@ namespace EvteTo.Sdk.vSphere.Api
         public global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         [Alias("CertificateManagementVcenterTlsReplaceSpec")]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterCertificateManagementVcenterTlsReplaceSpec), typeof(Model.VcenterCertificateManagementVcenterTlsReplaceSpecJsonWrapper))]
-        public Model.VcenterCertificateManagementVcenterTlsReplaceSpec VcenterCertificateManagementVcenterTlsReplaceSpec { get; set; }
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsReplaceSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsReplaceSpecJsonWrapper))]
+        public EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsReplaceSpec VcenterCertificateManagementVcenterTlsReplaceSpec { get; set; }
         protected override string OpenAPIOperationId { get; } = "VcenterCertificateManagementVcenterTlsReplaceVmcaSigned";
         /// <summary>
         /// Both literals are fixed and differ, so this is always false and the prompt is always

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override ApplianceRecoveryBackupSchedulesApi CreateApiProxy(ApiClient client , IReadableConfiguration configuration)
         {
-            return new ApplianceRecoveryBackupSchedulesApi(client, client, configuration);
+            return new ApplianceRecoveryBackupSchedulesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(ApplianceRecoveryBackupSchedulesApi api)

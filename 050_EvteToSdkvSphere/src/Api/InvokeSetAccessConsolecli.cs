@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ApplianceAccessConsolecliApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same client object fills both client arguments, so both calls share one
             // connection and its settings for this server.
-            return new ApplianceAccessConsolecliApi(client, client, configuration);
+            return new ApplianceAccessConsolecliApi(client, client, configuration, null);
         }
 
         /// <summary>

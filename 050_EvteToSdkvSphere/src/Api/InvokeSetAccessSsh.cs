@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Cmdlets;
-    using EvteTo.Sdk.OpenApi.Commons;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
 
@@ -41,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <summary>Initializes the API proxy instance</summary>
         /// <param name="client">API client.</param>
         /// <param name="configuration">API configuration.</param>
-        protected override ApplianceAccessSshApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceAccessSshApi(client, client, configuration);
+        protected override ApplianceAccessSshApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceAccessSshApi(client, client, configuration, null);
 
         /// <summary>Calls the API proxy.</summary>
         protected override IEnumerable CallApiProxy(ApplianceAccessSshApi api)

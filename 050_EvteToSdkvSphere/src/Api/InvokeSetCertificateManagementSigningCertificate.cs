@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             return new VcenterCertificateManagementVcenterSigningCertificateApi(
-                client, client, configuration);
+                client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterCertificateManagementVcenterSigningCertificateApi api)

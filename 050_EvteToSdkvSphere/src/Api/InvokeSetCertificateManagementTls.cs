@@ -23,8 +23,8 @@ namespace EvteTo.Sdk.vSphere.Api
         public global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; }
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         [Alias("CertificateManagementVcenterTlsSpec")]
-        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(Model.VcenterCertificateManagementVcenterTlsSpec), typeof(Model.VcenterCertificateManagementVcenterTlsSpecJsonWrapper))]
-        public Model.VcenterCertificateManagementVcenterTlsSpec VcenterCertificateManagementVcenterTlsSpec { get; set; }
+        [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsSpecJsonWrapper))]
+        public EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterTlsSpec VcenterCertificateManagementVcenterTlsSpec { get; set; }
         protected override string OpenAPIOperationId { get; } = "VcenterCertificateManagementVcenterTlsSet";
         /// <summary>
         /// Comparing "get" with "PUT" is always false, so confirmation is never skipped for this

@@ -1,4 +1,3 @@
-using EvteTo.Binding.OpenApi.Binding;
 using System.Collections;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Bindings.vSphere.Api;
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     ///<summary>
     ///  <para>Set the base image of a cluster draft.</para>
     ///</summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Invoke, "SetClusterDraftSoftwareBaseImage", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [System.Management.Automation.CmdletAttribute(VerbsLifecycle.Invoke, "SetClusterDraftSoftwareBaseImage", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(new Type[] {typeof(void)})]
     public class InvokeSetClusterDraftSoftwareBaseImage : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.EsxSettingsClustersSoftwareDraftsSoftwareBaseImageApi> {
         // Optional; when given, ValidateNotNullOrEmpty rejects a null or empty array before the

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterVchaClusterModeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterVchaClusterModeApi(client, client, configuration);
+            return new VcenterVchaClusterModeApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Collections;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.vSphere.Cmdlets;
 using EvteTo.Sdk.vSphere.Api;
 using EvteTo.Bindings.vSphere.Api;
 namespace EvteTo.Sdk.vSphere.Api {
@@ -40,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 			get;
 		} = "global:DefaultVIServers";
 		protected override EvteTo.Bindings.vSphere.Api.ApplianceLoggingForwardingApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-			return new EvteTo.Bindings.vSphere.Api.ApplianceLoggingForwardingApi(client, client, configuration);
+			return new EvteTo.Bindings.vSphere.Api.ApplianceLoggingForwardingApi(client, client, configuration, null);
 		}
 
 		/// <summary>

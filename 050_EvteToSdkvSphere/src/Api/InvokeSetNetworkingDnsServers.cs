@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override bool SuppressShouldProcess { get; } = "get".Equals("PUT", System.StringComparison.OrdinalIgnoreCase);
 
-        protected override ApplianceNetworkingDnsServersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceNetworkingDnsServersApi(client, client, configuration);
+        protected override ApplianceNetworkingDnsServersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new ApplianceNetworkingDnsServersApi(client, client, configuration, null);
 
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
     protected override EsxSettingsHostsSoftwareApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
     {
       // The client fills both client arguments of the proxy.
-      return new EsxSettingsHostsSoftwareApi(client, client, configuration);
+      return new EsxSettingsHostsSoftwareApi(client, client, configuration, null);
     }
 
     /// <summary>

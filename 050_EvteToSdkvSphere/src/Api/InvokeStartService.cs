@@ -7,8 +7,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.ErrorHandling;
-using EvteTo.Sdk.OpenApi.vSphere;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
@@ -50,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration, null);
         }
 
         // This is an iterator, so the start request is sent only when the caller enumerates it.

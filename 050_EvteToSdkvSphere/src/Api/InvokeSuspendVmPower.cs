@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 typeof(void)
             })
     ]
-    public class InvokeSuspendVmPower : EvteTo.VimAutomation.Sdk.Util10Ps.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmPowerApi>
+    public class InvokeSuspendVmPower : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmPowerApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

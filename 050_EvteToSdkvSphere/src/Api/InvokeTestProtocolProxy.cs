@@ -2,7 +2,7 @@ namespace EvteTo.Sdk.vSphere.Api
 {
     [System.Management.Automation.CmdletAttribute("Invoke", "TestProtocolProxy", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(typeof(global::EvteTo.Bindings.vSphere.Model.ApplianceNetworkingProxyTestResult))]
-    public class InvokeTestProtocolProxy : EvteTo.Sdk.OpenApi.Cmdlets.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNetworkingProxyApi>
+    public class InvokeTestProtocolProxy : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<global::EvteTo.Bindings.vSphere.Api.ApplianceNetworkingProxyApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter()]
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override global::EvteTo.Bindings.vSphere.Api.ApplianceNetworkingProxyApi CreateApiProxy(global::EvteTo.Binding.OpenApi.Client.ApiClient client, global::EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNetworkingProxyApi(client, client, configuration);
+            return new global::EvteTo.Bindings.vSphere.Api.ApplianceNetworkingProxyApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.ApplianceNetworkingProxyApi api)

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
       protected override EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
       {
-         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi(client, client, configuration);
+         return new EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi(client, client, configuration, null);
       }
 
       protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi api)

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
 		protected override string DefaultConnectionsVarName { get; } = @"global:DefaultVIServers";
 		protected override VcenterNamespaceManagementNetworksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementNetworksApi(client, client, configuration);
+			return new VcenterNamespaceManagementNetworksApi(client, client, configuration, null);
 		}
 		
 		protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementNetworksApi api)

@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration, null);
 
         // Only Cluster is sent, and no update body is bound by this cmdlet. The call yields one
         // result.

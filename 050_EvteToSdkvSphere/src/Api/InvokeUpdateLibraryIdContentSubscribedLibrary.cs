@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using Error = EvteTo.Binding.Structs.Error.Error;
 namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>Update the metadata of the subscribed library associated with the provided library identifier.</summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "UpdateLibraryIdContentSubscribedLibrary", SupportsShouldProcess=true,
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeUpdateLibraryIdContentSubscribedLibrary : 
-            EvteTo.Sdk.vSphere.Api.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentSubscribedLibraryApi> {
+            EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.ContentSubscribedLibraryApi> {
         /// <summary>specific servers to address; omit to use global default connection</summary>
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [Parameter]
@@ -44,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// configuration the caller supplies.
         /// </summary>
         protected override EvteTo.Bindings.vSphere.Api.ContentSubscribedLibraryApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.ContentSubscribedLibraryApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.ContentSubscribedLibraryApi(client, client, configuration, null);
         }
         /// <summary>
         /// The update returns nothing, so no object reaches the pipeline; yield break keeps the

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterResourcePoolApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterResourcePoolApi(client, client, configuration);
+            return new VcenterResourcePoolApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterResourcePoolApi api)

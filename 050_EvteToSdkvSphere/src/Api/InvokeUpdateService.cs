@@ -7,8 +7,6 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.ErrorHandling;
-using EvteTo.Sdk.OpenApi.vSphere;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
@@ -58,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi(client, client, configuration, null);
         }
 
         // This is an iterator, so the update is sent only on enumeration, using the same spec for

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // passed in by the base class.
         protected override VcenterNamespaceManagementSupervisorServicesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorServicesApi(client, client, configuration, null);
         }
 
          // The activation call returns nothing to emit, so the iterator produces no items.

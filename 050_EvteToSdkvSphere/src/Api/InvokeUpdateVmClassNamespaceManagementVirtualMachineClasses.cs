@@ -50,8 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
             return new VcenterNamespaceManagementVirtualMachineClassesApi(
                 client,
                 client,
-                configuration
-            );
+                configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementVirtualMachineClassesApi api)

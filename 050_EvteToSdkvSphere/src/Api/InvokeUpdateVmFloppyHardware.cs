@@ -5,11 +5,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System;
     using System.Management.Automation;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Runtime.Attributes.Argument;
-    using EvteTo.VimAutomation.Sdk.Reflection.Attributes.Help.v2;
-    using EvteTo.VimAutomation.Sdk.Runtime.Attributes.Help.v3;
-    using EvteTo.VimAutomation.Sdk.Reflection.Documentation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Extensions;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;

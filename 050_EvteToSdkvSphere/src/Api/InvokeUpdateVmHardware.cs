@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         
         protected override VcenterVmHardwareApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VcenterVmHardwareApi(client, client, configuration);
+            return new VcenterVmHardwareApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterVmHardwareApi api) {

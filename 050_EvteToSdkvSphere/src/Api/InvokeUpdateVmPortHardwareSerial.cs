@@ -13,12 +13,9 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
     using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.vSphere.OpenApiUnified.Model;
     using EvteTo.Bindings.vSphere.Api;
 
     /// <summary>
@@ -66,7 +63,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// The same client object fills both client arguments of the generated API constructor.
         /// </summary>
         protected override EvteTo.Bindings.vSphere.Api.VcenterVmHardwareSerialApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new EvteTo.Bindings.vSphere.Api.VcenterVmHardwareSerialApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterVmHardwareSerialApi(client, client, configuration, null);
         }
 
         /// <summary>

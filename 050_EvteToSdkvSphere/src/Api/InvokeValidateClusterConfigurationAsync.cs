@@ -3,11 +3,9 @@ namespace EvteTo.Sdk.vSphere.Api
     using System;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Util10.Logging;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
 
-    using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
     using System.Management.Automation;
 
     /// <summary>
@@ -22,7 +20,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <summary>
         /// String names become VIServer objects; an empty array or null entries are rejected.
         /// </summary>
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(targetType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(connectionType: typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
         public EvteTo.VimAutomation.ViCore.Types.V1.VIServer[] Server { get; set; } = null;
@@ -48,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EsxSettingsClustersConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EsxSettingsClustersConfigurationApi(client, client, configuration);
+            return new EsxSettingsClustersConfigurationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EsxSettingsClustersConfigurationApi api) {

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("POST", StringComparison.OrdinalIgnoreCase);
         protected override VcenterAuthorizationPermissionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterAuthorizationPermissionsApi(client, client, configuration);
+            return new VcenterAuthorizationPermissionsApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(VcenterAuthorizationPermissionsApi api)
         {

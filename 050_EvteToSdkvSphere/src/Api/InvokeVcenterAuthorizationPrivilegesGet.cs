@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterAuthorizationPrivilegesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterAuthorizationPrivilegesApi(client, client, configuration);
+            return new VcenterAuthorizationPrivilegesApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterAuthorizationPrivilegesApi api)

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterAuthorizationPrivilegesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterAuthorizationPrivilegesApi(client, client, configuration);
+            return new VcenterAuthorizationPrivilegesApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterAuthorizationPrivilegesApi api)

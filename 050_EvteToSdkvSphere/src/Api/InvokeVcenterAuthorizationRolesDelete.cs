@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterAuthorizationRolesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterAuthorizationRolesApi(client, client, configuration);
+            return new VcenterAuthorizationRolesApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterAuthorizationRolesApi api)

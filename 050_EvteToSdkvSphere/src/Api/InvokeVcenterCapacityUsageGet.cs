@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             return new VcenterCapacityUsageApi(
-                client, client, configuration);
+                client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterCapacityUsageApi api)

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterComputePoliciesCapabilitiesApi(
               client,
               client,
-              configuration);
+              configuration, null);
         }
 
         // Each capability summary is yielded separately, so the pipeline receives items rather

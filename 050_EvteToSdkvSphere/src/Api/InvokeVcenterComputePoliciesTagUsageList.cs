@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterComputePoliciesTagUsageApi(
               client,
               client,
-              configuration);
+              configuration, null);
         }
 
         // All five filters are passed unchanged, including nulls for parameters the caller did not

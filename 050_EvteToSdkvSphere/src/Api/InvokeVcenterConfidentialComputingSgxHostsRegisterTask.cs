@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterConfidentialComputingSgxHostsApi(
               client,
               client,
-              configuration);
+              configuration, null);
         }
 
         // Exactly one value is yielded per server: the API's return, passed on as is. The spec is

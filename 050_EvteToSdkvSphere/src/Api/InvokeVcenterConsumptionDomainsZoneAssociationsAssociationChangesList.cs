@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api {
             return new VcenterConsumptionDomainsZoneAssociationsAssociationChangesApi(
               client,
               client,
-              configuration);
+              configuration, null);
         }
 
         // The whole result object is yielded once, not unpacked. This keeps the continuation token

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>
     /// Fetches a zone's overall capacity summary.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcenterConsumptionDomainsZonesCapacitySummaryGet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcenterConsumptionDomainsZonesCapacitySummaryGet", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VcenterConsumptionDomainsZonesCapacitySummaryInfo))]
     public class InvokeVcenterConsumptionDomainsZonesCapacitySummaryGet : BaseOpenApiVSphereInvokeCmdlet<VcenterConsumptionDomainsZonesCapacitySummaryApi> {
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

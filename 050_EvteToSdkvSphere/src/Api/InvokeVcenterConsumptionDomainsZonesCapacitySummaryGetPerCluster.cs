@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>
     /// Fetches a zone's capacity summary broken down by cluster.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcenterConsumptionDomainsZonesCapacitySummaryGetPerCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcenterConsumptionDomainsZonesCapacitySummaryGetPerCluster", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo))]
     public class InvokeVcenterConsumptionDomainsZonesCapacitySummaryGetPerCluster : BaseOpenApiVSphereInvokeCmdlet<VcenterConsumptionDomainsZonesCapacitySummaryApi> {
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

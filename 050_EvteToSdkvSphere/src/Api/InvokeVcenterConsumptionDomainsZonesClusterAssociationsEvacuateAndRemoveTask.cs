@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// provisioning information is also cleaned-up, for example DRS/PXE on ESXi hosts. ESXi
     /// hosts are also removed from DRS control if they were not already.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcenterConsumptionDomainsZonesClusterAssociationsEvacuateAndRemoveTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcenterConsumptionDomainsZonesClusterAssociationsEvacuateAndRemoveTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(string))]
     public class InvokeVcenterConsumptionDomainsZonesClusterAssociationsEvacuateAndRemoveTask : BaseOpenApiVSphereInvokeCmdlet<VcenterConsumptionDomainsZonesClusterAssociationsApi>
     {
@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// <summary>
         /// Function to create an API proxy instance.
         /// </summary>
-        protected override VcenterConsumptionDomainsZonesClusterAssociationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new VcenterConsumptionDomainsZonesClusterAssociationsApi(client, client, configuration);
+        protected override VcenterConsumptionDomainsZonesClusterAssociationsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new VcenterConsumptionDomainsZonesClusterAssociationsApi(client, client, configuration, null);
 
         /// <summary>
         /// Translate Cmdlet Parameters to API method parameters then Call the Api Method. For

@@ -12,7 +12,6 @@ using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
 
 
-using EvteTo = global::EvteTo;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(typeof(List<VcenterCryptoFipsModulesInfo>))]

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Client.Caching;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System;
@@ -36,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string OpenAPIOperationId => "VcenterCryptoManagerHostsKmsProvidersList";
         protected override VcenterCryptoManagerHostsKmsProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterCryptoManagerHostsKmsProvidersApi(client, client, configuration);
+            return new VcenterCryptoManagerHostsKmsProvidersApi(client, client, configuration, null);
         }
         // The string compare is always true here, so this read-only list call never asks for
         // confirmation.

@@ -4,7 +4,6 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Client.Caching;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System;
@@ -25,7 +24,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string OpenAPIOperationId => "VcenterCryptoManagerKmsProvidersCreate";
         protected override VcenterCryptoManagerKmsProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration);
+            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration, null);
         }
         // The compare is false, so this POST goes through ShouldProcess and honours WhatIf and
         // Confirm.

@@ -3,7 +3,6 @@ using System.Collections;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Client.Caching;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System;
@@ -22,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string OpenAPIOperationId => "VcenterCryptoManagerKmsProvidersDelete";
         protected override VcenterCryptoManagerKmsProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration);
+            return new VcenterCryptoManagerKmsProvidersApi(client, client, configuration, null);
         }
         // The compare is false, so the delete is subject to ShouldProcess confirmation.
         protected override bool SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);

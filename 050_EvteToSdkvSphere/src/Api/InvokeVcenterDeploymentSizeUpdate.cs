@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -50,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterDeploymentSizeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentSizeApi(client, client, configuration);
+            return new VcenterDeploymentSizeApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterDeploymentSizeApi api)

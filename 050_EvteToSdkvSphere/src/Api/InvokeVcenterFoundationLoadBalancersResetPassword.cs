@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-    using EvteTo = EvteTo.Bindings.vSphere;
 
     [OutputType(new[] { typeof(void) })]
     public class InvokeVcenterFoundationLoadBalancersResetPassword : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi>
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi api)

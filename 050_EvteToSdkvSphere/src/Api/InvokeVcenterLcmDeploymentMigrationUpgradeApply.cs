@@ -3,8 +3,6 @@ using System;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities.Transformation;
-using EvteTo.VimAutomation.ViCore.Cmdlets.UtilityPS.Transformation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;

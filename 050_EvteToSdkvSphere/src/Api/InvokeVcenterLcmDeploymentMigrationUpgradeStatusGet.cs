@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDeploymentMigrationUpgradeStatusApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both client arguments of the constructor.
-            return new VcenterLcmDeploymentMigrationUpgradeStatusApi(client, client, configuration);
+            return new VcenterLcmDeploymentMigrationUpgradeStatusApi(client, client, configuration, null);
         }
 
         /// <summary>

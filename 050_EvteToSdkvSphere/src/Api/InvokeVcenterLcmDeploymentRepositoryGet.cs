@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDeploymentRepositoryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance fills both client arguments of the constructor.
-            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration);
+            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDeploymentRepositoryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance serves as both client arguments.
-            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration);
+            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDepotServicesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // Both client arguments receive the same client instance.
-            return new VcenterLcmDepotServicesApi(client, client, configuration);
+            return new VcenterLcmDepotServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

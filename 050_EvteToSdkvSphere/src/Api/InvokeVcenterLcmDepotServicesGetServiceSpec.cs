@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDepotServicesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both client arguments.
-            return new VcenterLcmDepotServicesApi(client, client, configuration);
+            return new VcenterLcmDepotServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

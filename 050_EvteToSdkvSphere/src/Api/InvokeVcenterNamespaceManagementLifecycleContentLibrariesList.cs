@@ -2,13 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 
-using EvteTo.Bindings.Common;
 using EvteTo.Bindings.vSphere.Api;
-using EvteTo.Bindings.vSphere.Errors;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.vSphere.Errors.Filter;
-using EvtetoTypes = EvteTo.Sdk.vSphere.Types;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.Sdk.vSphere.Api
@@ -37,7 +33,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementLifecycleContentLibrariesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementLifecycleContentLibrariesApi(client, client, configuration);
+            return new VcenterNamespaceManagementLifecycleContentLibrariesApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementLifecycleContentLibrariesApi api)

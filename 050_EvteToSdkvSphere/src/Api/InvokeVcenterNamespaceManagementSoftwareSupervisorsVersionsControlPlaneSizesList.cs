@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // objects and supplies them per connection.
         protected override VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi(client, client, configuration, null);
         }
 
          // Emits a single result object per invocation. Version is mandatory and pipeline-bound,

@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // object is passed twice because it fills both of the first two constructor parameters.
         protected override VcenterNamespaceManagementSoftwareSupervisorsVersionsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsApi(client, client, configuration);
+            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsApi(client, client, configuration, null);
         }
 
          // Yields exactly one item per call: the whole list result object, not its individual

@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is passed twice because it serves as both arguments of the API
             // constructor.
-            return new VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi(client, client, configuration, null);
         }
 
         /// <inheritdoc/>

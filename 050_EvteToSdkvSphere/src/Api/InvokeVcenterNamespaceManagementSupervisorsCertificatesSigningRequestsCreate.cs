@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
             // The client is passed twice because it serves as both arguments of the API
             // constructor.
-            return new VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsApi(client, client, configuration, null);
         }
 
         /// <inheritdoc/>

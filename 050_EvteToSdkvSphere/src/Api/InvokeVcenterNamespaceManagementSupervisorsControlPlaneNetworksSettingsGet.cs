@@ -9,8 +9,8 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
-    [OutputType(typeof(Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo))]
-    public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsGet : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi>
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo))]
+    public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]
@@ -32,12 +32,12 @@ namespace EvteTo.Sdk.vSphere.Api
             get { return "get".Equals("GET", StringComparison.OrdinalIgnoreCase); }
         }
 
-        protected override Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi(client, client, configuration, null);
         }
 
-        protected override IEnumerable CallApiProxy(Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi api)
         {
             // Iterator body runs lazily: the REST call happens only when the base class enumerates
             // the result, and yields exactly one settings object.

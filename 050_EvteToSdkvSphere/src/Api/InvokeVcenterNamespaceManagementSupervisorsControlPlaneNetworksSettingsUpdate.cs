@@ -10,7 +10,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(void))]
-    public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdate : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi>
+    public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdate : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]
@@ -25,8 +25,8 @@ namespace EvteTo.Sdk.vSphere.Api
         public string Supervisor { get; set; }
 
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof(Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec), typeof(Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpecJsonWrapper))]
-        public Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec { get; set; }
+        [JsonWrapperTransformation(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec), typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpecJsonWrapper))]
+        public EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec { get; set; }
 
         protected override string OpenAPIOperationId
         {
@@ -40,16 +40,16 @@ namespace EvteTo.Sdk.vSphere.Api
             get { return "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase); }
         }
 
-        protected override Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi CreateApiProxy(Binding.OpenApi.Client.ApiClient client, Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi(client, client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi(client, client, configuration, null);
         }
 
         /// <summary>
         /// Because this is an iterator, nothing runs until the base class enumerates it. Calling
         /// the method alone never sends the update.
         /// </summary>
-        protected override IEnumerable CallApiProxy(Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi api)
+        protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi api)
         {
             // The update returns no data, so the cmdlet writes nothing to the pipeline, matching
             // OutputType(void). Failures surface only as exceptions from this call.

@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client missing either interface passes null for
             // it. A new proxy is built for each call from the client and configuration the base
             // class supplies.
-            return new VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration);
+            return new VcenterNamespaceManagementSupervisorsControlPlaneSettingsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
 
         }
 

@@ -8,6 +8,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
+using HttpMethod = System.Net.Http.HttpMethod;
 
 namespace EvteTo.Sdk.vSphere.Api
 {

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterNamespaceManagementSupervisorsApi CreateApiProxy(ApiClient client,
             IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration);
+            return new VcenterNamespaceManagementSupervisorsApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient)client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsApi api)

@@ -4,21 +4,16 @@ using System;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
-using S = EvteTo.Sdk.OpenApi.Cmdlets.Schemas;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Utils;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Sdk.vSphere;
 using Api = EvteTo.Bindings.vSphere.Api;
-using RestOperationContext = EvteTo.Bindings.vSphere.RestOperationContext;
-using Endpoint = EvteTo.Bindings.vSphere.EndpointType;
-using Modules = EvteTo.Bindings.vSphere.Runtime.Modules;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsLogsInfo))]
-    public class InvokeVcenterNamespaceManagementSupervisorsLogsAgentConfigurationGet : BaseOpenApiVSphereInvokeCmdlet<Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi>
+    public class InvokeVcenterNamespaceManagementSupervisorsLogsAgentConfigurationGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi>
     {
         /// <summary>
         /// vCenter Servers to connect to. If no servers are specified, the command will
@@ -52,13 +47,13 @@ namespace EvteTo.Sdk.vSphere.Api
         /// </summary>
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
-        protected override Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
+        protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The client is passed twice, once per client role the proxy constructor takes.
-            return new Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi(client, client, configuration, null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi(client, client, configuration, null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi api)
         {
             var response = api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationGet(Supervisor);
             // Yields one response per call, so the base class can emit it as a single output

@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         }
 
         protected override VcenterNamespaceManagementSupervisorsManagementServicesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new VcenterNamespaceManagementSupervisorsManagementServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsManagementServicesApi(client, client, configuration, null);
         }
         
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsManagementServicesApi api) {

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override BindingsVsphereApiVcenterNamespaceManagementSupervisorsNetworksApi CreateApiProxy(OpenApiClientApiClient client, OpenApiClientIReadableConfiguration configuration)
         {
-            return new BindingsVsphereApiVcenterNamespaceManagementSupervisorsNetworksApi(client, client, configuration);
+            return new BindingsVsphereApiVcenterNamespaceManagementSupervisorsNetworksApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using Newtonsoft.Json;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Binding.OpenApi.Protocol.Http.Authentication;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;

@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi api)

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object per supervisor.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo))]
-    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsGet : EvteTo.Sdk.OpenApi.Cmdlets.Runtime.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi>
+    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsGet : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter]

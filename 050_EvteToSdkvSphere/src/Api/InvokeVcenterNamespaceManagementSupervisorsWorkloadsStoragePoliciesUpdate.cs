@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.vSphere.Api
 
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Bindings.vSphere.Fault;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.vSphere.Api
 
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Bindings.vSphere.Fault;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -38,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsZonesBindingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsZonesBindingsApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsZonesBindingsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -48,8 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
             return new VcenterNamespaceManagementZonesClusterCompatibilitiesApi(
                 client,
                 client,
-                configuration
-            );
+                configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementZonesClusterCompatibilitiesApi api)

@@ -4,9 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.vSphere.Cmdlets.OpenApi.Util;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
@@ -47,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterNamespacesManagementServicesAccessGrantsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
             // The same client is passed for both of the proxy's first two constructor arguments.
-            return new VcenterNamespacesManagementServicesAccessGrantsApi(client, client, configuration);
+            return new VcenterNamespacesManagementServicesAccessGrantsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -6,15 +6,10 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation.Runspaces;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Formatter;
-    using EvteTo.Binding.OpenApi.Helpers;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Cis;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Helpers;
     
     /// <summary>
     /// <para type="synopsis">Lists the IDs of all the NSX subnets.</para>

@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi api)

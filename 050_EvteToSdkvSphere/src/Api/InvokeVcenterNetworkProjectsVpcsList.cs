@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // configuration is passed through unchanged. A new proxy is built from whatever client and
         // configuration the base class supplies.
         protected override VcenterOvfsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new VcenterOvfsApi(client, client, configuration);
+            => new VcenterOvfsApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation through the API proxy and returns its result.

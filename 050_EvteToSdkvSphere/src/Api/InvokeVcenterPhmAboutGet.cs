@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -41,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // The same client object is passed for both of the first two parameters. Keep this pattern
         // consistent with the sibling cmdlets so that they all build their proxies the same way.
         protected override VcenterPhmAboutApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new VcenterPhmAboutApi(client, client, configuration);
+            => new VcenterPhmAboutApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation through the API proxy and returns its result.

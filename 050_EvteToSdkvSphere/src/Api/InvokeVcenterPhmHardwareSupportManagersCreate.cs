@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -48,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // One ApiClient is used for both of the first two constructor arguments. Create, Get and
         // Delete share this proxy type and construct it identically.
         protected override VcenterPhmHardwareSupportManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration);
+            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation through the API proxy; the operation produces no output.

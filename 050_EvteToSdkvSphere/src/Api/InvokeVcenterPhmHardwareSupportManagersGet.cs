@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -46,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // Construction is identical to the Create and Delete cmdlets, with one client filling both
         // of the first two arguments.
         protected override VcenterPhmHardwareSupportManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration);
+            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation through the API proxy and returns its result.

@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterUtilizationConnectionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterUtilizationConnectionsApi(client, client, configuration);
+            new VcenterUtilizationConnectionsApi(client, client, configuration, null);
 
         // Both filters are optional, so either may be null when passed to the list call. The call
         // yields one result object.

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterUtilizationProxiesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterUtilizationProxiesApi(client, client, configuration);
+            new VcenterUtilizationProxiesApi(client, client, configuration, null);
 
         // Services may be null when it is not supplied. The call yields a single result object.
         protected override IEnumerable CallApiProxy(VcenterUtilizationProxiesApi api) {

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.vSphere.Api
                     IReadableConfiguration configuration) {
                 // The same ApiClient is passed twice, once as the synchronous and once as the
                 // asynchronous client, so both paths share one connection and configuration.
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatacenterApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -192,7 +192,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatastoreApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -270,7 +270,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatastoreApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -327,7 +327,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatastoreDefaultPolicyApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreDefaultPolicyApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreDefaultPolicyApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -373,7 +373,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDeploymentApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters

@@ -11,7 +11,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using EvteTo.Sdk.vSphere.Cmdlets;
 
 
 

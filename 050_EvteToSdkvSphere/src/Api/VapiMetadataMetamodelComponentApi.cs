@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client is passed twice, once for synchronous and once for asynchronous
             // calls, matching the proxy constructor's two client slots.
-            return new VapiMetadataMetamodelComponentApi(client, client, configuration);
+            return new VapiMetadataMetamodelComponentApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VapiMetadataMetamodelComponentApi api)
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VapiMetadataMetamodelComponentApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataMetamodelComponentApi(client, client, configuration);
+            return new VapiMetadataMetamodelComponentApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VapiMetadataMetamodelComponentApi api)

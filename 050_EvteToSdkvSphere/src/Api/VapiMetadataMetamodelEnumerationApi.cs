@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VapiMetadataMetamodelEnumerationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataMetamodelEnumerationApi(client, client, configuration);
+            return new VapiMetadataMetamodelEnumerationApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VapiMetadataMetamodelEnumerationApi api)
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VapiMetadataMetamodelEnumerationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataMetamodelEnumerationApi(client, client, configuration);
+            return new VapiMetadataMetamodelEnumerationApi(client, client, configuration, null);
         }
 
         /// <summary>

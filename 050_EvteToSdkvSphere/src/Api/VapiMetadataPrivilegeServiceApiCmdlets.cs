@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
         protected override VapiMetadataPrivilegeServiceApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataPrivilegeServiceApi(client, client, configuration);
+            return new VapiMetadataPrivilegeServiceApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(VapiMetadataPrivilegeServiceApi api)
         {
@@ -116,7 +116,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
         protected override VapiMetadataPrivilegeServiceOperationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataPrivilegeServiceOperationApi(client, client, configuration);
+            return new VapiMetadataPrivilegeServiceOperationApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(VapiMetadataPrivilegeServiceOperationApi api)
         {
@@ -163,7 +163,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("GET", StringComparison.OrdinalIgnoreCase);
         protected override VapiMetadataPrivilegeServiceOperationApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VapiMetadataPrivilegeServiceOperationApi(client, client, configuration);
+            return new VapiMetadataPrivilegeServiceOperationApi(client, client, configuration, null);
         }
         protected override IEnumerable CallApiProxy(VapiMetadataPrivilegeServiceOperationApi api)
         {

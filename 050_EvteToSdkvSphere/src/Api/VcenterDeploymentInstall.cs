@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // the client passed in does not implement that interface. The same client object is
             // also passed as the second argument.
             return new Operation((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The proxy is built from the same client object, cast to ISynchronousClient. If the
             // client does not implement that interface, the cast throws.
             return new Operation((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The same explicit cast applies here as in the other proxies. It fails at run time if
             // the client does not implement ISynchronousClient.
             return new Operation((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -444,7 +444,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // different API class from the install commands. The explicit cast of the client still
             // applies.
             return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallInitialConfigRemotePscThumbprintApi((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -557,7 +557,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The proxy type here is the replicated-node API class. Casting the client to
             // ISynchronousClient throws if the interface is absent.
             return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscReplicatedApi((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // The proxy type is the standalone API class, and it is built with the same explicit
             // client cast as the other commands.
             return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscStandaloneApi((ISynchronousClient)client, client,
-                                          configuration);
+                                          configuration, null);
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.vSphere.Api
 		/// </summary>
 		protected override VcenterNamespaceManagementLoadBalancersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration);
+			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration, null);
 		}
 
 		/// <summary>
@@ -137,7 +137,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
 		protected override VcenterNamespaceManagementLoadBalancersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration);
+			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration, null);
 		}
 
 		/// <summary>

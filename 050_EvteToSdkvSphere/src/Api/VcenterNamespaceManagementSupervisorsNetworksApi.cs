@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// must implement both interfaces or the casts throw.
         /// </summary>
         protected override VcenterNamespaceManagementSupervisorsNetworksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterNamespaceManagementSupervisorsNetworksApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            new VcenterNamespaceManagementSupervisorsNetworksApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
 
         /// <summary>
         /// Used to pick connected servers when Server is not given.
@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override bool SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterNamespaceManagementSupervisorsNetworksApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterNamespaceManagementSupervisorsNetworksApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            new VcenterNamespaceManagementSupervisorsNetworksApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
 
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 

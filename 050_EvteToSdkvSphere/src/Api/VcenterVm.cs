@@ -59,13 +59,13 @@ namespace EvteTo.Sdk.vSphere.Api {
       /// A new proxy is built per connection. The same client object fills both client arguments.
       /// </summary>
       protected override VcenterVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client , EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VcenterVMApi(client , client , configuration);
+         return new VcenterVMApi(client , client , configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VcenterVMApi api) {
          // The request is sent lazily when the sequence is first enumerated. The single yielded
          // value is the identifier returned by the server.
-         yield return api.VcenterVMCloneTask( VcenterVMCloneSpec: this.VcenterVMCloneSpec );
+         yield return api.VcenterVMCloneTask( vcenterVMCloneSpec: this.VcenterVMCloneSpec );
       }
    }
 
@@ -108,13 +108,13 @@ namespace EvteTo.Sdk.vSphere.Api {
       /// The same client object fills both client arguments, as in the other cmdlets here.
       /// </summary>
       protected override VcenterVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client , EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VcenterVMApi(client , client , configuration);
+         return new VcenterVMApi(client , client , configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VcenterVMApi api) {
          // A single value is yielded per pipeline input: the new machine's identifier from the
          // create request.
-         yield return api.VcenterVMCreate( VcenterVMCreateSpec: this.VcenterVMCreateSpec );
+         yield return api.VcenterVMCreate( vcenterVMCreateSpec: this.VcenterVMCreateSpec );
       }
    }
 
@@ -161,13 +161,13 @@ namespace EvteTo.Sdk.vSphere.Api {
       /// The same client object fills both client arguments, as in the other cmdlets here.
       /// </summary>
       protected override VcenterVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client , EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VcenterVMApi(client , client , configuration);
+         return new VcenterVMApi(client , client , configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VcenterVMApi api) {
          // Because this is an iterator, the delete request is sent only when the caller starts
          // enumerating. Nothing is sent if the sequence is never enumerated.
-         api.VcenterVMDelete( Vm: this.Vm );
+         api.VcenterVMDelete( vm: this.Vm );
          // Nothing is emitted, which matches the void output type. Any failure from the request
          // surfaces as an exception thrown during enumeration.
          yield break;
@@ -211,13 +211,13 @@ namespace EvteTo.Sdk.vSphere.Api {
 
       protected override VcenterVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client , EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
          // The same client object fills both client arguments, as in the other cmdlets here.
-         return new VcenterVMApi(client , client , configuration);
+         return new VcenterVMApi(client , client , configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VcenterVMApi api) {
          // A single VcenterVMInfo is yielded for the given identifier. An unknown identifier
          // surfaces as an exception from the request rather than as empty output.
-         yield return api.VcenterVMGet( Vm: this.Vm );
+         yield return api.VcenterVMGet( vm: this.Vm );
       }
    }
 
@@ -264,13 +264,13 @@ namespace EvteTo.Sdk.vSphere.Api {
       /// The same client object fills both client arguments, as in the other cmdlets here.
       /// </summary>
       protected override VcenterVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client , EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VcenterVMApi(client , client , configuration);
+         return new VcenterVMApi(client , client , configuration, null);
       }
 
       protected override System.Collections.IEnumerable CallApiProxy(VcenterVMApi api) {
          // A single value is yielded per input: the child machine's identifier from the
          // instant-clone request.
-         yield return api.VcenterVMInstantClone( VcenterVMInstantCloneSpec: this.VcenterVMInstantCloneSpec );
+         yield return api.VcenterVMInstantClone( vcenterVMInstantCloneSpec: this.VcenterVMInstantCloneSpec );
       }
    }
 
@@ -371,7 +371,7 @@ namespace EvteTo.Sdk.vSphere.Api {
       /// The same client object fills both client arguments, as in the other cmdlets here.
       /// </summary>
       protected override VcenterVMApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client , EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-         return new VcenterVMApi(client , client , configuration);
+         return new VcenterVMApi(client , client , configuration, null);
       }
 
       /// <summary>
@@ -382,7 +382,7 @@ namespace EvteTo.Sdk.vSphere.Api {
          // Every filter is passed through as given, including null. The server treats an unset or
          // empty filter as matching all virtual machines, so calling with no parameters lists
          // every management virtual machine.
-         var result = api.VcenterVMList( Vms: this.Vms , Names: this.Names , Folders: this.Folders , Datacenters: this.Datacenters , Hosts: this.Hosts , Clusters: this.Clusters , ResourcePools: this.ResourcePools , PowerStates: this.PowerStates );
+         var result = api.VcenterVMList( vms: this.Vms , names: this.Names , folders: this.Folders , datacenters: this.Datacenters , hosts: this.Hosts , clusters: this.Clusters , resourcePools: this.ResourcePools , powerStates: this.PowerStates );
          // A null response is treated as an empty list, so the pipeline gets no objects instead of
          // a single null.
          if (null == result) {

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // Both casts throw InvalidCastException if the client does not implement the
             // synchronous and asynchronous interfaces.
-            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsSupervisorServicesApi api)
@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi api)
@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesApi api)
@@ -170,7 +170,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsSupportBundlesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsSupportBundlesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupportBundlesApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsSupportBundlesApi api)
@@ -203,7 +203,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsTopologyApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsTopologyApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration);
+            return new VcenterNamespaceManagementSupervisorsTopologyApi((ISynchronousClient)client, (IAsynchronousClient)client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterNamespaceManagementSupervisorsTopologyApi api)

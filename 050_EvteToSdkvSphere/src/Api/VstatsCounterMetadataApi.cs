@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         {
             // The client is passed twice, once for synchronous calls and once for asynchronous
             // calls. A fresh proxy is built for each connection, so one proxy never spans servers.
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.
@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// <returns>The API proxy instance.</returns>
         protected override EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.
@@ -198,7 +198,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// <returns>The API proxy instance.</returns>
         protected override EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         {
             // The client serves as both the synchronous and the asynchronous client, paired with
             // the configuration of this one connection.
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.
@@ -108,7 +108,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         /// <returns>The API proxy instance.</returns>
         protected override EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Calls the OpenAPI service operation.

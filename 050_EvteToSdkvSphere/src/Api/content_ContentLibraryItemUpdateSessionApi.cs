@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same ApiClient instance is passed for both client arguments of the proxy
             // constructor.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ContentLibraryItemUpdateSessionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One ApiClient fills both client arguments, the same as in the other commands.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override ContentLibraryItemUpdateSessionApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed twice, the same as in the other commands.
-            return new ContentLibraryItemUpdateSessionApi(client, client, configuration);
+            return new ContentLibraryItemUpdateSessionApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Sdk.vSphere;
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceRecoveryRestoreJobRestoreRequest object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "RecoveryRestoreJobRestoreRequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "RecoveryRestoreJobRestoreRequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryRestoreJobRestoreRequest))]
     [System.Management.Automation.Alias("Initialize-ApplianceRecoveryRestoreJobRestoreRequest")]
     public class InitializeApplianceRecoveryRestoreJobRestoreRequest : System.Management.Automation.PSCmdlet
@@ -258,7 +258,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceRecoveryRestoreRestoreRequest object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "RecoveryRestoreRestoreRequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "RecoveryRestoreRestoreRequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryRestoreRestoreRequest))]
     [System.Management.Automation.Alias("Initialize-ApplianceRecoveryRestoreRestoreRequest")]
     public class InitializeApplianceRecoveryRestoreRestoreRequest : System.Management.Automation.PSCmdlet
@@ -451,7 +451,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceShutdownPoweroffRequest object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ShutdownPoweroffRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ShutdownPoweroffRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceShutdownPoweroffRequest))]
     [System.Management.Automation.Alias("Initialize-ApplianceShutdownPoweroffRequest")]
     public class InitializeApplianceShutdownPoweroffRequest : System.Management.Automation.PSCmdlet
@@ -524,7 +524,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceShutdownRebootRequest object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ShutdownRebootRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ShutdownRebootRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceShutdownRebootRequest))]
     [System.Management.Automation.Alias("Initialize-ApplianceShutdownRebootRequest")]
     public class InitializeApplianceShutdownRebootRequest : System.Management.Automation.PSCmdlet
@@ -594,7 +594,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceSupportBundleCreateSpec object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "SupportBundleCreateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "SupportBundleCreateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceSupportBundleCreateSpec))]
     [System.Management.Automation.Alias("Initialize-ApplianceSupportBundleCreateSpec")]
     public class InitializeApplianceSupportBundleCreateSpec : System.Management.Automation.PSCmdlet
@@ -711,7 +711,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceSupportBundleFilterSpec object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ApplianceSupportBundleFilterSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ApplianceSupportBundleFilterSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceSupportBundleFilterSpec))]
     public class InitializeApplianceSupportBundleFilterSpec : System.Management.Automation.PSCmdlet
     {
@@ -781,7 +781,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceSupportBundleIterationSpec object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ApplianceSupportBundleIterationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ApplianceSupportBundleIterationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceSupportBundleIterationSpec))]
     public class InitializeApplianceSupportBundleIterationSpec : System.Management.Automation.PSCmdlet
     {
@@ -831,7 +831,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceSystemSecurityGlobalFipsUpdateSpec object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "SystemSecurityGlobalFipsUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "SystemSecurityGlobalFipsUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceSystemSecurityGlobalFipsUpdateSpec))]
     [System.Management.Automation.Alias("Initialize-ApplianceSystemSecurityGlobalFipsUpdateSpec")]
     public class InitializeApplianceSystemSecurityGlobalFipsUpdateSpec : System.Management.Automation.PSCmdlet
@@ -882,7 +882,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceSystemTimeTimezoneSetRequest object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "SystemTimeTimezoneSetRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "SystemTimeTimezoneSetRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceSystemTimeTimezoneSetRequest))]
     [System.Management.Automation.Alias("Initialize-ApplianceSystemTimeTimezoneSetRequest")]
     public class InitializeApplianceSystemTimeTimezoneSetRequest : System.Management.Automation.PSCmdlet
@@ -932,7 +932,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceTimesyncSetRequest object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "TimesyncSetRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "TimesyncSetRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceTimesyncSetRequest))]
     [System.Management.Automation.Alias("Initialize-ApplianceTimesyncSetRequest")]
     public class InitializeApplianceTimesyncSetRequest : System.Management.Automation.PSCmdlet
@@ -979,7 +979,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Cmdlet to create a new EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersGlobalProtocolVersionInfo object.</summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ApplianceTlsManualParametersGlobalProtocolVersionInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ApplianceTlsManualParametersGlobalProtocolVersionInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceTlsManualParametersGlobalProtocolVersionInfo))]
     public class InitializeApplianceTlsManualParametersGlobalProtocolVersionInfo : System.Management.Automation.PSCmdlet
     {

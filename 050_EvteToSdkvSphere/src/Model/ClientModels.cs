@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec")]
     public class InitializeVcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec : PSCmdlet
@@ -200,7 +200,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsContentLibrarySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsContentLibrarySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContentLibrarySpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsContentLibrarySpec")]
     public class InitializeVcenterNamespaceManagementSupervisorsContentLibrarySpec : PSCmdlet
@@ -303,7 +303,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsControlPlane", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsControlPlane", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlane))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsControlPlane")]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlane : PSCmdlet
@@ -488,7 +488,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec : PSCmdlet
     {
@@ -602,7 +602,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec : PSCmdlet
     {
@@ -678,7 +678,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec : PSCmdlet
     {
@@ -799,7 +799,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec : PSCmdlet
     {
@@ -899,7 +899,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initializes the .Net object to be used for the cmdlets
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// leaves the built object's property at its own default instead of being overwritten with
     /// null, false or an empty value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OvfLibraryItemResourcePoolDeploymentSpec")]
+    [Cmdlet(VerbsData.Initialize, "OvfLibraryItemResourcePoolDeploymentSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemResourcePoolDeploymentSpec))]
     [Alias("Initialize-VcenterOvfLibraryItemResourcePoolDeploymentSpec")]
     public class InitializeVcenterOvfLibraryItemResourcePoolDeploymentSpec : PSCmdlet {
@@ -331,7 +331,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// deployment spec. Only Type is mandatory; the other three are copied only when the caller
     /// passes them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OvfLibraryItemStorageGroupMapping")]
+    [Cmdlet(VerbsData.Initialize, "OvfLibraryItemStorageGroupMapping")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemStorageGroupMapping))]
     [Alias("Initialize-VcenterOvfLibraryItemStorageGroupMapping")]
     public class InitializeVcenterOvfLibraryItemStorageGroupMapping : PSCmdlet {
@@ -433,7 +433,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the VM config spec that the deployment spec accepts through its VmConfigSpec
     /// parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OvfLibraryItemVmConfigSpec")]
+    [Cmdlet(VerbsData.Initialize, "OvfLibraryItemVmConfigSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemVmConfigSpec))]
     [Alias("Initialize-VcenterOvfLibraryItemVmConfigSpec")]
     public class InitializeVcenterOvfLibraryItemVmConfigSpec : PSCmdlet {
@@ -496,7 +496,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an OVF message from the bound parameters. Only Category is mandatory, and nested
     /// values such as Error, Message and Issues are assigned as given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfOvfMessage")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfOvfMessage")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfOvfMessage))]
     public class InitializeVcenterOvfOvfMessage : PSCmdlet {
         ///<summary>
@@ -635,7 +635,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// AdditionalParameters list. With Type omitted, the object keeps its own default Type before
     /// validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfOvfParams")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfOvfParams")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfOvfParams))]
     public class InitializeVcenterOvfOvfParams : PSCmdlet {
         ///<summary>
@@ -676,7 +676,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds one OVF property. No parameter is mandatory, so an object with nothing bound is still
     /// passed to Validate. Whether that is accepted depends only on Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfProperty")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfProperty")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfProperty))]
     public class InitializeVcenterOvfProperty : PSCmdlet {
         ///<summary>
@@ -874,7 +874,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds property params, which hold a list of OVF properties, typically produced by the
     /// property builder in this file.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfPropertyParams")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfPropertyParams")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfPropertyParams))]
     public class InitializeVcenterOvfPropertyParams : PSCmdlet {
         ///<summary>
@@ -936,7 +936,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a scale-out group. The three counts are longs whose field default is 0, so the
     /// Specified flags are what keep an omitted count from being sent as 0.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfScaleOutGroup")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfScaleOutGroup")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfScaleOutGroup))]
     public class InitializeVcenterOvfScaleOutGroup : PSCmdlet {
         ///<summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.vcenter.settings.clusters.software.reports.hardware_compatibility.storage.device_overrides.compliance_status_reclassification_spec:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpec")]
     [Alias("Initialize-EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpec))]
     public class InitializeEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpec : PSCmdlet {
@@ -108,7 +108,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.vcenter.settings.clusters.software.reports.hardware_compatibility.storage.device_overrides.compliance_status_update_spec:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec")]
     [Alias("Initialize-EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec))]
     public class InitializeEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec : PSCmdlet {
@@ -172,7 +172,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.vcenter.settings.clusters.software.reports.hardware_compatibility.storage.device_overrides.vcg_entries_key:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey")]
     [Alias("Initialize-EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey))]
     public class InitializeEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey : PSCmdlet {
@@ -314,7 +314,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.vcenter.settings.clusters.software.reports.hardware_compatibility.storage.device_overrides.vcg_entries_product_selection_spec:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec")]
     [Alias("Initialize-EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec))]
     public class InitializeEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec : PSCmdlet {
@@ -396,7 +396,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.vcenter.settings.clusters.software.reports.hardware_compatibility.storage.device_overrides.vcg_entries_update_spec:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesUpdateSpec")]
     [Alias("Initialize-EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesUpdateSpec))]
     public class InitializeEsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesUpdateSpec : PSCmdlet {
@@ -454,7 +454,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.esx.settings.clusters.software.solutions.update_solutions_spec:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec))]
     public class InitializeEsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec : PSCmdlet {
         /// <summary>
@@ -513,7 +513,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.esx.settings.clusters.software.stage_result:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareStageResult")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareStageResult")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareStageResult))]
     public class InitializeEsxSettingsClustersSoftwareStageResult : PSCmdlet {
         /// <summary>
@@ -702,7 +702,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.esx.settings.clusters.software.stage.spec:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareStageSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareStageSpec")]
     [Alias("Initialize-EsxSettingsClustersSoftwareStageSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareStageSpec))]
     public class InitializeEsxSettingsClustersSoftwareStageSpec : PSCmdlet {
@@ -782,7 +782,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <para type="description">vSphere API documentation for com.evteto.esx.settings.clusters.software.stage_status:</para>
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareStageStatus")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareStageStatus")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareStageStatus))]
     public class InitializeEsxSettingsClustersSoftwareStageStatus : PSCmdlet {
         /// <summary>

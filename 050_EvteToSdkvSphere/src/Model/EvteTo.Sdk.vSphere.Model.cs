@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// anything left out stays at the model's own default rather than at this class's field
     /// default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentUpgradeUpgradeSpec",
+    [Cmdlet(VerbsData.Initialize, "DeploymentUpgradeUpgradeSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentUpgradeUpgradeSpec))]
     [Alias("Initialize-VcenterDeploymentUpgradeUpgradeSpec")]
@@ -314,7 +314,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the spec that carries the CEIP choice. The single parameter is mandatory, so its
     /// value is always copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentUpgradeVcsaEmbeddedSpec",
+    [Cmdlet(VerbsData.Initialize, "DeploymentUpgradeVcsaEmbeddedSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentUpgradeVcsaEmbeddedSpec))]
     [Alias("Initialize-VcenterDeploymentUpgradeVcsaEmbeddedSpec")]
@@ -377,7 +377,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the list parameters for config option descriptors. With no Clusters given, the output
     /// keeps its own default for that field.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterEnvironmentBrowserConfigOptionDescriptorsListParams",
+    [Cmdlet(VerbsData.Initialize, "VcenterEnvironmentBrowserConfigOptionDescriptorsListParams",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterEnvironmentBrowserConfigOptionDescriptorsListParams))]
     public class InitializeVcenterEnvironmentBrowserConfigOptionDescriptorsListParams : PSCmdlet
@@ -431,7 +431,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the parameters for getting config options. ConfigOption is optional and is copied
     /// only when it is bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterEnvironmentBrowserConfigOptionsGetParams",
+    [Cmdlet(VerbsData.Initialize, "VcenterEnvironmentBrowserConfigOptionsGetParams",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterEnvironmentBrowserConfigOptionsGetParams))]
     public class InitializeVcenterEnvironmentBrowserConfigOptionsGetParams : PSCmdlet
@@ -483,7 +483,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the parameters for getting config targets, with an optional filter and optional
     /// clusters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterEnvironmentBrowserConfigTargetsGetParams",
+    [Cmdlet(VerbsData.Initialize, "VcenterEnvironmentBrowserConfigTargetsGetParams",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterEnvironmentBrowserConfigTargetsGetParams))]
     public class InitializeVcenterEnvironmentBrowserConfigTargetsGetParams : PSCmdlet
@@ -562,7 +562,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one EVC mode from a key and its feature masks. Both are mandatory, so both are always
     /// copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterEvcModeEvcMode",
+    [Cmdlet(VerbsData.Initialize, "VcenterEvcModeEvcMode",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterEvcModeEvcMode))]
     public class InitializeVcenterEvcModeEvcMode : PSCmdlet
@@ -648,7 +648,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a single feature mask. Value, Key and Name are all mandatory, so all three are always
     /// set on the output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterEvcModeFeatureMask",
+    [Cmdlet(VerbsData.Initialize, "VcenterEvcModeFeatureMask",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterEvcModeFeatureMask))]
     public class InitializeVcenterEvcModeFeatureMask : PSCmdlet
@@ -757,7 +757,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the create spec from a mandatory list of sources, which can be built with the source
     /// command below.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterEvcModesCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterEvcModesCreateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterEvcModesCreateSpec))]
     public class InitializeVcenterEvcModesCreateSpec : PSCmdlet
@@ -809,7 +809,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one source. It can take a service locator, hosts, clusters, or any mix of them, since
     /// none is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterEvcModesSource",
+    [Cmdlet(VerbsData.Initialize, "VcenterEvcModesSource",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterEvcModesSource))]
     public class InitializeVcenterEvcModesSource : PSCmdlet
@@ -921,7 +921,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a folder filter. When Type is left out, the output keeps its default, which per the
     /// summary means folders of any type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterFolderFilterSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterFolderFilterSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterFolderFilterSpec))]
     public class InitializeVcenterFolderFilterSpec : PSCmdlet
@@ -978,7 +978,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the load-balancer controller spec from an optional certificate chain and an optional
     /// JWT.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterFoundationLoadBalancersControllerSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterFoundationLoadBalancersControllerSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersControllerSpec))]
     public class InitializeVcenterFoundationLoadBalancersControllerSpec : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceLocalAccountsUpdateConfig"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LocalAccountsUpdateConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LocalAccountsUpdateConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceLocalAccountsUpdateConfig))]
     [Alias("Initialize-ApplianceLocalAccountsUpdateConfig")]
     public class InitializeApplianceLocalAccountsUpdateConfig : PSCmdlet

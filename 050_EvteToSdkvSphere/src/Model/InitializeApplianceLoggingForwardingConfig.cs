@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceLoggingForwardingConfig"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LoggingForwardingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LoggingForwardingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceLoggingForwardingConfig))]
     [Alias("Initialize-ApplianceLoggingForwardingConfig")]
     public class InitializeApplianceLoggingForwardingConfig : PSCmdlet

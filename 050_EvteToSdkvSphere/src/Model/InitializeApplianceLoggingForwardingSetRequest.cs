@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceLoggingForwardingSetRequest"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LoggingForwardingSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LoggingForwardingSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceLoggingForwardingSetRequest))]
     [Alias("Initialize-ApplianceLoggingForwardingSetRequest")]
     public class InitializeApplianceLoggingForwardingSetRequest : PSCmdlet

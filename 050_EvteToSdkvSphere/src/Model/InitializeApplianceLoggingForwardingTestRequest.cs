@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceLoggingForwardingTestRequest"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LoggingForwardingTestRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LoggingForwardingTestRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceLoggingForwardingTestRequest))]
     [Alias("Initialize-ApplianceLoggingForwardingTestRequest")]
     public class InitializeApplianceLoggingForwardingTestRequest : PSCmdlet

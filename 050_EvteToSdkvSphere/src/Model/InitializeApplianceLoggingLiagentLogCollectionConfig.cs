@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceLoggingLiagentLogCollectionConfig"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceLoggingLiagentLogCollectionConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ApplianceLoggingLiagentLogCollectionConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceLoggingLiagentLogCollectionConfig))]
     public class InitializeApplianceLoggingLiagentLogCollectionConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceLoggingLiagentLogCollectionSetSpec"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceLoggingLiagentLogCollectionSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ApplianceLoggingLiagentLogCollectionSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceLoggingLiagentLogCollectionSetSpec))]
     public class InitializeApplianceLoggingLiagentLogCollectionSetSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceMonitoringMonitoredItemDataRequest"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceMonitoringMonitoredItemDataRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ApplianceMonitoringMonitoredItemDataRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceMonitoringMonitoredItemDataRequest))]
     public class InitializeApplianceMonitoringMonitoredItemDataRequest : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceNetworkingChangeSpec"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingChangeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingChangeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceNetworkingChangeSpec))]
     [Alias("Initialize-ApplianceNetworkingChangeSpec")]
     public class InitializeApplianceNetworkingChangeSpec : PSCmdlet

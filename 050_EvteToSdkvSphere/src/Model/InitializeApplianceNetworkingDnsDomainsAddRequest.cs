@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize an instance of the <see cref="VMw.Model.ApplianceNetworkingDnsDomainsAddRequest"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingDnsDomainsAddRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingDnsDomainsAddRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.Model.ApplianceNetworkingDnsDomainsAddRequest))]
     [Alias("Initialize-ApplianceNetworkingDnsDomainsAddRequest")]
     public class InitializeApplianceNetworkingDnsDomainsAddRequest : PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using DNS = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsDomainsSetRequest;
 
     /// <summary> Initialize a new DNS request strings object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingDnsDomainsSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingDnsDomainsSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DNS))]
     [Alias("Initialize-ApplianceNetworkingDnsDomainsSetRequest")]
     public class InitializeApplianceNetworkingDnsDomainsSetRequest : System.Management.Automation.PSCmdlet

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using DNS = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsHostnameTestRequest;
 
     /// <summary> Initialize a new Network DNS request of hostname object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingDnsHostnameTestRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingDnsHostnameTestRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DNS))]
     [Alias("Initialize-ApplianceNetworkingDnsHostnameTestRequest")]
     public class InitializeApplianceNetworkingDnsHostnameTestRequest : System.Management.Automation.PSCmdlet

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using Hostname = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsHostnameSetRequest;
 
     /// <summary> Initialize a new Network DNS request of hostname object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceNetworkingDnsHostnamesetrequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ApplianceNetworkingDnsHostnamesetrequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Hostname))]
     public class InitializeApplianceNetworkingDnsHostnameSetRequest : System.Management.Automation.PSCmdlet
     {

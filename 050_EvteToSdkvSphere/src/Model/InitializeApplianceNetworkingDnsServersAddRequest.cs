@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using DNS = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsServersAddRequest;
 
     /// <summary> Initialize a new DNS server request strings object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingDnsServersAddRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingDnsServersAddRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DNS))]
     [Alias("Initialize-ApplianceNetworkingDnsServersAddRequest")]
     public class InitializeApplianceNetworkingDnsServersAddRequest : System.Management.Automation.PSCmdlet

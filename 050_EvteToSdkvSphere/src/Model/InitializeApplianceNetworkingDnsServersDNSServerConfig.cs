@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using DNSServerConfig = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsServersDNSServerConfig;
 
     /// <summary> Initialize a new DNS server configuration object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingDnsServersDNSServerConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingDnsServersDNSServerConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DNSServerConfig))]
     [Alias("Initialize-ApplianceNetworkingDnsServersDNSServerConfig")]
     public class InitializeApplianceNetworkingDnsServersDNSServerConfig : System.Management.Automation.PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using DNS = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingDnsServersTestRequest;
 
     /// <summary> Initialize a new DNS server request strings object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingDnsServersTestRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingDnsServersTestRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DNS))]
     [Alias("Initialize-ApplianceNetworkingDnsServersTestRequest")]
     public class InitializeApplianceNetworkingDnsServersTestRequest : System.Management.Automation.PSCmdlet

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using FirewallInboundRule = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingFirewallInboundRule;
 
     /// <summary> Initialize a new FirewallInboundRule object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingFirewallInboundRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingFirewallInboundRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FirewallInboundRule))]
     [Alias("Initialize-ApplianceNetworkingFirewallInboundRule")]
     public class InitializeApplianceNetworkingFirewallInboundRule : System.Management.Automation.PSCmdlet

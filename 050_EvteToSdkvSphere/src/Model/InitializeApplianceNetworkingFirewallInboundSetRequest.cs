@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using FirewallInboundSetRequest = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingFirewallInboundSetRequest;
 
     /// <summary> Initialize a new FirewallInboundSetRequest object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingFirewallInboundSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingFirewallInboundSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FirewallInboundSetRequest))]
     [Alias("Initialize-ApplianceNetworkingFirewallInboundSetRequest")]
     public class InitializeApplianceNetworkingFirewallInboundSetRequest : System.Management.Automation.PSCmdlet

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using Ipv4NetworkingConfig = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInterfacesIpv4Config;
 
     /// <summary> Initialize a new Ipv4NetworkingConfig object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingInterfacesIpv4Config", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingInterfacesIpv4Config", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Ipv4NetworkingConfig))]
     [Alias("Initialize-ApplianceNetworkingInterfacesIpv4Config")]
     public class InitializeApplianceNetworkingInterfacesIpv4Config : System.Management.Automation.PSCmdlet

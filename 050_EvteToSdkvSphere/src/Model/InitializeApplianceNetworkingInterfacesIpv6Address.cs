@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using Ipv6Address = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInterfacesIpv6Address;
 
     /// <summary> Initialize a new NetworkingInterfacesIpv6Address object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingInterfacesIpv6Address", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingInterfacesIpv6Address", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Ipv6Address))]
     [Alias("Initialize-ApplianceNetworkingInterfacesIpv6Address")]
     public class InitializeApplianceNetworkingInterfacesIpv6Address : System.Management.Automation.PSCmdlet

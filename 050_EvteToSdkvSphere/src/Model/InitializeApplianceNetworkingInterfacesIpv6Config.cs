@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using Ipv6NetworkingConfig = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInterfacesIpv6Config;
 
     /// <summary> Initialize a new Ipv6NetworkingConfig object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingInterfacesIpv6Config", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingInterfacesIpv6Config", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Ipv6NetworkingConfig))]
     [Alias("Initialize-ApplianceNetworkingInterfacesIpv6Config")]
     public class InitializeApplianceNetworkingInterfacesIpv6Config : System.Management.Automation.PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using NoProxy = EvteTo.Bindings.vSphere.Model.ApplianceNetworkingNoProxySetRequest;
 
     /// <summary> Initialize a new NoProxySetRequest object </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingNoProxySetRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NetworkingNoProxySetRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NoProxy))]
     [Alias("Initialize-ApplianceNetworkingNoProxySetRequest")]
     public class InitializeApplianceNetworkingNoProxySetRequest : System.Management.Automation.PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// it to the pipeline only if validation reports nothing.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceNetworkingProxyConfig))]
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingProxyConfig")]
+    [Cmdlet(VerbsData.Initialize, "NetworkingProxyConfig")]
     [Alias("Initialize-ApplianceNetworkingProxyConfig")]
     public class InitializeApplianceNetworkingProxyConfig : PSCmdlet {
 

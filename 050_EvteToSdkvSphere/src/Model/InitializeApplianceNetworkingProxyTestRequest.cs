@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the request body for a proxy test from a proxy config and a target host.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceNetworkingProxyTestRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingProxyTestRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "NetworkingProxyTestRequestBody")]
     [Alias("Initialize-ApplianceNetworkingProxyTestRequest")]
     public class InitializeApplianceNetworkingProxyTestRequest : PSCmdlet {
 

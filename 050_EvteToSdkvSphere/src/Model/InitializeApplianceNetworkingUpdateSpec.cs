@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an ApplianceNetworkingUpdateSpec whose only field is optional.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceNetworkingUpdateSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "NetworkingUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "NetworkingUpdateSpec")]
     [Alias("Initialize-ApplianceNetworkingUpdateSpec")]
     public class InitializeApplianceNetworkingUpdateSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the request body that replaces the time server list.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceNtpSetRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "NtpSetRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "NtpSetRequestBody")]
     [Alias("Initialize-ApplianceNtpSetRequest")]
     public class InitializeApplianceNtpSetRequest : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// distinct model type.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceNtpTestRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "NtpTestRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "NtpTestRequestBody")]
     [Alias("Initialize-ApplianceNtpTestRequest")]
     public class InitializeApplianceNtpTestRequest : PSCmdlet {
 

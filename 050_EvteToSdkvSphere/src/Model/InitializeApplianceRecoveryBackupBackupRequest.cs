@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// the credentials, comment, fast flag and backup password are optional.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupBackupRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "RecoveryBackupBackupRequest")]
+    [Cmdlet(VerbsData.Initialize, "RecoveryBackupBackupRequest")]
     [Alias("Initialize-ApplianceRecoveryBackupBackupRequest")]
     public class InitializeApplianceRecoveryBackupBackupRequest : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// the output is a separate model type.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobBackupRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "RecoveryBackupJobBackupRequest")]
+    [Cmdlet(VerbsData.Initialize, "RecoveryBackupJobBackupRequest")]
     [Alias("Initialize-ApplianceRecoveryBackupJobBackupRequest")]
     public class InitializeApplianceRecoveryBackupJobBackupRequest : PSCmdlet {
 

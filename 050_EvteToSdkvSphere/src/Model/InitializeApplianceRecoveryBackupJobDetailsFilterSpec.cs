@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// has no alias.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupJobDetailsFilterSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceRecoveryBackupJobDetailsFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceRecoveryBackupJobDetailsFilterSpec")]
     public class InitializeApplianceRecoveryBackupJobDetailsFilterSpec : PSCmdlet {
 
         private List<string> _Jobs;

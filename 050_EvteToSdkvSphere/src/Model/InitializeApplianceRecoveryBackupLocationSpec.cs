@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a backup location spec; only Location must be bound.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupLocationSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "RecoveryBackupLocationSpec")]
+    [Cmdlet(VerbsData.Initialize, "RecoveryBackupLocationSpec")]
     [Alias("Initialize-ApplianceRecoveryBackupLocationSpec")]
     public class InitializeApplianceRecoveryBackupLocationSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the body for creating a backup schedule from a schedule identifier and a create spec.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.ApplianceRecoveryBackupSchedulesCreateRequest))]
-    [Cmdlet(VerbsCommon.Initialize, "RecoveryBackupSchedulesCreateRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "RecoveryBackupSchedulesCreateRequestBody")]
     [Alias("Initialize-ApplianceRecoveryBackupSchedulesCreateRequest")]
     public class InitializeApplianceRecoveryBackupSchedulesCreateRequest : PSCmdlet {
 

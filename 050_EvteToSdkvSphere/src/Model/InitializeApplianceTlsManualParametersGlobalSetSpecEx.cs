@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a global TLS manual-parameters spec from protocol versions and curves, validates it,
     /// and writes it to the pipeline only if validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceTlsManualParametersGlobalSetSpecEx")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceTlsManualParametersGlobalSetSpecEx")]
     [OutputType(typeof(vSphere.ApplianceTlsManualParametersGlobalSetSpecEx))]
     public class InitializeApplianceTlsManualParametersGlobalSetSpecEx : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet name differs in casing from the type name; scripts call it by this exact name, so
     /// renaming it breaks them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceTlsManualParametersGlobalsetTaskrequest")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceTlsManualParametersGlobalsetTaskrequest")]
     [OutputType(typeof(vSphere.ApplianceTlsManualParametersGlobalSetTaskRequest))]
     public class InitializeApplianceTlsManualParametersGlobalSetTaskRequest : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one protocol-version entry for service TLS settings, pairing a version string with
     /// its cipher list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceTlsManualParametersServicesProtocolVersionInfo")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceTlsManualParametersServicesProtocolVersionInfo")]
     [OutputType(typeof(vSphere.ApplianceTlsManualParametersServicesProtocolVersionInfo))]
     public class InitializeApplianceTlsManualParametersServicesProtocolVersionInfo : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the per-service TLS spec; its protocol-version entries normally come from the
     /// ProtocolVersionInfo cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceTlsManualParametersServicesSetSpec")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceTlsManualParametersServicesSetSpec")]
     [OutputType(typeof(vSphere.ApplianceTlsManualParametersServicesSetSpec))]
     public class InitializeApplianceTlsManualParametersServicesSetSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet name uses lower-case segments unlike the type; callers depend on this exact
     /// spelling.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceTlsManualParametersServicessetTaskrequest")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceTlsManualParametersServicessetTaskrequest")]
     [OutputType(typeof(vSphere.ApplianceTlsManualParametersServicesSetTaskRequest))]
     public class InitializeApplianceTlsManualParametersServicesSetTaskRequest : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet is registered under a shorter name, and the alias keeps the longer name working
     /// for existing scripts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TlsProfilesGlobalSetSpec")]
+    [Cmdlet(VerbsData.Initialize, "TlsProfilesGlobalSetSpec")]
     [OutputType(typeof(vSphere.ApplianceTlsProfilesGlobalSetSpec))]
     [Alias("Initialize-ApplianceTlsProfilesGlobalSetSpec")]
     public class InitializeApplianceTlsProfilesGlobalSetSpec : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the common update description: release date, severity, priority, reboot need, size,
     /// type and a localizable description.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceUpdateCommonInfo")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceUpdateCommonInfo")]
     [OutputType(typeof(vSphere.ApplianceUpdateCommonInfo))]
     public class InitializeApplianceUpdateCommonInfo : PSCmdlet
     {

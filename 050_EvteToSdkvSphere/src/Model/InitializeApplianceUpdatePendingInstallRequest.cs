@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet is registered as a validate request body and aliased to the validate request
     /// name, yet it emits the install request type; its name and output differ.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UpdatePendingValidateRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "UpdatePendingValidateRequestBody")]
     [OutputType(typeof(vSphere.ApplianceUpdatePendingInstallRequest))]
     [Alias("Initialize-ApplianceUpdatePendingValidateRequest")]
     public class InitializeApplianceUpdatePendingInstallRequest : PSCmdlet

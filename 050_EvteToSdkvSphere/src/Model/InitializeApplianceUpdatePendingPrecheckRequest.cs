@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet is registered under the request-body name, and the alias keeps the longer request
     /// name working.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UpdatePendingPrecheckRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "UpdatePendingPrecheckRequestBody")]
     [OutputType(typeof(vSphere.ApplianceUpdatePendingPrecheckRequest))]
     [Alias("Initialize-ApplianceUpdatePendingPrecheckRequest")]
     public class InitializeApplianceUpdatePendingPrecheckRequest : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the combined stage-and-install request; the shorter body name is the registered name,
     /// and the long name is an alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UpdatePendingStageAndInstallRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "UpdatePendingStageAndInstallRequestBody")]
     [OutputType(typeof(vSphere.ApplianceUpdatePendingStageAndInstallRequest))]
     [Alias("Initialize-ApplianceUpdatePendingStageAndInstallRequest")]
     public class InitializeApplianceUpdatePendingStageAndInstallRequest : PSCmdlet

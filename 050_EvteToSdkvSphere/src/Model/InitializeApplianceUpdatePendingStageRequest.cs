@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet name uses lower-case segments unlike the type; callers depend on this exact
     /// spelling.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceUpdatePendingstagerequest")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceUpdatePendingstagerequest")]
     [OutputType(typeof(vSphere.ApplianceUpdatePendingStageRequest))]
     public class InitializeApplianceUpdatePendingStageRequest : PSCmdlet
     {

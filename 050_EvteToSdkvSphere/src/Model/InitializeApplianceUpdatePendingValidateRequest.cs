@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the validate request; it takes the same inputs as the install and stage-and-install
     /// requests.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ApplianceUpdatePendingvalidaterequest")]
+    [Cmdlet(VerbsData.Initialize, "ApplianceUpdatePendingvalidaterequest")]
     [OutputType(typeof(vSphere.ApplianceUpdatePendingValidateRequest))]
     public class InitializeApplianceUpdatePendingValidateRequest : PSCmdlet
     {

@@ -5,13 +5,12 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VMw = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Binding.OpenApi.Interop.Invocation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.vSphere.Model {
     ///<summary>
     /// This cmdlet is used for creating a new CisTaggingTagAssociationListAttachableTagsRequest model
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "TaggingTagAssociationAttachRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TaggingTagAssociationAttachRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMw.CisTaggingTagAssociationListAttachableTagsRequest))]
     [Alias("Invoke-CisTaggingTagAssociationListAttachableTagsRequest")]
     public class InitializeCisTaggingTagAssociationListAttachableTagsRequest : PSCmdlet {

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// validates it and writes it to the pipeline; the long type name stays reachable through the
     /// alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibraryItemUpdatesessionPreviewInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LibraryItemUpdatesessionPreviewInfo", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-ContentLibraryItemUpdatesessionPreviewInfo" })]
     [OutputType(typeof(ContentLibraryItemUpdatesessionPreviewInfo))]
     public class InitializeContentLibraryItemUpdatesessionPreviewInfo : PSCmdlet {

@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// Builds a single preview warning entry, suitable for the Warnings list of the preview info
     /// command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibraryItemUpdatesessionPreviewWarningInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LibraryItemUpdatesessionPreviewWarningInfo", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-ContentLibraryItemUpdatesessionPreviewWarningInfo" })]
     [OutputType(typeof(ContentLibraryItemUpdatesessionPreviewWarningInfo))]
     public class InitializeContentLibraryItemUpdatesessionPreviewWarningInfo : PSCmdlet {

@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// Builds a warning behavior from a warning type and whether to ignore it; both parameters are
     /// mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibraryItemUpdatesessionWarningBehavior", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LibraryItemUpdatesessionWarningBehavior", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-ContentLibraryItemUpdatesessionWarningBehavior" })]
     [OutputType(typeof(ContentLibraryItemUpdatesessionWarningBehavior))]
     public class InitializeContentLibraryItemUpdatesessionWarningBehavior : PSCmdlet {

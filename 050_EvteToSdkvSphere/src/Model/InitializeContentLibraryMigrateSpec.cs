@@ -4,14 +4,13 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// Unlike most commands here, no alias is declared; the cmdlet name itself already carries the
     /// ContentLibrary prefix.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentLibraryMigrateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentLibraryMigrateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ContentLibraryMigrateSpec))]
     public class InitializeContentLibraryMigrateSpec : PSCmdlet {
         private List<EvteTo.Bindings.vSphere.Model.ContentLibraryStorageBacking> _StorageBackings;

@@ -4,14 +4,13 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// Builds a full library model; every parameter is optional, so any subset can be given and the
     /// rest stay at the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibraryModel", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LibraryModel", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-ContentLibraryModel" })]
     [OutputType(typeof(ContentLibraryModel))]
     public class InitializeContentLibraryModel : PSCmdlet {

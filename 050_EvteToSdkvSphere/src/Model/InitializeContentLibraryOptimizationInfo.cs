@@ -3,13 +3,12 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// Builds the optimization settings, which hold a single optional flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibraryOptimizationInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LibraryOptimizationInfo", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-ContentLibraryOptimizationInfo" })]
     [OutputType(typeof(ContentLibraryOptimizationInfo))]
     public class InitializeContentLibraryOptimizationInfo : PSCmdlet {

@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// Builds publishing settings for a library; all parameters are optional and only those given
     /// are set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibraryPublishInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LibraryPublishInfo", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-ContentLibraryPublishInfo" })]
     [OutputType(typeof(ContentLibraryPublishInfo))]
     public class InitializeContentLibraryPublishInfo : PSCmdlet {

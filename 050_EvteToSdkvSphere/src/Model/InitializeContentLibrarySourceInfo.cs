@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// Builds a source reference from a library identifier and a subscription identifier, both
     /// optional strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibrarySourceInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LibrarySourceInfo", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-ContentLibrarySourceInfo" })]
     [OutputType(typeof(ContentLibrarySourceInfo))]
     public class InitializeContentLibrarySourceInfo : PSCmdlet {

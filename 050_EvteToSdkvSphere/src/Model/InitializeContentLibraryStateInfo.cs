@@ -3,13 +3,12 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere.Model;
-    using Alias = System.Management.Automation.AliasAttribute;
     using ArgumentToCompleteAttribute = System.Management.Automation.ArgumentCompletionsAttribute;
 
     /// <summary>
     /// No alias is declared; the cmdlet name already includes the ContentLibrary prefix.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentLibraryStateInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentLibraryStateInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ContentLibraryStateInfo))]
     public class InitializeContentLibraryStateInfo : PSCmdlet {
         private string _State;

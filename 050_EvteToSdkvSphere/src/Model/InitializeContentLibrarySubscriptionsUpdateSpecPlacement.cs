@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one placement object per pipeline record from whichever parameters were bound;
     /// nothing is sent anywhere, the object is only written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibrarySubscriptionsUpdateSpecPlacement")]
+    [Cmdlet(VerbsData.Initialize, "LibrarySubscriptionsUpdateSpecPlacement")]
     [OutputType(typeof(Bindings.ContentLibrarySubscriptionsUpdateSpecPlacement))]
     [Alias("Initialize-ContentLibrarySubscriptionsUpdateSpecPlacement")]
     public class InitializeContentLibrarySubscriptionsUpdateSpecPlacement : PSCmdlet

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds the vCenter connection part of a subscription update spec; both members are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LibrarySubscriptionsUpdateSpecVcenter")]
+    [Cmdlet(VerbsData.Initialize, "LibrarySubscriptionsUpdateSpecVcenter")]
     [OutputType(typeof(Bindings.ContentLibrarySubscriptionsUpdateSpecVcenter))]
     [Alias("Initialize-ContentLibrarySubscriptionsUpdateSpecVcenter")]
     public class InitializeContentLibrarySubscriptionsUpdateSpecVcenter : PSCmdlet

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the usage add spec; ResourceUrn is mandatory, so PowerShell prompts or fails before
     /// ProcessRecord if it is absent.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentLibraryUsagesAddSpec")]
+    [Cmdlet(VerbsData.Initialize, "ContentLibraryUsagesAddSpec")]
     [OutputType(typeof(Bindings.ContentLibraryUsagesAddSpec))]
     public class InitializeContentLibraryUsagesAddSpec : PSCmdlet
     {

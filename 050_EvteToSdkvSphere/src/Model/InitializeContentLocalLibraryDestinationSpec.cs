@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one destination entry naming a subscription; these entries are the elements the
     /// publish request takes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LocalLibraryDestinationSpec")]
+    [Cmdlet(VerbsData.Initialize, "LocalLibraryDestinationSpec")]
     [OutputType(typeof(Bindings.ContentLocalLibraryDestinationSpec))]
     [Alias("Initialize-ContentLocalLibraryDestinationSpec")]
     public class InitializeContentLocalLibraryDestinationSpec : PSCmdlet

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the publish request body; leaving Subscriptions unbound keeps the member unset, which
     /// per the parameter description publishes to all subscriptions.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LocalLibraryPublishRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "LocalLibraryPublishRequestBody")]
     [OutputType(typeof(Bindings.ContentLocalLibraryPublishRequest))]
     [Alias("Initialize-ContentLocalLibraryPublishRequest")]
     public class InitializeContentLocalLibraryPublishRequest : PSCmdlet

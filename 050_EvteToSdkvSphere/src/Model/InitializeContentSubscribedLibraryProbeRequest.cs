@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the probe request body; SubscriptionInfo is mandatory and can arrive from the
     /// pipeline, giving one request per piped object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SubscribedLibraryProbeRequestBody")]
+    [Cmdlet(VerbsData.Initialize, "SubscribedLibraryProbeRequestBody")]
     [OutputType(typeof(Bindings.ContentSubscribedLibraryProbeRequest))]
     [Alias("Initialize-ContentSubscribedLibraryProbeRequest")]
     public class InitializeContentSubscribedLibraryProbeRequest : PSCmdlet

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds the create spec for a trusted certificate from mandatory certificate text.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedCertificatesCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "TrustedCertificatesCreateSpec")]
     [OutputType(typeof(Bindings.ContentTrustedCertificatesCreateSpec))]
     [Alias("Initialize-ContentTrustedCertificatesCreateSpec")]
     public class InitializeContentTrustedCertificatesCreateSpec : PSCmdlet

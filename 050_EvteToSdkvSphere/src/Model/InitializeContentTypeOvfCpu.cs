@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the OVF CPU description; only NumCpus is mandatory, the other three stay unset unless
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfCpu")]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfCpu")]
     [OutputType(typeof(Bindings.ContentTypeOvfCpu))]
     public class InitializeContentTypeOvfCpu : PSCmdlet
     {

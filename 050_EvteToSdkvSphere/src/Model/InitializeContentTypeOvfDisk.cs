@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the OVF disk description; DiskCapacity and Name are mandatory, StoragePolicy
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfDisk")]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfDisk")]
     [OutputType(typeof(Bindings.ContentTypeOvfDisk))]
     public class InitializeContentTypeOvfDisk : PSCmdlet
     {

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Model
 {
     using Bindings = EvteTo.Bindings.vSphere.Model;
-    using Sdk = EvteTo.Bindings.Common.Model;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds the OVF disk controller description; Name is mandatory, Type and SubType optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfDiskController")]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfDiskController")]
     [OutputType(typeof(Bindings.ContentTypeOvfDiskController))]
     public class InitializeContentTypeOvfDiskController : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a memory descriptor, sets only the values passed on the command line, and validates
     /// it before writing it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfMemory", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfMemory", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfMemory : PSCmdlet
     {

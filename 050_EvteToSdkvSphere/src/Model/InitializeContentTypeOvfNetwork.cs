@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a network descriptor from a required name and an optional description, then validates
     /// it before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfNetwork", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfNetwork", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfNetwork : PSCmdlet
     {

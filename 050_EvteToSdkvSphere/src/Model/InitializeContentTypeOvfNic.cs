@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a network-card descriptor. Only Name is required, and the other values are copied
     /// only when passed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfNic", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfNic", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfNic : PSCmdlet
     {

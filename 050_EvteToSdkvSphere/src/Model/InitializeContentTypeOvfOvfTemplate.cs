@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a template descriptor. Version, LibraryIdParent, Id, Networks, VmCount and
     /// IsVappTemplate are required, while the vApp and VM template parts are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfOvfTemplate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfOvfTemplate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfOvfTemplate : PSCmdlet
     {

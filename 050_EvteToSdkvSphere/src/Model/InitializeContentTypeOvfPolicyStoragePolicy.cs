@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a storage-policy reference that holds only a group id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfPolicyStoragePolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfPolicyStoragePolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfPolicyStoragePolicy : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a storage-policy group descriptor. Name and Id are required and Description is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfPolicyStoragePolicyGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfPolicyStoragePolicyGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfPolicyStoragePolicyGroup : PSCmdlet
     {

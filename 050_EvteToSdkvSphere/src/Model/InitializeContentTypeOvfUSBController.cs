@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a USB controller descriptor. Every parameter is optional, so an object with no values
     /// set is possible and is passed to Validate as it is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfUSBController", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfUSBController", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfUSBController : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a vApp template descriptor. All parts are optional, and the lists are stored by
     /// reference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfVAppTemplate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfVAppTemplate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfVAppTemplate : PSCmdlet
     {

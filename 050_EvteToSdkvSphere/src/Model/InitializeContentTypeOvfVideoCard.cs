@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a video card descriptor. Every parameter is optional, and only the values passed are
     /// set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfVideoCard", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfVideoCard", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof (sdk_object) } )]
     public class InitializeContentTypeOvfVideoCard : PSCmdlet
     {

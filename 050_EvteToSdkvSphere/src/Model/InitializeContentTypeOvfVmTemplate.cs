@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a ContentTypeOvfVmTemplate from the bound parameters and writes it to the pipeline
     /// only when its own validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentTypeOvfVmTemplate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContentTypeOvfVmTemplate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ContentTypeOvfVmTemplate))]
     public class InitializeContentTypeOvfVmTemplate : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// The command noun drops the Esx prefix; the alias keeps the full
     /// Initialize-EsxHclHostsCompatibilityReportSpec name working.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "HclHostsCompatibilityReportSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "HclHostsCompatibilityReportSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHclHostsCompatibilityReportSpec))]
     [Alias(new string[]{"Initialize-EsxHclHostsCompatibilityReportSpec"})]
     public class InitializeEsxHclHostsCompatibilityReportSpec : PSCmdlet {

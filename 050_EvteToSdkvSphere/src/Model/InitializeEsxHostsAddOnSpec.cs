@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds an add-on spec; both Name and Version are mandatory at binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxHostsAddOnSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxHostsAddOnSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHostsAddOnSpec))]
     public class InitializeEsxHostsAddOnSpec : PSCmdlet {
 

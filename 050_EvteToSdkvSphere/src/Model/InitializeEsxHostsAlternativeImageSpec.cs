@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an alternative image spec; DisplayName, BaseImage and SelectionCriteria are
     /// mandatory, the rest are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxHostsAlternativeImageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxHostsAlternativeImageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHostsAlternativeImageSpec))]
     public class InitializeEsxHostsAlternativeImageSpec : PSCmdlet {
 

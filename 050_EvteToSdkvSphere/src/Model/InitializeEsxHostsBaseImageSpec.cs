@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a base image spec; Version is mandatory, so PowerShell enforces its presence at
     /// binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxHostsBaseImageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxHostsBaseImageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHostsBaseImageSpec))]
     public class InitializeEsxHostsBaseImageSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds certificate details; SslThumbprint is mandatory while SslCertificate is copied only
     /// when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxHostsCertificateInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxHostsCertificateInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHostsCertificateInfo))]
     public class InitializeEsxHostsCertificateInfo : PSCmdlet {
 

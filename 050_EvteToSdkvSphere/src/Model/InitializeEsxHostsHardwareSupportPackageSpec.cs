@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a hardware support package spec; both parameters are optional, so an object with
     /// neither set still reaches validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxHostsHardwareSupportPackageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxHostsHardwareSupportPackageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHostsHardwareSupportPackageSpec))]
     public class InitializeEsxHostsHardwareSupportPackageSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a hardware support spec; Packages is mandatory and is assigned by reference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxHostsHardwareSupportSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxHostsHardwareSupportSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHostsHardwareSupportSpec))]
     public class InitializeEsxHostsHardwareSupportSpec : PSCmdlet {
 

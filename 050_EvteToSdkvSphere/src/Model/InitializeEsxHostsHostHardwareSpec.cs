@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a host hardware match; Vendor is mandatory and the three lists are optional filters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxHostsHostHardwareSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxHostsHostHardwareSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxHostsHostHardwareSpec))]
     public class InitializeEsxHostsHostHardwareSpec : PSCmdlet {
 

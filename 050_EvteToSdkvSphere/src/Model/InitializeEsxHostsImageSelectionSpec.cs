@@ -19,12 +19,12 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "EsxHostsImageSelectionSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxHostsImageSelectionSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxHostsImageSelectionSpec)})]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxHostsImageSelectionSpec : PSCmdlet {
 
     //BEGINCMDLETPROPERTIES
-    private Model.EsxHostsHostHardwareSpec _HostHardwareSpec;
+    private EvteTo.Bindings.vSphere.Model.EsxHostsHostHardwareSpec _HostHardwareSpec;
     // Each Specified flag records whether the setter ran, so a property is copied onto the model
     // only when the caller bound it; unbound properties keep the model's own defaults.
     private bool _HostHardwareSpecSpecified = false;
@@ -36,7 +36,7 @@ public class InitializeEsxHostsImageSelectionSpec : PSCmdlet {
 
     //BEGINCMDLETPARAMETERS
     [Parameter(Mandatory = false, ValueFromPipeline = true)]
-    public Model.EsxHostsHostHardwareSpec HostHardwareSpec {
+    public EvteTo.Bindings.vSphere.Model.EsxHostsHostHardwareSpec HostHardwareSpec {
         // HostHardwareSpec binds from the pipeline, so ProcessRecord runs once per piped object
         // and emits one spec per input.
         get {return _HostHardwareSpec;}
@@ -76,7 +76,7 @@ public class InitializeEsxHostsImageSelectionSpec : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxHostsImageSelectionSpec");
-        Model.EsxHostsImageSelectionSpec structure = new Model.EsxHostsImageSelectionSpec();
+        EvteTo.Bindings.vSphere.Model.EsxHostsImageSelectionSpec structure = new EvteTo.Bindings.vSphere.Model.EsxHostsImageSelectionSpec();
         // Copying only bound values lets an explicitly passed null reach the model, while an
         // omitted parameter leaves the field untouched.
         if (_HostHardwareSpecSpecified) {

@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "EsxHostsSoftwareConnectionSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxHostsSoftwareConnectionSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareConnectionSpec)})]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxHostsSoftwareConnectionSpec : PSCmdlet {
 
@@ -28,7 +28,7 @@ public class InitializeEsxHostsSoftwareConnectionSpec : PSCmdlet {
     // The flag separates an omitted parameter from one bound to null, and only bound values are
     // copied below.
     private bool _HostSpecified = false;
-    private Model.EsxHostsSoftwareHostCredentials _HostCredential;
+    private EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareHostCredentials _HostCredential;
     private bool _HostCredentialSpecified = false;
     private String _AuthType;
     private bool _AuthTypeSpecified = false;
@@ -46,7 +46,7 @@ public class InitializeEsxHostsSoftwareConnectionSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = false)]
-    public Model.EsxHostsSoftwareHostCredentials HostCredential {
+    public EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareHostCredentials HostCredential {
         get {return _HostCredential;}
         set {
             _HostCredential = value;
@@ -74,7 +74,7 @@ public class InitializeEsxHostsSoftwareConnectionSpec : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareConnectionSpec");
-        Model.EsxHostsSoftwareConnectionSpec structure = new Model.EsxHostsSoftwareConnectionSpec();
+        EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareConnectionSpec structure = new EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareConnectionSpec();
         if (_HostSpecified) {
             structure.Host = VarHost;
         }

@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "HostsSoftwareHostCredentials", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxHostsSoftwareHostCredentials)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareHostCredentials)})]
 [Alias("Initialize-EsxHostsSoftwareHostCredentials")]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxHostsSoftwareHostCredentials : PSCmdlet {
@@ -112,7 +112,7 @@ public class InitializeEsxHostsSoftwareHostCredentials : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareHostCredentials");
-        Model.EsxHostsSoftwareHostCredentials structure = new Model.EsxHostsSoftwareHostCredentials();
+        EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareHostCredentials structure = new EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareHostCredentials();
         if (_SslCertificateSpecified) {
             structure.SslCertificate = SslCertificate;
         }

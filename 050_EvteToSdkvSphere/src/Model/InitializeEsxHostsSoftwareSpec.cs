@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "EsxHostsSoftwareSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxHostsSoftwareSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareSpec)})]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
 
@@ -28,17 +28,17 @@ public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
     // Each Specified flag lets the model tell unset fields from ones explicitly bound, including
     // to null or to empty collections.
     private bool _RemovedComponentsSpecified = false;
-    private Dictionary<String, Model.EsxHostsSolutionSpec> _Solutions;
+    private Dictionary<String, EvteTo.Bindings.vSphere.Model.EsxHostsSolutionSpec> _Solutions;
     private bool _SolutionsSpecified = false;
-    private Model.EsxHostsBaseImageSpec _BaseImage;
+    private EvteTo.Bindings.vSphere.Model.EsxHostsBaseImageSpec _BaseImage;
     private bool _BaseImageSpecified = false;
-    private Model.EsxHostsHardwareSupportSpec _HardwareSupport;
+    private EvteTo.Bindings.vSphere.Model.EsxHostsHardwareSupportSpec _HardwareSupport;
     private bool _HardwareSupportSpecified = false;
-    private Model.EsxHostsAddOnSpec _AddOn;
+    private EvteTo.Bindings.vSphere.Model.EsxHostsAddOnSpec _AddOn;
     private bool _AddOnSpecified = false;
     private Dictionary<String, String> _Components;
     private bool _ComponentsSpecified = false;
-    private Dictionary<String, Model.EsxHostsAlternativeImageSpec> _AlternativeImages;
+    private Dictionary<String, EvteTo.Bindings.vSphere.Model.EsxHostsAlternativeImageSpec> _AlternativeImages;
     private bool _AlternativeImagesSpecified = false;
     //ENDOFCMDLETPROPERTIES
 
@@ -53,7 +53,7 @@ public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = false)]
-    public Dictionary<String, Model.EsxHostsSolutionSpec> Solutions {
+    public Dictionary<String, EvteTo.Bindings.vSphere.Model.EsxHostsSolutionSpec> Solutions {
         get {return _Solutions;}
         set {
             _Solutions = value;
@@ -63,7 +63,7 @@ public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
 
     // BaseImage is the only mandatory parameter here; every other part of the spec is optional.
     [Parameter(Mandatory = true)]
-    public Model.EsxHostsBaseImageSpec BaseImage {
+    public EvteTo.Bindings.vSphere.Model.EsxHostsBaseImageSpec BaseImage {
         get {return _BaseImage;}
         set {
             _BaseImage = value;
@@ -72,7 +72,7 @@ public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = false)]
-    public Model.EsxHostsHardwareSupportSpec HardwareSupport {
+    public EvteTo.Bindings.vSphere.Model.EsxHostsHardwareSupportSpec HardwareSupport {
         get {return _HardwareSupport;}
         set {
             _HardwareSupport = value;
@@ -81,7 +81,7 @@ public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = false)]
-    public Model.EsxHostsAddOnSpec AddOn {
+    public EvteTo.Bindings.vSphere.Model.EsxHostsAddOnSpec AddOn {
         get {return _AddOn;}
         set {
             _AddOn = value;
@@ -101,7 +101,7 @@ public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = false)]
-    public Dictionary<String, Model.EsxHostsAlternativeImageSpec> AlternativeImages {
+    public Dictionary<String, EvteTo.Bindings.vSphere.Model.EsxHostsAlternativeImageSpec> AlternativeImages {
         get {return _AlternativeImages;}
         set {
             _AlternativeImages = value;
@@ -119,7 +119,7 @@ public class InitializeEsxHostsSoftwareSpec : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareSpec");
-        Model.EsxHostsSoftwareSpec structure = new Model.EsxHostsSoftwareSpec();
+        EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareSpec structure = new EvteTo.Bindings.vSphere.Model.EsxHostsSoftwareSpec();
         // Collections are assigned by reference, so changing the list or dictionaries later also
         // changes the emitted spec.
         if (_RemovedComponentsSpecified) {

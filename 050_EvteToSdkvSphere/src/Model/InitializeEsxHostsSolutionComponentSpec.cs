@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "EsxHostsSolutionComponentSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxHostsSolutionComponentSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxHostsSolutionComponentSpec)})]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxHostsSolutionComponentSpec : PSCmdlet {
 
@@ -51,7 +51,7 @@ public class InitializeEsxHostsSolutionComponentSpec : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxHostsSolutionComponentSpec");
-        Model.EsxHostsSolutionComponentSpec structure = new Model.EsxHostsSolutionComponentSpec();
+        EvteTo.Bindings.vSphere.Model.EsxHostsSolutionComponentSpec structure = new EvteTo.Bindings.vSphere.Model.EsxHostsSolutionComponentSpec();
         // The object is built fresh on each ProcessRecord call, so no state carries over between
         // invocations.
         if (_ComponentSpecified) {

@@ -19,12 +19,12 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "EsxHostsSolutionSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxHostsSolutionSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxHostsSolutionSpec)})]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxHostsSolutionSpec : PSCmdlet {
 
     //BEGINCMDLETPROPERTIES
-    private List<Model.EsxHostsSolutionComponentSpec> _Components;
+    private List<EvteTo.Bindings.vSphere.Model.EsxHostsSolutionComponentSpec> _Components;
     // Flags are set in the setters, so only bound parameters reach the model.
     private bool _ComponentsSpecified = false;
     private String _Version;
@@ -33,7 +33,7 @@ public class InitializeEsxHostsSolutionSpec : PSCmdlet {
 
     //BEGINCMDLETPARAMETERS
     [Parameter(Mandatory = true)]
-    public List<Model.EsxHostsSolutionComponentSpec> Components {
+    public List<EvteTo.Bindings.vSphere.Model.EsxHostsSolutionComponentSpec> Components {
         // Components and Version are both mandatory and are checked during binding before
         // ProcessRecord runs.
         get {return _Components;}
@@ -62,7 +62,7 @@ public class InitializeEsxHostsSolutionSpec : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxHostsSolutionSpec");
-        Model.EsxHostsSolutionSpec structure = new Model.EsxHostsSolutionSpec();
+        EvteTo.Bindings.vSphere.Model.EsxHostsSolutionSpec structure = new EvteTo.Bindings.vSphere.Model.EsxHostsSolutionSpec();
         if (_ComponentsSpecified) {
             // The list is passed by reference, not copied, so later changes to it show up in the
             // returned spec.

@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "SettingsAddOnSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxSettingsAddOnSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnSpec)})]
 [Alias("Initialize-EsxSettingsAddOnSpec")]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxSettingsAddOnSpec : PSCmdlet {
@@ -63,7 +63,7 @@ public class InitializeEsxSettingsAddOnSpec : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnSpec");
-        Model.EsxSettingsAddOnSpec structure = new Model.EsxSettingsAddOnSpec();
+        EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnSpec structure = new EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnSpec();
         if (_NameSpecified) {
             structure.Name = Name;
         }

@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "EsxSettingsAlternativeImageSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxSettingsAlternativeImageSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageSpec)})]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
 
@@ -30,15 +30,15 @@ public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
     private bool _RemovedComponentsSpecified = false;
     private String _DisplayName;
     private bool _DisplayNameSpecified = false;
-    private Dictionary<String, Model.EsxSettingsSolutionSpec> _Solutions;
+    private Dictionary<String, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionSpec> _Solutions;
     private bool _SolutionsSpecified = false;
-    private Model.EsxSettingsBaseImageSpec _BaseImage;
+    private EvteTo.Bindings.vSphere.Model.EsxSettingsBaseImageSpec _BaseImage;
     private bool _BaseImageSpecified = false;
-    private Model.EsxSettingsImageSelectionSpec _SelectionCriteria;
+    private EvteTo.Bindings.vSphere.Model.EsxSettingsImageSelectionSpec _SelectionCriteria;
     private bool _SelectionCriteriaSpecified = false;
-    private Model.EsxSettingsHardwareSupportSpec _HardwareSupport;
+    private EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportSpec _HardwareSupport;
     private bool _HardwareSupportSpecified = false;
-    private Model.EsxSettingsAddOnSpec _AddOn;
+    private EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnSpec _AddOn;
     private bool _AddOnSpecified = false;
     private Dictionary<String, String> _Components;
     private bool _ComponentsSpecified = false;
@@ -68,7 +68,7 @@ public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
     // The solution and component dictionaries hold unique keys, so a duplicate key is rejected
     // while the dictionary is being built.
     [Parameter(Mandatory = false)]
-    public Dictionary<String, Model.EsxSettingsSolutionSpec> Solutions {
+    public Dictionary<String, EvteTo.Bindings.vSphere.Model.EsxSettingsSolutionSpec> Solutions {
         get {return _Solutions;}
         set {
             _Solutions = value;
@@ -77,7 +77,7 @@ public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = true)]
-    public Model.EsxSettingsBaseImageSpec BaseImage {
+    public EvteTo.Bindings.vSphere.Model.EsxSettingsBaseImageSpec BaseImage {
         get {return _BaseImage;}
         set {
             _BaseImage = value;
@@ -88,7 +88,7 @@ public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
     // SelectionCriteria takes a Settings-namespace selection spec, not the Hosts-namespace one
     // built by the image selection cmdlet.
     [Parameter(Mandatory = true)]
-    public Model.EsxSettingsImageSelectionSpec SelectionCriteria {
+    public EvteTo.Bindings.vSphere.Model.EsxSettingsImageSelectionSpec SelectionCriteria {
         get {return _SelectionCriteria;}
         set {
             _SelectionCriteria = value;
@@ -97,7 +97,7 @@ public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = false)]
-    public Model.EsxSettingsHardwareSupportSpec HardwareSupport {
+    public EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportSpec HardwareSupport {
         get {return _HardwareSupport;}
         set {
             _HardwareSupport = value;
@@ -106,7 +106,7 @@ public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
     }
 
     [Parameter(Mandatory = false)]
-    public Model.EsxSettingsAddOnSpec AddOn {
+    public EvteTo.Bindings.vSphere.Model.EsxSettingsAddOnSpec AddOn {
         get {return _AddOn;}
         set {
             _AddOn = value;
@@ -133,7 +133,7 @@ public class InitializeEsxSettingsAlternativeImageSpec : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageSpec");
-        Model.EsxSettingsAlternativeImageSpec structure = new Model.EsxSettingsAlternativeImageSpec();
+        EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageSpec structure = new EvteTo.Bindings.vSphere.Model.EsxSettingsAlternativeImageSpec();
         // Assignment order has no effect because Validate runs only after every field is set.
         if (_RemovedComponentsSpecified) {
             structure.RemovedComponents = RemovedComponents;

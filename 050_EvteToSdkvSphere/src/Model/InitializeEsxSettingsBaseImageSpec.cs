@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "SettingsBaseImageSpec", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxSettingsBaseImageSpec)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsBaseImageSpec)})]
 [Alias("Initialize-EsxSettingsBaseImageSpec")]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxSettingsBaseImageSpec : PSCmdlet {
@@ -52,7 +52,7 @@ public class InitializeEsxSettingsBaseImageSpec : PSCmdlet {
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsBaseImageSpec");
         // A new object is made on every record, so no values carry over between piped invocations.
-        Model.EsxSettingsBaseImageSpec structure = new Model.EsxSettingsBaseImageSpec();
+        EvteTo.Bindings.vSphere.Model.EsxSettingsBaseImageSpec structure = new EvteTo.Bindings.vSphere.Model.EsxSettingsBaseImageSpec();
         if (_VersionSpecified) {
             structure.Version = Version;
         }

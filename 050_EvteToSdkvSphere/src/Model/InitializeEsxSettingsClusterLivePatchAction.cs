@@ -19,7 +19,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 //BEGINCMDLETATTRIBUTE
 [Cmdlet("Initialize", "EsxSettingsClusterLivePatchAction", ConfirmImpact = ConfirmImpact.None)]
-[OutputType(new Type[]{typeof(Model.EsxSettingsClusterLivePatchAction)})]
+[OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClusterLivePatchAction)})]
 //ENDOFCMDLETATTRIBUTE
 public class InitializeEsxSettingsClusterLivePatchAction : PSCmdlet {
 
@@ -51,7 +51,7 @@ public class InitializeEsxSettingsClusterLivePatchAction : PSCmdlet {
         //BEGINEXECUTIONBLOCK
         //BEGINSTRUCTUREBLOCK
         WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsClusterLivePatchAction");
-        Model.EsxSettingsClusterLivePatchAction structure = new Model.EsxSettingsClusterLivePatchAction();
+        EvteTo.Bindings.vSphere.Model.EsxSettingsClusterLivePatchAction structure = new EvteTo.Bindings.vSphere.Model.EsxSettingsClusterLivePatchAction();
         if (_LivePatchModeSpecified) {
             structure.LivePatchMode = LivePatchMode;
         }

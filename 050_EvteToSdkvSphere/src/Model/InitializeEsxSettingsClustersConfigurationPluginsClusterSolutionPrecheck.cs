@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a cluster solution precheck model from the bound parameters, validates it and writes
     /// it to the pipeline. No service call is made here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck))]
     public class InitializeEsxSettingsClustersConfigurationPluginsClusterSolutionPrecheck : PSCmdlet {
         #region Private Members

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a configuration validation result model. Only Valid is required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersConfigurationValidationResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersConfigurationValidationResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersConfigurationValidationResult))]
     public class InitializeEsxSettingsClustersConfigurationValidationResult : PSCmdlet {
         #region Private Members

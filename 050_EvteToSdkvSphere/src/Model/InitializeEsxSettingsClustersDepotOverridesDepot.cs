@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// The cmdlet name lacks the Esx prefix. The alias keeps the full Esx name callable, so
     /// renaming either one breaks existing scripts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersDepotOverridesDepot", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersDepotOverridesDepot", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersDepotOverridesDepot))]
     [Alias("Initialize-EsxSettingsClustersDepotOverridesDepot")]
     public class InitializeEsxSettingsClustersDepotOverridesDepot : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an eligibility result for moving a cluster to managed configuration. Status is
     /// required and Notifications is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult))]
     public class InitializeEsxSettingsClustersEnablementConfigurationTransitionEligibilityResult : PSCmdlet {
         #region Private Members

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the result of an enable transition. Errors here holds notifications, not validation
     /// errors, unlike the other result cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionEnableResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionEnableResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementConfigurationTransitionEnableResult))]
     public class InitializeEsxSettingsClustersEnablementConfigurationTransitionEnableResult : PSCmdlet {
         #region Private Members

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the enable spec. Its only parameter is optional, so the cmdlet can run with no
     /// arguments and emit a model whose DriftReviews is left unset.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionEnableSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionEnableSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementConfigurationTransitionEnableSpec))]
     public class InitializeEsxSettingsClustersEnablementConfigurationTransitionEnableSpec : PSCmdlet {
         #region Private Members

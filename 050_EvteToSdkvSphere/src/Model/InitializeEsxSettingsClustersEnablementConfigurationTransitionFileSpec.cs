@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Like the depot cmdlet, the short name plus an Esx alias must both stay stable for callers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersEnablementConfigurationTransitionFileSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersEnablementConfigurationTransitionFileSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementConfigurationTransitionFileSpec))]
     [Alias("Initialize-EsxSettingsClustersEnablementConfigurationTransitionFileSpec")]
     public class InitializeEsxSettingsClustersEnablementConfigurationTransitionFileSpec : PSCmdlet {

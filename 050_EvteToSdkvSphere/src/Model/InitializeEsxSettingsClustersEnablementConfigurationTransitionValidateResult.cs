@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a validate result. Compliance and Errors are optional, and only Status is required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionValidateResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersEnablementConfigurationTransitionValidateResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementConfigurationTransitionValidateResult))]
     public class InitializeEsxSettingsClustersEnablementConfigurationTransitionValidateResult : PSCmdlet {
         #region Private Members

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a software check result. Its only parameter is a mandatory string-keyed map of
     /// notifications.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersEnablementSoftwareCheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersEnablementSoftwareCheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementSoftwareCheckResult))]
     public class InitializeEsxSettingsClustersEnablementSoftwareCheckResult : PSCmdlet {
         #region Private Members

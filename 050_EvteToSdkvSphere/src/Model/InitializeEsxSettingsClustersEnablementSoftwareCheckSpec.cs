@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// The short cmdlet name with an Esx alias is part of the public command surface.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersEnablementSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersEnablementSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementSoftwareCheckSpec))]
     [Alias("Initialize-EsxSettingsClustersEnablementSoftwareCheckSpec")]
     public class InitializeEsxSettingsClustersEnablementSoftwareCheckSpec : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a software enable spec. The short name plus alias follows the same convention as the
     /// other short-named cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersEnablementSoftwareEnableSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersEnablementSoftwareEnableSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsClustersEnablementSoftwareEnableSpec))]
     [Alias("Initialize-EsxSettingsClustersEnablementSoftwareEnableSpec")]
     public class InitializeEsxSettingsClustersEnablementSoftwareEnableSpec : PSCmdlet {

@@ -8,7 +8,7 @@ using System.Management.Automation;
     /// Builds a reset-info object from two policy specs and writes it to the pipeline only when the
     /// object's own validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo))]
     public class InitializeEsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfo : PSCmdlet
     {

@@ -8,7 +8,7 @@ using System.Management.Automation;
     /// Builds an export spec from boolean switches; only values the caller actually bound are
     /// copied across.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec))]
     public class InitializeEsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec : PSCmdlet
     {

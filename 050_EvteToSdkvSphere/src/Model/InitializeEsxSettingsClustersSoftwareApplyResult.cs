@@ -8,7 +8,7 @@ using System.Management.Automation;
     /// Builds an apply result from host lists, per-host maps and an overall status, then validates
     /// it before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareApplyResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareApplyResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareApplyResult))]
     public class InitializeEsxSettingsClustersSoftwareApplyResult : PSCmdlet
     {

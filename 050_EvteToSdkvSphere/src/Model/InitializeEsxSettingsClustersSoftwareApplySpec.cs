@@ -8,7 +8,7 @@ using System.Management.Automation;
     /// The registered cmdlet name lacks the Esx prefix; the alias keeps the longer name callable as
     /// well.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareApplySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareApplySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareApplySpec))]
     [Alias("Initialize-EsxSettingsClustersSoftwareApplySpec")]
     public class InitializeEsxSettingsClustersSoftwareApplySpec : PSCmdlet

@@ -8,7 +8,7 @@ using System.Management.Automation;
     /// Builds an apply status carrying notifications, optional progress, a time window and a status
     /// string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareApplyStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareApplyStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareApplyStatus))]
     public class InitializeEsxSettingsClustersSoftwareApplyStatus : PSCmdlet
     {

@@ -8,7 +8,7 @@ using System.Management.Automation;
     /// Builds check info from an identifier string, a localizable name and a description, with an
     /// optional originator.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareCheckInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareCheckInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareCheckInfo))]
     public class InitializeEsxSettingsClustersSoftwareCheckInfo : PSCmdlet
     {

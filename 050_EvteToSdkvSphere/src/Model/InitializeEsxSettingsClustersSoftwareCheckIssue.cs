@@ -7,7 +7,7 @@ using System.Management.Automation;
     /// <summary>
     /// Builds a check issue from a required description and an optional resolution.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareCheckIssue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareCheckIssue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareCheckIssue))]
     public class InitializeEsxSettingsClustersSoftwareCheckIssue : PSCmdlet
     {

@@ -8,7 +8,7 @@ using System.Management.Automation;
     /// Builds a check result from a time window, a commit, per-entity results, host info and a
     /// status.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareCheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareCheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareCheckResult))]
     public class InitializeEsxSettingsClustersSoftwareCheckResult : PSCmdlet
     {

@@ -7,7 +7,7 @@ using System.Management.Automation;
     /// <summary>
     /// The registered name lacks the Esx prefix; the alias keeps the longer name callable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsClustersSoftwareCheckSpec))]
     [Alias("Initialize-EsxSettingsClustersSoftwareCheckSpec")]
     public class InitializeEsxSettingsClustersSoftwareCheckSpec : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a check status object from the bound parameters and writes it to the pipeline only
     /// when the object's own validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareCheckStatus")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareCheckStatus")]
     [OutputType(typeof(EsxSettingsClustersSoftwareCheckStatus))]
     public class InitializeEsxSettingsClustersSoftwareCheckStatus : PSCmdlet {
         #region Private Fields

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// The cmdlet name drops the Esx prefix; the alias keeps the full name, so scripts can call it
     /// either way.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareDraftsCommitSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareDraftsCommitSpec")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsCommitSpec))]
     [Alias(@"Initialize-EsxSettingsClustersSoftwareDraftsCommitSpec")]
     public class InitializeEsxSettingsClustersSoftwareDraftsCommitSpec : PSCmdlet {

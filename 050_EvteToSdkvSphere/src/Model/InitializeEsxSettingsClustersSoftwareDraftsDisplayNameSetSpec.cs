@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Wraps a single mandatory display name in a draft display name set spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec))]
     public class InitializeEsxSettingsClustersSoftwareDraftsDisplayNameSetSpec : PSCmdlet {
         #region Private Fields

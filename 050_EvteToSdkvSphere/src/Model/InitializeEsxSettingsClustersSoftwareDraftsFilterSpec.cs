@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a draft filter spec whose only criterion is an optional owners list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareDraftsFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareDraftsFilterSpec")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsFilterSpec))]
     public class InitializeEsxSettingsClustersSoftwareDraftsFilterSpec : PSCmdlet {
         #region Private Fields

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Short cmdlet name with the full Esx-prefixed name kept as an alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareDraftsImportSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareDraftsImportSpec")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsImportSpec))]
     [Alias(@"Initialize-EsxSettingsClustersSoftwareDraftsImportSpec")]
     public class InitializeEsxSettingsClustersSoftwareDraftsImportSpec : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the create spec for an alternative image in a draft; the display name is its only
     /// field.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec))]
     public class InitializeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec : PSCmdlet {
         #region Private Fields

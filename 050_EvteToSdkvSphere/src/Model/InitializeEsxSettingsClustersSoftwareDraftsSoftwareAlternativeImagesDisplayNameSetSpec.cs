@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Same shape as the draft display name command, but produces the alternative-image variant of
     /// the spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec))]
     public class InitializeEsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec : PSCmdlet {
         #region Private Fields

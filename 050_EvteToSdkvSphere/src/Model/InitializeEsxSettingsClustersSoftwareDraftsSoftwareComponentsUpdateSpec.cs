@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Short cmdlet name with the full Esx-prefixed name kept as an alias; otherwise it matches the
     /// alternative-image update command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec))]
     [Alias(@"Initialize-EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec")]
     public class InitializeEsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec : PSCmdlet {

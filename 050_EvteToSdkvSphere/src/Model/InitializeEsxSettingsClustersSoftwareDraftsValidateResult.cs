@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Wraps notifications into a draft validate result object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareDraftsValidateResult")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareDraftsValidateResult")]
     [OutputType(typeof(EsxSettingsClustersSoftwareDraftsValidateResult))]
     public class InitializeEsxSettingsClustersSoftwareDraftsValidateResult : PSCmdlet {
         #region Private Fields

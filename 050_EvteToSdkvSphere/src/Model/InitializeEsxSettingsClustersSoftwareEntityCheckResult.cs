@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a per-entity check result; Type, CheckStatuses and Status are mandatory, Host and
     /// Cluster optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersSoftwareEntityCheckResult")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersSoftwareEntityCheckResult")]
     [OutputType(typeof(EsxSettingsClustersSoftwareEntityCheckResult))]
     public class InitializeEsxSettingsClustersSoftwareEntityCheckResult : PSCmdlet {
         #region Private Fields

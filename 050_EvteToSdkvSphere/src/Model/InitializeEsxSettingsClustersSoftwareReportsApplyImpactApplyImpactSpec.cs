@@ -7,10 +7,6 @@ namespace EvteTo.Sdk.vSphere.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Cmdlet;
-    using EvteTo.Binding.OpenApi.Cmdlet.Utility;
-    using EvteTo.Binding.OpenApi.Model.Serialization.Json;
-    using EvteTo.Binding.OpenApi.Model.Serialization.ValidationDataEncoder;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
    /// <para type="synopsis">Build structure spec {@name vcenter.esx.settings.clusters.vms.alternative_vm_spec}.</para>
    /// <para type="description">Build structure spec {@name vcenter.esx.settings.clusters.vms.alternative_vm_spec}.</para>
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersVmsAlternativeVmSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersVmsAlternativeVmSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EsxSettingsClustersVmsAlternativeVmSpec))]
    public class InitializeEsxSettingsClustersVmsAlternativeVmSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
    /// <para type="synopsis">Build structure spec {@name vcenter.esx.settings.clusters.vms.cluster_solution_spec}.</para>
    /// <para type="description">Build structure spec {@name vcenter.esx.settings.clusters.vms.cluster_solution_spec}.</para>
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersVmsClusterSolutionSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersVmsClusterSolutionSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EsxSettingsClustersVmsClusterSolutionSpec))]
    public class InitializeEsxSettingsClustersVmsClusterSolutionSpec : PSCmdlet {
 

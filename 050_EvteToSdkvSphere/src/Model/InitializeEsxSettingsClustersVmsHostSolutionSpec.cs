@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
    /// <para type="synopsis">Build structure spec {@name vcenter.esx.settings.clusters.vms.host_solution_spec}.</para>
    /// <para type="description">Build structure spec {@name vcenter.esx.settings.clusters.vms.host_solution_spec}.</para>
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersVmsHostSolutionSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersVmsHostSolutionSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EsxSettingsClustersVmsHostSolutionSpec))]
    public class InitializeEsxSettingsClustersVmsHostSolutionSpec : PSCmdlet {
 

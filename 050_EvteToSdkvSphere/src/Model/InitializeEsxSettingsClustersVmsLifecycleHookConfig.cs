@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
    /// <para type="synopsis">Build structure spec {@name vcenter.esx.settings.clusters.vms.lifecycle_hook_config}.</para>
    /// <para type="description">Build structure spec {@name vcenter.esx.settings.clusters.vms.lifecycle_hook_config}.</para>
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersVmsLifecycleHookConfig", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersVmsLifecycleHookConfig", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EsxSettingsClustersVmsLifecycleHookConfig))]
    public class InitializeEsxSettingsClustersVmsLifecycleHookConfig : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
    /// <para type="synopsis">Build structure spec {@name vcenter.esx.settings.clusters.vms.lifecycle_hooks.dynamic_update_spec}.</para>
    /// <para type="description">Build structure spec {@name vcenter.esx.settings.clusters.vms.lifecycle_hooks.dynamic_update_spec}.</para>
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec))]
    public class InitializeEsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
    /// <para type="synopsis">Build structure spec {@name vcenter.esx.settings.clusters.vms.lifecycle_hooks.processed_hook_spec}.</para>
    /// <para type="description">Build structure spec {@name vcenter.esx.settings.clusters.vms.lifecycle_hooks.processed_hook_spec}.</para>
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec))]
    public class InitializeEsxSettingsClustersVmsLifecycleHooksProcessedHookSpec : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
    /// <para type="synopsis">Build structure spec {@name vcenter.esx.settings.clusters.vms.ovf_resource}.</para>
    /// <para type="description">Build structure spec {@name vcenter.esx.settings.clusters.vms.ovf_resource}.</para>
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "EsxSettingsClustersVmsOvfResource", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "EsxSettingsClustersVmsOvfResource", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EsxSettingsClustersVmsOvfResource))]
    public class InitializeEsxSettingsClustersVmsOvfResource : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Create an object of type 'EsxSettingsClustersVmsSolutionSpec'.<para/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"EsxSettingsClustersVmsSolutionSpec",
+    [Cmdlet(VerbsData.Initialize, @"EsxSettingsClustersVmsSolutionSpec",
         ConfirmImpact = ConfirmImpact.None,
         SupportsShouldProcess = false)]
 

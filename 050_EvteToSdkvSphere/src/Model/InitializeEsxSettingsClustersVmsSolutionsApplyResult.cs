@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Create an object of type 'EsxSettingsClustersVmsSolutionsApplyResult'.<para/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"EsxSettingsClustersVmsSolutionsApplyResult",
+    [Cmdlet(VerbsData.Initialize, @"EsxSettingsClustersVmsSolutionsApplyResult",
         ConfirmImpact = ConfirmImpact.None,
         SupportsShouldProcess = false)]
 

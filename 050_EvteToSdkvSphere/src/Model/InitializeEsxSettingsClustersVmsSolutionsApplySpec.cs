@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Create an object of type 'EsxSettingsClustersVmsSolutionsApplySpec'.<para/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"EsxSettingsClustersVmsSolutionsApplySpec",
+    [Cmdlet(VerbsData.Initialize, @"EsxSettingsClustersVmsSolutionsApplySpec",
         ConfirmImpact = ConfirmImpact.None,
         SupportsShouldProcess = false)]
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Create an object of type 'EsxSettingsClustersVmsSolutionsApplyStatus'.<para/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"EsxSettingsClustersVmsSolutionsApplyStatus",
+    [Cmdlet(VerbsData.Initialize, @"EsxSettingsClustersVmsSolutionsApplyStatus",
         ConfirmImpact = ConfirmImpact.None,
         SupportsShouldProcess = false)]
 

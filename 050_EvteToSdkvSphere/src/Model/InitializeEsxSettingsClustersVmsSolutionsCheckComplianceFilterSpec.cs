@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Create an object of type 'EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec'.<para/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec",
+    [Cmdlet(VerbsData.Initialize, @"EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec",
         ConfirmImpact = ConfirmImpact.None,
         SupportsShouldProcess = false)]
 

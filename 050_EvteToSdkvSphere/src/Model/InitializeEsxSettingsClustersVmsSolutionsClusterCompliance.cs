@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Create an object of type 'EsxSettingsClustersVmsSolutionsClusterCompliance'.<para/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"EsxSettingsClustersVmsSolutionsClusterCompliance",
+    [Cmdlet(VerbsData.Initialize, @"EsxSettingsClustersVmsSolutionsClusterCompliance",
         ConfirmImpact = ConfirmImpact.None,
         SupportsShouldProcess = false)]
 

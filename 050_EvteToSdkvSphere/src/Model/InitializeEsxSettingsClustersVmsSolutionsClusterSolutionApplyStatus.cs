@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Create an object of type 'EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus'.<para/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus",
+    [Cmdlet(VerbsData.Initialize, @"EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus",
         ConfirmImpact = ConfirmImpact.None,
         SupportsShouldProcess = false)]
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a cluster apply policy spec from the parameters that were actually bound and writes
     /// it to the pipeline only if the model's own validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec))]
     [Alias("Initialize-EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec")]
     public class InitializeEsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec : PSCmdlet

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a cluster failure action; Action is mandatory, while the retry settings are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDefaultsClustersPoliciesApplyFailureAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsDefaultsClustersPoliciesApplyFailureAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDefaultsClustersPoliciesApplyFailureAction))]
     [Alias("Initialize-EsxSettingsDefaultsClustersPoliciesApplyFailureAction")]
     public class InitializeEsxSettingsDefaultsClustersPoliciesApplyFailureAction : PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a parallel remediation action that can be piped into the cluster apply policy spec
     /// command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDefaultsClustersPoliciesApplyParallelRemediationAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsDefaultsClustersPoliciesApplyParallelRemediationAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction))]
     [Alias("Initialize-EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction")]
     public class InitializeEsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction : PSCmdlet

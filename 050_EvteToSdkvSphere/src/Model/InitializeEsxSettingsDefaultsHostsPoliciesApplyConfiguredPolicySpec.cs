@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the host-level apply policy spec, which has a smaller set of options than the cluster
     /// version and uses host-specific software policy and failure action types.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec))]
     [Alias("Initialize-EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec")]
     public class InitializeEsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec : PSCmdlet

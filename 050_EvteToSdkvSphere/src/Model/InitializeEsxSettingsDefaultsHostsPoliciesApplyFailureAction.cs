@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the host failure action, with the same shape as the cluster variant but a separate
     /// model type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDefaultsHostsPoliciesApplyFailureAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsDefaultsHostsPoliciesApplyFailureAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDefaultsHostsPoliciesApplyFailureAction))]
     [Alias("Initialize-EsxSettingsDefaultsHostsPoliciesApplyFailureAction")]
     public class InitializeEsxSettingsDefaultsHostsPoliciesApplyFailureAction : PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a depot add-on filter; if no parameters are passed, a filter with no minimum version
     /// is produced.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotContentAddOnsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotContentAddOnsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDepotContentAddOnsFilterSpec))]
     public class InitializeEsxSettingsDepotContentAddOnsFilterSpec : PSCmdlet
     {

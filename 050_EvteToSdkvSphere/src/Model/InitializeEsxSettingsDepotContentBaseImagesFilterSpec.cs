@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a base image filter spec; leaving out MinVersion yields an unrestricted filter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotContentBaseImagesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotContentBaseImagesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDepotContentBaseImagesFilterSpec))]
     public class InitializeEsxSettingsDepotContentBaseImagesFilterSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a component filter spec that selects references at or above MinVersion, with the
     /// minimum included.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotContentComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotContentComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDepotContentComponentsFilterSpec))]
     public class InitializeEsxSettingsDepotContentComponentsFilterSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the baseline info for a depot change; all three parameters are mandatory, so every
     /// property is always set before validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsAffectedBaselineInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsAffectedBaselineInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsDepotsAffectedBaselineInfo))]
     public class InitializeEsxSettingsDepotsAffectedBaselineInfo : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Model.Converter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.vSphere;
 using EvteTo.Bindings.vSphere.Model;

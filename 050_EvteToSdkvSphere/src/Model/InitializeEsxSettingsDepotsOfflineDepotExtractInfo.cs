@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Model.Converter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.vSphere;
 using EvteTo.Bindings.vSphere.Model;

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// validates it and writes it to the pipeline. The Esx-prefixed name stays callable through the
     /// alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDepotsOfflineHostCredentials")]
+    [Cmdlet(VerbsData.Initialize, "SettingsDepotsOfflineHostCredentials")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsOfflineHostCredentials))]
     [Alias("Initialize-EsxSettingsDepotsOfflineHostCredentials")]
     public class InitializeEsxSettingsDepotsOfflineHostCredentials : PSCmdlet

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an offline depot precheck result from the affected desired states and affected
     /// baselines lists.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsOfflinePrecheckResult")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsOfflinePrecheckResult")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsOfflinePrecheckResult))]
     public class InitializeEsxSettingsDepotsOfflinePrecheckResult : PSCmdlet
     {

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a spec for creating an online depot. Location is the only mandatory parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDepotsOnlineCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsDepotsOnlineCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsOnlineCreateSpec))]
     [Alias("Initialize-EsxSettingsDepotsOnlineCreateSpec")]
     public class InitializeEsxSettingsDepotsOnlineCreateSpec : PSCmdlet

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds an online depot delete spec with an optional Force flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsOnlineDeleteSpec")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsOnlineDeleteSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsOnlineDeleteSpec))]
     public class InitializeEsxSettingsDepotsOnlineDeleteSpec : PSCmdlet
     {

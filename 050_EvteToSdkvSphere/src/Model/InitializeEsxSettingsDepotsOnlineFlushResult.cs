@@ -3,9 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds an online depot flush result that carries the given notifications.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsOnlineFlushResult")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsOnlineFlushResult")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsOnlineFlushResult))]
     public class InitializeEsxSettingsDepotsOnlineFlushResult : PSCmdlet
     {

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an online depot precheck result from the affected desired states and affected
     /// baselines.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsOnlinePrecheckResult")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsOnlinePrecheckResult")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsOnlinePrecheckResult))]
     public class InitializeEsxSettingsDepotsOnlinePrecheckResult : PSCmdlet
     {

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an online depot update spec. Neither field is required, so the model's Validate
     /// decides whether the object is acceptable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDepotsOnlineUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsDepotsOnlineUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsOnlineUpdateSpec))]
     [Alias("Initialize-EsxSettingsDepotsOnlineUpdateSpec")]
     public class InitializeEsxSettingsDepotsOnlineUpdateSpec : PSCmdlet

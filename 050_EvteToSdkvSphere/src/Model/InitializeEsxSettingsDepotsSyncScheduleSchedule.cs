@@ -3,9 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the schedule part of a depot sync schedule. Type is mandatory, and the other fields
     /// are numbers or strings whose ranges are checked only by the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDepotsSyncScheduleSchedule")]
+    [Cmdlet(VerbsData.Initialize, "SettingsDepotsSyncScheduleSchedule")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsSyncScheduleSchedule))]
     [Alias("Initialize-EsxSettingsDepotsSyncScheduleSchedule")]
     public class InitializeEsxSettingsDepotsSyncScheduleSchedule : PSCmdlet

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a depot sync schedule spec. EmailAddresses and Enabled are mandatory, and Schedule is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDepotsSyncScheduleSpec")]
+    [Cmdlet(VerbsData.Initialize, "SettingsDepotsSyncScheduleSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsSyncScheduleSpec))]
     [Alias("Initialize-EsxSettingsDepotsSyncScheduleSpec")]
     public class InitializeEsxSettingsDepotsSyncScheduleSpec : PSCmdlet

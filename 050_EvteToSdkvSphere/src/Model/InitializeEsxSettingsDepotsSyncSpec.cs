@@ -3,9 +3,7 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Validation;
 
-using EvteTo.Sdk.vSphere.TypeConverters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a depot sync spec with an optional Cleanup flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsSyncSpec")]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsSyncSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsSyncSpec))]
     public class InitializeEsxSettingsDepotsSyncSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsDepotsUmdsDeleteResult.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsDepotsUmdsDeleteResult"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsUmdsDeleteResult", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsUmdsDeleteResult", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsDeleteResult))]
     public class InitializeEsxSettingsDepotsUmdsDeleteResult : PSCmdlet {
 

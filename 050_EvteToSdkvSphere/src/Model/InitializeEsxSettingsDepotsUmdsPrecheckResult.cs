@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsDepotsUmdsPrecheckResult.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsDepotsUmdsPrecheckResult"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsDepotsUmdsPrecheckResult", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsDepotsUmdsPrecheckResult", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsPrecheckResult))]
     public class InitializeEsxSettingsDepotsUmdsPrecheckResult : PSCmdlet {
 

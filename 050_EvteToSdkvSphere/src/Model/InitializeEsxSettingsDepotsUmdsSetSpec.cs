@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsDepotsUmdsSetSpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsDepotsUmdsSetSpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDepotsUmdsSetSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsDepotsUmdsSetSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsSetSpec))]
     [Alias("Initialize-EsxSettingsDepotsUmdsSetSpec")]
     public class InitializeEsxSettingsDepotsUmdsSetSpec : PSCmdlet {

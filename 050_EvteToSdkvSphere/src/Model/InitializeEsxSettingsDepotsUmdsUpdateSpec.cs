@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsDepotsUmdsUpdateSpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsDepotsUmdsUpdateSpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsDepotsUmdsUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsDepotsUmdsUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsDepotsUmdsUpdateSpec))]
     [Alias("Initialize-EsxSettingsDepotsUmdsUpdateSpec")]
     public class InitializeEsxSettingsDepotsUmdsUpdateSpec : PSCmdlet {

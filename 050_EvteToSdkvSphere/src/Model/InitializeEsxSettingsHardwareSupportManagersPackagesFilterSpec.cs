@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHardwareSupportManagersPackagesFilterSpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHardwareSupportManagersPackagesFilterSpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHardwareSupportManagersPackagesFilterSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHardwareSupportManagersPackagesFilterSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportManagersPackagesFilterSpec))]
     public class InitializeEsxSettingsHardwareSupportManagersPackagesFilterSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec))]
     public class InitializeEsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHardwareSupportPackageSpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHardwareSupportPackageSpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHardwareSupportPackageSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHardwareSupportPackageSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportPackageSpec))]
     [Alias("Initialize-EsxSettingsHardwareSupportPackageSpec")]
     public class InitializeEsxSettingsHardwareSupportPackageSpec : PSCmdlet {

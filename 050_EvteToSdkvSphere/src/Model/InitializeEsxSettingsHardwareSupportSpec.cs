@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHardwareSupportSpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHardwareSupportSpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHardwareSupportSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHardwareSupportSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHardwareSupportSpec))]
     [Alias("Initialize-EsxSettingsHardwareSupportSpec")]
     public class InitializeEsxSettingsHardwareSupportSpec : PSCmdlet {

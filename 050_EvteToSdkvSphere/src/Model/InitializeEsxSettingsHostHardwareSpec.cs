@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHostHardwareSpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHostHardwareSpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostHardwareSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostHardwareSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostHardwareSpec))]
     public class InitializeEsxSettingsHostHardwareSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHostSoftwarePolicySpec.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHostSoftwarePolicySpec"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostSoftwarePolicySpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostSoftwarePolicySpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostSoftwarePolicySpec))]
     public class InitializeEsxSettingsHostSoftwarePolicySpec : PSCmdlet {
 

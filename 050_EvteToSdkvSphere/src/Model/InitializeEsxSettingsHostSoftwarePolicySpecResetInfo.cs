@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHostSoftwarePolicySpecResetInfo.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHostSoftwarePolicySpecResetInfo"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostSoftwarePolicySpecResetInfo", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostSoftwarePolicySpecResetInfo", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostSoftwarePolicySpecResetInfo))]
     public class InitializeEsxSettingsHostSoftwarePolicySpecResetInfo : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHostsDepotOverridesDepot.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHostsDepotOverridesDepot"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsDepotOverridesDepot", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsDepotOverridesDepot", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsDepotOverridesDepot))]
     [Alias("Initialize-EsxSettingsHostsDepotOverridesDepot")]
     public class InitializeEsxSettingsHostsDepotOverridesDepot : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <include file='Model/InitializeEsxSettingsHostsEnablementSoftwareCheckResult.cs.doc.xml'
     /// path='docs/doc[@name="InitializeEsxSettingsHostsEnablementSoftwareCheckResult"]/*'/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsEnablementSoftwareCheckResult", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsEnablementSoftwareCheckResult", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsEnablementSoftwareCheckResult))]
     public class InitializeEsxSettingsHostsEnablementSoftwareCheckResult : PSCmdlet {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// writes it to the pipeline; a failed validation ends the record with an exception after each
     /// problem has been written as an error.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsEnablementSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsEnablementSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-EsxSettingsHostsEnablementSoftwareCheckSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsEnablementSoftwareCheckSpec))]
     public class InitializeEsxSettingsHostsEnablementSoftwareCheckSpec : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an enablement spec carrying only the SkipSoftwareCheck switch, then validates it and
     /// writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsEnablementSoftwareEnableSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsEnablementSoftwareEnableSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-EsxSettingsHostsEnablementSoftwareEnableSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsEnablementSoftwareEnableSpec))]
     public class InitializeEsxSettingsHostsEnablementSoftwareEnableSpec : PSCmdlet

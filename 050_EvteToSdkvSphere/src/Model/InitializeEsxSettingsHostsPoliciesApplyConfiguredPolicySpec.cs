@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the policy spec used when applying configured policies; every parameter is optional,
     /// so the object may come out empty if nothing is given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsPoliciesApplyConfiguredPolicySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsPoliciesApplyConfiguredPolicySpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-EsxSettingsHostsPoliciesApplyConfiguredPolicySpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsPoliciesApplyConfiguredPolicySpec))]
     public class InitializeEsxSettingsHostsPoliciesApplyConfiguredPolicySpec : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a failure-action object in which Action is required, while RetryCount and RetryDelay
     /// are set only when the user gives them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsPoliciesApplyFailureAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsPoliciesApplyFailureAction", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-EsxSettingsHostsPoliciesApplyFailureAction")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsPoliciesApplyFailureAction))]
     public class InitializeEsxSettingsHostsPoliciesApplyFailureAction : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an apply-result object, with Commit and HostInfo mandatory; unlike the other builders
     /// this one has no shorter alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareApplyResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareApplyResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareApplyResult))]
     public class InitializeEsxSettingsHostsSoftwareApplyResult : PSCmdlet
     {

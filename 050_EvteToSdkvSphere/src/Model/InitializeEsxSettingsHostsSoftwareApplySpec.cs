@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the software apply spec; both fields are optional, and AcceptEula is copied only when
     /// it is given explicitly.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsSoftwareApplySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsSoftwareApplySpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-EsxSettingsHostsSoftwareApplySpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareApplySpec))]
     public class InitializeEsxSettingsHostsSoftwareApplySpec : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an apply-status object in which Notifications, StartTime, EndTime and Status are
     /// required and Progress is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareApplyStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareApplyStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareApplyStatus))]
     public class InitializeEsxSettingsHostsSoftwareApplyStatus : PSCmdlet
     {

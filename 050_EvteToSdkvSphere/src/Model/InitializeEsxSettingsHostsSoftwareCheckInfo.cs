@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a software-check info object; Check, Name and Description are required and Originator
     /// is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareCheckInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareCheckInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareCheckInfo))]
     public class InitializeEsxSettingsHostsSoftwareCheckInfo : PSCmdlet
     {

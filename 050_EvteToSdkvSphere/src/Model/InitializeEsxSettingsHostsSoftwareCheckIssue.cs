@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a check-issue object with a required Description and an optional Resolution.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareCheckIssue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareCheckIssue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareCheckIssue))]
     public class InitializeEsxSettingsHostsSoftwareCheckIssue : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a software check-result object; every parameter is mandatory, so each Specified flag
     /// is set once binding succeeds.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareCheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareCheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareCheckResult))]
     public class InitializeEsxSettingsHostsSoftwareCheckResult : PSCmdlet
     {

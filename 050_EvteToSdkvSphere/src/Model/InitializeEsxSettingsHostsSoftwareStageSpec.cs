@@ -3,18 +3,15 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageSpec"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsHostsSoftwareStageSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsSoftwareStageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageSpec))]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsSoftwareStageSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-EsxSettingsHostsSoftwareStageSpec")]
     public class InitializeEsxSettingsHostsSoftwareStageSpec : PSCmdlet {
         #region Properties
@@ -49,7 +46,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageSpec");
-            var rspModel = new EvteTo.Model.EsxSettingsHostsSoftwareStageSpec();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageSpec();
             // Guarding on the flag keeps an unbound parameter distinct from one explicitly bound
             // to null or empty.
             if (_CommitSpecified)

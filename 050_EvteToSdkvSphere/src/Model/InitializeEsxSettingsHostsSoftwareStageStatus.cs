@@ -3,21 +3,18 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageStatus"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsHostsSoftwareStageStatus))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareStageStatus", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageStatus))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareStageStatus", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsHostsSoftwareStageStatus : PSCmdlet {
         #region Properties
-        private EvteTo.Model.EsxSettingsNotifications _Notifications;
+        private EvteTo.Bindings.vSphere.Model.EsxSettingsNotifications _Notifications;
         /// <summary>
         /// Each Specified flag is set only by its setter; ProcessRecord copies a value only when
         /// its flag is true.
@@ -32,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public EvteTo.Model.EsxSettingsNotifications Notifications {
+        public EvteTo.Bindings.vSphere.Model.EsxSettingsNotifications Notifications {
             get { return _Notifications; }
             set {
                 _Notifications = value;
@@ -43,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// Progress is the only optional parameter here, so omitting it leaves the model's own
         /// default in place.
         /// </summary>
-        private EvteTo.Model.CisTaskProgress _Progress;
+        private EvteTo.Bindings.vSphere.Model.CisTaskProgress _Progress;
         private bool _ProgressSpecified = false;
         /// <summary>
         /// Progress status
@@ -54,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public EvteTo.Model.CisTaskProgress Progress {
+        public EvteTo.Bindings.vSphere.Model.CisTaskProgress Progress {
             get { return _Progress; }
             set {
                 _Progress = value;
@@ -131,7 +128,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageStatus");
-            var rspModel = new EvteTo.Model.EsxSettingsHostsSoftwareStageStatus();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsHostsSoftwareStageStatus();
             // Notifications can arrive from the pipeline, so this runs once per piped object and
             // produces one status object each time.
             if (_NotificationsSpecified)

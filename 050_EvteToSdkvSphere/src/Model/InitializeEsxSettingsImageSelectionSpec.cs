@@ -4,21 +4,18 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsImageSelectionSpec"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsImageSelectionSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsImageSelectionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsImageSelectionSpec))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsImageSelectionSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsImageSelectionSpec : PSCmdlet {
         #region Properties
-        private EvteTo.Model.EsxSettingsHostHardwareSpec _HostHardwareSpec;
+        private EvteTo.Bindings.vSphere.Model.EsxSettingsHostHardwareSpec _HostHardwareSpec;
         /// <summary>
         /// The flag keeps an omitted hardware spec apart from one explicitly bound to null.
         /// </summary>
@@ -29,7 +26,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public EvteTo.Model.EsxSettingsHostHardwareSpec HostHardwareSpec {
+        public EvteTo.Bindings.vSphere.Model.EsxSettingsHostHardwareSpec HostHardwareSpec {
             get { return _HostHardwareSpec; }
             set {
                 _HostHardwareSpec = value;
@@ -86,7 +83,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsImageSelectionSpec");
-            var rspModel = new EvteTo.Model.EsxSettingsImageSelectionSpec();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsImageSelectionSpec();
             if (_HostHardwareSpecSpecified)
                 rspModel.HostHardwareSpec = HostHardwareSpec;
             if (_SelectionTypeSpecified)

@@ -4,21 +4,18 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntitiesResult"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsInventoryApplyEntitiesResult))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryApplyEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntitiesResult))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryApplyEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsInventoryApplyEntitiesResult : PSCmdlet {
         #region Properties
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> _DatacenterResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> _DatacenterResults;
         /// <summary>
         /// Each results dictionary keeps its own flag, so an empty dictionary that was bound is
         /// still copied, while an unbound one is not.
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> DatacenterResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> DatacenterResults {
             get { return _DatacenterResults; }
             set {
                 _DatacenterResults = value;
@@ -44,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// Mandatory binding still permits an empty dictionary, which fits a result covering zero
         /// hosts.
         /// </summary>
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> _HostResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> _HostResults;
         private bool _HostResultsSpecified = false;
         /// <summary>
         /// Result of apply operation on zero-or-more hosts
@@ -55,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> HostResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> HostResults {
             get { return _HostResults; }
             set {
                 _HostResults = value;
@@ -66,7 +63,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// The dictionary reference is handed to the model directly, so later changes by the caller
         /// show through in the output object.
         /// </summary>
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> _ClusterResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> _ClusterResults;
         private bool _ClusterResultsSpecified = false;
         /// <summary>
         /// Result of apply operation on zero-or-more clusters
@@ -77,7 +74,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> ClusterResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> ClusterResults {
             get { return _ClusterResults; }
             set {
                 _ClusterResults = value;
@@ -87,7 +84,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <summary>
         /// Folder results follow the same rule as the other three maps: copied only when bound.
         /// </summary>
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> _FolderResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> _FolderResults;
         private bool _FolderResultsSpecified = false;
         /// <summary>
         /// Result of apply operation on zero-or-more folders
@@ -98,7 +95,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryApplyEntityResult> FolderResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult> FolderResults {
             get { return _FolderResults; }
             set {
                 _FolderResults = value;
@@ -114,7 +111,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntitiesResult");
-            var rspModel = new EvteTo.Model.EsxSettingsInventoryApplyEntitiesResult();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntitiesResult();
             if (_DatacenterResultsSpecified)
                 rspModel.DatacenterResults = DatacenterResults;
             if (_HostResultsSpecified)

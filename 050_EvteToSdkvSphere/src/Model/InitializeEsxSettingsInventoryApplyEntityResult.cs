@@ -3,18 +3,15 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsInventoryApplyEntityResult))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryApplyEntityResult", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryApplyEntityResult", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsInventoryApplyEntityResult : PSCmdlet {
         #region Properties
         private string _Status;
@@ -39,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Model {
                 _StatusSpecified = true;
             }
         }
-        private EvteTo.Model.EsxSettingsNotifications _Notifications;
+        private EvteTo.Bindings.vSphere.Model.EsxSettingsNotifications _Notifications;
         /// <summary>
         /// Notifications is optional; when omitted the model keeps its default instead of receiving
         /// null.
@@ -54,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public EvteTo.Model.EsxSettingsNotifications Notifications {
+        public EvteTo.Bindings.vSphere.Model.EsxSettingsNotifications Notifications {
             get { return _Notifications; }
             set {
                 _Notifications = value;
@@ -70,7 +67,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult");
-            var rspModel = new EvteTo.Model.EsxSettingsInventoryApplyEntityResult();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplyEntityResult();
             if (_StatusSpecified)
                 rspModel.Status = Status;
             if (_NotificationsSpecified)

@@ -4,21 +4,18 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplySpec"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsInventoryApplySpec))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryApplySpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplySpec))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryApplySpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsInventoryApplySpec : PSCmdlet {
         #region Properties
-        private EvteTo.Model.EsxSettingsInventoryEntitySpec _Entities;
+        private EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryEntitySpec _Entities;
         /// <summary>
         /// Entities can come from the pipeline, so each piped entity spec yields its own apply
         /// spec.
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public EvteTo.Model.EsxSettingsInventoryEntitySpec Entities {
+        public EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryEntitySpec Entities {
             get { return _Entities; }
             set {
                 _Entities = value;
@@ -68,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplySpec");
-            var rspModel = new EvteTo.Model.EsxSettingsInventoryApplySpec();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryApplySpec();
             if (_EntitiesSpecified)
                 rspModel.Entities = Entities;
             if (_AcceptEulaSpecified)

@@ -4,21 +4,18 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesResult"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsInventoryAssignEntitiesResult))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryAssignEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesResult))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryAssignEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsInventoryAssignEntitiesResult : PSCmdlet {
         #region Properties
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> _DatacenterResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> _DatacenterResults;
         /// <summary>
         /// Each flag is set only by its setter, so a bound empty dictionary is copied while an
         /// unbound one is not.
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> DatacenterResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> DatacenterResults {
             get { return _DatacenterResults; }
             set {
                 _DatacenterResults = value;
@@ -43,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <summary>
         /// An empty dictionary is accepted by binding and represents a result covering no hosts.
         /// </summary>
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> _HostResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> _HostResults;
         private bool _HostResultsSpecified = false;
         /// <summary>
         /// Result of associate operation on zero-or-more hosts
@@ -54,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> HostResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> HostResults {
             get { return _HostResults; }
             set {
                 _HostResults = value;
@@ -64,7 +61,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <summary>
         /// The dictionary is assigned by reference rather than copied into the model.
         /// </summary>
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> _ClusterResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> _ClusterResults;
         private bool _ClusterResultsSpecified = false;
         /// <summary>
         /// Result of associate operation on zero-or-more clusters
@@ -75,7 +72,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> ClusterResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> ClusterResults {
             get { return _ClusterResults; }
             set {
                 _ClusterResults = value;
@@ -85,7 +82,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <summary>
         /// Folder results follow the same copy-only-if-bound rule as the other maps.
         /// </summary>
-        private Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> _FolderResults;
+        private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> _FolderResults;
         private bool _FolderResultsSpecified = false;
         /// <summary>
         /// Result of associate operation on zero-or-more folders
@@ -96,7 +93,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public Dictionary<string, EvteTo.Model.EsxSettingsInventoryAssignEntityResult> FolderResults {
+        public Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult> FolderResults {
             get { return _FolderResults; }
             set {
                 _FolderResults = value;
@@ -111,7 +108,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesResult");
-            var rspModel = new EvteTo.Model.EsxSettingsInventoryAssignEntitiesResult();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesResult();
             if (_DatacenterResultsSpecified)
                 rspModel.DatacenterResults = DatacenterResults;
             if (_HostResultsSpecified)

@@ -4,21 +4,18 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesSpec"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsInventoryAssignEntitiesSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryAssignEntitiesSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesSpec))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryAssignEntitiesSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsInventoryAssignEntitiesSpec : PSCmdlet {
         #region Properties
-        private EvteTo.Model.EsxSettingsInventoryEntitySpec _Entities;
+        private EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryEntitySpec _Entities;
         /// <summary>
         /// Entities accepts pipeline input, so each piped entity spec produces a separate assign
         /// spec.
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public EvteTo.Model.EsxSettingsInventoryEntitySpec Entities {
+        public EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryEntitySpec Entities {
             get { return _Entities; }
             set {
                 _Entities = value;
@@ -44,7 +41,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// Orchestrator is optional; when omitted the model keeps its own default instead of
         /// receiving null.
         /// </summary>
-        private EvteTo.Model.EsxSettingsOrchestratorSpec _Orchestrator;
+        private EvteTo.Bindings.vSphere.Model.EsxSettingsOrchestratorSpec _Orchestrator;
         private bool _OrchestratorSpecified = false;
         /// <summary>
         /// Configuration spec that describes how the setting operation is executed. Note that the actual orchestration may be combining config for the user-specified values with default configuration calculated internally.
@@ -55,7 +52,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public EvteTo.Model.EsxSettingsOrchestratorSpec Orchestrator {
+        public EvteTo.Bindings.vSphere.Model.EsxSettingsOrchestratorSpec Orchestrator {
             get { return _Orchestrator; }
             set {
                 _Orchestrator = value;
@@ -93,7 +90,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesSpec");
-            var rspModel = new EvteTo.Model.EsxSettingsInventoryAssignEntitiesSpec();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntitiesSpec();
             if (_EntitiesSpecified)
                 rspModel.Entities = Entities;
             if (_OrchestratorSpecified)

@@ -3,18 +3,15 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo = EvteTo.Bindings.vSphere;
-using EvteTo.Sdk.vSphere.Helpers;
 using EvteTo.VimAutomation.Sdk.Interop;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <remarks>
     /// This cmdlet initializes a new instance of the model <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult"/> class.
     /// </remarks>
-    [OutputType(typeof(EvteTo.Model.EsxSettingsInventoryAssignEntityResult))]
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryAssignEntityResult", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult))]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryAssignEntityResult", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeEsxSettingsInventoryAssignEntityResult : PSCmdlet {
         #region Properties
         private string _Status;
@@ -38,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Model {
                 _StatusSpecified = true;
             }
         }
-        private EvteTo.Model.EsxSettingsNotifications _Notifications;
+        private EvteTo.Bindings.vSphere.Model.EsxSettingsNotifications _Notifications;
         /// <summary>
         /// Unlike the apply entity result, Notifications is mandatory here, so PowerShell enforces
         /// it at binding before this method runs.
@@ -53,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// <br/>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public EvteTo.Model.EsxSettingsNotifications Notifications {
+        public EvteTo.Bindings.vSphere.Model.EsxSettingsNotifications Notifications {
             get { return _Notifications; }
             set {
                 _Notifications = value;
@@ -69,7 +66,7 @@ namespace EvteTo.Sdk.vSphere.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult");
-            var rspModel = new EvteTo.Model.EsxSettingsInventoryAssignEntityResult();
+            var rspModel = new EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryAssignEntityResult();
             if (_StatusSpecified)
                 rspModel.Status = Status;
             if (_NotificationsSpecified)

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the query parameters for the transition summary of hosts and writes one object per
     /// ProcessRecord call, after validating it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryReportsTransitionSummaryHostsGetParams", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryReportsTransitionSummaryHostsGetParams", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryReportsTransitionSummaryHostsGetParams))]
     public class InitializeEsxSettingsInventoryReportsTransitionSummaryHostsGetParams : PSCmdlet {
         private string _Type = null;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a scan result that holds per-entity results split by inventory kind: datacenters,
     /// hosts, clusters and folders.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryScanEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryScanEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryScanEntitiesResult))]
     public class InitializeEsxSettingsInventoryScanEntitiesResult : PSCmdlet {
         private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryScanEntityResult> _DatacenterResults = null;

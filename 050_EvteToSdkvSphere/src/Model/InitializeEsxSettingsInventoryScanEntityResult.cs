@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the scan result for a single entity, suitable as a dictionary value in the scan
     /// entities result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryScanEntityResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryScanEntityResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryScanEntityResult))]
     public class InitializeEsxSettingsInventoryScanEntityResult : PSCmdlet {
         private string _Status = null;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a stage result holding per-entity stage results split by inventory kind: datacenters,
     /// hosts, clusters and folders.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryStageEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryStageEntitiesResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryStageEntitiesResult))]
     public class InitializeEsxSettingsInventoryStageEntitiesResult : PSCmdlet {
         private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryStageEntityResult> _DatacenterResults = null;

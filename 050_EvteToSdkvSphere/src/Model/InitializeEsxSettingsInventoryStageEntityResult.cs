@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the stage result for a single entity, used as a dictionary value in the stage
     /// entities result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryStageEntityResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryStageEntityResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryStageEntityResult))]
     public class InitializeEsxSettingsInventoryStageEntityResult : PSCmdlet {
         private string _Status = null;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a stage spec from an entity spec. Because Entities takes pipeline input, one spec is
     /// emitted per piped entity spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryStageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryStageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryStageSpec))]
     public class InitializeEsxSettingsInventoryStageSpec : PSCmdlet {
         private EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryEntitySpec _Entities = null;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a transition result holding per-entity transition results split by inventory kind:
     /// datacenters, hosts, clusters and folders.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryTransitionResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryTransitionResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryTransitionResult))]
     public class InitializeEsxSettingsInventoryTransitionResult : PSCmdlet {
         private Dictionary<string, EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryEntityTransitionResult> _DatacenterResults = null;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a transition spec from an entity spec. With pipeline input, one spec is written per
     /// piped entity spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryTransitionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryTransitionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryTransitionSpec))]
     public class InitializeEsxSettingsInventoryTransitionSpec : PSCmdlet {
         private EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryEntitySpec _Entities = null;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an update-capability result from a boolean flag and notifications, both of which are
     /// mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsInventoryUpdateVumCapabilityResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsInventoryUpdateVumCapabilityResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.EsxSettingsInventoryUpdateVumCapabilityResult))]
     public class InitializeEsxSettingsInventoryUpdateVumCapabilityResult : PSCmdlet {
         /// <summary>

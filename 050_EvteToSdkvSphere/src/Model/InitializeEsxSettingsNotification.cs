@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// input record. Only parameters the caller actually bound are copied, so unset optional
     /// members keep the defaults of the model object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsNotification", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsNotification", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsNotification))]
     public class InitializeEsxSettingsNotification : PSCmdlet
     {

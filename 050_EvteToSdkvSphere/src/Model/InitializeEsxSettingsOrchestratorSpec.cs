@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an orchestrator spec. Both members are optional, so with no parameters the result is
     /// an empty object that still goes through validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsOrchestratorSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsOrchestratorSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsOrchestratorSpec))]
     public class InitializeEsxSettingsOrchestratorSpec : PSCmdlet
     {

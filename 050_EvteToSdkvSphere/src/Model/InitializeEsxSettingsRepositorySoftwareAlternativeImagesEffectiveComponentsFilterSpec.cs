@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the effective-components filter for alternative images; the only member is the
     /// removed-components switch.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec))]
     public class InitializeEsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec : PSCmdlet
     {

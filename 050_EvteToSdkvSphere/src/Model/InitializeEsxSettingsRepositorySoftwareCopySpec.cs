@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a copy spec; the only member says whether an existing draft is deleted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareCopySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareCopySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareCopySpec))]
     public class InitializeEsxSettingsRepositorySoftwareCopySpec : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a component update spec for an alternative image draft, with names to delete and a
     /// map of components to set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec))]
     public class InitializeEsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec : PSCmdlet
     {

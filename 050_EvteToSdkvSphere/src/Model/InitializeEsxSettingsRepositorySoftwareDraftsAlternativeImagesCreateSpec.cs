@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a create spec for an alternative image draft; DisplayName is required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec))]
     public class InitializeEsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec : PSCmdlet
     {

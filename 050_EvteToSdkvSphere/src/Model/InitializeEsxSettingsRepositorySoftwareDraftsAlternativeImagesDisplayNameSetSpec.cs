@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the spec that sets the display name of an alternative image draft; the name is
     /// required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec))]
     public class InitializeEsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameSetSpec : PSCmdlet
     {

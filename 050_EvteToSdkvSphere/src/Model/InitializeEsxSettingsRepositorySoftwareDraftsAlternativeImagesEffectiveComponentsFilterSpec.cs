@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the effective-components filter for an alternative image draft; the same shape as the
     /// non-draft filter, but a distinct model type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec))]
     public class InitializeEsxSettingsRepositorySoftwareDraftsAlternativeImagesEffectiveComponentsFilterSpec : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a draft commit spec with an optional orchestrator and message. Orchestrator can be
     /// piped, for example from the output of Initialize-EsxSettingsOrchestratorSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsCommitSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsCommitSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareDraftsCommitSpec))]
     public class InitializeEsxSettingsRepositorySoftwareDraftsCommitSpec : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a draft component update spec: names to remove and a map of components to set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec))]
     public class InitializeEsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a draft create spec; the only member says whether an existing draft is deleted first.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Info.EsxSettingsRepositorySoftwareDraftsCreateSpec))]
     public class InitializeEsxSettingsRepositorySoftwareDraftsCreateSpec : PSCmdlet
     {

@@ -11,13 +11,13 @@ namespace EvteTo.Sdk.vSphere.Model
 {
     #region Initialize-EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec
     /// <summary>
-    /// Models the EvteTo.Sdk.vSphere.Model.EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec instance.
+    /// Models the EvteTo.Bindings.vSphere.Model.EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec instance.
     /// </summary>
     
 
     
     
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None, PositionalBinding = true )]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(new Type[] {typeof(EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec)})]
     public class InitializeEsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec : PSCmdlet
     {

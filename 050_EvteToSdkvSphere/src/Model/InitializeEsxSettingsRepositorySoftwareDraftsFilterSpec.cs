@@ -15,13 +15,13 @@ namespace EvteTo.Sdk.vSphere.Model
 
     #region Initialize-EsxSettingsRepositorySoftwareDraftsFilterSpec
     /// <summary>
-    /// Models the EvteTo.Sdk.vSphere.Model.EsxSettingsRepositorySoftwareDraftsFilterSpec instance.
+    /// Models the EvteTo.Bindings.vSphere.Model.EsxSettingsRepositorySoftwareDraftsFilterSpec instance.
     /// </summary>
     
 
     
     
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsFilterSpec", ConfirmImpact = ConfirmImpact.None, PositionalBinding = true )]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsFilterSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(new Type[] {typeof(EsxSettingsRepositorySoftwareDraftsFilterSpec)})]
     public class InitializeEsxSettingsRepositorySoftwareDraftsFilterSpec : PSCmdlet
     {

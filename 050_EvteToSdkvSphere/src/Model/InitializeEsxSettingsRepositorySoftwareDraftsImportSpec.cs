@@ -11,13 +11,13 @@ namespace EvteTo.Sdk.vSphere.Model
 {
     #region Initialize-EsxSettingsRepositorySoftwareDraftsImportSpec
     /// <summary>
-    /// Models the EvteTo.Sdk.vSphere.Model.EsxSettingsRepositorySoftwareDraftsImportSpec instance.
+    /// Models the EvteTo.Bindings.vSphere.Model.EsxSettingsRepositorySoftwareDraftsImportSpec instance.
     /// </summary>
     
 
     
     
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsImportSpec", ConfirmImpact = ConfirmImpact.None, PositionalBinding = true )]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsImportSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(new Type[] {typeof(EsxSettingsRepositorySoftwareDraftsImportSpec)})]
     public class InitializeEsxSettingsRepositorySoftwareDraftsImportSpec : PSCmdlet
     {

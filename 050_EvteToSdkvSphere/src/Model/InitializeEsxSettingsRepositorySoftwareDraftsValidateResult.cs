@@ -11,13 +11,13 @@ namespace EvteTo.Sdk.vSphere.Model
 {
     #region Initialize-EsxSettingsRepositorySoftwareDraftsValidateResult
     /// <summary>
-    /// Models the EvteTo.Sdk.vSphere.Model.EsxSettingsRepositorySoftwareDraftsValidateResult instance.
+    /// Models the EvteTo.Bindings.vSphere.Model.EsxSettingsRepositorySoftwareDraftsValidateResult instance.
     /// </summary>
     
 
     
     
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareDraftsValidateResult", ConfirmImpact = ConfirmImpact.None, PositionalBinding = true )]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareDraftsValidateResult", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(new Type[] {typeof(EsxSettingsRepositorySoftwareDraftsValidateResult)})]
     public class InitializeEsxSettingsRepositorySoftwareDraftsValidateResult : PSCmdlet
     {

@@ -11,13 +11,13 @@ namespace EvteTo.Sdk.vSphere.Model
 {
     #region Initialize-EsxSettingsRepositorySoftwareEditSpec
     /// <summary>
-    /// Models the EvteTo.Sdk.vSphere.Model.EsxSettingsRepositorySoftwareEditSpec instance.
+    /// Models the EvteTo.Bindings.vSphere.Model.EsxSettingsRepositorySoftwareEditSpec instance.
     /// </summary>
     
 
     
     
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareEditSpec", ConfirmImpact = ConfirmImpact.None, PositionalBinding = true )]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareEditSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(new Type[] {typeof(EsxSettingsRepositorySoftwareEditSpec)})]
     public class InitializeEsxSettingsRepositorySoftwareEditSpec : PSCmdlet
     {

@@ -11,13 +11,13 @@ namespace EvteTo.Sdk.vSphere.Model
 {
     #region Initialize-EsxSettingsRepositorySoftwareExportSpec
     /// <summary>
-    /// Models the EvteTo.Sdk.vSphere.Model.EsxSettingsRepositorySoftwareExportSpec instance.
+    /// Models the EvteTo.Bindings.vSphere.Model.EsxSettingsRepositorySoftwareExportSpec instance.
     /// </summary>
     
 
     
     
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareExportSpec", ConfirmImpact = ConfirmImpact.None, PositionalBinding = true )]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareExportSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(new Type[] {typeof(EsxSettingsRepositorySoftwareExportSpec)})]
     public class InitializeEsxSettingsRepositorySoftwareExportSpec : PSCmdlet
     {

@@ -15,13 +15,13 @@ namespace EvteTo.Sdk.vSphere.Model
 
     #region Initialize-EsxSettingsRepositorySoftwareFilterSpec
     /// <summary>
-    /// Models the EvteTo.Sdk.vSphere.Model.EsxSettingsRepositorySoftwareFilterSpec instance.
+    /// Models the EvteTo.Bindings.vSphere.Model.EsxSettingsRepositorySoftwareFilterSpec instance.
     /// </summary>
     
 
     
     
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsRepositorySoftwareFilterSpec", ConfirmImpact = ConfirmImpact.None, PositionalBinding = true )]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsRepositorySoftwareFilterSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(new Type[] {typeof(EsxSettingsRepositorySoftwareFilterSpec)})]
     public class InitializeEsxSettingsRepositorySoftwareFilterSpec : PSCmdlet
     {

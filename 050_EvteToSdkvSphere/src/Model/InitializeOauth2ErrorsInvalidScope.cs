@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds one Oauth2ErrorsInvalidScope object from its parameters, validates it and
     /// writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Oauth2ErrorsInvalidScope", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Oauth2ErrorsInvalidScope", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.Oauth2ErrorsInvalidScope))]
     
     public class InitializeOauth2ErrorsInvalidScope : PSCmdlet {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds one Oauth2ErrorsInvalidTarget object from its parameters, validates it
     /// and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Oauth2ErrorsInvalidTarget", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Oauth2ErrorsInvalidTarget", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.Oauth2ErrorsInvalidTarget))]
     
     public class InitializeOauth2ErrorsInvalidTarget : PSCmdlet {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds one Oauth2ErrorsUnauthorizedClient object from its parameters, validates
     /// it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Oauth2ErrorsUnauthorizedClient", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Oauth2ErrorsUnauthorizedClient", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.Oauth2ErrorsUnauthorizedClient))]
     
     public class InitializeOauth2ErrorsUnauthorizedClient : PSCmdlet {

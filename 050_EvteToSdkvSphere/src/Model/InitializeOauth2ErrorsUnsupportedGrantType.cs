@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds one Oauth2ErrorsUnsupportedGrantType object from its parameters,
     /// validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Oauth2ErrorsUnsupportedGrantType", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Oauth2ErrorsUnsupportedGrantType", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.Oauth2ErrorsUnsupportedGrantType))]
     
     public class InitializeOauth2ErrorsUnsupportedGrantType : PSCmdlet {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds one Oauth2TokenResult; TokenType and AccessToken are required by
     /// PowerShell binding, the other four are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Oauth2TokenResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Oauth2TokenResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.Oauth2TokenResult))]
     
     public class InitializeOauth2TokenResult : PSCmdlet {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// The cmdlet noun drops the Vapi prefix and adds Body, while the alias keeps the name that
     /// matches the model type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MetadataCliCommandGetRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MetadataCliCommandGetRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiMetadataCliCommandGetRequest))]
     [Alias("Initialize-VapiMetadataCliCommandGetRequest")]
     

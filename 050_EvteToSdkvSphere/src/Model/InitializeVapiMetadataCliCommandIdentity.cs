@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the command identity that the command get request takes, also by pipeline; the alias
     /// keeps the Vapi-prefixed name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MetadataCliCommandIdentity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MetadataCliCommandIdentity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiMetadataCliCommandIdentity))]
     [Alias("Initialize-VapiMetadataCliCommandIdentity")]
     

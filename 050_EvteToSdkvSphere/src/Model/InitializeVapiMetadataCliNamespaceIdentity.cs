@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the namespace identity that the namespace get request takes, also by pipeline; the
     /// alias keeps the Vapi-prefixed name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MetadataCliNamespaceIdentity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MetadataCliNamespaceIdentity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiMetadataCliNamespaceIdentity))]
     [Alias("Initialize-VapiMetadataCliNamespaceIdentity")]
     

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet that builds a metadata source create spec from its parameters, validates it, and
     /// writes it to the pipeline only when validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VapiMetadataSourceCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VapiMetadataSourceCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiMetadataSourceCreateSpec))]
     public class InitializeVapiMetadataSourceCreateSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet that builds a metadata source info object; only bound parameters are copied, and
     /// nothing is output unless validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VapiMetadataSourceInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VapiMetadataSourceInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiMetadataSourceInfo))]
     public class InitializeVapiMetadataSourceInfo : PSCmdlet
     {

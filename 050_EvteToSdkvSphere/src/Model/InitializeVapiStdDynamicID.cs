@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a VapiStdDynamicID from a type and an id, both mandatory; the alias keeps the
     /// Vapi-prefixed name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StdDynamicID", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StdDynamicID", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiStdDynamicID))]
     [Alias("Initialize-VapiStdDynamicID")]
     

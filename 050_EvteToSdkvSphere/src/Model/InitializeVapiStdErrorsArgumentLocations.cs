@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a VapiStdErrorsArgumentLocations from a primary location and a list of secondary
     /// ones, both mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VapiStdErrorsArgumentLocations", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VapiStdErrorsArgumentLocations", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiStdErrorsArgumentLocations))]
     
     public class InitializeVapiStdErrorsArgumentLocations : PSCmdlet {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet that builds an invalid-request error object; every parameter is optional, so
     /// validation alone decides whether the result is complete.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VapiStdErrorsInvalidRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VapiStdErrorsInvalidRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiStdErrorsInvalidRequest))]
     public class InitializeVapiStdErrorsInvalidRequest : PSCmdlet
     {
@@ -68,8 +68,8 @@ namespace EvteTo.Sdk.vSphere.Model
         private bool _DataSpecified;
 
         [Parameter(Mandatory=false)]
-        public EvteTo.Bindings.vSphere.Model.VapiStdErrorsErrorType ErrorType { get { return _ErrorType; } set { _ErrorType = value; _ErrorTypeSpecified = true; } }
-        private EvteTo.Bindings.vSphere.Model.VapiStdErrorsErrorType _ErrorType;
+        public string ErrorType { get { return _ErrorType; } set { _ErrorType = value; _ErrorTypeSpecified = true; } }
+        private string _ErrorType;
         private bool _ErrorTypeSpecified;
     }
 }

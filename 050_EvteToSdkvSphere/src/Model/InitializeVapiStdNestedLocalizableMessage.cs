@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StdNestedLocalizableMessage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StdNestedLocalizableMessage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VapiStdNestedLocalizableMessage))]
     [Alias("Initialize-VapiStdNestedLocalizableMessage")]
     public class InitializeVapiStdNestedLocalizableMessage : PSCmdlet

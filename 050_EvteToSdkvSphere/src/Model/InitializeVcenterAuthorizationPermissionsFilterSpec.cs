@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationPermissionsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationPermissionsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPermissionsFilterSpec))]
     public class InitializeVcenterAuthorizationPermissionsFilterSpec : PSCmdlet
     {

@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationPermissionsIterationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationPermissionsIterationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPermissionsIterationSpec))]
     public class InitializeVcenterAuthorizationPermissionsIterationSpec : PSCmdlet
     {

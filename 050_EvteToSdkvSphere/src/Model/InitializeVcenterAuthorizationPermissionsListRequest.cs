@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationPermissionslistrequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationPermissionslistrequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPermissionsListRequest))]
     public class InitializeVcenterAuthorizationPermissionsListRequest : PSCmdlet
     {

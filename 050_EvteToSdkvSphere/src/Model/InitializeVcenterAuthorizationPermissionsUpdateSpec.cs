@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationPermissionsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationPermissionsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPermissionsUpdateSpec))]
     public class InitializeVcenterAuthorizationPermissionsUpdateSpec : PSCmdlet
     {

@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AuthorizationPrivilegeChecksFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AuthorizationPrivilegeChecksFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegeChecksFilterSpec))]
     [Alias("Initialize-VcenterAuthorizationPrivilegeChecksFilterSpec")]
     public class InitializeVcenterAuthorizationPrivilegeChecksFilterSpec : PSCmdlet

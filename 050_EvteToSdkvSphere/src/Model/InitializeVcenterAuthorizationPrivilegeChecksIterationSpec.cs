@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationPrivilegeChecksIterationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationPrivilegeChecksIterationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegeChecksIterationSpec))]
     public class InitializeVcenterAuthorizationPrivilegeChecksIterationSpec : PSCmdlet
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AuthorizationPrivilegeChecksListRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AuthorizationPrivilegeChecksListRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegeChecksListRequest))]
     [Alias("Initialize-VcenterAuthorizationPrivilegeChecksListRequest")]
     public class InitializeVcenterAuthorizationPrivilegeChecksListRequest : PSCmdlet

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Source Model Specification. Properties marked as required in the source model
     /// specification are mandatory, all other properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AuthorizationPrivilegeChecksPrincipal", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AuthorizationPrivilegeChecksPrincipal", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegeChecksPrincipal))]
     [Alias("Initialize-VcenterAuthorizationPrivilegeChecksPrincipal")]
     public class InitializeVcenterAuthorizationPrivilegeChecksPrincipal : PSCmdlet

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// to the Find-VC1Authorized Method</para>
     /// </example>
     /// <seealso cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesFilterSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationPrivilegesFilterSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationPrivilegesFilterSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesFilterSpec))]

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// to the Get-VC1AuthorizationPrivilegesIteration Method</para>
     /// </example>
     /// <seealso cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesIterationSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationPrivilegesIterationSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationPrivilegesIterationSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationPrivilegesIterationSpec))]

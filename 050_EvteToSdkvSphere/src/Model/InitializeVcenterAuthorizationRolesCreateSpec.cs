@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// to the New-VC1AuthorizationRoles Method</para>
     /// </example>
     /// <seealso cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesCreateSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationRolesCreateSpec", SupportsShouldProcess =
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationRolesCreateSpec", SupportsShouldProcess =
         false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesCreateSpec))]
     public class InitializeVcenterAuthorizationRolesCreateSpec : PSCmdlet

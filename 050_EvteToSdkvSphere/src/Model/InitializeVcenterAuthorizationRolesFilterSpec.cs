@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// to the Get-VC1AuthorizationRoles Method</para>
     /// </example>
     /// <seealso cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesFilterSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationRolesFilterSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationRolesFilterSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesFilterSpec))]

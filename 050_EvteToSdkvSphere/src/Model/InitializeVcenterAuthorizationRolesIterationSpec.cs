@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// to the Get-VC1AuthorizationRolesIteration Method</para>
     /// </example>
     /// <seealso cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesIterationSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationRolesIterationSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationRolesIterationSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesIterationSpec))]

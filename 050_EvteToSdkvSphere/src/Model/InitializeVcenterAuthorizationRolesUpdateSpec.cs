@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// to the Update-VC1AuthorizationRoles Method</para>
     /// </example>
     /// <seealso cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesUpdateSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationRolesUpdateSpec", SupportsShouldProcess =
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationRolesUpdateSpec", SupportsShouldProcess =
         false, ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationRolesUpdateSpec))]
     public class InitializeVcenterAuthorizationRolesUpdateSpec : PSCmdlet

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// </example>
     /// <seealso
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationVtContainersMappingsCreateSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "AuthorizationVtContainersMappingsCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "AuthorizationVtContainersMappingsCreateSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [Alias("Initialize-VcenterAuthorizationVtContainersMappingsCreateSpec")]

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// </example>
     /// <seealso
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationVtContainersMappingsFilterSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationVtContainersMappingsFilterSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationVtContainersMappingsFilterSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationVtContainersMappingsFilterSpec))]

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// </example>
     /// <seealso
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterAuthorizationVtContainersMappingsIterationSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "VcenterAuthorizationVtContainersMappingsIterationSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterAuthorizationVtContainersMappingsIterationSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterAuthorizationVtContainersMappingsIterationSpec))]

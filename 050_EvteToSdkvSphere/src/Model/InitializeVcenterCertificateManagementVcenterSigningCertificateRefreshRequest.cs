@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// </example>
     /// <seealso
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterSigningCertificateRefreshRequest" />
-    [Cmdlet(VerbsCommon.Initialize, "CertificateManagementVcenterSigningCertificateRefreshRequestBody",
+    [Cmdlet(VerbsData.Initialize, "CertificateManagementVcenterSigningCertificateRefreshRequestBody",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [Alias("Initialize-VcenterCertificateManagementVcenterSigningCertificateRefreshRequest")]

@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// </example>
     /// <seealso
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterCertificateManagementVcenterSigningCertificateSetSpec" />
-    [Cmdlet(VerbsCommon.Initialize, "CertificateManagementVcenterSigningCertificateSetSpec",
+    [Cmdlet(VerbsData.Initialize, "CertificateManagementVcenterSigningCertificateSetSpec",
         SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None,
         DefaultParameterSetName = "")]
     [Alias("Initialize-VcenterCertificateManagementVcenterSigningCertificateSetSpec")]

@@ -2,16 +2,9 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Binding.OpenApi.Auth.Security;
-using EvteTo.Binding.OpenApi.Core.RequestInvocation;
-using EvteTo.Binding.OpenApi.Core.RequestResponse;
-using EvteTo.Binding.OpenApi.Core.Serialization;
-using EvteTo.Binding.OpenApi.Interop;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.vSphere;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Services;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
 
 namespace EvteTo.Sdk.vSphere.Model
 {

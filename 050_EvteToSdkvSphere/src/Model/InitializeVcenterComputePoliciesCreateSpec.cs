@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCreateSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCreateSpec))]
     public class  InitializeVcenterComputePoliciesCreateSpec : PSCmdlet
     {

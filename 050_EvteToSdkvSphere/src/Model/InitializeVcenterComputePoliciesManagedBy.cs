@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesManagedBy"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesManagedBy")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesManagedBy")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesManagedBy))]
     public class  InitializeVcenterComputePoliciesManagedBy : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesStatus"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesStatus")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesStatus")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesStatus))]
     public class  InitializeVcenterComputePoliciesStatus : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesTagUsageFilterSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesTagUsageFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesTagUsageFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesTagUsageFilterSpec))]
     public class  InitializeVcenterComputePoliciesTagUsageFilterSpec : PSCmdlet
     {

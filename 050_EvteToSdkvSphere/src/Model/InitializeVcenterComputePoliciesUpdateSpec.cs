@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesUpdateSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesUpdateSpec))]
     public class  InitializeVcenterComputePoliciesUpdateSpec : PSCmdlet
     {

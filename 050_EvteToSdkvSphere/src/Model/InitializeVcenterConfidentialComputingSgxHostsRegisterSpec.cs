@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterConfidentialComputingSgxHostsRegisterSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterConfidentialComputingSgxHostsRegisterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterConfidentialComputingSgxHostsRegisterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterConfidentialComputingSgxHostsRegisterSpec))]
     public class  InitializeVcenterConfidentialComputingSgxHostsRegisterSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec))]
     public class  InitializeVcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec : PSCmdlet
     {

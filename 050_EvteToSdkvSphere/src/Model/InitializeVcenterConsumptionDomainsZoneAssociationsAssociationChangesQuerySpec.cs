@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec))]
     public class  InitializeVcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec : PSCmdlet
     {

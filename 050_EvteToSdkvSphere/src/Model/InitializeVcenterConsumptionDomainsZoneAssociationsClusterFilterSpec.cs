@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec))]
     public class  InitializeVcenterConsumptionDomainsZoneAssociationsClusterFilterSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZonesCreateSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConsumptionDomainsZonesCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "ConsumptionDomainsZonesCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZonesCreateSpec))]
     [Alias("Initialize-VcenterConsumptionDomainsZonesCreateSpec")]
     public class  InitializeVcenterConsumptionDomainsZonesCreateSpec : PSCmdlet

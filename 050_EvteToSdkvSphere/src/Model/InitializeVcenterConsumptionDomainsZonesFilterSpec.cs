@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZonesFilterSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterConsumptionDomainsZonesFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterConsumptionDomainsZonesFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterConsumptionDomainsZonesFilterSpec))]
     public class  InitializeVcenterConsumptionDomainsZonesFilterSpec : PSCmdlet
     {

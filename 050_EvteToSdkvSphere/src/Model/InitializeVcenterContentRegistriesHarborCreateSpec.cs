@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Creates an in-memory instance of the <see
     /// cref="EvteTo.Bindings.vSphere.Model.VcenterContentRegistriesHarborCreateSpec"/>
     /// class corresponding to given input parameter-values.</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContentRegistriesHarborCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "ContentRegistriesHarborCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterContentRegistriesHarborCreateSpec))]
     [Alias("Initialize-VcenterContentRegistriesHarborCreateSpec")]
     public class  InitializeVcenterContentRegistriesHarborCreateSpec : PSCmdlet

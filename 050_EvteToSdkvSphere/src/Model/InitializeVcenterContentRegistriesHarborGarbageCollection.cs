@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a garbage collection schedule object from the bound parameters and emits it only
     /// after the binding model's own validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"ContentRegistriesHarborGarbageCollection")]
+    [Cmdlet(VerbsData.Initialize, @"ContentRegistriesHarborGarbageCollection")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterContentRegistriesHarborGarbageCollection))]
     [Alias("Initialize-VcenterContentRegistriesHarborGarbageCollection")]
     public class InitializeVcenterContentRegistriesHarborGarbageCollection : PSCmdlet

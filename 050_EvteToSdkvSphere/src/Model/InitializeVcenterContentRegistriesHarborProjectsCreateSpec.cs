@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a Harbor project create spec; both parameters are mandatory, so PowerShell prompts
     /// for them before this code runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"ContentRegistriesHarborProjectsCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, @"ContentRegistriesHarborProjectsCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterContentRegistriesHarborProjectsCreateSpec))]
     [Alias("Initialize-VcenterContentRegistriesHarborProjectsCreateSpec")]
     public class InitializeVcenterContentRegistriesHarborProjectsCreateSpec : PSCmdlet

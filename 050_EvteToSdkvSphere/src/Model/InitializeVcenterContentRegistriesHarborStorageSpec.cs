@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a storage spec where Policy is required and Limit is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"ContentRegistriesHarborStorageSpec")]
+    [Cmdlet(VerbsData.Initialize, @"ContentRegistriesHarborStorageSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterContentRegistriesHarborStorageSpec))]
     [Alias("Initialize-VcenterContentRegistriesHarborStorageSpec")]
     public class InitializeVcenterContentRegistriesHarborStorageSpec : PSCmdlet

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a login credential object; Type is required, and which of the other fields must be
     /// set is left to the model's validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCredential")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCredential")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCredential))]
     public class InitializeVcenterCredential : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a filter for key providers seen by hosts; every list is optional, and an omitted list
     /// stays unset on the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCryptoManagerHostsKmsProvidersFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCryptoManagerHostsKmsProvidersFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerHostsKmsProvidersFilterSpec))]
     public class InitializeVcenterCryptoManagerHostsKmsProvidersFilterSpec : PSCmdlet
     {

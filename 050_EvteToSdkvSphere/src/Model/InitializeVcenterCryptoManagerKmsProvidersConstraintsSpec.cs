@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds the constraints object that the create and import spec cmdlets accept.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCryptoManagerKmsProvidersConstraintsSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCryptoManagerKmsProvidersConstraintsSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersConstraintsSpec))]
     public class InitializeVcenterCryptoManagerKmsProvidersConstraintsSpec : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a key provider create spec; NativeSpec can come from the pipeline, so one spec is
     /// emitted per piped native spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCryptoManagerKmsProvidersCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCryptoManagerKmsProvidersCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersCreateSpec))]
     public class InitializeVcenterCryptoManagerKmsProvidersCreateSpec : PSCmdlet
     {

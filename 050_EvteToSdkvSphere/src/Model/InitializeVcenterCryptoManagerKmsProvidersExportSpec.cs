@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds an export spec; Provider is required and Password is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCryptoManagerKmsProvidersExportSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCryptoManagerKmsProvidersExportSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersExportSpec))]
     public class InitializeVcenterCryptoManagerKmsProvidersExportSpec : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an import spec from raw configuration bytes, an optional password, a dry run switch
     /// and optional constraints.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCryptoManagerKmsProvidersImportSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCryptoManagerKmsProvidersImportSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersImportSpec))]
     public class InitializeVcenterCryptoManagerKmsProvidersImportSpec : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a native provider create spec; both keys are optional, and which are required is left
     /// to the model's validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec))]
     public class InitializeVcenterCryptoManagerKmsProvidersNativeProviderCreateSpec : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a native provider update spec whose only field is optional, so an empty spec can pass
     /// if validation allows it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, @"VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec))]
     public class InitializeVcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec : PSCmdlet
     {

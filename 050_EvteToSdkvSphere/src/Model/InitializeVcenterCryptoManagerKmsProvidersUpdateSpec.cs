@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a crypto key provider update spec from the bound parameters and writes it to the
     /// pipeline only if its own validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterCryptoManagerKmsProvidersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterCryptoManagerKmsProvidersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersUpdateSpec))]
     
     public class InitializeVcenterCryptoManagerKmsProvidersUpdateSpec : PSCmdlet {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a datacenter create spec; the verb-noun name drops the Vcenter prefix, and the alias
     /// keeps the prefixed name callable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DatacenterCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DatacenterCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDatacenterCreateSpec))]
     [Alias("Initialize-VcenterDatacenterCreateSpec")]
     public class InitializeVcenterDatacenterCreateSpec : PSCmdlet {

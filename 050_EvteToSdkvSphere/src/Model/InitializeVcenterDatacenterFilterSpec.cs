@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a datacenter filter spec; all criteria are optional, so an empty spec with no lists
     /// set is a valid result when validation allows it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterDatacenterFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterDatacenterFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDatacenterFilterSpec))]
     
     public class InitializeVcenterDatacenterFilterSpec : PSCmdlet {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a datastore filter spec from up to five optional lists of criteria, and writes it
     /// only when validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterDatastoreFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterDatastoreFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDatastoreFilterSpec))]
     
     public class InitializeVcenterDatastoreFilterSpec : PSCmdlet {

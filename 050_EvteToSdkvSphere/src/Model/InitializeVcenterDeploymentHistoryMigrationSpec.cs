@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a deployment history migration spec; DataSet is mandatory and DeferImport is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentHistoryMigrationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentHistoryMigrationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentHistoryMigrationSpec))]
     [Alias("Initialize-VcenterDeploymentHistoryMigrationSpec")]
     public class InitializeVcenterDeploymentHistoryMigrationSpec : PSCmdlet {

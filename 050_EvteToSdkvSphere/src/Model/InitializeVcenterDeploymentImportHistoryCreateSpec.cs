@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an import history create spec; Name and Description are both mandatory, so the binder
     /// prompts or fails before this cmdlet runs without them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentImportHistoryCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentImportHistoryCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentImportHistoryCreateSpec))]
     [Alias("Initialize-VcenterDeploymentImportHistoryCreateSpec")]
     public class InitializeVcenterDeploymentImportHistoryCreateSpec : PSCmdlet {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the remote Platform Services Controller spec used for thumbprint retrieval; Address
     /// is required and HttpsPort is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec))]
     
     public class InitializeVcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec : PSCmdlet {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the appliance install spec; VcsaEmbedded is a nested spec, usually produced by
     /// Initialize-DeploymentInstallVcsaEmbeddedSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentInstallInstallSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentInstallInstallSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentInstallInstallSpec))]
     [Alias("Initialize-VcenterDeploymentInstallInstallSpec")]
     public class InitializeVcenterDeploymentInstallInstallSpec : PSCmdlet {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the embedded appliance spec; Standalone and Replicated are both optional here, and
     /// whether exactly one is needed is left to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentInstallVcsaEmbeddedSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentInstallVcsaEmbeddedSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentInstallVcsaEmbeddedSpec))]
     [Alias("Initialize-VcenterDeploymentInstallVcsaEmbeddedSpec")]
     public class InitializeVcenterDeploymentInstallVcsaEmbeddedSpec : PSCmdlet {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the Platform Services Controller location spec; Password, Username and Hostname are
     /// mandatory, and the SSL and port settings are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentLocationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentLocationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentLocationSpec))]
     [Alias("Initialize-VcenterDeploymentLocationSpec")]
     public class InitializeVcenterDeploymentLocationSpec : PSCmdlet {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.vSphere.Model;
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <para type="description">Returns the initialized instance.</para>
     /// </summary>
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec))] 
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentReplicatedPscSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentReplicatedPscSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterDeploymentReplicatedPscSpec")]
     public class InitializeVcenterDeploymentReplicatedPscSpec : PSCmdlet
     {
@@ -69,7 +68,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">SSL certificate of the vCenter Server instance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />. This parameter is required if <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslVerify" /> is set to true and <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslThumbprint" /> is not specified.</para>
+        /// <para type="description">SSL certificate of the vCenter Server instance or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />. This parameter is required if <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec.SslVerify" /> is set to true and <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec.SslThumbprint" /> is not specified.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public string SslCertificate
@@ -93,7 +92,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">Thumbprint of the vCenter Server instance’s or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />’s SSL certificate: the base64 encoding of the certificate’s SHA-1 hash. This parameter is required if <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslVerify" /> is set to true and <see cref="Model.VcenterDeploymentReplicatedPscSpec.SslCertificate" /> is not specified.</para>
+        /// <para type="description">Thumbprint of the vCenter Server instance’s or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />’s SSL certificate: the base64 encoding of the certificate’s SHA-1 hash. This parameter is required if <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec.SslVerify" /> is set to true and <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedPscSpec.SslCertificate" /> is not specified.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public string SslThumbprint
@@ -115,7 +114,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">HTTPS port of the vCenter Server instance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />.</para>
+        /// <para type="description">HTTPS port of the vCenter Server instance or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public long HttpsPort

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.vSphere.Model;
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <para type="description">Returns the initialized instance.</para>
     /// </summary>
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec))] 
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentReplicatedSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentReplicatedSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterDeploymentReplicatedSpec")]
     public class InitializeVcenterDeploymentReplicatedSpec : PSCmdlet
     {
@@ -65,7 +64,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">SSL certificate of the vCenter Server instance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />. This parameter is required if <see cref="Model.VcenterDeploymentReplicatedSpec.SslVerify" /> is set to true and <see cref="Model.VcenterDeploymentReplicatedSpec.SslThumbprint" /> is not specified.</para>
+        /// <para type="description">SSL certificate of the vCenter Server instance or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />. This parameter is required if <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.SslVerify" /> is set to true and <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.SslThumbprint" /> is not specified.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public string SslCertificate
@@ -89,7 +88,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">Thumbprint of the vCenter Server instance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />'s SSL certificate: the base64 encoding of the certificate’s SHA-1 hash. This parameter is required if <see cref="Model.VcenterDeploymentReplicatedSpec.SslVerify" /> is set to true and <see cref="Model.VcenterDeploymentReplicatedSpec.SslCertificate" /> is not specified.</para>
+        /// <para type="description">Thumbprint of the vCenter Server instance or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />'s SSL certificate: the base64 encoding of the certificate’s SHA-1 hash. This parameter is required if <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.SslVerify" /> is set to true and <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.SslCertificate" /> is not specified.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public string SslThumbprint
@@ -99,7 +98,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">HTTPS port of the vCenter Server instance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />.</para>
+        /// <para type="description">HTTPS port of the vCenter Server instance or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public long HttpsPort

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.vSphere.Model;
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <para type="description">Returns the initialized instance.</para>
     /// </summary>
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentSizeSpec))] 
-    [Cmdlet(VerbsCommon.Initialize, "VcenterDeploymentSizeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterDeploymentSizeSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcenterDeploymentSizeSpec : PSCmdlet
     {
         private string _DeploymentSize;

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.vSphere.Model;
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <para type="description">Returns the initialized instance.</para>
     /// </summary>
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentStandalonePscSpec))] 
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentStandalonePscSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentStandalonePscSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterDeploymentStandalonePscSpec")]
     public class InitializeVcenterDeploymentStandalonePscSpec : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.vSphere.Model;
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <para type="description">Returns the initialized instance.</para>
     /// </summary>
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentStandaloneSpec))] 
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentStandaloneSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentStandaloneSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterDeploymentStandaloneSpec")]
     public class InitializeVcenterDeploymentStandaloneSpec : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.vSphere.Model;
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <para type="description">Returns the initialized instance.</para>
     /// </summary>
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterDeploymentUpgradeSourceApplianceSpec))] 
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentUpgradeSourceApplianceSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentUpgradeSourceApplianceSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterDeploymentUpgradeSourceApplianceSpec")]
     public class InitializeVcenterDeploymentUpgradeSourceApplianceSpec : PSCmdlet
     {
@@ -101,8 +100,8 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">SSL certificate of the source appliance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />. This parameter is required if <see cref="Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslVerify" /> is set to true and 
-        /// <see cref="Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslThumbprint" /> is not specified.</para>
+        /// <para type="description">SSL certificate of the source appliance or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />. This parameter is required if <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslVerify" /> is set to true and 
+        /// <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslThumbprint" /> is not specified.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public string SslCertificate
@@ -114,7 +113,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">Verifies that the source appliance's or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />'s SSL certificate is trusted. If not specified the default is true.</para>
+        /// <para type="description">Verifies that the source appliance's or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />'s SSL certificate is trusted. If not specified the default is true.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public bool SslVerify
@@ -126,7 +125,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">Thumbprint of the source appliance's or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />'s SSL certificate. Thumbprint is the base64 encoding of the certificate's SHA-1 hash. This parameter is required if <see cref="Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslVerify" /> is set to true and <see cref="Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslCertificate" /> is not specified.</para>
+        /// <para type="description">Thumbprint of the source appliance's or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />'s SSL certificate. Thumbprint is the base64 encoding of the certificate's SHA-1 hash. This parameter is required if <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslVerify" /> is set to true and <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentUpgradeSourceApplianceSpec.SslCertificate" /> is not specified.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public string SslThumbprint
@@ -158,7 +157,7 @@ namespace EvteTo.Sdk.vSphere.Model
         }
 
         /// <summary>
-        /// <para type="description">HTTPS port of the source appliance or <see cref="Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />.</para>
+        /// <para type="description">HTTPS port of the source appliance or <see cref="EvteTo.Bindings.vSphere.Model.VcenterDeploymentReplicatedSpec.PartnerHostname" />.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
         public long HttpsPort

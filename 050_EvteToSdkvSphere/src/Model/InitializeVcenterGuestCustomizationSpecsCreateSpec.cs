@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
+    using ErrorRecord = System.Management.Automation.ErrorRecord;
     
     /// <summary>
     /// Builds the create request that wraps a customization spec with its name and description.

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterGuestCustomizationSpecsMetadata from its parameters, validates it, and
     /// writes it to the pipeline only if validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterGuestCustomizationSpecsMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterGuestCustomizationSpecsMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsMetadata) })]
     public class InitializeVcenterGuestCustomizationSpecsMetadata : System.Management.Automation.PSCmdlet
     {

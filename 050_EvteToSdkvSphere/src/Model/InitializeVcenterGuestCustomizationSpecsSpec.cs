@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// together with its name, description and fingerprint. The cmdlet is exposed under a short
     /// name with the Vcenter-prefixed name as an alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestCustomizationSpecsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestCustomizationSpecsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestCustomizationSpecsSpec) })]
     [Alias("Initialize-VcenterGuestCustomizationSpecsSpec")]
     public class InitializeVcenterGuestCustomizationSpecsSpec : System.Management.Automation.PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// domain-only properties are meant for the DIRECTORY_SERVICE type; which combinations are
     /// allowed is left to the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestDomain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestDomain) })]
     [Alias("Initialize-VcenterGuestDomain")]
     public class InitializeVcenterGuestDomain : System.Management.Automation.PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterGuestGlobalDNSSettings from optional DNS suffix and server lists. With no
     /// parameters at all, the result carries no DNS values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestGlobalDNSSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestGlobalDNSSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestGlobalDNSSettings) })]
     [Alias("Initialize-VcenterGuestGlobalDNSSettings")]
     public class InitializeVcenterGuestGlobalDNSSettings : System.Management.Automation.PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterGuestGuiUnattended for unattended Windows logon settings, such as logon
     /// count, administrator password and time zone.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestGuiUnattended", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestGuiUnattended", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestGuiUnattended) })]
     [Alias("Initialize-VcenterGuestGuiUnattended")]
     public class InitializeVcenterGuestGuiUnattended : System.Management.Automation.PSCmdlet

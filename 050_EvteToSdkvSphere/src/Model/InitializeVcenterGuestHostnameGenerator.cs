@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterGuestHostnameGenerator. Type selects the naming method; FixedName applies to
     /// FIXED and Prefix applies to PATTERN.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestHostnameGenerator", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestHostnameGenerator", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestHostnameGenerator) })]
     [Alias("Initialize-VcenterGuestHostnameGenerator")]
     public class InitializeVcenterGuestHostnameGenerator : System.Management.Automation.PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterGuestIPSettings for one network card. Whether Ipv4 and Ipv6 are set is what
     /// enables or disables each protocol.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestIPSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestIPSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestIPSettings) })]
     [Alias("Initialize-VcenterGuestIPSettings")]
     public class InitializeVcenterGuestIPSettings : System.Management.Automation.PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterGuestIpv4. Prefix and IpAddress are described as valid with the STATIC type;
     /// Gateways has no such restriction stated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestIpv4", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestIpv4", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestIpv4) })]
     [Alias("Initialize-VcenterGuestIpv4")]
     public class InitializeVcenterGuestIpv4 : System.Management.Automation.PSCmdlet

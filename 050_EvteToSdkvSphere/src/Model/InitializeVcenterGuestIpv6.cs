@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterGuestIpv6 of the given Type. For STATIC, the addresses and gateways are
     /// supplied as lists.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestIpv6", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestIpv6", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestIpv6) })]
     [Alias("Initialize-VcenterGuestIpv6")]
     public class InitializeVcenterGuestIpv6 : System.Management.Automation.PSCmdlet

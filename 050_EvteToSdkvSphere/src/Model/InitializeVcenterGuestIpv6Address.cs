@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a single VcenterGuestIpv6Address entry for the Ipv6 list of Initialize-GuestIpv6.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GuestIpv6Address", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GuestIpv6Address", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterGuestIpv6Address) })]
     [Alias("Initialize-VcenterGuestIpv6Address")]
     public class InitializeVcenterGuestIpv6Address : System.Management.Automation.PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// A <c>EvtetoModulePsCmdlet</c> class is used to initialize <see cref="VcenterHostHardwareDirectPathDevicesConfigureResult"/> object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,
+    [Cmdlet(VerbsData.Initialize,
         "VcenterHostHardwareDirectPathDevicesConfigureResult",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterHostHardwareDirectPathDevicesConfigureResult))]

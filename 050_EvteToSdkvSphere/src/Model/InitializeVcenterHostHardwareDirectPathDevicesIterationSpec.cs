@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// A <c>EvtetoModulePsCmdlet</c> class is used to initialize <see cref="VcenterHostHardwareDirectPathDevicesIterationSpec"/> object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,
+    [Cmdlet(VerbsData.Initialize,
         "VcenterHostHardwareDirectPathDevicesIterationSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterHostHardwareDirectPathDevicesIterationSpec))]

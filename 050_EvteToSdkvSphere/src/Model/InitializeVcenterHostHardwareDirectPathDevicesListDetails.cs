@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// A <c>EvtetoModulePsCmdlet</c> class is used to initialize <see cref="VcenterHostHardwareDirectPathDevicesListDetails"/> object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,
+    [Cmdlet(VerbsData.Initialize,
         "VcenterHostHardwareDirectPathDevicesListDetails",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterHostHardwareDirectPathDevicesListDetails))]

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet that builds certificate info for a linked site; SslThumbprint is mandatory and
     /// SslCertificate is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterHvcLinksCertificateInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterHvcLinksCertificateInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterHvcLinksCertificateInfo))]
     public class InitializeVcenterHvcLinksCertificateInfo : PSCmdlet
     {

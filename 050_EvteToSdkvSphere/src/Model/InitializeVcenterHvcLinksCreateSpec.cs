@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet named HvcLinksCreateSpec, also reachable by its longer alias; it builds the spec for
     /// creating a link, with host, domain, user name and password mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "HvcLinksCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "HvcLinksCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterHvcLinksCreateSpec))]
     [Alias("Initialize-VcenterHvcLinksCreateSpec")]
     public class InitializeVcenterHvcLinksCreateSpec : PSCmdlet

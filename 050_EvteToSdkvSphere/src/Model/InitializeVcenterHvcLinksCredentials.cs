@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet that builds link credentials; both user name and password are mandatory and are
     /// copied as plain strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "HvcLinksCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "HvcLinksCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterHvcLinksCredentials))]
     [Alias("Initialize-VcenterHvcLinksCredentials")]
     public class InitializeVcenterHvcLinksCredentials : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet that wraps credentials into a delete request body; it is also reachable by its longer
     /// alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "HvcLinksDeleteWithCredentialsRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "HvcLinksDeleteWithCredentialsRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterHvcLinksDeleteWithCredentialsRequest))]
     [Alias("Initialize-VcenterHvcLinksDeleteWithCredentialsRequest")]
     public class InitializeVcenterHvcLinksDeleteWithCredentialsRequest : PSCmdlet

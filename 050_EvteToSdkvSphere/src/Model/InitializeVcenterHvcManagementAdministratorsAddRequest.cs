@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet that builds the body for adding an administrator group; GroupName is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "HvcManagementAdministratorsAddRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "HvcManagementAdministratorsAddRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterHvcManagementAdministratorsAddRequest))]
     [Alias("Initialize-VcenterHvcManagementAdministratorsAddRequest")]
     public class InitializeVcenterHvcManagementAdministratorsAddRequest : PSCmdlet

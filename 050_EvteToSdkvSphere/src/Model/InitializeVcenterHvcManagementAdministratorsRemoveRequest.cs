@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet that builds the body for removing an administrator group; GroupName is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "HvcManagementAdministratorsRemoveRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "HvcManagementAdministratorsRemoveRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterHvcManagementAdministratorsRemoveRequest))]
     [Alias("Initialize-VcenterHvcManagementAdministratorsRemoveRequest")]
     public class InitializeVcenterHvcManagementAdministratorsRemoveRequest : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Cmdlet that builds the body for setting administrator groups, taking the group names as a
     /// single list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "HvcManagementAdministratorsSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "HvcManagementAdministratorsSetRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterHvcManagementAdministratorsSetRequest))]
     [Alias("Initialize-VcenterHvcManagementAdministratorsSetRequest")]
     public class InitializeVcenterHvcManagementAdministratorsSetRequest : PSCmdlet

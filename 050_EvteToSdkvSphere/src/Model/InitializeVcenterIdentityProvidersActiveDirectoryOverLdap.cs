@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// A <c>EvtetoModulePsCmdlet</c> class is used to initialize <see cref="VcenterIdentityProvidersActiveDirectoryOverLdap"/> object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,
+    [Cmdlet(VerbsData.Initialize,
         "IdentityProvidersActiveDirectoryOverLdap",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterIdentityProvidersActiveDirectoryOverLdap))]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// A <c>EvtetoModulePsCmdlet</c> class is used to initialize <see cref="VcenterIdentityProvidersOauth2CreateSpec"/> object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,
+    [Cmdlet(VerbsData.Initialize,
         "IdentityProvidersOauth2CreateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterIdentityProvidersOauth2CreateSpec))]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an OAuth2 update spec from the bound parameters; every parameter is optional, so any
     /// subset may be sent and omitted fields stay at the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityProvidersOauth2UpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityProvidersOauth2UpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.vSphere.Model.VcenterIdentityProvidersOauth2UpdateSpec) })]
     [Alias("Initialize-VcenterIdentityProvidersOauth2UpdateSpec")]
     public class InitializeVcenterIdentityProvidersOauth2UpdateSpec : PSCmdlet

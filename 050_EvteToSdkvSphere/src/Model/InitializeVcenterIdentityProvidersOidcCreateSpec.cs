@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a spec for creating an OIDC provider; all four parameters are mandatory, so
     /// PowerShell prompts for or rejects a call missing any of them before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityProvidersOidcCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityProvidersOidcCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.vSphere.Model.VcenterIdentityProvidersOidcCreateSpec) })]
     [Alias("Initialize-VcenterIdentityProvidersOidcCreateSpec")]
     public class InitializeVcenterIdentityProvidersOidcCreateSpec : PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an OIDC update spec; unlike the create spec every parameter is optional, so only the
     /// fields the caller passes are set on the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityProvidersOidcUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityProvidersOidcUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.vSphere.Model.VcenterIdentityProvidersOidcUpdateSpec) })]
     [Alias("Initialize-VcenterIdentityProvidersOidcUpdateSpec")]
     public class InitializeVcenterIdentityProvidersOidcUpdateSpec : PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the general identity provider update spec. ConfigTag is the only mandatory parameter;
     /// the nested Oauth2 and Oidc specs are typically produced by the matching Initialize cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityProvidersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityProvidersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.vSphere.Model.VcenterIdentityProvidersUpdateSpec) })]
     [Alias("Initialize-VcenterIdentityProvidersUpdateSpec")]
     public class InitializeVcenterIdentityProvidersUpdateSpec : PSCmdlet

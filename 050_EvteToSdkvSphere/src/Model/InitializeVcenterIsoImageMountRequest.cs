@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the request body for mounting a content library ISO item on a virtual machine; both
     /// identifiers are mandatory at binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IsoImageMountRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IsoImageMountRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.vSphere.Model.VcenterIsoImageMountRequest) })]
     [Alias("Initialize-VcenterIsoImageMountRequest")]
     public class InitializeVcenterIsoImageMountRequest : PSCmdlet

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the request body for unmounting an ISO from a virtual machine's CD-ROM device; both
     /// the CD-ROM and the VM identifier are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IsoImageUnmountRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IsoImageUnmountRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.vSphere.Model.VcenterIsoImageUnmountRequest) })]
     [Alias("Initialize-VcenterIsoImageUnmountRequest")]
     public class InitializeVcenterIsoImageUnmountRequest : PSCmdlet

@@ -3,13 +3,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Bindings.vSphere.Model.Utility;
-using EvteTo.Binding.OpenApi.Http;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Model.Actions;
-using EvteTo.Binding.OpenApi.Model.Metadata;
-using EvteTo.VimAutomation.Sdk.Interop.Metadata;
-using EvteTo.VimAutomation.Cis.Core.Interop;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>
@@ -23,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Generated
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDeploymentCommonCommonInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDeploymentCommonCommonInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterLcmDeploymentCommonCommonInfo))]
     public class InitializeVcenterLcmDeploymentCommonCommonInfo : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one depot service description from the bound parameters; four of the five values are
     /// mandatory, so the shell prompts for any that are missing before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDepotServicesService", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDepotServicesService", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesService))]
     public class InitializeVcenterLcmDepotServicesService: PSCmdlet
     {

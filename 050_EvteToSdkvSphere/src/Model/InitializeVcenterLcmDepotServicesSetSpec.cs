@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the set spec that wraps a list of depot services, typically produced by
     /// Initialize-VcenterLcmDepotServicesService.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDepotServicesSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDepotServicesSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDepotServicesSetSpec))]
     public class InitializeVcenterLcmDepotServicesSetSpec: PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet name drops the Vcenter prefix, and the alias keeps the longer name usable as
     /// well.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LcmDiscoveryAssociatedProductsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LcmDiscoveryAssociatedProductsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsCreateSpec))]
     [Alias("Initialize-VcenterLcmDiscoveryAssociatedProductsCreateSpec")]
     public class InitializeVcenterLcmDiscoveryAssociatedProductsCreateSpec: PSCmdlet

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The short cmdlet name has an alias for the Vcenter-prefixed form, the same as the create
     /// spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LcmDiscoveryAssociatedProductsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LcmDiscoveryAssociatedProductsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryAssociatedProductsUpdateSpec))]
     [Alias("Initialize-VcenterLcmDiscoveryAssociatedProductsUpdateSpec")]
     public class InitializeVcenterLcmDiscoveryAssociatedProductsUpdateSpec: PSCmdlet

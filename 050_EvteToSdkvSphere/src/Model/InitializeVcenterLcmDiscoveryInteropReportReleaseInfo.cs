@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Describes one release for an interop report row, where Version is required and Note is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDiscoveryInteropReportReleaseInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDiscoveryInteropReportReleaseInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryInteropReportReleaseInfo))]
     public class InitializeVcenterLcmDiscoveryInteropReportReleaseInfo: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an interop report from a creation time, product rows, a target product, a summary and
     /// optional issues.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDiscoveryInteropReportReport", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDiscoveryInteropReportReport", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryInteropReportReport))]
     public class InitializeVcenterLcmDiscoveryInteropReportReport: PSCmdlet
     {

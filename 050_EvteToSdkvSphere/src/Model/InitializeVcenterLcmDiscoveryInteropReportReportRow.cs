@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds one report row, and Product can come from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDiscoveryInteropReportReportRow", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDiscoveryInteropReportReportRow", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryInteropReportReportRow))]
     public class InitializeVcenterLcmDiscoveryInteropReportReportRow: PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Holds the compatible and incompatible counts for an interop report.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDiscoveryInteropReportReportSummary", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDiscoveryInteropReportReportSummary", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryInteropReportReportSummary))]
     public class InitializeVcenterLcmDiscoveryInteropReportReportSummary: PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Wraps a report with an optional CSV string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmDiscoveryInteropReportResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmDiscoveryInteropReportResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryInteropReportResult))]
     public class InitializeVcenterLcmDiscoveryInteropReportResult: PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// The short name has an alias for the Vcenter-prefixed form.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LcmDiscoveryInteropReportSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LcmDiscoveryInteropReportSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDiscoveryInteropReportSpec))]
     [Alias("Initialize-VcenterLcmDiscoveryInteropReportSpec")]
     public class InitializeVcenterLcmDiscoveryInteropReportSpec: PSCmdlet

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Wraps a bundle supplied as raw bytes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmInteropInteropBundleSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmInteropInteropBundleSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmInteropInteropBundleSetSpec))]
     public class InitializeVcenterLcmInteropInteropBundleSetSpec: PSCmdlet
     {

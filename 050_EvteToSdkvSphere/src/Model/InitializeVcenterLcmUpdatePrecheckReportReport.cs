@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a precheck report object from the given parameters, validates it and writes it to the
     /// pipeline; nothing is sent to the server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmUpdatePrecheckReportReport", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmUpdatePrecheckReportReport", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterLcmUpdatePrecheckReportReport))]
     public class InitializeVcenterLcmUpdatePrecheckReportReport : PSCmdlet {
         #region Backing members

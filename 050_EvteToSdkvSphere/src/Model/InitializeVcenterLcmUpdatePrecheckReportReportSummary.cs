@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds the summary object that a precheck report takes through its Summary parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmUpdatePrecheckReportReportSummary", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmUpdatePrecheckReportReportSummary", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterLcmUpdatePrecheckReportReportSummary))]
     public class InitializeVcenterLcmUpdatePrecheckReportReportSummary : PSCmdlet {
         #region Backing members

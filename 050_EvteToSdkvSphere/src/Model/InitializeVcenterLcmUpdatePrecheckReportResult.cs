@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Wraps a report object, such as the output of
     /// Initialize-VcenterLcmUpdatePrecheckReportReport, with an optional CSV form of it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterLcmUpdatePrecheckReportResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterLcmUpdatePrecheckReportResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterLcmUpdatePrecheckReportResult))]
     public class InitializeVcenterLcmUpdatePrecheckReportResult : PSCmdlet {
         #region Backing members

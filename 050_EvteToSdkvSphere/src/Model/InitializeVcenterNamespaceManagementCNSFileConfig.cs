@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// The cmdlet is named without the Vcenter prefix; the alias keeps the longer name working for
     /// scripts that use it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementCNSFileConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementCNSFileConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementCNSFileConfig))]
     [Alias("Initialize-VcenterNamespaceManagementCNSFileConfig")]
     public class InitializeVcenterNamespaceManagementCNSFileConfig : PSCmdlet {

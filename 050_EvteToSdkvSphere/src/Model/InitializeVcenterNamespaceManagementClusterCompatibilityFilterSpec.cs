@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a filter for cluster compatibility queries; both criteria are optional, so an object
     /// with neither set is allowed here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementClusterCompatibilityFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementClusterCompatibilityFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementClusterCompatibilityFilterSpec))]
     public class InitializeVcenterNamespaceManagementClusterCompatibilityFilterSpec : PSCmdlet {
         #region Backing members

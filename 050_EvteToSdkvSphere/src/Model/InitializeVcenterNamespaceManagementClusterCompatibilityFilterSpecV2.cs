@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Same parameters and behaviour as the non-V2 filter command, but it builds the V2 model type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementClusterCompatibilityFilterSpecV2", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementClusterCompatibilityFilterSpecV2", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementClusterCompatibilityFilterSpecV2))]
     public class InitializeVcenterNamespaceManagementClusterCompatibilityFilterSpecV2 : PSCmdlet {
         #region Backing members

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a zone filter; Zones is optional, so the object may be created with no zones set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec))]
     public class InitializeVcenterNamespaceManagementClusterCompatibilityZoneFilterSpec : PSCmdlet {
         #region Backing members

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// The short cmdlet name drops the Vcenter prefix; the alias keeps the full name usable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementClustersContentLibrarySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementClustersContentLibrarySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementClustersContentLibrarySpec))]
     [Alias("Initialize-VcenterNamespaceManagementClustersContentLibrarySpec")]
     public class InitializeVcenterNamespaceManagementClustersContentLibrarySpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
   /// <summary>
   /// Creates a VcenterNamespaceManagementClustersSetSpec structure
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementClustersSetSpec", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "NamespaceManagementClustersSetSpec", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(VAPIModel.VcenterNamespaceManagementClustersSetSpec))]
   [Alias("Initialize-VcenterNamespaceManagementClustersSetSpec")]
   public class InitializeVcenterNamespaceManagementClustersSetSpec : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <remarks>
     /// Class that contains the parameters used to update a namespace management cluster.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementClustersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementClustersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(InnerModel.VcenterNamespaceManagementClustersUpdateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementClustersUpdateSpec")]
     public class InitializeVcenterNamespaceManagementClustersUpdateSpec : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <remarks>
     /// NSX VPC network to enable Workload Management on Cluster to set.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(InnerModel.VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec))]
     public class InitializeVcenterNamespaceManagementClustersVpcClusterNetworkSetSpec : PSCmdlet
     {

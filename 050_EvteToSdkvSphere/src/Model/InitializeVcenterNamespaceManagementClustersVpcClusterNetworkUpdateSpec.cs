@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <remarks>
     /// NSX VPC network to enable Workload Management on Cluster to update.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(InnerModel.VcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec))]
     public class InitializeVcenterNamespaceManagementClustersVpcClusterNetworkUpdateSpec : PSCmdlet
     {

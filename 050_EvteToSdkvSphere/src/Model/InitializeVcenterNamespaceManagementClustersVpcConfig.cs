@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <remarks>
     /// NSX VPC network specific configuration parameters.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementClustersVpcConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementClustersVpcConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(InnerModel.VcenterNamespaceManagementClustersVpcConfig))]
     public class InitializeVcenterNamespaceManagementClustersVpcConfig : PSCmdlet
     {

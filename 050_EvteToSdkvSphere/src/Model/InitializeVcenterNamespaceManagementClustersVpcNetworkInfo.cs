@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <remarks>
     /// Replicated NSX VPC network parameters.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementClustersVpcNetworkInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementClustersVpcNetworkInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(InnerModel.VcenterNamespaceManagementClustersVpcNetworkInfo))]
     public class InitializeVcenterNamespaceManagementClustersVpcNetworkInfo : PSCmdlet
     {

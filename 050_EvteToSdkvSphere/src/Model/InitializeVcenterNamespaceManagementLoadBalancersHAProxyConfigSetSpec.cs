@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a HAProxy configuration set spec from the bound parameters and writes it to the
     /// pipeline only when the spec's own Validate reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementLoadBalancersHAProxyConfigSetSpec")]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementLoadBalancersHAProxyConfigSetSpec")]
     [Alias("Initialize-VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec")]
     [OutputType(typeof(VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec))]
     public class InitializeVcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec : PSCmdlet

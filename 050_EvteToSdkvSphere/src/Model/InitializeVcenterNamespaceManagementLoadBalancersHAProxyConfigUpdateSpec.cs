@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Update counterpart of the set spec. All of its parameters are optional, and only the ones
     /// the caller binds are copied onto the spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementLoadBalancersHAProxyConfigUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementLoadBalancersHAProxyConfigUpdateSpec")]
     [Alias("Initialize-VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec")]
     [OutputType(typeof(VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec))]
     public class InitializeVcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec : PSCmdlet

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a single load balancer server entry, for example to use in the Servers list of a
     /// HAProxy configuration set spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementLoadBalancersServer")]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementLoadBalancersServer")]
     [Alias("Initialize-VcenterNamespaceManagementLoadBalancersServer")]
     [OutputType(typeof(VcenterNamespaceManagementLoadBalancersServer))]
     public class InitializeVcenterNamespaceManagementLoadBalancersServer : PSCmdlet

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a load balancer set spec. Provider selects which of the provider-specific
     /// configurations applies.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementLoadBalancersSetSpec")]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementLoadBalancersSetSpec")]
     [Alias("Initialize-VcenterNamespaceManagementLoadBalancersSetSpec")]
     [OutputType(typeof(VcenterNamespaceManagementLoadBalancersSetSpec))]
     public class InitializeVcenterNamespaceManagementLoadBalancersSetSpec : PSCmdlet

@@ -2,14 +2,13 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>
     /// Builds a load balancer update spec. Any combination of the optional fields may be bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementLoadBalancersUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementLoadBalancersUpdateSpec")]
     [Alias("Initialize-VcenterNamespaceManagementLoadBalancersUpdateSpec")]
     [OutputType(typeof(VcenterNamespaceManagementLoadBalancersUpdateSpec))]
     public class InitializeVcenterNamespaceManagementLoadBalancersUpdateSpec : PSCmdlet

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Unlike its neighbours, this cmdlet is registered under its full Vcenter-prefixed name and
     /// has no alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementNSXTier0GatewayFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementNSXTier0GatewayFilterSpec")]
     [OutputType(typeof(VcenterNamespaceManagementNSXTier0GatewayFilterSpec))]
     public class InitializeVcenterNamespaceManagementNSXTier0GatewayFilterSpec : PSCmdlet
     {

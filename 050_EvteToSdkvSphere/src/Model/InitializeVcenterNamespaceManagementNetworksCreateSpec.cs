@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a workload network create spec. NetworkProvider decides which provider-specific spec
     /// is required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksCreateSpec")]
     [Alias("Initialize-VcenterNamespaceManagementNetworksCreateSpec")]
     [OutputType(typeof(VcenterNamespaceManagementNetworksCreateSpec))]
     public class InitializeVcenterNamespaceManagementNetworksCreateSpec : PSCmdlet

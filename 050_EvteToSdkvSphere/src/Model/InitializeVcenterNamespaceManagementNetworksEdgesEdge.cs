@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.vSphere.Utilities;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an edge configuration. Every parameter is optional, so a spec with nothing set is
     /// still built and validated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksEdgesEdge")]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksEdgesEdge")]
     [Alias("Initialize-VcenterNamespaceManagementNetworksEdgesEdge")]
     [OutputType(typeof(VcenterNamespaceManagementNetworksEdgesEdge))]
     public class InitializeVcenterNamespaceManagementNetworksEdgesEdge : PSCmdlet

@@ -2,9 +2,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespacemanagement = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -12,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a distributed-switch filter spec from only the parameters the caller passed,
     /// validates it and writes it to the pipeline.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespaceManagementNetworksNsxDistributedSwitchesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespaceManagementNetworksNsxDistributedSwitchesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespacemanagement.VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec))]
     [Alias(@"Initialize-VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec")]
     public class InitializeVcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec : PSCmdlet

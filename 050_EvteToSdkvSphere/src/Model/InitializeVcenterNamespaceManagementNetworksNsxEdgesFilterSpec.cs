@@ -2,9 +2,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespacemanagement = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -12,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an edge filter spec that holds Compatible only when the caller passed it, then
     /// validates it.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespaceManagementNetworksNsxEdgesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespaceManagementNetworksNsxEdgesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespacemanagement.VcenterNamespaceManagementNetworksNsxEdgesFilterSpec))]
     [Alias(@"Initialize-VcenterNamespaceManagementNetworksNsxEdgesFilterSpec")]
     public class InitializeVcenterNamespaceManagementNetworksNsxEdgesFilterSpec : PSCmdlet

@@ -2,9 +2,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespacemanagement = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -12,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a network create spec with up to seven optional settings; each one is copied only if
     /// it was bound.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespaceManagementNetworksNsxNetworkCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespaceManagementNetworksNsxNetworkCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespacemanagement.VcenterNamespaceManagementNetworksNsxNetworkCreateSpec))]
     [Alias(@"Initialize-VcenterNamespaceManagementNetworksNsxNetworkCreateSpec")]
     public class InitializeVcenterNamespaceManagementNetworksNsxNetworkCreateSpec : PSCmdlet

@@ -2,9 +2,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespacemanagement = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -12,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a network set spec from the ingress, egress and namespace CIDR lists, taking only the
     /// lists the caller passed.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespaceManagementNetworksNsxNetworkSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespaceManagementNetworksNsxNetworkSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespacemanagement.VcenterNamespaceManagementNetworksNsxNetworkSetSpec))]
     [Alias(@"Initialize-VcenterNamespaceManagementNetworksNsxNetworkSetSpec")]
     public class InitializeVcenterNamespaceManagementNetworksNsxNetworkSetSpec : PSCmdlet

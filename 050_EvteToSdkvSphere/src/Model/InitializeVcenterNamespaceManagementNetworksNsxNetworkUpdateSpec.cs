@@ -2,9 +2,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespacemanagement = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -12,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a network update spec; unbound lists are left unset so only the values the caller
     /// gives are sent.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespaceManagementNetworksNsxNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespaceManagementNetworksNsxNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespacemanagement.VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec))]
     [Alias(@"Initialize-VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec")]
     public class InitializeVcenterNamespaceManagementNetworksNsxNetworkUpdateSpec : PSCmdlet

@@ -2,9 +2,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespaceManagementProjects = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -12,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a connectivity-profiles filter spec in which Compatible is set only when the caller
     /// binds it.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespaceManagementProjects.VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec))]
     public class InitializeVcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesFilterSpec : PSCmdlet
     {

@@ -2,16 +2,13 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespaceManagementProjects = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>
     /// Builds a VPC compatibility filter spec; Supervisor is the one required input.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespaceManagementProjects.VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec))]
     public class InitializeVcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec : PSCmdlet
     {

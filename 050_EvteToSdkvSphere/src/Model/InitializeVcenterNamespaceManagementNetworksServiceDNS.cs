@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet to construct an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksServiceDNS"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksServiceDNS", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksServiceDNS", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksServiceDNS))]
     [Alias("Initialize-VcenterNamespaceManagementNetworksServiceDNS")]
     public class InitializeVcenterNamespaceManagementNetworksServiceDNS : PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet to construct an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksServices"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksServices", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksServices", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksServices))]
     [Alias("Initialize-VcenterNamespaceManagementNetworksServices")]
     public class InitializeVcenterNamespaceManagementNetworksServices : PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet to construct an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksSetSpec"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksSetSpec))]
     [Alias("Initialize-VcenterNamespaceManagementNetworksSetSpec")]
     public class InitializeVcenterNamespaceManagementNetworksSetSpec : PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet to construct an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksUpdateSpec"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksUpdateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementNetworksUpdateSpec")]
     public class InitializeVcenterNamespaceManagementNetworksUpdateSpec : PSCmdlet

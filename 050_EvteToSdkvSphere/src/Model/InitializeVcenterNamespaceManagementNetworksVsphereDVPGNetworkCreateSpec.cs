@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet to construct an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksVsphereDVPGNetworkCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksVsphereDVPGNetworkCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec")]
     public class InitializeVcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec : PSCmdlet

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Cmdlet to construct an instance of <see cref="EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec")]
     public class InitializeVcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec : PSCmdlet

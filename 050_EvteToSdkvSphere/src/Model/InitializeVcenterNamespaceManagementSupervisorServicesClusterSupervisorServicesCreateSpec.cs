@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// parameters the caller bound, and writes it to the pipeline once Validate reports no
     /// failures.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec))]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the spec for changing the version or configuration of a service already on a cluster,
     /// with the same copy-if-bound and validate-before-output rules as the create spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec))]

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the spec for checking service content; Content is optional here, so a spec with
     /// nothing set is still passed to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesContentCheckSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesContentCheckSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesContentCheckSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesContentCheckSpec))]

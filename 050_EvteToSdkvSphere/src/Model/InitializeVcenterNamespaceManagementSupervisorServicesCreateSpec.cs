@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the top-level service registration spec from one of three sub-specs, each made by its
     /// own initialize command; only those bound are set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesCreateSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesCreateSpec))]

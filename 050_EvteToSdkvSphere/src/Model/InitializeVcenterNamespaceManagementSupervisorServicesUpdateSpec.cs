@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a partial update spec; both fields are optional, so only those bound are sent for
     /// change.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesUpdateSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesUpdateSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesUpdateSpec))]

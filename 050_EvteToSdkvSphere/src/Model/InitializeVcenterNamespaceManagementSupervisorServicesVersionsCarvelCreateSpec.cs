@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds the Carvel version spec, whose only field, Content, is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesVersionsCarvelCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesVersionsCarvelCreateSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec))]

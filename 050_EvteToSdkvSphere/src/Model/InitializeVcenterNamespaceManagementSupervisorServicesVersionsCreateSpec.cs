@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a new-version spec for an existing service from one of three sub-specs, each made by
     /// its own initialize command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesVersionsCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesVersionsCreateSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec))]

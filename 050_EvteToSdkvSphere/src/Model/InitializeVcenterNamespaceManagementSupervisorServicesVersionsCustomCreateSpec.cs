@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a custom version spec with version, display name and content required, description
     /// and trust flag optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesVersionsCustomCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesVersionsCustomCreateSpec",
     ConfirmImpact = ConfirmImpact.None)]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec))]

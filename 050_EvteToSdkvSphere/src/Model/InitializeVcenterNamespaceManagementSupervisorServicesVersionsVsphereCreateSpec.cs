@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// pipeline. Parameters left unbound are not assigned, so the spec keeps whatever defaults it
     /// has.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesVersionsVsphereCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesVersionsVsphereCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec")]
     public class InitializeVcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a create spec that wraps a version spec. VersionSpec binds from the pipeline, so the
     /// output of the version-spec cmdlet can be piped straight in.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesVsphereCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesVsphereCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec")]
     public class InitializeVcenterNamespaceManagementSupervisorServicesVsphereCreateSpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a CNS file config from a list of vSAN cluster identifiers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsCNSFileConfig", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsCNSFileConfig", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCNSFileConfig))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsCNSFileConfig")]
     public class InitializeVcenterNamespaceManagementSupervisorsCNSFileConfig : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a filter spec for capabilities. Both parameters are optional, so the spec can be
     /// emitted with neither field set if validation allows that.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec : PSCmdlet {
         [Parameter(Mandatory = false)]

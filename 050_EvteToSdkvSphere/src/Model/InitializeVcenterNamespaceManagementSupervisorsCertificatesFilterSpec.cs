@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a filter spec for certificates with an optional endpoint. When Endpoint is omitted
     /// the field is left untouched.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesFilterSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsCertificatesFilterSpec : PSCmdlet {
         [Parameter(Mandatory = false)]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an update spec for certificate key sizes. The key size is passed as a string, and any
     /// check on its allowed values happens only in the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec : PSCmdlet {
         [Parameter(Mandatory = false)]

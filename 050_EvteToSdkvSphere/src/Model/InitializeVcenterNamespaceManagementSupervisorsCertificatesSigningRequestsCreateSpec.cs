@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a certificate signing request spec. Six subject fields are mandatory, while KeySize
     /// and EmailAddress are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec : PSCmdlet {
         [Parameter(Mandatory = true)]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a certificate update spec for one endpoint. The certificate and endpoint are
     /// mandatory, while the private key is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsCertificatesUpdateSpec : PSCmdlet {
         [Parameter(Mandatory = true)]

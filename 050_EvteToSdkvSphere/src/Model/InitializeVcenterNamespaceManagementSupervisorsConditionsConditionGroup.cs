@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a condition group from a type, a list of condition objects, a localizable description
     /// and an optional status.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsConditionsConditionGroup", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsConditionsConditionGroup", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsConditionsConditionGroup))]
     public class InitializeVcenterNamespaceManagementSupervisorsConditionsConditionGroup : PSCmdlet {
         [Parameter(Mandatory = true)]

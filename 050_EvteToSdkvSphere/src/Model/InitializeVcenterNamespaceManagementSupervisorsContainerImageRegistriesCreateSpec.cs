@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a container image registry create spec. ImageRegistry binds from the pipeline, so
     /// registry objects can be piped in, one spec per input.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsContainerImageRegistriesCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsContainerImageRegistriesCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec")]
     public class InitializeVcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec : PSCmdlet {

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec</c> object.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlaneSettingsUpdateSpec : PSCmdlet
     {

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec</c> object.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec : PSCmdlet
     {

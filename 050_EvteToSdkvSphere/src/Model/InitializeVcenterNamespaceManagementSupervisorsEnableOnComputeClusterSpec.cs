@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec</c> object.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsEnableOnComputeClusterSpec", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsEnableOnComputeClusterSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec" )]
     public class InitializeVcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec : PSCmdlet

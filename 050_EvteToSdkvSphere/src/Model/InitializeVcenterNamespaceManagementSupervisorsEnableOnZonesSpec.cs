@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsEnableOnZonesSpec</c> object.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsEnableOnZonesSpec", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsEnableOnZonesSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsEnableOnZonesSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsEnableOnZonesSpec" )]
     public class InitializeVcenterNamespaceManagementSupervisorsEnableOnZonesSpec : PSCmdlet

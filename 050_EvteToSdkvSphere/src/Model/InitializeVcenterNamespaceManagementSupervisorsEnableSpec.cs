@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsEnableSpec</c> object.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsEnableSpec", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsEnableSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsEnableSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsEnableSpec : PSCmdlet
     {

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec</c> object.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsIdentityProvidersCreateSpec", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsIdentityProvidersCreateSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec" )]
     public class InitializeVcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec : PSCmdlet

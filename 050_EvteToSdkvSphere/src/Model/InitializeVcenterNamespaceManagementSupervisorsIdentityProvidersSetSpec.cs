@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model
     using EvteTo.Bindings.vSphere.Model;
 
     /// <summary>Cmdlet to create a new <c>VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec</c> object.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsIdentityProvidersSetSpec", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsIdentityProvidersSetSpec", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec" )]
     public class InitializeVcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec : PSCmdlet

@@ -1,18 +1,13 @@
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Common;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.FaultDetails;
 using EvteTo.Bindings.vSphere.Model;
 using System.Linq;
 using EvteTo.Sdk.vSphere.Model;
 using System;
 using System.Management.Automation;
-using EvteTo.Sdk.Internal.vSphere.Model;
-using EvteTo.Sdk.Internal.vSphere.Cmdlets;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 using B=EvteTo.Bindings.vSphere;
-using VmwNm= EvteTo.Bindings.vSphere.Services.Vcenter.Namespacemanagement;
-using VmwKl= EvteTo.Bindings.vSphere.Services.Vcenter.Namespacemanagement;
 
 namespace EvteTo.Sdk.vSphere.Model{
 /// <summary>
@@ -22,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model{
 /// 
 /// Without Initializing the Port property, an http request will be sent without the Port parameter.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsImageRegistry", ConfirmImpact=ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsImageRegistry", ConfirmImpact=ConfirmImpact.None)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsImageRegistry))]
 [Alias("Initialize-VcenterNamespaceManagementSupervisorsImageRegistry")]
 public class InitializeVcenterNamespaceManagementSupervisorsImageRegistry: PSCmdlet

@@ -1,18 +1,14 @@
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Common;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.FaultDetails;
 using EvteTo.Bindings.vSphere.Model;
 using System.Linq;
 using EvteTo.Sdk.vSphere.Model;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Internal.vSphere.Model;
-using EvteTo.Sdk.Internal.vSphere.Cmdlets;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 using B=EvteTo.Bindings.vSphere;
-using VmwNm= EvteTo.Bindings.vSphere.Services.Vcenter.Namespacemanagement;
 
 namespace EvteTo.Sdk.vSphere.Model{
 
@@ -23,7 +19,7 @@ namespace EvteTo.Sdk.vSphere.Model{
 /// 
 /// Without Initializing the Unittype property, an http request will be sent without the Unittype parameter.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsLogsConfiguration", ConfirmImpact=ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsLogsConfiguration", ConfirmImpact=ConfirmImpact.None)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsLogsConfiguration))]
 public class InitializeVcenterNamespaceManagementSupervisorsLogsConfiguration: PSCmdlet
 {

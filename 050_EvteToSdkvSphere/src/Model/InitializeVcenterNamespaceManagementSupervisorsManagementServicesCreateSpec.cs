@@ -12,8 +12,8 @@ namespace EvteTo.Sdk.vSphere.Model
    /// are copied onto the model, and the result is emitted only when the model's own validation
    /// passes.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsManagementServicesCreateSpec : PSCmdlet
    {
       private string _ManagementService;
@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.vSphere.Model
       private bool _ManagementServiceSpecified;
       private List<string> _ManagementAddresses;
       private bool _ManagementAddressesSpecified;
-      private List<Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec> _Ports;
+      private List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec> _Ports;
       private bool _PortsSpecified;
       private string _Description;
       private bool _DescriptionSpecified;
@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.vSphere.Model
       }
       
       [Parameter( Mandatory = true, ValueFromPipeline = false, ValueFromPipelineByPropertyName = false, ValueFromRemainingArguments = false )]
-      public List<Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec> Ports 
+      public List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec> Ports 
       { 
          get
          {
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.vSphere.Model
       /// </summary>
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec" );
-         Model.VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec obj = new Model.VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec();
          // Unbound parameters leave the model property at whatever the model's constructor set,
          // which Validate then judges.
          if ( this._ManagementServiceSpecified )

@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.vSphere.Model
    /// Builds a filter spec from a list of management service names; the list is copied only when
    /// bound.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsManagementServicesFilterSpec : PSCmdlet
    {
       private List<string> _ManagementServices;
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec" );
-         Model.VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec obj = new Model.VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec();
          if ( this._ManagementServicesSpecified )
          {
             obj.ManagementServices = this.ManagementServices;

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.vSphere.Model
    /// Builds a port create spec for a management service; Port, Name and TransportProtocol are
    /// mandatory, Tls is optional.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec : PSCmdlet
    {
       /// <summary>
@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.vSphere.Model
       /// </summary>
       private long _Port;
       private bool _PortSpecified;
-      private Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec _Tls;
+      private EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec _Tls;
       private bool _TlsSpecified;
       private string _Name;
       private bool _NameSpecified;
@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.vSphere.Model
       }
       
       [Parameter( Mandatory = false, ValueFromPipeline = false, ValueFromPipelineByPropertyName = false, ValueFromRemainingArguments = false )]
-      public Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec Tls 
+      public EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec Tls 
       { 
          get
          {
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec" );
-         Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec obj = new Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec();
          if ( this._PortSpecified )
          {
             obj.Port = this.Port;

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.vSphere.Model
    /// Builds a port update spec; it binds the same parameters as the port create spec but takes a
    /// TLS update spec.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec : PSCmdlet
    {
       /// <summary>
@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.vSphere.Model
       /// </summary>
       private long _Port;
       private bool _PortSpecified;
-      private Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec _Tls;
+      private EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec _Tls;
       private bool _TlsSpecified;
       private string _Name;
       private bool _NameSpecified;
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Model
       }
       
       [Parameter( Mandatory = false, ValueFromPipeline = false, ValueFromPipelineByPropertyName = false, ValueFromRemainingArguments = false )]
-      public Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec Tls 
+      public EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec Tls 
       { 
          get
          {
@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec" );
-         Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec obj = new Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec();
          if ( this._PortSpecified )
          {
             obj.Port = this.Port;

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.vSphere.Model
    /// Builds a TLS create spec; both values are optional, so the command can emit a spec with
    /// neither set if Validate allows it.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec : PSCmdlet
    {
       private string _Hostname;
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec" );
-         Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec obj = new Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec();
          if ( this._HostnameSpecified )
          {
             obj.Hostname = this.Hostname;

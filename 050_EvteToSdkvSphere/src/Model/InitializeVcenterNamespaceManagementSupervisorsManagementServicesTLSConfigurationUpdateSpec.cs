@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.vSphere.Model
    /// <summary>
    /// Builds a TLS update spec; both values are optional, and only bound ones are set on the model.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec : PSCmdlet
    {
       private string _Hostname;
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec" );
-         Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec obj = new Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec();
          if ( this._HostnameSpecified )
          {
             obj.Hostname = this.Hostname;

@@ -11,11 +11,11 @@ namespace EvteTo.Sdk.vSphere.Model
    /// Builds a management service update spec; every value is optional, so only the bound ones are
    /// set and the rest stay at the model's defaults.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec : PSCmdlet
    {
-      private List<Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec> _Ports;
+      private List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec> _Ports;
       /// <summary>
       /// Each flag records binding so an update can set a value to null or empty on purpose, unlike
       /// a parameter left out.
@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Model
       private bool _ManagedBySpecified;
 
       [Parameter( Mandatory = false, ValueFromPipeline = false, ValueFromPipelineByPropertyName = false, ValueFromRemainingArguments = false )]
-      public List<Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec> Ports 
+      public List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec> Ports 
       { 
          get
          {
@@ -88,7 +88,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec" );
-         Model.VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec obj = new Model.VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec();
          // Unbound parameters are skipped, so the model never sees them as set.
          if ( this._PortsSpecified )
          {

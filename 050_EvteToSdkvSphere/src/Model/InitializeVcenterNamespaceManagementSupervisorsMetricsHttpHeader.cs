@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.vSphere.Model
    /// <summary>
    /// Builds one HTTP header for a metrics endpoint; Name and Value are both mandatory.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsMetricsHttpHeader", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsMetricsHttpHeader", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsMetricsHttpHeader : PSCmdlet
    {
       private string _Name;
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader" );
-         Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader obj = new Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader();
          if ( this._NameSpecified )
          {
             obj.Name = this.Name;

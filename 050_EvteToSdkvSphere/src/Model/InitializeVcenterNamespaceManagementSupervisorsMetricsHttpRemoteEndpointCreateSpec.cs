@@ -11,15 +11,15 @@ namespace EvteTo.Sdk.vSphere.Model
    /// Builds an HTTP remote endpoint for metrics; Url is mandatory, the TLS client config and the
    /// header list are optional.
    /// </summary>
-   [Cmdlet( VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec", ConfirmImpact = ConfirmImpact.None )]
-   [OutputType( typeof( Model.VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec ) )]
+   [Cmdlet( VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec", ConfirmImpact = ConfirmImpact.None )]
+   [OutputType( typeof( EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec ) )]
    public class InitializeVcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec : PSCmdlet
    {
       private string _Url;
       private bool _UrlSpecified;
-      private Model.VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec _TlsClientConfig;
+      private EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec _TlsClientConfig;
       private bool _TlsClientConfigSpecified;
-      private List<Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader> _HttpHeaders;
+      private List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader> _HttpHeaders;
       /// <summary>
       /// HttpHeaders is copied as given; duplicate header names are not checked in this command.
       /// </summary>
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.vSphere.Model
       }
       
       [Parameter( Mandatory = false, ValueFromPipeline = false, ValueFromPipelineByPropertyName = false, ValueFromRemainingArguments = false )]
-      public Model.VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec TlsClientConfig 
+      public EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec TlsClientConfig 
       { 
          get
          {
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.vSphere.Model
       }
       
       [Parameter( Mandatory = false, ValueFromPipeline = false, ValueFromPipelineByPropertyName = false, ValueFromRemainingArguments = false )]
-      public List<Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader> HttpHeaders 
+      public List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpHeader> HttpHeaders 
       { 
          get
          {
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.vSphere.Model
       
       protected override void ProcessRecord() {
          this.WriteDebug( "Creating Object: EvteTo.Sdk.vSphere => EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec" );
-         Model.VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec obj = new Model.VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec();
+         EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec obj = new EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec();
          if ( this._UrlSpecified )
          {
             obj.Url = this.Url;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// line. Each parameter has a companion flag, so an omitted parameter stays unset on the output
     /// instead of being overwritten with null.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec : PSCmdlet
     {

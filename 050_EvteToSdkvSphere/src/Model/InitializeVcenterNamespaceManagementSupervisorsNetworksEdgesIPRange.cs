@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one edge IP range. Both parameters are mandatory, so PowerShell prompts for or
     /// rejects a call that is missing either one before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesIPRange : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the NSX load balancer update. Both TLS values are optional, and only the ones
     /// actually given are copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec : PSCmdlet
     {

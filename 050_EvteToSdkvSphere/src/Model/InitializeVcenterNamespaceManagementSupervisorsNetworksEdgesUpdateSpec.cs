@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the edge update specification. Provider is mandatory. Nsx, Avi, Haproxy and
     /// Foundation are optional sub-specs, and they are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a supervisor network IP range. The behaviour matches the edges IP range cmdlet, but
     /// the output type is different.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksIPRange", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksIPRange", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksIPRange))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksIPRange : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet name drops the Vcenter prefix. The alias keeps the prefixed name callable, in
     /// line with the other cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsNetworksManagementNetwork", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsNetworksManagementNetwork", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksManagementNetwork))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsNetworksManagementNetwork")]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksManagementNetwork : PSCmdlet

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The same alias pattern is used: the short name is the cmdlet name, and the Vcenter-prefixed
     /// name remains an alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsNetworksManagementNetworkBacking", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsNetworksManagementNetworkBacking", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking")]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking : PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the proxy configuration. ProxySettingsSource is mandatory, and every other setting is
     /// copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsNetworksManagementProxyConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsNetworksManagementProxyConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration")]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration : PSCmdlet

@@ -1,5 +1,4 @@
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.Vapi;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -7,9 +7,6 @@ namespace EvteTo.Sdk.vSphere.Model
     using System.Security.Cryptography;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Entity;
-    using EvteTo.Binding.OpenApi.Model.Parsers;
-    using EvteTo.Binding.OpenApi.Model.Serializers;
     
     using EvteTo.Bindings.vSphere.Model;
 

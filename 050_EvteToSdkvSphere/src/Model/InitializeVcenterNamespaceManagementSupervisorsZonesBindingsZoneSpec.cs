@@ -2,12 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Binding.OpenApi.Common.Serialization;
-using EvteTo.Binding.OpenApi.Model.Json;
-using EvteTo.Sdk.vSphere.Binding;
-using EvteTo.Sdk.vSphere.Binding.Json;
-using EvteTo.Sdk.vSphere.Binding.Json.Serialization;
-using EvteTo.Sdk.vSphere.Cmdlets.v0;
 
 namespace EvteTo.Sdk.vSphere.Model
 {

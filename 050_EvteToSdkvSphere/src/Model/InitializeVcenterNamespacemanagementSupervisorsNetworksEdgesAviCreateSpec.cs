@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the create spec for the Avi load-balancer connection and writes it to the pipeline
     /// only if its own validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec : PSCmdlet

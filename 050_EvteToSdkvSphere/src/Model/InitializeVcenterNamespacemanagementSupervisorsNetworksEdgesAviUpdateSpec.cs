@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the Avi update spec; every parameter is optional, so an unbound one stays unset in
     /// the output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec : PSCmdlet

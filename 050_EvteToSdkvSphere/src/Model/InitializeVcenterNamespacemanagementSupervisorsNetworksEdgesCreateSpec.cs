@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the edge create spec; Provider and Name are required, while Avi and Foundation are
     /// optional nested specs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec : PSCmdlet

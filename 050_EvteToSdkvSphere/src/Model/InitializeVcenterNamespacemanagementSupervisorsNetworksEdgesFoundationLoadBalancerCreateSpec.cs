@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the Foundation load-balancer create spec; only VipRanges is required, and every other
     /// value is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpec : PSCmdlet

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds one load-balancer network interface; both Personas and Network must be bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface",
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface : PSCmdlet

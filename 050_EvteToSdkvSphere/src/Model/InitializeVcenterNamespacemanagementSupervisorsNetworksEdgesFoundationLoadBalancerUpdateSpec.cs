@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds the Foundation load-balancer update spec; unlike the create spec, even VipRanges is
     /// optional here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec : PSCmdlet

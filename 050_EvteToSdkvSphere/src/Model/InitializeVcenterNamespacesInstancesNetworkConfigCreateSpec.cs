@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Model
                 {
                     // Each problem becomes its own non-terminating error, so the caller sees every
                     // message before the terminating throw.
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // Throwing stops this record with no output, so a spec that failed validation

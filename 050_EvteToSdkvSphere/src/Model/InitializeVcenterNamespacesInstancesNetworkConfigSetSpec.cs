@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Model
                 {
                     // Each problem is written separately with the problem object attached as the
                     // target, so callers can inspect it.
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // This terminating throw carries no message; the details are in the errors written

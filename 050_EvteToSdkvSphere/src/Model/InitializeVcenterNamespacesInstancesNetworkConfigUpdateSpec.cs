@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Model
                 {
                     // Every problem is reported as a non-terminating InvalidArgument error before
                     // the throw below.
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // The throw stops this record so no invalid update spec is written to the

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 foreach (var problem in validationProblems)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // Errors are written first, then this throw ends the record with no output.

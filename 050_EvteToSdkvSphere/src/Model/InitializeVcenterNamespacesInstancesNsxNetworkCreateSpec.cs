@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.vSphere.Model
                 {
                     // Every problem becomes its own InvalidArgument error so all of them are
                     // reported at once.
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // Throws after reporting so an invalid spec never reaches the pipeline.

@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 foreach (var problem in validationProblems)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // Ends the record after the errors are written; no principal is output.

@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Model
             {
                 foreach (var problem in validationProblems)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // Stops this record after the errors are written, so no spec is output.

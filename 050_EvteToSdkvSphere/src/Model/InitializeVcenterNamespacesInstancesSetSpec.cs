@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.vSphere.Model
                 {
                     // Each problem is written as its own error with the problem attached, so all
                     // of them are reported together.
-                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, value: problem));
+                    WriteError(new ErrorRecord(new ArgumentException(problem.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, targetObject: problem));
                 }
 
                 // Throwing after the errors ends this record with no output; later pipeline

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesSharedSubnet -Path &lt;string&gt; </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespacesInstancesSharedSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespacesInstancesSharedSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesSharedSubnet))]
     public class InitializeVcenterNamespacesInstancesSharedSubnet : PSCmdlet {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesStorageSpec -Policy &lt;string&gt; [-Limit &lt;long?&gt;] </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespacesInstancesStorageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespacesInstancesStorageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesStorageSpec))]
     [AliasAttribute("Initialize-VcenterNamespacesInstancesStorageSpec")]
     public class InitializeVcenterNamespacesInstancesStorageSpec : PSCmdlet {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesUpdateSpec [-InfrastructurePolicies &lt;string[]&gt;] [-VmServiceSpec &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVMServiceSpec&gt;] [-Zones &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesZoneSpec[]&gt;] [-ContentLibraries &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesContentLibrarySpec[]&gt;] [-ResourceSpec &lt;EvteTo.Vim.VslmDatastoreSpec&gt;] [-Description &lt;string&gt;] [-NetworkSpec &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesNetworkConfigUpdateSpec&gt;] [-AccessList &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesAccess[]&gt;] [-Edges &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesEdgeUpdateSpec[]&gt;] [-StorageSpecs &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesStorageSpec[]&gt;] </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespacesInstancesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespacesInstancesUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesUpdateSpec))]
     [AliasAttribute("Initialize-VcenterNamespacesInstancesUpdateSpec")]
     public class InitializeVcenterNamespacesInstancesUpdateSpec : PSCmdlet {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesVMServiceSpec [-VmClasses &lt;string[]&gt;] [-ContentLibraries &lt;string[]&gt;] </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "NamespacesInstancesVMServiceSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "NamespacesInstancesVMServiceSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVMServiceSpec))]
     [AliasAttribute("Initialize-VcenterNamespacesInstancesVMServiceSpec")]
     public class InitializeVcenterNamespacesInstancesVMServiceSpec : PSCmdlet {

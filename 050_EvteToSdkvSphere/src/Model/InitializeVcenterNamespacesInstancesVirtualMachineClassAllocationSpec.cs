@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// not have default values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesVirtualMachineClassAllocationSpec -Count &lt;long&gt; -ReservedVmClass &lt;string&gt; </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespacesInstancesVirtualMachineClassAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespacesInstancesVirtualMachineClassAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVirtualMachineClassAllocationSpec))]
     public class InitializeVcenterNamespacesInstancesVirtualMachineClassAllocationSpec : PSCmdlet {
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesVpcConfig [-PrivateCidrs &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesIpv4Cidr[]&gt;] </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespacesInstancesVpcConfig", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespacesInstancesVpcConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVpcConfig))]
     public class InitializeVcenterNamespacesInstancesVpcConfig : PSCmdlet {
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// default values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesVpcNetworkCreateSpec [-DefaultSubnetSize &lt;long?&gt;] [-VpcConfig &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVpcConfig&gt;] [-Vpc &lt;string&gt;] [-SharedSubnets &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesSharedSubnet[]&gt;] </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespacesInstancesVpcNetworkCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespacesInstancesVpcNetworkCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVpcNetworkCreateSpec))]
     public class InitializeVcenterNamespacesInstancesVpcNetworkCreateSpec : PSCmdlet {
         /// <summary>

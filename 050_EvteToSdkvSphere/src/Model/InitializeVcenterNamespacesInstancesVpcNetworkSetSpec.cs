@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// default values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesVpcNetworkSetSpec [-DefaultSubnetSize &lt;long?&gt;] [-PrivateCidrs &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesIpv4Cidr[]&gt;] [-SharedSubnets &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesSharedSubnet[]&gt;] </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespacesInstancesVpcNetworkSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespacesInstancesVpcNetworkSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVpcNetworkSetSpec))]
     public class InitializeVcenterNamespacesInstancesVpcNetworkSetSpec : PSCmdlet {
         /// <summary>

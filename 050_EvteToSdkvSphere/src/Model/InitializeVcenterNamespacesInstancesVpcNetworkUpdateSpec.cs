@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// default values.</p> 
     /// <pre class="code"> $info = Initialize-VcenterNamespacesInstancesVpcNetworkUpdateSpec [-DefaultSubnetSize &lt;long?&gt;] [-PrivateCidrs &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesIpv4Cidr[]&gt;] [-SharedSubnets &lt;EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesSharedSubnet[]&gt;] </pre>
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespacesInstancesVpcNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespacesInstancesVpcNetworkUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesVpcNetworkUpdateSpec))]
     public class InitializeVcenterNamespacesInstancesVpcNetworkUpdateSpec : PSCmdlet {
         /// <summary>

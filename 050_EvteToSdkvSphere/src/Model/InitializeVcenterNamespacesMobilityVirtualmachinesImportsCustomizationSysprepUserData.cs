@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   ///
   /// <para>Representation of the contents of the Customization Specification you are importing. The Customization Specification XML has to be kept in sync with the VM to which the specification would be applied to.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData")]
+  [Cmdlet(VerbsData.Initialize, "VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData")]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData))]
   public class InitializeVcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData : PSCmdlet {
     /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   ///
   /// <para>Representation of a network customization for a virtual machine (VM) in the Import Spec. While the Export Spec only consists of the path to the customization specification file, the Import Spec combines both the content and path to the customization specification file for network customization of a VM. Use the VM network information to fill the content for the fields of CustomizationSysprepUserData and ensure that the customization specification gets generated properly.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization")]
+  [Cmdlet(VerbsData.Initialize, "VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization")]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization))]
   public class InitializeVcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization : PSCmdlet {
     /// <summary>

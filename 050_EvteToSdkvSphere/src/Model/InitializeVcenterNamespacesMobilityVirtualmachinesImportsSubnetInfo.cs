@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   ///
   /// <para>Representation of details for the subnet.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo")]
+  [Cmdlet(VerbsData.Initialize, "VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo")]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo))]
   public class InitializeVcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo : PSCmdlet {
     /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   ///
   /// <para>Specification for self-service activation of a new vSphere namespace Template instance.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "NamespacesNamespaceSelfServiceActivateTemplateSpec")]
+  [Cmdlet(VerbsData.Initialize, "NamespacesNamespaceSelfServiceActivateTemplateSpec")]
   [Alias(new string[] { "Initialize-VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec" })]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec))]
   public class InitializeVcenterNamespacesNamespaceSelfServiceActivateTemplateSpec : PSCmdlet {

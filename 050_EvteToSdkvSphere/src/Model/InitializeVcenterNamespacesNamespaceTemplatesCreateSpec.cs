@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   ///
   /// <para>Specify the self-service namespace Template based on the provided information.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "NamespacesNamespaceTemplatesCreateSpec")]
+  [Cmdlet(VerbsData.Initialize, "NamespacesNamespaceTemplatesCreateSpec")]
   [Alias(new string[] { "Initialize-VcenterNamespacesNamespaceTemplatesCreateSpec" })]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesCreateSpec))]
   public class InitializeVcenterNamespacesNamespaceTemplatesCreateSpec : PSCmdlet {

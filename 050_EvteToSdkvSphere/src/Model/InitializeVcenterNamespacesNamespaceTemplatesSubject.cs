@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   /// <para>All the fields needed to construct a vSphere Subject.
   /// See: <see cref="Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSubject">Subject</see>.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "NamespacesNamespaceTemplatesSubject")]
+  [Cmdlet(VerbsData.Initialize, "NamespacesNamespaceTemplatesSubject")]
   [Alias(new string[] { "Initialize-VcenterNamespacesNamespaceTemplatesSubject" })]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesSubject))]
   public class InitializeVcenterNamespacesNamespaceTemplatesSubject : PSCmdlet {

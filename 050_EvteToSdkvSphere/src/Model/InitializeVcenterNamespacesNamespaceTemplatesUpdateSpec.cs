@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   ///
   /// <para>Specification for updating an existing vSphere namespace Template instance.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "NamespacesNamespaceTemplatesUpdateSpec")]
+  [Cmdlet(VerbsData.Initialize, "NamespacesNamespaceTemplatesUpdateSpec")]
   [Alias(new string[] { "Initialize-VcenterNamespacesNamespaceTemplatesUpdateSpec" })]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesNamespaceTemplatesUpdateSpec))]
   public class InitializeVcenterNamespacesNamespaceTemplatesUpdateSpec : PSCmdlet {

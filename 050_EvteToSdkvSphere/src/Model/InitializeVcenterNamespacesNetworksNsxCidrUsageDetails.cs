@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model {
   ///
   /// <para>The CidrUsageDetails model provides information about the IP ranges and the usage count of IPs in those ranges for the specified CIDR on the Supervisor cluster.</para>
   /// </remarks>
-  [Cmdlet(VerbsCommon.Initialize, "VcenterNamespacesNetworksNsxCidrUsageDetails")]
+  [Cmdlet(VerbsData.Initialize, "VcenterNamespacesNetworksNsxCidrUsageDetails")]
   [OutputType(typeof(Bindings.vSphere.Model.VcenterNamespacesNetworksNsxCidrUsageDetails))]
   public class InitializeVcenterNamespacesNetworksNsxCidrUsageDetails : PSCmdlet {
     /// <summary>

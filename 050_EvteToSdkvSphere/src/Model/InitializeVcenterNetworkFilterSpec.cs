@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Filter to match the network.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNetworkFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterNetworkFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkFilterSpec))]
     public class InitializeVcenterNetworkFilterSpec : PSCmdlet {
         

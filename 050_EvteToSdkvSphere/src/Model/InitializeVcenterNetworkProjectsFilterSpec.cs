@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Filter to match network project.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNetworkProjectsFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterNetworkProjectsFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsFilterSpec))]
     public class InitializeVcenterNetworkProjectsFilterSpec : PSCmdlet {
         

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Filter to match network project vpc.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNetworkProjectsVpcsFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterNetworkProjectsVpcsFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsFilterSpec))]
     public class InitializeVcenterNetworkProjectsVpcsFilterSpec : PSCmdlet {
         

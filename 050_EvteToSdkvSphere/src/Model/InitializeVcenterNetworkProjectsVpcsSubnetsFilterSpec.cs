@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Filter to match network project vpc subnets.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNetworkProjectsVpcsSubnetsFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterNetworkProjectsVpcsSubnetsFilterSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsSubnetsFilterSpec))]
     public class InitializeVcenterNetworkProjectsVpcsSubnetsFilterSpec : PSCmdlet {
         

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// OVF Certificate Parameters.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfCertificateParams")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfCertificateParams")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfCertificateParams))]
     public class InitializeVcenterOvfCertificateParams : PSCmdlet {
         

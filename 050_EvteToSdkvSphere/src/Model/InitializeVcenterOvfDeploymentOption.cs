@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Deployment option information.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfDeploymentOption")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfDeploymentOption")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfDeploymentOption))]
     public class InitializeVcenterOvfDeploymentOption : PSCmdlet {
         

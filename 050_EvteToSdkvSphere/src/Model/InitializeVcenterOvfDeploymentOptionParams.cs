@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Information defining the deployment option in the imported OVF or OVA.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfDeploymentOptionParams")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfDeploymentOptionParams")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfDeploymentOptionParams))]
     public class InitializeVcenterOvfDeploymentOptionParams : PSCmdlet {
         

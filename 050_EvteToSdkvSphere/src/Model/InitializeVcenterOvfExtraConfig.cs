@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Virtual machine extra configuration setting to apply.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfExtraConfig")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfExtraConfig")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfExtraConfig))]
     public class InitializeVcenterOvfExtraConfig : PSCmdlet {
         

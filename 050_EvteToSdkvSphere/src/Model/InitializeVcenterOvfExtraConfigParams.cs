@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Information defining the virtual machine extra configuration in the OVF file.<para>
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfExtraConfigParams")]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfExtraConfigParams")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfExtraConfigParams))]
     public class InitializeVcenterOvfExtraConfigParams : PSCmdlet {
         

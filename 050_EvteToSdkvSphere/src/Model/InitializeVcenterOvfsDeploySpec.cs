@@ -6,9 +6,7 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// pipeline. Only parameters the caller actually bound are copied, so unbound ones keep the
     /// model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfsDeploySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfsDeploySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterOvfsDeploySpec)})]
     public class InitializeVcenterOvfsDeploySpec: PSCmdlet {
 

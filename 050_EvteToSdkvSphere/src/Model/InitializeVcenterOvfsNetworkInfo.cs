@@ -6,9 +6,7 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds one VcenterOvfsNetworkInfo, typically used as a value in the deploy spec's
     /// NetworkMapping dictionary.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterOvfsNetworkInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterOvfsNetworkInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterOvfsNetworkInfo)})]
     public class InitializeVcenterOvfsNetworkInfo: PSCmdlet {
 

@@ -6,9 +6,7 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds the create spec for registering a hardware support manager. All four parameters are
     /// mandatory, so each Specified flag is set whenever ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterPhmHardwareSupportManagersCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterPhmHardwareSupportManagersCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterPhmHardwareSupportManagersCreateSpec)})]
     public class InitializeVcenterPhmHardwareSupportManagersCreateSpec: PSCmdlet {
 

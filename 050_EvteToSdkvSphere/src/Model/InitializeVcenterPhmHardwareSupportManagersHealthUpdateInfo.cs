@@ -6,16 +6,14 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds a single health update descriptor. All five strings are mandatory at binding time.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterPhmHardwareSupportManagersHealthUpdateInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterPhmHardwareSupportManagersHealthUpdateInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterPhmHardwareSupportManagersHealthUpdateInfo)})]
     public class InitializeVcenterPhmHardwareSupportManagersHealthUpdateInfo: PSCmdlet {
 

@@ -6,9 +6,7 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Pairs a health update descriptor with its default enabled state, producing one entry for the
     /// create spec's HealthUpdateInfoDefaultConfigs list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig)})]
     public class InitializeVcenterPhmHardwareSupportManagersHealthUpdateInfoConfig: PSCmdlet {
 

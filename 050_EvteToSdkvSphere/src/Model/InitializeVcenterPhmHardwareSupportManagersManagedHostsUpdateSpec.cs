@@ -6,9 +6,7 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds an update spec for a manager's host list. Both lists are optional, so a spec with
     /// neither set can be produced if Validate accepts it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterPhmHardwareSupportManagersManagedHostsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterPhmHardwareSupportManagersManagedHostsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterPhmHardwareSupportManagersManagedHostsUpdateSpec)})]
     public class InitializeVcenterPhmHardwareSupportManagersManagedHostsUpdateSpec: PSCmdlet {
 

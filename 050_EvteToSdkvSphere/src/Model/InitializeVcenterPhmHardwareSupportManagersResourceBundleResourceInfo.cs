@@ -6,16 +6,14 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Builds one localized message bundle. Locale and Messages are both mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterPhmHardwareSupportManagersResourceBundleResourceInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterPhmHardwareSupportManagersResourceBundleResourceInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterPhmHardwareSupportManagersResourceBundleResourceInfo)})]
     public class InitializeVcenterPhmHardwareSupportManagersResourceBundleResourceInfo: PSCmdlet {
 

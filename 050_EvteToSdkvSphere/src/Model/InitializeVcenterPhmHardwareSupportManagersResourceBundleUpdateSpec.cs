@@ -6,9 +6,7 @@ using System.Management.Automation;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 
-using EvteTo.Binding.OpenApi.Fluent;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ErrorHandling;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.vSphere.Model {
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Wraps the bundles to change. BundleToChange is optional, so omitting it leaves the property
     /// unset rather than set to an empty list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof (EvteTo.Bindings.vSphere.Model.VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec)})]
     public class InitializeVcenterPhmHardwareSupportManagersResourceBundleUpdateSpec: PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a tag-list paging spec from the given parameters, validates it and writes it to the
     /// pipeline, or reports every validation error and stops.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTaggingTagsIterationSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTaggingTagsIterationSpec")]
     [OutputType(typeof(VcenterTaggingTagsIterationSpec))]
     public class InitializeVcenterTaggingTagsIterationSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a token-service error object. Messages is mandatory here, unlike in the sibling error
     /// commands.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTokenserviceError")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTokenserviceError")]
     [OutputType(typeof(VcenterTokenserviceError))]
     public class InitializeVcenterTokenserviceError : PSCmdlet
     {

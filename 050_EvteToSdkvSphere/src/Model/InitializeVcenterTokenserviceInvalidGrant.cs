@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an invalid-grant error object. Both parameters are optional, so any check for
     /// required fields is left to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTokenserviceInvalidGrant")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTokenserviceInvalidGrant")]
     [OutputType(typeof(VcenterTokenserviceInvalidGrant))]
     public class InitializeVcenterTokenserviceInvalidGrant : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an invalid-request error object. Both parameters are optional, so an object with
     /// neither Data nor Messages reaches Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTokenserviceInvalidRequest")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTokenserviceInvalidRequest")]
     [OutputType(typeof(VcenterTokenserviceInvalidRequest))]
     public class InitializeVcenterTokenserviceInvalidRequest : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an invalid-scope error object. Both parameters are optional and are checked only by
     /// the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTokenserviceInvalidScope")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTokenserviceInvalidScope")]
     [OutputType(typeof(VcenterTokenserviceInvalidScope))]
     public class InitializeVcenterTokenserviceInvalidScope : PSCmdlet
     {

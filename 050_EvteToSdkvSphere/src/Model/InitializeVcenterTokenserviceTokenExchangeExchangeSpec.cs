@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a token-exchange request. SubjectTokenType, SubjectToken and GrantType are mandatory,
     /// so PowerShell demands them at binding; the other six stay unset unless passed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTokenserviceTokenExchangeExchangeSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTokenserviceTokenExchangeExchangeSpec")]
     [OutputType(typeof(VcenterTokenserviceTokenExchangeExchangeSpec))]
     public class InitializeVcenterTokenserviceTokenExchangeExchangeSpec : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a token-exchange reply. IssuedTokenType, TokenType and AccessToken are mandatory;
     /// RefreshToken, ExpiresIn and Scope are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTokenserviceTokenExchangeInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTokenserviceTokenExchangeInfo")]
     [OutputType(typeof(VcenterTokenserviceTokenExchangeInfo))]
     public class InitializeVcenterTokenserviceTokenExchangeInfo : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a filter for topology node lists, with an optional Types list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTopologyNodesFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTopologyNodesFilterSpec")]
     [OutputType(typeof(VcenterTopologyNodesFilterSpec))]
     public class InitializeVcenterTopologyNodesFilterSpec : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a filter for replication status, with an optional Nodes list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTopologyReplicationStatusFilterSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTopologyReplicationStatusFilterSpec")]
     [OutputType(typeof(VcenterTopologyReplicationStatusFilterSpec))]
     public class InitializeVcenterTopologyReplicationStatusFilterSpec : PSCmdlet
     {

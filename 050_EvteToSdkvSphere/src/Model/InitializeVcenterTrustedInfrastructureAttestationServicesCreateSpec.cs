@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet name has no "Vcenter" prefix, so the alias keeps the prefixed name that matches
     /// the other commands working.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureAttestationServicesCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureAttestationServicesCreateSpec")]
     [OutputType(typeof(VcenterTrustedInfrastructureAttestationServicesCreateSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureAttestationServicesCreateSpec")]
     public class InitializeVcenterTrustedInfrastructureAttestationServicesCreateSpec : PSCmdlet

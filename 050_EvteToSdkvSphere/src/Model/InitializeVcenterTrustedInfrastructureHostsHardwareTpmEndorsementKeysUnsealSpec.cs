@@ -1,16 +1,13 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.vSphere;
-using EvteTo.Sdk.vSphere.Binding;
-using EvteTo.Sdk.vSphere.Runtime;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.vSphere.Model {
     /// <summary> Create an instance of TrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec. </summary>
     /// <remarks> Not API generated initializer. </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec")]
     public class InitializeVcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec : PSCmdlet {

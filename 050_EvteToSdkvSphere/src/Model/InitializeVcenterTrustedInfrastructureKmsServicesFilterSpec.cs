@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.vSphere;
-using EvteTo.Sdk.vSphere.Binding;
-using EvteTo.Sdk.vSphere.Runtime;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.vSphere.Model {
     /// <summary> Create an instance of TrustedInfrastructureKmsServices.FilterSpec. </summary>
     /// <remarks> Not API generated initializer. </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureKmsServicesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureKmsServicesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterTrustedInfrastructureKmsServicesFilterSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureKmsServicesFilterSpec")]
     public class InitializeVcenterTrustedInfrastructureKmsServicesFilterSpec : PSCmdlet {

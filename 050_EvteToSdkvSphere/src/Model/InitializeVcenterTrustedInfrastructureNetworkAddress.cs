@@ -1,16 +1,13 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Sdk.vSphere;
-using EvteTo.Sdk.vSphere.Binding;
-using EvteTo.Sdk.vSphere.Runtime;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.vSphere.Model {
     /// <summary> Create an instance of TrustedInfrastructureNetworkAddress. </summary>
     /// <remarks> Not API generated initializer. </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureNetworkAddress", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureNetworkAddress", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterTrustedInfrastructureNetworkAddress))]
     [Alias("Initialize-VcenterTrustedInfrastructureNetworkAddress")]
     public class InitializeVcenterTrustedInfrastructureNetworkAddress : PSCmdlet {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a base-image filter spec from whichever of its three optional lists were bound and
     /// writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(vSphere.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec: PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a base-image info record; DisplayName, Details and Health are mandatory,
     /// LastAttestedTime is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(vSphere.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo: PSCmdlet
     {

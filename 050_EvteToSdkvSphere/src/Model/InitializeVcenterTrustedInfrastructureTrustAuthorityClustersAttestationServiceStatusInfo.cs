@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a service status record from a mandatory Health string and a mandatory list of
     /// localizable messages.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(vSphere.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo: PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Registered under a shorter name without the Vcenter prefix; the alias keeps the long name
     /// working for existing scripts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(vSphere.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec: PSCmdlet

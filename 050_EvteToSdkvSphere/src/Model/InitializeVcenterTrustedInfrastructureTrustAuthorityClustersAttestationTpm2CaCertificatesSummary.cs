@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a CA certificate summary record from mandatory Health and Name strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummary", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummary", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(vSphere.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummary))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummary: PSCmdlet
     {

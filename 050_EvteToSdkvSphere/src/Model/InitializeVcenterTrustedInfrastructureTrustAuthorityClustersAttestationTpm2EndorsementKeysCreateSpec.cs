@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Registered under the shorter name; the alias keeps the Vcenter-prefixed name callable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(vSphere.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysCreateSpec: PSCmdlet

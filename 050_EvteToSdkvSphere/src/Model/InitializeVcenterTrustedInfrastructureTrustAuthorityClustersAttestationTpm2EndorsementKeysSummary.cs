@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds an endorsement key summary record from mandatory Health and Name strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(vSphere.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary: PSCmdlet
     {

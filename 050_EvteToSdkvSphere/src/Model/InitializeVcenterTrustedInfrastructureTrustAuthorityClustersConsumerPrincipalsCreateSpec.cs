@@ -6,7 +6,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.vSphere;
 
-using VapiType = EvteTo.Binding.OpenApi.Type;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize a new instance of EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec : PSCmdlet

@@ -6,7 +6,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.vSphere;
 
-using VapiType = EvteTo.Binding.OpenApi.Type;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Initialize a new instance of EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo : PSCmdlet
     {

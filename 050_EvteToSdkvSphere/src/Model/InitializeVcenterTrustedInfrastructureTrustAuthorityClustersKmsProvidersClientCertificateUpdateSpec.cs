@@ -3,7 +3,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
 
     /// <include file='doc/InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec.xml' path='Documentation_For[@Name="InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec",@Target="Class"]/node()'/>
-    [CmdletAttribute(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec))]
     [Alias(new string[] {"Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec"})]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateUpdateSpec : PSCmdlet {

@@ -3,7 +3,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
 
     /// <include file='doc/InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec.xml' path='Documentation_For[@Name="InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec",@Target="Class"]/node()'/>
-    [CmdletAttribute(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec))]
     [Alias(new string[] {"Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec"})]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec : PSCmdlet {

@@ -3,7 +3,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
 
     /// <include file='doc/InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo.xml' path='Documentation_For[@Name="InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo",@Target="Class"]/node()'/>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo : PSCmdlet {
 

@@ -3,7 +3,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
 
     /// <include file='doc/InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec.xml' path='Documentation_For[@Name="InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec",@Target="Class"]/node()'/>
-    [CmdletAttribute(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec))]
     [Alias(new string[] {"Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec"})]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec : PSCmdlet {

@@ -3,7 +3,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System.Linq;
 
     /// <include file='doc/InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec.xml' path='Documentation_For[@Name="InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec",@Target="Class"]/node()'/>
-    [CmdletAttribute(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec))]
     [Alias(new string[] {"Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec"})]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec : PSCmdlet {

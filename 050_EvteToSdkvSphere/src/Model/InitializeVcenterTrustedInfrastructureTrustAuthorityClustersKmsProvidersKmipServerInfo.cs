@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Constructs a VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo",
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo",
         DefaultParameterSetName = "__AllParameterSets",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Constructs a VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersServer",
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersServer",
         DefaultParameterSetName = "__AllParameterSets",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Constructs a VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo",
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo",
         DefaultParameterSetName = "__AllParameterSets",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Constructs a VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummary object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummary",
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummary",
         DefaultParameterSetName = "__AllParameterSets",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Constructs a
     /// VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesUpdateSpec object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesUpdateSpec",
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersTrustedPeerCertificatesUpdateSpec",
         DefaultParameterSetName = "__AllParameterSets",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]

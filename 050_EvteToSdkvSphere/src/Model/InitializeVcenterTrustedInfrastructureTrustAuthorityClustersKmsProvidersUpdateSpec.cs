@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Constructs a VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec",
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec",
         DefaultParameterSetName = "__AllParameterSets",
         SupportsShouldProcess = false,
         ConfirmImpact = ConfirmImpact.None)]

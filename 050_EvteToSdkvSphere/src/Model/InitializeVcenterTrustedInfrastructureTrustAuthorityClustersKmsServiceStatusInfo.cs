@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a KMS service status info object from the two mandatory parameters, validates it, and
     /// writes it to the pipeline only if validation reports no failures.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo))]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo : System.Management.Automation.PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an update spec for trust authority clusters; State is optional, and when it is
     /// omitted the body keeps its default State.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityClustersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityClustersUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec : System.Management.Automation.PSCmdlet 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a host attestation filter spec in which all four list filters are optional; with none
     /// given, an empty spec is validated and written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec : System.Management.Automation.PSCmdlet 

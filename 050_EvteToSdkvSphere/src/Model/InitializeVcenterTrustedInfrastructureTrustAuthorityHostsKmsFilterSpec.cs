@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a host KMS filter spec from optional Groups, Hosts, Clusters and Address lists; when
     /// none are bound, the spec is validated and written with model defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustAuthorityHostsKmsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustAuthorityHostsKmsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec : System.Management.Automation.PSCmdlet 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a filter spec for applied attestation service configs; Health here is a list of
     /// strings, unlike the single Health string in the info and summary commands.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec : System.Management.Automation.PSCmdlet 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an applied attestation config info object; every parameter except Service is
     /// mandatory, so PowerShell refuses to run the command without them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo))]
     public class InitializeVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo : System.Management.Automation.PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an applied attestation config summary from a mandatory Health, a mandatory single
     /// Address and an optional Service.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary))]
     public class InitializeVcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary : System.Management.Automation.PSCmdlet 
     {

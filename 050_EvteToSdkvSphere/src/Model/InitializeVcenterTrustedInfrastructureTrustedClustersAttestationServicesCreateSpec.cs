@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a create spec for attestation services; Type is required, while Service and
     /// TrustAuthorityCluster are optional and stay at model defaults when not given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustedClustersAttestationServicesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustedClustersAttestationServicesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec : System.Management.Automation.PSCmdlet 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds an attestation services filter spec from optional lists; TrustAuthorityCluster and
     /// Group are lists here, unlike the single TrustAuthorityCluster string in the create spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustedClustersAttestationServicesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustedClustersAttestationServicesFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec))]
     [Alias("Initialize-VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec")]
     public class InitializeVcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec : System.Management.Automation.PSCmdlet 

@@ -6,18 +6,14 @@ namespace EvteTo.Sdk.vSphere.Model
     using System.Management.Automation;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Rest;
-    using EvteTo.Binding.OpenApi.Rest.Op;
     using EvteTo.Sdk.vSphere;
     using VAPI = EvteTo.Bindings.vSphere.Model;
-    using REST = EvteTo.Bindings.vSphere.Rest;
 
     /// <summary>Initialize a <see
     /// cref="VAPI.VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec" /> instance which is to be used in a
     /// REST invocation.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrustedInfrastructureTrustedClustersKmsServicesCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "TrustedInfrastructureTrustedClustersKmsServicesCreateSpec")]
     [Alias(new string[] {"Initialize-VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec"})]
     [OutputType(new Type[] {typeof(VAPI.VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec)})]
     public class InitializeVcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec : PSCmdlet

@@ -2,25 +2,19 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Sdk.Utilities.PowerShell;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Cmdlets.Util;
 using System;
 using System.Text.Json.Serialization;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Model.Util;
-using MapExceptionFactory = EvteTo.Sdk.vSphere.Cmdlets.Util.MapExceptionFactory;
-using EvteTo.Sdk.vSphere.Model.Annotations;
-using EvteTo.Binding.OpenApi.Model.Serializers;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Model {
 /// <summary>
 /// Builds a clone request from the bound parameters, copying only those the caller actually set,
 /// and emits it only if the model's own validation reports no problems.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VMCloneSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VMCloneSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVMCloneSpec))]
 [Alias("Initialize-VcenterVMCloneSpec" )]
     public class InitializeVcenterVMCloneSpec : PSCmdlet {

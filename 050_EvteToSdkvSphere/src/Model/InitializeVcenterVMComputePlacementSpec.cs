@@ -2,25 +2,19 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Sdk.Utilities.PowerShell;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Cmdlets.Util;
 using System;
 using System.Text.Json.Serialization;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Model.Util;
-using MapExceptionFactory = EvteTo.Sdk.vSphere.Cmdlets.Util.MapExceptionFactory;
-using EvteTo.Sdk.vSphere.Model.Annotations;
-using EvteTo.Binding.OpenApi.Model.Serializers;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Model {
 /// <summary>
 /// Builds a compute placement object; host, cluster and resource pool are all optional and copied
 /// only when set.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcenterVMComputePlacementSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcenterVMComputePlacementSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVMComputePlacementSpec))]
     public class InitializeVcenterVMComputePlacementSpec : PSCmdlet {
         

@@ -2,25 +2,19 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Sdk.Utilities.PowerShell;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Cmdlets.Util;
 using System;
 using System.Text.Json.Serialization;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Model.Util;
-using MapExceptionFactory = EvteTo.Sdk.vSphere.Cmdlets.Util.MapExceptionFactory;
-using EvteTo.Sdk.vSphere.Model.Annotations;
-using EvteTo.Binding.OpenApi.Model.Serializers;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Model {
 /// <summary>
 /// Builds a create request; only GuestOS is mandatory and every other setting is copied only when
 /// the caller supplied it.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VMCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VMCreateSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVMCreateSpec))]
 [Alias("Initialize-VcenterVMCreateSpec" )]
     public class InitializeVcenterVMCreateSpec : PSCmdlet {

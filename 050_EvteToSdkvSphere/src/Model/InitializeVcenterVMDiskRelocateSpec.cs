@@ -2,24 +2,18 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Sdk.Utilities.PowerShell;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Cmdlets.Util;
 using System;
 using System.Text.Json.Serialization;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Model.Util;
-using MapExceptionFactory = EvteTo.Sdk.vSphere.Cmdlets.Util.MapExceptionFactory;
-using EvteTo.Sdk.vSphere.Model.Annotations;
-using EvteTo.Binding.OpenApi.Model.Serializers;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Model {
 /// <summary>
 /// Builds a per-disk relocate target; its only parameter is the datastore.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VMDiskRelocateSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VMDiskRelocateSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVMDiskRelocateSpec))]
 [Alias("Initialize-VcenterVMDiskRelocateSpec" )]
     public class InitializeVcenterVMDiskRelocateSpec : PSCmdlet {

@@ -2,25 +2,19 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Sdk.Utilities.PowerShell;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Cmdlets.Util;
 using System;
 using System.Text.Json.Serialization;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.vSphere.Model.Util;
-using MapExceptionFactory = EvteTo.Sdk.vSphere.Cmdlets.Util.MapExceptionFactory;
-using EvteTo.Sdk.vSphere.Model.Annotations;
-using EvteTo.Binding.OpenApi.Model.Serializers;
 using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Model {
 /// <summary>
 /// Builds a filter for listing virtual machines; each list narrows the match, and unset lists add
 /// no condition.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcenterVMFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcenterVMFilterSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVMFilterSpec))]
     public class InitializeVcenterVMFilterSpec : PSCmdlet {
         

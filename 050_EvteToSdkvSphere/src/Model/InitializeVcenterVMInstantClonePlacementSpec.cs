@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// and ResourcePool the caller passed. It writes the object only if its own Validate() reports
     /// nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMInstantClonePlacementSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMInstantClonePlacementSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMInstantClonePlacementSpec))]
     [Alias("Initialize-VcenterVMInstantClonePlacementSpec")]
     public class InitializeVcenterVMInstantClonePlacementSpec: PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// prompts for them or fails at binding before ProcessRecord runs. Every other member is
     /// optional and is set only if given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMInstantCloneSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMInstantCloneSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMInstantCloneSpec))]
     [Alias("Initialize-VcenterVMInstantCloneSpec")]
     public class InitializeVcenterVMInstantCloneSpec: PSCmdlet

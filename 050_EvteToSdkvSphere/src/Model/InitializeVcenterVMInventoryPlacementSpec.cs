@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMInventoryPlacementSpec. Unlike most of these cmdlets, it has no short
     /// alias and is called only by its full name. Its one optional member is Folder.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterVMInventoryPlacementSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterVMInventoryPlacementSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMInventoryPlacementSpec))]
     public class InitializeVcenterVMInventoryPlacementSpec: PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMPlacementSpec from any of Folder, Host, Datastore, Cluster and
     /// ResourcePool. Any rules about how these combine are left to the model's Validate().
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMPlacementSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMPlacementSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMPlacementSpec))]
     [Alias("Initialize-VcenterVMPlacementSpec")]
     public class InitializeVcenterVMPlacementSpec: PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMRegisterPlacementSpec. It differs from the general placement spec in
     /// having no Datastore parameter. Its members are Folder, Host, Cluster and ResourcePool.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMRegisterPlacementSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMRegisterPlacementSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMRegisterPlacementSpec))]
     [Alias("Initialize-VcenterVMRegisterPlacementSpec")]
     public class InitializeVcenterVMRegisterPlacementSpec: PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMRegisterSpec. All members are optional here, and any rule that some must
     /// be given, or that two exclude each other, is enforced only through Validate().
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMRegisterSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMRegisterSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMRegisterSpec))]
     [Alias("Initialize-VcenterVMRegisterSpec")]
     public class InitializeVcenterVMRegisterSpec: PSCmdlet

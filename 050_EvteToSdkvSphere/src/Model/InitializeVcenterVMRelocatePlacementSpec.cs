@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMRelocatePlacementSpec from any of Folder, Host, Datastore, Cluster and
     /// ResourcePool. Each is copied only if it was bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMRelocatePlacementSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMRelocatePlacementSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMRelocatePlacementSpec))]
     [Alias("Initialize-VcenterVMRelocatePlacementSpec")]
     public class InitializeVcenterVMRelocatePlacementSpec: PSCmdlet

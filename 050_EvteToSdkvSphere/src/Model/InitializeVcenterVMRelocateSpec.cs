@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMRelocateSpec from an optional per-disk dictionary and an optional
     /// placement spec. Both are assigned by reference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMRelocateSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMRelocateSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMRelocateSpec))]
     [Alias("Initialize-VcenterVMRelocateSpec")]
     public class InitializeVcenterVMRelocateSpec: PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMStoragePlacementSpec. It has no short alias, so it must be called by its
     /// full name. Its only member is Datastore, which is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterVMStoragePlacementSpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterVMStoragePlacementSpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMStoragePlacementSpec))]
     public class InitializeVcenterVMStoragePlacementSpec: PSCmdlet
     {

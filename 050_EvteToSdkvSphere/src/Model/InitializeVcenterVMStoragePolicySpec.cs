@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VcenterVMStoragePolicySpec. Policy is mandatory, so binding prompts for it or fails
     /// before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VMStoragePolicySpec",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VMStoragePolicySpec",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterVMStoragePolicySpec))]
     [Alias("Initialize-VcenterVMStoragePolicySpec")]
     public class InitializeVcenterVMStoragePolicySpec: PSCmdlet

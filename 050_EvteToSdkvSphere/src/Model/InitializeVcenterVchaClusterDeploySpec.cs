@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ErrorRecord = System.Management.Automation.ErrorRecord;
 
 namespace EvteTo.Sdk.vSphere.Model
 {

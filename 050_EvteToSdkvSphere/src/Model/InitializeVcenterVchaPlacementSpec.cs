@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVchaPlacementSpec.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VchaPlacementSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VchaPlacementSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVchaPlacementSpec))]
     [Alias("Initialize-VcenterVchaPlacementSpec")]
     public class InitializeVcenterVchaPlacementSpec : PSCmdlet

@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmConsoleTicketsCreateSpec.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmConsoleTicketsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmConsoleTicketsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmConsoleTicketsCreateSpec))]
     [Alias("Initialize-VcenterVmConsoleTicketsCreateSpec")]
     public class InitializeVcenterVmConsoleTicketsCreateSpec : PSCmdlet

@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmDataSetsCreateSpec.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmDataSetsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmDataSetsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmDataSetsCreateSpec))]
     [Alias("Initialize-VcenterVmDataSetsCreateSpec")]
     public class InitializeVcenterVmDataSetsCreateSpec : PSCmdlet

@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmDataSetsUpdateSpec.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmDataSetsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmDataSetsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmDataSetsUpdateSpec))]
     [Alias("Initialize-VcenterVmDataSetsUpdateSpec")]
     public class InitializeVcenterVmDataSetsUpdateSpec : PSCmdlet

@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmEvcModeSetSpec.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterVmEvcModeSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterVmEvcModeSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmEvcModeSetSpec))]
     public class InitializeVcenterVmEvcModeSetSpec : PSCmdlet
     {

@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmGuestCredentials.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmGuestCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmGuestCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestCredentials))]
     [Alias("Initialize-VcenterVmGuestCredentials")]
     public class InitializeVcenterVmGuestCredentials : PSCmdlet

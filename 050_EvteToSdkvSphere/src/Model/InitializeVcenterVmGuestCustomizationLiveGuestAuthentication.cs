@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmGuestCustomizationLiveGuestAuthentication.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterVmGuestCustomizationLiveGuestAuthentication", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterVmGuestCustomizationLiveGuestAuthentication", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationLiveGuestAuthentication))]
     public class InitializeVcenterVmGuestCustomizationLiveGuestAuthentication : PSCmdlet
     {

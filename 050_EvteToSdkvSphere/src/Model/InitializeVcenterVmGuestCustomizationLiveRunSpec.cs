@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmGuestCustomizationLiveRunSpec.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterVmGuestCustomizationLiveRunSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterVmGuestCustomizationLiveRunSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationLiveRunSpec))]
     public class InitializeVcenterVmGuestCustomizationLiveRunSpec : PSCmdlet
     {

@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmGuestCustomizationSetSpec.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmGuestCustomizationSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmGuestCustomizationSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationSetSpec))]
     [Alias("Initialize-VcenterVmGuestCustomizationSetSpec")]
     public class InitializeVcenterVmGuestCustomizationSetSpec : PSCmdlet

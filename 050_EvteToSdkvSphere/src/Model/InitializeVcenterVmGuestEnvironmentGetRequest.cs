@@ -5,7 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Creates a VcenterVmGuestEnvironmentGetRequest.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterVmGuestEnvironmentgetrequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterVmGuestEnvironmentgetrequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.vSphere.Model.VcenterVmGuestEnvironmentGetRequest))]
     public class InitializeVcenterVmGuestEnvironmentGetRequest : PSCmdlet
     {

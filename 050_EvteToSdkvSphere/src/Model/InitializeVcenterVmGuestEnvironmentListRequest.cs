@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Each pipeline input runs ProcessRecord once and emits one validated request object. Any
     /// validation failure stops the pipeline before the object reaches a caller that would send it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestEnvironmentListRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestEnvironmentListRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestEnvironmentListRequest))]
     [Alias(new[] { "Initialize-VcenterVmGuestEnvironmentListRequest" })]
     public class InitializeVcenterVmGuestEnvironmentListRequest : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds a directory-create request from its bound parameters and emits it only if the
     /// model's validation reports no failures.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestFilesystemDirectoriesCreateRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemDirectoriesCreateRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemDirectoriesCreateRequest))]
     [Alias(new[] { "Initialize-VcenterVmGuestFilesystemDirectoriesCreateRequest" })]
     public class InitializeVcenterVmGuestFilesystemDirectoriesCreateRequest : PSCmdlet {

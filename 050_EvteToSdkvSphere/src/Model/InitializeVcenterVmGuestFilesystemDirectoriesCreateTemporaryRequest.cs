@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds a request for creating a temporary directory. Prefix, Suffix and Credentials are
     /// mandatory, and ParentPath may be left unbound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestFilesystemDirectoriesCreateTemporaryRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemDirectoriesCreateTemporaryRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest))]
     [Alias(new[] { "Initialize-VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest" })]
     public class InitializeVcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds a directory-delete request. Path and Credentials are mandatory, and Recursive is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestFilesystemDirectoriesDeleteRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemDirectoriesDeleteRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemDirectoriesDeleteRequest))]
     [Alias(new[] { "Initialize-VcenterVmGuestFilesystemDirectoriesDeleteRequest" })]
     public class InitializeVcenterVmGuestFilesystemDirectoriesDeleteRequest : PSCmdlet {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// This builds a directory-move request. Path, NewPath and Credentials are all mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestFilesystemDirectoriesMoveRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemDirectoriesMoveRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemDirectoriesMoveRequest))]
     [Alias(new[] { "Initialize-VcenterVmGuestFilesystemDirectoriesMoveRequest" })]
     public class InitializeVcenterVmGuestFilesystemDirectoriesMoveRequest : PSCmdlet {

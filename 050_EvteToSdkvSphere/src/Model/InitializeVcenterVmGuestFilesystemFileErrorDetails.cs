@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds an error-details object pairing a file path with a reason. Unlike the other
     /// cmdlets, it declares no alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterVmGuestFilesystemFileErrorDetails", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcenterVmGuestFilesystemFileErrorDetails", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemFileErrorDetails))]
     public class InitializeVcenterVmGuestFilesystemFileErrorDetails : PSCmdlet {
         private string _FilePath;

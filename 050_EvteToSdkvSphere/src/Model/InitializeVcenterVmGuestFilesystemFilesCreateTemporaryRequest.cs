@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds a request for creating a temporary file. Prefix, Suffix and Credentials are
     /// mandatory, and ParentPath is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestFilesystemFilesCreateTemporaryRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemFilesCreateTemporaryRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemFilesCreateTemporaryRequest))]
     [Alias(new[] { "Initialize-VcenterVmGuestFilesystemFilesCreateTemporaryRequest" })]
     public class InitializeVcenterVmGuestFilesystemFilesCreateTemporaryRequest : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Credentials can arrive from the pipeline, and one delete request is emitted per credentials
     /// object received.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestEnvironmentGetRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestEnvironmentGetRequestBody", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemFilesDeleteRequest))]
     [Alias(new[] { "Invoke-VcenterVmGuestFilesystemFilesDeleteRequest" })]
     public class InitializeVcenterVmGuestFilesystemFilesDeleteRequest : PSCmdlet {

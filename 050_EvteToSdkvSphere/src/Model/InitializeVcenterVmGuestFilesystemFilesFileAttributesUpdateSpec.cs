@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds a file-attribute update spec. Every parameter is optional, so only the
     /// attributes the caller binds are set on the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestFilesystemFilesFileAttributesUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemFilesFileAttributesUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec))]
     [Alias(new[] { "Initialize-VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec" })]
     public class InitializeVcenterVmGuestFilesystemFilesFileAttributesUpdateSpec : PSCmdlet {

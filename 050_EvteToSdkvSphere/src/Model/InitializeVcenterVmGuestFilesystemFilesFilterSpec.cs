@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds a file filter spec. MatchPattern is optional, and when it is unbound the model
     /// keeps its own default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VmGuestFilesystemFilesFilterSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VmGuestFilesystemFilesFilterSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemFilesFilterSpec))]
     [Alias(new[] { "Initialize-VcenterVmGuestFilesystemFilesFilterSpec" })]
     public class InitializeVcenterVmGuestFilesystemFilesFilterSpec : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// This builds a file get request from Credentials. Like the error-details cmdlet, it declares
     /// no alias.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"VcenterVmGuestFilesystemFilesgetrequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"VcenterVmGuestFilesystemFilesgetrequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(VcenterVmGuestFilesystemFilesGetRequest))]
     public class InitializeVcenterVmGuestFilesystemFilesGetRequest : PSCmdlet {
         private VcenterVmGuestCredentials _Credentials;

@@ -4,12 +4,6 @@ using System.Security;
 using System.Management.Automation;
 using Microsoft.PowerShell.Commands;
 using System.Collections.Generic;
-using vmodl = global::EvteTo.Binding.OpenApi.Model.Vmodl.TypeSystem;
-using avix = global::EvteTo.Binding.OpenApi.Model.Advice;
-using vapi = global::EvteTo.Binding.OpenApi.Model.Core;
-using sapi = global::EvteTo.Binding.OpenApi.Model.SourceApplication;
-using dapi = global::EvteTo.Binding.OpenApi.Model.DestinationApplication;
-using oapi = global::EvteTo.Binding.OpenApi.Model.OperationRegistry;
 using @do = global::EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Model

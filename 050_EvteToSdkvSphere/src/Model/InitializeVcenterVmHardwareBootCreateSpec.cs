@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// the pipeline. Parameters the caller leaves out stay unset on the spec, so the validator
     /// decides what is required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareBootCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareBootCreateSpec",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareBootCreateSpec)})]
     [Alias("Initialize-VcenterVmHardwareBootCreateSpec")]

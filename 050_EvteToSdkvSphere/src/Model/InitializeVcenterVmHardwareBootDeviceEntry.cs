@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds one boot device entry. Type is mandatory, so PowerShell prompts or fails before
     /// ProcessRecord when it is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareBootDeviceEntry",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareBootDeviceEntry",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareBootDeviceEntry)})]
     [Alias("Initialize-VcenterVmHardwareBootDeviceEntry")]

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// Builds a boot device entry create spec whose only field is the mandatory Type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareBootDeviceEntryCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareBootDeviceEntryCreateSpec",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareBootDeviceEntryCreateSpec)})]
     [Alias("Initialize-VcenterVmHardwareBootDeviceEntryCreateSpec")]

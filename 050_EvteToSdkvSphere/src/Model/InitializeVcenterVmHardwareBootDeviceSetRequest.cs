@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The cmdlet noun ends in RequestBody while the alias does not; both names invoke this same
     /// command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareBootDeviceSetRequestBody",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareBootDeviceSetRequestBody",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareBootDeviceSetRequest)})]
     [Alias("Initialize-VcenterVmHardwareBootDeviceSetRequest")]

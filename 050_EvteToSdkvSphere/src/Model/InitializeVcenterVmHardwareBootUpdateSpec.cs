@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a boot-options update spec. Every parameter is optional so that only the fields the
     /// caller names are changed; unset fields stay absent on the spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareBootUpdateSpec",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareBootUpdateSpec",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareBootUpdateSpec)})]
     [Alias("Initialize-VcenterVmHardwareBootUpdateSpec")]

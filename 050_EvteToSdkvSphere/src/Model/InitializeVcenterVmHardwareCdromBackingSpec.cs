@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a CD-ROM backing spec. Type is mandatory; which of HostDevice, DeviceAccessType or
     /// IsoFile must go with it is decided by the validator.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareCdromBackingSpec",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareCdromBackingSpec",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareCdromBackingSpec)})]
     [Alias("Initialize-VcenterVmHardwareCdromBackingSpec")]

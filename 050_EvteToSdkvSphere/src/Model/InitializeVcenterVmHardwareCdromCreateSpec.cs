@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a CD-ROM create spec. Sata and Ide are both optional address specs; nothing here
     /// stops both being given, so any conflict is found by validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareCdromCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareCdromCreateSpec",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareCdromCreateSpec)})]
     [Alias("Initialize-VcenterVmHardwareCdromCreateSpec")]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a CD-ROM update spec; only the fields the caller names are set, so the rest stay as
     /// they are.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareCdromUpdateSpec",
+    [Cmdlet(VerbsData.Initialize, "VmHardwareCdromUpdateSpec",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareCdromUpdateSpec)})]
     [Alias("Initialize-VcenterVmHardwareCdromUpdateSpec")]

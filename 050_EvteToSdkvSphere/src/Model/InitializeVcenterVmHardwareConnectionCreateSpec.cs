@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Unlike the other commands this one has no alias; its noun already carries the Vcenter
     /// prefix.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterVmHardwareConnectionCreateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcenterVmHardwareConnectionCreateSpec",
         ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(new Type[]{ typeof(v1.VcenterVmHardwareConnectionCreateSpec)})]
     public class InitializeVcenterVmHardwareConnectionCreateSpec : PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds one ethernet create spec per pipeline record; only parameters actually bound are
     /// copied, so an omitted switch stays unset rather than becoming false or zero.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareEthernetCreateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareEthernetCreateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareEthernetCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareEthernetCreateSpec))]
     public class InitializeVcenterVmHardwareEthernetCreateSpec : System.Management.Automation.PSCmdlet {

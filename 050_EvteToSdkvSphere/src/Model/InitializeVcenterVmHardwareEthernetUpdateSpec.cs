@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Update variant of the ethernet spec; it takes no PCI slot or adapter type, so those cannot
     /// be supplied here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareEthernetUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareEthernetUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareEthernetUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareEthernetUpdateSpec))]
     public class InitializeVcenterVmHardwareEthernetUpdateSpec : System.Management.Automation.PSCmdlet {

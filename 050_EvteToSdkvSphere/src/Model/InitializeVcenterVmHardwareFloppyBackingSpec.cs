@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Type is mandatory, so PowerShell always binds it and its Specified flag is always true when
     /// ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareFloppyBackingSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareFloppyBackingSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareFloppyBackingSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareFloppyBackingSpec))]
     public class InitializeVcenterVmHardwareFloppyBackingSpec : System.Management.Automation.PSCmdlet {

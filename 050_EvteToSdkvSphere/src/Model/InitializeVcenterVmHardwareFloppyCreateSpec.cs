@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Builds a floppy create spec; every parameter is optional, so an empty call yields a spec
     /// with nothing set, still subject to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareFloppyCreateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareFloppyCreateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareFloppyCreateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareFloppyCreateSpec))]
     public class InitializeVcenterVmHardwareFloppyCreateSpec : System.Management.Automation.PSCmdlet {

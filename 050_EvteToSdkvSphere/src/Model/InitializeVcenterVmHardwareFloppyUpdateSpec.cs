@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Update variant of the floppy spec; omitted parameters stay unset so the matching setting is
     /// left as it is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareFloppyUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareFloppyUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareFloppyUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareFloppyUpdateSpec))]
     public class InitializeVcenterVmHardwareFloppyUpdateSpec : System.Management.Automation.PSCmdlet {

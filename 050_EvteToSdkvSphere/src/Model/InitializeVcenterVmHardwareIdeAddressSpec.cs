@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Both address parts are optional; an omitted one stays unset in the spec rather than
     /// defaulting to false.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareIdeAddressSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareIdeAddressSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareIdeAddressSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareIdeAddressSpec))]
     public class InitializeVcenterVmHardwareIdeAddressSpec : System.Management.Automation.PSCmdlet {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Size and hot-add are independent and optional; either can be changed without touching the
     /// other.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareMemoryUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareMemoryUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareMemoryUpdateSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareMemoryUpdateSpec))]
     public class InitializeVcenterVmHardwareMemoryUpdateSpec : System.Management.Automation.PSCmdlet {

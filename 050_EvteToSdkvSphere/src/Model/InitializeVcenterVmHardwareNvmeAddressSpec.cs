@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Bus is mandatory and always bound; Unit may be omitted and is then left unset in the spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareNvmeAddressSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareNvmeAddressSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareNvmeAddressSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareNvmeAddressSpec))]
     public class InitializeVcenterVmHardwareNvmeAddressSpec : System.Management.Automation.PSCmdlet {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Type is mandatory; HostDevice and File are optional, and which one a Type needs is checked
     /// only by Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmHardwareParallelBackingSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmHardwareParallelBackingSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [Alias("Initialize-VcenterVmHardwareParallelBackingSpec")]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareParallelBackingSpec))]
     public class InitializeVcenterVmHardwareParallelBackingSpec : System.Management.Automation.PSCmdlet {

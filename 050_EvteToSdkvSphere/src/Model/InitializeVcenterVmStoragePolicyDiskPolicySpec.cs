@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds a disk policy spec, copying only the parameters the caller bound. The
     /// spec is written to the pipeline only when it passes its own validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmStoragePolicyDiskPolicySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmStoragePolicyDiskPolicySpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmStoragePolicyDiskPolicySpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyDiskPolicySpec)})]
     public class InitializeVcenterVmStoragePolicyDiskPolicySpec : PSCmdlet {

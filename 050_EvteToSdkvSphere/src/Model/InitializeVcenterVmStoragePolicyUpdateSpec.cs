@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds a storage policy update spec from optional per-disk policies and a VM
     /// home policy.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmStoragePolicyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmStoragePolicyUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmStoragePolicyUpdateSpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyUpdateSpec)})]
     public class InitializeVcenterVmStoragePolicyUpdateSpec : PSCmdlet {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds a VM home policy spec. Its shape and flow are the same as the disk policy
     /// spec command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmStoragePolicyVmHomePolicySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmStoragePolicyVmHomePolicySpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmStoragePolicyVmHomePolicySpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyVmHomePolicySpec)})]
     public class InitializeVcenterVmStoragePolicyVmHomePolicySpec : PSCmdlet {

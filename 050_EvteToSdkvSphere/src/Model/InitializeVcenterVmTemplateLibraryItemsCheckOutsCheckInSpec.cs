@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds the spec sent when a checked-out template is checked in. Its only input
     /// is the mandatory Message.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmTemplateLibraryItemsCheckOutsCheckInSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmTemplateLibraryItemsCheckOutsCheckInSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec)})]
     public class InitializeVcenterVmTemplateLibraryItemsCheckOutsCheckInSpec : PSCmdlet {

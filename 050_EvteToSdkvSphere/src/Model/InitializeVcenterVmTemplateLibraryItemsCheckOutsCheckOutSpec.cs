@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Cmdlet that builds a check-out spec from an optional placement, power state and name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmTemplateLibraryItemsCheckOutsCheckOutSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmTemplateLibraryItemsCheckOutsCheckOutSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec)})]
     public class InitializeVcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec : PSCmdlet {

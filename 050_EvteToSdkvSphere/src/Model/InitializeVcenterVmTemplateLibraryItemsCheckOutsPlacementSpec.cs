@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds a check-out placement spec. All four targets are optional, and any
     /// combination rule between them is left to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmTemplateLibraryItemsCheckOutsPlacementSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmTemplateLibraryItemsCheckOutsPlacementSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec)})]
     public class InitializeVcenterVmTemplateLibraryItemsCheckOutsPlacementSpec : PSCmdlet {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// <summary>
     /// Cmdlet that builds a CPU update spec for a library template. Either count may be left out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmTemplateLibraryItemsCpuUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmTemplateLibraryItemsCpuUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmTemplateLibraryItemsCpuUpdateSpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCpuUpdateSpec)})]
     public class InitializeVcenterVmTemplateLibraryItemsCpuUpdateSpec : PSCmdlet {

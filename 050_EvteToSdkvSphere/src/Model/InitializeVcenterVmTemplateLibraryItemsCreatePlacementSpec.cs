@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds the placement spec used when creating a library template. Its behavior
     /// matches the check-out placement command, but it outputs a different model type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmTemplateLibraryItemsCreatePlacementSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmTemplateLibraryItemsCreatePlacementSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmTemplateLibraryItemsCreatePlacementSpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCreatePlacementSpec)})]
     public class InitializeVcenterVmTemplateLibraryItemsCreatePlacementSpec : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     /// Cmdlet that builds the spec for creating a library template from an existing VM. SourceVm,
     /// Library and Name are mandatory, and everything else is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VmTemplateLibraryItemsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VmTemplateLibraryItemsCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] { "Initialize-VcenterVmTemplateLibraryItemsCreateSpec" })]
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsCreateSpec)})]
     public class InitializeVcenterVmTemplateLibraryItemsCreateSpec : PSCmdlet {

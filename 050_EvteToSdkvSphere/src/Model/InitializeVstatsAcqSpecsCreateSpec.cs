@@ -3,11 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Util;
-using EvteTo.VimAutomation.AutomationSDK.Common.Extension;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Ps;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Model
@@ -18,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// callable.
     /// </summary>
     [Cmdlet(
-            VerbsCommon.Initialize,
+            VerbsData.Initialize,
             "AcqSpecsCreateSpec", ConfirmImpact = ConfirmImpact.None
             ), OutputType(typeof(VstatsAcqSpecsCreateSpec)), Alias(new string []{"Initialize-VstatsAcqSpecsCreateSpec"})]
 public class InitializeVstatsAcqSpecsCreateSpec : PSCmdlet {

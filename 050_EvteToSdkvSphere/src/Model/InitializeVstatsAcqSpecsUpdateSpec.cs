@@ -3,11 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Util;
-using EvteTo.VimAutomation.AutomationSDK.Common.Extension;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Ps;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Model
@@ -17,7 +13,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// so the object can carry only the fields being changed.
     /// </summary>
     [Cmdlet(
-            VerbsCommon.Initialize,
+            VerbsData.Initialize,
             "AcqSpecsUpdateSpec", ConfirmImpact = ConfirmImpact.None
             ), OutputType(typeof(VstatsAcqSpecsUpdateSpec)), Alias(new string []{"Initialize-VstatsAcqSpecsUpdateSpec"})]
 public class InitializeVstatsAcqSpecsUpdateSpec : PSCmdlet {

@@ -2,11 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Util;
-using EvteTo.VimAutomation.AutomationSDK.Common.Extension;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Ps;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Model
@@ -15,7 +11,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a VstatsDataFilterSpec. Every parameter is optional and is copied only if bound.
     /// </summary>
     [Cmdlet(
-            VerbsCommon.Initialize,
+            VerbsData.Initialize,
             "VstatsDataFilterSpec", ConfirmImpact = ConfirmImpact.None
             ), OutputType(typeof(VstatsDataFilterSpec))]
 public class InitializeVstatsDataFilterSpec : PSCmdlet {

@@ -2,11 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Util;
-using EvteTo.VimAutomation.AutomationSDK.Common.Extension;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Ps;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Model
@@ -16,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// writes an object with Page unset.
     /// </summary>
     [Cmdlet(
-            VerbsCommon.Initialize,
+            VerbsData.Initialize,
             "VstatsResourceAddressesFilterSpec", ConfirmImpact = ConfirmImpact.None
             ), OutputType(typeof(VstatsResourceAddressesFilterSpec))]
 public class InitializeVstatsResourceAddressesFilterSpec : PSCmdlet {

@@ -2,11 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Util;
-using EvteTo.VimAutomation.AutomationSDK.Common.Extension;
-using EvteTo.VimAutomation.AutomationSDK.Extension.Cmdlet;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Ps;
 using EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Sdk.vSphere.Model
@@ -16,7 +12,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// the Resources lists of the acquisition-spec cmdlets.
     /// </summary>
     [Cmdlet(
-            VerbsCommon.Initialize,
+            VerbsData.Initialize,
             "RsrcId", ConfirmImpact = ConfirmImpact.None
             ), OutputType(typeof(VstatsRsrcId)), Alias(new string []{"Initialize-VstatsRsrcId"})]
 public class InitializeVstatsRsrcId : PSCmdlet {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// full Vcenter-prefixed name callable too, so removing either one breaks scripts that use that
     /// form.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec))]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec")]
     public class InitializeVcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec : PSCmdlet
     {
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.vSphere.Model
             }
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec : PSCmdlet
     {
         private string _Host;
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// CreateSpec command above but produces the query-parameter model. A change to one parameter
     /// set usually needs to be mirrored in the other.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams"), OutputType(typeof(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams"), OutputType(typeof(VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams))]
     public class InitializeVcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams : PSCmdlet
     {
         private string _Host;
@@ -299,7 +299,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Both filter fields are optional, so calling this command with no arguments yields a filter
     /// with nothing set, provided the model's validation accepts that.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsSummaryFilterSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSummaryFilterSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsSummaryFilterSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSummaryFilterSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsSummaryFilterSpec : PSCmdlet
     {
         private string _KubernetesStatus;
@@ -371,7 +371,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// This update spec holds a single bool. The Specified flag is the only way to tell an explicit
     /// false from "leave as is".
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec : PSCmdlet
     {
         private bool _SupervisorServicesEnabled;
@@ -421,7 +421,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Version and SupervisorService are mandatory. YamlServiceConfig is optional and is copied
     /// only when bound, so leaving it out is different from passing an empty string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec : PSCmdlet
     {
         private string _Version;
@@ -515,7 +515,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Like the backup job command, this one is registered without the Vcenter prefix. The alias
     /// keeps the prefixed name working.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsSupervisorServicesPrecheckSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec))]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsSupervisorServicesPrecheckSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec")]
     public class InitializeVcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec : PSCmdlet
     {
@@ -565,7 +565,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// The update spec requires Version even though YamlServiceConfig is optional. A call that
     /// supplies only YAML is rejected by parameter binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsSupervisorServicesSetSpec : PSCmdlet
     {
         private string _YamlServiceConfig;
@@ -637,7 +637,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// All three filter fields are optional and independent. Any combination, including none, is
     /// passed on to validation unchanged.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec : PSCmdlet
     {
         private string _Service;
@@ -730,7 +730,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// This is another single-bool update spec; explicit false and omitted are kept apart by the
     /// Specified flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec"), OutputType(typeof(VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec : PSCmdlet
     {
         private bool _VspherePodsEnabled;
@@ -777,7 +777,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// <summary>
     /// The registered name drops the Vcenter prefix, and the alias keeps the full name callable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorsWorkloads"), OutputType(typeof(VcenterNamespaceManagementSupervisorsWorkloads))]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorsWorkloads"), OutputType(typeof(VcenterNamespaceManagementSupervisorsWorkloads))]
     [Alias("Initialize-VcenterNamespaceManagementSupervisorsWorkloads")]
     public class InitializeVcenterNamespaceManagementSupervisorsWorkloads : PSCmdlet
     {

@@ -6,20 +6,8 @@ namespace EvteTo.Sdk.vSphere.Model
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using ModelValidation = EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Protocol.Http;
-    using EvteTo.Binding.OpenApi.Protocol.Http.Data.Serialization;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Connection;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception.Authentication;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception.Configuration;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception.Metadata;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception.Operation;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception.Request;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception.Response;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Exception.Serialization;
-    using EvteTo.Binding.OpenApi.Runtime.Core.Security;
 
-    [Cmdlet(VerbsCommon.Initialize, "VcenterClusterFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterClusterFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterClusterFilterSpec))]
     public partial class InitializeVcenterClusterFilterSpec : PSCmdlet
     {
@@ -108,7 +96,7 @@ namespace EvteTo.Sdk.vSphere.Model
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec))]
     public partial class InitializeVcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec : PSCmdlet
     {
@@ -218,7 +206,7 @@ namespace EvteTo.Sdk.vSphere.Model
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo))]
     public partial class InitializeVcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo : PSCmdlet
     {
@@ -313,7 +301,7 @@ namespace EvteTo.Sdk.vSphere.Model
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec))]
     public partial class InitializeVcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec : PSCmdlet
     {
@@ -400,7 +388,7 @@ namespace EvteTo.Sdk.vSphere.Model
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo))]
     public partial class InitializeVcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo : PSCmdlet
     {
@@ -482,7 +470,7 @@ namespace EvteTo.Sdk.vSphere.Model
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec))]
     public partial class InitializeVcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec : PSCmdlet
     {
@@ -567,7 +555,7 @@ namespace EvteTo.Sdk.vSphere.Model
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo))]
     public partial class InitializeVcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo : PSCmdlet
     {

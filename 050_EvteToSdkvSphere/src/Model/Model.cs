@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.vSphere.Model
     using System.Management.Automation;
     using EvteTo.Bindings.vSphere;
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.Binding.OpenApi.Documentation.Generic;
-    using EvteTo.Binding.OpenApi.Documentation.RestApi;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a CheckSpec with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsSoftwareCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareCheckSpec))]
     [Alias("Initialize-EsxSettingsHostsSoftwareCheckSpec")]
     public class InitializeEsxSettingsHostsSoftwareCheckSpec : PSCmdlet
@@ -89,7 +87,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a CheckStatus with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareCheckStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareCheckStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareCheckStatus))]
     public class InitializeEsxSettingsHostsSoftwareCheckStatus : PSCmdlet
     {
@@ -197,7 +195,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a DraftsCommit with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsSoftwareDraftsCommitSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsSoftwareDraftsCommitSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareDraftsCommitSpec))]
     [Alias("Initialize-EsxSettingsHostsSoftwareDraftsCommitSpec")]
     public class InitializeEsxSettingsHostsSoftwareDraftsCommitSpec : PSCmdlet
@@ -285,7 +283,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a DraftsDisplayNameSetSpec with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec))]
     public class InitializeEsxSettingsHostsSoftwareDraftsDisplayNameSetSpec : PSCmdlet
     {
@@ -341,7 +339,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a DraftsFilterSpec with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareDraftsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareDraftsFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareDraftsFilterSpec))]
     public class InitializeEsxSettingsHostsSoftwareDraftsFilterSpec : PSCmdlet
     {
@@ -399,7 +397,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a DraftsImportSpec with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsSoftwareDraftsImportSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsSoftwareDraftsImportSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareDraftsImportSpec))]
     [Alias("Initialize-EsxSettingsHostsSoftwareDraftsImportSpec")]
     public class InitializeEsxSettingsHostsSoftwareDraftsImportSpec : PSCmdlet
@@ -574,7 +572,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a DraftsSoftwareComponentsUpdateSpec with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec))]
     [Alias("Initialize-EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec")]
     public class InitializeEsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec : PSCmdlet
@@ -672,7 +670,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a DraftsValidateResult with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareDraftsValidateResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareDraftsValidateResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareDraftsValidateResult))]
     public class InitializeEsxSettingsHostsSoftwareDraftsValidateResult : PSCmdlet
     {
@@ -730,7 +728,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a CheckResult with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareEntityCheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareEntityCheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareEntityCheckResult))]
     public class InitializeEsxSettingsHostsSoftwareEntityCheckResult : PSCmdlet
     {
@@ -872,7 +870,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a ExportSpec with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SettingsHostsSoftwareExportSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SettingsHostsSoftwareExportSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareExportSpec))]
     [Alias("Initialize-EsxSettingsHostsSoftwareExportSpec")]
     public class InitializeEsxSettingsHostsSoftwareExportSpec : PSCmdlet
@@ -1010,7 +1008,7 @@ namespace EvteTo.Sdk.vSphere.Model
     ///<para>initialize a StageResult with given arguments</para>
     ///<para>invokes the constructor matching the required parameters</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "EsxSettingsHostsSoftwareStageResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EsxSettingsHostsSoftwareStageResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EsxSettingsHostsSoftwareStageResult))]
     public class InitializeEsxSettingsHostsSoftwareStageResult : PSCmdlet
     {

@@ -10,7 +10,7 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Model
 {
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSoftwareClustersUpgradeSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSoftwareClustersUpgradeSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSoftwareClustersUpgradeSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] {"Initialize-VcenterNamespaceManagementSoftwareClustersUpgradeSpec"})]
     [OutputType(typeof(VcenterNamespaceManagementSoftwareClustersUpgradeSpec))]
     public class InitializeVcenterNamespaceManagementSoftwareClustersUpgradeSpec : PSCmdlet
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec))]
     public class InitializeVcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec : PSCmdlet
     {
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] {"Initialize-VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec"})]
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec))]
     public class InitializeVcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec : PSCmdlet
@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec))]
     public class InitializeVcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec : PSCmdlet
     {
@@ -182,7 +182,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec))]
     public class InitializeVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec : PSCmdlet
     {
@@ -235,7 +235,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec))]
     public class InitializeVcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec : PSCmdlet
     {
@@ -288,7 +288,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec))]
     public class InitializeVcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec : PSCmdlet
     {
@@ -341,7 +341,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementStatsTimeSeriesPodIdentifier</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementStatsTimeSeriesPodIdentifier", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementStatsTimeSeriesPodIdentifier", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] {"Initialize-VcenterNamespaceManagementStatsTimeSeriesPodIdentifier"})]
     [OutputType(typeof(VcenterNamespaceManagementStatsTimeSeriesPodIdentifier))]
     public class InitializeVcenterNamespaceManagementStatsTimeSeriesPodIdentifier : PSCmdlet
@@ -401,7 +401,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementStatsTimeSeriesSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcenterNamespaceManagementStatsTimeSeriesSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcenterNamespaceManagementStatsTimeSeriesSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VcenterNamespaceManagementStatsTimeSeriesSpec))]
     public class InitializeVcenterNamespaceManagementStatsTimeSeriesSpec : PSCmdlet
     {
@@ -501,7 +501,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementStorageProfilesFilterSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementStorageProfilesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementStorageProfilesFilterSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] {"Initialize-VcenterNamespaceManagementStorageProfilesFilterSpec"})]
     [OutputType(typeof(VcenterNamespaceManagementStorageProfilesFilterSpec))]
     public class InitializeVcenterNamespaceManagementStorageProfilesFilterSpec : PSCmdlet
@@ -544,7 +544,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesCarvelCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesCarvelCreateSpec", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] {"Initialize-VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec"})]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec))]
     public class InitializeVcenterNamespaceManagementSupervisorServicesCarvelCreateSpec : PSCmdlet
@@ -587,7 +587,7 @@ namespace EvteTo.Sdk.vSphere.Model
     }
 
     /// <summary>Initialization helper for class <c>VcenterNamespaceManagementSupervisorServicesCheckContentRequest</c></summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamespaceManagementSupervisorServicesCheckContentRequestBody", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamespaceManagementSupervisorServicesCheckContentRequestBody", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [Alias(new string[] {"Initialize-VcenterNamespaceManagementSupervisorServicesCheckContentRequest"})]
     [OutputType(typeof(VcenterNamespaceManagementSupervisorServicesCheckContentRequest))]
     public class InitializeVcenterNamespaceManagementSupervisorServicesCheckContentRequest : PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System;
 
     // InitializeSpanLimitnumberOfhostsPluson CmdLet definition
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec")]
     [OutputType(new Type[]{typeof(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec)})]
     public class InitializeVcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec : PSCmdlet {
         private string _VmTag;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System;
 
     // InitializeCreateSpec CmdLet definition
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec")]
     [OutputType(new Type[]{typeof(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec)})]
     public class InitializeVcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec : PSCmdlet {
         private string _VmTag;

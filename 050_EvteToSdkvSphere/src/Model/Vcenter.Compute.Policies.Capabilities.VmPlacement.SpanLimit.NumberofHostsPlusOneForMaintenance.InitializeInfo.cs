@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System;
 
     // InitializeInfo CmdLet definition
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo")]
     [OutputType(new Type[]{typeof(VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo)})]
     public class InitializeVcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo : PSCmdlet {
         private string _VmTag;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System;
 
     // InitializeCreateSpec CmdLet definition
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec")]
     [OutputType(new Type[]{typeof(VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec)})]
     public class InitializeVcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec : PSCmdlet {
         private string _VmTag;

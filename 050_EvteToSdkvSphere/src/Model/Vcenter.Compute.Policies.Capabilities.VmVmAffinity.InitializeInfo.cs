@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System;
 
     // InitializeInfo CmdLet definition
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAffinityInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAffinityInfo")]
     [OutputType(new Type[]{typeof(VcenterComputePoliciesCapabilitiesVmVmAffinityInfo)})]
     public class InitializeVcenterComputePoliciesCapabilitiesVmVmAffinityInfo : PSCmdlet {
         private string _VmTag;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System;
 
     // InitializeInfo CmdLet definition
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo")]
     [OutputType(new Type[]{typeof(VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo)})]
     public class InitializeVcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo : PSCmdlet {
         private string _VmTag;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.vSphere.Model {
     using System;
 
     // InitializeAntiAffinityWithVclsInfo CmdLet definition
-    [Cmdlet(VerbsCommon.Initialize, "VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo")]
     [OutputType(new Type[]{typeof(VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo)})]
     public class InitializeVcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo : PSCmdlet {
         private string _VmTag;

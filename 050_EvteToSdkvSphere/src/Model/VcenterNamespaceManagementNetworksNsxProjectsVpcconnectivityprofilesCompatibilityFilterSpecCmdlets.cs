@@ -2,9 +2,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 using VSphereNamespaceManagementProjects = EvteTo.Bindings.vSphere.Model;
-using EvteTo.Sdk.Utilities.SdkTools.Helpers;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.SdkTools.Logging;
 
 namespace EvteTo.Sdk.vSphere.Model
 {
@@ -12,7 +9,7 @@ namespace EvteTo.Sdk.vSphere.Model
     /// Builds a connectivity-profiles compatibility filter spec with an optional Cluster value,
     /// then validates it.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(VSphereNamespaceManagementProjects.VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec))]
     public class InitializeVcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec : PSCmdlet
     {

@@ -87,6 +87,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
    public interface VIAutomation2 : VIAutomation
    {
       /// <summary>
+      /// Gets the CIS service of the client.
+      /// </summary>
+      CisService CisService { get; }
+
+      /// <summary>
       /// Gets the service of the certificates of the server and its hosts.
       /// </summary>
       CertificatesService CertificatesService { get; }

@@ -6,6 +6,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
    public interface CisService
    {
       /// <summary>
+      /// Gets the client of the server's CIS endpoint.
+      /// </summary>
+      EvteTo.VimAutomation.Cis.Core.Interop.V1.CisClient CisClient { get; }
+
+      /// <summary>
       /// Gets whether the client is connected.
       /// </summary>
       bool IsConnected { get; }

@@ -6,6 +6,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
    public interface ConnectivityService
    {
       /// <summary>
+      /// Gets the HTTP handler of the connection, shared by the REST clients that work on it.
+      /// </summary>
+      System.Net.Http.HttpMessageInvoker ReusableHttpMessageHandler { get; }
+
+      /// <summary>
       /// Gets the address (host name or IP) of the server.
       /// </summary>
       string ServerAddress { get; }
