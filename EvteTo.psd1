@@ -20,7 +20,8 @@
         'EvteTo.Sdk.Vcf.CloudBuilder.dll',
         'EvteTo.Sdk.Vcf.Installer.dll',
         'EvteTo.Sdk.Srm.dll',
-        'EvteTo.Sdk.Vcf.Ops.dll'
+        'EvteTo.Sdk.Vcf.Ops.dll',
+        'EvteTo.Sdk.vSphere.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

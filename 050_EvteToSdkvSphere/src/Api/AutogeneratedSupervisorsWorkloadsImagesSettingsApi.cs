@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsGet : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
     {
         /// <summary>
@@ -58,6 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that changes the workload image settings of one supervisor; it outputs nothing.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdate : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -42,6 +42,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// {@term.name access vCenter Server API} for more information.
     /// </remarks>
     [OutputType(new Type[] { typeof(VcenterVchaClusterPassiveCheckResult) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckClusterPassive", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckClusterPassive : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterPassiveApi>
     {
         /// <summary>

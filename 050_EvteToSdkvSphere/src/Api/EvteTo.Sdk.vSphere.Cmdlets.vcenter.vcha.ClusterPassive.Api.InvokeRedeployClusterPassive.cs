@@ -36,6 +36,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// {@term.name access vCenter Server API} for more information.
     /// </remarks>
     [OutputType(new Type[] { typeof(string) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RedeployClusterPassiveAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRedeployClusterPassiveAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterPassiveApi>
     {
         /// <summary>

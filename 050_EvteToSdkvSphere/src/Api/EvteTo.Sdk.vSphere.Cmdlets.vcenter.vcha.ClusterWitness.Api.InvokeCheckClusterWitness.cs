@@ -23,6 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// {@term.name access vCenter Server API} for more information.
     /// </remarks>
     [OutputType(new Type[] { typeof(VcenterVchaClusterWitnessCheckResult) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckClusterWitness", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckClusterWitness : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterWitnessApi>
     {
         /// <summary>

@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <br/>
     /// </remarks>
     [OutputType(new Type[] { typeof(VcenterVchaOperationsInfo) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVchaOperations", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVchaOperations : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaOperationsApi>
     {
         /// <summary>

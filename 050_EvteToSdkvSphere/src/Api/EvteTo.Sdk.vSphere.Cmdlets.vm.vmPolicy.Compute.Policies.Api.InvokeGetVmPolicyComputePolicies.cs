@@ -20,6 +20,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <br/>
     /// </remarks>
     [OutputType(new Type[] { typeof(VcenterVmComputePoliciesInfo) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmPolicyComputePolicies", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmPolicyComputePolicies : BaseOpenApiVSphereInvokeCmdlet<VcenterVmComputePoliciesApi>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// writes nothing to the pipeline, so the declared output type is void.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "AnswerDeploymentQuestion", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeAnswerDeploymentQuestion : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentQuestionApi>
     {
         /// <summary>

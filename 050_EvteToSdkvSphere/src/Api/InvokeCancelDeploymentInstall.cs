@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CancelDeploymentInstall", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCancelDeploymentInstall : BaseOpenApiVSphereInvokeCmdlet<BindingsApi.VcenterDeploymentInstallApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that cancels a running upgrade. It takes no spec and writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CancelDeploymentUpgrade", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCancelDeploymentUpgrade : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentUpgradeApi>
     {
         /// <summary>

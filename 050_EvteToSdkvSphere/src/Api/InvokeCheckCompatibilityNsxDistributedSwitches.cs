@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// inputs as the list cmdlet and streams one summary per switch.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckCompatibilityNsxDistributedSwitches", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckCompatibilityNsxDistributedSwitches : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilityApi>
     {
        

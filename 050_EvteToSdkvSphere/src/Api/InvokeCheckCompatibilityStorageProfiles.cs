@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
      /// <para type="output">System.Collections.Generic.List`1[EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementStorageProfilesSummary]</para>
      /// </summary>
     [OutputType(new Type[] { typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementStorageProfilesSummary>) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckCompatibilityStorageProfiles", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckCompatibilityStorageProfiles : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementStorageProfilesApi>
     {
          /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Checks the compatibility of Supervisor Service content.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorServicesCheckResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckContentNamespaceManagementSupervisorServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckContentNamespaceManagementSupervisorServices : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorServicesApi> {
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  
     /// </remarks>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckInstallRemotePsc", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckInstallRemotePsc : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentInstallRemotePscApi>
     {       
 

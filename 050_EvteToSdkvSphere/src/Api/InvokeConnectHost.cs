@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Connects the named host; writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ConnectHost", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeConnectHost : BaseOpenApiVSphereInvokeCmdlet<VcenterHostApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

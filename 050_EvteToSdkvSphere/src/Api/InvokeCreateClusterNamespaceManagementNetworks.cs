@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// </summary>
 	[OutputType(typeof(void))]
 
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateClusterNamespaceManagementNetworks", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeCreateClusterNamespaceManagementNetworks : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksApi>
 	{
 		/// <summary>

@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Invokes the VcenterDatacenterCreate method of the VcenterDatacenterApi class.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(string)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateDatacenter", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateDatacenter  : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

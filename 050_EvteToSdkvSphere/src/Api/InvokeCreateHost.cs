@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Adds a host and writes the new host's identifier string.
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateHost", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateHost : BaseOpenApiVSphereInvokeCmdlet<VcenterHostApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

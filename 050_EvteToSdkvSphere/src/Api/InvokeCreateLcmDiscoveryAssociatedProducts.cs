@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
     // Binding cmdlet for the method Create
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateLcmDiscoveryAssociatedProducts", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateLcmDiscoveryAssociatedProducts : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDiscoveryAssociatedProductsApi>
     {
         #region Cmdlet Parameters

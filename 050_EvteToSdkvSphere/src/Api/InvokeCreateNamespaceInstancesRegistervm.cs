@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// and extensions.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateNamespaceInstancesRegistervm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateNamespaceInstancesRegistervm : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi>
     {
         /// <summary>

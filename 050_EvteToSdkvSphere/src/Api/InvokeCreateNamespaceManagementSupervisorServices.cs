@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Create Supervisor Services.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateNamespaceManagementSupervisorServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateNamespaceManagementSupervisorServices : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorServicesApi> {
 
         /// <summary>

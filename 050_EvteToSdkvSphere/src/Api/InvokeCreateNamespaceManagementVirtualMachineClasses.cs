@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// VcenterNamespaceManagementVirtualMachineClassesCreate.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateNamespaceManagementVirtualMachineClasses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateNamespaceManagementVirtualMachineClasses : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementVirtualMachineClassesApi>
     {
         #region Properties

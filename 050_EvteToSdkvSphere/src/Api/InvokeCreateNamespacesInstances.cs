@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that creates a namespace instance from a create spec; it emits nothing.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateNamespacesInstances", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateNamespacesInstances : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi>
     {
         #region Implicit remoting support

@@ -16,6 +16,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     /// </summary>
     [OutputType(
         typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemCreateResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOvfLibraryItem", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateOvfLibraryItem : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterOvfLibraryItemApi>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
    using Newtonsoft.Json;
 
    [OutputType(typeof(String))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateStatsAcqSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeCreateStatsAcqSpecs: BaseOpenApiVSphereInvokeCmdlet<VstatsAcqSpecsApi> {
       [ServerByNameTransformation(typeof(VIServer))]
       [Parameter()]

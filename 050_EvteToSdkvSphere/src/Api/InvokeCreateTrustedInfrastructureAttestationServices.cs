@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  Create a service for trusted infrastructure attestation
     /// </summary>
     [OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateTrustedInfrastructureAttestationServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateTrustedInfrastructureAttestationServices : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureAttestationServicesApi> {
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// The create call returns a string, written as the cmdlet's single output value.
    /// </summary>
    [OutputType(new[] { typeof(string) })]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateTrustedInfrastructureKmsServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeCreateTrustedInfrastructureKmsServices : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi>
    {
       // Optional; without it the connections listed in the global default variable are targeted.

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Declares the list type as output, though CallApiProxy emits single summaries.
     /// </summary>
     [OutputType(typeof(List<VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateTrustedInfrastructureTrustAuthorityHostsAttestation", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public  class InvokeCreateTrustedInfrastructureTrustAuthorityHostsAttestation
         : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi> {
 

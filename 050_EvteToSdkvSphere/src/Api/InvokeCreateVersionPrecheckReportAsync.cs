@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// vSphere Update Management Precheck Report API
     /// </summary>
     [OutputType(typeof(String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateVersionPrecheckReportAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateVersionPrecheckReportAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmUpdatePrecheckReportApi> {
         /// <summary>
         /// Connections to call. The attribute lets names be passed instead of server objects, and

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Emits the single ticket summary the create call returns.
     /// </summary>
     [OutputType(new [] {typeof(VcenterVmConsoleTicketsSummary)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateVmConsoleTickets", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateVmConsoleTickets : BaseOpenApiVSphereInvokeCmdlet<VcenterVmConsoleTicketsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// The create call's string result is written to the pipeline.
     /// </summary>
     [OutputType(new [] {typeof(string)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateVmDataSets", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateVmDataSets : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// to the pipeline.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateVmHardwareCdrom", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateVmHardwareCdrom : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmHardwareCdromApi>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///<para>Includes Schema Change: true</para>
     ///</summary>
     [OutputType(typeof(String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateVmHardwareFloppy", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateVmHardwareFloppy : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmHardwareFloppyApi>
     {
         ///<summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// hence the void output type.
 	/// </summary>
 	[OutputType(new System.Type[] { typeof(void)}) ]
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteClusterNetworkNamespaceManagement", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeDeleteClusterNetworkNamespaceManagement : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksApi>
 	{
 		[ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

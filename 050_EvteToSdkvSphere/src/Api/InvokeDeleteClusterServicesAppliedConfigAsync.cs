@@ -10,6 +10,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(new Type [] {typeof(System.String)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteClusterServicesAppliedConfigAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteClusterServicesAppliedConfigAsync  : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi>{
          [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
          [Parameter]

@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Invokes the VcenterDatacenterDelete method of the VcenterDatacenterApi class.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteDatacenter", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteDatacenter  : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Removes the named host; writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteHost", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteHost : BaseOpenApiVSphereInvokeCmdlet<VcenterHostApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

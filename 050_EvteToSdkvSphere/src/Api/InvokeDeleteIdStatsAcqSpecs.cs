@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
    using Newtonsoft.Json;
 
    [OutputType(typeof(void))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteIdStatsAcqSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeDeleteIdStatsAcqSpecs: BaseOpenApiVSphereInvokeCmdlet<VstatsAcqSpecsApi> {
       [ServerByNameTransformation(typeof(VIServer))]
       [Parameter()]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteNamespaceDomainSubjectAccess", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteNamespaceDomainSubjectAccess : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesAccessApi>
     {
         #region Implicit remoting support

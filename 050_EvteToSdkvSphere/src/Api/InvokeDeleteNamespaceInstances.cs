@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that deletes a namespace instance by its identifier; no output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteNamespaceInstances", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteNamespaceInstances : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi>
     {
         #region Implicit remoting support

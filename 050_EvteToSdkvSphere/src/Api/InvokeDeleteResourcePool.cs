@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteResourcePool", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteResourcePool : BaseOpenApiVSphereInvokeCmdlet<VcenterResourcePoolApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  Delete configuration of a trusted infrastructure attestation service
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteServiceAttestation", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteServiceAttestation : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureAttestationServicesApi> {
 
         /// <summary>

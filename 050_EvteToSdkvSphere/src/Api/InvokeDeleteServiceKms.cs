@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// Declared output is void, since deletion returns nothing to the pipeline.
    /// </summary>
    [OutputType(new[] { typeof(void) })]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteServiceKms", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeDeleteServiceKms : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi>
    {
       // If left out, the global default connections are used.

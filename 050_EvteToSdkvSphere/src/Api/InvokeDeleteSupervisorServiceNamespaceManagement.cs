@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Deletes a Supervisor Service.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteSupervisorServiceNamespaceManagement", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteSupervisorServiceNamespaceManagement : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorServicesApi> {
 
         /// <summary>

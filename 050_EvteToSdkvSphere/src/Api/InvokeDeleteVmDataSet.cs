@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Declared void: the delete writes nothing to the pipeline.
     /// </summary>
     [OutputType(new [] {typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteVmDataSet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteVmDataSet : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

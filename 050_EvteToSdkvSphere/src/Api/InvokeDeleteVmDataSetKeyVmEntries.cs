@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteVmDataSetKeyVmEntries", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteVmDataSetKeyVmEntries : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsEntriesApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

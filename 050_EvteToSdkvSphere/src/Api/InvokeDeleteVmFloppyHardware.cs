@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///<para>Includes Schema Change: false</para>
     ///</summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteVmFloppyHardware", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteVmFloppyHardware : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmHardwareFloppyApi>
     {
         ///<summary>

@@ -16,6 +16,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     /// </summary>
     [OutputType(
         typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemDeploymentResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeployOvfLibraryItemId", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeployOvfLibraryItemId : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterOvfLibraryItemApi>
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.vSphere.Api {
      /// all the existing supervisors on this cluster.
      /// 
      [System.Management.Automation.OutputTypeAttribute(typeof(void))]
+     [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DisableCluster", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
      public class InvokeDisableCluster : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersApi> {
          /// <summary>
          /// Lets server names be given and turned into connection objects.

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Disconnects the named host; writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DisconnectHost", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDisconnectHost : BaseOpenApiVSphereInvokeCmdlet<VcenterHostApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

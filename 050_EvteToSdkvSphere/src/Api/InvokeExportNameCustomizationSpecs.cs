@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Exports a named customization specification as text through a POST operation.
     /// </summary>
     [OutputType(new Type[] { typeof(string) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ExportNameCustomizationSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeExportNameCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterGuestCustomizationSpecsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -16,6 +16,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     /// </summary>
     [OutputType(
         typeof(EvteTo.Bindings.vSphere.Model.VcenterOvfLibraryItemOvfSummary))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "FilterOvfLibraryItemId", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeFilterOvfLibraryItemId : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterOvfLibraryItemApi>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// argument, so there is nothing to pipe in.
     /// </summary>
     [OutputType(typeof(VcenterIdentityBrokerTenantsTokenInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetBrokerTenantsOperatorClient", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetBrokerTenantsOperatorClient : BaseOpenApiVSphereInvokeCmdlet<VcenterIdentityBrokerTenantsOperatorClientApi>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";

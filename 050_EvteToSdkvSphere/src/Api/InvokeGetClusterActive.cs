@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Reports which node is active; the return type differs from the full cluster info cmdlet.
     /// </summary>
     [OutputType(typeof(VcenterVchaClusterActiveInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterActive", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetClusterActive : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterActiveApi>
     {
 

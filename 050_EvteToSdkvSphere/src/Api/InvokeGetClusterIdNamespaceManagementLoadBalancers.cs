@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// writes its info object.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementLoadBalancersInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterIdNamespaceManagementLoadBalancers", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetClusterIdNamespaceManagementLoadBalancers: BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementLoadBalancersApi>
     {
         #region "Cmdlet parameters"

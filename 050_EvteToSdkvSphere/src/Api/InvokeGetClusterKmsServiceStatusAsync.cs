@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// declared as a string.
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterKmsServiceStatusAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetClusterKmsServiceStatusAsync : BaseOpenApiVSphereInvokeCmdlet<NSApi.VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

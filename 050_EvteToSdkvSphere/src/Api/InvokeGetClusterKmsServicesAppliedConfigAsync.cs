@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns the task identifier string from the server, not the applied configuration itself.
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterKmsServicesAppliedConfigAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetClusterKmsServicesAppliedConfigAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApi>
     {
         [Parameter]

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// teaming policy for the distributed switch.<para />
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(string)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterNamespaceManagementTopology", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetClusterNamespaceManagementTopology : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementClustersTopologyApi>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// </summary>
 	[OutputType(typeof(VcenterNamespaceManagementNamespaceResourceOptionsInfo))]
 
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterNamespaceManagementWorkloadResourceOptions", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeGetClusterNamespaceManagementWorkloadResourceOptions : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNamespaceResourceOptionsApi>
 	{
 		/// <summary>

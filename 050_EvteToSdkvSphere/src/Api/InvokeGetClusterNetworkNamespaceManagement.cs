@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// Returns the info object for one named network in the given cluster.
 	/// </summary>
 	[OutputType(new System.Type[] { typeof(VcenterNamespaceManagementNetworksInfo)}) ]
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterNetworkNamespaceManagement", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeGetClusterNetworkNamespaceManagement : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksApi>
 	{
 		[ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// A single template info object is written per pipeline input, not a list.
     /// </summary>
     [OutputType(new Type[] { typeof(VcenterNamespacesNamespaceTemplatesInfo) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetClusterTemplateNamespaceTemplatesNamespaces", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetClusterTemplateNamespaceTemplatesNamespaces : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNamespaceTemplatesApi>
     
     {

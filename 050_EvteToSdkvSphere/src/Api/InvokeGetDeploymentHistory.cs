@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// server queried.
     /// </summary>
     [OutputType(typeof(BindingsModel.VcenterDeploymentImportHistoryInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDeploymentHistory", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetDeploymentHistory : BaseOpenApiVSphereInvokeCmdlet<BindingsApi.VcenterDeploymentImportHistoryApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object per call.
     /// </summary>
     [OutputType(typeof(VcenterDeploymentQuestionInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDeploymentQuestion", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetDeploymentQuestion : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentQuestionApi>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// Writes one event log info object per host received from the pipeline.
    /// </summary>
    [OutputType(new[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo) })]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetHostTpmHardwareHostEventLog", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeGetHostTpmHardwareHostEventLog : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEventLogApi>
    {
       // When no server is given, the connections in the global default variable are used instead.

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// directly, with no task involved.
     /// </summary>
     [OutputType(typeof(NSModel.VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetHostTrustedInfrastructureAttestation", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetHostTrustedInfrastructureAttestation : BaseOpenApiVSphereInvokeCmdlet<NSApi.VcenterTrustedInfrastructureTrustAuthorityHostsAttestationApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

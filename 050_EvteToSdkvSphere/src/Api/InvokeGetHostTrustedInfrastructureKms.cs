@@ -12,6 +12,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 namespace EvteTo.Sdk.vSphere.Api {  
     #region InvokeGetInfo
     [OutputType(typeof(VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetHostTrustedInfrastructureKms", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetHostTrustedInfrastructureKms
         : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustAuthorityHostsKmsApi> {
 

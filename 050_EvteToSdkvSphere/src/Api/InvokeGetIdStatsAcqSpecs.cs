@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
    using Newtonsoft.Json;
 
    [OutputType(typeof(VstatsAcqSpecsInfo))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetIdStatsAcqSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeGetIdStatsAcqSpecs: BaseOpenApiVSphereInvokeCmdlet<VstatsAcqSpecsApi> {
       [ServerByNameTransformation(typeof(VIServer))]
       [Parameter()]

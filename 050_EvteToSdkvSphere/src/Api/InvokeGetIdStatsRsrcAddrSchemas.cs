@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///     monitoring statistics
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsResourceAddressSchemasInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetIdStatsRsrcAddrSchemas", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetIdStatsRsrcAddrSchemas : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsResourceAddressSchemasApi>
     {
         /// <summary>

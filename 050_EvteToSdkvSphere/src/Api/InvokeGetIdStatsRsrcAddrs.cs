@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///     message if its not a valid address
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsResourceAddressesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetIdStatsRsrcAddrs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetIdStatsRsrcAddrs : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns information about datastores in vCenter.
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.Dictionary<System.String, EvteTo.Bindings.vSphere.Model.VcenterInventoryDatastoreInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetInventoryDatastore", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetInventoryDatastore : BaseOpenApiVSphereInvokeCmdlet<VcenterInventoryDatastoreApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

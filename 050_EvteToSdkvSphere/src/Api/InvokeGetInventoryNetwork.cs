@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns information about networking resources in vCenter.
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.Dictionary<System.String, EvteTo.Bindings.vSphere.Model.VcenterInventoryNetworkInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetInventoryNetwork", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetInventoryNetwork : BaseOpenApiVSphereInvokeCmdlet<VcenterInventoryNetworkApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// VcenterNamespacesAccessInfo.
     /// </summary>
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesAccessInfo) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNamespaceDomainSubjectAccess", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNamespaceDomainSubjectAccess : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesAccessApi>
     {
         #region Implicit remoting support

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// This Cmdlet returns information about a registered Supervisor namespace.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNamespaceInstances", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNamespaceInstances : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespacesInstancesApi>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// check with new switch in case a distibruted switch has been added to host.
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementHostsConfigInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNamespaceManagementCapability", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNamespaceManagementCapability : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementHostsConfigApi>
     {
 

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// vSphere Workload management Cluster Compatibility API
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNamespaceManagementClusterCompatibilityV2", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNamespaceManagementClusterCompatibilityV2 : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementClusterCompatibilityApi> {
         /// <summary>
         /// An empty array is rejected. Names given here are turned into server objects.

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that gets the topology information for one named node.
     /// </summary>
     [OutputType(typeof(VcenterTopologyNodesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetNodeTopology", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetNodeTopology : BaseOpenApiVSphereInvokeCmdlet<VcenterTopologyNodesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
     // Binding cmdlet for the method Get
     [OutputType(typeof(VcenterLcmDiscoveryProduct))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetProductDiscoveryAssociatedProducts", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetProductDiscoveryAssociatedProducts : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDiscoveryAssociatedProductsApi>
     {
         #region Cmdlet Parameters

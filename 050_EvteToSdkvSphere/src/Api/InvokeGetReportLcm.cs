@@ -14,6 +14,7 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
 [OutputType(new Type[] { typeof(VcenterLcmReportsLocation) })]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetReportLcm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeGetReportLcm : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmReportsApi> {
 
     // Null or empty is rejected. When omitted, the global default connections are used.

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Reads one resource pool by identifier and emits its info object per target server.
     /// </summary>
     [OutputType(typeof(VcenterResourcePoolInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetResourcePool", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetResourcePool : BaseOpenApiVSphereInvokeCmdlet<VcenterResourcePoolApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// to its properties.
     /// </summary>
     [OutputType(new Type[] {typeof(VcenterServicesServiceInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetService", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetService : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi>
     {
 

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  Get configuration of a trusted infrastructure attestation service
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureAttestationServicesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetServiceAttestation", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetServiceAttestation : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureAttestationServicesApi> {
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// Yields one service info object for each service identifier received.
    /// </summary>
    [OutputType(new[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureKmsServicesInfo) })]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetServiceKms", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeGetServiceKms : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureKmsServicesApi>
    {
       // Falls back to the global default connections when no server is named.

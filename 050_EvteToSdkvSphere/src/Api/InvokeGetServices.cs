@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// rather than one item per service.
     /// </summary>
     [OutputType(new Type[] {typeof(System.Collections.Generic.Dictionary<System.String, VcenterServicesServiceInfo>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetServices : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi>
     {
 

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(new Type[] { typeof(System.Collections.Generic.List<VcenterNamespacesNamespaceTemplatesSummaryV2>) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetSupervisorNamespaceTemplates", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetSupervisorNamespaceTemplates : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNamespaceTemplatesApi>
     
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Get Supervisor Service information.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorServicesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetSupervisorServiceNamespaceManagement", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetSupervisorServiceNamespaceManagement : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorServicesApi> {
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// The `VcenterNamespaceManagementSoftwareSupervisorsPrechecks.get` lists the details of each software pre-check result
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetSupervisorSoftwarePrechecks", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetSupervisorSoftwarePrechecks : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi>
     {
 

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet to invoke VcenterNamespaceManagementSupervisorsSupervisorServicesGetPrecheckResult
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetSupervisorSupervisorServiceTargetVersionSupervisorServicesPrecheck", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetSupervisorSupervisorServiceTargetVersionSupervisorServicesPrecheck : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServicesApi>
     {        
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// One V2 template info object is written per supervisor, not a list.
     /// </summary>
     [OutputType(new Type[] { typeof(VcenterNamespacesNamespaceTemplatesInfoV2) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetSupervisorTemplateNamespaceTemplates", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetSupervisorTemplateNamespaceTemplates : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNamespaceTemplatesApi>
     
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// PowerCLI cmdlet implementation for operation Get on path /vcenter/vm-template/library-items/{template_library_item}/versions/{version}. 
     /// </remarks>
     [OutputType(typeof(Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsVersionsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetTemplateLibraryItemVersionVmTemplate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetTemplateLibraryItemVersionVmTemplate : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmTemplateLibraryItemsVersionsApi>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that fetches the identity broker admin client token for one tenant.
     /// </summary>
     [OutputType(typeof(VcenterIdentityBrokerTenantsTokenInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetTenantBrokerAdminClient", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetTenantBrokerAdminClient : BaseOpenApiVSphereInvokeCmdlet<VcenterIdentityBrokerTenantsAdminClientApi>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Takes no request body; only the target servers can be chosen.
     /// </summary>
     [OutputType(typeof(VcenterVchaClusterDeploymentTypeInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVchaClusterDeploymentType", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVchaClusterDeploymentType : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterDeploymentTypeApi>
     {
 

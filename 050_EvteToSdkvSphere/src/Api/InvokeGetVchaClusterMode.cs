@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Reads the current cluster mode; no input parameters besides the servers.
     /// </summary>
     [OutputType(typeof(VcenterVchaClusterModeInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVchaClusterMode", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVchaClusterMode : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterModeApi>
     {
 

@@ -14,6 +14,7 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
 [OutputType(new Type[] { typeof(VcenterLcmUpdatePendingInfo) })]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVersionUpdatePending0", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeGetVersionUpdatePending0 : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmUpdatePendingApi> {
 
     // Null or empty is rejected. When omitted, the global default connections are used.

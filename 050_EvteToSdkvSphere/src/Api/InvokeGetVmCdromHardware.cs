@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that returns the details of one CD/DVD drive on a virtual machine.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmHardwareCdromInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmCdromHardware", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmCdromHardware : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmHardwareCdromApi>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";

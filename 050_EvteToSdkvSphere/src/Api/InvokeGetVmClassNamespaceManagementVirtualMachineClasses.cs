@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object it returns.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementVirtualMachineClassesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmClassNamespaceManagementVirtualMachineClasses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmClassNamespaceManagementVirtualMachineClasses : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementVirtualMachineClassesApi>
     {
 

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Emits the one data set info object returned for the given VM and data set.
     /// </summary>
     [OutputType(new [] {typeof(VcenterVmDataSetsInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmDataSet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmDataSet : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmDataSetKeyVmEntries", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmDataSetKeyVmEntries : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsEntriesApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

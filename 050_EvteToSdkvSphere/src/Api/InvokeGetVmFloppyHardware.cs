@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the pipeline.
     /// </summary>
     [OutputType(typeof(VcenterVmHardwareFloppyInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmFloppyHardware", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmFloppyHardware : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareFloppyApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

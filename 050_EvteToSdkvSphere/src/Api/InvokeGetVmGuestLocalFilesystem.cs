@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// than iterate records.
     /// </summary>
     [OutputType(typeof(Dictionary<string, VcenterVmGuestLocalFilesystemInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmGuestLocalFilesystem", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmGuestLocalFilesystem : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestLocalFilesystemApi>
     {
         /// <summary>

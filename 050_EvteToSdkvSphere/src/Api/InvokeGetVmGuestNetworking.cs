@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using VM = EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(typeof(VcenterVmGuestNetworkingInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmGuestNetworking", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmGuestNetworking : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestNetworkingApi>
     {
         [Parameter]

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
     /// <summary>Returns Tools related operation state of a virtual machine.</summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmGuestOperationsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmGuestOperations", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmGuestOperations : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestOperationsApi> {
 
         /// <summary>

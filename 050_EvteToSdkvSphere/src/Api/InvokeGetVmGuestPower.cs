@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
     /// <summary>Returns information about power state of a virtual machine.</summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmGuestPowerInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmGuestPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmGuestPower : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestPowerApi> {
 
         /// <summary>

@@ -10,6 +10,7 @@ using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(VcenterVmHardwareInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmHardware", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmHardware : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareApi>
     {
         #region Parameters

@@ -12,6 +12,7 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(VcenterVmHardwareCpuInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmHardwareCpu", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmHardwareCpu : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareCpuApi>
     {
 

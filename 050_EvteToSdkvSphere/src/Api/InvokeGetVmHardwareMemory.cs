@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that reads the memory configuration of one virtual machine.
     /// </summary>
     [OutputType(typeof(VcenterVmHardwareMemoryInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmHardwareMemory", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmHardwareMemory : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareMemoryApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -23,6 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// one VcenterVmLibraryItemInfo per invocation.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmLibraryItemInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmLibraryItem", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmLibraryItem : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmLibraryItemApi> {
         /// <summary>
         /// Optional target servers, given as names or objects. When it is omitted, the connections

@@ -23,6 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// invocation.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmPowerInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmPower : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmPowerApi> {
         /// <summary>
         /// Optional target servers, given as names or objects. When it is omitted, the connections

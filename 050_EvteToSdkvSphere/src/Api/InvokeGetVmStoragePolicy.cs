@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 typeof(EvteTo.Bindings.vSphere.Model.VcenterVmStoragePolicyInfo)
             })
     ]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmStoragePolicy", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmStoragePolicy : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmStoragePolicyApi>
     {
         // Server names are turned into connection objects; an empty array or null entries are

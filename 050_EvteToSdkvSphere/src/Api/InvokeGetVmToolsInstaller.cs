@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
    using Newtonsoft.Json;
 
    [OutputType(typeof(VcenterVmToolsInstallerInfo))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmToolsInstaller", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeGetVmToolsInstaller: BaseOpenApiVSphereInvokeCmdlet<VcenterVmToolsInstallerApi> {
       [ServerByNameTransformation(typeof(VIServer))]
       [Parameter()]

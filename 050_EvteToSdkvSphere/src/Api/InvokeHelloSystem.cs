@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// changing all of these together.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemHelloResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "HelloSystem", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeHelloSystem : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemApi>
 
     {
@@ -102,6 +103,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Gets the deployment type of vCenter
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemConfigDeploymentTypeInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetSystemConfigDeploymentType", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetSystemConfigDeploymentType : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemConfigDeploymentTypeApi>
 
     {
@@ -163,6 +165,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Sets the deployment type of vCenter
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SetSystemConfigDeploymentType", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeSetSystemConfigDeploymentType : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemConfigDeploymentTypeApi>
 
     {
@@ -241,6 +244,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Gets the PSC configuration from the deployment.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterSystemConfigPscRegistrationInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetSystemConfigPscRegistration", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetSystemConfigPscRegistration : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemConfigPscRegistrationApi>
 
     {
@@ -298,6 +302,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Repoints a vCenter under this PSC
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RepointSystemConfigPscRegistration", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRepointSystemConfigPscRegistration : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterSystemConfigPscRegistrationApi>
 
     {
@@ -373,6 +378,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns the tagging associations of a vCenter object.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterTaggingAssociationsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListAssociations", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListAssociations : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTaggingAssociationsApi>
 
     {

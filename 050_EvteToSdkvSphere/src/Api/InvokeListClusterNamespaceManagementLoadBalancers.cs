@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline object.
     /// </summary>
     [OutputType(typeof(List<VcenterNamespaceManagementLoadBalancersSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListClusterNamespaceManagementLoadBalancers", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListClusterNamespaceManagementLoadBalancers: BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementLoadBalancersApi>
     {
         #region "Cmdlet parameters"

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// The output type names a list, but the method yields each network on its own.
 	/// </summary>
 	[OutputType(new System.Type[] { typeof(System.Collections.Generic.List<VcenterNamespaceManagementNetworksInfo>)}) ]
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListClusterNamespaceManagementNetworks", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeListClusterNamespaceManagementNetworks : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksApi>
 	{
 		[ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

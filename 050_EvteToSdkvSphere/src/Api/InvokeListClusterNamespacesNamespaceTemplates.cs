@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(new Type[] { typeof(System.Collections.Generic.List<VcenterNamespacesNamespaceTemplatesSummary>) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListClusterNamespacesNamespaceTemplates", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListClusterNamespacesNamespaceTemplates : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNamespaceTemplatesApi>
     
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// parameters.
     /// </summary>
     [OutputType(new System.Type[]{typeof(List<EvteTo.Bindings.vSphere.Model.VcenterFolderSummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListFolder", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListFolder : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFolderApi>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// own, and an empty result writes nothing.
     /// </summary>
     [OutputType(typeof(List<VcenterGuestCustomizationSpecsSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListGuestCustomizationSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListGuestCustomizationSpecs : BaseOpenApiVSphereInvokeCmdlet<VcenterGuestCustomizationSpecsApi>
     {
         /// <summary>

@@ -22,6 +22,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     /// </summary>
     [OutputType(typeof(List<VcenterHostSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListHost", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public  class InvokeListHost : BaseOpenApiVSphereInvokeCmdlet<VcenterHostApi>
     {
 

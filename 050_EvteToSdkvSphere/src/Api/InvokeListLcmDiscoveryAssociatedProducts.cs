@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
     // Binding cmdlet for the method List
     [OutputType(typeof(System.Collections.Generic.List<VcenterLcmDiscoveryProduct>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListLcmDiscoveryAssociatedProducts", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListLcmDiscoveryAssociatedProducts : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDiscoveryAssociatedProductsApi>
     {
         #region Cmdlet Parameters

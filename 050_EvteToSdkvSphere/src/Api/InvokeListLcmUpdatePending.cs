@@ -14,6 +14,7 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
 [OutputType(new Type[] { typeof(VcenterLcmUpdatePendingListResult) })]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListLcmUpdatePending", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeListLcmUpdatePending : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmUpdatePendingApi> {
 
     // Null or empty is rejected. When omitted, the global default connections variable decides the

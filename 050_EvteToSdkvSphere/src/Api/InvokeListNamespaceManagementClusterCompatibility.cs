@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// vSphere Workload management Cluster Compatibility API
     /// </summary>
     [OutputType(typeof(List<VcenterNamespaceManagementClusterCompatibilitySummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementClusterCompatibility", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementClusterCompatibility : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementClusterCompatibilityApi> {
         /// <summary>
         /// Target connections. Server names are converted to server objects, and an empty array is

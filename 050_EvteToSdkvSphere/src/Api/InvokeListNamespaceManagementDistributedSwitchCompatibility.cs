@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// broader list of all vSphere distributed switch configurations in the vCenter Server system.
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementDistributedSwitchCompatibilitySummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementDistributedSwitchCompatibility", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementDistributedSwitchCompatibility : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementDistributedSwitchCompatibilityApi>
     {
 

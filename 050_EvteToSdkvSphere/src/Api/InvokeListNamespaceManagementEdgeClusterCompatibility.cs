@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Available beginning with vSphere 8.0.
     /// </summary>
     [System.Management.Automation.OutputType(new System.Type[] { typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementEdgeClusterCompatibilitySummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementEdgeClusterCompatibility", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementEdgeClusterCompatibility : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementEdgeClusterCompatibilityApi>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// </summary>
 	[OutputType(typeof(List<VcenterNamespaceManagementNSXTier0GatewaySummary>))]
 
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementNsxTier0Gateways", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeListNamespaceManagementNsxTier0Gateways : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNSXTier0GatewayApi>
 	{
 		/// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// vSphere Workload management Available Versions API
     /// </summary>
     [OutputType(typeof(List<VcenterNamespaceManagementClusterAvailableVersionsSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementSoftwareClusterAvailableVersions", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementSoftwareClusterAvailableVersions : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementClusterAvailableVersionsApi> {
         /// <summary>
         /// An empty array is rejected. Names are turned into server objects by the transformation

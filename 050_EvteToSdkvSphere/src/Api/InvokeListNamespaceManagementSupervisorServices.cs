@@ -23,6 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object.
     /// </summary>
     [OutputType(typeof(List<VcenterNamespaceManagementSupervisorServicesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementSupervisorServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementSupervisorServices :BaseOpenApiVSphereInvokeCmdlet<NamespaceManagementApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// instead of as one list.
     /// </summary>
     [OutputType(typeof(List<VcenterNamespaceManagementVirtualMachineClassesInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespaceManagementVirtualMachineClasses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespaceManagementVirtualMachineClasses : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementVirtualMachineClassesApi>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Enumerates details of the users associated with namespaces based on the filtering criteria.</para>
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNamespacesUserInstancesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNamespacesUser", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNamespacesUser : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesUserInstancesApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

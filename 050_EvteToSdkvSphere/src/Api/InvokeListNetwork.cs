@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Returns information about at most 1000 visible (subject to permission checks) networks matching the FilterSpec.</para>
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNetworkSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNetwork", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNetwork : BaseOpenApiVSphereInvokeCmdlet<VcenterNetworkApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

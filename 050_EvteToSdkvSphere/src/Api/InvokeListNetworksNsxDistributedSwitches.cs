@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// written to the pipeline as a separate object rather than as one list.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNetworksNsxDistributedSwitches", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNetworksNsxDistributedSwitches : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksNsxDistributedSwitchesApi>
     {
        

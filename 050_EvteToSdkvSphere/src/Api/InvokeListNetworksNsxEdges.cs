@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// streamed one by one.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementNetworksNsxEdgesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNetworksNsxEdges", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNetworksNsxEdges : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksNsxEdgesApi>
     {
        

@@ -16,6 +16,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     /// </summary>
     [OutputType(
         typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterOvfExportFlagInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListOvfExportFlag", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListOvfExportFlag : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterOvfExportFlagApi>
     {
         /// <summary>

@@ -16,6 +16,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     /// </summary>
     [OutputType(
         typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterOvfImportFlagInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListOvfImportFlag", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListOvfImportFlag : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterOvfImportFlagApi>
     {
         /// <summary>

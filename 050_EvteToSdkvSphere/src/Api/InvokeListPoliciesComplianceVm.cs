@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Output is one dictionary per call, keyed by string, and is written as a single object.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(System.Collections.Generic.Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterStoragePoliciesComplianceVMInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListPoliciesComplianceVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListPoliciesComplianceVm : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterStoragePoliciesComplianceVMApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(List<VcenterResourcePoolSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListResourcePool", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListResourcePool : BaseOpenApiVSphereInvokeCmdlet<VcenterResourcePoolApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

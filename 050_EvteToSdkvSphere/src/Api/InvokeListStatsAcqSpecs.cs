@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
    using Newtonsoft.Json;
 
    [OutputType(typeof(VstatsAcqSpecsListResult))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsAcqSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeListStatsAcqSpecs: BaseOpenApiVSphereInvokeCmdlet<VstatsAcqSpecsApi> {
       [ServerByNameTransformation(typeof(VIServer))]
       [Parameter()]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///     resource value
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsResourceAddressesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsRsrcAddrs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListStatsRsrcAddrs : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsResourceAddressesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///     monitoring is supported
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsResourceTypesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsRsrcTypes", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListStatsRsrcTypes : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsResourceTypesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// PowerCLI cmdlet implementation for operation List on path /vcenter/vm-template/library-items/{template_library_item}/versions. 
     /// </remarks>
     [OutputType(typeof(List<Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsVersionsSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListTemplateLibraryItemVmTemplateVersions", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListTemplateLibraryItemVmTemplateVersions : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmTemplateLibraryItemsVersionsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Declared output is the list type, but CallApiProxy writes the summaries one by one.
     /// </summary>
     [OutputType(typeof(List<VcenterTopologyNodesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListTopologyNodes", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListTopologyNodes : BaseOpenApiVSphereInvokeCmdlet<VcenterTopologyNodesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

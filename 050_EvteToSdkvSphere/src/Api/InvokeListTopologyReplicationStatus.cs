@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  node is specified, the replication status of all nodes is retrieved.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterTopologyReplicationStatusSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListTopologyReplicationStatus", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListTopologyReplicationStatus : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTopologyReplicationStatusApi> {
 
         /// <summary>

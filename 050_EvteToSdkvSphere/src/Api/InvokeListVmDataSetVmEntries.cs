@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     using System.Collections.Generic;
 
     [OutputType(typeof(List<string>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVmDataSetVmEntries", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListVmDataSetVmEntries : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsEntriesApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(new [] {typeof(List<VcenterVmDataSetsSummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVmDataSets", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListVmDataSets : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
     /// <summary>Returns information about the guest's network routes.</summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterVmGuestNetworkingRoutesInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVmGuestNetworkingRoutes", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListVmGuestNetworkingRoutes : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestNetworkingRoutesApi> {
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline item.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterVmHardwareCdromSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVmHardwareCdrom", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListVmHardwareCdrom : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmHardwareCdromApi>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that lists every floppy drive of a virtual machine, writing one summary per drive.
     /// </summary>
     [OutputType(typeof(List<VcenterVmHardwareFloppySummary>))] 
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVmHardwareFloppy", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListVmHardwareFloppy : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareFloppyApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -52,6 +52,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </ul>
     /// </summary>
     [OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "MountIsoImage", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeMountIsoImage : BaseOpenApiVSphereInvokeCmdlet<VcenterIsoImageApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -127,6 +128,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     /// <returns>void</returns>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UnmountIsoImage", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUnmountIsoImage : BaseOpenApiVSphereInvokeCmdlet<VcenterIsoImageApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

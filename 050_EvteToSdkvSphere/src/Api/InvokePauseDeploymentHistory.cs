@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that pauses the running historical data import; it writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "PauseDeploymentHistory", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokePauseDeploymentHistory : BaseOpenApiVSphereInvokeCmdlet<BindingsApi.VcenterDeploymentImportHistoryApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet to invoke VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheck
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "PrecheckSupervisorSupervisorService", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokePrecheckSupervisorSupervisorService : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServicesApi>
     {        
         /// <summary>

@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  will be filtered to include only the services specified by the filter.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureAttestationServicesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "QueryAttestationServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeQueryAttestationServices : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureAttestationServicesApi> {
 
         /// <summary>

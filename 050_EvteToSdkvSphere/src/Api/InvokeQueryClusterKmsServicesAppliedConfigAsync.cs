@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Binding.OpenApi.Client;
     
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "QueryClusterKmsServicesAppliedConfigAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeQueryClusterKmsServicesAppliedConfigAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigApi>
     {
         /// <summary>

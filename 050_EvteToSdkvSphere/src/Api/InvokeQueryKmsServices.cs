@@ -15,6 +15,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 namespace EvteTo.Sdk.vSphere.Api {
 
   [OutputType(typeof(List<VcenterTrustedInfrastructureKmsServicesSummary>))]
+  [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "QueryKmsServices", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
   public class InvokeQueryKmsServices : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureKmsServicesApi> {
 
     [ServerByNameTransformation(typeof(VIServer))]

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
     /// <summary>Reboots a virtual machine's guest OS.</summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RebootVmGuestPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRebootVmGuestPower : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestPowerApi> {
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// When you use this operation, you must specify either a host (the host UUID in the host parameter), or a resource pool (the resource pool identifier in the resource_pool parameter).
     /// </summary>
     [OutputType(new System.Type[] { typeof(string) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RegisterVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRegisterVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi> {
         // Names the PowerShell variable the base class reads for connections when Server is not
         // supplied.

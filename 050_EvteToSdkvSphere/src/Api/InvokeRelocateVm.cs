@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Relocate a Virtual Machine to a specific resource, cluster or folder. The operation will fail if current power state of the Virtual Machine does not support relocating. DRS licensing is required to specify either ClusterSpec, FolderSpec or PlacementSpec.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RelocateVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRelocateVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi> {
         // Names the PowerShell variable the base class reads for connections when Server is not
         // supplied.

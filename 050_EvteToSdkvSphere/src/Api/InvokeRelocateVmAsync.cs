@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Relocate a Virtual Machine to a specific resource, cluster or folder. The task will fail if the current  power state of the Virtual Machine does not support relocating. DRS licensing is required to specify either ClusterSpec, FolderSpec or PlacementSpec.  If vSphere DRS is turned on for the cluster, the system may make a recommendation during the relocation process for migrating the virtual machine within the cluster.  If vSphere DRS is turned off or the automation mode is set to a value other than {@code com.evteto.cis.DrsBehavior.FULLY_AUTOMATED}, the system displays all the recommendations from vSphere DRS and the user needs to apply them.  If vSphere DRS is turned on in a fully automated mode, virtual machine migration is done automatically without any user concern.
     /// </summary>
     [OutputType(new System.Type[] { typeof(string) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RelocateVmAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRelocateVmAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi> {
         // Names the PowerShell variable the base class reads for connections when Server is not
         // supplied.

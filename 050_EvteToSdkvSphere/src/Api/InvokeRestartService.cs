@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// The output type is void because the server sends back no body for a restart.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RestartService", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRestartService : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi>
     {
 

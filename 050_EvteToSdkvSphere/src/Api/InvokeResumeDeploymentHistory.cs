@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that resumes a paused historical data import; it produces no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ResumeDeploymentHistory", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeResumeDeploymentHistory : BaseOpenApiVSphereInvokeCmdlet<BindingsApi.VcenterDeploymentImportHistoryApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RollbackDeployment", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRollbackDeployment : BaseOpenApiVSphereInvokeCmdlet<BindingsApi.VcenterDeploymentApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// The `VcenterNamespaceManagementSoftwareSupervisorsPrechecks.run` runs a new software pre-check
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RunSupervisorPrechecks", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRunSupervisorPrechecks : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi>
     {
 

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns a string from a task-based operation instead of the new mode.
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SetClusterModeAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeSetClusterModeAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterVchaClusterModeApi>
     {
 

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SetVmDataSetKeyVmEntries", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeSetVmDataSetKeyVmEntries : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsEntriesApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

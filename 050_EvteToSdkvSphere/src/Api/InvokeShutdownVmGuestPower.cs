@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
     /// <summary>Shutdowns a virtual machine's guest OS.</summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ShutdownVmGuestPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeShutdownVmGuestPower : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestPowerApi> {
 
         /// <summary>

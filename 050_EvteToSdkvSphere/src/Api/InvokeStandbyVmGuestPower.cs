@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "StandbyVmGuestPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeStandbyVmGuestPower : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestPowerApi>
     {
         #region Default Paremeters: Server

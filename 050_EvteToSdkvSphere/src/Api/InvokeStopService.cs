@@ -11,6 +11,7 @@ using EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "StopService", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeStopService : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterServicesServiceApi>
     {
 

@@ -22,6 +22,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that powers off a virtual machine. It writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "StopVmPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeStopVmPower : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmPowerApi> {
         /// <summary>
         /// Optional target servers, given as names or objects. When it is omitted, the connections

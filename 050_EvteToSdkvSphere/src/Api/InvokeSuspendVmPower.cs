@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
                 typeof(void)
             })
     ]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SuspendVmPower", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeSuspendVmPower : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmPowerApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

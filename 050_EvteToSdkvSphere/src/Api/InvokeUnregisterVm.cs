@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Remove a virtual machine and its virtual disks from vCenter Server. This operation does not delete the virtual machine files on disk. If this operation succeeds, it returns an empty response. In this case, if the operation was successful and the virtual machine was removed, calling or will return a error since the data is unavailable. If the remove operation cannot proceed, this method returns an error.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UnregisterVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUnregisterVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi> {
         // Names the PowerShell variable the base class reads for connections when Server is not
         // supplied.

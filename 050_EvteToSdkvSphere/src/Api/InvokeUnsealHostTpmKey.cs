@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
    /// result.
    /// </summary>
    [OutputType(new[] { typeof(byte[]) })]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UnsealHostTpmKey", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeUnsealHostTpmKey : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysApi>
    {
       // Optional; when omitted the base class falls back to the connections held in the variable

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// Changes only the fields set in the update spec of one network; no output is written.
 	/// </summary>
 	[OutputType(new System.Type[] { typeof(void)}) ]
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateClusterNetworkNamespaceManagement", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeUpdateClusterNetworkNamespaceManagement : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementNetworksApi>
 	{
 		[ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateClusterTemplateNamespaceTemplatesNamespaces", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateClusterTemplateNamespaceTemplatesNamespaces : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNamespaceTemplatesApi>
     
     {

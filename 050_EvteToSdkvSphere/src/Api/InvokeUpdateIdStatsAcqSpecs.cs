@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
    using Newtonsoft.Json;
 
    [OutputType(typeof(void))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateIdStatsAcqSpecs", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeUpdateIdStatsAcqSpecs: BaseOpenApiVSphereInvokeCmdlet<VstatsAcqSpecsApi> {
       [ServerByNameTransformation(typeof(VIServer))]
       [Parameter()]

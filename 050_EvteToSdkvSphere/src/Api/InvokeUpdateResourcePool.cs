@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateResourcePool", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateResourcePool : BaseOpenApiVSphereInvokeCmdlet<VcenterResourcePoolApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

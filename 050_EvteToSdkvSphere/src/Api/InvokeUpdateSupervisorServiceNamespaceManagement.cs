@@ -19,6 +19,7 @@ using ParameterAttribute = System.Management.Automation.ParameterAttribute;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateSupervisorServiceNamespaceManagement", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateSupervisorServiceNamespaceManagement :BaseOpenApiVSphereInvokeCmdlet<NamespaceManagementApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Models an operation to edit an existing template.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateSupervisorTemplateNamespaceTemplates", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateSupervisorTemplateNamespaceTemplates : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNamespaceTemplatesApi>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Declared void: the update writes nothing to the pipeline.
     /// </summary>
     [OutputType(new [] {typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateVmDataSet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateVmDataSet : BaseOpenApiVSphereInvokeCmdlet<VcenterVmDataSetsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// written.
     /// </summary>
     [OutputType(typeof(void))] 
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateVmFloppyHardware", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateVmFloppyHardware : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareFloppyApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -10,6 +10,7 @@ using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateVmHardware", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateVmHardware : BaseOpenApiVSphereInvokeCmdlet<VcenterVmHardwareApi>
     {
         #region Parameters

@@ -23,6 +23,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateVmPortHardwareSerial", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateVmPortHardwareSerial : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmHardwareSerialApi> {
         /// <summary>
         /// Optional target servers. Server names are turned into VIServer objects. When the

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// configuration of a vSphere cluster that is about to be added into a Supervisor.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpgradeCluster", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpgradeCluster : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareClustersApi>
     {
 

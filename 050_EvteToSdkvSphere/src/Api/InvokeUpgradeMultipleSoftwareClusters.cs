@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// The `VcenterNamespaceManagementSoftwareClusters.upgrademultiple` updates the desired configuration of one or more vSphere clusters that are about to be added into a Supervisor.
     /// </summary>
     [OutputType(typeof(Dictionary<string, EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareClustersResult>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpgradeMultipleSoftwareClusters", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpgradeMultipleSoftwareClusters : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareClustersApi>
     {
 

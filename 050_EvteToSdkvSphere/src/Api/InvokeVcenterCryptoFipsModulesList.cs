@@ -15,6 +15,7 @@ using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(typeof(List<VcenterCryptoFipsModulesInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoFipsModulesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoFipsModulesList : BaseOpenApiVSphereInvokeCmdlet<VcenterCryptoFipsModulesApi> {
 
         /// <summary>

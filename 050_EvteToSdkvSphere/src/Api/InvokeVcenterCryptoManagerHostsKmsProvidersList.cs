@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// one.
     /// </summary>
     [OutputType(new Type[] { typeof(List<VcenterCryptoManagerHostsKmsProvidersSummary>) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoManagerHostsKmsProvidersList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoManagerHostsKmsProvidersList : BaseOpenApiVSphereInvokeCmdlet<VcenterCryptoManagerHostsKmsProvidersApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

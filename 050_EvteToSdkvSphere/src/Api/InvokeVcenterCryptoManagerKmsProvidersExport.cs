@@ -10,6 +10,7 @@ using System;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(new Type[] { typeof(VcenterCryptoManagerKmsProvidersExportResult) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoManagerKmsProvidersExport", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoManagerKmsProvidersExport : BaseOpenApiVSphereInvokeCmdlet<VcenterCryptoManagerKmsProvidersApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

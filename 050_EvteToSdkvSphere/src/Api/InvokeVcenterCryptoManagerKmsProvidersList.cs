@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Invokes the VcenterCryptoManagerKmsProvidersList method of the VcenterCryptoManagerKmsProvidersApi class.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterCryptoManagerKmsProvidersSummary>)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterCryptoManagerKmsProvidersList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterCryptoManagerKmsProvidersList  : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterCryptoManagerKmsProvidersApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

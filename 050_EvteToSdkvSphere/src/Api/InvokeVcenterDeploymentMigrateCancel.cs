@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentMigrateCancel", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentMigrateCancel : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentMigrateApi>
     {       
 

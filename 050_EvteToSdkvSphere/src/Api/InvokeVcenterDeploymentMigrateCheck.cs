@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  
     /// </remarks>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentMigrateCheck", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentMigrateCheck : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentMigrateApi>
     {       
 

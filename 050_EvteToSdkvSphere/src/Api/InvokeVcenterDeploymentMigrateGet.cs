@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  
     /// </remarks>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentMigrateMigrateSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentMigrateGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentMigrateGet : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentMigrateApi>
     {       
 

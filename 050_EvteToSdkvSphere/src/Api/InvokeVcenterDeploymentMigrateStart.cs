@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentMigrateStart", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentMigrateStart : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentMigrateApi>
     {       
 

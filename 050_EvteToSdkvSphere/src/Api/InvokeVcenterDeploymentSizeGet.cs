@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that reads the server's current deployment information and writes a single object.
     /// </summary>
     [OutputType(typeof(VcenterDeploymentDeploymentInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentSizeGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentSizeGet : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentSizeApi>
     {
         /// <summary>

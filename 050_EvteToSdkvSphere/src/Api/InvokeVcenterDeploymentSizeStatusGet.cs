@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that reports the status of a deployment size change and writes one status object.
     /// </summary>
     [OutputType(typeof(VcenterDeploymentSizeStatusInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentSizeStatusGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentSizeStatusGet : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentSizeStatusApi>
     {
         /// <summary>

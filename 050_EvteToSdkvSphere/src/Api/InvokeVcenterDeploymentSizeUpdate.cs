@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// declared output type is void.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterDeploymentSizeUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterDeploymentSizeUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentSizeApi>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet class for the <see cref="VcenterEnvironmentBrowserConfigOptionDescriptorsApi"/> API.
     /// </summary>
     [OutputType(typeof(BindingModel.VcenterEnvironmentBrowserConfigOptionDescriptorsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterEnvironmentBrowserConfigOptionDescriptorsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterEnvironmentBrowserConfigOptionDescriptorsList : BaseOpenApiVSphereInvokeCmdlet<VcenterEnvironmentBrowserConfigOptionDescriptorsApi> {
 
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet class for the <see cref="VcenterEnvironmentBrowserConfigOptionsApi"/> API.
     /// </summary>
     [OutputType(typeof(BindingModel.VcenterEnvironmentBrowserConfigOptionsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterEnvironmentBrowserConfigOptionsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterEnvironmentBrowserConfigOptionsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterEnvironmentBrowserConfigOptionsApi> {
 
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet class for the <see cref="VcenterEnvironmentBrowserConfigTargetsApi"/> API.
     /// </summary>
     [OutputType(typeof(BindingModel.VcenterEnvironmentBrowserConfigTargetsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterEnvironmentBrowserConfigTargetsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterEnvironmentBrowserConfigTargetsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterEnvironmentBrowserConfigTargetsApi> {
 
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

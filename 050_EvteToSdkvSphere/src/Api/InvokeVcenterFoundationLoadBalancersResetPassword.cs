@@ -6,6 +6,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
 
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterFoundationLoadBalancersResetPassword", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterFoundationLoadBalancersResetPassword : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi>
     { 
 

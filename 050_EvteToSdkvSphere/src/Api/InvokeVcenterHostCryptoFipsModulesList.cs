@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     /// </summary>
     [OutputType(typeof(VcenterHostCryptoFipsModulesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterHostCryptoFipsModulesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public  class InvokeVcenterHostCryptoFipsModulesList : BaseOpenApiVSphereInvokeCmdlet<VcenterHostCryptoFipsModulesApi>
     {
 

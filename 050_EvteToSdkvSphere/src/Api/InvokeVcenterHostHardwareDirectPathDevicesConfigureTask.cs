@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterHostHardwareDirectPathDevicesConfigureTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public  class InvokeVcenterHostHardwareDirectPathDevicesConfigureTask : BaseOpenApiVSphereInvokeCmdlet<VcenterHostHardwareDirectPathDevicesApi>
     {
 

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// a single pipeline object.
     /// </summary>
     [OutputType(typeof(VcenterHostHardwareDirectPathDevicesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterHostHardwareDirectPathDevicesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterHostHardwareDirectPathDevicesList : BaseOpenApiVSphereInvokeCmdlet<VcenterHostHardwareDirectPathDevicesApi>
     {
         /// <summary>

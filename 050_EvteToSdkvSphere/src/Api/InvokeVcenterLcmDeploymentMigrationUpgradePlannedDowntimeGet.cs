@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Get planned downtime for unified stage1 and stage2 of migration/upgrade.
     /// </summary>
     [OutputType(new Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDeploymentMigrationUpgradePlannedDowntimeGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDeploymentMigrationUpgradePlannedDowntimeGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterLcmDeploymentMigrationUpgradePlannedDowntimeApi>
     {
         /// <summary>

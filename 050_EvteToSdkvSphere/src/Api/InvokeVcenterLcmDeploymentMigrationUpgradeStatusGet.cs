@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(VcenterLcmDeploymentMigrationUpgradeStatusInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDeploymentMigrationUpgradeStatusGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDeploymentMigrationUpgradeStatusGet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDeploymentMigrationUpgradeStatusApi>
     {
         /// <summary>

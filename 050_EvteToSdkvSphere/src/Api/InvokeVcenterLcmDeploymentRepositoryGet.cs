@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(VcenterLcmDeploymentRepositoryInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDeploymentRepositoryGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDeploymentRepositoryGet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDeploymentRepositoryApi>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(VcenterLcmDepotServicesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDepotServicesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDepotServicesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDepotServicesApi>
     {
         /// <summary>

@@ -14,6 +14,7 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
 [OutputType(new Type[] { typeof(string) })]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmInteropInteropBundleSetTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeVcenterLcmInteropInteropBundleSetTask : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmInteropInteropBundleApi> {
 
     // Null or empty is rejected. When omitted, the global default connections variable supplies

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that returns the info object for one content library used by namespace lifecycle.
     /// </summary>
     [OutputType(new[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementLifecycleContentLibrariesInfo) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementLifecycleContentLibrariesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementLifecycleContentLibrariesGet
          : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementLifecycleContentLibrariesApi>
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// and writes the single result object as it comes back.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementLifecycleContentLibrariesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementLifecycleContentLibrariesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementLifecycleContentLibrariesList: BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementLifecycleContentLibrariesApi>
     {
         #region "Cmdlet parameters"

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns information about an upgrade of a Supervisor. 
     ///</summary>
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsUpgradesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsUpgradesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsUpgradesApi>
     {
         ///<summary>

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Start upgrade of a Supervisor. 
     ///</summary>
     [OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsApi>
     {
         ///<summary>

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Lists all upgrades of Supervisors that match the specified filter. 
     ///</summary>
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsUpgradesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsUpgradesList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsUpgradesApi>
     {
         ///<summary>

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns information about compatibility of a Supervisor upgrade. 
     ///</summary>
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibility", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibility : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsVersionsApi>
     {
         ///<summary>

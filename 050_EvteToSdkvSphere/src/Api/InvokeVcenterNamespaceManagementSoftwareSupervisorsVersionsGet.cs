@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns information about a specific version. 
     ///</summary>
     [OutputType(typeof(VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsVersionsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsVersionsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsVersionsApi>
     {
         ///<summary>

@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
      /// <para type="output">EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult</para>
      /// </summary>
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsVersionsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsVersionsList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsVersionsApi>
     {
          /// <summary>

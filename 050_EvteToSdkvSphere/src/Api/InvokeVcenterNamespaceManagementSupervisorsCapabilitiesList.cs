@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// connected server it runs against.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsCapabilitiesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCapabilitiesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCapabilitiesList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCapabilitiesApi>
     {
         #region Properties

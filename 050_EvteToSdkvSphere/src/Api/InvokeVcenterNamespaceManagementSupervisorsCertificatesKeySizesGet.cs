@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// per call.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCertificatesKeySizesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCertificatesKeySizesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi>
     {
         #region Properties

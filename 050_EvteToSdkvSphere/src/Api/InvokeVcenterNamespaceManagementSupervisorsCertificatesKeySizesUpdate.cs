@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// `PATCH /api/vcenter/namespace-management/supervisors/{supervisor}/certificates/key-sizes`
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCertificatesKeySizesApi> {
         // Connections are read from this PowerShell global variable when no Server value is given.
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// `POST /api/vcenter/namespace-management/supervisors/{supervisor}/certificates/signing-requests`
     /// </summary>
     [OutputType(new Type[] {typeof(VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsApi> {
         // Connections are read from this PowerShell global variable when no Server value is given.
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";

@@ -10,6 +10,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -10,6 +10,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdate : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     ///
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsControlPlanePasswordsReset", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsControlPlanePasswordsReset : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi>
     {
 

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     ///
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesApi>
     {
 

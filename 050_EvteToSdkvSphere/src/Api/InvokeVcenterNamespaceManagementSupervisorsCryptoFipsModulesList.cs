@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(
         typeof(VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCryptoFipsModulesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCryptoFipsModulesList
         : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCryptoFipsModulesApi> {
         /// <summary>

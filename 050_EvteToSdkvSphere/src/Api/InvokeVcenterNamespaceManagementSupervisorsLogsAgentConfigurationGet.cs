@@ -13,6 +13,7 @@ using Api = EvteTo.Bindings.vSphere.Api;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsLogsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsLogsAgentConfigurationGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsLogsAgentConfigurationGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi>
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object the API returns.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsLogsSetResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsLogsAgentConfigurationSet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsLogsAgentConfigurationSet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsLogsAgentConfigurationApi>
     {
         [ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

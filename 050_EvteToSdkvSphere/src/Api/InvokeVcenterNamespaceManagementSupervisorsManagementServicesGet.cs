@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Reads one management service of a supervisor and writes its info object.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsManagementServicesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsManagementServicesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsManagementServicesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsManagementServicesApi>
     {
         [ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Lists management services of a supervisor, optionally narrowed to the given service IDs.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsManagementServicesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsManagementServicesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsManagementServicesList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsManagementServicesApi>
     {
         [ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

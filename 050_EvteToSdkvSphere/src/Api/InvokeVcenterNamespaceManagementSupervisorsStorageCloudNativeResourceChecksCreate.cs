@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// result per call.
     /// </summary>
     [OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreate  : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksApi>
     {
 

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Bindings.vSphere.Model;
 
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGet  : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksApi>
     {
 

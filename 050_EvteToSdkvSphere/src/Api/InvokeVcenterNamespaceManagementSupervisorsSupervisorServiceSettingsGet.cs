@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object to the pipeline.
     /// </summary>
     [OutputType(typeof (VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi>
     {
         [Parameter]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that patches a supervisor's service settings and returns nothing.
     /// </summary>
     [OutputType(typeof (void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsApi>
     {
         [Parameter]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that registers a new service on a supervisor; no object is written on success.
     /// </summary>
     [OutputType(typeof (void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsSupervisorServicesCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsSupervisorServicesCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServicesApi>
     {
         [Parameter]

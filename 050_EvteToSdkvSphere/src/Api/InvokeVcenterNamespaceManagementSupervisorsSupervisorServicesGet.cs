@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet to invoke VcenterNamespaceManagementSupervisorsSupervisorServicesGet
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsSupervisorServicesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsSupervisorServicesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServicesApi>
     {        
         /// <summary>

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet to invoke VcenterNamespaceManagementSupervisorsSupervisorServicesList
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsSupervisorServicesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsSupervisorServicesList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServicesApi>
     {        
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the result object to the pipeline.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

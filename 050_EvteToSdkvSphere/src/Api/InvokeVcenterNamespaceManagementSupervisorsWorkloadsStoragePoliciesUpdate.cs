@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

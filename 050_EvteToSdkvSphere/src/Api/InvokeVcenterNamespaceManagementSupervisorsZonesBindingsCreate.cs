@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsZonesBindingsCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsZonesBindingsCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsZonesBindingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

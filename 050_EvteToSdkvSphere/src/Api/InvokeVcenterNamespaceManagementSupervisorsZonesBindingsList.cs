@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsZonesBindingsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsZonesBindingsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsZonesBindingsList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsZonesBindingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

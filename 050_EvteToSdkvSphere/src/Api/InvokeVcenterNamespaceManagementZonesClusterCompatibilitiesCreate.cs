@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that sends a compatibility spec for a zone and writes the result object it returns.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementZonesClusterCompatibilitiesCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementZonesClusterCompatibilitiesCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementZonesClusterCompatibilitiesApi>
     {
 

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that returns the details of one access grant in a namespace.
     /// </summary>
     [OutputType(typeof(VcenterNamespacesManagementServicesAccessGrantsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespacesManagementServicesAccessGrantsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespacesManagementServicesAccessGrantsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesManagementServicesAccessGrantsApi>
     {
         [global::EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

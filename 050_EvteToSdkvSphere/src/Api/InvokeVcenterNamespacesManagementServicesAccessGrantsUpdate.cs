@@ -20,6 +20,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// <para>This operation produces streaming output.</para>
     /// </remarks>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespacesManagementServicesAccessGrantsUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespacesManagementServicesAccessGrantsUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesManagementServicesAccessGrantsApi> {
 
         /// <summary>

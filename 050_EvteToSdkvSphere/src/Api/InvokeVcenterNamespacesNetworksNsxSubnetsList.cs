@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Returns the details for all the NSX subnets.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespacesNetworksNsxSubnetsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespacesNetworksNsxSubnetsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespacesNetworksNsxSubnetsList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespacesNetworksNsxSubnetsApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Returns information about a NetworkProjects resource.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNetworkProjectsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNetworkProjectsGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNetworkProjectsApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

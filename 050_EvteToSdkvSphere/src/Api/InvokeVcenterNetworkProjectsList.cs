@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// filters are passed to the API as null.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNetworkProjectsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNetworkProjectsList : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

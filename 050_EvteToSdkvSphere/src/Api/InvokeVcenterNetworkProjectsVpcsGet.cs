@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// mandatory, so PowerShell prompts or fails before any call is made.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNetworkProjectsVpcsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNetworkProjectsVpcsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNetworkProjectsVpcsGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNetworkProjectsVpcsApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

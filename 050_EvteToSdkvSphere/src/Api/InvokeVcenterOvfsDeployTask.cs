@@ -28,6 +28,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the operation, use {{help &lt;cmdlet-name&gt; -full}}.
     /// </remarks>
     [OutputType(new Type[] { typeof(string) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterOvfsDeployTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterOvfsDeployTask : BaseOpenApiVSphereInvokeCmdlet<VcenterOvfsApi>
     {
         /// <summary>

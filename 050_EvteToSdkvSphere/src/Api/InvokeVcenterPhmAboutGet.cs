@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns basic information about the vCenter Server Platform Health Monitoring information provider service.
     /// </summary>
     [OutputType(new Type[] { typeof(VcenterPhmAboutInfo) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterPhmAboutGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterPhmAboutGet : BaseOpenApiVSphereInvokeCmdlet<VcenterPhmAboutApi>
     {
         /// <summary>

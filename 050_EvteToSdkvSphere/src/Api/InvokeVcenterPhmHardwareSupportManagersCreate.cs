@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Registers a hardware support package for a third party host plugin and returns its identifier.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterPhmHardwareSupportManagersCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterPhmHardwareSupportManagersCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterPhmHardwareSupportManagersApi>
     {
         /// <summary>

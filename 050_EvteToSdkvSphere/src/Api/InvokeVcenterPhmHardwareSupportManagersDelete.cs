@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// creator can unregister a hardware support package.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterPhmHardwareSupportManagersDelete", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterPhmHardwareSupportManagersDelete : BaseOpenApiVSphereInvokeCmdlet<VcenterPhmHardwareSupportManagersApi>
     {
         /// <summary>

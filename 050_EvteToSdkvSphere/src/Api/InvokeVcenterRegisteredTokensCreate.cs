@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline gets no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterRegisteredTokensCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterRegisteredTokensCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterRegisteredTokensApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

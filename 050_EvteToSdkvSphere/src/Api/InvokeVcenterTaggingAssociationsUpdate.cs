@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the result of the update operation.
     /// </summary>
     [OutputType(typeof(VcenterTaggingAssociationsUpdateResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterTaggingAssociationsUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterTaggingAssociationsUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterTaggingAssociationsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

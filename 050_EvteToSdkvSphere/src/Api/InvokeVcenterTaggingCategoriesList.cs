@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// spec.
     /// </summary>
     [OutputType(typeof(VcenterTaggingCategoriesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterTaggingCategoriesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterTaggingCategoriesList : BaseOpenApiVSphereInvokeCmdlet<VcenterTaggingCategoriesApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

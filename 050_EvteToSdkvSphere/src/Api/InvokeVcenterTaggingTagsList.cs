@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that lists tags, optionally filtered by name and paged with an iteration spec.
     /// </summary>
     [OutputType(typeof(VcenterTaggingTagsListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterTaggingTagsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterTaggingTagsList : BaseOpenApiVSphereInvokeCmdlet<VcenterTaggingTagsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]

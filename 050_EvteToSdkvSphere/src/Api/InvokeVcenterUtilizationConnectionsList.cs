@@ -11,6 +11,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(new Type [] {typeof(VcenterUtilizationConnectionsListResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterUtilizationConnectionsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterUtilizationConnectionsList  : BaseOpenApiVSphereInvokeCmdlet<VcenterUtilizationConnectionsApi>{
          [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
          [Parameter]

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     using EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(typeof(VcenterVmEvcModeInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterVmEvcModeGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterVmEvcModeGet : BaseOpenApiVSphereInvokeCmdlet<VcenterVmEvcModeApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     
 
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterVmEvcModeSetTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterVmEvcModeSetTask : BaseOpenApiVSphereInvokeCmdlet<VcenterVmEvcModeApi> {
         [ServerByNameTransformation(typeof(VIServer))]
         [Parameter]

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// <summary>Returns information about the virtual network interface cards (NICs) in
     /// the guest.</summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterVmGuestNetworkingInterfacesInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVmGuestNetworkingInterfaces", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListVmGuestNetworkingInterfaces : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestNetworkingInterfacesApi> {
 
         /// <summary>

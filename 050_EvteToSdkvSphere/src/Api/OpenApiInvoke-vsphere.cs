@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// triggers its own request.
         /// </summary>
         [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDatacenterInfo))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDatacenter", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDatacenter : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi>
         {
             /// <summary>
@@ -89,6 +90,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// as given to the service, and leaving one null or empty ignores that property.
         /// </summary>
         [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterDatacenterSummary>))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListDatacenter", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeListDatacenter : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -160,6 +162,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// Gets one datastore by its identifier; each piped identifier triggers its own request.
         /// </summary>
         [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDatastoreInfo))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDatastore", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDatastore : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -212,6 +215,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// filter left null or empty is ignored.
         /// </summary>
         [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterDatastoreSummary>))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListDatastore", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeListDatastore : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -295,6 +299,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// Returns the identifier of the default storage policy of one datastore as a plain string.
         /// </summary>
         [OutputType(typeof(string))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDatastoreDefaultPolicy", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDatastoreDefaultPolicy : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatastoreDefaultPolicyApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -347,6 +352,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// the connection selects what is read.
         /// </summary>
         [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentInfo))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDeployment", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDeployment : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDeploymentApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]

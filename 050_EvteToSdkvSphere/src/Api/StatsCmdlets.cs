@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
 /// </summary>  
 
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsCountersInfo))]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetCidStatsCounters", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeGetCidStatsCounters : BaseOpenApiVSphereInvokeCmdlet<VstatsCountersApi>
 {
    /// <summary>
@@ -113,6 +114,7 @@ public class InvokeGetCidStatsCounters : BaseOpenApiVSphereInvokeCmdlet<VstatsCo
 /// </summary>  
 
 [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsCountersInfo>))]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsCounters", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeListStatsCounters : BaseOpenApiVSphereInvokeCmdlet<VstatsCountersApi>
 {
    /// <summary>
@@ -219,6 +221,7 @@ public class InvokeListStatsCounters : BaseOpenApiVSphereInvokeCmdlet<VstatsCoun
 /// </summary>  
 
 [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsDataDataPointsResult))]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetStatsData", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeGetStatsData : BaseOpenApiVSphereInvokeCmdlet<VstatsDataApi>
 {
    /// <summary>
@@ -325,6 +328,7 @@ public class InvokeGetStatsData : BaseOpenApiVSphereInvokeCmdlet<VstatsDataApi>
 /// </summary>  
 
 [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsMetricsSummary>))]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsMetrics", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeListStatsMetrics : BaseOpenApiVSphereInvokeCmdlet<VstatsMetricsApi>
 {
    /// <summary>
@@ -414,6 +418,7 @@ public class InvokeListStatsMetrics : BaseOpenApiVSphereInvokeCmdlet<VstatsMetri
 /// </summary>  
 
 [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsProvidersSummary>))]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsProviders", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeListStatsProviders : BaseOpenApiVSphereInvokeCmdlet<VstatsProvidersApi>
 {
    /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Checks if deployment can be performed with the configuration specified in install spec.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckDeploymentInstall", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckDeploymentInstall : BaseOpenApiVSphereInvokeCmdlet<Operation>
     {
         /// <summary>
@@ -131,6 +132,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Gets the deployment configuration used in the initial installation of the vCenter Server Appliance.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentInstallInstallSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDeploymentInstall", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetDeploymentInstall : BaseOpenApiVSphereInvokeCmdlet<Operation>
     {
         /// <summary>
@@ -245,6 +247,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "StartDeploymentInstall", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeStartDeploymentInstall : BaseOpenApiVSphereInvokeCmdlet<Operation>
     {
         /// <summary>
@@ -364,6 +367,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Get thumbprint of a remote PSC node.</para>
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetInitialConfigRemotePscThumbprint", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetInitialConfigRemotePscThumbprint : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallInitialConfigRemotePscThumbprintApi>
     {
         /// <summary>
@@ -477,6 +481,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Checks if the machine can be replicated the same as the partner in the SSO DOMAIN.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckPscReplicated", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckPscReplicated : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscReplicatedApi>
     {
         /// <summary>
@@ -590,6 +595,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// <para type="description">Checks if the machine can be deployed as a standalone Platform Services Controller.</para>
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckPscStandalone", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckPscStandalone : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterDeploymentInstallPscStandaloneApi>
     {
         /// <summary>

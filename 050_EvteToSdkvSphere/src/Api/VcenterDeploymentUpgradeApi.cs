@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet class for the <see cref="VcenterDeploymentUpgradeApi"/> API.
     /// </summary>
     [OutputType(typeof(BindingModel.VcenterDeploymentCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CheckDeploymentUpgrade", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCheckDeploymentUpgrade : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentUpgradeApi> {
 
         /// <summary>
@@ -79,6 +80,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet class for the <see cref="VcenterDeploymentUpgradeApi"/> API.
     /// </summary>
     [OutputType(typeof(BindingModel.VcenterDeploymentUpgradeUpgradeSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDeploymentUpgrade", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetDeploymentUpgrade : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentUpgradeApi> {
 
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -130,6 +132,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet class for the <see cref="VcenterDeploymentUpgradeApi"/> API.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "StartDeploymentUpgrade", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeStartDeploymentUpgrade : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentUpgradeApi> {
 
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformationAttribute(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// to the pipeline.
     /// </summary>
     [OutputType(new System.Type[]{typeof(string)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterEvcModesCreateTask", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterEvcModesCreateTask : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi>
     {
 
@@ -61,6 +62,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that sends one EVC mode to the partition operation and emits its partition result.
     /// </summary>
     [OutputType(new System.Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterEvcModesPartitionResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterEvcModesPartition", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterEvcModesPartition : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterEvcModesApi>
     {
 

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that fetches the info of one load balancer by its identifier.
     /// </summary>
     [OutputType(new System.Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterFoundationLoadBalancersGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterFoundationLoadBalancersGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi>
     {
 
@@ -56,6 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// element.
     /// </summary>
     [OutputType(new System.Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersListResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterFoundationLoadBalancersList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterFoundationLoadBalancersList : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi>
     {
 

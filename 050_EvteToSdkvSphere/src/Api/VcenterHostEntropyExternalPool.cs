@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     /// </summary>
     [OutputType(typeof(VcenterHostEntropyExternalPoolAddResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterHostEntropyExternalPoolAdd", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public  class InvokeVcenterHostEntropyExternalPoolAdd : BaseOpenApiVSphereInvokeCmdlet<VcenterHostEntropyExternalPoolApi>
     {
 
@@ -96,6 +97,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </para>
     /// </summary>
     [OutputType(typeof(VcenterHostEntropyExternalPoolInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterHostEntropyExternalPoolGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public  class InvokeVcenterHostEntropyExternalPoolGet : BaseOpenApiVSphereInvokeCmdlet<VcenterHostEntropyExternalPoolApi>
     {
 

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api {
    /// successful creation, the virtual machine identifier is returned.</para>
    /// </summary>
    [OutputType(typeof(string))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CloneVmAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeCloneVmAsync : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi>
    {
       /// <summary>
@@ -76,6 +77,7 @@ namespace EvteTo.Sdk.vSphere.Api {
    /// successful creation, the virtual machine identifier is returned.</para>
    /// </summary>
    [OutputType(typeof(string))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeCreateVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi>
    {
       /// <summary>
@@ -127,6 +129,7 @@ namespace EvteTo.Sdk.vSphere.Api {
    /// non-management virtual machine throws an <strong>NotAllowedInCurrentState</strong> error.</para>
    /// </summary>
    [OutputType(typeof(void))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeDeleteVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi>
    {
       /// <summary>
@@ -179,6 +182,7 @@ namespace EvteTo.Sdk.vSphere.Api {
    /// <para type="description">Returns information about a virtual machine.</para>
    /// </summary>
    [OutputType(typeof(VcenterVMInfo))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeGetVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi>
    {
       /// <summary>
@@ -232,6 +236,7 @@ namespace EvteTo.Sdk.vSphere.Api {
    /// returned.</para>
    /// </summary>
    [OutputType(typeof(string))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "InstantCloneVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeInstantCloneVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi>
    {
       /// <summary>
@@ -285,6 +290,7 @@ namespace EvteTo.Sdk.vSphere.Api {
    /// name are returned.</para>
    /// </summary>
    [OutputType(typeof(List<VcenterVMSummary>))]
+   [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
    public class InvokeListVm : BaseOpenApiVSphereInvokeCmdlet<VcenterVMApi>
    {
       /// <summary>

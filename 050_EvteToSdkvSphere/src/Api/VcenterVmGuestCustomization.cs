@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// result.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationCheckInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterVmGuestCustomizationCheck", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterVmGuestCustomizationCheck :
         BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi> {
         /// <summary>
@@ -55,6 +56,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Reads the guest customization currently set on a VM.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmGuestCustomizationInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmGuestCustomization", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmGuestCustomization :
         BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -90,6 +92,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Applies a customization spec to a VM and writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SetVmGuestCustomization", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeSetVmGuestCustomization :
         BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmGuestCustomizationApi> {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

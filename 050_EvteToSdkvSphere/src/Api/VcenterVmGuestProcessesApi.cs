@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Starts a process in the guest and writes the one long value returned by the server.
     /// </summary>
     [OutputType(typeof(long))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateVmGuestProcesses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCreateVmGuestProcesses : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestProcessesApi>
     {
         #region Default Paremeters: Server
@@ -118,6 +119,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Ends the guest process with the given Pid. Nothing is written to the pipeline on success.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteVmPidProcesses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteVmPidProcesses : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestProcessesApi>
     {
         #region Default Paremeters: Server
@@ -220,6 +222,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// request body.
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterVmGuestProcessesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmPidProcesses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmPidProcesses : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestProcessesApi>
     {
         #region Default Paremeters: Server
@@ -322,6 +325,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// the pipeline one at a time.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterVmGuestProcessesSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListVmGuestProcesses", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListVmGuestProcesses : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestProcessesApi>
     {
         #region Default Paremeters: Server

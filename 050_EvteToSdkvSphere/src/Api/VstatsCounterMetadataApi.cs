@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the Get operation on the $api service.  
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsCounterMetadataInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetCidMidCountersMetadata", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetCidMidCountersMetadata : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -82,6 +83,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the Get operation on the $api service.  
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsCounterMetadataInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetCidCountersMetadataDefault", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetCidCountersMetadataDefault : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -149,6 +151,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the List operation on the $api service.  
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsCounterMetadataInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListCidCountersMetadata", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListCidCountersMetadata : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterMetadataApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the Get operation on the $api service.  
     /// </summary>
     [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VstatsCounterSetsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetCounterSetStats", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetCounterSetStats : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 
@@ -74,6 +75,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Invoke the List operation on the $api service.  
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VstatsCounterSetsInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListStatsCounterSets", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListStatsCounterSets : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VstatsCounterSetsApi> {
         /// <summary>
         /// Gets or sets the Server parameter. 

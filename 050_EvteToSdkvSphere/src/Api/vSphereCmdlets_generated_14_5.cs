@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Rolls back the template library item to specified version.
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RollbackTemplateLibraryItemVersion", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRollbackTemplateLibraryItemVersion : BaseOpenApiVSphereInvokeCmdlet<VcenterVmTemplateLibraryItemsVersionsApi> {
         /// <summary>
         /// The vCenter Server connections on which the operation runs.
@@ -100,6 +101,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// installed EvteTo Tools version in the memory of a snapshot.
     /// </summary>
     [OutputType(typeof(VcenterVmToolsInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmTools", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmTools : BaseOpenApiVSphereInvokeCmdlet<VcenterVmToolsApi> {
         /// <summary>
         /// The vCenter Server connections on which the operation runs.
@@ -156,6 +158,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// (asynchronous). Not available for instant clones.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateVmTools", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateVmTools : BaseOpenApiVSphereInvokeCmdlet<VcenterVmToolsApi> {
         /// <summary>
         /// The vCenter Server connections on which the operation runs.
@@ -222,6 +225,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// (asynchronous). This is equivalent to Update.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpgradeVmTools", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpgradeVmTools : BaseOpenApiVSphereInvokeCmdlet<VcenterVmToolsApi> {
         /// <summary>
         /// The vCenter Server connections on which the operation runs.
@@ -282,6 +286,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// system.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ConnectVmToolsInstaller", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeConnectVmToolsInstaller : BaseOpenApiVSphereInvokeCmdlet<VcenterVmToolsInstallerApi> {
         /// <summary>
         /// The vCenter Server connections on which the operation runs.
@@ -334,6 +339,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// virtual machine.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DisconnectVmToolsInstaller", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDisconnectVmToolsInstaller : BaseOpenApiVSphereInvokeCmdlet<VcenterVmToolsInstallerApi> {
         /// <summary>
         /// The vCenter Server connections on which the operation runs.

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that lists a supervisor's certificates, yielding one list result per call.
     /// </summary>
     [OutputType(typeof(VcenterNamespaceManagementSupervisorsCertificatesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCertificatesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCertificatesList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCertificatesApi>
     {
         #region Properties
@@ -60,6 +61,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that updates a supervisor's certificates; it writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCertificatesUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCertificatesUpdate : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCertificatesApi>
     {
         #region Properties
