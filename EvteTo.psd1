@@ -23,7 +23,8 @@
         'EvteTo.Sdk.Vcf.Ops.dll',
         'EvteTo.VimAutomation.Vpc.Types.V1.dll',
         'EvteTo.VimAutomation.Vpc.Interop.V1.dll',
-        'RbdApi.dll'
+        'RbdApi.dll',
+        'EvteTo.Sdk.vSphere.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

@@ -5,7 +5,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// object.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo))]
-    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsGet : EvteTo.Sdk.OpenApi.Cmdlets.Runtime.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsGet : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
     {
         /// <summary>
         /// String server names are converted to connections; without this parameter the connections
@@ -58,7 +59,8 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that changes the workload image settings of one supervisor; it outputs nothing.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
-    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdate : EvteTo.Sdk.OpenApi.Cmdlets.Runtime.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    public class InvokeVcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdate : EvteTo.Sdk.vSphere.BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsApi>
     {
         [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
         [System.Management.Automation.Parameter]

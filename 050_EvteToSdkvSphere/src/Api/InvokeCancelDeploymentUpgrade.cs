@@ -4,7 +4,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utils;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet that cancels a running upgrade. It takes no spec and writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CancelDeploymentUpgrade", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeCancelDeploymentUpgrade : BaseOpenApiVSphereInvokeCmdlet<VcenterDeploymentUpgradeApi>
     {
         /// <summary>
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterDeploymentUpgradeApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterDeploymentUpgradeApi(client, client, configuration);
+            return new VcenterDeploymentUpgradeApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterDeploymentUpgradeApi api)

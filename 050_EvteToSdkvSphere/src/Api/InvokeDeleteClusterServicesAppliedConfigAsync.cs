@@ -10,6 +10,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(new Type [] {typeof(System.String)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteClusterServicesAppliedConfigAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteClusterServicesAppliedConfigAsync  : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi>{
          [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
          [Parameter]
@@ -29,7 +30,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("DELETE", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration, null);
 
         // Yields exactly one result per call. Cluster is passed as given, with no local check
         // beyond being mandatory.

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteResourcePool", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeDeleteResourcePool : BaseOpenApiVSphereInvokeCmdlet<VcenterResourcePoolApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -34,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterResourcePoolApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterResourcePoolApi(client, client, configuration);
+            return new VcenterResourcePoolApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterResourcePoolApi api)

@@ -2,14 +2,11 @@ using Microsoft.PowerShell.Commands;
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Data.Definitions;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-using EvteTo.Binding.OpenApi.Runtime;
 
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
@@ -24,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Returns information about networking resources in vCenter.
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.Dictionary<System.String, EvteTo.Bindings.vSphere.Model.VcenterInventoryNetworkInfo>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetInventoryNetwork", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetInventoryNetwork : BaseOpenApiVSphereInvokeCmdlet<VcenterInventoryNetworkApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
@@ -53,7 +51,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterInventoryNetworkApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterInventoryNetworkApi(client, client, configuration);
+            return new VcenterInventoryNetworkApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(VcenterInventoryNetworkApi api)

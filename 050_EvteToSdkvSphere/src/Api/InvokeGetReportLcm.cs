@@ -4,11 +4,9 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.Util10;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Formatters;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo;
@@ -16,6 +14,7 @@ using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 
 [OutputType(new Type[] { typeof(VcenterLcmReportsLocation) })]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetReportLcm", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 public class InvokeGetReportLcm : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmReportsApi> {
 
     // Null or empty is rejected. When omitted, the global default connections are used.

@@ -5,12 +5,12 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.VimAutomation.ViCore.Types.V1;
-    using static EvteTo.Sdk.OpenApi.Util.Helpers;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
     using VM = EvteTo.VimAutomation.ViCore.Types.V1;
 
     [OutputType(typeof(VcenterVmGuestNetworkingInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetVmGuestNetworking", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeGetVmGuestNetworking : BaseOpenApiVSphereInvokeCmdlet<VcenterVmGuestNetworkingApi>
     {
         [Parameter]

@@ -6,21 +6,17 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation.Runspaces;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Formatter;
-    using EvteTo.Binding.OpenApi.Helpers;
-    using EvteTo.Binding.OpenApi.Serialization;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Cis;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Helpers;
     
     /// <summary>
     /// <para type="synopsis">Returns information about at most 1000 visible (subject to permission checks) networks matching the FilterSpec.</para>
     /// <para type="description">Returns information about at most 1000 visible (subject to permission checks) networks matching the FilterSpec.</para>
     /// </summary>
     [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterNetworkSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListNetwork", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListNetwork : BaseOpenApiVSphereInvokeCmdlet<VcenterNetworkApi>
     {
         [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]

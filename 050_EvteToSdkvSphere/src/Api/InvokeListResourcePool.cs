@@ -9,6 +9,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1;
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(typeof(List<VcenterResourcePoolSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListResourcePool", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListResourcePool : BaseOpenApiVSphereInvokeCmdlet<VcenterResourcePoolApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -54,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterResourcePoolApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterResourcePoolApi(client, client, configuration);
+            return new VcenterResourcePoolApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -1,22 +1,20 @@
 using System.Collections.Generic;
 
-using EvteTo.Sdk.Vsphere.Commands;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
     using System.Management.Automation;
-    using EvteTo.Sdk.OpenApi.Api.Core.Cmdlets;
     using EvteTo.Binding.OpenApi.Client;
 
-    using System = global::System;
     using EvteTo.Bindings.vSphere.Api;
 
     /// <remarks>
     /// PowerCLI cmdlet implementation for operation List on path /vcenter/vm-template/library-items/{template_library_item}/versions. 
     /// </remarks>
     [OutputType(typeof(List<Bindings.vSphere.Model.VcenterVmTemplateLibraryItemsVersionsSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListTemplateLibraryItemVmTemplateVersions", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListTemplateLibraryItemVmTemplateVersions : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterVmTemplateLibraryItemsVersionsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -50,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override string DefaultConnectionsVarName { get; } = "global:DefaultVIServers";
 
         protected override VcenterVmTemplateLibraryItemsVersionsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration);
+            return new VcenterVmTemplateLibraryItemsVersionsApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterVmTemplateLibraryItemsVersionsApi api) {

@@ -4,18 +4,11 @@ using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Automation;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Cis;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Security;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Impl;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Cis.Core.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.CmdletSupport;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Interop.V1.Cmdlets;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Cmdlets;
 using EvteTo.Sdk.vSphere;
 using EvteTo.Binding.OpenApi.Client;
 
@@ -26,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     ///  node is specified, the replication status of all nodes is retrieved.
     /// </summary>
     [OutputType(typeof(List<EvteTo.Bindings.vSphere.Model.VcenterTopologyReplicationStatusSummary>))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListTopologyReplicationStatus", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeListTopologyReplicationStatus : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterTopologyReplicationStatusApi> {
 
         /// <summary>

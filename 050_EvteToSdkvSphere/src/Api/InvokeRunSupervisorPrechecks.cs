@@ -10,14 +10,12 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Configuration;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Connection;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Logging;
 
     /// <summary>
     /// The `VcenterNamespaceManagementSoftwareSupervisorsPrechecks.run` runs a new software pre-check
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "RunSupervisorPrechecks", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeRunSupervisorPrechecks : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi>
     {
 
@@ -60,7 +58,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient) client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client, configuration, exception_factory: null);
+            return new EvteTo.Bindings.vSphere.Api.VcenterNamespaceManagementSoftwareSupervisorsPrechecksApi((EvteTo.Binding.OpenApi.Client.ISynchronousClient) client, (EvteTo.Binding.OpenApi.Client.IAsynchronousClient) client, configuration, exceptionFactory: null);
         }
 
         /// <summary>

@@ -10,6 +10,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.vSphere.Api {
     [OutputType(new Type [] {typeof(System.String)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateClusterServicesAppliedConfigAsync", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeUpdateClusterServicesAppliedConfigAsync  : BaseOpenApiVSphereInvokeCmdlet<VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi>{
          [ServerByNameTransformation(typeof(EvteTo.VimAutomation.ViCore.Types.V1.VIServer))]
          [Parameter]
@@ -28,7 +29,7 @@ namespace EvteTo.Sdk.vSphere.Api {
         protected override Boolean SuppressShouldProcess => "get".Equals("PATCH", StringComparison.OrdinalIgnoreCase);
 
         protected override VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) =>
-            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration);
+            new VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigApi(client, client, configuration, null);
 
         // Only Cluster is sent, and no update body is bound by this cmdlet. The call yields one
         // result.

@@ -4,9 +4,9 @@ namespace EvteTo.Sdk.vSphere.Api
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-    using EvteTo = EvteTo.Bindings.vSphere;
 
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterFoundationLoadBalancersResetPassword", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterFoundationLoadBalancersResetPassword : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi>
     { 
 
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi api)

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(VcenterLcmDeploymentMigrationUpgradeStatusInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDeploymentMigrationUpgradeStatusGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDeploymentMigrationUpgradeStatusGet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDeploymentMigrationUpgradeStatusApi>
     {
         /// <summary>
@@ -42,7 +43,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDeploymentMigrationUpgradeStatusApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance is passed for both client arguments of the constructor.
-            return new VcenterLcmDeploymentMigrationUpgradeStatusApi(client, client, configuration);
+            return new VcenterLcmDeploymentMigrationUpgradeStatusApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDeploymentRepositorySet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDeploymentRepositorySet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDeploymentRepositoryApi>
     {
         /// <summary>
@@ -46,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDeploymentRepositoryApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance serves as both client arguments.
-            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration);
+            return new VcenterLcmDeploymentRepositoryApi(client, client, configuration, null);
         }
 
         /// <summary>

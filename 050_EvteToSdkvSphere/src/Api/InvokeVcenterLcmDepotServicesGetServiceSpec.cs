@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(VcenterLcmDepotServicesService))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDepotServicesGetServiceSpec", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDepotServicesGetServiceSpec : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDepotServicesApi>
     {
         /// <summary>
@@ -44,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDepotServicesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The same client instance fills both client arguments.
-            return new VcenterLcmDepotServicesApi(client, client, configuration);
+            return new VcenterLcmDepotServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

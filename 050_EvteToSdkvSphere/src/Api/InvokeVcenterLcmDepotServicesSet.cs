@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterLcmDepotServicesSet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterLcmDepotServicesSet : BaseOpenApiVSphereInvokeCmdlet<VcenterLcmDepotServicesApi>
     {
         /// <summary>
@@ -46,7 +47,7 @@ namespace EvteTo.Sdk.vSphere.Api
         protected override VcenterLcmDepotServicesApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // One client instance is supplied for both client arguments.
-            return new VcenterLcmDepotServicesApi(client, client, configuration);
+            return new VcenterLcmDepotServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

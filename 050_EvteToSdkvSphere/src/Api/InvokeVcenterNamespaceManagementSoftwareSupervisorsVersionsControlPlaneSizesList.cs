@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
      /// <para type="output">EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesListResult</para>
      /// </summary>
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesListResult) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi>
     {
          /// <summary>
@@ -56,7 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // objects and supplies them per connection.
         protected override VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesApi(client, client, configuration, null);
         }
 
          // Emits a single result object per invocation. Version is mandatory and pipeline-bound,

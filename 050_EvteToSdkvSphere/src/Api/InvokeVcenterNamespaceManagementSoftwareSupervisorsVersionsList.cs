@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.vSphere.Api
      /// <para type="output">EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult</para>
      /// </summary>
     [OutputType(new Type[] { typeof(EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSoftwareSupervisorsVersionsList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSoftwareSupervisorsVersionsList : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSoftwareSupervisorsVersionsApi>
     {
          /// <summary>
@@ -68,7 +69,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // object is passed twice because it fills both of the first two constructor parameters.
         protected override VcenterNamespaceManagementSoftwareSupervisorsVersionsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsApi(client, client, configuration);
+            return new VcenterNamespaceManagementSoftwareSupervisorsVersionsApi(client, client, configuration, null);
         }
 
          // Yields exactly one item per call: the whole list result object, not its individual

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// </summary>
     ///
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsControlPlanePasswordsReset", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsControlPlanePasswordsReset : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi>
     {
 
@@ -54,7 +55,7 @@ namespace EvteTo.Sdk.vSphere.Api
             // Both interface casts use "as", so a client that implements only one of
             // ISynchronousClient or IAsynchronousClient passes null for the other. The proxy is
             // rebuilt on each call from the client and configuration the base class supplies.
-            return new VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration);
+            return new VcenterNamespaceManagementSupervisorsControlPlanePasswordsApi(client as EvteTo.Binding.OpenApi.Client.ISynchronousClient, client as EvteTo.Binding.OpenApi.Client.IAsynchronousClient, configuration, null);
 
         }
 

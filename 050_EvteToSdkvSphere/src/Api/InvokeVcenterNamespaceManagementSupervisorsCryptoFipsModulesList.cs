@@ -8,11 +8,13 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
+using HttpMethod = System.Net.Http.HttpMethod;
 
 namespace EvteTo.Sdk.vSphere.Api
 {
     [OutputType(
         typeof(VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsCryptoFipsModulesList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsCryptoFipsModulesList
         : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsCryptoFipsModulesApi> {
         /// <summary>

@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using Newtonsoft.Json;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Binding.OpenApi.Protocol.Http.Authentication;
     using EvteTo.Binding.OpenApi.Client;
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Bindings.vSphere.Model;
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// result per call.
     /// </summary>
     [OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreate  : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksApi>
     {
 

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
     using System;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -9,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Util10;
     using Automation = System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Client.Exception;
     using EvteTo.Binding.OpenApi.Client;
 
     using EvteTo.Bindings.vSphere.Api;
@@ -19,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet to invoke VcenterNamespaceManagementSupervisorsSupervisorServicesDelete
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsSupervisorServicesDelete", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsSupervisorServicesDelete : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServicesApi>
     {        
         /// <summary>
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // The same client is passed as both the synchronous and asynchronous client, so one
             // connection, its session and its configuration serve every call this proxy makes.
-            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

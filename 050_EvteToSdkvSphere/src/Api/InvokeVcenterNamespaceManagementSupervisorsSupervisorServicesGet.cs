@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.vSphere.Api
 {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformation;
     using System;
 
     using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -9,7 +8,6 @@ namespace EvteTo.Sdk.vSphere.Api
     using EvteTo.VimAutomation.ViCore.Util10;
     using Automation = System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Client.Exception;
     using EvteTo.Binding.OpenApi.Client;
 
     using EvteTo.Bindings.vSphere.Api;
@@ -19,6 +17,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Cmdlet to invoke VcenterNamespaceManagementSupervisorsSupervisorServicesGet
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(VcenterNamespaceManagementSupervisorsSupervisorServicesInfo))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsSupervisorServicesGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsSupervisorServicesGet : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsSupervisorServicesApi>
     {        
         /// <summary>
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.vSphere.Api
         {
             // Both client slots receive the same ApiClient, so any session or authentication state
             // tied to the chosen server applies to this request as well.
-            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsSupervisorServicesApi(client, client, configuration, null);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.vSphere.Api
 
     using EvteTo.Bindings.vSphere.Api;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Bindings.vSphere.Fault;
     using EvteTo.Bindings.vSphere.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterNamespaceManagementSupervisorsZonesBindingsDelete", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterNamespaceManagementSupervisorsZonesBindingsDelete : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementSupervisorsZonesBindingsApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterNamespaceManagementSupervisorsZonesBindingsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new VcenterNamespaceManagementSupervisorsZonesBindingsApi(client, client, configuration);
+            return new VcenterNamespaceManagementSupervisorsZonesBindingsApi(client, client, configuration, null);
         }
 
         /// <summary>

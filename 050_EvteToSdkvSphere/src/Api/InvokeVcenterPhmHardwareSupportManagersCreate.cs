@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -19,6 +18,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// Registers a hardware support package for a third party host plugin and returns its identifier.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterPhmHardwareSupportManagersCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterPhmHardwareSupportManagersCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterPhmHardwareSupportManagersApi>
     {
         /// <summary>
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // One ApiClient is used for both of the first two constructor arguments. Create, Get and
         // Delete share this proxy type and construct it identically.
         protected override VcenterPhmHardwareSupportManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration);
+            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation through the API proxy; the operation produces no output.

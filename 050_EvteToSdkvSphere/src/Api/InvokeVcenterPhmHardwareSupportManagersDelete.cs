@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.ViCore.Util10.VersionedObjects;
 using EvteTo.Bindings.vSphere.Api;
 using EvteTo.Bindings.vSphere.Model;
 using EvteTo.Binding.OpenApi.Client;
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// creator can unregister a hardware support package.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterPhmHardwareSupportManagersDelete", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterPhmHardwareSupportManagersDelete : BaseOpenApiVSphereInvokeCmdlet<VcenterPhmHardwareSupportManagersApi>
     {
         /// <summary>
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.vSphere.Api
         // The shared client is passed twice. This is the same proxy construction used by the
         // Create and Get cmdlets.
         protected override VcenterPhmHardwareSupportManagersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
-            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration);
+            => new VcenterPhmHardwareSupportManagersApi(client, client, configuration, null);
 
         /// <summary>
         /// Invokes the operation through the API proxy; the operation produces no output.

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api
     /// pipeline gets no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterRegisteredTokensCreate", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterRegisteredTokensCreate : BaseOpenApiVSphereInvokeCmdlet<VcenterRegisteredTokensApi>
     {
         [ServerByNameTransformation(typeof(VIServer))]
@@ -34,7 +35,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
         protected override VcenterRegisteredTokensApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new VcenterRegisteredTokensApi(client, client, configuration);
+            return new VcenterRegisteredTokensApi(client, client, configuration, null);
         }
 
         protected override System.Collections.IEnumerable CallApiProxy(VcenterRegisteredTokensApi api)

@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// triggers its own request.
         /// </summary>
         [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDatacenterInfo))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDatacenter", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDatacenter : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi>
         {
             /// <summary>
@@ -66,7 +67,7 @@ namespace EvteTo.Sdk.vSphere.Api
                     IReadableConfiguration configuration) {
                 // The same ApiClient is passed twice, once as the synchronous and once as the
                 // asynchronous client, so both paths share one connection and configuration.
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -89,6 +90,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// as given to the service, and leaving one null or empty ignores that property.
         /// </summary>
         [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterDatacenterSummary>))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListDatacenter", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeListDatacenter : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -136,7 +138,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatacenterApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatacenterApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -160,6 +162,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// Gets one datastore by its identifier; each piped identifier triggers its own request.
         /// </summary>
         [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDatastoreInfo))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDatastore", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDatastore : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -192,7 +195,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatastoreApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -212,6 +215,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// filter left null or empty is ignored.
         /// </summary>
         [OutputType(typeof(System.Collections.Generic.List<EvteTo.Bindings.vSphere.Model.VcenterDatastoreSummary>))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListDatastore", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeListDatastore : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -270,7 +274,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatastoreApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -295,6 +299,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// Returns the identifier of the default storage policy of one datastore as a plain string.
         /// </summary>
         [OutputType(typeof(string))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDatastoreDefaultPolicy", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDatastoreDefaultPolicy : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDatastoreDefaultPolicyApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -327,7 +332,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDatastoreDefaultPolicyApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreDefaultPolicyApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDatastoreDefaultPolicyApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters
@@ -347,6 +352,7 @@ namespace EvteTo.Sdk.vSphere.Api
         /// the connection selects what is read.
         /// </summary>
         [OutputType(typeof(EvteTo.Bindings.vSphere.Model.VcenterDeploymentInfo))]
+        [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GetDeployment", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
         public class InvokeGetDeployment : BaseOpenApiVSphereInvokeCmdlet <EvteTo.Bindings.vSphere.Api.VcenterDeploymentApi>
         {
             [ServerByNameTransformationAttribute(typeof(VIServer))]
@@ -373,7 +379,7 @@ namespace EvteTo.Sdk.vSphere.Api
             protected override VcenterDeploymentApi CreateApiProxy(
                     ApiClient client, 
                     IReadableConfiguration configuration) {
-                return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentApi(client, client, configuration);
+                return new EvteTo.Bindings.vSphere.Api.VcenterDeploymentApi(client, client, configuration, null);
             }
             /// <summary>
             /// Invokes the api proxy with the specific OpenAPI operation and parameters

@@ -3,9 +3,7 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using System.Collections;
 
-using VimUtil = EvteTo.VimAutomation.ViCore.Util.VimUtil;
 using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Types.V1;
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// Cmdlet that fetches the info of one load balancer by its identifier.
     /// </summary>
     [OutputType(new System.Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersInfo)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterFoundationLoadBalancersGet", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterFoundationLoadBalancersGet : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi>
     {
 
@@ -38,7 +37,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi api)
@@ -58,6 +57,7 @@ namespace EvteTo.Sdk.vSphere.Api {
     /// element.
     /// </summary>
     [OutputType(new System.Type[]{typeof(EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersListResult)})]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcenterFoundationLoadBalancersList", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
     public class InvokeVcenterFoundationLoadBalancersList : BaseOpenApiVSphereInvokeCmdlet<EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi>
     {
 
@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.vSphere.Api {
 
         protected override EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration)
         {
-            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration);
+            return new EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(EvteTo.Bindings.vSphere.Api.VcenterFoundationLoadBalancersApi api)

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// </summary>
 	[OutputType(typeof(void))]
 
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "SetClusterIdNamespaceManagementLoadBalancers", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeSetClusterIdNamespaceManagementLoadBalancers : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementLoadBalancersApi>
 	{
 		/// <summary>
@@ -64,7 +65,7 @@ namespace EvteTo.Sdk.vSphere.Api
 		/// </summary>
 		protected override VcenterNamespaceManagementLoadBalancersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration);
+			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration, null);
 		}
 
 		/// <summary>
@@ -94,6 +95,7 @@ namespace EvteTo.Sdk.vSphere.Api
 	/// </summary>
 	[OutputType(typeof(void))]
 
+	[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateClusterIdNamespaceManagementLoadBalancers", SupportsShouldProcess = true, ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 	public class InvokeUpdateClusterIdNamespaceManagementLoadBalancers : BaseOpenApiVSphereInvokeCmdlet<VcenterNamespaceManagementLoadBalancersApi>
 	{
 		/// <summary>
@@ -137,7 +139,7 @@ namespace EvteTo.Sdk.vSphere.Api
 
 		protected override VcenterNamespaceManagementLoadBalancersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
 		{
-			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration);
+			return new VcenterNamespaceManagementLoadBalancersApi(client, client, configuration, null);
 		}
 
 		/// <summary>
