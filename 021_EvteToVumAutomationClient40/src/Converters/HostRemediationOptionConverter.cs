@@ -1,6 +1,4 @@
-using EvteTo.VumAutomation.Client40.ServiceInterfaces;
 using EvteTo.VumAutomation.Client40.Extensions;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 using Types = EvteTo.VumAutomation.Types;
 using TypesInterfaces  = EvteTo.VumAutomation.Types.ServiceInterfaces;
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VumAutomation.Client40.API;
 using Types = EvteTo.VumAutomation.Types;
 using EvteTo.VumAutomation.Client40.Extensions;
 using TypesInterfaces = EvteTo.VumAutomation.Types.ServiceInterfaces;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 
 namespace EvteTo.VumAutomation.Client40.Converters
 {

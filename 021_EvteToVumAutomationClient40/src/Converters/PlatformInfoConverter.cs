@@ -1,6 +1,5 @@
 using System;
 using Types = EvteTo.VumAutomation.Types;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 
 
 namespace EvteTo.VumAutomation.Client40.Converters

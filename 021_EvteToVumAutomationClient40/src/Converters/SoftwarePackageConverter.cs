@@ -1,7 +1,6 @@
 using EvteTo.VumAutomation.Client40.Extensions;
 using Types = EvteTo.VumAutomation.Types;
 using TypesInterfaces = EvteTo.VumAutomation.Types.ServiceInterfaces;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 
 namespace EvteTo.VumAutomation.Client40.Converters
 {

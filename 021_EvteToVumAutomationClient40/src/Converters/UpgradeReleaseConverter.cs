@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.VumAutomation.Client40.Extensions;
-using EvteTo.VumAutomation.Client40.API;
-using EvteTo.VumAutomation.Client40.ServiceInterfaces;
 using Types = EvteTo.VumAutomation.Types;
 using TypesInterfaces = EvteTo.VumAutomation.Types.ServiceInterfaces;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 
 namespace EvteTo.VumAutomation.Client40.Converters
 {

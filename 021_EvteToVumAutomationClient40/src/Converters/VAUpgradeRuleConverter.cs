@@ -2,7 +2,6 @@ using System;
 using EvteTo.VumAutomation.Client40.Extensions;
 using Types = EvteTo.VumAutomation.Types;
 using TypesInterfaces = EvteTo.VumAutomation.Types.ServiceInterfaces;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 
 
 namespace EvteTo.VumAutomation.Client40.Converters

@@ -1,6 +1,5 @@
 using System.Text.RegularExpressions;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 
 
 namespace EvteTo.VumAutomation.Client40.Converters

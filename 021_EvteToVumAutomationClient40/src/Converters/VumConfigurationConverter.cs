@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using TypesInterfaces = EvteTo.VumAutomation.Types.ServiceInterfaces;
 using Types = EvteTo.VumAutomation.Types;
 using Client40Extensions = EvteTo.VumAutomation.Client40.Extensions;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 
 namespace EvteTo.VumAutomation.Client40.Converters
 {

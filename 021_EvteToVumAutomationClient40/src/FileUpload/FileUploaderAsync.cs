@@ -1,6 +1,5 @@
 using EvteTo.VumAutomation.Types;
 using EvteTo.VumAutomation.Client40.Converters;
-using IntegrityApi = EvteTo.VumAutomation.Client40.API.IntegrityApi;
 using TypesCommon = EvteTo.VumAutomation.Types.ServiceInterfaces;
 
 namespace EvteTo.VumAutomation.Client40.FileUpload
