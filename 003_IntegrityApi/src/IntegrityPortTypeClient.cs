@@ -8,6 +8,18 @@ namespace IntegrityApi {
         public IntegrityPortTypeClient() {
         }
         
+        public IntegrityPortTypeClient(string endpointConfigurationName) : 
+                this(endpointConfigurationName, (System.ServiceModel.EndpointAddress)null) {
+        }
+        
+        public IntegrityPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress)) {
+        }
+        
+        public IntegrityPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(new System.ServiceModel.BasicHttpBinding { Name = endpointConfigurationName }, remoteAddress) {
+        }
+        
         public IntegrityPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
