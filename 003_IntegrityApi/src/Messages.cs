@@ -1307,7 +1307,7 @@ namespace IntegrityApi {
     [XmlType(AnonymousType=true, Namespace="urn:integrity")]
     public partial class TestUpdateDepotURLResponse {
         [XmlElement(Order=0)]
-        public bool returnval;
+        public SoftwareUpdateURLTestResult returnval;
     }
 
     [MessageContract(IsWrapped=false)]

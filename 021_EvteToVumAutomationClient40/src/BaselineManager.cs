@@ -229,7 +229,7 @@ using VimAutomation.ViCore.Interop.V1;
 					}
 				}
 				IEnumerable<VIObjectInterop> entities =
-					_vumClient.InventoryService.GetInventory<VIObjectInterop>(entityIds.ToArray());
+					_vumClient.InventoryService.GetInventory<VIObjectInterop>(entityIds.ToArray(), null, null, false);
 				//convert the IEnumerable from interop to types
 					List<InventoryItem> convertedEntities = new List<InventoryItem>();
 					foreach (VIObjectInterop entity in entities)
@@ -253,7 +253,7 @@ using VimAutomation.ViCore.Interop.V1;
 			// Deletes are sent one call per Id; if one fails, the ones before it stay deleted.
 			foreach (int id in baselineIds)
 			{
-				IntegrityApi.DeleteBaselineResponse response = WebService.DeleteBaseline(
+				IntegrityApi.DeleteBaselineResponse1 response = WebService.DeleteBaseline(
 					new IntegrityApi.DeleteBaselineRequest
 					{
 						DeleteBaseline = new IntegrityApi.DeleteBaselineRequestType()
@@ -520,7 +520,7 @@ using VimAutomation.ViCore.Interop.V1;
 			// Anything other than exactly one returned info is treated as a missing baseline.
 			if (baselineInfos == null || baselineInfos.Length != 1)
 			{
-				throw new VimException("VumService_UpdateBaseline_BaselineByIdNotFound", ErrorCategory.Argument,
+				throw new VimException("VumService_UpdateBaseline_BaselineByIdNotFound", ErrorCategory.InvalidArgument,
 					StringResources.VumService_UpdateBaseline_BaselineByIdNotFound, VimExceptionSeverity.Error);
 			}
 
@@ -1020,7 +1020,7 @@ using VimAutomation.ViCore.Interop.V1;
 				}).GetBaselineInfoResponse1;
 			if (baselineInfos == null || baselineInfos.Length != 1)
 			{
-				throw new VimException("VumService_UpdateBaseline_BaselineByIdNotFound", ErrorCategory.Argument,
+				throw new VimException("VumService_UpdateBaseline_BaselineByIdNotFound", ErrorCategory.InvalidArgument,
 					StringResources.VumService_UpdateBaseline_BaselineByIdNotFound, VimExceptionSeverity.Error);
 			}
 
@@ -1105,7 +1105,7 @@ using VimAutomation.ViCore.Interop.V1;
 			if (!isValid)
 			{
 				throw new VimException("AllPatchesNotExtensions",
-						ErrorCategory.Argument,
+						ErrorCategory.InvalidArgument,
 					StringResources.Baseline_ExtensionBaseline_AllPatchesNotExtensions,
 					VimExceptionSeverity.Error, null, null, null, _vumClient.VimClient.ConnectionId);
 			}
@@ -1205,7 +1205,7 @@ using VimAutomation.ViCore.Interop.V1;
 		private PatchBaseline CreatePatchBaselineOnServer(IntegrityApi.BaselineSpec baselineSpec)
 		{
 			// Submit the new baseline
-			IntegrityApi.CreateBaselineResponse createResponse =
+			IntegrityApi.CreateBaselineResponse1 createResponse =
 				WebService.CreateBaseline(new IntegrityApi.CreateBaselineRequest
 				{
 					CreateBaseline = new IntegrityApi.CreateBaselineRequestType()
@@ -1223,7 +1223,7 @@ using VimAutomation.ViCore.Interop.V1;
 			if (createdBaselines.Count != 1)
 			{
 				throw new VimException("CannotRetrieveCreatedBaseline",
-					ErrorCategory.Io,
+					ErrorCategory.ReadError,
 					StringResources.CannotRetrieve_CreatedBaseline_Error,
 					VimExceptionSeverity.Error, null, null, null);
 			}

@@ -447,7 +447,7 @@ namespace EvteTo.VumAutomation.Client40
             string error = string.Format(StringResources.CannotRetrieve_CreatedPatchDownloadSource_Error, url);
             throw new VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException(
                "CannotRetrieveCreatedPatchDownloadSource",
-               VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotFound, 
+               VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound, 
                error, 
                VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error);
          }

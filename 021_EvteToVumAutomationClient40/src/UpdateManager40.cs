@@ -57,7 +57,7 @@ namespace EvteTo.VumAutomation.Client40
 
          var resultComplianceStatus = new List<BaselineCompliance>();
          // Get compliance status for the given entity
-         ManagedObjectReference target = entity.ToMoRef();
+         ManagedObjectReference target = VIObjectConverter.ToMoRef(entity);
          // The returned dictionary maps each baseline id to its status. It already has both
          // filters applied, so everything after this point works only with matching baselines.
          var valuesMatchingStatusAndBaselinesFilter = 
@@ -195,12 +195,12 @@ namespace EvteTo.VumAutomation.Client40
          List<TaskInterop> resultTasks = new List<TaskInterop>();
          if (this.IsVUMContainer(entity))
          {
-            // Clusters and cluster folders are sent as one host-targeted task with all baselines.
-            // vApp folders are sent as one VM-targeted task. Any other container is split into a
+            // Clusters and host-and-cluster folders are sent as one host-targeted task with all baselines.
+            // VM folders are sent as one VM-targeted task. Any other container is split into a
             // host task and a VM/appliance task, and each task is created only when it has
             // baselines.
             if (entity is Cluster ||
-               entity is Folder && ((Folder)entity).Type == FolderType.Cluster)
+               entity is Folder && ((Folder)entity).Type == FolderType.HostAndCluster)
             {
                TaskInterop task =
                   this.RemediateEntity(entity, 
@@ -211,7 +211,7 @@ namespace EvteTo.VumAutomation.Client40
                                        false);
                resultTasks.Add(task);
             }
-            else if (entity is Folder && ((Folder)entity).Type == FolderType.vApp)
+            else if (entity is Folder && ((Folder)entity).Type == FolderType.VM)
             {
                TaskInterop task =
                   this.RemediateEntity(entity,
@@ -337,7 +337,7 @@ namespace EvteTo.VumAutomation.Client40
          List<ManagedObjectReference> entitiesMoRef = new List<ManagedObjectReference>();
          foreach (var entity in entities)
          {
-            ManagedObjectReference entityMoRef = entity.ToMoRef();
+            ManagedObjectReference entityMoRef = VIObjectConverter.ToMoRef(entity);
             entitiesMoRef.Add(entityMoRef);
          }
          
@@ -524,7 +524,7 @@ namespace EvteTo.VumAutomation.Client40
          List<BaselineCompliance> result = new List<BaselineCompliance>();
 
          // Construct the managed object reference of the target
-         ManagedObjectReference entityMoRef = entity.ToMoRef();
+         ManagedObjectReference entityMoRef = VIObjectConverter.ToMoRef(entity);
          
          foreach (UpgradeBaselineImpl upgradeBaseline in vmUpgradeBaselines)
          {
@@ -623,7 +623,7 @@ namespace EvteTo.VumAutomation.Client40
          List<BaselineComplianceImpl> result = new List<BaselineComplianceImpl>();
 
          // Construct the managed object reference of the target
-         ManagedObjectReference entityMoRef = entity.ToMoRef();
+         ManagedObjectReference entityMoRef = VIObjectConverter.ToMoRef(entity);
          
          // Add all the baselines to a dictionary for easier later retrival when we
          // have baseline ids from the scan results
@@ -698,7 +698,7 @@ namespace EvteTo.VumAutomation.Client40
          bool targetVm,
          ICollection<UpdateType> updateTypes)
       {
-         var entityMoRef = entity.ToMoRef();
+         var entityMoRef = VIObjectConverter.ToMoRef(entity);
          var option = new VcIntegrityScanOption
                    {
                       targetVm = targetVm,
@@ -759,7 +759,7 @@ namespace EvteTo.VumAutomation.Client40
          }
 
          // 3) VMTools Upgrade
-         if (updateTypes.Contains(UpdateType.VMTools))
+         if (updateTypes.Contains(UpdateType.VmTools))
          {
             result.Add(InitScanType(BaselineType.Upgrade, TargetComponent.VMTools));
          }
@@ -820,7 +820,7 @@ namespace EvteTo.VumAutomation.Client40
                                           HostRemediationOption hostRemediateOption,
                                           bool targetVm)
       {
-         var entityMoRef = entity.ToMoRef();
+         var entityMoRef = VIObjectConverter.ToMoRef(entity);
          var remediationOpt = new VcIntegrityRemediateOption();
          // Guest rollback options apply only to VM targets. The host scheduler and third-party
          // module options apply only to host targets, so only one group is ever set.

@@ -171,7 +171,7 @@ namespace EvteTo.VumAutomation.Client40
          get { return _vimAutomationClient.VirtualDeviceService; }
       }
 
-      public string ServerUri
+      public Uri ServerUri
       {
          get { return _vimAutomationClient.ServerUri; }
       }

@@ -212,7 +212,7 @@ namespace EvteTo.VumAutomation.Client40
       {
          // Task ids look like "type-value"; for example type Task and value task-12 give
          // "Task-task-12". Returns null when no task matches.
-         foreach (var task in _vumClient.TaskService.GetTask())
+         foreach (var task in _vumClient.TaskService.GetTask(null))
          {
             if ((task).Id == string.Format("{0}-{1}", moRefTask.type, moRefTask.Value))
             {

@@ -56,7 +56,7 @@ namespace EvteTo.VumAutomation.Client40.Converters
             {
                result.NotCompliantPatches = GetSoftwareUpdates(status.missingUpdate, allUpdates);
                result.CompliantPatches = GetSoftwareUpdates(status.installedUpdate, allUpdates);
-               result.UnknownPatches = GetSoftwareUpdates(status.UnknownUpdate, allUpdates);
+               result.UnknownPatches = GetSoftwareUpdates(status.unknownUpdate, allUpdates);
                result.NotApplicablePatches = GetSoftwareUpdates(status.notApplicableUpdate, allUpdates);
                result.ConflictPatches = GetSoftwareUpdates(status.conflict, allUpdates);
                result.IncompatibleHardwarePatches = GetSoftwareUpdates(status.incompatibleHardware, allUpdates);

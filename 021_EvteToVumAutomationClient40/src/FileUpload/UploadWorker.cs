@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using EvteTo.VumAutomation.Client40.Resources;
 using System.Threading;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using UserSession = EvteTo.Vim.UserSession;
 
 namespace EvteTo.VumAutomation.Client40.FileUpload
 {

@@ -10,6 +10,7 @@ using System.Net.Security;
 using IO = System.IO;
 using EvteTo.VumAutomation.Client40.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using UserSession = EvteTo.Vim.UserSession;
 
 namespace EvteTo.VumAutomation.Client40.FileUpload
 {
@@ -493,7 +494,7 @@ namespace EvteTo.VumAutomation.Client40.FileUpload
                if (importStatus.CodeType != StatusCodeType.SuccessJobAcceptedAndRunning)
                {
                   _status = importStatus.CodeType;
-                  _uploaderException = new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException("UnknownFailure", VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ApplicationManagement, "Unknown failure", VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical, null, null, string.Empty, null);
+                  _uploaderException = new EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException("UnknownFailure", VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotSpecified, "Unknown failure", VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Critical, null, null, string.Empty, null);
                   OnCheckStatusException(_uploaderException);
                }
             }

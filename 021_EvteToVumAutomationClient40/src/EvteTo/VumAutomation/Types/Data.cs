@@ -10,7 +10,7 @@ namespace EvteTo.VumAutomation.Types
       public bool? GuestCreateSnapshot { get; set; }
 
       /// <summary>Whether the snapshot is deleted afterwards.</summary>
-      public bool GuestDeleteSnapshot { get; set; }
+      public bool? GuestDeleteSnapshot { get; set; }
 
       /// <summary>Hours the snapshot is kept.</summary>
       public int? GuestKeepSnapshotHours { get; set; }

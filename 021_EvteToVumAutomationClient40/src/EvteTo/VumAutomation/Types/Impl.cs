@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 
 namespace EvteTo.VumAutomation.Types
@@ -328,6 +329,12 @@ namespace EvteTo.VumAutomation.Types
 
       /// <inheritdoc/>
       public PatchSourceStatus ConnectivityStatus { get; set; }
+
+      /// <inheritdoc/>
+      public IList<PatchSourceType> Type { get; set; }
+
+      /// <inheritdoc/>
+      public IList<PatchSourceComponent> Component { get; set; }
    }
 
    /// <summary>Implementation of <see cref="PatchDownloadSetting"/>.</summary>
@@ -338,6 +345,15 @@ namespace EvteTo.VumAutomation.Types
          : base(client.VimClient)
       {
       }
+
+      /// <inheritdoc/>
+      public bool UseSharedRepository { get; set; }
+
+      /// <inheritdoc/>
+      public string SharedRepositoryAddress { get; set; }
+
+      /// <inheritdoc/>
+      public bool DirectlyConnectToInternet { get; set; }
    }
 
    /// <summary>Implementation of <see cref="VumConfig"/>.</summary>
@@ -358,10 +374,61 @@ namespace EvteTo.VumAutomation.Types
       public int SoapPort { get; set; }
 
       /// <inheritdoc/>
+      public bool VAppSmartReboot { get; set; }
+
+      /// <summary>Options of virtual machine remediation.</summary>
       public GuestRemediationOption GuestRemediationOption { get; set; }
 
-      /// <inheritdoc/>
+      /// <summary>Options of host remediation.</summary>
       public HostRemediationOption HostRemediationOption { get; set; }
+
+      /// <inheritdoc/>
+      public HostRemediationFailureAction HostFailureAction
+      {
+         get { return HostRemediationOption.HostFailureAction.GetValueOrDefault(); }
+      }
+
+      /// <inheritdoc/>
+      public HostPreRemediationPowerAction HostPreRemediationPowerAction
+      {
+         get { return HostRemediationOption.HostPreRemediationPowerAction.GetValueOrDefault(); }
+      }
+
+      /// <inheritdoc/>
+      public int? HostRetryDelaySeconds
+      {
+         get { return HostRemediationOption.HostRetryDelaySeconds; }
+      }
+
+      /// <inheritdoc/>
+      public int HostNumberOfRetries
+      {
+         get { return HostRemediationOption.HostNumberOfRetries.GetValueOrDefault(); }
+      }
+
+      /// <inheritdoc/>
+      public bool HostDisableMediaDevices
+      {
+         get { return HostRemediationOption.HostDisableMediaDevices.GetValueOrDefault(); }
+      }
+
+      /// <inheritdoc/>
+      public bool ClusterDisableDPM
+      {
+         get { return HostRemediationOption.ClusterDisableDPM.GetValueOrDefault(); }
+      }
+
+      /// <inheritdoc/>
+      public bool ClusterDisableHAC
+      {
+         get { return HostRemediationOption.ClusterDisableHAC.GetValueOrDefault(); }
+      }
+
+      /// <inheritdoc/>
+      public bool ClusterDisableFT
+      {
+         get { return HostRemediationOption.ClusterDisableFT.GetValueOrDefault(); }
+      }
    }
 
    /// <summary>Implementation of <see cref="BaselineCompliance"/>.</summary>

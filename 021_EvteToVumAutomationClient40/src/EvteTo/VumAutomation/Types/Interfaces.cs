@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace EvteTo.VumAutomation.Types
 {
@@ -253,11 +254,25 @@ namespace EvteTo.VumAutomation.Types
 
       /// <summary>Connectivity of the source.</summary>
       PatchSourceStatus ConnectivityStatus { get; }
+
+      /// <summary>Kinds of the source.</summary>
+      IList<PatchSourceType> Type { get; }
+
+      /// <summary>Components the source provides patches for.</summary>
+      IList<PatchSourceComponent> Component { get; }
    }
 
    /// <summary>Download settings of the update manager.</summary>
    public interface PatchDownloadSetting : VumObjectCore
    {
+      /// <summary>Whether patches come from a shared repository.</summary>
+      bool UseSharedRepository { get; }
+
+      /// <summary>Address of the shared repository.</summary>
+      string SharedRepositoryAddress { get; }
+
+      /// <summary>Whether patches come straight from the internet.</summary>
+      bool DirectlyConnectToInternet { get; }
    }
 
    /// <summary>Configuration of the update manager.</summary>
@@ -268,6 +283,33 @@ namespace EvteTo.VumAutomation.Types
 
       /// <summary>SOAP port of the server.</summary>
       int SoapPort { get; }
+
+      /// <summary>Whether virtual appliances are rebooted smartly after remediation.</summary>
+      bool VAppSmartReboot { get; }
+
+      /// <summary>What host remediation does when a host cannot enter maintenance mode.</summary>
+      HostRemediationFailureAction HostFailureAction { get; }
+
+      /// <summary>Power action on the virtual machines of a host before remediation.</summary>
+      HostPreRemediationPowerAction HostPreRemediationPowerAction { get; }
+
+      /// <summary>Seconds between retries of host remediation.</summary>
+      int? HostRetryDelaySeconds { get; }
+
+      /// <summary>Number of retries of host remediation.</summary>
+      int HostNumberOfRetries { get; }
+
+      /// <summary>Whether removable media of hosts are disconnected.</summary>
+      bool HostDisableMediaDevices { get; }
+
+      /// <summary>Whether power management of clusters is turned off.</summary>
+      bool ClusterDisableDPM { get; }
+
+      /// <summary>Whether admission control of clusters is turned off.</summary>
+      bool ClusterDisableHAC { get; }
+
+      /// <summary>Whether fault tolerance of clusters is turned off.</summary>
+      bool ClusterDisableFT { get; }
    }
 
    /// <summary>Compliance of an inventory object with a baseline.</summary>

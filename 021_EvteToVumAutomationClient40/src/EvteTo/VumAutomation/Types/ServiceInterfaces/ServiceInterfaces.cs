@@ -100,8 +100,6 @@ namespace EvteTo.VumAutomation.Types.ServiceInterfaces
       void AssignBaselineToEntity(InventoryItem entity, ICollection<int> baselineIds);
 
       IDictionary<string, UpgradeRelease> GetAllUpgradeReleases();
-
-      TaskInterop NewHostUpgrade(ICollection<string> upgradePaths);
    }
 
    /// <summary>Patches of the update manager.</summary>
