@@ -9,7 +9,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.Task;
 using EvteTo.VumAutomation.Resources;
 using EvteTo.VumAutomation.Types;
 using EvteTo.VumAutomation.Types.ServiceInterfaces;

@@ -4,7 +4,6 @@ using EvteTo.VimAutomation.ViCore.Util10Ps;
 using EvteTo.VumAutomation.Types;
 using EvteTo.VumAutomation.Types.ServiceInterfaces;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VCenter;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using System.Collections.Generic;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
@@ -15,7 +14,6 @@ using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Trace;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VumAutomation.Impl.Cmdlets.BaselineEditing;
 using EvteTo.VumAutomation.Types;
 using EvteTo.VumAutomation.Types.ServiceInterfaces;
 using EvteTo.VumAutomation.Resources;
