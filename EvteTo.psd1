@@ -13,7 +13,9 @@
         'EvteTo.ImageBuilder.dll',
         'EvteTo.VimAutomation.ViCore.Types.V1.dll',
         'EvteTo.VimAutomation.ViCore.Interop.dll',
-        'EvteTo.VimAutomation.License.Interop.dll'
+        'EvteTo.VimAutomation.License.Interop.dll',
+        'EvteTo.Sdk.Vcf.SddcManager.dll',
+        'EvteTo.Vcf.SddcManager.Commands.dll'
     )
     CmdletsToExport   = '*'
     FunctionsToExport = @()

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Documentation;
 
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
@@ -46,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
             get { return "get".Equals("POST", StringComparison.OrdinalIgnoreCase) || true; }
         }
         protected override VasaProvidersApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new VasaProvidersApi(client, client, configuration);
+            return new VasaProvidersApi(client, client, configuration, null);
         }
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// This cmdlet invokes API DeleteDepotSettings in the corresponding API class.
     /// It has one cmdlet of the same name for each operation defined by the API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfDeleteDepotSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteDepotSettings", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(void)})]
     public class InvokeVcfDeleteDepotSettings : OpenApiInvokeCmdlet2<DepotSettingsApi>
     {
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override DepotSettingsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // The same ApiClient fills both the synchronous and the asynchronous client roles.
-            return new DepotSettingsApi(client, client, configuration); 
+            return new DepotSettingsApi(client, client, configuration, null); 
         }
 
         /// <summary>

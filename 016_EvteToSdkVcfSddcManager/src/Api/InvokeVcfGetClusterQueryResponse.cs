@@ -10,13 +10,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     using EvteTo.Bindings.Vcf.SddcManager.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.Vcf.SddcManager.Cmdlets;
     using EvteTo.Sdk.Vcf.SddcManager.Types;
 
     /// <summary>
     /// Retrieve detailed information about a query report.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetClusterQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClusterQueryResponse", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ClusterQueryResponse))]
     public class InvokeVcfGetClusterQueryResponse : OpenApiInvokeCmdlet2<DomainsApi>
     {
@@ -57,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         protected override DomainsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
             // The client is passed twice, filling both of the first two constructor parameters.
-            return new DomainsApi(client, client, configuration);
+            return new DomainsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(DomainsApi api)

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// 
     ///  <para> Returns the compatibility matrix details for the specified source.</para> 
     /// </summary> 
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetCompatibilityMatrix", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCompatibilityMatrix", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(CompatibilityMatrix))]
     public class InvokeVcfGetCompatibilityMatrix : OpenApiInvokeCmdlet2<CompatibilityMatrixApi>
     {
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// <summary>
         /// The client serves as both of the first two constructor arguments.
         /// </summary>
-        protected override CompatibilityMatrixApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CompatibilityMatrixApi(client, client, configuration);
+        protected override CompatibilityMatrixApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) => new CompatibilityMatrixApi(client, client, configuration, null);
 
         protected override IEnumerable CallApiProxy(CompatibilityMatrixApi api)
         {

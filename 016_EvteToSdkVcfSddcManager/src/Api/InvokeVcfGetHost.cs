@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// Cmdlet parameter "Id". id
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         // The base class receives this operation name; renaming it must keep it in step with the
         // binding's operation identifier.
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         {
             // One client instance is passed for two constructor arguments, so the same ApiClient
             // fills both of those roles.
-            return new HostsApi(client, client, configuration);
+            return new HostsApi(client, client, configuration, null);
         }
 
         protected override IEnumerable CallApiProxy(HostsApi api)

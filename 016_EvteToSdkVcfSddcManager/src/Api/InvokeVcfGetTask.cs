@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
     /// <summary>
     /// This API is used to query task by task id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, @"VcfGetTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetTask", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfGetTask : OpenApiInvokeCmdlet2<TasksApi>  {
         /// <summary>
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// One ApiClient fills both client roles of TasksApi.
         /// </summary>
         protected override TasksApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
-            return new TasksApi(client, client, configuration);
+            return new TasksApi(client, client, configuration, null);
         }        
 
         /// <summary>

@@ -64,14 +64,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api {
         /// The same client object is passed for both of the first two constructor arguments.
         /// </summary>
         protected override LicenseKeysApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration) {
-            return new LicenseKeysApi(client, client, configuration);
+            return new LicenseKeysApi(client, client, configuration, null);
         }
     #pragma warning disable CS1998
         /// <summary>
         /// Iterator method, so the delete runs only when the base class enumerates the result, once
         /// per enumeration.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(LicenseKeysApi api) {
     #pragma warning restore CS1998
             api.RemoveLicenseKey(Key);
             // The delete returns nothing to emit, so the sequence ends empty and the cmdlet writes

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// This cmdlet invokes API UpdateOrRotatePasswords in the corresponding API class.
     /// It has one cmdlet of the same name for each operation defined by the API.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "VcfUpdateOrRotatePasswords", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateOrRotatePasswords", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Vcf.SddcManager.Model.Task)})]
     public class InvokeVcfUpdateOrRotatePasswords : OpenApiInvokeCmdlet2<CredentialsApi>
     {
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override CredentialsApi CreateApiProxy(EvteTo.Binding.OpenApi.Client.ApiClient client, EvteTo.Binding.OpenApi.Client.IReadableConfiguration configuration) {
             // One ApiClient is passed for both client roles of the proxy.
-            return new CredentialsApi(client, client, configuration); 
+            return new CredentialsApi(client, client, configuration, null); 
         }
 
         /// <summary>

@@ -6,13 +6,10 @@ using EvteTo.Binding.OpenApi.Client;
 
 using EvteTo.Bindings.Vcf.SddcManager.Api;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
-using NotificationSeverity = EvteTo.Bindings.Vcf.SddcManager.Model.NotificationSeverity;
-using ManagedSolutionSpecKubernetesRelease = EvteTo.Bindings.Vcf.SddcManager.Model.ManagedSolutionSpecKubernetesRelease;
 using System.Collections.Generic;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Types;
 using EvteTo.Sdk.Vcf.SddcManager.Types;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api
@@ -20,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateIpPoolToNetworkOfNetworkPool
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateIpPoolToNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateIpPoolToNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(Network))]
     public class InvokeVcfUpdateIpPoolToNetworkOfNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {
@@ -70,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         /// </summary>
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Yields exactly one object, the updated network, just as the server returned it. A null
@@ -96,7 +93,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateIpsFromNetwork
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateIpsFromNetwork", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateIpsFromNetwork", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(List<string>))]
     public class InvokeVcfUpdateIpsFromNetwork : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {
@@ -137,7 +134,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         /// <summary>
         /// Streams the returned IP addresses one by one. Zero addresses give empty output.
@@ -166,7 +163,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateNetworkOfNetworkPool
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateNetworkOfNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(Network))]
     public class InvokeVcfUpdateNetworkOfNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {
@@ -209,7 +206,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         /// <summary>
         /// One result object per invocation. Because NetworkPoolId accepts pipeline input, each
@@ -228,7 +225,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
     /// <summary>
     /// Invoke-VcfUpdateNetworkPool
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "VcfUpdateNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateNetworkPool", ConfirmImpact = ConfirmImpact.High, SupportsShouldProcess = true)]
     [OutputType(typeof(NetworkPool))]
     public class InvokeVcfUpdateNetworkPool : OpenApiInvokeCmdlet2<NetworkPoolsApi>
     {
@@ -264,7 +261,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api
         
         protected override NetworkPoolsApi CreateApiProxy(ApiClient client, IReadableConfiguration configuration)
         {
-            return new NetworkPoolsApi(client, client, configuration);
+            return new NetworkPoolsApi(client, client, configuration, null);
         }
         protected override System.Collections.IEnumerable CallApiProxy(NetworkPoolsApi api)
         {

@@ -12,13 +12,9 @@ using EvteTo.Bindings.Vcf.SddcManager;
 
 using EvteTo.Bindings.Vcf.SddcManager.Model;
 
-using EvteTo.Log.Framework;
 
-using EvteTo.VimAutomation.Sdk.Runtime.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
-using EvteTo.VimAutomation.Sdk.Reflection.Adapters;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -26,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AssociatedTask; TaskId is mandatory, while SubTaskId is optional and stays unset
     /// unless given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAssociatedTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAssociatedTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AssociatedTask))]
     public class InitializeVcfAssociatedTask : PSCmdlet
     {

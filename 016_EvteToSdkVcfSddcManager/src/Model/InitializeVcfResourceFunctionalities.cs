@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Vcf.SddcManager.Model;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <para type="description">The CmdLet Initialize-VcfResourceFunctionalities creates an in-memory object which is of
     /// type com.evteto.vcf.sddc.v1.model.resourceFunctionalities.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceFunctionalities", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceFunctionalities", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceFunctionalities))]
     public class InitializeVcfResourceFunctionalities : PSCmdlet
     {

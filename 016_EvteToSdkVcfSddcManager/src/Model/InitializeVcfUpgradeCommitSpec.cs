@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Helper cmdlet to initialize UpgradeCommitSpec object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUpgradeCommitSpec", ConfirmImpact = ConfirmImpact.None)]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
+    [Cmdlet(VerbsData.Initialize, "VcfUpgradeCommitSpec", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
     [OutputType(typeof(UpgradeCommitSpec))]
     public class InitializeVcfUpgradeCommitSpec : PSCmdlet
     {
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private bool _MarkForCancellation;
         private bool _MarkForCancellationSpecified;
 
-        private System.Collections.Generic.List<VcenterUpgradePatchSpec> _VcenterUpgradePatchSpecs;
+        private global::System.Collections.Generic.List<VcenterUpgradePatchSpec> _VcenterUpgradePatchSpecs;
         private bool _VcenterUpgradePatchSpecsSpecified;
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidUninvokedVariable", "", Justification = "Doesn't detect it's used in ProcessRecord method.")]
-        public System.Collections.Generic.List<VcenterUpgradePatchSpec> VcenterUpgradePatchSpecs {
+        public global::System.Collections.Generic.List<VcenterUpgradePatchSpec> VcenterUpgradePatchSpecs {
             get { return _VcenterUpgradePatchSpecs; }
             set {
                 _VcenterUpgradePatchSpecs = value;
@@ -128,14 +128,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                     // first.
                     WriteError(
                         new ErrorRecord(
-                            new System.ArgumentException(entry.ErrorMessage),
+                            new global::System.ArgumentException(entry.ErrorMessage),
                             string.Empty,
                             ErrorCategory.InvalidArgument,
                             entry));
                 }
                 // Throwing ends the record as a terminating error. It prevents WriteObject from
                 // ever emitting an object that failed validation.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(body);

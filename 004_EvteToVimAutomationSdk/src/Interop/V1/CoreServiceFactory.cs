@@ -373,8 +373,9 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
                 {
                     return false;
                 }
-                if (!force && client.ReleaseRef() > 0)
+                if (!force && client.RefCount > 1)
                 {
+                    client.ReleaseRef();
                     return false;
                 }
                 _clients.Remove(connectionId);
