@@ -5,11 +5,8 @@ using System.Runtime.InteropServices;
 using System.Security;
 using evteto.vapi.bindings;
 using evteto.vcenter.identity;
-using EvteTo.VimAutomation.Cis.Core.Util10;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;
-using EvteTo.VimAutomation.Common.Types.V1.Logging;
-using EvteTo.VimAutomation.Common.Util10.Logging;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Diagnostics;
@@ -19,7 +16,6 @@ using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1;
-using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.VimException;
 using EvteTo.Vcf.Sso.Interop.V1;
 using EvteTo.Vcf.Sso.Types;
 
@@ -139,7 +135,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                if (!logged && credentialPromptCallback != null)
                {
                   SecureString passwordSs = null;
-                  credentialPromptCallback(null, ref user, ref passwordSs);
+                  credentialPromptCallback(null, ref user, out passwordSs);
                   // If the prompt returns no password, it counts as cancelled, and the "credential
                   // not found" error below is thrown.
                   if (passwordSs != null)

@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
    /// <summary>
    /// What a server tells about its API.
    /// </summary>
-   public class ApiInfo
+   public struct ApiInfo
    {
       /// <summary>
       /// Gets or sets the kind of the server.

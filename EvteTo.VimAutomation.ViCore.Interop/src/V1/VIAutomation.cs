@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
       /// <summary>
       /// Gets the number of references to the client.
       /// </summary>
-      int RefCount { get; }
+      int RefCount { get; set; }
 
       /// <summary>
       /// Gets the service that keeps the connection.

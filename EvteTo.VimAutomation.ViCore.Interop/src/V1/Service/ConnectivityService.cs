@@ -44,5 +44,50 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// Gets the client of the server's internal SOAP API of version 5.0.
       /// </summary>
       object GetInternalVimService50Client();
+
+      /// <summary>
+      /// Gets the SOAP client of the connection.
+      /// </summary>
+      EvteTo.Vim.VimClient ViNetClient { get; }
+
+      /// <summary>
+      /// Gets the session of the logged-in user.
+      /// </summary>
+      EvteTo.Vim.UserSession CurrentUserSession { get; }
+
+      /// <summary>
+      /// Gets the name of the logged-in user.
+      /// </summary>
+      string LoggedInUser { get; }
+
+      /// <summary>
+      /// Logs in with a user name and password.
+      /// </summary>
+      void Login(string protocol, string server, int port, string user, string password, EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler certificateValidator);
+
+      /// <summary>
+      /// Logs in with a SAML security context.
+      /// </summary>
+      void Login(string protocol, string server, int port, EvteTo.VimAutomation.Common.Types.V1.Authentication.SamlSecurityContext samlSecurityContext, EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler certificateValidator);
+
+      /// <summary>
+      /// Logs in with the Windows identity of the process.
+      /// </summary>
+      void LoginBySspi(string protocol, string server, int port, EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler certificateValidator);
+
+      /// <summary>
+      /// Continues an existing session by its id.
+      /// </summary>
+      void LoadSession(string protocol, string server, int port, string sessionId, EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler certificateValidator);
+
+      /// <summary>
+      /// Logs out and closes the connection.
+      /// </summary>
+      void Disconnect();
+
+      /// <summary>
+      /// Closes the connection without logging out.
+      /// </summary>
+      void CloseClient();
    }
 }

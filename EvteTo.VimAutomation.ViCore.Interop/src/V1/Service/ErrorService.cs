@@ -12,5 +12,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
       /// Converts a fault of the server's internal SOAP API of version 5.0 into an error with the given id.
       /// </summary>
       ViError ConvertInternalVim50FaultException(FaultException faultException, string errorId);
+
+      /// <summary>
+      /// Converts an error of the server or of the transport into a module error with the given id.
+      /// </summary>
+      VimException ConvertRawServerException(string errorId, System.Exception ex);
    }
 }

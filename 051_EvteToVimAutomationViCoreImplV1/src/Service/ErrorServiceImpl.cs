@@ -1,0 +1,76 @@
+using System;
+using System.ServiceModel;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
+using EvteTo.VimAutomation.ViCore.Impl.Resources;
+using SdkVimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
+{
+   /// <summary>
+   /// Turns the faults of the server and the errors of the transport into module errors.
+   /// </summary>
+   public class ErrorServiceImpl : EvteTo.VimAutomation.ViCore.Interop.V1.Service.ErrorService
+   {
+      private readonly VimClient _client;
+
+      public ErrorServiceImpl(VimClient client)
+      {
+         _client = client;
+      }
+
+      /// <summary>
+      /// Converts an error of the server or of the transport into a module error with the given id. A
+      /// module error is returned as it is; a rejected login becomes a connection error.
+      /// </summary>
+      public SdkVimException ConvertRawServerException(string errorId, Exception ex)
+      {
+         if (ex is SdkVimException vimException)
+         {
+            return vimException;
+         }
+         ErrorCategory category = ErrorCategory.NotSpecified;
+         Type exceptionType = typeof(ViError);
+         string faultName = null;
+         if (ex is EvteTo.Vim.VimException serverFault)
+         {
+            faultName = serverFault.MethodFault?.GetType().Name;
+            switch (faultName)
+            {
+               case "InvalidLogin":
+               case "NotAuthenticated":
+                  category = ErrorCategory.AuthenticationError;
+                  exceptionType = typeof(ViServerConnectionException);
+                  break;
+               case "NoPermission":
+                  category = ErrorCategory.PermissionDenied;
+                  break;
+               case "ManagedObjectNotFound":
+                  category = ErrorCategory.ObjectNotFound;
+                  break;
+               case "InvalidArgument":
+                  category = ErrorCategory.InvalidArgument;
+                  break;
+               case "InvalidState":
+                  category = ErrorCategory.InvalidOperation;
+                  break;
+            }
+         }
+         else if (ex is System.Net.Http.HttpRequestException || ex is TimeoutException)
+         {
+            category = ErrorCategory.ConnectionError;
+         }
+         return ExceptionHelper.CreateServerWrapperException(errorId, category, null, ex, exceptionType, Strings.ResourceManager,
+            _client.ConnectionId, ex.Message, faultName);
+      }
+
+      /// <summary>
+      /// Converts a fault of the internal API into a module error with the given id.
+      /// </summary>
+      public ViError ConvertInternalVim50FaultException(FaultException faultException, string errorId)
+      {
+         return new ViError(errorId, ErrorCategory.NotSpecified, faultException.Message, innerException: faultException,
+            connectionId: _client.ConnectionId);
+      }
+   }
+}

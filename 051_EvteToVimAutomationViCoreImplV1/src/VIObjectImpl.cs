@@ -1,0 +1,71 @@
+using System;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.ViCore.Interop.V1;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1
+{
+   /// <summary>
+   /// Base of the module's objects: an id and name under a connection, the distinguished name built from both.
+   /// </summary>
+   public abstract class VIObjectImpl : VIObjectInterop
+   {
+      protected string _connectionId;
+
+      private readonly string _distinguishedNameKey;
+
+      protected VIObjectImpl(string id, string name, string distinguishedNameKey, string connectionId)
+      {
+         Id = id;
+         Name = name;
+         _distinguishedNameKey = distinguishedNameKey;
+         _connectionId = connectionId;
+      }
+
+      /// <summary>
+      /// Gets the id of the object on its server.
+      /// </summary>
+      public virtual string Id { get; protected set; }
+
+      /// <summary>
+      /// Gets the name of the object.
+      /// </summary>
+      public virtual string Name { get; protected set; }
+
+      /// <summary>
+      /// Gets the distinguished name of the object: its key and id under the connection.
+      /// </summary>
+      public virtual string Uid
+      {
+         get { return DistinguishedName.AppendRdn(_connectionId, _distinguishedNameKey, Id); }
+      }
+
+      /// <summary>
+      /// Gets the client of the object's connection.
+      /// </summary>
+      public virtual VIAutomation GetClient()
+      {
+         return ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
+      }
+
+      /// <summary>
+      /// Returns the object as the given type.
+      /// </summary>
+      public virtual T ConvertToVersion<T>()
+      {
+         return (T)(object)this;
+      }
+
+      /// <summary>
+      /// Tells whether the object is of the given type.
+      /// </summary>
+      public virtual bool IsConvertableTo(Type toType)
+      {
+         return toType.IsInstanceOfType(this);
+      }
+
+      public override string ToString()
+      {
+         return Name;
+      }
+   }
+}
