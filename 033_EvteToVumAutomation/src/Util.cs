@@ -42,33 +42,33 @@ namespace EvteTo.VumAutomation
          }
          else if (entity is VirtualMachine || entity is Template || entity is VApp)
          {
-            result.Add(BaselineTargetType.Vm);
-            result.Add(BaselineTargetType.Vapp);
+            result.Add(BaselineTargetType.VM);
+            result.Add(BaselineTargetType.VA);
          }
          else if (entity is Folder)
          {
             var folder = entity as Folder;
-            if (folder.Type == FolderType.Vm)
+            if (folder.Type == FolderType.VM)
             {
-               result.Add(BaselineTargetType.Vm);
-               result.Add(BaselineTargetType.Vapp);
+               result.Add(BaselineTargetType.VM);
+               result.Add(BaselineTargetType.VA);
             }
-            else if (folder.Type == FolderType.Host)
+            else if (folder.Type == FolderType.HostAndCluster)
             {
                result.Add(BaselineTargetType.Host);
             }
-            else if (folder.Type == FolderType.HostAndVm) //Datacenter folder
+            else if (folder.Type == FolderType.Datacenter) //Datacenter folder
             {
                result.Add(BaselineTargetType.Host);
-               result.Add(BaselineTargetType.Vm);
-               result.Add(BaselineTargetType.Vapp);
+               result.Add(BaselineTargetType.VM);
+               result.Add(BaselineTargetType.VA);
             }
          }
          else if (entity is Datacenter)
          {
             result.Add(BaselineTargetType.Host);
-            result.Add(BaselineTargetType.Vm);
-            result.Add(BaselineTargetType.Vapp);
+            result.Add(BaselineTargetType.VM);
+            result.Add(BaselineTargetType.VA);
          }
          else
          {

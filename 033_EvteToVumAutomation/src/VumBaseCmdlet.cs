@@ -173,19 +173,19 @@ namespace EvteTo.VumAutomation
                // Any folder not of VM type, including host and host-and-VM folders, can take host
                // baselines.
                if (entity is VMHost || entity is Datacenter || entity is Cluster ||
-                   (entity is Folder && ((Folder)entity).Type != FolderType.Vm))
+                   (entity is Folder && ((Folder)entity).Type != FolderType.VM))
                {
                   isSuitable = true;
                }
 
                break;
-            case BaselineTargetType.Vm:
-            case BaselineTargetType.Vapp:
-               // Vm and Vapp baselines share one rule; a cluster or host folder is never suitable.
+            case BaselineTargetType.VM:
+            case BaselineTargetType.VA:
+               // VM and VA baselines share one rule; a cluster or host folder is never suitable.
                if (entity is VirtualMachine || entity is Template || entity is Datacenter ||
                    (entity is Folder &&
-                    (((Folder)entity).Type == FolderType.Vm ||
-                     ((Folder)entity).Type == FolderType.HostAndVm)) ||
+                    (((Folder)entity).Type == FolderType.VM ||
+                     ((Folder)entity).Type == FolderType.Datacenter)) ||
                    entity is VApp)
                {
                   isSuitable = true;
@@ -223,10 +223,8 @@ namespace EvteTo.VumAutomation
       protected void ThrowInvalidArgumentVimException(string errorId, string message, string connectionId)
       {
          var vimException =
-            new VimException(errorId, ErrorCategory.InvalidArgument, message, VimExceptionSeverity.Error)
-            {
-               ConnectionId = connectionId
-            };
+            new VimException(errorId, ErrorCategory.InvalidArgument, message, VimExceptionSeverity.Error,
+               connectionServerId: connectionId);
          throw vimException;
       }
 
@@ -242,10 +240,8 @@ namespace EvteTo.VumAutomation
                ErrorCategory.InvalidArgument,
                message,
                VimExceptionSeverity.Error,
-               targetObject)
-            {
-               ConnectionId = connectionId
-            };
+               targetObject,
+               connectionServerId: connectionId);
          // Wrapped so the error is raised as a distributed terminating error tied to targetObject.
          throw ExceptionHelper.MakeDistributedTerminatingError(vimException);
       }

@@ -258,7 +258,7 @@ namespace EvteTo.VumAutomation.Commands
 
             // While this scope is active, errors raised for child entities go to ErrorCallback,
             // which produces a single warning instead of one error each.
-            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
+            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
             {
                 try
                 {
@@ -301,7 +301,7 @@ namespace EvteTo.VumAutomation.Commands
 
             // Same error scope as for VMs; the warning flag is shared, so at most one warning
             // appears across all three child queries.
-            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
+            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
             {
                 try
                 {
@@ -340,7 +340,7 @@ namespace EvteTo.VumAutomation.Commands
             List<EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.TemplateInterop> templates = new List<EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.TemplateInterop>();
 
             // Same error scope as for VMs and hosts.
-            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
+            using (new EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope(new EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling.CustomErrorCallback(this.ErrorCallback)))
             {
                 try
                 {

@@ -435,13 +435,13 @@ namespace EvteTo.VumAutomation.Commands {
              {
                 additionalbaselinesToIntersect = this.GetBaselinesByNameParameter();
                 List<ICollection<PatchBaseline>> col = new List<ICollection<PatchBaseline>> { baselines, additionalbaselinesToIntersect };
-                baselines = this.IntersectBaselineLists(col);
+                baselines = IntersectBaselineLists(col);
              }
              else if (this.Id != null)
              {
                 additionalbaselinesToIntersect = this.GetBaselinesByIdParameter();
                 List<ICollection<PatchBaseline>> col = new List<ICollection<PatchBaseline>> { baselines, additionalbaselinesToIntersect };
-                baselines = this.IntersectBaselineLists(col);
+                baselines = IntersectBaselineLists(col);
              }
              baselines = this.FilterBaselinesByTargetType(baselines);
          }

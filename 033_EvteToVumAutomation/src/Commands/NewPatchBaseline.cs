@@ -450,7 +450,7 @@ namespace EvteTo.VumAutomation.Commands {
             {
                return null;
             }
-            return EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet.GetConnectionListFromParameter(
+            return GetConnectionListFromParameter(
                new[] { this.Server });
          }
       }

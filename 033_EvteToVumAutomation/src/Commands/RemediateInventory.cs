@@ -255,7 +255,7 @@ namespace EvteTo.VumAutomation.Commands
 
       public override List<VimAutomation.Sdk.Types.V1.VIConnection> ConnectionListFromParameter
       {
-         get { return VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet.GetConnectionListFromParameter(Server); }
+         get { return GetConnectionListFromParameter(Server); }
       }
 
       /// <summary>

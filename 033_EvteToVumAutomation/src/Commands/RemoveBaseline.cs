@@ -7,6 +7,7 @@ using EvteTo.VumAutomation.Types.ServiceInterfaces;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 
 namespace EvteTo.VumAutomation.Commands

@@ -6,6 +6,7 @@ using EvteTo.VumAutomation.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
@@ -123,7 +124,7 @@ namespace EvteTo.VumAutomation.Commands
       {
          get
          {
-            return EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet.GetConnectionListFromParameter(Server);
+            return GetConnectionListFromParameter(Server);
          }
       }
       #endregion

@@ -8,6 +8,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Linq;
 
 namespace EvteTo.VumAutomation.Commands
@@ -320,7 +321,7 @@ namespace EvteTo.VumAutomation.Commands
 
                   //Since the returned result from this Cmdlet is a PowerCLI object,
                   // we have to re-read the updated baseline in order to write it.
-                  IList<PatchBaseline> updatedBaselines = client.BaselineManager.GetPatchBaselines(new List<int>() { baseline.Id });
+                  ICollection<PatchBaseline> updatedBaselines = client.BaselineManager.GetPatchBaselines(new List<int>() { baseline.Id });
 
                   //Declaring and filling the PowerCLI objects, which will be written.
                   foreach (PatchBaseline updatedBaseline in updatedBaselines)

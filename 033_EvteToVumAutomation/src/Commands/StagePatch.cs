@@ -272,7 +272,7 @@ namespace EvteTo.VumAutomation.Commands
                // A baseline counts only if it is attached to this entity and targets hosts.
                // Non-host baselines are ignored here instead of being reported.
                if (attachedBaselineIds.Contains(baseline.Id)
-                   && baseline.TargetType == BaselineTargetType.HOST)
+                   && baseline.TargetType == BaselineTargetType.Host)
                {
                   baselineIds.Add(baseline.Id);
                   // The name list starts with a separator, so for baselines B1 and B2 it reads ",
@@ -289,7 +289,7 @@ namespace EvteTo.VumAutomation.Commands
                   "StagePatch_NoAttachedBaselines",
                   EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidData,
                   errorMessage,
-                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Normal);
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Standard);
 
                MessageHelper.WriteNonTerminatingError(vimImr);
             }
@@ -358,7 +358,7 @@ namespace EvteTo.VumAutomation.Commands
                      "StagePatch_NoAttachedBaselines",
                      EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidData,
                      errorMessage,
-                     EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Normal);
+                     EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Standard);
 
                   MessageHelper.WriteNonTerminatingError(vimImr);
                }
@@ -394,7 +394,7 @@ namespace EvteTo.VumAutomation.Commands
                   "FailedToStagePatch",
                   EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidData,
                   errorMessage,
-                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Normal);
+                  EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Standard);
 
                MessageHelper.WriteNonTerminatingError(vimImr);
             }
@@ -413,7 +413,7 @@ namespace EvteTo.VumAutomation.Commands
                       new System.Collections.Generic.Dictionary<int, PatchBaseline>();
          foreach (PatchBaseline baseline in baselines)
          {
-            if (baseline.TargetType == BaselineTargetType.HOST)
+            if (baseline.TargetType == BaselineTargetType.Host)
             {
                // Dictionary.Add throws on a repeated Id, so each baseline Id must appear only once
                // in the input.
@@ -446,7 +446,7 @@ namespace EvteTo.VumAutomation.Commands
             // Validate the patch. It should meet the following criteria
             // Target type should be Host and patch id should be 
             // associated with the filtered baselines
-            if (patch.TargetType == PatchTargetType.HOST
+            if (patch.TargetType == PatchTargetType.Host
                 && patchIds.Contains(patch.Id))
             {
                // Dictionary.Add throws if the same patch Id is given twice.
@@ -470,7 +470,7 @@ namespace EvteTo.VumAutomation.Commands
             // Folders pass only when their type is not HOST; any other kind of entity is skipped
             // with a warning and gets no task.
             if (entity is VMHost || entity is Datacenter || entity is Cluster || 
-               (entity is Folder && (entity as Folder).Type != FolderType.HOST))
+               (entity is Folder && (entity as Folder).Type != FolderType.HostAndCluster))
             {
                validEntities.Add(entity);
             }

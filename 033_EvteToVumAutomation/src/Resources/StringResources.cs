@@ -18,11 +18,13 @@ namespace EvteTo.VumAutomation.Resources
       internal static string GetBaseline_PatchIsNotFromEntityServer_Warning => "The patch is not from the server of the entity.";
       internal static string GetCompliance_CanNotRetrieveChildEntities => "The child objects of the entity could not be retrieved.";
       internal static string GetCompliance_OperationName => "Get compliance";
+      internal static string GetPatchBaseline_OperationName => "Get patch baseline";
       internal static string GetPatch_InvalidAfterAndBefore_Error => "The After date must be earlier than the Before date.";
       internal static string GetPatch_OperationName => "Get patch";
       internal static string IncludedExcludedPatches_HaveDuplicatePatch => "The patch '{0}' is both included and excluded.";
       internal static string Insufficient_VIM_API_Version => "The server's API version is lower than {0}, which the update manager cmdlets need.";
       internal static string NewPatchBaseline_OperationName => "Create patch baseline";
+      internal static string NewPatchBaseline_ExtensionBaselineCreation_WrongTargetType => "Extension baselines can be created for hosts only.";
       internal static string NoMatchingProducts_Warning => "None of the given products matches a product of the server.";
       internal static string NoMatchingVendors_Warning => "None of the given vendors matches a vendor of the server.";
       internal static string NotSupportedConnectionType_Error => "The update manager cmdlets are not supported on a direct host connection to '{0}'.";

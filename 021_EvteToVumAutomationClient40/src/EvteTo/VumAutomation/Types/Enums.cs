@@ -30,7 +30,8 @@ namespace EvteTo.VumAutomation.Types
       Host,
       VM,
       Appliance,
-      HostUpgrade
+      HostUpgrade,
+      EvteTo
    }
 
    /// <summary>Component of the target that a baseline updates.</summary>

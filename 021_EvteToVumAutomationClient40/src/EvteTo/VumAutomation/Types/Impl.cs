@@ -282,7 +282,11 @@ namespace EvteTo.VumAutomation.Types
          VendorID = vendorId;
          ProductID = productId;
          Action = action;
+         Id = vendorId + "/" + productId;
       }
+
+      /// <summary>Key of the rule: its vendor and product IDs.</summary>
+      public string Id { get; private set; }
 
       /// <inheritdoc/>
       public string VendorID { get; set; }
