@@ -44,9 +44,13 @@ namespace EvteTo.VumAutomation
 
       public void OnComponentsInitialized(IDictionary<string, ComponentServiceInterop> requiredServiceList)
       {
-         // Throws KeyNotFoundException if the host did not supply "ViCoreService"; _instance is
-         // only published after this succeeds.
-         _viCoreService = (ViCoreServiceInterop)requiredServiceList["ViCoreService"];
+         // Without the core module's "ViCoreService" the component comes up with no core service,
+         // so the other components of the module still start.
+         ComponentServiceInterop viCoreService;
+         if (requiredServiceList.TryGetValue("ViCoreService", out viCoreService))
+         {
+            _viCoreService = viCoreService as ViCoreServiceInterop;
+         }
          _instance = this;
       }
 
